@@ -126,7 +126,7 @@ namespace PrireVio
                         if ((fieldId == 10785122))
                         {
                             // The enum is boxed; unlike the list, there is no null case here.
-                            fieldValue = (object)this.errorType;
+                            fieldValue = this.errorType;
                             return this.errorTypeFieldSpecified;
                         }
                         return false;
@@ -142,7 +142,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<DiscoveryFailedAWSAccountResponseEntity>();
                                 return false;
                             }
-                            fieldValue = (object)this.discoveryFailedAccounts;
+                            fieldValue = this.discoveryFailedAccounts;
                             return this.discoveryFailedAccountsFieldSpecified;
                         }
                         return false;
@@ -151,7 +151,7 @@ namespace PrireVio
                     {
                         if ((fieldId == 12053727))
                         {
-                            fieldValue = (object)this.errorMessage;
+                            fieldValue = this.errorMessage;
                             return this.errorMessageFieldSpecified;
                         }
                         return false;

@@ -115,7 +115,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<DiscoveryFailedAWSAccountResponseEntity>();
                                 return false;
                             }
-                            fieldValue = (object)this.discoveryFailedAccounts;
+                            fieldValue = this.discoveryFailedAccounts;
                             // A non-null list can still return false if the public flag was
                             // cleared directly.
                             return this.discoveryFailedAccountsFieldSpecified;
@@ -131,7 +131,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<DiscoveredAWSAccountResponseEntity>();
                                 return false;
                             }
-                            fieldValue = (object)this.discoveredAccounts;
+                            fieldValue = this.discoveredAccounts;
                             return this.discoveredAccountsFieldSpecified;
                         }
                         return false;

@@ -180,14 +180,14 @@ namespace PrireVio
             {
                 case 5:
                     if (fieldId == 16581495) {
-                        return new XmlManagedMsg.Fdef("automaticLaptopOwnershipAssignment", ((XmlManagedMsg.PrimitiveType)(13)), 16581495, false, false);
+                        return new XmlManagedMsg.Fdef("automaticLaptopOwnershipAssignment", ((XmlManagedMsg.PrimitiveType) 13), 16581495, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 5508049) {
                         // The fourth argument is true only for the list field. It must match the
                         // list flag in getAllFields.
-                        return new XmlManagedMsg.Fdef("ownerPermissions", ((XmlManagedMsg.PrimitiveType)(13)), 5508049, true, false);
+                        return new XmlManagedMsg.Fdef("ownerPermissions", ((XmlManagedMsg.PrimitiveType) 13), 5508049, true, false);
                     }
                     return null;
                 default:
@@ -202,8 +202,8 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("ownerPermissions", ((XmlManagedMsg.PrimitiveType)(13)), 5508049, true, false));
-            l.Add(new XmlManagedMsg.Fdef("automaticLaptopOwnershipAssignment", ((XmlManagedMsg.PrimitiveType)(13)), 16581495, false, false));
+            l.Add(new XmlManagedMsg.Fdef("ownerPermissions", ((XmlManagedMsg.PrimitiveType) 13), 5508049, true, false));
+            l.Add(new XmlManagedMsg.Fdef("automaticLaptopOwnershipAssignment", ((XmlManagedMsg.PrimitiveType) 13), 16581495, false, false));
             return l;
         }
         

@@ -552,33 +552,33 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "access":
-                    return(2602340);
+                    return 2602340;
                 case "configuration":
-                    return(3372278);
+                    return 3372278;
                 case "credentials":
-                    return(3744508);
+                    return 3744508;
                 case "bucket":
-                    return(14305770);
+                    return 14305770;
                 case "password":
-                    return(9026203);
+                    return 9026203;
                 case "mediaAgent":
-                    return(15937921);
+                    return 15937921;
                 case "storageClass":
-                    return(15715261);
+                    return 15715261;
                 case "serviceHost":
-                    return(642557);
+                    return 642557;
                 case "port":
-                    return(3446913);
+                    return 3446913;
                 case "enable":
-                    return(9774467);
+                    return 9774467;
                 case "cloudType":
-                    return(10075919);
+                    return 10075919;
                 case "proxyAddress":
-                    return(12218790);
+                    return 12218790;
                 case "username":
-                    return(2722006);
+                    return 2722006;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 
@@ -1011,11 +1011,11 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "access":
-                    return(2602340);
+                    return 2602340;
                 case "enable":
-                    return(9774467);
+                    return 9774467;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 
@@ -1188,9 +1188,9 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "configuration":
-                    return(3372278);
+                    return 3372278;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 

@@ -173,8 +173,8 @@ namespace PrireVio {
         /// message fields, string fields return null as they are, with no substitute object.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 0 :
+            switch(fieldId % 10) {
+                case 0 :
                     switch(fieldId) {
                         case 8733530: 
                             fieldValue = uniqueIdentifier;
@@ -182,7 +182,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 3 :
+                case 3 :
                     switch(fieldId) {
                         case 10268693: 
                             // Boxes the int. When errorCodeFieldSpecified is false, the value is
@@ -192,7 +192,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 3754324: 
                             fieldValue = arrayId;
@@ -200,7 +200,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 953476: 
                             fieldValue = arrayName;
@@ -208,7 +208,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 12053727: 
                             fieldValue = errorMessage;
@@ -226,8 +226,8 @@ namespace PrireVio {
         /// fields accept null.
         /// </summary>
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 0 :
+            switch(fieldId % 10) {
+                case 0 :
                     switch(fieldId) {
                         case 8733530:
                             uniqueIdentifier = (string) fieldValue;
@@ -237,7 +237,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 3 :
+                case 3 :
                     switch(fieldId) {
                         case 10268693:
                             errorCode = (int) fieldValue;
@@ -247,7 +247,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 3754324:
                             arrayId = (int) fieldValue;
@@ -257,7 +257,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 953476:
                             arrayName = (string) fieldValue;
@@ -267,7 +267,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 12053727:
                             errorMessage = (string) fieldValue;
@@ -286,7 +286,7 @@ namespace PrireVio {
         /// This type has no list fields, so there is never an element instance to build.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch(fieldId % (int)10) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -313,8 +313,8 @@ namespace PrireVio {
         }
 
         override public Fdef getFieldDef(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 0 :
+            switch(fieldId % 10) {
+                case 0 :
                     switch(fieldId) {
                         case 8733530: 
                             Fdef fd8733530 = new Fdef("uniqueIdentifier",XmlManagedMsg.PrimitiveType.CCFT_STRING,8733530,false,false);
@@ -322,7 +322,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 3 :
+                case 3 :
                     switch(fieldId) {
                         case 10268693: 
                             Fdef fd10268693 = new Fdef("errorCode",XmlManagedMsg.PrimitiveType.CCFT_INT,10268693,false,false);
@@ -330,7 +330,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 3754324: 
                             Fdef fd3754324 = new Fdef("arrayId",XmlManagedMsg.PrimitiveType.CCFT_INT,3754324,false,false);
@@ -338,7 +338,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 953476: 
                             Fdef fd953476 = new Fdef("arrayName",XmlManagedMsg.PrimitiveType.CCFT_STRING,953476,false,false);
@@ -346,7 +346,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 12053727: 
                             Fdef fd12053727 = new Fdef("errorMessage",XmlManagedMsg.PrimitiveType.CCFT_STRING,12053727,false,false);
@@ -384,8 +384,8 @@ namespace PrireVio {
         /// XMLELEMENT or LIST returns null.
         /// </summary>
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch(fieldId % (int)10) {
-                case (int) 0 :
+            switch(fieldId % 10) {
+                case 0 :
                     switch(fieldId) {
                         case 8733530: 
                             switch(attributeName) {
@@ -405,7 +405,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 3 :
+                case 3 :
                     switch(fieldId) {
                         case 10268693: 
                             switch(attributeName) {
@@ -425,7 +425,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 3754324: 
                             switch(attributeName) {
@@ -445,7 +445,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 953476: 
                             switch(attributeName) {
@@ -465,7 +465,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 12053727: 
                             switch(attributeName) {

@@ -99,8 +99,8 @@ namespace PrireVio {
         /// its last digit. An unknown id returns false and leaves fieldValue as it was.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 11312255: 
                             // When the field is null, an empty IdName is handed back so callers
@@ -115,7 +115,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 3542857: 
                             // When the list is null, a fresh empty list is returned with false.
@@ -140,8 +140,8 @@ namespace PrireVio {
         /// the property also sets the specified flag, so assigning null still counts as specified.
         /// </summary>
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 11312255:
                             clusterArray = (IdName) fieldValue;
@@ -151,7 +151,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 3542857:
                             svms = (List<AddArraySvmItem>) fieldValue;
@@ -171,8 +171,8 @@ namespace PrireVio {
         /// other id returns null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 7 :
+            switch(fieldId % 10) {
+                case 7 :
                     switch(fieldId) {
                         case 3542857:
                             return new AddArraySvmItem();
@@ -198,8 +198,8 @@ namespace PrireVio {
         }
 
         override public Fdef getFieldDef(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 11312255: 
                             Fdef fd0 = new Fdef("clusterArray",XmlManagedMsg.PrimitiveType.CCFT_MESSAGE,11312255,false,false);
@@ -207,7 +207,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 3542857: 
                             // The fourth argument is true only for the list field. It must agree
@@ -237,8 +237,8 @@ namespace PrireVio {
         }
 
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 11312255: 
                             switch(attributeName) {
@@ -259,7 +259,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 7 :
+                case 7 :
                     switch(fieldId) {
                         case 3542857: 
                             switch(attributeName) {

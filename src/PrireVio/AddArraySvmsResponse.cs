@@ -84,8 +84,8 @@ namespace PrireVio {
         }
 
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 2 :
+            switch(fieldId % 10) {
+                case 2 :
                     switch(fieldId) {
                         case 7027702: 
                             if (results == null)
@@ -98,7 +98,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 12898824: 
                             if (error == null)
@@ -121,8 +121,8 @@ namespace PrireVio {
         /// specified.
         /// </summary>
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 2 :
+            switch(fieldId % 10) {
+                case 2 :
                     switch(fieldId) {
                         case 7027702:
                             results = (List<AddArraySvmResult>) fieldValue;
@@ -132,7 +132,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 12898824:
                             error = (GenericResp) fieldValue;
@@ -151,8 +151,8 @@ namespace PrireVio {
         /// Only results is a list, so only its id yields a new element, here an AddArraySvmResult.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 2 :
+            switch(fieldId % 10) {
+                case 2 :
                     switch(fieldId) {
                         case 7027702:
                             return new AddArraySvmResult();
@@ -178,8 +178,8 @@ namespace PrireVio {
         }
 
         override public Fdef getFieldDef(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 2 :
+            switch(fieldId % 10) {
+                case 2 :
                     switch(fieldId) {
                         case 7027702: 
                             Fdef fd7027702 = new Fdef("results",XmlManagedMsg.PrimitiveType.CCFT_MESSAGE,7027702,true,false);
@@ -187,7 +187,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 12898824: 
                             Fdef fd12898824 = new Fdef("error",XmlManagedMsg.PrimitiveType.CCFT_MESSAGE,12898824,false,false);
@@ -214,8 +214,8 @@ namespace PrireVio {
         }
 
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch(fieldId % (int)10) {
-                case (int) 2 :
+            switch(fieldId % 10) {
+                case 2 :
                     switch(fieldId) {
                         case 7027702: 
                             switch(attributeName) {
@@ -244,7 +244,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 4 :
+                case 4 :
                     switch(fieldId) {
                         case 12898824: 
                             switch(attributeName) {

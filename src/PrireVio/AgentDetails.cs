@@ -163,7 +163,7 @@ namespace PrireVio
 			switch (elementNum)
 			{
 			}
-			return (object)null;
+			return null;
 		}
 
 		/// <summary>

@@ -166,7 +166,7 @@ namespace PrireVio {
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue) {
 			switch (fieldId % 10) {
 			case 1:
-				if (fieldId == ((int) (6973241))) {
+				if (fieldId == 6973241) {
 					// When the field is null, an empty instance is handed back so callers get a
 					// non-null object, but false reports it as unset.
 					if ((this.queryDetail == null)) {
@@ -178,7 +178,7 @@ namespace PrireVio {
 				}
 				return false;
 			case 3:
-				if (fieldId == ((int) (3465973))) {
+				if (fieldId == 3465973) {
 					// Value-type fields are returned even when never assigned; the return value,
 					// not fieldValue, tells the caller whether the field is meaningful.
 					fieldValue = this.notificationOptionsAllowed;
@@ -186,7 +186,7 @@ namespace PrireVio {
 				}
 				return false;
 			case 4:
-				if (fieldId == ((int) (6820184))) {
+				if (fieldId == 6820184) {
 					if ((this.categoryType == null)) {
 						fieldValue = new AlertCategoryIdName();
 						return false;
@@ -194,7 +194,7 @@ namespace PrireVio {
 					fieldValue = this.categoryType;
 					return this.categoryTypeFieldSpecified;
 				}
-				else if (fieldId == ((int) (179454))) {
+				else if (fieldId == 179454) {
 					if ((this.category == null)) {
 						fieldValue = new AlertCategoryIdNameValue();
 						return false;
@@ -204,11 +204,11 @@ namespace PrireVio {
 				}
 				return false;
 			case 7:
-				if (fieldId == ((int) (5155307))) {
+				if (fieldId == 5155307) {
 					fieldValue = this.actionsAllowed;
 					return this.actionsAllowedFieldSpecified;
 				}
-				else if (fieldId == ((int) (5889887))) {
+				else if (fieldId == 5889887) {
 					if ((this.criteria == null)) {
 						fieldValue = new AlertCriteriaIdNameValue();
 						return false;
@@ -218,7 +218,7 @@ namespace PrireVio {
 				}
 				return false;
 			case 9:
-				if (fieldId == ((int) (12474149))) {
+				if (fieldId == 12474149) {
 					fieldValue = this.processDiscoveredVMs;
 					return this.processDiscoveredVMsFieldSpecified;
 				}
@@ -236,33 +236,33 @@ namespace PrireVio {
 		public override void setFieldValue(Int32 fieldId, Object fieldValue) {
 			switch (fieldId % 10) {
 			case 1:
-				if (fieldId == ((int) (6973241))) {
+				if (fieldId == 6973241) {
 					this.queryDetail = ((IdName) (fieldValue));
 				}
 				break;
 			case 3:
-				if (fieldId == ((int) (3465973))) {
+				if (fieldId == 3465973) {
 					this.notificationOptionsAllowed = ((int) (fieldValue));
 				}
 				break;
 			case 4:
-				if (fieldId == ((int) (6820184))) {
+				if (fieldId == 6820184) {
 					this.categoryType = ((AlertCategoryIdName) (fieldValue));
 				}
-				else if (fieldId == ((int) (179454))) {
+				else if (fieldId == 179454) {
 					this.category = ((AlertCategoryIdNameValue) (fieldValue));
 				}
 				break;
 			case 7:
-				if (fieldId == ((int) (5155307))) {
+				if (fieldId == 5155307) {
 					this.actionsAllowed = ((int) (fieldValue));
 				}
-				else if (fieldId == ((int) (5889887))) {
+				else if (fieldId == 5889887) {
 					this.criteria = ((AlertCriteriaIdNameValue) (fieldValue));
 				}
 				break;
 			case 9:
-				if (fieldId == ((int) (12474149))) {
+				if (fieldId == 12474149) {
 					this.processDiscoveredVMs = ((bool) (fieldValue));
 				}
 				break;
@@ -306,33 +306,33 @@ namespace PrireVio {
 		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) {
 			case 1:
-				if (fieldId == ((int) (6973241))) {
+				if (fieldId == 6973241) {
 					return new XmlManagedMsg.Fdef("queryDetail", XmlManagedMsg.PrimitiveType.Object, 6973241);
 				}
 				return null;
 			case 3:
-				if (fieldId == ((int) (3465973))) {
+				if (fieldId == 3465973) {
 					return new XmlManagedMsg.Fdef("notificationOptionsAllowed", XmlManagedMsg.PrimitiveType.Int, 3465973);
 				}
 				return null;
 			case 4:
-				if (fieldId == ((int) (6820184))) {
+				if (fieldId == 6820184) {
 					return new XmlManagedMsg.Fdef("categoryType", XmlManagedMsg.PrimitiveType.Object, 6820184);
 				}
-				else if (fieldId == ((int) (179454))) {
+				else if (fieldId == 179454) {
 					return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.Object, 179454);
 				}
 				return null;
 			case 7:
-				if (fieldId == ((int) (5155307))) {
+				if (fieldId == 5155307) {
 					return new XmlManagedMsg.Fdef("actionsAllowed", XmlManagedMsg.PrimitiveType.Int, 5155307);
 				}
-				else if (fieldId == ((int) (5889887))) {
+				else if (fieldId == 5889887) {
 					return new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.Object, 5889887);
 				}
 				return null;
 			case 9:
-				if (fieldId == ((int) (12474149))) {
+				if (fieldId == 12474149) {
 					return new XmlManagedMsg.Fdef("processDiscoveredVMs", XmlManagedMsg.PrimitiveType.Boolean, 12474149);
 				}
 				return null;
@@ -362,7 +362,7 @@ namespace PrireVio {
 		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 			case 1:
-				if (fieldId == ((int) (6973241))) {
+				if (fieldId == 6973241) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() {
@@ -376,7 +376,7 @@ namespace PrireVio {
 				}
 				break;
 			case 3:
-				if (fieldId == ((int) (3465973))) {
+				if (fieldId == 3465973) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -388,7 +388,7 @@ namespace PrireVio {
 				}
 				break;
 			case 4:
-				if (fieldId == ((int) (6820184))) {
+				if (fieldId == 6820184) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() {
@@ -400,7 +400,7 @@ namespace PrireVio {
 						return null;
 					}
 				}
-				else if (fieldId == ((int) (179454))) {
+				else if (fieldId == 179454) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() {
@@ -414,7 +414,7 @@ namespace PrireVio {
 				}
 				break;
 			case 7:
-				if (fieldId == ((int) (5155307))) {
+				if (fieldId == 5155307) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -424,7 +424,7 @@ namespace PrireVio {
 						return null;
 					}
 				}
-				else if (fieldId == ((int) (5889887))) {
+				else if (fieldId == 5889887) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() {
@@ -438,7 +438,7 @@ namespace PrireVio {
 				}
 				break;
 			case 9:
-				if (fieldId == ((int) (12474149))) {
+				if (fieldId == 12474149) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();

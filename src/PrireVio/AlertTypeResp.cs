@@ -41,7 +41,7 @@ namespace PrireVio {
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue) {
 			switch ((fieldId % 10)) {
 			case 1:
-				if (fieldId == ((int) (14309501))) {
+				if (fieldId == 14309501) {
 					if ((this.alertTypes == null)) {
 						fieldValue = new System.Collections.Generic.List<AlertTypeItem>();
 						return false;
@@ -56,7 +56,7 @@ namespace PrireVio {
 		public override void setFieldValue(Int32 fieldId, Object fieldValue) {
 			switch ((fieldId % 10)) {
 			case 1:
-				if (fieldId == ((int) (14309501))) {
+				if (fieldId == 14309501) {
 					// The cast throws unless fieldValue is a List of AlertTypeItem, and a null
 					// value sets the field and marks it specified.
 					this.alertTypes = ((System.Collections.Generic.List<AlertTypeItem>) (fieldValue));
@@ -71,7 +71,7 @@ namespace PrireVio {
 		public override Object getElementInstance(Int32 fieldId) {
 			switch ((fieldId % 10)) {
 			case 1:
-				if (fieldId == ((int) (14309501))) {
+				if (fieldId == 14309501) {
 					return new AlertTypeItem();
 				}
 				return null;
@@ -89,7 +89,7 @@ namespace PrireVio {
 		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
 			switch ((fieldId % 10)) {
 			case 1:
-				if (fieldId == ((int) (14309501))) {
+				if (fieldId == 14309501) {
 					// The trailing true marks this field as a list, and it must agree with the
 					// same definition in getAllFields.
 					return new XmlManagedMsg.Fdef("alertTypes", XmlManagedMsg.PrimitiveType.Object, 14309501, true);
@@ -106,7 +106,7 @@ namespace PrireVio {
 		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
 			case 1:
-				if (fieldId == ((int) (14309501))) {
+				if (fieldId == 14309501) {
 					switch (attributeName) {
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("alertTypes") {

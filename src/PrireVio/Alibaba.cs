@@ -255,7 +255,7 @@ namespace PrireVio
 				{
 					if (fieldId == 14305770)
 					{
-						fieldValue = (object)this.bucket;
+						fieldValue = this.bucket;
 						return this.bucketFieldSpecified;
 					}
 					break; 
@@ -271,12 +271,12 @@ namespace PrireVio
 							fieldValue = new IdName();
 							return false;
 						}
-						fieldValue = (object)this.mediaAgent;
+						fieldValue = this.mediaAgent;
 						return this.mediaAgentFieldSpecified;
 					}
 					if (fieldId == 15715261)
 					{
-						fieldValue = (object)this.storageClass;
+						fieldValue = this.storageClass;
 						return this.storageClassFieldSpecified;
 					}
 					break; 
@@ -292,7 +292,7 @@ namespace PrireVio
 							fieldValue = new List<PrireVio.DedupePath>();
 							return false;
 						}
-						fieldValue = (object)this.deduplicationDBLocation;
+						fieldValue = this.deduplicationDBLocation;
 						return this.deduplicationDBLocationFieldSpecified;
 					}
 					break; 
@@ -301,12 +301,12 @@ namespace PrireVio
 				{
 					if (fieldId == 642557)
 					{
-						fieldValue = (object)this.serviceHost;
+						fieldValue = this.serviceHost;
 						return this.serviceHostFieldSpecified;
 					}
 					if (fieldId == 3373707)
 					{
-						fieldValue = (object)this.name;
+						fieldValue = this.name;
 						return this.nameFieldSpecified;
 					}
 					break; 
@@ -322,14 +322,14 @@ namespace PrireVio
 							fieldValue = new IdName();
 							return false;
 						}
-						fieldValue = (object)this.credentials;
+						fieldValue = this.credentials;
 						return this.credentialsFieldSpecified;
 					}
 					if (fieldId == 6355398)
 					{
 						// The bool is boxed, so a caller changing fieldValue does not change this
 						// object.
-						fieldValue = (object)this.useDeduplication;
+						fieldValue = this.useDeduplication;
 						return this.useDeduplicationFieldSpecified;
 					}
 					break; 
@@ -338,7 +338,7 @@ namespace PrireVio
 				{
 					if (fieldId == 10075919)
 					{
-						fieldValue = (object)this.cloudType;
+						fieldValue = this.cloudType;
 						return this.cloudTypeFieldSpecified;
 					}
 					break; 

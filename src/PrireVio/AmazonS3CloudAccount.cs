@@ -141,7 +141,7 @@ namespace PrireVio {
         /// id needs a branch under its last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 4:
                     // fieldValue is only written on a match. The return value is the Specified
                     // flag, not whether the id was known, so a known but unset field returns false
@@ -188,7 +188,7 @@ namespace PrireVio {
         /// and marks the field as set. Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 4:
                     if (fieldId == 5678294) {
                         this.accessKeyId = (string)fieldValue;
@@ -218,7 +218,7 @@ namespace PrireVio {
         /// instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
             }
@@ -248,7 +248,7 @@ namespace PrireVio {
         /// Each branch repeats the field name and id in full. Both must match getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % (10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 5678294) {
                         return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294, false, false);
@@ -297,7 +297,7 @@ namespace PrireVio {
         /// DataMember, and any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId%(10)) {
+            switch (fieldId%10) {
                 case 4:
                     if (fieldId == 5678294) {
                         switch (attributeName) {

@@ -166,7 +166,7 @@ namespace PrireVio {
         /// field's Specified flag, while fieldValue is assigned whenever the id matches.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 4:
                     if (fieldId == 5678294) {
                         fieldValue = this.accessKeyId;
@@ -213,7 +213,7 @@ namespace PrireVio {
         /// not recognised fall through with no change.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 4:
                     if (fieldId == 5678294) {
                         this.accessKeyId = (string)fieldValue;
@@ -246,7 +246,7 @@ namespace PrireVio {
         /// No field here is a nested element, so the method always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
             }
@@ -279,7 +279,7 @@ namespace PrireVio {
         /// two trailing flags.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % (10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 5678294) {
                         return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294, false, false);
@@ -330,7 +330,7 @@ namespace PrireVio {
         /// DataMember yield null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId%(10)) {
+            switch (fieldId%10) {
                 case 4:
                     if (fieldId == 5678294) {
                         switch (attributeName) {

@@ -143,7 +143,7 @@ namespace PrireVio {
         /// recognised.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 6:
                     if (fieldId == 6472866) {
                         fieldValue = this.vendorType;
@@ -176,7 +176,7 @@ namespace PrireVio {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 case 6:
                     if (fieldId == 6472866) {
                         this.vendorType = (string)fieldValue;
@@ -199,7 +199,7 @@ namespace PrireVio {
         /// No nested elements, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(fieldId%(10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
             }
@@ -229,7 +229,7 @@ namespace PrireVio {
         /// cases.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % (10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 6472866) {
                         return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6472866, false, false);
@@ -268,7 +268,7 @@ namespace PrireVio {
         /// Same attribute pair for every field. Other kinds return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId%(10)) {
+            switch (fieldId%10) {
                 case 6:
                     if (fieldId == 6472866) {
                         switch (attributeName) {

@@ -77,20 +77,20 @@ namespace PrireVio
 	  public override bool getFieldValue(int fieldId, ref object fieldValue ) {
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)340160) {
-					fieldValue = (object)this.instanceName;
+				if (fieldId == 340160) {
+					fieldValue = this.instanceName;
 					return this.instanceNameFieldSpecified;
 				}
 				return false;
 			case 2:
-				if (fieldId == (int)633272) {
-					fieldValue = (object)this.jobId;
+				if (fieldId == 633272) {
+					fieldValue = this.jobId;
 					return this.jobIdFieldSpecified;
 				}
 				return false;
 			case 8:
-				if (fieldId == (int)11169868) {
-					fieldValue = (object)this.appName;
+				if (fieldId == 11169868) {
+					fieldValue = this.appName;
 					return this.appNameFieldSpecified;
 				}
 				return false;
@@ -105,17 +105,17 @@ namespace PrireVio
 	  public override void setFieldValue(int fieldId, object fieldValue ) {
 	    switch(fieldId % 10) {
 			case 0:
-				if (fieldId == (int)340160) {
+				if (fieldId == 340160) {
 					this.instanceName = (string) fieldValue;
 				}
 				break;
 			case 2:
-				if (fieldId == (int)633272) {
+				if (fieldId == 633272) {
 					this.jobId = (int) fieldValue;
 				}
 				break;
 			case 8:
-				if (fieldId == (int)11169868) {
+				if (fieldId == 11169868) {
 					this.appName = (string) fieldValue;
 				}
 				break;
@@ -148,17 +148,17 @@ namespace PrireVio
 	  public override XmlManagedMsg.Fdef getFieldDef(int fieldId ) {
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)340160) {
+				if (fieldId == 340160) {
 					return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_STR, 340160, false, false);
 				}
 				break;
 			case 2:
-				if (fieldId == (int)633272) {
+				if (fieldId == 633272) {
 					return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272, false, false);
 				}
 				break;
 			case 8:
-				if (fieldId == (int)11169868) {
+				if (fieldId == 11169868) {
 					return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PT_STR, 11169868, false, false);
 				}
 				break;
@@ -180,7 +180,7 @@ namespace PrireVio
 	  public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)340160) {
+				if (fieldId == 340160) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -189,7 +189,7 @@ namespace PrireVio
 				}
 				break;
 			case 2:
-				if (fieldId == (int)633272) {
+				if (fieldId == 633272) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -198,7 +198,7 @@ namespace PrireVio
 				}
 				break;
 			case 8:
-				if (fieldId == (int)11169868) {
+				if (fieldId == 11169868) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();

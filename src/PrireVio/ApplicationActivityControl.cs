@@ -75,13 +75,13 @@ namespace PrireVio
       switch(fieldId%10) {
            case 3: 
               if(fieldId==5970213) {
-                 fieldValue = (object)enableBackup;
+                 fieldValue = enableBackup;
                  return enableBackupFieldSpecified;
               } 
               return false;
            case 5: 
               if(fieldId==2399115) {
-                 fieldValue = (object)enableRestore;
+                 fieldValue = enableRestore;
                  return enableRestoreFieldSpecified;
               } 
               return false;

@@ -50,7 +50,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch((fieldId%10)) {
-                case (3):
+                case 3:
                     if ((fieldId==5970213)) {
                         fieldValue = this.enableBackup;
                         return this.enableBackupFieldSpecified;
@@ -66,7 +66,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId%10)) {
-                case (3):
+                case 3:
                     if ((fieldId==5970213)) {
                         this.enableBackup = ((bool)(fieldValue));
                     }
@@ -76,7 +76,7 @@ namespace PrireVio {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId%10)) {
-                case (3):
+                case 3:
                     if ((fieldId==5970213)) {
                         return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, 5970213, false, false);
                     }
@@ -88,7 +88,7 @@ namespace PrireVio {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId%10)) {
-                case (3):
+                case 3:
                     if ((fieldId==5970213)) {
                         switch (attributeName)
                         {

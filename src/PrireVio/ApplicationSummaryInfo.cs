@@ -207,7 +207,7 @@ namespace PrireVio
       switch(fieldId%10) {
            case 3: 
               if(fieldId==14868053) {
-                 fieldValue = (object)provisionedSize;
+                 fieldValue = provisionedSize;
                  return provisionedSizeFieldSpecified;
               } 
               // An id whose last digit matches but whose full value does not is treated as unknown
@@ -218,11 +218,11 @@ namespace PrireVio
                  // When SLA is null, an empty instance is still handed back and false is returned,
                  // so callers never receive a null composite.
                  if(this.SLA == null) { fieldValue = new PrireVio.KubernetesSLADetails(); return false;}
-                 fieldValue = (object)this.SLA;
+                 fieldValue = this.SLA;
                  return SLAFieldSpecified;
               } 
               if(fieldId==13488114) {
-                 fieldValue = (object)status;
+                 fieldValue = status;
                  return statusFieldSpecified;
               } 
               return false;
@@ -231,30 +231,30 @@ namespace PrireVio
                  // The same rule holds for every composite field: null yields a new empty IdName
                  // and false, even if the flag is set.
                  if(this.applicationGroup == null) { fieldValue = new PrireVio.IdName(); return false;}
-                 fieldValue = (object)this.applicationGroup;
+                 fieldValue = this.applicationGroup;
                  return applicationGroupFieldSpecified;
               } 
               if(fieldId==11022705) {
-                 fieldValue = (object)applicationSize;
+                 fieldValue = applicationSize;
                  return applicationSizeFieldSpecified;
               } 
               return false;
            case 7: 
               if(fieldId==10959997) {
                  if(this.company == null) { fieldValue = new PrireVio.IdName(); return false;}
-                 fieldValue = (object)this.company;
+                 fieldValue = this.company;
                  return companyFieldSpecified;
               } 
               if(fieldId==3443497) {
                  if(this.plan == null) { fieldValue = new PrireVio.IdName(); return false;}
-                 fieldValue = (object)this.plan;
+                 fieldValue = this.plan;
                  return planFieldSpecified;
               } 
               return false;
            case 8: 
               if(fieldId==16454138) {
                  if(this.cluster == null) { fieldValue = new PrireVio.IdName(); return false;}
-                 fieldValue = (object)this.cluster;
+                 fieldValue = this.cluster;
                  return clusterFieldSpecified;
               } 
               return false;

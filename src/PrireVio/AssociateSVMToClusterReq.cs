@@ -87,8 +87,8 @@ namespace PrireVio {
         /// empty IdName and false.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 1062415: 
                             if (svmArray == null)
@@ -101,7 +101,7 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 757936: 
                             if (targetClusterArray == null)
@@ -124,8 +124,8 @@ namespace PrireVio {
         /// as specified.
         /// </summary>
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 1062415:
                             svmArray = (IdName) fieldValue;
@@ -135,7 +135,7 @@ namespace PrireVio {
                     }
                     break;
 
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 757936:
                             targetClusterArray = (IdName) fieldValue;
@@ -154,7 +154,7 @@ namespace PrireVio {
         /// There are no list fields here, so this always returns null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch(fieldId % (int)10) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -174,8 +174,8 @@ namespace PrireVio {
         }
 
         override public Fdef getFieldDef(int fieldId) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 1062415: 
                             Fdef fd1062415 = new Fdef("svmArray",XmlManagedMsg.PrimitiveType.CCFT_MESSAGE,1062415,false,false);
@@ -183,7 +183,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 757936: 
                             Fdef fd757936 = new Fdef("targetClusterArray",XmlManagedMsg.PrimitiveType.CCFT_MESSAGE,757936,false,false);
@@ -214,8 +214,8 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch(fieldId % (int)10) {
-                case (int) 5 :
+            switch(fieldId % 10) {
+                case 5 :
                     switch(fieldId) {
                         case 1062415: 
                             switch(attributeName) {
@@ -236,7 +236,7 @@ namespace PrireVio {
                         default:
                             return null;
                     }
-                case (int) 6 :
+                case 6 :
                     switch(fieldId) {
                         case 757936: 
                             switch(attributeName) {

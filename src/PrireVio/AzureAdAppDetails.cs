@@ -163,7 +163,7 @@ namespace PrireVio
             case "appDetails" : 
                 return 5871841;
             }
-            return (int) 0;
+            return 0;
         }
 
         /// <summary>
@@ -179,11 +179,11 @@ namespace PrireVio
                 {
                   if (fieldId == 10401161)
                   {
-                      return new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (10401161), false, false);                                
+                      return new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, 10401161, false, false);                                
                   }
                   if (fieldId == 5871841)
                   {
-                      return new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (5871841), false, false);                                
+                      return new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, 5871841, false, false);                                
                   }                  
                 }
                 break;
@@ -195,8 +195,8 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (10401161), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (5871841), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, 10401161, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, 5871841, false, false));
             return fdefList;
         }
 

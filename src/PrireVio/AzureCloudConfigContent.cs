@@ -208,21 +208,21 @@ namespace PrireVio {
             switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3552281)) {
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((3552281)), true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 3552281, true, false);
                 }
                 else {
                     return null;
                 }
             case 3:
                 if ((fieldId == 1088273)) {
-                    return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((1088273)), true, false);
+                    return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1088273, true, false);
                 }
                 else {
                     return null;
                 }
             case 4:
                 if ((fieldId == 4728564)) {
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((4728564)), false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4728564, false, false);
                 }
                 else {
                     return null;
@@ -238,9 +238,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((4728564)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((1088273)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((3552281)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1088273, true, false));
+            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 3552281, true, false));
             return list;
         }
         

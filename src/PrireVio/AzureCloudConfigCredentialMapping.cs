@@ -176,15 +176,15 @@ namespace PrireVio
             switch ((fieldId % 10)) {
                 // secretName (7955803) and password (9026203) both end in 3, so they share this
                 // group and are told apart by the inner switch.
-                case ((int)3):
+                case 3:
                     switch (fieldId) {
-                        case ((int)7955803):
+                        case 7955803:
                             fieldValue = this.secretName;
                             // The return value is the Specified flag, not whether the ID was
                             // found. A known but never-set field writes its value (possibly null)
                             // into fieldValue and still returns false.
                             return this.secretNameFieldSpecified;
-                        case ((int)9026203):
+                        case 9026203:
                             fieldValue = this.password;
                             return this.passwordFieldSpecified;
                         // An ID that falls in a known group but matches no field returns false and
@@ -192,17 +192,17 @@ namespace PrireVio
                         default:
                             return false;
                     }
-                case ((int)5):
+                case 5:
                     switch (fieldId) {
-                        case ((int)13304265):
+                        case 13304265:
                             fieldValue = this.resourceId;
                             return this.resourceIdFieldSpecified;
                         default:
                             return false;
                     }
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)124977):
+                        case 124977:
                             // The enum is boxed into object here. Callers receive it as
                             // AzureCloudConfigCredentialType, not as its underlying integer.
                             fieldValue = this.credentialType;
@@ -210,9 +210,9 @@ namespace PrireVio
                         default:
                             return false;
                     }
-                case ((int)8):
+                case 8:
                     switch (fieldId) {
-                        case ((int)10606478):
+                        case 10606478:
                             fieldValue = this.keyVaultId;
                             return this.keyVaultIdFieldSpecified;
                         default:
@@ -233,30 +233,30 @@ namespace PrireVio
             // The grouping must use the same last-digit rule as getFieldValue and getFieldDef, so
             // that a field ID resolves identically in all of them.
             switch ((fieldId % 10)) {
-                case ((int)3):
+                case 3:
                     switch (fieldId) {
-                        case ((int)7955803):
+                        case 7955803:
                             // A value of any type other than string throws InvalidCastException
                             // here. A null passes through and marks the field as specified.
                             this.secretName = ((string)(fieldValue));
                             break;
-                        case ((int)9026203):
+                        case 9026203:
                             this.password = ((string)(fieldValue));
                             break;
                     }
                     // An unknown ID in a known group is ignored without error and no Specified
                     // flag changes.
                     break;
-                case ((int)5):
+                case 5:
                     switch (fieldId) {
-                        case ((int)13304265):
+                        case 13304265:
                             this.resourceId = ((string)(fieldValue));
                             break;
                     }
                     break;
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)124977):
+                        case 124977:
                             // Unboxing requires the boxed value to fit the enum type; an unrelated
                             // type or a null throws. On failure the field and its flag stay
                             // unchanged.
@@ -264,9 +264,9 @@ namespace PrireVio
                             break;
                     }
                     break;
-                case ((int)8):
+                case 8:
                     switch (fieldId) {
-                        case ((int)10606478):
+                        case 10606478:
                             this.keyVaultId = ((string)(fieldValue));
                             break;
                     }
@@ -322,25 +322,25 @@ namespace PrireVio
             // Each branch here must carry the same name, type and ID as the corresponding entry in
             // getAllFields. The two are kept as separate literals and have to be edited together.
             switch ((fieldId % 10)) {
-                case ((int)3):
+                case 3:
                     switch (fieldId) {
-                        case ((int)7955803):
+                        case 7955803:
                             return (new XmlManagedMsg.Fdef("secretName", XmlManagedMsg.PrimitiveType.String, 7955803, false, false));
-                        case ((int)9026203):
+                        case 9026203:
                             return (new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
                         default:
                             return null;
                     }
-                case ((int)5):
+                case 5:
                     switch (fieldId) {
-                        case ((int)13304265):
+                        case 13304265:
                             return (new XmlManagedMsg.Fdef("resourceId", XmlManagedMsg.PrimitiveType.String, 13304265, false, false));
                         default:
                             return null;
                     }
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)124977):
+                        case 124977:
                             // credentialType is the only field defined as PrimitiveType.Custom,
                             // and the only one whose last Fdef argument is true; all the string
                             // fields pass false, false.
@@ -348,9 +348,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)8):
+                case 8:
                     switch (fieldId) {
-                        case ((int)10606478):
+                        case 10606478:
                             return (new XmlManagedMsg.Fdef("keyVaultId", XmlManagedMsg.PrimitiveType.String, 10606478, false, false));
                         default:
                             return null;
@@ -394,9 +394,9 @@ namespace PrireVio
             // Every field of this class carries the same two attributes. Any other attribute kind,
             // or an unknown ID, yields null.
             switch ((fieldId % 10)) {
-                case ((int)3):
+                case 3:
                     switch (fieldId) {
-                        case ((int)7955803):
+                        case 7955803:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -405,21 +405,7 @@ namespace PrireVio
                                 default:
                                     return null;
                             }
-                        case ((int)9026203):
-                            switch (attributeName) {
-                                case AttributeEnum.XmlAttribute:
-                                    return (new System.Xml.Serialization.XmlAttributeAttribute());
-                                case AttributeEnum.IMWSDataMember:
-                                    return (new XmlManagedMsg.IMWSDataMember());
-                                default:
-                                    return null;
-                            }
-                        default:
-                            return null;
-                    }
-                case ((int)5):
-                    switch (fieldId) {
-                        case ((int)13304265):
+                        case 9026203:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -431,9 +417,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)7):
+                case 5:
                     switch (fieldId) {
-                        case ((int)124977):
+                        case 13304265:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -445,9 +431,23 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)8):
+                case 7:
                     switch (fieldId) {
-                        case ((int)10606478):
+                        case 124977:
+                            switch (attributeName) {
+                                case AttributeEnum.XmlAttribute:
+                                    return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                case AttributeEnum.IMWSDataMember:
+                                    return (new XmlManagedMsg.IMWSDataMember());
+                                default:
+                                    return null;
+                            }
+                        default:
+                            return null;
+                    }
+                case 8:
+                    switch (fieldId) {
+                        case 10606478:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());

@@ -89,14 +89,14 @@ namespace PrireVio
 				{
 				case 13007039:
 				  {
-					fieldValue = (object)targetResource;
+					fieldValue = targetResource;
 					// Returns false while the field was never assigned, even though fieldValue
 					// still receives the current value.
 					return targetResourceFieldSpecified;
 				  }
 				case 6702409:
 				  {
-					fieldValue = (object)sourceResource;
+					fieldValue = sourceResource;
 					return sourceResourceFieldSpecified;
 				  }
 

@@ -100,9 +100,9 @@ namespace PrireVio
             // whose last digit is neither 4 nor 9 needs its own case here and in every other
             // ID-based method.
             switch ((fieldId % 10)) {
-                case ((int)4):
+                case 4:
                     switch (fieldId) {
-                        case ((int)6312264):
+                        case 6312264:
                             // The bool is boxed, so fieldValue is always non-null for this field,
                             // even when the method returns false.
                             fieldValue = this.applyPrefixToGloballyUniqueOnly;
@@ -112,9 +112,9 @@ namespace PrireVio
                         default:
                             return false;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)4598699):
+                        case 4598699:
                             fieldValue = this.resourceNamePrefix;
                             return this.resourceNamePrefixFieldSpecified;
                         default:
@@ -135,18 +135,18 @@ namespace PrireVio
             // Grouping must match getFieldValue and getFieldDef so an ID maps to the same field
             // everywhere.
             switch ((fieldId % 10)) {
-                case ((int)4):
+                case 4:
                     switch (fieldId) {
-                        case ((int)6312264):
+                        case 6312264:
                             // Unboxing a null or a non-bool value throws, so callers must pass a
                             // boxed bool. On exception neither the value nor the flag changes.
                             this.applyPrefixToGloballyUniqueOnly = ((bool)(fieldValue));
                             break;
                     }
                     break;
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)4598699):
+                        case 4598699:
                             // A non-string value throws InvalidCastException. A null is accepted
                             // and marks the prefix as specified.
                             this.resourceNamePrefix = ((string)(fieldValue));
@@ -196,18 +196,18 @@ namespace PrireVio
             // Each case must carry the same name, type and ID as the corresponding entry in
             // getAllFields.
             switch ((fieldId % 10)) {
-                case ((int)4):
+                case 4:
                     switch (fieldId) {
-                        case ((int)6312264):
+                        case 6312264:
                             // The Boolean primitive type here must agree with the bool cast in
                             // setFieldValue; a mismatch would make generic writes throw.
                             return (new XmlManagedMsg.Fdef("applyPrefixToGloballyUniqueOnly", XmlManagedMsg.PrimitiveType.Boolean, 6312264, false, false));
                         default:
                             return null;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)4598699):
+                        case 4598699:
                             return (new XmlManagedMsg.Fdef("resourceNamePrefix", XmlManagedMsg.PrimitiveType.String, 4598699, false, false));
                         default:
                             return null;
@@ -244,9 +244,9 @@ namespace PrireVio
             // Both fields carry only the XmlAttribute and IMWSDataMember attributes. Any other
             // attribute kind or ID returns null.
             switch ((fieldId % 10)) {
-                case ((int)4):
+                case 4:
                     switch (fieldId) {
-                        case ((int)6312264):
+                        case 6312264:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -258,9 +258,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)4598699):
+                        case 4598699:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());

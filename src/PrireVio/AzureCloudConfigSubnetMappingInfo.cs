@@ -95,12 +95,12 @@ namespace PrireVio
             int fieldGroup = fieldId % 10;
             if ((fieldGroup == 6)) {
                 switch (fieldId) {
-                    case ((int)13529166):
+                    case 13529166:
                         fieldValue = this.targetSubnet;
                         // Returns the Specified flag, not whether the ID matched. An unset field
                         // yields false with a null value.
                         return this.targetSubnetFieldSpecified;
-                    case ((int)2873176):
+                    case 2873176:
                         fieldValue = this.sourceSubnet;
                         return this.sourceSubnetFieldSpecified;
                     default:
@@ -126,12 +126,12 @@ namespace PrireVio
             int fieldGroup = fieldId % 10;
             if ((fieldGroup == 6)) {
                 switch (fieldId) {
-                    case ((int)13529166):
+                    case 13529166:
                         // A non-string value throws InvalidCastException; a null is accepted and
                         // marks the field as specified.
                         this.targetSubnet = ((string)(fieldValue));
                         break;
-                    case ((int)2873176):
+                    case 2873176:
                         this.sourceSubnet = ((string)(fieldValue));
                         break;
                 }
@@ -180,9 +180,9 @@ namespace PrireVio
             int fieldGroup = fieldId % 10;
             if ((fieldGroup == 6)) {
                 switch (fieldId) {
-                    case ((int)13529166):
+                    case 13529166:
                         return (new XmlManagedMsg.Fdef("targetSubnet", XmlManagedMsg.PrimitiveType.String, 13529166, false, false));
-                    case ((int)2873176):
+                    case 2873176:
                         return (new XmlManagedMsg.Fdef("sourceSubnet", XmlManagedMsg.PrimitiveType.String, 2873176, false, false));
                     default:
                         return null;
@@ -221,7 +221,7 @@ namespace PrireVio
             int fieldGroup = fieldId % 10;
             if ((fieldGroup == 6)) {
                 switch (fieldId) {
-                    case ((int)13529166):
+                    case 13529166:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -230,7 +230,7 @@ namespace PrireVio
                             default:
                                 return null;
                         }
-                    case ((int)2873176):
+                    case 2873176:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());

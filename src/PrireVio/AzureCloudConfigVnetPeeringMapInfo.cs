@@ -167,17 +167,17 @@ namespace PrireVio
             // Groups by the last digit of the field ID. For example, 2772601 % 10 = 1 selects
             // sourceVnetPeeringId, and 5100739 % 10 = 9 selects targetVnetPeeringId.
             switch ((fieldId % 10)) {
-                case ((int)1):
+                case 1:
                     switch (fieldId) {
-                        case ((int)2772601):
+                        case 2772601:
                             fieldValue = this.sourceVnetPeeringId;
                             return this.sourceVnetPeeringIdFieldSpecified;
                         default:
                             return false;
                     }
-                case ((int)6):
+                case 6:
                     switch (fieldId) {
-                        case ((int)2339016):
+                        case 2339016:
                             fieldValue = this.remoteVnetId;
                             return this.remoteVnetIdFieldSpecified;
                         default:
@@ -185,14 +185,14 @@ namespace PrireVio
                     }
                 // skipVnetPeeringRecovery (12378767) and targetVnetId (9160147) both end in 7, so
                 // they share this group and are separated by the inner switch.
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)12378767):
+                        case 12378767:
                             // The bool is boxed, so fieldValue is non-null even when the flag is
                             // unset and the method returns false.
                             fieldValue = this.skipVnetPeeringRecovery;
                             return this.skipVnetPeeringRecoveryFieldSpecified;
-                        case ((int)9160147):
+                        case 9160147:
                             fieldValue = this.targetVnetId;
                             // The return value is the Specified flag, not a found/not-found
                             // result. A known field that was never set returns false together with
@@ -201,9 +201,9 @@ namespace PrireVio
                         default:
                             return false;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)5100739):
+                        case 5100739:
                             fieldValue = this.targetVnetPeeringId;
                             return this.targetVnetPeeringIdFieldSpecified;
                         default:
@@ -226,28 +226,28 @@ namespace PrireVio
             // Grouping must match getFieldValue and getFieldDef so that every ID resolves to the
             // same field.
             switch ((fieldId % 10)) {
-                case ((int)1):
+                case 1:
                     switch (fieldId) {
-                        case ((int)2772601):
+                        case 2772601:
                             this.sourceVnetPeeringId = ((string)(fieldValue));
                             break;
                     }
                     break;
-                case ((int)6):
+                case 6:
                     switch (fieldId) {
-                        case ((int)2339016):
+                        case 2339016:
                             this.remoteVnetId = ((string)(fieldValue));
                             break;
                     }
                     break;
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)12378767):
+                        case 12378767:
                             // Unboxing a null or non-bool throws here, and the flag is left
                             // unchanged.
                             this.skipVnetPeeringRecovery = ((bool)(fieldValue));
                             break;
-                        case ((int)9160147):
+                        case 9160147:
                             // Any non-string value throws InvalidCastException. A null is accepted
                             // and marks targetVnetId as specified.
                             this.targetVnetId = ((string)(fieldValue));
@@ -255,9 +255,9 @@ namespace PrireVio
                     }
                     // IDs in group 7 other than the two listed are ignored without error.
                     break;
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)5100739):
+                        case 5100739:
                             this.targetVnetPeeringId = ((string)(fieldValue));
                             break;
                     }
@@ -311,34 +311,34 @@ namespace PrireVio
             // Each case must carry the same name, type and ID as the corresponding entry in
             // getAllFields; the literals are duplicated.
             switch ((fieldId % 10)) {
-                case ((int)1):
+                case 1:
                     switch (fieldId) {
-                        case ((int)2772601):
+                        case 2772601:
                             return (new XmlManagedMsg.Fdef("sourceVnetPeeringId", XmlManagedMsg.PrimitiveType.String, 2772601, false, false));
                         default:
                             return null;
                     }
-                case ((int)6):
+                case 6:
                     switch (fieldId) {
-                        case ((int)2339016):
+                        case 2339016:
                             return (new XmlManagedMsg.Fdef("remoteVnetId", XmlManagedMsg.PrimitiveType.String, 2339016, false, false));
                         default:
                             return null;
                     }
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)12378767):
+                        case 12378767:
                             // The only Boolean field in this class. Its type must agree with the
                             // bool cast in setFieldValue.
                             return (new XmlManagedMsg.Fdef("skipVnetPeeringRecovery", XmlManagedMsg.PrimitiveType.Boolean, 12378767, false, false));
-                        case ((int)9160147):
+                        case 9160147:
                             return (new XmlManagedMsg.Fdef("targetVnetId", XmlManagedMsg.PrimitiveType.String, 9160147, false, false));
                         default:
                             return null;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)5100739):
+                        case 5100739:
                             return (new XmlManagedMsg.Fdef("targetVnetPeeringId", XmlManagedMsg.PrimitiveType.String, 5100739, false, false));
                         default:
                             return null;
@@ -381,9 +381,9 @@ namespace PrireVio
             // All five fields share the same two attributes. Unknown IDs or other attribute kinds
             // return null.
             switch ((fieldId % 10)) {
-                case ((int)1):
+                case 1:
                     switch (fieldId) {
-                        case ((int)2772601):
+                        case 2772601:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -395,9 +395,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)6):
+                case 6:
                     switch (fieldId) {
-                        case ((int)2339016):
+                        case 2339016:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -409,9 +409,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)7):
+                case 7:
                     switch (fieldId) {
-                        case ((int)12378767):
+                        case 12378767:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -420,7 +420,7 @@ namespace PrireVio
                                 default:
                                     return null;
                             }
-                        case ((int)9160147):
+                        case 9160147:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
@@ -432,9 +432,9 @@ namespace PrireVio
                         default:
                             return null;
                     }
-                case ((int)9):
+                case 9:
                     switch (fieldId) {
-                        case ((int)5100739):
+                        case 5100739:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());

@@ -104,9 +104,9 @@ namespace PrireVio {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "snapVendors": return(11220225);
+                case "snapVendors": return 11220225;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>
@@ -329,10 +329,10 @@ namespace PrireVio {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "vendor": return(2008392);
-                case "configList": return(9189120);
+                case "vendor": return 2008392;
+                case "configList": return 9189120;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

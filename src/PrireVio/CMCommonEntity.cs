@@ -259,7 +259,7 @@ namespace PrireVio
 				return 11791759;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace PrireVio
 				return 12898824;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 
@@ -642,7 +642,7 @@ namespace PrireVio
 				return 11732214;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 
@@ -840,7 +840,7 @@ namespace PrireVio
 				return 4091428;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 
@@ -1055,7 +1055,7 @@ namespace PrireVio
 				return 11732214;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 
@@ -1271,7 +1271,7 @@ namespace PrireVio
 				return 11732214;
 
 			default:
-				return ((int)0);
+				return 0;
 			}
 		}
 

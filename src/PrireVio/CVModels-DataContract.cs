@@ -84,16 +84,16 @@ namespace PrireVio {
           // The ids are bucketed by their last decimal digit before the exact compare. 633272 % 10
           // is 2 and 12898824 % 10 is 4. A new id must be added under the case for its own last
           // digit, or lookups will never reach it.
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
-                fieldValue = (object)jobId;
+                fieldValue = jobId;
                 // The result is the specified flag, not whether the value is non-zero. An unset
                 // jobId still writes 0 into fieldValue but returns false.
                 return jobIdFieldSpecified;
               }
               return false;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 // A null error gives the caller a fresh, empty GenericRespWithWarning with a false
                 // result, so the caller never gets null back. This holds even if the specified
@@ -113,8 +113,8 @@ namespace PrireVio {
         }
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 // The value is unboxed, so it must be a boxed long. A boxed int throws
                 // InvalidCastException, and null throws NullReferenceException.
@@ -124,7 +124,7 @@ namespace PrireVio {
                 jobIdFieldSpecified = true;
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 // A null value is accepted here and still marks the field as specified.
                 // getFieldValue then reports it as unset because of its null check.
@@ -142,7 +142,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-          switch (fieldId % (int)10) {
+          switch (fieldId % 10) {
             default:
               break;
           }
@@ -172,14 +172,14 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 return new XmlManagedMsg.Fdef (
                 "jobId", XmlManagedMsg.PrimitiveType.CV_Int64, 633272, false, false);
               }
               return null;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 return new XmlManagedMsg.Fdef (
                 "error", XmlManagedMsg.PrimitiveType.CV_Generic, 12898824, false, false);
@@ -208,8 +208,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -221,7 +221,7 @@ namespace PrireVio {
                 }
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlElement: {
@@ -305,9 +305,9 @@ namespace PrireVio {
         }
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-          switch (fieldId % (int)10) {
+          switch (fieldId % 10) {
             // 4438416 % 10 is 6, so the servers id lives under case 6.
-            case (int)6:
+            case 6:
               if (fieldId == 4438416) {
                 // A null list comes back as a new empty list with a false result. A caller can
                 // enumerate the result without a null check, but must use the return value to tell
@@ -328,8 +328,8 @@ namespace PrireVio {
         }
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-          switch (fieldId % (int)10) {
-            case (int)6:
+          switch (fieldId % 10) {
+            case 6:
               if (fieldId == 4438416) {
                 // The cast needs an actual List<IdName>. Another collection type throws
                 // InvalidCastException. Null is accepted and still marks the field as specified.
@@ -347,8 +347,8 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-          switch (fieldId % (int)10) {
-            case (int)6:
+          switch (fieldId % 10) {
+            case 6:
               if (fieldId == 4438416) {
                 return new IdName ();
               }
@@ -371,8 +371,8 @@ namespace PrireVio {
         }
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-          switch (fieldId % (int)10) {
-            case (int)6:
+          switch (fieldId % 10) {
+            case 6:
               if (fieldId == 4438416) {
                 return new XmlManagedMsg.Fdef (
                 "servers", XmlManagedMsg.PrimitiveType.CV_Generic, 4438416, true, false);
@@ -392,8 +392,8 @@ namespace PrireVio {
         }
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % (int)10) {
-            case (int)6:
+          switch (fieldId % 10) {
+            case 6:
               if (fieldId == 4438416) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlElement: {
@@ -496,14 +496,14 @@ namespace PrireVio {
         }
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
-                fieldValue = (object)jobId;
+                fieldValue = jobId;
                 return jobIdFieldSpecified;
               }
               return false;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 // A null error yields an empty GenericRespWithWarning and false, never null.
                 if ((object)error == null) {
@@ -521,15 +521,15 @@ namespace PrireVio {
         }
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 // This unboxes to long, so only a boxed long is accepted.
                 jobId = ( long)fieldValue;
                 jobIdFieldSpecified = true;
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 error =  ( PrireVio.GenericRespWithWarning)fieldValue;
                 errorFieldSpecified = true;
@@ -541,7 +541,7 @@ namespace PrireVio {
         }
         public override object getElementInstance (int fieldId)
         {
-          switch (fieldId % (int)10) {
+          switch (fieldId % 10) {
             default:
               break;
           }
@@ -565,14 +565,14 @@ namespace PrireVio {
         }
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 return new XmlManagedMsg.Fdef (
                 "jobId", XmlManagedMsg.PrimitiveType.CV_Int64, 633272, false, false);
               }
               return null;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 return new XmlManagedMsg.Fdef (
                 "error", XmlManagedMsg.PrimitiveType.CV_Generic, 12898824, false, false);
@@ -593,8 +593,8 @@ namespace PrireVio {
         }
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % (int)10) {
-            case (int)2:
+          switch (fieldId % 10) {
+            case 2:
               if (fieldId == 633272) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -606,7 +606,7 @@ namespace PrireVio {
                 }
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 12898824) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlElement: {
@@ -885,8 +885,8 @@ namespace PrireVio {
           // Bucket by last digit: 4301150 ends in 0. 178322, 2572582, 15593392 and 11005752 end in
           // 2. 14061324, 6332284 and 2694964 end in 4. 11554268 ends in 8. Within a bucket the ids
           // are tested one after another.
-          switch (fieldId % (int)10) {
-            case (int)0:
+          switch (fieldId % 10) {
+            case 0:
               if (fieldId == 4301150) {
                 // A string field is returned as is, so the caller can get null together with a
                 // true result if null was assigned.
@@ -894,43 +894,43 @@ namespace PrireVio {
                 return moveStatusMsgFieldSpecified;
               }
               return false;
-            case (int)2:
+            case 2:
               if (fieldId == 178322) {
                 // Value types are boxed here. An unset field still yields its default, false or 0,
                 // alongside a false result.
-                fieldValue = (object)isResiliencyEnabled;
+                fieldValue = isResiliencyEnabled;
                 return isResiliencyEnabledFieldSpecified;
               }
               if (fieldId == 2572582) {
-                fieldValue = (object)isSealed;
+                fieldValue = isSealed;
                 return isSealedFieldSpecified;
               }
               if (fieldId == 15593392) {
-                fieldValue = (object)moveStatusCode;
+                fieldValue = moveStatusCode;
                 return moveStatusCodeFieldSpecified;
               }
               if (fieldId == 11005752) {
-                fieldValue = (object)estimatedSubstoreSizeInMB;
+                fieldValue = estimatedSubstoreSizeInMB;
                 return estimatedSubstoreSizeInMBFieldSpecified;
               }
               return false;
-            case (int)4:
+            case 4:
               if (fieldId == 14061324) {
                 fieldValue = storeName;
                 return storeNameFieldSpecified;
               }
               if (fieldId == 6332284) {
-                fieldValue = (object)subStoreId;
+                fieldValue = subStoreId;
                 return subStoreIdFieldSpecified;
               }
               if (fieldId == 2694964) {
-                fieldValue = (object)lastFailedMoveJobId;
+                fieldValue = lastFailedMoveJobId;
                 return lastFailedMoveJobIdFieldSpecified;
               }
               return false;
-            case (int)8:
+            case 8:
               if (fieldId == 11554268) {
-                fieldValue = (object)storeId;
+                fieldValue = storeId;
                 return storeIdFieldSpecified;
               }
               return false;
@@ -941,15 +941,15 @@ namespace PrireVio {
         }
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-          switch (fieldId % (int)10) {
-            case (int)0:
+          switch (fieldId % 10) {
+            case 0:
               if (fieldId == 4301150) {
                 // Assigning null through this path still marks moveStatusMsg as specified.
                 moveStatusMsg =  ( string)fieldValue;
                 moveStatusMsgFieldSpecified = true;
               }
               break;
-            case (int)2:
+            case 2:
               if (fieldId == 178322) {
                 // The boxed value must be exactly bool, and a null value throws.
                 isResiliencyEnabled = ( bool)fieldValue;
@@ -967,7 +967,7 @@ namespace PrireVio {
                 estimatedSubstoreSizeInMBFieldSpecified = true;
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 14061324) {
                 storeName =  ( string)fieldValue;
                 storeNameFieldSpecified = true;
@@ -981,7 +981,7 @@ namespace PrireVio {
                 lastFailedMoveJobIdFieldSpecified = true;
               }
               break;
-            case (int)8:
+            case 8:
               if (fieldId == 11554268) {
                 storeId = ( int)fieldValue;
                 storeIdFieldSpecified = true;
@@ -996,7 +996,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-          switch (fieldId % (int)10) {
+          switch (fieldId % 10) {
             default:
               break;
           }
@@ -1039,14 +1039,14 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-          switch (fieldId % (int)10) {
-            case (int)0:
+          switch (fieldId % 10) {
+            case 0:
               if (fieldId == 4301150) {
                 return new XmlManagedMsg.Fdef (
                 "moveStatusMsg", XmlManagedMsg.PrimitiveType.CV_String, 4301150, false, false);
               }
               return null;
-            case (int)2:
+            case 2:
               if (fieldId == 178322) {
                 return new XmlManagedMsg.Fdef (
                 "isResiliencyEnabled", XmlManagedMsg.PrimitiveType.CV_Bool, 178322, false, false);
@@ -1064,7 +1064,7 @@ namespace PrireVio {
                 "estimatedSubstoreSizeInMB", XmlManagedMsg.PrimitiveType.CV_Int64, 11005752, false, false);
               }
               return null;
-            case (int)4:
+            case 4:
               if (fieldId == 14061324) {
                 return new XmlManagedMsg.Fdef (
                 "storeName", XmlManagedMsg.PrimitiveType.CV_String, 14061324, false, false);
@@ -1078,7 +1078,7 @@ namespace PrireVio {
                 "lastFailedMoveJobId", XmlManagedMsg.PrimitiveType.CV_Int64, 2694964, false, false);
               }
               return null;
-            case (int)8:
+            case 8:
               if (fieldId == 11554268) {
                 return new XmlManagedMsg.Fdef (
                 "storeId", XmlManagedMsg.PrimitiveType.CV_Int32, 11554268, false, false);
@@ -1113,8 +1113,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % (int)10) {
-            case (int)0:
+          switch (fieldId % 10) {
+            case 0:
               if (fieldId == 4301150) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1126,7 +1126,7 @@ namespace PrireVio {
                 }
               }
               break;
-            case (int)2:
+            case 2:
               if (fieldId == 178322) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1171,7 +1171,7 @@ namespace PrireVio {
                 }
               }
               break;
-            case (int)4:
+            case 4:
               if (fieldId == 14061324) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1203,7 +1203,7 @@ namespace PrireVio {
                 }
               }
               break;
-            case (int)8:
+            case 8:
               if (fieldId == 11554268) {
                 switch (attributeName) {
                   case XmlManagedMsg.AttributeEnum.XmlAttribute:

@@ -59,7 +59,7 @@ namespace PrireVio {
 
         /// <summary>Returns the class definition object</summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ListCloudConnectionResponse", "PrireVio", (int)2028785078);
+            return new XmlManagedMsg.Cdef("ListCloudConnectionResponse", "PrireVio", 2028785078);
         }
     
         /// <summary>Gets the value of field specified by field id</summary>
@@ -381,7 +381,7 @@ namespace PrireVio {
 
         /// <summary>Returns the class definition object</summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CloudConnectionSummary", "PrireVio", (int)2028505427);
+            return new XmlManagedMsg.Cdef("CloudConnectionSummary", "PrireVio", 2028505427);
         }
     
         /// <summary>Gets the value of field specified by field id</summary>
@@ -599,7 +599,7 @@ namespace PrireVio {
 
         /// <summary>Returns the class definition object</summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetCloudConnectionDetailsResponse", "PrireVio", (int)2026242566);
+            return new XmlManagedMsg.Cdef("GetCloudConnectionDetailsResponse", "PrireVio", 2026242566);
         }
     
         /// <summary>Gets the value of field specified by field id</summary>

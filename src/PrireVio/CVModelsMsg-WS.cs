@@ -86,7 +86,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmContent","PrireVio",(2019234242));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmContent","PrireVio",2019234242);
             return classDef ;
         }
 
@@ -97,8 +97,8 @@ namespace PrireVio
             // return.
             switch (fieldId % 10) {
 
-            case (3):
-                if (fieldId == (16551223))
+            case 3:
+                if (fieldId == 16551223)
                 {
                     // When the list is null, hand back a new empty list and report false, so a
                     // caller that reads the value and ignores the flag still gets a list it can
@@ -117,8 +117,8 @@ namespace PrireVio
                 }
                 break;
 
-            case (6):
-                if (fieldId == (7483376))
+            case 6:
+                if (fieldId == 7483376)
                 {
                     if (this.ruleGroups == null)
                     {
@@ -130,8 +130,8 @@ namespace PrireVio
                 }
                 break;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                     // A bool always has a value, so only the specified flag says whether overwrite
                     // was really sent; false here with the flag false means absent, not a false
@@ -150,8 +150,8 @@ namespace PrireVio
             // without an error.
             switch(fieldId % 10) {
 
-            case (3):
-                if (fieldId == (16551223))
+            case 3:
+                if (fieldId == 16551223)
                 {
                    // The cast throws if the value is not this list type; a null value is allowed
                    // and still marks the field as specified, because it goes through the property
@@ -161,16 +161,16 @@ namespace PrireVio
                 }
                 break ;
 
-            case (6):
-                if (fieldId == (7483376))
+            case 6:
+                if (fieldId == 7483376)
                 {
                    this.ruleGroups = (System.Collections.Generic.List<RuleGroupContent>) fieldValue;
                    break ;
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                    // Unboxing throws on null or on any type other than bool, so the caller must
                    // pass a boxed bool for this id.
@@ -189,8 +189,8 @@ namespace PrireVio
 
             switch(iFieldNum) {
 
-            case (3):
-                if (fieldId == (16551223))
+            case 3:
+                if (fieldId == 16551223)
                 {
                     // Returns one new list element for the reader to fill before it adds it to
                     // virtualMachines.
@@ -198,8 +198,8 @@ namespace PrireVio
                 }
                 return null;
 
-            case (6):
-                if (fieldId == (7483376))
+            case 6:
+                if (fieldId == 7483376)
                 {
                     return new RuleGroupContent();
                 }
@@ -232,26 +232,26 @@ namespace PrireVio
         {
             switch(fieldId % 10) {
 
-            case (3):
-                if (fieldId == (16551223))
+            case 3:
+                if (fieldId == 16551223)
                 {
                    // The true argument is given only for the two list fields and false for
                    // overwrite, matching the ListAttribute on the list properties.
-                   return new XmlManagedMsg.Fdef("virtualMachines", XmlManagedMsg.PrimitiveType.COMPLEX, (16551223), true, false) ;
+                   return new XmlManagedMsg.Fdef("virtualMachines", XmlManagedMsg.PrimitiveType.COMPLEX, 16551223, true, false) ;
                 }
                 break ;
 
-            case (6):
-                if (fieldId == (7483376))
+            case 6:
+                if (fieldId == 7483376)
                 {
-                   return new XmlManagedMsg.Fdef("ruleGroups", XmlManagedMsg.PrimitiveType.COMPLEX, (7483376), true, false) ;
+                   return new XmlManagedMsg.Fdef("ruleGroups", XmlManagedMsg.PrimitiveType.COMPLEX, 7483376, true, false) ;
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
-                   return new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, (9895819), false, false) ;
+                   return new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, 9895819, false, false) ;
                 }
                 break ;
             }
@@ -266,11 +266,11 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
 
-            fields.Add(new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, (9895819), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, 9895819, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("ruleGroups", XmlManagedMsg.PrimitiveType.COMPLEX, (7483376), true, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("ruleGroups", XmlManagedMsg.PrimitiveType.COMPLEX, 7483376, true, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("virtualMachines", XmlManagedMsg.PrimitiveType.COMPLEX, (16551223), true, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("virtualMachines", XmlManagedMsg.PrimitiveType.COMPLEX, 16551223, true, false)) ;
     
             return fields ;
         }
@@ -279,8 +279,8 @@ namespace PrireVio
         {
             switch (fieldId % 10) {
 
-            case (3):
-                if (fieldId == (16551223))
+            case 3:
+                if (fieldId == 16551223)
                 {
                     switch (attributeName) {
 
@@ -304,8 +304,8 @@ namespace PrireVio
                 // field, so the method returns null for it.
                 break ;
 
-            case (6):
-                if (fieldId == (7483376))
+            case 6:
+                if (fieldId == 7483376)
                 {
                     switch (attributeName) {
 
@@ -325,8 +325,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                     switch (attributeName) {
 
@@ -518,7 +518,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmFilter","PrireVio",(2017435919));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmFilter","PrireVio",2017435919);
             return classDef ;
         }
 
@@ -528,13 +528,13 @@ namespace PrireVio
 
             // Bucket 0 holds two ids, customAttributeName and type, so both full ids are checked
             // in turn.
-            case (0):
-                if (fieldId == (13004630))
+            case 0:
+                if (fieldId == 13004630)
                 {
                     fieldValue = this.customAttributeName;
                     return this.customAttributeNameFieldSpecified;
                 }
-                if (fieldId == (3575610))
+                if (fieldId == 3575610)
                 {
                     // Boxes the enum value; with typeFieldSpecified false this is just the enum
                     // default and was not sent.
@@ -543,24 +543,24 @@ namespace PrireVio
                 }
                 break;
 
-            case (3):
-                if (fieldId == (3553))
+            case 3:
+                if (fieldId == 3553)
                 {
                     fieldValue = this.op;
                     return this.opFieldSpecified;
                 }
                 break;
 
-            case (6):
-                if (fieldId == (3507196))
+            case 6:
+                if (fieldId == 3507196)
                 {
                     fieldValue = this.description;
                     return this.descriptionFieldSpecified;
                 }
                 break;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                     fieldValue = this.overwrite;
                     return this.overwriteFieldSpecified;
@@ -569,13 +569,13 @@ namespace PrireVio
 
             // Bucket 7 holds name and GUID; the name id is the same value used for name in
             // CloneVMGroupReq.
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                     fieldValue = this.name;
                     return this.nameFieldSpecified;
                 }
-                if (fieldId == (2199177))
+                if (fieldId == 2199177)
                 {
                     fieldValue = this.GUID;
                     return this.GUIDFieldSpecified;
@@ -589,13 +589,13 @@ namespace PrireVio
         {
             switch(fieldId % 10) {
 
-            case (0):
-                if (fieldId == (13004630))
+            case 0:
+                if (fieldId == 13004630)
                 {
                    this.customAttributeName = (string) fieldValue;
                    break ;
                 }
-                if (fieldId == (3575610))
+                if (fieldId == 3575610)
                 {
                    // Unboxing needs a boxed VMContentType; a boxed int or a null throws here.
                    this.type = (VMContentType) fieldValue;
@@ -603,37 +603,37 @@ namespace PrireVio
                 }
                 break ;
 
-            case (3):
-                if (fieldId == (3553))
+            case 3:
+                if (fieldId == 3553)
                 {
                    this.op = (RuleOperationType) fieldValue;
                    break ;
                 }
                 break ;
 
-            case (6):
-                if (fieldId == (3507196))
+            case 6:
+                if (fieldId == 3507196)
                 {
                    this.description = (string) fieldValue;
                    break ;
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                    this.overwrite = (bool) fieldValue;
                    break ;
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                    this.name = (string) fieldValue;
                    break ;
                 }
-                if (fieldId == (2199177))
+                if (fieldId == 2199177)
                 {
                    this.GUID = (string) fieldValue;
                    break ;
@@ -687,47 +687,47 @@ namespace PrireVio
         {
             switch(fieldId % 10) {
 
-            case (0):
-                if (fieldId == (13004630))
+            case 0:
+                if (fieldId == 13004630)
                 {
-                   return new XmlManagedMsg.Fdef("customAttributeName", XmlManagedMsg.PrimitiveType.STRING, (13004630), false, false) ;
+                   return new XmlManagedMsg.Fdef("customAttributeName", XmlManagedMsg.PrimitiveType.STRING, 13004630, false, false) ;
                 }
-                if (fieldId == (3575610))
+                if (fieldId == 3575610)
                 {
                    // The final true argument is given only for the two enum fields, type and op.
-                   return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, (3575610), false, true) ;
+                   return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true) ;
                 }
                 break ;
 
-            case (3):
-                if (fieldId == (3553))
+            case 3:
+                if (fieldId == 3553)
                 {
-                   return new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.ENUM, (3553), false, true) ;
+                   return new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.ENUM, 3553, false, true) ;
                 }
                 break ;
 
-            case (6):
-                if (fieldId == (3507196))
+            case 6:
+                if (fieldId == 3507196)
                 {
-                   return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (3507196), false, false) ;
+                   return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false) ;
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
-                   return new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, (9895819), false, false) ;
+                   return new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, 9895819, false, false) ;
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
-                   return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (3373707), false, false) ;
+                   return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false) ;
                 }
-                if (fieldId == (2199177))
+                if (fieldId == 2199177)
                 {
-                   return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (2199177), false, false) ;
+                   return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false) ;
                 }
                 break ;
             }
@@ -738,19 +738,19 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
 
-            fields.Add(new XmlManagedMsg.Fdef("customAttributeName", XmlManagedMsg.PrimitiveType.STRING, (13004630), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("customAttributeName", XmlManagedMsg.PrimitiveType.STRING, 13004630, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.ENUM, (3553), false, true)) ;
+            fields.Add(new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.ENUM, 3553, false, true)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (3373707), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (2199177), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (3507196), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, (3575610), false, true)) ;
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, (9895819), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, 9895819, false, false)) ;
     
             return fields ;
         }
@@ -759,8 +759,8 @@ namespace PrireVio
         {
             switch (fieldId % 10) {
 
-            case (0):
-                if (fieldId == (13004630))
+            case 0:
+                if (fieldId == 13004630)
                 {
                     switch (attributeName) {
 
@@ -774,7 +774,7 @@ namespace PrireVio
                         return iMWSDataMembercustomAttributeName;
                     }
                 }
-                if (fieldId == (3575610))
+                if (fieldId == 3575610)
                 {
                     switch (attributeName) {
 
@@ -790,8 +790,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (3):
-                if (fieldId == (3553))
+            case 3:
+                if (fieldId == 3553)
                 {
                     switch (attributeName) {
 
@@ -807,8 +807,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (6):
-                if (fieldId == (3507196))
+            case 6:
+                if (fieldId == 3507196)
                 {
                     switch (attributeName) {
 
@@ -824,8 +824,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (9):
-                if (fieldId == (9895819))
+            case 9:
+                if (fieldId == 9895819)
                 {
                     switch (attributeName) {
 
@@ -841,8 +841,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                     switch (attributeName) {
 
@@ -856,7 +856,7 @@ namespace PrireVio
                         return iMWSDataMembername;
                     }
                 }
-                if (fieldId == (2199177))
+                if (fieldId == 2199177)
                 {
                     switch (attributeName) {
 
@@ -947,7 +947,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("CloneVMGroupReq","PrireVio",(2024231539));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("CloneVMGroupReq","PrireVio",2024231539);
             return classDef ;
         }
 
@@ -955,8 +955,8 @@ namespace PrireVio
         {
             switch (fieldId % 10) {
 
-            case (1):
-                if (fieldId == (12006521))
+            case 1:
+                if (fieldId == 12006521)
                 {
                     // With content null, a new empty vmContent is handed back and false is
                     // reported, so callers need no null check; that empty object has none of its
@@ -971,8 +971,8 @@ namespace PrireVio
                 }
                 break;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                     fieldValue = this.name;
                     return this.nameFieldSpecified;
@@ -986,16 +986,16 @@ namespace PrireVio
         {
             switch(fieldId % 10) {
 
-            case (1):
-                if (fieldId == (12006521))
+            case 1:
+                if (fieldId == 12006521)
                 {
                    this.content = (vmContent) fieldValue;
                    break ;
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                    this.name = (string) fieldValue;
                    break ;
@@ -1032,19 +1032,19 @@ namespace PrireVio
         {
             switch(fieldId % 10) {
 
-            case (1):
-                if (fieldId == (12006521))
+            case 1:
+                if (fieldId == 12006521)
                 {
                    // content is COMPLEX but not a list, so the fourth argument is false, unlike
                    // the list fields of vmContent.
-                   return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.COMPLEX, (12006521), false, false) ;
+                   return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.COMPLEX, 12006521, false, false) ;
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
-                   return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (3373707), false, false) ;
+                   return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false) ;
                 }
                 break ;
             }
@@ -1055,9 +1055,9 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
 
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (3373707), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false)) ;
     
-            fields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.COMPLEX, (12006521), false, false)) ;
+            fields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.COMPLEX, 12006521, false, false)) ;
     
             return fields ;
         }
@@ -1066,8 +1066,8 @@ namespace PrireVio
         {
             switch (fieldId % 10) {
 
-            case (1):
-                if (fieldId == (12006521))
+            case 1:
+                if (fieldId == 12006521)
                 {
                     switch (attributeName) {
 
@@ -1084,8 +1084,8 @@ namespace PrireVio
                 }
                 break ;
 
-            case (7):
-                if (fieldId == (3373707))
+            case 7:
+                if (fieldId == 3373707)
                 {
                     switch (attributeName) {
 

@@ -90,7 +90,7 @@ namespace PrireVio {
 		public bool guidFieldSpecified = false;
 		
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("ScriptDescriptionDetails", "PrireVio", (int) 2023360241);
+			return new XmlManagedMsg.Cdef("ScriptDescriptionDetails", "PrireVio", 2023360241);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -351,7 +351,7 @@ namespace PrireVio {
 		/// that exchange it.
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("AlertRuleAdditionalQueryDetails", "PrireVio", (int) 2018265753);
+			return new XmlManagedMsg.Cdef("AlertRuleAdditionalQueryDetails", "PrireVio", 2018265753);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -556,7 +556,7 @@ namespace PrireVio {
 		public bool queryIdFieldSpecified = false;
 		
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("AlertRuleQueryEntity", "PrireVio", (int) 2018397523);
+			return new XmlManagedMsg.Cdef("AlertRuleQueryEntity", "PrireVio", 2018397523);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -827,7 +827,7 @@ namespace PrireVio {
 		public bool columnNameFieldSpecified = false;
 		
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("AlertRuleQueryOutputColumnObject", "PrireVio", (int) 2021769030);
+			return new XmlManagedMsg.Cdef("AlertRuleQueryOutputColumnObject", "PrireVio", 2021769030);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -1062,7 +1062,7 @@ namespace PrireVio {
 	public class AlertRuleQueryOutputColumns : CSMessageBase {
 		
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("AlertRuleQueryOutputColumns", "PrireVio", (int) 2015444012);
+			return new XmlManagedMsg.Cdef("AlertRuleQueryOutputColumns", "PrireVio", 2015444012);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {

@@ -86,7 +86,7 @@ namespace PrireVio {
             // for its last digit or it is never found.
             switch(fieldId%10) {
                 case 1:
-                    if (fieldId == (int)10347491) {// CVModels_CleanroomTarget.entity
+                    if (fieldId == 10347491) {// CVModels_CleanroomTarget.entity
                         // A null field yields an empty placeholder instance and false, so callers
                         // always receive a non-null object but can tell it was not set.
                         if (entity == null) {
@@ -100,7 +100,7 @@ namespace PrireVio {
                     }
                     return false;
                 case 6:
-                    if (fieldId == (int)8816286) {// CVModels_CleanroomTarget.options
+                    if (fieldId == 8816286) {// CVModels_CleanroomTarget.options
                         if (options == null) {
                             fieldValue = new CleanroomTargetCreate();
                             return false;
@@ -110,7 +110,7 @@ namespace PrireVio {
                     }
                     return false;
                 case 8:
-                    if (fieldId == (int)16736698) {// CVModels_CleanroomTarget.optionsV2
+                    if (fieldId == 16736698) {// CVModels_CleanroomTarget.optionsV2
                         if (optionsV2 == null) {
                             fieldValue = new TargetDetails();
                             return false;
@@ -130,17 +130,17 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
                 case 1:
-                    if (fieldId == (int)10347491) {// CVModels_CleanroomTarget.entity
+                    if (fieldId == 10347491) {// CVModels_CleanroomTarget.entity
                         entity = (IdName)fieldValue;
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)8816286) {// CVModels_CleanroomTarget.options
+                    if (fieldId == 8816286) {// CVModels_CleanroomTarget.options
                         options = (CleanroomTargetCreate)fieldValue;
                     }
                     break;
                 case 8:
-                    if (fieldId == (int)16736698) {// CVModels_CleanroomTarget.optionsV2
+                    if (fieldId == 16736698) {// CVModels_CleanroomTarget.optionsV2
                         optionsV2 = (TargetDetails)fieldValue;
                     }
                     break;
@@ -180,15 +180,15 @@ namespace PrireVio {
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
                 case 1:
-                    if (fieldId == (int)10347491)
+                    if (fieldId == 10347491)
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Struct, 10347491, false, false);
                     return null;
                 case 6:
-                    if (fieldId == (int)8816286)
+                    if (fieldId == 8816286)
                         return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Struct, 8816286, false, false);
                     return null;
                 case 8:
-                    if (fieldId == (int)16736698)
+                    if (fieldId == 16736698)
                         return new XmlManagedMsg.Fdef("optionsV2", XmlManagedMsg.PrimitiveType.Struct, 16736698, false, false);
                     return null;
             }

@@ -346,7 +346,7 @@ namespace PrireVio {
                     // Value types are boxed into fieldValue even when never assigned, so an unset
                     // long comes back as 0. Only the returned flag distinguishes that from a real
                     // zero.
-                    fieldValue = (object)usableFreeSpaceMB;
+                    fieldValue = usableFreeSpaceMB;
                     return usableFreeSpaceMBFieldSpecified;
                 }
                 if (fieldId == 11180343)
@@ -369,7 +369,7 @@ namespace PrireVio {
             case 4:
                 if (fieldId == 12730014)
                 {
-                    fieldValue = (object)usedSpaceMB;
+                    fieldValue = usedSpaceMB;
                     return usedSpaceMBFieldSpecified;
                 }
                 if (fieldId == 4728564)
@@ -396,7 +396,7 @@ namespace PrireVio {
             case 6:
                 if (fieldId == 9438896)
                 {
-                    fieldValue = (object)deviceType;
+                    fieldValue = deviceType;
                     return deviceTypeFieldSpecified;
                 }
                 return false;
@@ -413,14 +413,14 @@ namespace PrireVio {
                 }
                 if (fieldId == 15958287)
                 {
-                    fieldValue = (object)freeSpaceMB;
+                    fieldValue = freeSpaceMB;
                     return freeSpaceMBFieldSpecified;
                 }
                 return false;
             case 9:
                 if (fieldId == 186319)
                 {
-                    fieldValue = (object)capacityMB;
+                    fieldValue = capacityMB;
                     return capacityMBFieldSpecified;
                 }
                 return false;
@@ -947,7 +947,7 @@ namespace PrireVio {
                 {
                     // An unset clientGroupId comes back as a boxed 0, so the returned flag is what
                     // tells it apart from a real id of 0.
-                    fieldValue = (object)clientGroupId;
+                    fieldValue = clientGroupId;
                     return clientGroupIdFieldSpecified;
                 }
                 return false;
@@ -961,7 +961,7 @@ namespace PrireVio {
             case 4:
                 if (fieldId == 6852394)
                 {
-                    fieldValue = (object)isStoragePoolSCG;
+                    fieldValue = isStoragePoolSCG;
                     return isStoragePoolSCGFieldSpecified;
                 }
                 return false;

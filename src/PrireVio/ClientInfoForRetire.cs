@@ -160,7 +160,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() 
 		{
-			return new XmlManagedMsg.Cdef("ClientInfoForRetire", "PrireVio", (int)2019422987);
+			return new XmlManagedMsg.Cdef("ClientInfoForRetire", "PrireVio", 2019422987);
 		}
 		/// <summary>
 		/// Dispatch first on the last decimal digit of the id, then on the exact id. For example,

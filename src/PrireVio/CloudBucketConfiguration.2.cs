@@ -118,19 +118,19 @@ namespace PrireVio
 			switch ((fieldId % 10)) {
 			case 7:
 				if((fieldId == 9774467)) {
-					fieldValue = (object)enable;
+					fieldValue = enable;
 					return this.enableFieldSpecified;
 				}
 				return false;
 			case 8:
 				if((fieldId == 9618468)) {
-					fieldValue = (object)disableBackupLocationForFutureBackups;
+					fieldValue = disableBackupLocationForFutureBackups;
 					return this.disableBackupLocationForFutureBackupsFieldSpecified;
 				}
 				return false;
 			case 9:
 				if((fieldId == 75739)) {
-					fieldValue = (object)prepareForRetirement;
+					fieldValue = prepareForRetirement;
 					return this.prepareForRetirementFieldSpecified;
 				}
 				return false;

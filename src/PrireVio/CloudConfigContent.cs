@@ -383,11 +383,11 @@ namespace PrireVio {
             switch (fieldId%10) {
             case 6:
                 if ((fieldId == 2128086)) {
-                    return new XmlManagedMsg.Fdef("gcpCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((2128086)), false, false);
+                    return new XmlManagedMsg.Fdef("gcpCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 2128086, false, false);
                 }
                 else {
                     if ((fieldId == 1905606)) {
-                        return new XmlManagedMsg.Fdef("amazonCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((1905606)), false, false);
+                        return new XmlManagedMsg.Fdef("amazonCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 1905606, false, false);
                     }
                     else {
                         return null;
@@ -395,25 +395,25 @@ namespace PrireVio {
                 }
             case 7:
                 if ((fieldId == 2966417)) {
-                    return new XmlManagedMsg.Fdef("azureCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((2966417)), false, false);
+                    return new XmlManagedMsg.Fdef("azureCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 2966417, false, false);
                 }
                 else {
                     return null;
                 }
             case 8:
                 if ((fieldId == 4120968)) {
-                    return new XmlManagedMsg.Fdef("filterRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((4120968)), true, false);
+                    return new XmlManagedMsg.Fdef("filterRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 4120968, true, false);
                 }
                 else {
                     return null;
                 }
             case 9:
                 if ((fieldId == 4159639)) {
-                    return new XmlManagedMsg.Fdef("ociCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((4159639)), false, false);
+                    return new XmlManagedMsg.Fdef("ociCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 4159639, false, false);
                 }
                 else {
                     if ((fieldId == 10665289)) {
-                        return new XmlManagedMsg.Fdef("contentRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((10665289)), true, false);
+                        return new XmlManagedMsg.Fdef("contentRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 10665289, true, false);
                     }
                     else {
                         return null;
@@ -430,12 +430,12 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("gcpCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((2128086)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("filterRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((4120968)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("ociCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((4159639)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("amazonCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((1905606)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("contentRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((10665289)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("azureCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((2966417)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("gcpCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 2128086, false, false));
+            list.Add(new XmlManagedMsg.Fdef("filterRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 4120968, true, false));
+            list.Add(new XmlManagedMsg.Fdef("ociCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 4159639, false, false));
+            list.Add(new XmlManagedMsg.Fdef("amazonCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 1905606, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contentRuleGroups", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 10665289, true, false));
+            list.Add(new XmlManagedMsg.Fdef("azureCloudConfigContent", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 2966417, false, false));
             return list;
         }
         

@@ -93,7 +93,7 @@ namespace PrireVio
 							fieldValue = new IdName();
 							return false;
 						}
-						fieldValue = (object)this.mediaAgent;
+						fieldValue = this.mediaAgent;
 						return this.mediaAgentFieldSpecified;
 					}
 					break; 
@@ -104,7 +104,7 @@ namespace PrireVio
 					{
 						// Unlike mediaAgent, a null name is passed back as null; the result still
 						// follows nameFieldSpecified.
-						fieldValue = (object)this.name;
+						fieldValue = this.name;
 						return this.nameFieldSpecified;
 					}
 					break; 

@@ -300,7 +300,7 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			case "username":
 				return 2722006;
 		}
-		return (int)0;
+		return 0;
 	}
 
 	/// <summary>

@@ -256,23 +256,23 @@ namespace PrireVio {
             case 1:
                 switch (fieldId) {
                 case 13997251:
-                    return new XmlManagedMsg.Fdef("diskOffering", ((XmlManagedMsg.PrimitiveType)(13)), 13997251, false, false);
+                    return new XmlManagedMsg.Fdef("diskOffering", ((XmlManagedMsg.PrimitiveType) 13), 13997251, false, false);
                 }
                 return null;
             case 3:
                 switch (fieldId) {
                 case 16304203:
-                    return new XmlManagedMsg.Fdef("newName", ((XmlManagedMsg.PrimitiveType)(8)), 16304203, false, false);
+                    return new XmlManagedMsg.Fdef("newName", ((XmlManagedMsg.PrimitiveType) 8), 16304203, false, false);
                 case 14902103:
-                    return new XmlManagedMsg.Fdef("Datastore", ((XmlManagedMsg.PrimitiveType)(8)), 14902103, false, false);
+                    return new XmlManagedMsg.Fdef("Datastore", ((XmlManagedMsg.PrimitiveType) 8), 14902103, false, false);
                 }
                 return null;
             case 7:
                 switch (fieldId) {
                 case 782187:
-                    return new XmlManagedMsg.Fdef("isOsDisk", ((XmlManagedMsg.PrimitiveType)(11)), 782187, false, false);
+                    return new XmlManagedMsg.Fdef("isOsDisk", ((XmlManagedMsg.PrimitiveType) 11), 782187, false, false);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false);
                 }
                 return null;
             }
@@ -286,11 +286,11 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new Fdef("isOsDisk", ((XmlManagedMsg.PrimitiveType)(11)), 782187, false, false));
-            fdefList.Add(new Fdef("newName", ((XmlManagedMsg.PrimitiveType)(8)), 16304203, false, false));
-            fdefList.Add(new Fdef("Datastore", ((XmlManagedMsg.PrimitiveType)(8)), 14902103, false, false));
-            fdefList.Add(new Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            fdefList.Add(new Fdef("diskOffering", ((XmlManagedMsg.PrimitiveType)(13)), 13997251, false, false));
+            fdefList.Add(new Fdef("isOsDisk", ((XmlManagedMsg.PrimitiveType) 11), 782187, false, false));
+            fdefList.Add(new Fdef("newName", ((XmlManagedMsg.PrimitiveType) 8), 16304203, false, false));
+            fdefList.Add(new Fdef("Datastore", ((XmlManagedMsg.PrimitiveType) 8), 14902103, false, false));
+            fdefList.Add(new Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false));
+            fdefList.Add(new Fdef("diskOffering", ((XmlManagedMsg.PrimitiveType) 13), 13997251, false, false));
             return fdefList;
         }
 

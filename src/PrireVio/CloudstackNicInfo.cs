@@ -404,43 +404,43 @@ namespace PrireVio {
             case 0:
                 switch (fieldId) {
                 case 764390:
-                    return new XmlManagedMsg.Fdef("networkAddress", ((XmlManagedMsg.PrimitiveType)(8)), 764390, false, false);
+                    return new XmlManagedMsg.Fdef("networkAddress", ((XmlManagedMsg.PrimitiveType) 8), 764390, false, false);
                 }
                 return null;
             case 1:
                 switch (fieldId) {
                 case 4573161:
-                    return new XmlManagedMsg.Fdef("subnetMask", ((XmlManagedMsg.PrimitiveType)(8)), 4573161, false, false);
+                    return new XmlManagedMsg.Fdef("subnetMask", ((XmlManagedMsg.PrimitiveType) 8), 4573161, false, false);
                 }
                 return null;
             case 2:
                 switch (fieldId) {
                 case 14215512:
-                    return new XmlManagedMsg.Fdef("subnetId", ((XmlManagedMsg.PrimitiveType)(8)), 14215512, false, false);
+                    return new XmlManagedMsg.Fdef("subnetId", ((XmlManagedMsg.PrimitiveType) 8), 14215512, false, false);
                 }
                 return null;
             case 3:
                 switch (fieldId) {
                 case 6642893:
-                    return new XmlManagedMsg.Fdef("ipAddress", ((XmlManagedMsg.PrimitiveType)(8)), 6642893, false, false);
+                    return new XmlManagedMsg.Fdef("ipAddress", ((XmlManagedMsg.PrimitiveType) 8), 6642893, false, false);
                 }
                 return null;
             case 5:
                 switch (fieldId) {
                 case 3355:
-                    return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(8)), 3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType) 8), 3355, false, false);
                 case 2333535:
-                    return new XmlManagedMsg.Fdef("networkDisplayName", ((XmlManagedMsg.PrimitiveType)(8)), 2333535, false, false);
+                    return new XmlManagedMsg.Fdef("networkDisplayName", ((XmlManagedMsg.PrimitiveType) 8), 2333535, false, false);
                 }
                 return null;
             case 7:
                 switch (fieldId) {
                 case 1558437:
-                    return new XmlManagedMsg.Fdef("macAddress", ((XmlManagedMsg.PrimitiveType)(8)), 1558437, false, false);
+                    return new XmlManagedMsg.Fdef("macAddress", ((XmlManagedMsg.PrimitiveType) 8), 1558437, false, false);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false);
                 case 5341657:
-                    return new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType)(8)), 5341657, false, false);
+                    return new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType) 8), 5341657, false, false);
                 }
                 return null;
             default:
@@ -455,15 +455,15 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new Fdef("subnetId", ((XmlManagedMsg.PrimitiveType)(8)), 14215512, false, false));
-            fdefList.Add(new Fdef("macAddress", ((XmlManagedMsg.PrimitiveType)(8)), 1558437, false, false));
-            fdefList.Add(new Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            fdefList.Add(new Fdef("networkName", ((XmlManagedMsg.PrimitiveType)(8)), 5341657, false, false));
-            fdefList.Add(new Fdef("ipAddress", ((XmlManagedMsg.PrimitiveType)(8)), 6642893, false, false));
-            fdefList.Add(new Fdef("id", ((XmlManagedMsg.PrimitiveType)(8)), 3355, false, false));
-            fdefList.Add(new Fdef("networkDisplayName", ((XmlManagedMsg.PrimitiveType)(8)), 2333535, false, false));
-            fdefList.Add(new Fdef("subnetMask", ((XmlManagedMsg.PrimitiveType)(8)), 4573161, false, false));
-            fdefList.Add(new Fdef("networkAddress", ((XmlManagedMsg.PrimitiveType)(8)), 764390, false, false));
+            fdefList.Add(new Fdef("subnetId", ((XmlManagedMsg.PrimitiveType) 8), 14215512, false, false));
+            fdefList.Add(new Fdef("macAddress", ((XmlManagedMsg.PrimitiveType) 8), 1558437, false, false));
+            fdefList.Add(new Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false));
+            fdefList.Add(new Fdef("networkName", ((XmlManagedMsg.PrimitiveType) 8), 5341657, false, false));
+            fdefList.Add(new Fdef("ipAddress", ((XmlManagedMsg.PrimitiveType) 8), 6642893, false, false));
+            fdefList.Add(new Fdef("id", ((XmlManagedMsg.PrimitiveType) 8), 3355, false, false));
+            fdefList.Add(new Fdef("networkDisplayName", ((XmlManagedMsg.PrimitiveType) 8), 2333535, false, false));
+            fdefList.Add(new Fdef("subnetMask", ((XmlManagedMsg.PrimitiveType) 8), 4573161, false, false));
+            fdefList.Add(new Fdef("networkAddress", ((XmlManagedMsg.PrimitiveType) 8), 764390, false, false));
             return fdefList;
         }
 

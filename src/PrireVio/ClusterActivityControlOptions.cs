@@ -150,13 +150,13 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 3:
                      if ((fieldId == 5970213)) {
-                        return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, ((5970213)), false, false);
+                        return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, 5970213, false, false);
                     } else {
                         return null;
                     }
                 case 5:
                      if ((fieldId == 2399115)) {
-                        return new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.BOOL, ((2399115)), false, false);
+                        return new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.BOOL, 2399115, false, false);
                     } else {
                         return null;
                     }
@@ -167,8 +167,8 @@ namespace PrireVio
          
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, ((5970213)), false, false));
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.BOOL, ((2399115)), false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, 5970213, false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.BOOL, 2399115, false, false));
             return fieldDefs;
         } 
 

@@ -230,7 +230,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class id passed here has to stay in step with whatever registry resolves message
             // types by it; changing it changes how this type is identified.
-            return new XmlManagedMsg.Cdef("ClusterListResp", "PrireVio", (int)2026870152);
+            return new XmlManagedMsg.Cdef("ClusterListResp", "PrireVio", 2026870152);
         }
         /// <summary>
         //***********************************************
@@ -381,25 +381,25 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "hostName":
-                    return (int)1232979;
+                    return 1232979;
                 case "clusterType":
-                    return (int)16091220;
+                    return 16091220;
                 case "instance":
-                    return (int)1479829;
+                    return 1479829;
                 case "displayName":
-                    return (int)2872941;
+                    return 2872941;
                 case "clientActivityControl":
-                    return (int)9740291;
+                    return 9740291;
                 case "name":
-                    return (int)3373707;
+                    return 3373707;
                 case "id":
-                    return (int)3355;
+                    return 3355;
                 case "status":
-                    return (int)13488114;
+                    return 13488114;
             }
             // Zero stands for an unknown name; no field uses 0, so 0 % 10 never matches a real
             // field.
-            return (int)0;
+            return 0;
         }
         /// <summary>
         //***********************************************
@@ -415,38 +415,38 @@ namespace PrireVio {
                         // The last flag is true only for clusterType, the single enum field; the
                         // second-to-last is false for every field here, and in the list classes it
                         // is true only for the list fields.
-                        return new XmlManagedMsg.Fdef("clusterType", XmlManagedMsg.PrimitiveType.ENUM, (int)16091220, false, true);
+                        return new XmlManagedMsg.Fdef("clusterType", XmlManagedMsg.PrimitiveType.ENUM, 16091220, false, true);
                     }
                     break;
                 case 1:
                     if ((fieldId == 2872941)) {
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (int)2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
                     }
                     else if ((fieldId == 9740291)) {
-                        return new XmlManagedMsg.Fdef("clientActivityControl", XmlManagedMsg.PrimitiveType.CLASS, (int)9740291, false, false);
+                        return new XmlManagedMsg.Fdef("clientActivityControl", XmlManagedMsg.PrimitiveType.CLASS, 9740291, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, (int)13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, (int)3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (int)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1232979)) {
-                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (int)1232979, false, false);
+                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false);
                     }
                     else if ((fieldId == 1479829)) {
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CLASS, (int)1479829, false, false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CLASS, 1479829, false, false);
                     }
                     break;
             }
@@ -463,14 +463,14 @@ namespace PrireVio {
             // the two nested objects last; any consumer that walks this list sees them in that
             // order. Keep its entries in step with getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (int)1232979, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clusterType", XmlManagedMsg.PrimitiveType.ENUM, (int)16091220, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (int)2872941, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (int)3373707, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, (int)3355, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, (int)13488114, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CLASS, (int)1479829, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientActivityControl", XmlManagedMsg.PrimitiveType.CLASS, (int)9740291, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clusterType", XmlManagedMsg.PrimitiveType.ENUM, 16091220, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CLASS, 1479829, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientActivityControl", XmlManagedMsg.PrimitiveType.CLASS, 9740291, false, false));
             return allFields;
         }
         /// <summary>

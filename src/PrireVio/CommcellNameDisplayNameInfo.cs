@@ -83,7 +83,7 @@ namespace PrireVio {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("CommcellNameDisplayNameInfo","PrireVio",(int)2021843266);
+            return new Cdef("CommcellNameDisplayNameInfo","PrireVio",2021843266);
         }
         
         /// <summary>

@@ -86,14 +86,14 @@ namespace PrireVio
 				{
 				case 12810855:
 				  {
-					fieldValue = (object)sourceZone;
+					fieldValue = sourceZone;
 					// Returns false when sourceZone was never assigned, while still writing its
 					// current value, possibly null, to fieldValue.
 					return sourceZoneFieldSpecified;
 				  }
 				case 252125:
 				  {
-					fieldValue = (object)targetZone;
+					fieldValue = targetZone;
 					return targetZoneFieldSpecified;
 				  }
 

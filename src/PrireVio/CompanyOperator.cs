@@ -141,7 +141,7 @@ namespace PrireVio {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("CompanyOperator","PrireVio",(int)2024584225);
+            return new Cdef("CompanyOperator","PrireVio",2024584225);
         }
         
         /// <summary>

@@ -341,7 +341,7 @@ namespace PrireVio {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("CompanySummary","PrireVio",(int)2025207945);
+            return new Cdef("CompanySummary","PrireVio",2025207945);
         }
         
         /// <summary>
@@ -358,7 +358,7 @@ namespace PrireVio {
                     case 0:
                         if (fieldId == 13783740)
                         {
-                            fieldValue = (object)isReseller;
+                            fieldValue = isReseller;
                             return isResellerFieldSpecified;
                         }
                         return false;
@@ -406,7 +406,7 @@ namespace PrireVio {
                     case 4:
                         if (fieldId == 14548584)
                         {
-                            fieldValue = (object)associatedEntitiesCount;
+                            fieldValue = associatedEntitiesCount;
                             return associatedEntitiesCountFieldSpecified;
                         }
                         else if (fieldId == 13488114)
@@ -419,7 +419,7 @@ namespace PrireVio {
                     case 5:
                         if (fieldId == 3355)
                         {
-                            fieldValue = (object)id;
+                            fieldValue = id;
                             return idFieldSpecified;
                         }
                         return false;

@@ -360,7 +360,7 @@ namespace PrireVio
             case "applicationName" : 
                 return 10865659;
             }
-            return (int) 0;
+            return 0;
         }
 
         /// <summary>
@@ -374,37 +374,37 @@ namespace PrireVio
             case 0:
                   if (fieldId == 15415250)
                   {
-                      return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)13, (15415250), false, false);                                
+                      return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)13, 15415250, false, false);                                
                   }
                   break;
             case 1:
                   if (fieldId == 1929061)
                   {
-                      return new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)8, (1929061), false, false);                                
+                      return new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)8, 1929061, false, false);                                
                   }
                   break;
             case 3:
                   if (fieldId == 8483413)
                   {
-                      return new XmlManagedMsg.Fdef("tenantName", (XmlManagedMsg.PrimitiveType)8, (8483413), false, false);                                
+                      return new XmlManagedMsg.Fdef("tenantName", (XmlManagedMsg.PrimitiveType)8, 8483413, false, false);                                
                   }
                   break;
             case 4:
                   if (fieldId == 7403504)
                   {
-                      return new XmlManagedMsg.Fdef("redirectUri", (XmlManagedMsg.PrimitiveType)8, (7403504), false, false);                                
+                      return new XmlManagedMsg.Fdef("redirectUri", (XmlManagedMsg.PrimitiveType)8, 7403504, false, false);                                
                   }
                   break;
             case 7:
                   if (fieldId == 12057227)
                   {
-                      return new XmlManagedMsg.Fdef("applicationId", (XmlManagedMsg.PrimitiveType)8, (12057227), false, false);                                
+                      return new XmlManagedMsg.Fdef("applicationId", (XmlManagedMsg.PrimitiveType)8, 12057227, false, false);                                
                   }
                   break;
             case 9:
                   if (fieldId == 10865659)
                   {
-                      return new XmlManagedMsg.Fdef("applicationName", (XmlManagedMsg.PrimitiveType)8, (10865659), false, false);                                
+                      return new XmlManagedMsg.Fdef("applicationName", (XmlManagedMsg.PrimitiveType)8, 10865659, false, false);                                
                   }
                   break;
             }
@@ -419,12 +419,12 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("redirectUri", (XmlManagedMsg.PrimitiveType)8, (7403504), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("tenantName", (XmlManagedMsg.PrimitiveType)8, (8483413), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)8, (1929061), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("applicationId", (XmlManagedMsg.PrimitiveType)8, (12057227), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("applicationName", (XmlManagedMsg.PrimitiveType)8, (10865659), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)13, (15415250), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("redirectUri", (XmlManagedMsg.PrimitiveType)8, 7403504, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("tenantName", (XmlManagedMsg.PrimitiveType)8, 8483413, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)8, 1929061, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("applicationId", (XmlManagedMsg.PrimitiveType)8, 12057227, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("applicationName", (XmlManagedMsg.PrimitiveType)8, 10865659, false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)13, 15415250, false, false));
             return fdefList;
         }
 

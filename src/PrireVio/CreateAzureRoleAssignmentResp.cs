@@ -52,7 +52,7 @@ namespace PrireVio {
             // Ids are bucketed by their last decimal digit, so 7654134 % 10 = 4 lands in case 4. A
             // new id must go under the case of its own last digit.
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 7654134)) {
                         // When the list is null, the caller gets a fresh empty list and false.
                         // That list is not stored on the message.
@@ -74,7 +74,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 7654134)) {
                         // The cast throws if the value is not a list of AzureRoleAssignment. A
                         // null value is stored and still marks the field as set.
@@ -90,7 +90,7 @@ namespace PrireVio {
         /// </summary>
         public override Object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 7654134)) {
                         return new AzureRoleAssignment();
                     }
@@ -114,10 +114,10 @@ namespace PrireVio {
 
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 7654134)) {
                         // The fourth argument is true only for list-valued fields.
-                        return new Fdef("subscriptions", PrimitiveType.MsgCollection, ((7654134)), true, false);
+                        return new Fdef("subscriptions", PrimitiveType.MsgCollection, 7654134, true, false);
                     }
                     return null;
                 default:
@@ -127,13 +127,13 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef>  retList = new System.Collections.Generic.List<Fdef>();
-            retList.Add(new Fdef("subscriptions", PrimitiveType.MsgCollection, ((7654134)), true, false));
+            retList.Add(new Fdef("subscriptions", PrimitiveType.MsgCollection, 7654134, true, false));
             return retList;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 7654134)) {
                         switch (attributeName) {
                             case (AttributeEnum.xmlElementAttribute):

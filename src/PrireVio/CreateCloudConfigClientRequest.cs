@@ -286,7 +286,7 @@ namespace PrireVio {
             // in full, so 13923621, 920401 and 9446031 all share case 1. Adding a field means
             // placing its id under its own last digit here and in every other switch below.
             switch (fieldId % 10) { 
-                case (1): 
+                case 1: 
                     if ((fieldId == 13923621)) { 
                         // Value fields return their current value even when unset; the boolean
                         // result is what says whether it was assigned.
@@ -310,7 +310,7 @@ namespace PrireVio {
                         } 
                     } 
                     return false; 
-                case (5): 
+                case 5: 
                     if ((fieldId == 7090255)) { 
                         fieldValue = this.skipCredentialValidation; 
                         return this.skipCredentialValidationFieldSpecified; 
@@ -327,7 +327,7 @@ namespace PrireVio {
                     }              
                     // Ids ending in 5 that match neither field read as unset.
                     return false; 
-                case (7): 
+                case 7: 
                     if ((fieldId == 3373707)) { 
                         fieldValue = this.name; 
                         return this.nameFieldSpecified; 
@@ -347,7 +347,7 @@ namespace PrireVio {
                         } 
                     } 
                     return false; 
-                case (8): 
+                case 8: 
                     if ((fieldId == 3744508)) { 
                         if ((this.credentials == null)) { 
                             fieldValue = new IdName(); 
@@ -359,7 +359,7 @@ namespace PrireVio {
                         } 
                     } 
                     return false; 
-                case (9): 
+                case 9: 
                     if ((fieldId == 8727469)) { 
                         // A null access-node list comes back as a new empty list with false, so
                         // the caller never receives null here.
@@ -388,7 +388,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) { 
             switch (fieldId % 10) { 
-                case (1): 
+                case 1: 
                     if ((fieldId == 13923621)) { 
                         // Unboxing a null or non-bool value throws here, so boolean fields cannot
                         // be cleared through this path.
@@ -403,7 +403,7 @@ namespace PrireVio {
                         this.azure = ((CreateCloudConfigClientAzureInfo)(fieldValue)); 
                     } 
                     break; 
-                case (5): 
+                case 5: 
                     if ((fieldId == 7090255)) { 
                         this.skipCredentialValidation = ((bool)(fieldValue)); 
                     } 
@@ -411,7 +411,7 @@ namespace PrireVio {
                         this.oci = ((CreateCloudConfigClientOCIInfo)(fieldValue)); 
                     }
                     break; 
-                case (7): 
+                case 7: 
                     if ((fieldId == 3373707)) { 
                         this.name = ((string)(fieldValue)); 
                     } 
@@ -422,12 +422,12 @@ namespace PrireVio {
                         this.workloadRegion = ((IdName)(fieldValue)); 
                     } 
                     break; 
-                case (8): 
+                case 8: 
                     if ((fieldId == 3744508)) { 
                         this.credentials = ((IdName)(fieldValue)); 
                     } 
                     break; 
-                case (9): 
+                case 9: 
                     if ((fieldId == 8727469)) { 
                         // The cast throws unless the value is a List of accessNodeModel; a
                         // differently typed collection is rejected.
@@ -446,7 +446,7 @@ namespace PrireVio {
         /// </summary>
         public override Object getElementInstance(int fieldId) { 
             switch (fieldId % 10) { 
-                case (9): 
+                case 9: 
                     if ((fieldId == 8727469)) { 
                         return new accessNodeModel(); 
                     } 
@@ -494,47 +494,47 @@ namespace PrireVio {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) { 
             switch (fieldId % 10) { 
-                case (1): 
+                case 1: 
                     if ((fieldId == 13923621)) { 
-                        return new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((13923621)), false, false); 
+                        return new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, 13923621, false, false); 
                     } 
                     if ((fieldId == 920401)) { 
-                        return new Fdef("workloadType", PrimitiveType.String, ((920401)), false, false); 
+                        return new Fdef("workloadType", PrimitiveType.String, 920401, false, false); 
                     } 
                     if ((fieldId == 9446031)) { 
-                        return new Fdef("azure", PrimitiveType.MsgCollection, ((9446031)), false, false); 
+                        return new Fdef("azure", PrimitiveType.MsgCollection, 9446031, false, false); 
                     } 
                     return null; 
-                case (5): 
+                case 5: 
                     if ((fieldId == 7090255)) { 
-                        return new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((7090255)), false, false); 
+                        return new Fdef("skipCredentialValidation", PrimitiveType.Bool, 7090255, false, false); 
                     } 
                     if ((fieldId == 109845)) { 
-                        return new Fdef("oci", PrimitiveType.MsgCollection, ((109845)), false, false); 
+                        return new Fdef("oci", PrimitiveType.MsgCollection, 109845, false, false); 
                     } 
                     return null; 
-                case (7): 
+                case 7: 
                     if ((fieldId == 3373707)) { 
-                        return new Fdef("name", PrimitiveType.String, ((3373707)), false, false); 
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false); 
                     } 
                     if ((fieldId == 14316017)) { 
-                        return new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((14316017)), false, false); 
+                        return new Fdef("useHostedInfrastructure", PrimitiveType.Bool, 14316017, false, false); 
                     } 
                     if ((fieldId == 3209547)) { 
-                        return new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((3209547)), false, false); 
+                        return new Fdef("workloadRegion", PrimitiveType.MsgCollection, 3209547, false, false); 
                     } 
                     return null; 
-                case (8): 
+                case 8: 
                     if ((fieldId == 3744508)) { 
-                        return new Fdef("credentials", PrimitiveType.MsgCollection, ((3744508)), false, false); 
+                        return new Fdef("credentials", PrimitiveType.MsgCollection, 3744508, false, false); 
                     } 
                     return null; 
-                case (9): 
+                case 9: 
                     if ((fieldId == 8727469)) { 
-                        return new Fdef("accessNodes", PrimitiveType.MsgCollection, ((8727469)), true, false); 
+                        return new Fdef("accessNodes", PrimitiveType.MsgCollection, 8727469, true, false); 
                     } 
                     if ((fieldId == 14340849)) { 
-                        return new Fdef("hypervisorType", PrimitiveType.String, ((14340849)), false, false); 
+                        return new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false); 
                     } 
                     return null; 
                 default: 
@@ -548,17 +548,17 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef>  retList = new System.Collections.Generic.List<Fdef>();
-            retList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((13923621)), false, false));
-            retList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((7090255)), false, false));
-            retList.Add(new Fdef("name", PrimitiveType.String, ((3373707)), false, false));
-            retList.Add(new Fdef("hypervisorType", PrimitiveType.String, ((14340849)), false, false));
-            retList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((14316017)), false, false));
-            retList.Add(new Fdef("workloadType", PrimitiveType.String, ((920401)), false, false));
-            retList.Add(new Fdef("oci", PrimitiveType.MsgCollection, ((109845)), false, false));
-            retList.Add(new Fdef("credentials", PrimitiveType.MsgCollection, ((3744508)), false, false));
-            retList.Add(new Fdef("accessNodes", PrimitiveType.MsgCollection, ((8727469)), true, false));
-            retList.Add(new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((3209547)), false, false));
-            retList.Add(new Fdef("azure", PrimitiveType.MsgCollection, ((9446031)), false, false));
+            retList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, 13923621, false, false));
+            retList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Bool, 7090255, false, false));
+            retList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            retList.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false));
+            retList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Bool, 14316017, false, false));
+            retList.Add(new Fdef("workloadType", PrimitiveType.String, 920401, false, false));
+            retList.Add(new Fdef("oci", PrimitiveType.MsgCollection, 109845, false, false));
+            retList.Add(new Fdef("credentials", PrimitiveType.MsgCollection, 3744508, false, false));
+            retList.Add(new Fdef("accessNodes", PrimitiveType.MsgCollection, 8727469, true, false));
+            retList.Add(new Fdef("workloadRegion", PrimitiveType.MsgCollection, 3209547, false, false));
+            retList.Add(new Fdef("azure", PrimitiveType.MsgCollection, 9446031, false, false));
             return retList;
         }
         
@@ -568,7 +568,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
         switch (fieldId % 10) {
-            case (1):
+            case 1:
                 if ((fieldId == 13923621)) {
                     switch (attributeName) {
                         case (AttributeEnum.xmlAttributeAttribute):
@@ -594,7 +594,7 @@ namespace PrireVio {
                     }
                 }
                 return null;
-            case (5):
+            case 5:
                 if ((fieldId == 7090255)) {
                     switch (attributeName) {
                         case (AttributeEnum.xmlAttributeAttribute):
@@ -612,7 +612,7 @@ namespace PrireVio {
                     }
                 }
                     return null;
-            case (7):
+            case 7:
                 if ((fieldId == 3373707)) {
                     switch (attributeName) {
                         case (AttributeEnum.xmlAttributeAttribute):
@@ -638,7 +638,7 @@ namespace PrireVio {
                     }
                 }
                 return null;
-            case (8):
+            case 8:
                 if ((fieldId == 3744508)) {
                     switch (attributeName) {
                         case (AttributeEnum.xmlElementAttribute):
@@ -648,7 +648,7 @@ namespace PrireVio {
                     }
                 }
                 return null;
-            case (9):
+            case 9:
                 if ((fieldId == 8727469)) {
                     switch (attributeName) {
                         case (AttributeEnum.xmlElementAttribute):

@@ -301,7 +301,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() 
 		{
-			return new XmlManagedMsg.Cdef("CreateDCPlan", "PrireVio", (int)2029713508);
+			return new XmlManagedMsg.Cdef("CreateDCPlan", "PrireVio", 2029713508);
 		}
 		/// <summary>
 		/// Dispatch first on the last decimal digit of the id, then on the exact id. For example,

@@ -123,7 +123,7 @@ namespace PrireVio {
         public bool storageFieldSpecified = false;
         
         public override Cdef getClassDef() { 
-            return new Cdef( "CreateDiskStorage", "PrireVio", (int)2015150946 );
+            return new Cdef( "CreateDiskStorage", "PrireVio", 2015150946 );
         }
         
         /// <summary>
@@ -133,11 +133,11 @@ namespace PrireVio {
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
             switch( fieldId % 10 ) {
                 case 4:
-                if ( fieldId == (int)13792074 ) {
+                if ( fieldId == 13792074 ) {
                     fieldValue = enableDeduplication;
                     return enableDeduplicationFieldSpecified;
                 }
-                if ( fieldId == (int)16255664 ) {
+                if ( fieldId == 16255664 ) {
                     // When the list is null, the caller gets a fresh empty list instead of null
                     // and a return of false. The empty list is not stored, so adding items to it
                     // changes nothing in this message.
@@ -151,7 +151,7 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)11551355 ) {
+                if ( fieldId == 11551355 ) {
                     if ( storage == null ) {
                         fieldValue = new System.Collections.Generic.List<Path>();
                         return false;
@@ -162,7 +162,7 @@ namespace PrireVio {
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3373707 ) {
+                if ( fieldId == 3373707 ) {
                     fieldValue = name;
                     return nameFieldSpecified;
                 }
@@ -175,11 +175,11 @@ namespace PrireVio {
         public override void setFieldValue( int fieldId, object fieldValue ) {
             switch( fieldId % 10 ) {
                 case 4:
-                if ( fieldId == (int)13792074 ) {
+                if ( fieldId == 13792074 ) {
                     enableDeduplication = (bool)fieldValue;
                     break;
                 }
-                if ( fieldId == (int)16255664 ) {
+                if ( fieldId == 16255664 ) {
                     // The value must be a List<DedupePath> or null. Any other list type throws
                     // InvalidCastException.
                     deduplicationDBStorage = (List<DedupePath>)fieldValue;
@@ -188,14 +188,14 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)11551355 ) {
+                if ( fieldId == 11551355 ) {
                     storage = (List<Path>)fieldValue;
                     break;
                 }
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3373707 ) {
+                if ( fieldId == 3373707 ) {
                     name = (string)fieldValue;
                     break;
                 }
@@ -211,13 +211,13 @@ namespace PrireVio {
         public override object getElementInstance( int fieldId ) {
             switch ( fieldId % 10 ) {
                 case 4:
-                if ( fieldId == (int)16255664 ) {
+                if ( fieldId == 16255664 ) {
                     return new DedupePath();
                 }
                 break;
                 
                 case 5:
-                if ( fieldId == (int)11551355 ) {
+                if ( fieldId == 11551355 ) {
                     return new Path();
                 }
                 break;
@@ -247,10 +247,10 @@ namespace PrireVio {
         public override Fdef getFieldDef( int fieldId ) {
             switch ( fieldId % 10 ) {
                 case 4:
-                if ( fieldId == (int)13792074 ) {
+                if ( fieldId == 13792074 ) {
                     return new Fdef( "enableDeduplication", PrimitiveType.kBool, 13792074, false, false );
                 }
-                if ( fieldId == (int)16255664 ) {
+                if ( fieldId == 16255664 ) {
                     // The fourth argument is true only for the list fields, and getAllFields
                     // repeats the same flags.
                     return new Fdef( "deduplicationDBStorage", PrimitiveType.kCustom, 16255664, true, false );
@@ -258,13 +258,13 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)11551355 ) {
+                if ( fieldId == 11551355 ) {
                     return new Fdef( "storage", PrimitiveType.kCustom, 11551355, true, false );
                 }
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3373707 ) {
+                if ( fieldId == 3373707 ) {
                     return new Fdef( "name", PrimitiveType.kString, 3373707, false, false );
                 }
                 break;
@@ -285,7 +285,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
             switch( fieldId % 10 ) {
                 case 4:
-                if ( fieldId == (int)13792074 ) {
+                if ( fieldId == 13792074 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -295,7 +295,7 @@ namespace PrireVio {
                         
                     }
                 }
-                if ( fieldId == (int)16255664 ) {
+                if ( fieldId == 16255664 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         // This element name matches the property's XmlElement attribute. If the
@@ -317,7 +317,7 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)11551355 ) {
+                if ( fieldId == 11551355 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute( "storage" ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }
@@ -336,7 +336,7 @@ namespace PrireVio {
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3373707 ) {
+                if ( fieldId == 3373707 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();

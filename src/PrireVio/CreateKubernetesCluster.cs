@@ -926,94 +926,94 @@ namespace PrireVio {
             switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 13107640)) {
-                        return new XmlManagedMsg.Fdef("scaleProfileTags", ((XmlManagedMsg.PrimitiveType)(13)), 13107640, true, false);
+                        return new XmlManagedMsg.Fdef("scaleProfileTags", ((XmlManagedMsg.PrimitiveType) 13), 13107640, true, false);
                     }
                     if ((fieldId == 5063610)) {
-                        return new XmlManagedMsg.Fdef("endpointurl", ((XmlManagedMsg.PrimitiveType)(8)), 5063610, false, false);
+                        return new XmlManagedMsg.Fdef("endpointurl", ((XmlManagedMsg.PrimitiveType) 8), 5063610, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 13923621)) {
-                        return new XmlManagedMsg.Fdef("forceAccessNodeRegion", ((XmlManagedMsg.PrimitiveType)(11)), 13923621, false, false);
+                        return new XmlManagedMsg.Fdef("forceAccessNodeRegion", ((XmlManagedMsg.PrimitiveType) 11), 13923621, false, false);
                     }
                     if ((fieldId == 920401)) {
-                        return new XmlManagedMsg.Fdef("workloadType", ((XmlManagedMsg.PrimitiveType)(8)), 920401, false, false);
+                        return new XmlManagedMsg.Fdef("workloadType", ((XmlManagedMsg.PrimitiveType) 8), 920401, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 8335462)) {
-                        return new XmlManagedMsg.Fdef("skipSSLValidation", ((XmlManagedMsg.PrimitiveType)(11)), 8335462, false, false);
+                        return new XmlManagedMsg.Fdef("skipSSLValidation", ((XmlManagedMsg.PrimitiveType) 11), 8335462, false, false);
                     }
                     if ((fieldId == 1635362)) {
-                        return new XmlManagedMsg.Fdef("k8ServiceType", ((XmlManagedMsg.PrimitiveType)(8)), 1635362, false, false);
+                        return new XmlManagedMsg.Fdef("k8ServiceType", ((XmlManagedMsg.PrimitiveType) 8), 1635362, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 15407503)) {
-                        return new XmlManagedMsg.Fdef("secretKey", ((XmlManagedMsg.PrimitiveType)(8)), 15407503, false, false);
+                        return new XmlManagedMsg.Fdef("secretKey", ((XmlManagedMsg.PrimitiveType) 8), 15407503, false, false);
                     }
                     if ((fieldId == 4174413)) {
-                        return new XmlManagedMsg.Fdef("enableCloudConfigProtection", ((XmlManagedMsg.PrimitiveType)(11)), 4174413, false, false);
+                        return new XmlManagedMsg.Fdef("enableCloudConfigProtection", ((XmlManagedMsg.PrimitiveType) 11), 4174413, false, false);
                     }
                     if ((fieldId == 9026203)) {
-                        return new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)(8)), 9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType) 8), 9026203, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 1309944)) {
-                        return new XmlManagedMsg.Fdef("cloudEnvironmentType", ((XmlManagedMsg.PrimitiveType)(8)), 1309944, false, false);
+                        return new XmlManagedMsg.Fdef("cloudEnvironmentType", ((XmlManagedMsg.PrimitiveType) 8), 1309944, false, false);
                     }
                     if ((fieldId == 1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(8)), 1768694, false, false);
+                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 8), 1768694, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 7090255)) {
-                        return new XmlManagedMsg.Fdef("skipCredentialValidation", ((XmlManagedMsg.PrimitiveType)(11)), 7090255, false, false);
+                        return new XmlManagedMsg.Fdef("skipCredentialValidation", ((XmlManagedMsg.PrimitiveType) 11), 7090255, false, false);
                     }
                     if ((fieldId == 5061705)) {
-                        return new XmlManagedMsg.Fdef("etcdProtection", ((XmlManagedMsg.PrimitiveType)(13)), 5061705, false, false);
+                        return new XmlManagedMsg.Fdef("etcdProtection", ((XmlManagedMsg.PrimitiveType) 13), 5061705, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2852486)) {
-                        return new XmlManagedMsg.Fdef("cloudStorage", ((XmlManagedMsg.PrimitiveType)(13)), 2852486, false, false);
+                        return new XmlManagedMsg.Fdef("cloudStorage", ((XmlManagedMsg.PrimitiveType) 13), 2852486, false, false);
                     }
                     if ((fieldId == 4364396)) {
-                        return new XmlManagedMsg.Fdef("planEntity", ((XmlManagedMsg.PrimitiveType)(13)), 4364396, false, false);
+                        return new XmlManagedMsg.Fdef("planEntity", ((XmlManagedMsg.PrimitiveType) 13), 4364396, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 14316017)) {
-                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType)(11)), 14316017, false, false);
+                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType) 11), 14316017, false, false);
                     }
                     if ((fieldId == 8966107)) {
-                        return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType)(11)), 8966107, false, false);
+                        return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType) 11), 8966107, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false);
                     }
                     if ((fieldId == 3209547)) {
-                        return new XmlManagedMsg.Fdef("workloadRegion", ((XmlManagedMsg.PrimitiveType)(13)), 3209547, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegion", ((XmlManagedMsg.PrimitiveType) 13), 3209547, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false);
                     }
                     if ((fieldId == 807648)) {
-                        return new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(8)), 807648, false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType) 8), 807648, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 8727469)) {
-                        return new XmlManagedMsg.Fdef("accessNodes", ((XmlManagedMsg.PrimitiveType)(13)), 8727469, true, false);
+                        return new XmlManagedMsg.Fdef("accessNodes", ((XmlManagedMsg.PrimitiveType) 13), 8727469, true, false);
                     }
                     if ((fieldId == 14340849)) {
-                        return new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType)(8)), 14340849, false, false);
+                        return new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType) 8), 14340849, false, false);
                     }
                     if ((fieldId == 9843139)) {
-                        return new XmlManagedMsg.Fdef("sslThumbprint", ((XmlManagedMsg.PrimitiveType)(8)), 9843139, false, false);
+                        return new XmlManagedMsg.Fdef("sslThumbprint", ((XmlManagedMsg.PrimitiveType) 8), 9843139, false, false);
                     }
                     return null;
                 default:
@@ -1028,30 +1028,30 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", ((XmlManagedMsg.PrimitiveType)(11)), 7090255, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("secretKey", ((XmlManagedMsg.PrimitiveType)(8)), 15407503, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType)(11)), 14316017, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", ((XmlManagedMsg.PrimitiveType)(8)), 1309944, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType)(8)), 14340849, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(8)), 807648, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(8)), 1768694, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", ((XmlManagedMsg.PrimitiveType)(11)), 13923621, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", ((XmlManagedMsg.PrimitiveType)(11)), 4174413, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)(8)), 9026203, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType)(11)), 8966107, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sslThumbprint", ((XmlManagedMsg.PrimitiveType)(8)), 9843139, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("endpointurl", ((XmlManagedMsg.PrimitiveType)(8)), 5063610, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipSSLValidation", ((XmlManagedMsg.PrimitiveType)(11)), 8335462, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("k8ServiceType", ((XmlManagedMsg.PrimitiveType)(8)), 1635362, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("workloadType", ((XmlManagedMsg.PrimitiveType)(8)), 920401, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("etcdProtection", ((XmlManagedMsg.PrimitiveType)(13)), 5061705, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("accessNodes", ((XmlManagedMsg.PrimitiveType)(13)), 8727469, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cloudStorage", ((XmlManagedMsg.PrimitiveType)(13)), 2852486, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("planEntity", ((XmlManagedMsg.PrimitiveType)(13)), 4364396, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("scaleProfileTags", ((XmlManagedMsg.PrimitiveType)(13)), 13107640, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("workloadRegion", ((XmlManagedMsg.PrimitiveType)(13)), 3209547, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", ((XmlManagedMsg.PrimitiveType) 11), 7090255, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("secretKey", ((XmlManagedMsg.PrimitiveType) 8), 15407503, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType) 11), 14316017, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", ((XmlManagedMsg.PrimitiveType) 8), 1309944, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType) 8), 14340849, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType) 8), 807648, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 8), 1768694, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", ((XmlManagedMsg.PrimitiveType) 11), 13923621, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", ((XmlManagedMsg.PrimitiveType) 11), 4174413, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType) 8), 9026203, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType) 11), 8966107, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sslThumbprint", ((XmlManagedMsg.PrimitiveType) 8), 9843139, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("endpointurl", ((XmlManagedMsg.PrimitiveType) 8), 5063610, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipSSLValidation", ((XmlManagedMsg.PrimitiveType) 11), 8335462, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("k8ServiceType", ((XmlManagedMsg.PrimitiveType) 8), 1635362, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadType", ((XmlManagedMsg.PrimitiveType) 8), 920401, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("etcdProtection", ((XmlManagedMsg.PrimitiveType) 13), 5061705, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("accessNodes", ((XmlManagedMsg.PrimitiveType) 13), 8727469, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cloudStorage", ((XmlManagedMsg.PrimitiveType) 13), 2852486, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planEntity", ((XmlManagedMsg.PrimitiveType) 13), 4364396, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("scaleProfileTags", ((XmlManagedMsg.PrimitiveType) 13), 13107640, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadRegion", ((XmlManagedMsg.PrimitiveType) 13), 3209547, false, false));
             return allFields;
         }
         

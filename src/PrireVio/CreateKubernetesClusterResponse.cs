@@ -193,19 +193,19 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
                     } else {
                         return null;
                     }
                 case 6:
                      if ((fieldId == 3123536)) {
-                        return new XmlManagedMsg.Fdef("etcd", XmlManagedMsg.PrimitiveType.MESSAGE, ((3123536)), false, false);
+                        return new XmlManagedMsg.Fdef("etcd", XmlManagedMsg.PrimitiveType.MESSAGE, 3123536, false, false);
                     } else {
                         return null;
                     }
                 case 7:
                      if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     } else {
                         return null;
                     }
@@ -219,9 +219,9 @@ namespace PrireVio
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false));
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, ((3355)), false, false));
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("etcd", XmlManagedMsg.PrimitiveType.MESSAGE, ((3123536)), false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("etcd", XmlManagedMsg.PrimitiveType.MESSAGE, 3123536, false, false));
             return fieldDefs;
         } 
 

@@ -258,7 +258,7 @@ namespace PrireVio {
             // When a structure or list field is null, the caller gets a fresh empty instance and
             // the method returns false. In that case the return value is false even if the field
             // was assigned null, because a null value is treated as not set.
-            case (2562438) : 
+            case 2562438 : 
                 if (this.recoveryTarget == null) {
                     fieldValue = new IdName();
                     return false;
@@ -266,7 +266,7 @@ namespace PrireVio {
                     fieldValue = recoveryTarget;
                     return recoveryTargetFieldSpecified;
                 }
-            case (15529502) : 
+            case 15529502 : 
                 if (this.overrideReplicationOptions == null) {
                     fieldValue = new System.Collections.Generic.List<OverrideReplicationOptionsAmazonCreate>();
                     return false;
@@ -276,10 +276,10 @@ namespace PrireVio {
                 }
             // Scalar fields skip the null check. They return the current value together with the
             // Specified flag, so a string field can come back as null with true.
-            case (11363838) : 
+            case 11363838 : 
                     fieldValue = frequencyInMinutes;
                     return frequencyInMinutesFieldSpecified;
-            case (14330908) : 
+            case 14330908 : 
                 if (this.advancedOptions == null) {
                     fieldValue = new ReplicationGroupAdvOptionsAmazon();
                     return false;
@@ -287,13 +287,13 @@ namespace PrireVio {
                     fieldValue = advancedOptions;
                     return advancedOptionsFieldSpecified;
                 }
-            case (11374218) : 
+            case 11374218 : 
                     fieldValue = destVendor;
                     return destVendorFieldSpecified;
-            case (3373707) : 
+            case 3373707 : 
                     fieldValue = name;
                     return nameFieldSpecified;
-            case (11551355) : 
+            case 11551355 : 
                 if (this.storage == null) {
                     fieldValue = new System.Collections.Generic.List<StorageCopyCreate>();
                     return false;
@@ -301,7 +301,7 @@ namespace PrireVio {
                     fieldValue = storage;
                     return storageFieldSpecified;
                 }
-            case (14635410) : 
+            case 14635410 : 
                 if (this.sourceHypervisor == null) {
                     fieldValue = new IdName();
                     return false;
@@ -309,7 +309,7 @@ namespace PrireVio {
                     fieldValue = sourceHypervisor;
                     return sourceHypervisorFieldSpecified;
                 }
-            case (116892) : 
+            case 116892 : 
                 if (this.vms == null) {
                     fieldValue = new System.Collections.Generic.List<NameGUID>();
                     return false;
@@ -329,31 +329,31 @@ namespace PrireVio {
             // null sent to the int case throws NullReferenceException when it is unboxed. An
             // unknown id is ignored without any error.
             switch (fieldId) {
-            case (2562438) : 
+            case 2562438 : 
                     this.recoveryTarget = (PrireVio.IdName)fieldValue;
                     break;
-            case (15529502) : 
+            case 15529502 : 
                     this.overrideReplicationOptions = (System.Collections.Generic.List<PrireVio.OverrideReplicationOptionsAmazonCreate>)fieldValue;
                     break;
-            case (11363838) : 
+            case 11363838 : 
                     this.frequencyInMinutes = (int)fieldValue;
                     break;
-            case (14330908) : 
+            case 14330908 : 
                     this.advancedOptions = (PrireVio.ReplicationGroupAdvOptionsAmazon)fieldValue;
                     break;
-            case (11374218) : 
+            case 11374218 : 
                     this.destVendor = (string)fieldValue;
                     break;
-            case (3373707) : 
+            case 3373707 : 
                     this.name = (string)fieldValue;
                     break;
-            case (11551355) : 
+            case 11551355 : 
                     this.storage = (System.Collections.Generic.List<PrireVio.StorageCopyCreate>)fieldValue;
                     break;
-            case (14635410) : 
+            case 14635410 : 
                     this.sourceHypervisor = (PrireVio.IdName)fieldValue;
                     break;
-            case (116892) : 
+            case 116892 : 
                     this.vms = (System.Collections.Generic.List<PrireVio.NameGUID>)fieldValue;
                     break;
             }
@@ -365,11 +365,11 @@ namespace PrireVio {
             // empty item, which the messaging layer can fill while it reads the list. Any other id
             // returns null.
             switch (fieldId) {
-            case (15529502) : 
+            case 15529502 : 
                     return new OverrideReplicationOptionsAmazonCreate();
-            case (11551355) : 
+            case 11551355 : 
                     return new StorageCopyCreate();
-            case (116892) : 
+            case 116892 : 
                     return new NameGUID();
             }
             return null;
@@ -405,25 +405,25 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId) {
-            case (2562438) : 
+            case 2562438 : 
                 // The fourth Fdef argument is true only for the list fields
                 // (overrideReplicationOptions, storage and vms).
                 return new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.STRUCTURE, 2562438, false,false );
-            case (15529502) : 
+            case 15529502 : 
                 return new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.STRUCTURE, 15529502, true,false );
-            case (11363838) : 
+            case 11363838 : 
                 return new XmlManagedMsg.Fdef("frequencyInMinutes", XmlManagedMsg.PrimitiveType.INTEGER, 11363838, false,false );
-            case (14330908) : 
+            case 14330908 : 
                 return new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.STRUCTURE, 14330908, false,false );
-            case (11374218) : 
+            case 11374218 : 
                 return new XmlManagedMsg.Fdef("destVendor", XmlManagedMsg.PrimitiveType.STRING, 11374218, false,false );
-            case (3373707) : 
+            case 3373707 : 
                 return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false,false );
-            case (11551355) : 
+            case 11551355 : 
                 return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRUCTURE, 11551355, true,false );
-            case (14635410) : 
+            case 14635410 : 
                 return new XmlManagedMsg.Fdef("sourceHypervisor", XmlManagedMsg.PrimitiveType.STRUCTURE, 14635410, false,false );
-            case (116892) : 
+            case 116892 : 
                 return new XmlManagedMsg.Fdef("vms", XmlManagedMsg.PrimitiveType.STRUCTURE, 116892, true,false );
             }
             return null;
@@ -449,7 +449,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId) {
-            case (2562438) : 
+            case 2562438 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -457,7 +457,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (15529502) : 
+            case 15529502 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute("overrideReplicationOptions") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -470,7 +470,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (11363838) : 
+            case 11363838 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -478,7 +478,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (14330908) : 
+            case 14330908 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -486,7 +486,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (11374218) : 
+            case 11374218 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -494,7 +494,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (3373707) : 
+            case 3373707 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -502,7 +502,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (11551355) : 
+            case 11551355 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute("storage") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -512,7 +512,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (14635410) : 
+            case 14635410 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -520,7 +520,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (116892) : 
+            case 116892 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute("vms") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -114,7 +114,7 @@ namespace PrireVio
             case "credentialId" : 
                 return 15415250;
             }
-            return (int) 0;
+            return 0;
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace PrireVio
                 {
                   if (fieldId == 15415250)
                   {
-                      return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)1, (15415250), false, false);                                
+                      return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)1, 15415250, false, false);                                
                   }                  
                 }
                 break;
@@ -142,7 +142,7 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)1, (15415250), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType)1, 15415250, false, false));
             return fdefList;
         }
 

@@ -185,11 +185,11 @@ namespace PrireVio {
    default:
     break;
    case "imageName":
-    return (int)0xA57286;
+    return 0xA57286;
    case "imageGUID":
-    return (int)0xA21264;
+    return 0xA21264;
    case "operatingSystem":
-    return (int)0xDD7ED0;
+    return 0xDD7ED0;
    }
    return 0;
   }

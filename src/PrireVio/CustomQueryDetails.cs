@@ -278,15 +278,15 @@ namespace PrireVio {
             switch (content_5) {
                 case 1:
                     if ((fieldId == 1800191)) {
-                        return new Fdef("queryParameterList", ((XmlManagedMsg.PrimitiveType)(13)), 1800191, true, false);
+                        return new Fdef("queryParameterList", ((XmlManagedMsg.PrimitiveType) 13), 1800191, true, false);
                     }
                     else {
                         if ((fieldId == 4685681)) {
-                            return new Fdef("queryGuid", ((XmlManagedMsg.PrimitiveType)(8)), 4685681, false, false);
+                            return new Fdef("queryGuid", ((XmlManagedMsg.PrimitiveType) 8), 4685681, false, false);
                         }
                         else {
                             if ((fieldId == 790531)) {
-                                return new Fdef("queryId", ((XmlManagedMsg.PrimitiveType)(1)), 790531, false, false);
+                                return new Fdef("queryId", ((XmlManagedMsg.PrimitiveType) 1), 790531, false, false);
                             }
                             else {
                                 return null;
@@ -295,7 +295,7 @@ namespace PrireVio {
                     }
                 case 9:
                     if ((fieldId == 10531119)) {
-                        return new Fdef("additionalQueryInfo", ((XmlManagedMsg.PrimitiveType)(13)), 10531119, false, false);
+                        return new Fdef("additionalQueryInfo", ((XmlManagedMsg.PrimitiveType) 13), 10531119, false, false);
                     }
                     else {
                         return null;
@@ -311,10 +311,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("queryGuid", ((XmlManagedMsg.PrimitiveType)(8)), 4685681, false, false));
-            retVal.Add(new Fdef("queryId", ((XmlManagedMsg.PrimitiveType)(1)), 790531, false, false));
-            retVal.Add(new Fdef("queryParameterList", ((XmlManagedMsg.PrimitiveType)(13)), 1800191, true, false));
-            retVal.Add(new Fdef("additionalQueryInfo", ((XmlManagedMsg.PrimitiveType)(13)), 10531119, false, false));
+            retVal.Add(new Fdef("queryGuid", ((XmlManagedMsg.PrimitiveType) 8), 4685681, false, false));
+            retVal.Add(new Fdef("queryId", ((XmlManagedMsg.PrimitiveType) 1), 790531, false, false));
+            retVal.Add(new Fdef("queryParameterList", ((XmlManagedMsg.PrimitiveType) 13), 1800191, true, false));
+            retVal.Add(new Fdef("additionalQueryInfo", ((XmlManagedMsg.PrimitiveType) 13), 10531119, false, false));
             return retVal;
         }
         

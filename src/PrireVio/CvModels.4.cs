@@ -341,7 +341,7 @@ namespace PrireVio {
                 {
                     // The bool is boxed, so the caller gets a copy; changing fieldValue does not
                     // change this object.
-                    fieldValue = (object) this.deletedItems ;
+                    fieldValue = this.deletedItems;
                     return this.deletedItemsFieldSpecified ;
                 }
                 
@@ -371,7 +371,7 @@ namespace PrireVio {
             	
                 case 16420637:
                 {
-                    fieldValue = (object) this.matchEmailAddress ;
+                    fieldValue = this.matchEmailAddress;
                     return this.matchEmailAddressFieldSpecified ;
                 }
                 
@@ -1218,7 +1218,7 @@ namespace PrireVio {
             	
                 case 5762855:
                 {
-                    fieldValue = (object) this.deletedItems ;
+                    fieldValue = this.deletedItems;
                     return this.deletedItemsFieldSpecified ;
                 }
                 
@@ -1248,7 +1248,7 @@ namespace PrireVio {
             	
                 case 16420637:
                 {
-                    fieldValue = (object) this.matchEmailAddress ;
+                    fieldValue = this.matchEmailAddress;
                     return this.matchEmailAddressFieldSpecified ;
                 }
                 

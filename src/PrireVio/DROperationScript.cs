@@ -322,21 +322,21 @@ namespace PrireVio
 					{
 						// The enum is boxed. The value 0 is returned even when the field was never
 						// set, so callers must rely on the returned flag.
-						fieldValue=(object)this.type;
+						fieldValue=this.type;
 						return typeFieldSpecified;
                     }
                     break;
                 case 1: //index 0 reset
                     if (fieldId == 7740751) // reset
 					{
-						fieldValue=(object)this.reset;
+						fieldValue=this.reset;
 						return resetFieldSpecified;
                     }
                     break;
                 case 4: //index 3 osType
                     if (fieldId == 15105854) // osType
 					{
-						fieldValue=(object)this.osType;
+						fieldValue=this.osType;
 						return osTypeFieldSpecified;
                     }
                     break;

@@ -319,7 +319,7 @@ namespace PrireVio {
             case 1:
                 switch(fieldId) {
                 case 6242711:
-                    return new global::XmlManagedMsg.Fdef("certificate", global::XmlManagedMsg.PrimitiveType.String, ((6242711)),
+                    return new global::XmlManagedMsg.Fdef("certificate", global::XmlManagedMsg.PrimitiveType.String, 6242711,
                                                           false, false);
                 }
                 break;
@@ -327,38 +327,38 @@ namespace PrireVio {
                 switch(fieldId) {
                 case 2032672:
                     return new global::XmlManagedMsg.Fdef("applicationSecret", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((2032672)), false, false);
+                                                          2032672, false, false);
                 case 10602462:
                     return new global::XmlManagedMsg.Fdef("refreshToken", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((10602462)), false, false);
+                                                          10602462, false, false);
                 }
                 break;
             case 3:
                 switch(fieldId) {
                 case 1959513:
                     return new global::XmlManagedMsg.Fdef("azureDirectoryId", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((1959513)), false, false);
+                                                          1959513, false, false);
                 }
                 break;
             case 4:
                 switch(fieldId) {
                 case 5833614:
                     return new global::XmlManagedMsg.Fdef("certificateThumbprint", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((5833614)), false, false);
+                                                          5833614, false, false);
                 }
                 break;
             case 7:
                 switch(fieldId) {
                 case 12057227:
                     return new global::XmlManagedMsg.Fdef("applicationId", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((12057227)), false, false);
+                                                          12057227, false, false);
                 }
                 break;
             case 8:
                 switch(fieldId) {
                 case 5232978:
                     return new global::XmlManagedMsg.Fdef("certificatePassword", global::XmlManagedMsg.PrimitiveType.String,
-                                                          ((5232978)), false, false);
+                                                          5232978, false, false);
                 }
                 break;
             }
@@ -371,19 +371,19 @@ namespace PrireVio {
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> b = new global::System.Collections.Generic.List
                 <global::XmlManagedMsg.Fdef>();
-            b.Add(new global::XmlManagedMsg.Fdef("azureDirectoryId", global::XmlManagedMsg.PrimitiveType.String, ((1959513)),
+            b.Add(new global::XmlManagedMsg.Fdef("azureDirectoryId", global::XmlManagedMsg.PrimitiveType.String, 1959513,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("certificateThumbprint", global::XmlManagedMsg.PrimitiveType.String, ((5833614)),
+            b.Add(new global::XmlManagedMsg.Fdef("certificateThumbprint", global::XmlManagedMsg.PrimitiveType.String, 5833614,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("certificate", global::XmlManagedMsg.PrimitiveType.String, ((6242711)),
+            b.Add(new global::XmlManagedMsg.Fdef("certificate", global::XmlManagedMsg.PrimitiveType.String, 6242711,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("applicationId", global::XmlManagedMsg.PrimitiveType.String, ((12057227)),
+            b.Add(new global::XmlManagedMsg.Fdef("applicationId", global::XmlManagedMsg.PrimitiveType.String, 12057227,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("certificatePassword", global::XmlManagedMsg.PrimitiveType.String, ((5232978)),
+            b.Add(new global::XmlManagedMsg.Fdef("certificatePassword", global::XmlManagedMsg.PrimitiveType.String, 5232978,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("applicationSecret", global::XmlManagedMsg.PrimitiveType.String, ((2032672)),
+            b.Add(new global::XmlManagedMsg.Fdef("applicationSecret", global::XmlManagedMsg.PrimitiveType.String, 2032672,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("refreshToken", global::XmlManagedMsg.PrimitiveType.String, ((10602462)),
+            b.Add(new global::XmlManagedMsg.Fdef("refreshToken", global::XmlManagedMsg.PrimitiveType.String, 10602462,
                                                  false, false));
             return b;
         }
@@ -674,20 +674,20 @@ namespace PrireVio {
                 switch(fieldId) {
                 case 2675980:
                     return new global::XmlManagedMsg.Fdef("serverPlan", global::XmlManagedMsg.PrimitiveType.Message,
-                                                          ((2675980)), false, false);
+                                                          2675980, false, false);
                 }
                 break;
             case 2:
                 switch(fieldId) {
                 case 2531602:
                     return new global::XmlManagedMsg.Fdef("azureApp", global::XmlManagedMsg.PrimitiveType.Message,
-                                                          ((2531602)), false, false);
+                                                          2531602, false, false);
                 }
                 break;
             case 7:
                 switch(fieldId) {
                 case 3373707:
-                    return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.String, ((3373707)),
+                    return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.String, 3373707,
                                                           false, false);
                 }
                 break;
@@ -701,11 +701,11 @@ namespace PrireVio {
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> b = new global::System.Collections.Generic.List
                 <global::XmlManagedMsg.Fdef>();
-            b.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.String, ((3373707)), false,
+            b.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.String, 3373707, false,
                                                  false));
-            b.Add(new global::XmlManagedMsg.Fdef("serverPlan", global::XmlManagedMsg.PrimitiveType.Message, ((2675980)),
+            b.Add(new global::XmlManagedMsg.Fdef("serverPlan", global::XmlManagedMsg.PrimitiveType.Message, 2675980,
                                                  false, false));
-            b.Add(new global::XmlManagedMsg.Fdef("azureApp", global::XmlManagedMsg.PrimitiveType.Message, ((2531602)), false,
+            b.Add(new global::XmlManagedMsg.Fdef("azureApp", global::XmlManagedMsg.PrimitiveType.Message, 2531602, false,
                                                  false));
             return b;
         }

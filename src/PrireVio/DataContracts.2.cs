@@ -207,7 +207,7 @@ namespace PrireVio
 			{
 				case "enable" : return 9774467; //CacheConfigurations.enable				bool
 				case "metadataCache" : return 1632659; //CacheConfigurations.metadataCache		_structure
-				default: return (0);
+				default: return 0;
 			}
 		}
 		
@@ -490,7 +490,7 @@ namespace PrireVio
 			{
 				case "path" : return 3433509; //MetadataCache.path					String
 				case "mediaAgent" : return 15937921; //MetadataCache.mediaAgent		structure
-				default: return (0);
+				default: return 0;
 			}
 		}
 		
@@ -857,7 +857,7 @@ namespace PrireVio
 				case "mediaAgent" : return 15937921; //CreateMetadataCacheConfigurations.mediaAgent		structure
 				case "credentials" : return 3744508; //CreateMetadataCacheConfigurations.credentials		structure
 				case "savedCredentials" : return 10342901; //CreateMetadataCacheConfigurations.savedCredentials		structure
-				default: return (0);
+				default: return 0;
 			}
 		}
 		
@@ -1157,7 +1157,7 @@ namespace PrireVio
 			{
 				case "password" : return 9026203; //UserNamePassword.password				String
 				case "name" : return 3373707; //UserNamePassword.name					String
-				default: return (0);
+				default: return 0;
 			}
 		}
 		
@@ -1480,7 +1480,7 @@ namespace PrireVio
 				case "path" : return 3433509; //UpdateMetadataCacheConfiguration.path					String
 				case "credentials" : return 3744508; //UpdateMetadataCacheConfiguration.credentials		structure
 				case "savedCredentials" : return 10342901; //UpdateMetadataCacheConfiguration.savedCredentials		structure
-				default: return (0);
+				default: return 0;
 			}
 		}
 		

@@ -111,7 +111,7 @@ namespace PrireVio
               switch((fieldId%10))
               {
               
-                 case (int)1 : 
+                 case 1 : 
                  if ( fieldId == 13987691 ) 
                  {
                    // A missing list is reported as an empty list with false, so callers never
@@ -129,7 +129,7 @@ namespace PrireVio
                  }
                      break;
 
-                 case (int)7 : 
+                 case 7 : 
                  if ( fieldId == 3443497 ) 
                  {
                    // Casting to object forces a plain reference comparison, so any == operator
@@ -162,14 +162,14 @@ namespace PrireVio
               {
               
 
-                case (int)1 : 
+                case 1 : 
                    if ( fieldId == 13987691 ) 
                    {
                        this.errors = (System.Collections.Generic.List<PlanComponentError>) fieldValue;
                    }
                    break;
 
-                case (int)7 : 
+                case 7 : 
                    if ( fieldId == 3443497 ) 
                    {
                        this.plan = (IdNameGUID) fieldValue;
@@ -188,7 +188,7 @@ namespace PrireVio
                switch((fieldId%10))
               {
                 
-                 case (int)1 : 
+                 case 1 : 
                         if ( fieldId == 13987691 )
                         {
                              return new PlanComponentError();
@@ -228,7 +228,7 @@ namespace PrireVio
           switch((fieldId%10))
           {
               
-                 case (int)1 : 
+                 case 1 : 
                     if ( fieldId == 13987691 )
                     {
                        return new XmlManagedMsg.Fdef("errors", 
@@ -239,7 +239,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)7 : 
+                 case 7 : 
                     if ( fieldId == 3443497 )
                     {
                        return new XmlManagedMsg.Fdef("plan", 
@@ -284,7 +284,7 @@ namespace PrireVio
         switch((fieldId%10))
           {
               
-                 case (int)1 :
+                 case 1 :
                     if ( fieldId == 13987691 )
                     {
                     switch(attributeName)
@@ -310,7 +310,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)7 :
+                 case 7 :
                     if ( fieldId == 3443497 )
                     {
                     switch(attributeName)
@@ -456,7 +456,7 @@ namespace PrireVio
               switch((fieldId%10))
               {
               
-                 case (int)1 : 
+                 case 1 : 
                  if ( fieldId == 13987691 ) 
                  {
                    // An empty list is substituted when the value is null, and false is returned so
@@ -471,7 +471,7 @@ namespace PrireVio
                  }
                      break;
 
-                 case (int)7 : 
+                 case 7 : 
                  if ( fieldId == 3443497 ) 
                  {
                    // This is a reference comparison that ignores any operator overload on
@@ -501,14 +501,14 @@ namespace PrireVio
               {
               
 
-                case (int)1 : 
+                case 1 : 
                    if ( fieldId == 13987691 ) 
                    {
                        this.errors = (System.Collections.Generic.List<PlanComponentError>) fieldValue;
                    }
                    break;
 
-                case (int)7 : 
+                case 7 : 
                    if ( fieldId == 3443497 ) 
                    {
                        this.plan = (IdNameGUID) fieldValue;
@@ -526,7 +526,7 @@ namespace PrireVio
                switch((fieldId%10))
               {
                 
-                 case (int)1 : 
+                 case 1 : 
                         if ( fieldId == 13987691 )
                         {
                              return new PlanComponentError();
@@ -561,7 +561,7 @@ namespace PrireVio
           switch((fieldId%10))
           {
               
-                 case (int)1 : 
+                 case 1 : 
                     if ( fieldId == 13987691 )
                     {
                        return new XmlManagedMsg.Fdef("errors", 
@@ -572,7 +572,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)7 : 
+                 case 7 : 
                     if ( fieldId == 3443497 )
                     {
                        return new XmlManagedMsg.Fdef("plan", 
@@ -615,7 +615,7 @@ namespace PrireVio
         switch((fieldId%10))
           {
               
-                 case (int)1 :
+                 case 1 :
                     if ( fieldId == 13987691 )
                     {
                     switch(attributeName)
@@ -641,7 +641,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)7 :
+                 case 7 :
                     if ( fieldId == 3443497 )
                     {
                     switch(attributeName)
@@ -750,7 +750,7 @@ namespace PrireVio
               switch((fieldId%10))
               {
               
-                 case (int)0 : 
+                 case 0 : 
                  if ( fieldId == 3076010 ) 
                  {
                    // Casting to object gives a reference null check. When data is null, an empty
@@ -780,7 +780,7 @@ namespace PrireVio
               {
               
 
-                case (int)0 : 
+                case 0 : 
                    if ( fieldId == 3076010 ) 
                    {
                        this.data = (PlanNameAndID) fieldValue;
@@ -819,7 +819,7 @@ namespace PrireVio
           switch((fieldId%10))
           {
               
-                 case (int)0 : 
+                 case 0 : 
                     if ( fieldId == 3076010 )
                     {
                        return new XmlManagedMsg.Fdef("data", 
@@ -853,7 +853,7 @@ namespace PrireVio
         switch((fieldId%10))
           {
               
-                 case (int)0 :
+                 case 0 :
                     if ( fieldId == 3076010 )
                     {
                     switch(attributeName)
@@ -997,7 +997,7 @@ namespace PrireVio
               switch((fieldId%10))
               {
               
-                 case (int)6 : 
+                 case 6 : 
                  if ( fieldId == 6143316 ) 
                  {                  
                    // Unlike the object-valued fields elsewhere in this file, a null name is passed
@@ -1007,7 +1007,7 @@ namespace PrireVio
                  }
                      break;
 
-                 case (int)8 : 
+                 case 8 : 
                  if ( fieldId == 4091428 ) 
                  {                  
                    // The int is boxed into fieldValue, so callers see a new boxed copy rather than
@@ -1033,14 +1033,14 @@ namespace PrireVio
               {
               
 
-                case (int)6 : 
+                case 6 : 
                    if ( fieldId == 6143316 ) 
                    {
                        this.planName = (string) fieldValue;
                    }
                    break;
 
-                case (int)8 : 
+                case 8 : 
                    if ( fieldId == 4091428 ) 
                    {
                        this.planId = (int) fieldValue;
@@ -1086,7 +1086,7 @@ namespace PrireVio
           switch((fieldId%10))
           {
               
-                 case (int)6 : 
+                 case 6 : 
                     if ( fieldId == 6143316 )
                     {
                        return new XmlManagedMsg.Fdef("planName", 
@@ -1097,7 +1097,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)8 : 
+                 case 8 : 
                     if ( fieldId == 4091428 )
                     {
                        return new XmlManagedMsg.Fdef("planId", 
@@ -1140,7 +1140,7 @@ namespace PrireVio
         switch((fieldId%10))
           {
               
-                 case (int)6 :
+                 case 6 :
                     if ( fieldId == 6143316 )
                     {
                     switch(attributeName)
@@ -1161,7 +1161,7 @@ namespace PrireVio
                     }
                     break;
 
-                 case (int)8 :
+                 case 8 :
                     if ( fieldId == 4091428 )
                     {
                     switch(attributeName)

@@ -209,14 +209,14 @@ namespace PrireVio {
                 //startTime
                 case 3:
                     if ((fieldId == 1411663)) {
-                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, ((1411663)), false, false);
+                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, 1411663, false, false);
                     } else {
                         return null;
                     }
                     //endTime
                 case 4:
                     if ((fieldId == 3369544)) {
-                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, ((3369544)), false, false);
+                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, 3369544, false, false);
                     } else {
                         return null;
                     }
@@ -225,7 +225,7 @@ namespace PrireVio {
                     if ((fieldId == 7645479)) {
                         // Only dayOfWeek has true as its first flag, which sets it apart as the
                         // list field; its items are described as strings.
-                        return new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.Enum, ((7645479)), true, true);
+                        return new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.Enum, 7645479, true, true);
                     } else {
                         return null;
                     }
@@ -241,9 +241,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, ((1411663)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, ((3369544)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.Enum, ((7645479)), true, true));
+            retList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, 1411663, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.INT64_TYPE, 3369544, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.Enum, 7645479, true, true));
             return retList;
         }
 

@@ -129,7 +129,7 @@ namespace PrireVio {
         /// "PrireVio". Changing any one of the three alone breaks that pairing.
         /// </summary>
         public override Cdef getClassDef() { 
-            return new Cdef( "DiskStorageGeneralInfo", "PrireVio", (int)2013524184 );
+            return new Cdef( "DiskStorageGeneralInfo", "PrireVio", 2013524184 );
         }
         
         /// <summary>
@@ -142,28 +142,28 @@ namespace PrireVio {
                 case 0:
                 // The value is written even when the field was never set, so the caller must check
                 // the return value. A return of false with a value of 0 means "unset", not "zero".
-                if ( fieldId == (int)8326650 ) {
+                if ( fieldId == 8326650 ) {
                     fieldValue = freeSpace;
                     return freeSpaceFieldSpecified;
                 }
                 break;
                 
                 case 1:
-                if ( fieldId == (int)11394931 ) {
+                if ( fieldId == 11394931 ) {
                     fieldValue = dedupeSavingsPercent;
                     return dedupeSavingsPercentFieldSpecified;
                 }
                 break;
                 
                 case 6:
-                if ( fieldId == (int)16061626 ) {
+                if ( fieldId == 16061626 ) {
                     fieldValue = capacity;
                     return capacityFieldSpecified;
                 }
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3247997 ) {
+                if ( fieldId == 3247997 ) {
                     fieldValue = sizeOnDisk;
                     return sizeOnDiskFieldSpecified;
                 }
@@ -181,7 +181,7 @@ namespace PrireVio {
         public override void setFieldValue( int fieldId, object fieldValue ) {
             switch( fieldId % 10 ) {
                 case 0:
-                if ( fieldId == (int)8326650 ) {
+                if ( fieldId == 8326650 ) {
                     // Goes through the property, so the specified flag is raised as well.
                     freeSpace = (int)fieldValue;
                     break;
@@ -189,21 +189,21 @@ namespace PrireVio {
                 break;
                 
                 case 1:
-                if ( fieldId == (int)11394931 ) {
+                if ( fieldId == 11394931 ) {
                     dedupeSavingsPercent = (int)fieldValue;
                     break;
                 }
                 break;
                 
                 case 6:
-                if ( fieldId == (int)16061626 ) {
+                if ( fieldId == 16061626 ) {
                     capacity = (int)fieldValue;
                     break;
                 }
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3247997 ) {
+                if ( fieldId == 3247997 ) {
                     sizeOnDisk = (int)fieldValue;
                     break;
                 }
@@ -243,25 +243,25 @@ namespace PrireVio {
         public override Fdef getFieldDef( int fieldId ) {
             switch ( fieldId % 10 ) {
                 case 0:
-                if ( fieldId == (int)8326650 ) {
+                if ( fieldId == 8326650 ) {
                     return new Fdef( "freeSpace", PrimitiveType.kInt, 8326650, false, false );
                 }
                 break;
                 
                 case 1:
-                if ( fieldId == (int)11394931 ) {
+                if ( fieldId == 11394931 ) {
                     return new Fdef( "dedupeSavingsPercent", PrimitiveType.kInt, 11394931, false, false );
                 }
                 break;
                 
                 case 6:
-                if ( fieldId == (int)16061626 ) {
+                if ( fieldId == 16061626 ) {
                     return new Fdef( "capacity", PrimitiveType.kInt, 16061626, false, false );
                 }
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3247997 ) {
+                if ( fieldId == 3247997 ) {
                     return new Fdef( "sizeOnDisk", PrimitiveType.kInt, 3247997, false, false );
                 }
                 break;
@@ -290,7 +290,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
             switch( fieldId % 10 ) {
                 case 0:
-                if ( fieldId == (int)8326650 ) {
+                if ( fieldId == 8326650 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -303,7 +303,7 @@ namespace PrireVio {
                 break;
                 
                 case 1:
-                if ( fieldId == (int)11394931 ) {
+                if ( fieldId == 11394931 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -316,7 +316,7 @@ namespace PrireVio {
                 break;
                 
                 case 6:
-                if ( fieldId == (int)16061626 ) {
+                if ( fieldId == 16061626 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -329,7 +329,7 @@ namespace PrireVio {
                 break;
                 
                 case 7:
-                if ( fieldId == (int)3247997 ) {
+                if ( fieldId == 3247997 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();

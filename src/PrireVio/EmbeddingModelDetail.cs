@@ -226,7 +226,7 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     // The last digit again selects the case. For example, 13120441 % 10 = 1 and
                     // 15994521 % 10 = 1, so both are checked in case 1.
@@ -234,7 +234,7 @@ namespace PrireVio
                     if (fieldId == 15994521) { fieldValue = this.chunkOverlaps; return chunkOverlapsFieldSpecified; }
                     return false;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 2436436) { fieldValue = this.modelName; return modelNameFieldSpecified; }
                     // When credentialEntity is null, the caller receives a fresh empty
@@ -244,12 +244,12 @@ namespace PrireVio
                     if (fieldId == 16177946) { if(this.credentialEntity == null) { fieldValue = new CredentialEntityObject(); return false; } fieldValue = this.credentialEntity; return credentialEntityFieldSpecified; }
                     return false;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 15366158) { fieldValue = this.chunkSize; return chunkSizeFieldSpecified; }
                     return false;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 462909) { fieldValue = this.modelDimension; return modelDimensionFieldSpecified; }
                     if (fieldId == 2638339) { fieldValue = this.modelType; return modelTypeFieldSpecified; }
@@ -264,7 +264,7 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     // The int casts unbox exactly, so a boxed long or a null throws rather than
                     // being converted.
@@ -272,7 +272,7 @@ namespace PrireVio
                     if (fieldId == 15994521) { chunkOverlaps=(int) fieldValue; return; }
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 2436436) { modelName=(string) fieldValue; return; }
                     // A null is accepted here and marks credentialEntity as specified, but
@@ -281,12 +281,12 @@ namespace PrireVio
                     if (fieldId == 16177946) { credentialEntity=(CredentialEntityObject) fieldValue; return; }
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 15366158) { chunkSize=(int) fieldValue; return; }
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 462909) { modelDimension=(int) fieldValue; return; }
                     if (fieldId == 2638339) { modelType=(SemanticModelType) fieldValue; return; }
@@ -329,24 +329,24 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     if (fieldId == 13120441) { return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.CapasInt, 13120441 , false, false);}
                     if (fieldId == 15994521) { return new XmlManagedMsg.Fdef("chunkOverlaps", XmlManagedMsg.PrimitiveType.CapasInt, 15994521 , false, false);}
                     return null;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 2436436) { return new XmlManagedMsg.Fdef("modelName", XmlManagedMsg.PrimitiveType.String, 2436436 , false, false);}
                     if (fieldId == 16177946) { return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.CapasObject, 16177946 , false, false);}
                     return null;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 15366158) { return new XmlManagedMsg.Fdef("chunkSize", XmlManagedMsg.PrimitiveType.CapasInt, 15366158 , false, false);}
                     return null;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 462909) { return new XmlManagedMsg.Fdef("modelDimension", XmlManagedMsg.PrimitiveType.CapasInt, 462909 , false, false);}
                     if (fieldId == 2638339) { return new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.CapasSingle , 2638339 , false, true);}
@@ -381,7 +381,7 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     if (fieldId == 13120441)
                     { 
@@ -403,7 +403,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 2436436)
                     { 
@@ -425,7 +425,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 15366158)
                     { 
@@ -438,7 +438,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 462909)
                     { 

@@ -142,7 +142,7 @@ namespace PrireVio
 							fieldValue = new IdName();
 							return false;
 						}
-						fieldValue = (object)this.keyProvider;
+						fieldValue = this.keyProvider;
 						// The return value is the Specified flag, not a null check, so a field
 						// explicitly set still reports true here.
 						return this.keyProviderFieldSpecified;
@@ -153,7 +153,7 @@ namespace PrireVio
 				{
 					if (fieldId == 15459851)
 					{
-						fieldValue = (object)this.cipher;
+						fieldValue = this.cipher;
 						return this.cipherFieldSpecified;
 					}
 					break; 
@@ -162,7 +162,7 @@ namespace PrireVio
 				{
 					if (fieldId == 11944485)
 					{
-						fieldValue = (object)this.keyLength;
+						fieldValue = this.keyLength;
 						return this.keyLengthFieldSpecified;
 					}
 					break; 
@@ -171,7 +171,7 @@ namespace PrireVio
 				{
 					if (fieldId == 3355237)
 					{
-						fieldValue = (object)this.encrypt;
+						fieldValue = this.encrypt;
 						return this.encryptFieldSpecified;
 					}
 					break; 

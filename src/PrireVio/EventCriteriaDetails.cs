@@ -270,18 +270,18 @@ namespace PrireVio {
             switch (content_5) {
                 case 0:
                     if ((fieldId == 8664760)) {
-                        return new Fdef("conditions", ((XmlManagedMsg.PrimitiveType)(13)), 8664760, true, false);
+                        return new Fdef("conditions", ((XmlManagedMsg.PrimitiveType) 13), 8664760, true, false);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if ((fieldId == 8205151)) {
-                        return new Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType)(1)), 8205151, false, false);
+                        return new Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType) 1), 8205151, false, false);
                     }
                     else {
                         if ((fieldId == 15901951)) {
-                            return new Fdef("opBetweenConditions", ((XmlManagedMsg.PrimitiveType)(1)), 15901951, false, false);
+                            return new Fdef("opBetweenConditions", ((XmlManagedMsg.PrimitiveType) 1), 15901951, false, false);
                         }
                         else {
                             return null;
@@ -289,7 +289,7 @@ namespace PrireVio {
                     }
                 case 2:
                     if ((fieldId == 11667082)) {
-                        return new Fdef("criteriaName", ((XmlManagedMsg.PrimitiveType)(8)), 11667082, false, false);
+                        return new Fdef("criteriaName", ((XmlManagedMsg.PrimitiveType) 8), 11667082, false, false);
                     }
                     else {
                         return null;
@@ -305,10 +305,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType)(1)), 8205151, false, false));
-            retVal.Add(new Fdef("criteriaName", ((XmlManagedMsg.PrimitiveType)(8)), 11667082, false, false));
-            retVal.Add(new Fdef("opBetweenConditions", ((XmlManagedMsg.PrimitiveType)(1)), 15901951, false, false));
-            retVal.Add(new Fdef("conditions", ((XmlManagedMsg.PrimitiveType)(13)), 8664760, true, false));
+            retVal.Add(new Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType) 1), 8205151, false, false));
+            retVal.Add(new Fdef("criteriaName", ((XmlManagedMsg.PrimitiveType) 8), 11667082, false, false));
+            retVal.Add(new Fdef("opBetweenConditions", ((XmlManagedMsg.PrimitiveType) 1), 15901951, false, false));
+            retVal.Add(new Fdef("conditions", ((XmlManagedMsg.PrimitiveType) 13), 8664760, true, false));
             return retVal;
         }
         

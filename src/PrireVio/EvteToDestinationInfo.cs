@@ -111,7 +111,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 7670204) {
-                        fieldValue = (object) nameSuffix;
+                        fieldValue = nameSuffix;
                         return this.nameSuffixFieldSpecified;
                     }
 
@@ -119,7 +119,7 @@ namespace PrireVio {
 
                 case 7:
                     if (fieldId == 2868477) {
-                        fieldValue = (object) namePrefix;
+                        fieldValue = namePrefix;
                         return this.namePrefixFieldSpecified;
                     }
 
@@ -137,7 +137,7 @@ namespace PrireVio {
 
                         // When the list is not null, the stored instance itself is handed out, so
                         // changes made to it by the caller show up in this record.
-                        fieldValue = (object) this.vellatroVMInfoList;
+                        fieldValue = this.vellatroVMInfoList;
                         return this.vellatroVMInfoListFieldSpecified;
                     }
 

@@ -117,7 +117,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 576376) {
-                        fieldValue = (object) filter;
+                        fieldValue = filter;
                         return this.filterFieldSpecified;
                     }
 
@@ -126,7 +126,7 @@ namespace PrireVio {
 
                 case 7:
                     if (fieldId == 3373707) {
-                        fieldValue = (object) name;
+                        fieldValue = name;
                         return this.nameFieldSpecified;
                     }
 
@@ -134,7 +134,7 @@ namespace PrireVio {
 
                 case 9:
                     if (fieldId == 7422839) {
-                        fieldValue = (object) datastore;
+                        fieldValue = datastore;
                         return this.datastoreFieldSpecified;
                     }
 

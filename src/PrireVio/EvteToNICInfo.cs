@@ -138,7 +138,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8992270) {
-                        fieldValue = (object) sourceNetworkId;
+                        fieldValue = sourceNetworkId;
                         return this.sourceNetworkIdFieldSpecified;
                     }
 
@@ -146,7 +146,7 @@ namespace PrireVio {
 
                 case 2:
                     if (fieldId == 1454782) {
-                        fieldValue = (object) sourceNetworkName;
+                        fieldValue = sourceNetworkName;
                         return this.sourceNetworkNameFieldSpecified;
                     }
 
@@ -154,14 +154,14 @@ namespace PrireVio {
 
                 case 9:
                     if (fieldId == 14250219) {
-                        fieldValue = (object) destinationNetworkName;
+                        fieldValue = destinationNetworkName;
                         return this.destinationNetworkNameFieldSpecified;
                     }
 
                     // This is the second id ending in 9, so it is checked only after the first id
                     // fails.
                     if (fieldId == 7730189) {
-                        fieldValue = (object) destinationNetworkDisplayName;
+                        fieldValue = destinationNetworkDisplayName;
                         return this.destinationNetworkDisplayNameFieldSpecified;
                     }
 

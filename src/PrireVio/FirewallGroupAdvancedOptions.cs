@@ -168,7 +168,7 @@ namespace PrireVio
 					return 11413769;
 
 				default:
-					return( 0 );
+					return 0;
 			}
 		}
 

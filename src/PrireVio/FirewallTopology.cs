@@ -109,21 +109,21 @@ namespace PrireVio
                                 fieldValue = new IdName();
                                 return false;
                             }
-                            fieldValue = (object)this.topology;
+                            fieldValue = this.topology;
                             return topologyFieldSpecified;
                         }
                         break;
                     case 7:
                         if (fieldId == 11934117)
                         {
-                            fieldValue = (object)this.clientType;
+                            fieldValue = this.clientType;
                             return clientTypeFieldSpecified;
                         }
                         break;
                     case 9:
                         if (fieldId == 14480969)
                         {
-                            fieldValue = (object)this.topologyType;
+                            fieldValue = this.topologyType;
                             return topologyTypeFieldSpecified;
                         }
                         break;

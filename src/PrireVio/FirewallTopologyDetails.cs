@@ -462,7 +462,7 @@ namespace PrireVio
 					return 10615768;
 
 				default:
-					return( 0 );
+					return 0;
 			}
 		}
 

@@ -263,7 +263,7 @@ namespace PrireVio
 					return 5974210;
 
 				default:
-					return( 0 );
+					return 0;
 			}
 		}
 

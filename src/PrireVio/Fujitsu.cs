@@ -448,40 +448,40 @@ namespace PrireVio {
                 case 0:
                     if (fieldId == 14305770) {
                         // STRING_EMPTYISNULL is the type used for every string field here.
-                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((14305770)), false, false);
+                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 14305770, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15937921) {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, ((15937921)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, 15937921, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 56864) {
                         // The fourth argument is true only here, which matches the list field
                         // being repeated.
-                        return new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.MESSAGE, ((56864)), true, false);
+                        return new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.MESSAGE, 56864, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 642557) {
-                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((642557)), false, false);
+                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 642557, false, false);
                     }
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 3373707, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3744508) {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, ((3744508)), false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, 3744508, false, false);
                     }
                     if (fieldId == 6355398) {
-                        return new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, ((6355398)), false, false);
+                        return new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, 6355398, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10075919) {
-                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((10075919)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 10075919, false, false);
                     }
                     break;
             }
@@ -495,14 +495,14 @@ namespace PrireVio {
             // The scalar fields are listed first and the message fields last. The order differs
             // from the declaration order, so keep it in step with getFieldDef when adding fields.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((14305770)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((642557)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, ((6355398)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((10075919)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((3373707)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.MESSAGE, ((56864)), true, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, ((15937921)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, ((3744508)), false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 14305770, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 642557, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, 6355398, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 10075919, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 3373707, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.MESSAGE, 56864, true, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, 15937921, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, 3744508, false, false));
             return tmpFdefs;
         }
         

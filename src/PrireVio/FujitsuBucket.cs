@@ -444,45 +444,45 @@ namespace PrireVio {
             switch (Case__LOC_) {
                 case 0:
                     if (fieldId == 14305770) {
-                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((14305770)), false, false);
+                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 14305770, false, false);
                     }
                     else if (fieldId == 12218790) {
-                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((12218790)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 12218790, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15937921) {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, ((15937921)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, 15937921, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 9026203) {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((9026203)), false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 9026203, false, false);
                     }
                     else if (fieldId == 3446913) {
                         // port is described as U_INT32 in the field table, while the property
                         // itself is typed int.
-                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, ((3446913)), false, false);
+                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2722006) {
-                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((2722006)), false, false);
+                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 2722006, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 642557) {
-                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((642557)), false, false);
+                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 642557, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3744508) {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, ((3744508)), false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, 3744508, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10075919) {
-                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((10075919)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 10075919, false, false);
                     }
                     break;
             }
@@ -496,15 +496,15 @@ namespace PrireVio {
             // The scalar fields come first and the two IdName message fields last. The list must
             // cover the same ids as getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((14305770)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((9026203)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((642557)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, ((3446913)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((10075919)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((12218790)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, ((2722006)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, ((15937921)), false, false));
-            tmpFdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, ((3744508)), false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 14305770, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 9026203, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 642557, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 10075919, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 12218790, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING_EMPTYISNULL, 2722006, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.MESSAGE, 15937921, false, false));
+            tmpFdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MESSAGE, 3744508, false, false));
             return tmpFdefs;
         }
         

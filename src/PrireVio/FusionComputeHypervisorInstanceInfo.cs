@@ -33,7 +33,7 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        fieldValue = (object) this.userName;
+                        fieldValue = this.userName;
                         // The return value is the Specified flag, not whether a value exists. An
                         // unset field returns false, and fieldValue still receives null.
                         return this.userNameFieldSpecified;
@@ -42,7 +42,7 @@ namespace PrireVio
                 case 6:
                     if (fieldId == 13129886)
                     {
-                        fieldValue = (object) this.fusionComputeVRM;
+                        fieldValue = this.fusionComputeVRM;
                         return this.fusionComputeVRMFieldSpecified;
                     }
                     break;
@@ -82,7 +82,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 default:
-                    return (object) null;
+                    return null;
             }
         }
 

@@ -173,7 +173,7 @@ namespace PrireVio
 				{
 				case 9712533:
 				  {
-					fieldValue = (object)bucketName;
+					fieldValue = bucketName;
 					return bucketNameFieldSpecified;
 				  }
 				case 13656063:
@@ -181,7 +181,7 @@ namespace PrireVio
 					// When labels is null the caller gets a new empty list and false, so it can
 					// enumerate without a null check; the new list is not stored on the object.
 					if(labels == null) {  {fieldValue = (object) new List<NameValue>(); return false;}}
-					fieldValue = (object)labels;
+					fieldValue = labels;
 					return labelsFieldSpecified;
 				  }
 
@@ -197,7 +197,7 @@ namespace PrireVio
 					// Same null handling as labels: an empty list is returned, false is reported
 					// and the field stays null.
 					if(zoneMappingInfoList == null) {  {fieldValue = (object) new List<CommonCloudConfigZoneMappingInfo>(); return false;}}
-					fieldValue = (object)zoneMappingInfoList;
+					fieldValue = zoneMappingInfoList;
 					return zoneMappingInfoListFieldSpecified;
 				  }
 
@@ -212,7 +212,7 @@ namespace PrireVio
 				  {
 					// recoveryType is a value type, so it always has a value; only the returned
 					// flag shows whether it was actually assigned.
-					fieldValue = (object)recoveryType;
+					fieldValue = recoveryType;
 					return recoveryTypeFieldSpecified;
 				  }
 
@@ -225,7 +225,7 @@ namespace PrireVio
 				{
 				case 11137556:
 				  {
-					fieldValue = (object)projectId;
+					fieldValue = projectId;
 					return projectIdFieldSpecified;
 				  }
 
@@ -238,7 +238,7 @@ namespace PrireVio
 				{
 				case 16286377:
 				  {
-					fieldValue = (object)recoveryVpcOption;
+					fieldValue = recoveryVpcOption;
 					return recoveryVpcOptionFieldSpecified;
 				  }
 

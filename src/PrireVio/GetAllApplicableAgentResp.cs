@@ -128,7 +128,7 @@ namespace PrireVio
 				}
 				return null;
 			}
-			return (object)null;
+			return null;
 		}
 
 		public override Int32 getNameToFieldId(String fieldName)

@@ -168,13 +168,13 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 3:
                      if ((fieldId == 6761913)) {
-                        return new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.MESSAGE, ((6761913)), true, false);
+                        return new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.MESSAGE, 6761913, true, false);
                     } else {
                         return null;
                     }
                 case 5:
                      if ((fieldId == 13073205)) {
-                        return new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT, ((13073205)), false, false);
+                        return new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT, 13073205, false, false);
                     } else {
                         return null;
                     }
@@ -188,8 +188,8 @@ namespace PrireVio
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT, ((13073205)), false, false));
-                        fieldDefs.Add(new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.MESSAGE, ((6761913)), true, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT, 13073205, false, false));
+                        fieldDefs.Add(new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.MESSAGE, 6761913, true, false));
             return fieldDefs;
         } 
 

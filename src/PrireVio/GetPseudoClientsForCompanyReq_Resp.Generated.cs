@@ -79,7 +79,7 @@ using System.Runtime.Serialization;
       switch (tempVar)
       {
         
-            case (2):
+            case 2:
               if (  (fieldId == 4949512))
               {
                 if (clients == null)
@@ -110,7 +110,7 @@ using System.Runtime.Serialization;
       switch (tempVar)
       {
         
-            case (2):
+            case 2:
               if (  (fieldId == 4949512))
               {
                 clients = (System.Collections.Generic.List<PrireVio.IdNameDisplayName>) fieldValue;
@@ -133,7 +133,7 @@ using System.Runtime.Serialization;
       switch (tempVar)
       {
         
-            case (2):
+            case 2:
               if (  (fieldId == 4949512))
               {
                 return new PrireVio.IdNameDisplayName();
@@ -175,7 +175,7 @@ using System.Runtime.Serialization;
       switch (tempVar)
       {
         
-            case (2):
+            case 2:
               if (  (fieldId == 4949512))
               {
                 // The fourth argument is true here and false on every scalar string field seen,
@@ -205,7 +205,7 @@ using System.Runtime.Serialization;
       switch (tempVar)
       {
         
-            case (2):
+            case 2:
               if (  (fieldId == 4949512))
               {
                 switch (attributeName)

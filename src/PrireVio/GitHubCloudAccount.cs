@@ -155,7 +155,7 @@ namespace PrireVio {
 		public override XmlManagedMsg.Cdef getClassDef() {
 			// The type id must stay distinct from other message types and in step with the message
 			// layer's registry.
-			return new XmlManagedMsg.Cdef("GitHubCloudAccount", "PrireVio", (int) 2022700475);
+			return new XmlManagedMsg.Cdef("GitHubCloudAccount", "PrireVio", 2022700475);
     }
 
 		/// <summary>

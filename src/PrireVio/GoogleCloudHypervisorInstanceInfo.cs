@@ -37,7 +37,7 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 2606190)
                     {
-                        fieldValue = (object) this.serverName;
+                        fieldValue = this.serverName;
                         return this.serverNameFieldSpecified;
                     }
                     break;
@@ -46,28 +46,28 @@ namespace PrireVio
                     {
                         // The bool is boxed into fieldValue. When the field was never set, this
                         // gives false along with a false return value.
-                        fieldValue = (object) this.useInstanceAttachedServiceAccount;
+                        fieldValue = this.useInstanceAttachedServiceAccount;
                         return this.useInstanceAttachedServiceAccountFieldSpecified;
                     }
                     break;
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        fieldValue = (object) this.userName;
+                        fieldValue = this.userName;
                         return this.userNameFieldSpecified;
                     }
                     break;
                 case 5:
                     if (fieldId == 1298675)
                     {
-                        fieldValue = (object) this.serviceAccountId;
+                        fieldValue = this.serviceAccountId;
                         return this.serviceAccountIdFieldSpecified;
                     }
                     break;
                 case 6:
                     if (fieldId == 11137556)
                     {
-                        fieldValue = (object) this.projectId;
+                        fieldValue = this.projectId;
                         return this.projectIdFieldSpecified;
                     }
                     break;
@@ -129,7 +129,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 default:
-                    return (object) null;
+                    return null;
             }
         }
 

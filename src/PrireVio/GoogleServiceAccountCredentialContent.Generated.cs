@@ -249,21 +249,21 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 6242711))
               {
                 fieldValue = certificate;
                 return certificateFieldSpecified;
               }
               return false;
-            case (3):
+            case 3:
               if (  (fieldId == 16304203))
               {
                 fieldValue = newName;
                 return newNameFieldSpecified;
               }
               return false;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 fieldValue = connectString;
@@ -272,7 +272,7 @@ using System.Runtime.Serialization;
               return false;
             // Three ids end in 6 (13986786, 3507196, 11137556), so this case has to check each one
             // in turn.
-            case (6):
+            case 6:
               if (  (fieldId == 13986786))
               {
                 fieldValue = userAccount;
@@ -289,7 +289,7 @@ using System.Runtime.Serialization;
                 return projectIdFieldSpecified;
               }
               return false;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 fieldValue = dbName;
@@ -316,25 +316,25 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 6242711))
               {
                 certificate = (String) fieldValue;
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 16304203))
               {
                 newName = (String) fieldValue;
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 connectString = (String) fieldValue;
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 13986786))
               {
                 userAccount = (String) fieldValue;
@@ -348,7 +348,7 @@ using System.Runtime.Serialization;
                 projectId = (String) fieldValue;
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 dbName = (String) fieldValue;
@@ -420,25 +420,25 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 6242711))
               {
                 return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false);
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 16304203))
               {
                 return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 return new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195, false, false);
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 13986786))
               {
                 return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786, false, false);
@@ -452,7 +452,7 @@ using System.Runtime.Serialization;
                 return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.String, 11137556, false, false);
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
@@ -494,7 +494,7 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 6242711))
               {
                 switch (attributeName)
@@ -508,7 +508,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 16304203))
               {
                 switch (attributeName)
@@ -522,7 +522,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 switch (attributeName)
@@ -536,7 +536,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 13986786))
               {
                 switch (attributeName)
@@ -574,7 +574,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 switch (attributeName)

@@ -89,7 +89,7 @@ namespace PrireVio {
         {
             // The id passed here identifies this class to the messaging layer and must stay
             // stable.
-            return new XmlManagedMsg.Cdef("GuestCredentialsCreate", "PrireVio", (int)2013637696);
+            return new XmlManagedMsg.Cdef("GuestCredentialsCreate", "PrireVio", 2013637696);
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace PrireVio {
                 case 0:
                     switch (fieldId) {
                         case 15415250:
-                            fieldValue = (object)this.credentialId;
+                            fieldValue = this.credentialId;
                             return credentialIdFieldSpecified;
                     }
                     break;

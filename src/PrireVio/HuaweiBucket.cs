@@ -475,46 +475,46 @@ namespace PrireVio {
             switch (fieldId%10) {
             case 0:
                 if ((fieldId == 14305770)) {
-                    return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.kQString, (14305770), false, false);
+                    return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.kQString, 14305770, false, false);
                 }
                 if ((fieldId == 12218790)) {
-                    return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.kQString, (12218790), false, false);
+                    return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.kQString, 12218790, false, false);
                 }
                 return null;
             case 1:
                 if ((fieldId == 15937921)) {
-                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.kQElement, (15937921), false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.kQElement, 15937921, false, false);
                 }
                 if ((fieldId == 15715261)) {
-                    return new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.kQString, (15715261), false, false);
+                    return new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.kQString, 15715261, false, false);
                 }
                 return null;
             case 3:
                 if ((fieldId == 9026203)) {
-                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.kQString, (9026203), false, false);
+                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.kQString, 9026203, false, false);
                 }
                 if ((fieldId == 3446913)) {
-                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.kQInt32, (3446913), false, false);
+                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.kQInt32, 3446913, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 2722006)) {
-                    return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.kQString, (2722006), false, false);
+                    return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.kQString, 2722006, false, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 642557)) {
-                    return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.kQString, (642557), false, false);
+                    return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.kQString, 642557, false, false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 3744508)) {
-                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.kQElement, (3744508), false, false);
+                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.kQElement, 3744508, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 10075919)) {
-                    return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.kQString, (10075919), false, false);
+                    return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.kQString, 10075919, false, false);
                 }
                 return null;
             default:
@@ -529,16 +529,16 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.kQString, (14305770), false, false));
-            result.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.kQString, (9026203), false, false));
-            result.Add(new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.kQString, (15715261), false, false));
-            result.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.kQString, (642557), false, false));
-            result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.kQInt32, (3446913), false, false));
-            result.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.kQString, (10075919), false, false));
-            result.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.kQString, (12218790), false, false));
-            result.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.kQString, (2722006), false, false));
-            result.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.kQElement, (15937921), false, false));
-            result.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.kQElement, (3744508), false, false));
+            result.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.kQString, 14305770, false, false));
+            result.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.kQString, 9026203, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.kQString, 15715261, false, false));
+            result.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.kQString, 642557, false, false));
+            result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.kQInt32, 3446913, false, false));
+            result.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.kQString, 10075919, false, false));
+            result.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.kQString, 12218790, false, false));
+            result.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.kQString, 2722006, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.kQElement, 15937921, false, false));
+            result.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.kQElement, 3744508, false, false));
             return result;
         }
         

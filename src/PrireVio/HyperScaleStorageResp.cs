@@ -301,17 +301,17 @@ namespace PrireVio {
         public override int getNameToFieldId( string fieldName ) {
             switch ( fieldName ) {
             case "copyId":
-                return (int)4239216;
+                return 4239216;
             case "failedStage":
-                return (int)4545729;
+                return 4545729;
             case "name":
-                return (int)3373707;
+                return 3373707;
             case "errorMessage":
-                return (int)12053727;
+                return 12053727;
             case "errorCode":
-                return (int)10268693;
+                return 10268693;
             case "id":
-                return (int)3355;
+                return 3355;
             default:
                 return 0;
             }

@@ -33,7 +33,7 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 2606190)
                     {
-                        fieldValue = (object) this.serverName;
+                        fieldValue = this.serverName;
                         // Returns the Specified flag. fieldValue gets the stored value even when
                         // the field is unset.
                         return this.serverNameFieldSpecified;
@@ -42,7 +42,7 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        fieldValue = (object) this.userName;
+                        fieldValue = this.userName;
                         return this.userNameFieldSpecified;
                     }
                     break;
@@ -81,7 +81,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 default:
-                    return (object) null;
+                    return null;
             }
         }
 

@@ -961,7 +961,7 @@ namespace PrireVio
         if (fieldId==7647083)
         {
             return (PrireVio.IdNameStatus) new PrireVio.IdNameStatus();}
-        return (object) null;
+        return null;
         }
         /// <summary>
         /// Writes one field by numeric id through the public property. Because of that, every write

@@ -2070,130 +2070,130 @@ namespace PrireVio {
                         if ((fieldId == 11357490)) {
                             // The fourth argument is true only for the three List-typed
                             // properties. It is false for every single-valued field.
-                            fdef = new XmlManagedMsg.Fdef("customPropList", ((XmlManagedMsg.PrimitiveType)(13)), 11357490, true, false);
+                            fdef = new XmlManagedMsg.Fdef("customPropList", ((XmlManagedMsg.PrimitiveType) 13), 11357490, true, false);
                             return fdef;
                         }
                         if ((fieldId == 3108810)) {
-                            fdef = new XmlManagedMsg.Fdef("azureStackHubInfo", ((XmlManagedMsg.PrimitiveType)(13)), 3108810, false, false);
+                            fdef = new XmlManagedMsg.Fdef("azureStackHubInfo", ((XmlManagedMsg.PrimitiveType) 13), 3108810, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 1: {
                         if ((fieldId == 13954131)) {
-                            fdef = new XmlManagedMsg.Fdef("isProtectionGroupGenerated", ((XmlManagedMsg.PrimitiveType)(11)), 13954131, false, false);
+                            fdef = new XmlManagedMsg.Fdef("isProtectionGroupGenerated", ((XmlManagedMsg.PrimitiveType) 11), 13954131, false, false);
                             return fdef;
                         }
                         if ((fieldId == 4438611)) {
-                            fdef = new XmlManagedMsg.Fdef("autoScaleProxy", ((XmlManagedMsg.PrimitiveType)(13)), 4438611, false, false);
+                            fdef = new XmlManagedMsg.Fdef("autoScaleProxy", ((XmlManagedMsg.PrimitiveType) 13), 4438611, false, false);
                             return fdef;
                         }
                         if ((fieldId == 7745391)) {
-                            fdef = new XmlManagedMsg.Fdef("xenInfo", ((XmlManagedMsg.PrimitiveType)(13)), 7745391, false, false);
+                            fdef = new XmlManagedMsg.Fdef("xenInfo", ((XmlManagedMsg.PrimitiveType) 13), 7745391, false, false);
                             return fdef;
                         }
                         if ((fieldId == 1971971)) {
-                            fdef = new XmlManagedMsg.Fdef("oracleVMInfo", ((XmlManagedMsg.PrimitiveType)(13)), 1971971, false, false);
+                            fdef = new XmlManagedMsg.Fdef("oracleVMInfo", ((XmlManagedMsg.PrimitiveType) 13), 1971971, false, false);
                             return fdef;
                         }
                         if ((fieldId == 12256421)) {
-                            fdef = new XmlManagedMsg.Fdef("oracleCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 12256421, false, false);
+                            fdef = new XmlManagedMsg.Fdef("oracleCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 12256421, false, false);
                             return fdef;
                         }
                         if ((fieldId == 2872941)) {
-                            fdef = new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), 2872941, false, false);
+                            fdef = new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType) 8), 2872941, false, false);
                             return fdef;
                         }
                         if ((fieldId == 15291311)) {
-                            fdef = new XmlManagedMsg.Fdef("defaultFBRWindowsMediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 15291311, false, false);
+                            fdef = new XmlManagedMsg.Fdef("defaultFBRWindowsMediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 15291311, false, false);
                             return fdef;
                         }
                         if ((fieldId == 10724181)) {
-                            fdef = new XmlManagedMsg.Fdef("accountDetails", ((XmlManagedMsg.PrimitiveType)(13)), 10724181, false, false);
+                            fdef = new XmlManagedMsg.Fdef("accountDetails", ((XmlManagedMsg.PrimitiveType) 13), 10724181, false, false);
                             return fdef;
                         }
                         if ((fieldId == 129911)) {
-                            fdef = new XmlManagedMsg.Fdef("welrotraInfo", ((XmlManagedMsg.PrimitiveType)(13)), 129911, false, false);
+                            fdef = new XmlManagedMsg.Fdef("welrotraInfo", ((XmlManagedMsg.PrimitiveType) 13), 129911, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 2: {
                         if ((fieldId == 14087122)) {
-                            fdef = new XmlManagedMsg.Fdef("adminInstanceInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14087122, false, false);
+                            fdef = new XmlManagedMsg.Fdef("adminInstanceInfo", ((XmlManagedMsg.PrimitiveType) 13), 14087122, false, false);
                             return fdef;
                         }
                         if ((fieldId == 936782)) {
-                            fdef = new XmlManagedMsg.Fdef("activityControl", ((XmlManagedMsg.PrimitiveType)(13)), 936782, false, false);
+                            fdef = new XmlManagedMsg.Fdef("activityControl", ((XmlManagedMsg.PrimitiveType) 13), 936782, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3737832)) {
-                            fdef = new XmlManagedMsg.Fdef("general", ((XmlManagedMsg.PrimitiveType)(13)), 3737832, false, false);
+                            fdef = new XmlManagedMsg.Fdef("general", ((XmlManagedMsg.PrimitiveType) 13), 3737832, false, false);
                             return fdef;
                         }
                         if ((fieldId == 15639352)) {
-                            fdef = new XmlManagedMsg.Fdef("hyperVInfo", ((XmlManagedMsg.PrimitiveType)(13)), 15639352, false, false);
+                            fdef = new XmlManagedMsg.Fdef("hyperVInfo", ((XmlManagedMsg.PrimitiveType) 13), 15639352, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 3: {
                         if ((fieldId == 7647083)) {
-                            fdef = new XmlManagedMsg.Fdef("vmGroups", ((XmlManagedMsg.PrimitiveType)(13)), 7647083, true, false);
+                            fdef = new XmlManagedMsg.Fdef("vmGroups", ((XmlManagedMsg.PrimitiveType) 13), 7647083, true, false);
                             return fdef;
                         }
                         if ((fieldId == 8567843)) {
-                            fdef = new XmlManagedMsg.Fdef("settings", ((XmlManagedMsg.PrimitiveType)(13)), 8567843, false, false);
+                            fdef = new XmlManagedMsg.Fdef("settings", ((XmlManagedMsg.PrimitiveType) 13), 8567843, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14735533)) {
-                            fdef = new XmlManagedMsg.Fdef("vCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14735533, false, false);
+                            fdef = new XmlManagedMsg.Fdef("vCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 14735533, false, false);
                             return fdef;
                         }
                         if ((fieldId == 4013793)) {
-                            fdef = new XmlManagedMsg.Fdef("fusionComputeInfo", ((XmlManagedMsg.PrimitiveType)(13)), 4013793, false, false);
+                            fdef = new XmlManagedMsg.Fdef("fusionComputeInfo", ((XmlManagedMsg.PrimitiveType) 13), 4013793, false, false);
                             return fdef;
                         }
                         if ((fieldId == 292223)) {
-                            fdef = new XmlManagedMsg.Fdef("clientGroups", ((XmlManagedMsg.PrimitiveType)(13)), 292223, true, false);
+                            fdef = new XmlManagedMsg.Fdef("clientGroups", ((XmlManagedMsg.PrimitiveType) 13), 292223, true, false);
                             return fdef;
                         }
                         break;
                     }
                     case 4: {
                         if ((fieldId == 12354604)) {
-                            fdef = new XmlManagedMsg.Fdef("openStackInfo", ((XmlManagedMsg.PrimitiveType)(13)), 12354604, false, false);
+                            fdef = new XmlManagedMsg.Fdef("openStackInfo", ((XmlManagedMsg.PrimitiveType) 13), 12354604, false, false);
                             return fdef;
                         }
                         if ((fieldId == 13488114)) {
                             // status and hypervisorType are the only descriptors with the fifth
                             // argument set to true. They are also the only enum-typed properties,
                             // and they share the type code 17.
-                            fdef = new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(17)), 13488114, false, true);
+                            fdef = new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 17), 13488114, false, true);
                             return fdef;
                         }
                         if ((fieldId == 7974334)) {
-                            fdef = new XmlManagedMsg.Fdef("defaultFBRUnixMediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 7974334, false, false);
+                            fdef = new XmlManagedMsg.Fdef("defaultFBRUnixMediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 7974334, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14760104)) {
-                            fdef = new XmlManagedMsg.Fdef("oracleCloudInfrastructureInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14760104, false, false);
+                            fdef = new XmlManagedMsg.Fdef("oracleCloudInfrastructureInfo", ((XmlManagedMsg.PrimitiveType) 13), 14760104, false, false);
                             return fdef;
                         }
                         if ((fieldId == 2455364)) {
-                            fdef = new XmlManagedMsg.Fdef("accessNodeList", ((XmlManagedMsg.PrimitiveType)(13)), 2455364, false, false);
+                            fdef = new XmlManagedMsg.Fdef("accessNodeList", ((XmlManagedMsg.PrimitiveType) 13), 2455364, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3285824)) {
-                            fdef = new XmlManagedMsg.Fdef("virtualCenter", ((XmlManagedMsg.PrimitiveType)(11)), 3285824, false, false);
+                            fdef = new XmlManagedMsg.Fdef("virtualCenter", ((XmlManagedMsg.PrimitiveType) 11), 3285824, false, false);
                             return fdef;
                         }
                         if ((fieldId == 10859864)) {
-                            fdef = new XmlManagedMsg.Fdef("createClientsForAllVms", ((XmlManagedMsg.PrimitiveType)(11)), 10859864, false, false);
+                            fdef = new XmlManagedMsg.Fdef("createClientsForAllVms", ((XmlManagedMsg.PrimitiveType) 11), 10859864, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3622474)) {
-                            fdef = new XmlManagedMsg.Fdef("googleCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 3622474, false, false);
+                            fdef = new XmlManagedMsg.Fdef("googleCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 3622474, false, false);
                             return fdef;
                         }
                         break;
@@ -2202,103 +2202,103 @@ namespace PrireVio {
                         if ((fieldId == 3355)) {
                             // id and creationTime share type code 1, and both are int properties.
                             // The bool properties all use 11, and the string properties all use 8.
-                            fdef = new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false);
+                            fdef = new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType) 1), 3355, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14975565)) {
-                            fdef = new XmlManagedMsg.Fdef("associatedCloudServices", ((XmlManagedMsg.PrimitiveType)(13)), 14975565, false, false);
+                            fdef = new XmlManagedMsg.Fdef("associatedCloudServices", ((XmlManagedMsg.PrimitiveType) 13), 14975565, false, false);
                             return fdef;
                         }
                         if ((fieldId == 11320455)) {
-                            fdef = new XmlManagedMsg.Fdef("alibabaCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11320455, false, false);
+                            fdef = new XmlManagedMsg.Fdef("alibabaCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 11320455, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14671625)) {
-                            fdef = new XmlManagedMsg.Fdef("morpheusInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14671625, false, false);
+                            fdef = new XmlManagedMsg.Fdef("morpheusInfo", ((XmlManagedMsg.PrimitiveType) 13), 14671625, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14397745)) {
-                            fdef = new XmlManagedMsg.Fdef("redHatVirtualizationInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14397745, false, false);
+                            fdef = new XmlManagedMsg.Fdef("redHatVirtualizationInfo", ((XmlManagedMsg.PrimitiveType) 13), 14397745, false, false);
                             return fdef;
                         }
                         if ((fieldId == 11607005)) {
-                            fdef = new XmlManagedMsg.Fdef("azureInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11607005, false, false);
+                            fdef = new XmlManagedMsg.Fdef("azureInfo", ((XmlManagedMsg.PrimitiveType) 13), 11607005, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 6: {
                         if ((fieldId == 8957516)) {
-                            fdef = new XmlManagedMsg.Fdef("creationTime", ((XmlManagedMsg.PrimitiveType)(1)), 8957516, false, false);
+                            fdef = new XmlManagedMsg.Fdef("creationTime", ((XmlManagedMsg.PrimitiveType) 1), 8957516, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3507196)) {
-                            fdef = new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(8)), 3507196, false, false);
+                            fdef = new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType) 8), 3507196, false, false);
                             return fdef;
                         }
                         if ((fieldId == 10239186)) {
-                            fdef = new XmlManagedMsg.Fdef("amazonInfo", ((XmlManagedMsg.PrimitiveType)(13)), 10239186, false, false);
+                            fdef = new XmlManagedMsg.Fdef("amazonInfo", ((XmlManagedMsg.PrimitiveType) 13), 10239186, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 7: {
                         if ((fieldId == 11588277)) {
-                            fdef = new XmlManagedMsg.Fdef("hypervisorCommonProperties", ((XmlManagedMsg.PrimitiveType)(13)), 11588277, false, false);
+                            fdef = new XmlManagedMsg.Fdef("hypervisorCommonProperties", ((XmlManagedMsg.PrimitiveType) 13), 11588277, false, false);
                             return fdef;
                         }
                         if ((fieldId == 11764897)) {
-                            fdef = new XmlManagedMsg.Fdef("cloudStackInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11764897, false, false);
+                            fdef = new XmlManagedMsg.Fdef("cloudStackInfo", ((XmlManagedMsg.PrimitiveType) 13), 11764897, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14316017)) {
-                            fdef = new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType)(11)), 14316017, false, false);
+                            fdef = new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType) 11), 14316017, false, false);
                             return fdef;
                         }
                         if ((fieldId == 2802457)) {
-                            fdef = new XmlManagedMsg.Fdef("proxmoxInfo", ((XmlManagedMsg.PrimitiveType)(13)), 2802457, false, false);
+                            fdef = new XmlManagedMsg.Fdef("proxmoxInfo", ((XmlManagedMsg.PrimitiveType) 13), 2802457, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3373707)) {
-                            fdef = new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                            fdef = new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false);
                             return fdef;
                         }
                         if ((fieldId == 8966107)) {
-                            fdef = new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType)(11)), 8966107, false, false);
+                            fdef = new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType) 11), 8966107, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 8: {
                         if ((fieldId == 11979558)) {
-                            fdef = new XmlManagedMsg.Fdef("protectionGroup", ((XmlManagedMsg.PrimitiveType)(13)), 11979558, false, false);
+                            fdef = new XmlManagedMsg.Fdef("protectionGroup", ((XmlManagedMsg.PrimitiveType) 13), 11979558, false, false);
                             return fdef;
                         }
                         if ((fieldId == 2116738)) {
-                            fdef = new XmlManagedMsg.Fdef("evtetoInfo", ((XmlManagedMsg.PrimitiveType)(13)), 2116738, false, false);
+                            fdef = new XmlManagedMsg.Fdef("evtetoInfo", ((XmlManagedMsg.PrimitiveType) 13), 2116738, false, false);
                             return fdef;
                         }
                         if ((fieldId == 3744508)) {
-                            fdef = new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false);
+                            fdef = new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false);
                             return fdef;
                         }
                         if ((fieldId == 1276138)) {
-                            fdef = new XmlManagedMsg.Fdef("azureLocalInfo", ((XmlManagedMsg.PrimitiveType)(13)), 1276138, false, false);
+                            fdef = new XmlManagedMsg.Fdef("azureLocalInfo", ((XmlManagedMsg.PrimitiveType) 13), 1276138, false, false);
                             return fdef;
                         }
                         break;
                     }
                     case 9: {
                         if ((fieldId == 1479829)) {
-                            fdef = new XmlManagedMsg.Fdef("instance", ((XmlManagedMsg.PrimitiveType)(13)), 1479829, false, false);
+                            fdef = new XmlManagedMsg.Fdef("instance", ((XmlManagedMsg.PrimitiveType) 13), 1479829, false, false);
                             return fdef;
                         }
                         if ((fieldId == 14340849)) {
-                            fdef = new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType)(17)), 14340849, false, true);
+                            fdef = new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType) 17), 14340849, false, true);
                             return fdef;
                         }
                         if ((fieldId == 7512649)) {
-                            fdef = new XmlManagedMsg.Fdef("manageSnapshot", ((XmlManagedMsg.PrimitiveType)(13)), 7512649, false, false);
+                            fdef = new XmlManagedMsg.Fdef("manageSnapshot", ((XmlManagedMsg.PrimitiveType) 13), 7512649, false, false);
                             return fdef;
                         }
                         break;
@@ -2319,58 +2319,58 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields_t = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry must match the descriptor that getFieldDef returns for the same id.
-            allFields_t.Add(new XmlManagedMsg.Fdef("isProtectionGroupGenerated", ((XmlManagedMsg.PrimitiveType)(11)), 13954131, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType)(17)), 14340849, false, true));
-            allFields_t.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType)(11)), 14316017, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(17)), 13488114, false, true));
-            allFields_t.Add(new XmlManagedMsg.Fdef("creationTime", ((XmlManagedMsg.PrimitiveType)(1)), 8957516, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), 2872941, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(8)), 3507196, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType)(11)), 8966107, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("virtualCenter", ((XmlManagedMsg.PrimitiveType)(11)), 3285824, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("createClientsForAllVms", ((XmlManagedMsg.PrimitiveType)(11)), 10859864, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("instance", ((XmlManagedMsg.PrimitiveType)(13)), 1479829, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("adminInstanceInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14087122, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("hypervisorCommonProperties", ((XmlManagedMsg.PrimitiveType)(13)), 11588277, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("protectionGroup", ((XmlManagedMsg.PrimitiveType)(13)), 11979558, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("autoScaleProxy", ((XmlManagedMsg.PrimitiveType)(13)), 4438611, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("openStackInfo", ((XmlManagedMsg.PrimitiveType)(13)), 12354604, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("cloudStackInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11764897, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("xenInfo", ((XmlManagedMsg.PrimitiveType)(13)), 7745391, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("oracleVMInfo", ((XmlManagedMsg.PrimitiveType)(13)), 1971971, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("oracleCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 12256421, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("isProtectionGroupGenerated", ((XmlManagedMsg.PrimitiveType) 11), 13954131, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType) 1), 3355, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("hypervisorType", ((XmlManagedMsg.PrimitiveType) 17), 14340849, false, true));
+            allFields_t.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", ((XmlManagedMsg.PrimitiveType) 11), 14316017, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 17), 13488114, false, true));
+            allFields_t.Add(new XmlManagedMsg.Fdef("creationTime", ((XmlManagedMsg.PrimitiveType) 1), 8957516, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType) 8), 2872941, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType) 8), 3507196, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", ((XmlManagedMsg.PrimitiveType) 11), 8966107, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("virtualCenter", ((XmlManagedMsg.PrimitiveType) 11), 3285824, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("createClientsForAllVms", ((XmlManagedMsg.PrimitiveType) 11), 10859864, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("instance", ((XmlManagedMsg.PrimitiveType) 13), 1479829, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("adminInstanceInfo", ((XmlManagedMsg.PrimitiveType) 13), 14087122, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("hypervisorCommonProperties", ((XmlManagedMsg.PrimitiveType) 13), 11588277, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("protectionGroup", ((XmlManagedMsg.PrimitiveType) 13), 11979558, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("autoScaleProxy", ((XmlManagedMsg.PrimitiveType) 13), 4438611, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("openStackInfo", ((XmlManagedMsg.PrimitiveType) 13), 12354604, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("cloudStackInfo", ((XmlManagedMsg.PrimitiveType) 13), 11764897, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("xenInfo", ((XmlManagedMsg.PrimitiveType) 13), 7745391, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("oracleVMInfo", ((XmlManagedMsg.PrimitiveType) 13), 1971971, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("oracleCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 12256421, false, false));
             // These are the three list fields, vmGroups, customPropList and clientGroups. They are
             // the only entries with the fourth argument set to true.
-            allFields_t.Add(new XmlManagedMsg.Fdef("vmGroups", ((XmlManagedMsg.PrimitiveType)(13)), 7647083, true, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("customPropList", ((XmlManagedMsg.PrimitiveType)(13)), 11357490, true, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("settings", ((XmlManagedMsg.PrimitiveType)(13)), 8567843, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("evtetoInfo", ((XmlManagedMsg.PrimitiveType)(13)), 2116738, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("associatedCloudServices", ((XmlManagedMsg.PrimitiveType)(13)), 14975565, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("alibabaCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11320455, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("proxmoxInfo", ((XmlManagedMsg.PrimitiveType)(13)), 2802457, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("manageSnapshot", ((XmlManagedMsg.PrimitiveType)(13)), 7512649, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("activityControl", ((XmlManagedMsg.PrimitiveType)(13)), 936782, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("defaultFBRWindowsMediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 15291311, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("defaultFBRUnixMediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 7974334, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("oracleCloudInfrastructureInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14760104, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("vCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14735533, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("amazonInfo", ((XmlManagedMsg.PrimitiveType)(13)), 10239186, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("general", ((XmlManagedMsg.PrimitiveType)(13)), 3737832, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("hyperVInfo", ((XmlManagedMsg.PrimitiveType)(13)), 15639352, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("morpheusInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14671625, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("fusionComputeInfo", ((XmlManagedMsg.PrimitiveType)(13)), 4013793, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("accessNodeList", ((XmlManagedMsg.PrimitiveType)(13)), 2455364, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("azureStackHubInfo", ((XmlManagedMsg.PrimitiveType)(13)), 3108810, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("redHatVirtualizationInfo", ((XmlManagedMsg.PrimitiveType)(13)), 14397745, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("azureInfo", ((XmlManagedMsg.PrimitiveType)(13)), 11607005, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("accountDetails", ((XmlManagedMsg.PrimitiveType)(13)), 10724181, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("welrotraInfo", ((XmlManagedMsg.PrimitiveType)(13)), 129911, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("azureLocalInfo", ((XmlManagedMsg.PrimitiveType)(13)), 1276138, false, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("clientGroups", ((XmlManagedMsg.PrimitiveType)(13)), 292223, true, false));
-            allFields_t.Add(new XmlManagedMsg.Fdef("googleCloudInfo", ((XmlManagedMsg.PrimitiveType)(13)), 3622474, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("vmGroups", ((XmlManagedMsg.PrimitiveType) 13), 7647083, true, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("customPropList", ((XmlManagedMsg.PrimitiveType) 13), 11357490, true, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("settings", ((XmlManagedMsg.PrimitiveType) 13), 8567843, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("evtetoInfo", ((XmlManagedMsg.PrimitiveType) 13), 2116738, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("associatedCloudServices", ((XmlManagedMsg.PrimitiveType) 13), 14975565, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("alibabaCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 11320455, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("proxmoxInfo", ((XmlManagedMsg.PrimitiveType) 13), 2802457, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("manageSnapshot", ((XmlManagedMsg.PrimitiveType) 13), 7512649, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("activityControl", ((XmlManagedMsg.PrimitiveType) 13), 936782, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("defaultFBRWindowsMediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 15291311, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("defaultFBRUnixMediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 7974334, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("oracleCloudInfrastructureInfo", ((XmlManagedMsg.PrimitiveType) 13), 14760104, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("vCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 14735533, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("amazonInfo", ((XmlManagedMsg.PrimitiveType) 13), 10239186, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("general", ((XmlManagedMsg.PrimitiveType) 13), 3737832, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("hyperVInfo", ((XmlManagedMsg.PrimitiveType) 13), 15639352, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("morpheusInfo", ((XmlManagedMsg.PrimitiveType) 13), 14671625, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("fusionComputeInfo", ((XmlManagedMsg.PrimitiveType) 13), 4013793, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("accessNodeList", ((XmlManagedMsg.PrimitiveType) 13), 2455364, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("azureStackHubInfo", ((XmlManagedMsg.PrimitiveType) 13), 3108810, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("redHatVirtualizationInfo", ((XmlManagedMsg.PrimitiveType) 13), 14397745, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("azureInfo", ((XmlManagedMsg.PrimitiveType) 13), 11607005, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("accountDetails", ((XmlManagedMsg.PrimitiveType) 13), 10724181, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("welrotraInfo", ((XmlManagedMsg.PrimitiveType) 13), 129911, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("azureLocalInfo", ((XmlManagedMsg.PrimitiveType) 13), 1276138, false, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("clientGroups", ((XmlManagedMsg.PrimitiveType) 13), 292223, true, false));
+            allFields_t.Add(new XmlManagedMsg.Fdef("googleCloudInfo", ((XmlManagedMsg.PrimitiveType) 13), 3622474, false, false));
             return allFields_t;
         }
         

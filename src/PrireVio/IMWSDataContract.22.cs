@@ -317,32 +317,32 @@ namespace PrireVio
                 
                 case 1:
                     if ((fieldId == 6242711)) {
-                        return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((6242711)), false, false);
+                        return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 2032672)) {
-                        return new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.String, ((2032672)), false, false);
+                        return new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.String, 2032672, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 1959513)) {
-                        return new XmlManagedMsg.Fdef("azureDirectoryId", XmlManagedMsg.PrimitiveType.String, ((1959513)), false, false);
+                        return new XmlManagedMsg.Fdef("azureDirectoryId", XmlManagedMsg.PrimitiveType.String, 1959513, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 5833614)) {
-                        return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.String, ((5833614)), false, false);
+                        return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.String, 5833614, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12057227)) {
-                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.String, ((12057227)), false, false);
+                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.String, 12057227, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 5232978)) {
-                        return new XmlManagedMsg.Fdef("certificatePassword", XmlManagedMsg.PrimitiveType.String, ((5232978)), false, false);
+                        return new XmlManagedMsg.Fdef("certificatePassword", XmlManagedMsg.PrimitiveType.String, 5232978, false, false);
                     }
                     return null;
             }
@@ -357,12 +357,12 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("azureDirectoryId", XmlManagedMsg.PrimitiveType.String, ((1959513)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.String, ((5833614)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((6242711)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.String, ((12057227)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("certificatePassword", XmlManagedMsg.PrimitiveType.String, ((5232978)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.String, ((2032672)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("azureDirectoryId", XmlManagedMsg.PrimitiveType.String, 1959513, false, false));
+            result.Add(new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.String, 5833614, false, false));
+            result.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false));
+            result.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.String, 12057227, false, false));
+            result.Add(new XmlManagedMsg.Fdef("certificatePassword", XmlManagedMsg.PrimitiveType.String, 5232978, false, false));
+            result.Add(new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.String, 2032672, false, false));
             return result;
         }
         
@@ -662,17 +662,17 @@ namespace PrireVio
                 
                 case 0:
                     if ((fieldId == 2675980)) {
-                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, ((2675980)), false, false);
+                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, 2675980, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 2531602)) {
-                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, ((2531602)), false, false);
+                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, 2531602, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
             }
@@ -686,9 +686,9 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, ((2675980)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, ((2531602)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            result.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, 2675980, false, false));
+            result.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, 2531602, false, false));
             return result;
         }
         
@@ -946,17 +946,17 @@ namespace PrireVio
                 
                 case 0:
                     if ((fieldId == 2675980)) {
-                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, ((2675980)), false, false);
+                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, 2675980, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 2531602)) {
-                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, ((2531602)), false, false);
+                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, 2531602, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
             }
@@ -970,9 +970,9 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, ((2675980)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, ((2531602)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            result.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.MessageObject, 2675980, false, false));
+            result.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.MessageObject, 2531602, false, false));
             return result;
         }
         

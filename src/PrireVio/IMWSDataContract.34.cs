@@ -234,7 +234,7 @@ namespace PrireVio {
                 if (fieldId == 3142380) {
                     // Value-type fields are boxed here. An unset id or time still comes back as 0,
                     // with false as the only sign that it was never assigned.
-                    fieldValue = ((object)(this.lastModifiedTime));
+                    fieldValue = this.lastModifiedTime;
                     return this.lastModifiedTimeFieldSpecified;
                 }
                 return false;
@@ -263,7 +263,7 @@ namespace PrireVio {
                 return false;
             case 5:
                 if (fieldId == 3355) {
-                    fieldValue = ((object)(this.id));
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;
@@ -824,7 +824,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3142380) {
-                    fieldValue = ((object)(this.lastModifiedTime));
+                    fieldValue = this.lastModifiedTime;
                     return this.lastModifiedTimeFieldSpecified;
                 }
                 return false;
@@ -852,7 +852,7 @@ namespace PrireVio {
                 return false;
             case 5:
                 if (fieldId == 3355) {
-                    fieldValue = ((object)(this.id));
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;

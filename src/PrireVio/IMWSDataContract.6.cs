@@ -803,7 +803,7 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 3575610)
                     {
-                        fieldValue = (object) this.type;
+                        fieldValue = this.type;
                         return this.typeFieldSpecified;
                     }
 
@@ -811,7 +811,7 @@ namespace PrireVio
                 case 3:
                     if (fieldId == 3418243)
                     {
-                        fieldValue = (object) this.filterCondition;
+                        fieldValue = this.filterCondition;
                         return this.filterConditionFieldSpecified;
                     }
 
@@ -834,7 +834,7 @@ namespace PrireVio
                     }
                     else if (fieldId == 2438726)
                     {
-                        fieldValue = (object) this.clientId;
+                        fieldValue = this.clientId;
                         return this.clientIdFieldSpecified;
                     }
 
@@ -1160,7 +1160,7 @@ namespace PrireVio
                     {
                         // The type is always returned boxed, including its default before any
                         // assignment. The flag tells whether it was set.
-                        fieldValue = (object) this.type;
+                        fieldValue = this.type;
                         return this.typeFieldSpecified;
                     }
 

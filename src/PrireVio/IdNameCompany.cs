@@ -185,11 +185,11 @@ namespace PrireVio {
    default:
     break;
    case "name":
-    return (int)0x337A8B;
+    return 0x337A8B;
    case "company":
-    return (int)0xA73C7D;
+    return 0xA73C7D;
    case "id":
-    return (int)0xD1B;
+    return 0xD1B;
    }
    return 0;
   }

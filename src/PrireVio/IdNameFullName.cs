@@ -194,11 +194,11 @@ namespace PrireVio {
    default:
     break;
    case "name":
-    return (int)0x337A8B;
+    return 0x337A8B;
    case "fullName":
-    return (int)0x5331BA;
+    return 0x5331BA;
    case "id":
-    return (int)0xD1B;
+    return 0xD1B;
    }
    return 0;
   }

@@ -175,11 +175,11 @@ namespace PrireVio {
    default:
     break;
    case "GUID":
-    return (int)0x218E89;
+    return 0x218E89;
    case "name":
-    return (int)0x337A8B;
+    return 0x337A8B;
    case "id":
-    return (int)0xD1B;
+    return 0xD1B;
    }
    return 0;
   }

@@ -73,13 +73,13 @@ namespace PrireVio
       switch(fieldId%10) {
            case 1: 
               if(fieldId==3560141) {
-                 fieldValue = (object)time;
+                 fieldValue = time;
                  return timeFieldSpecified;
               } 
               return false;
            case 2: 
               if(fieldId==633272) {
-                 fieldValue = (object)jobId;
+                 fieldValue = jobId;
                  return jobIdFieldSpecified;
               } 
               return false;

@@ -921,7 +921,7 @@ namespace PrireVio
             {
                 case 0:
                     // The only ID ending in 0.
-                    if ((((int)fieldId == (int)2668330)))
+                    if ((((int)fieldId == 2668330)))
                     {
                         fieldValue = this.vsaParentJobID;
                         return this.vsaParentJobIDFieldSpecified;
@@ -931,21 +931,21 @@ namespace PrireVio
                         return false;
                     }
                 case 1:
-                    if ((((int)fieldId == (int)15478251)))
+                    if ((((int)fieldId == 15478251)))
                     {
                         fieldValue = this.backupSetName;
                         return this.backupSetNameFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)4946071)))
+                        if ((((int)fieldId == 4946071)))
                         {
                             fieldValue = this.jobType;
                             return this.jobTypeFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)1204601)))
+                            if ((((int)fieldId == 1204601)))
                             {
                                 // A null complex member hands back a fresh empty SimpleClientInfo,
                                 // so callers never receive null, and reports false even if the
@@ -969,14 +969,14 @@ namespace PrireVio
                         }
                     }
                 case 2:
-                    if ((((int)fieldId == (int)15690212)))
+                    if ((((int)fieldId == 15690212)))
                     {
                         fieldValue = this.totalFailedFolders;
                         return this.totalFailedFoldersFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7227102)))
+                        if ((((int)fieldId == 7227102)))
                         {
                             fieldValue = this.totalNumOfFiles;
                             return this.totalNumOfFilesFieldSpecified;
@@ -985,28 +985,28 @@ namespace PrireVio
                         {
                             // jobId is boxed as int here. Code reading fieldValue must unbox it as
                             // int, not long.
-                            if ((((int)fieldId == (int)633272)))
+                            if ((((int)fieldId == 633272)))
                             {
                                 fieldValue = this.jobId;
                                 return this.jobIdFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)8314952)))
+                                if ((((int)fieldId == 8314952)))
                                 {
                                     fieldValue = this.sizeOfMediaOnDisk;
                                     return this.sizeOfMediaOnDiskFieldSpecified;
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)4977462)))
+                                    if ((((int)fieldId == 4977462)))
                                     {
                                         fieldValue = this.subclientName;
                                         return this.subclientNameFieldSpecified;
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)4685112)))
+                                        if ((((int)fieldId == 4685112)))
                                         {
                                             fieldValue = this.destClientName;
                                             return this.destClientNameFieldSpecified;
@@ -1021,7 +1021,7 @@ namespace PrireVio
                         }
                     }
                 case 3:
-                    if ((((int)fieldId == (int)8011053)))
+                    if ((((int)fieldId == 8011053)))
                     {
                         fieldValue = this.currentPhaseName;
                         return this.currentPhaseNameFieldSpecified;
@@ -1031,21 +1031,21 @@ namespace PrireVio
                         return false;
                     }
                 case 4:
-                    if ((((int)fieldId == (int)7896184)))
+                    if ((((int)fieldId == 7896184)))
                     {
                         fieldValue = this.sizeOfApplication;
                         return this.sizeOfApplicationFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)2571884)))
+                        if ((((int)fieldId == 2571884)))
                         {
                             fieldValue = this.jobElapsedTime;
                             return this.jobElapsedTimeFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4292134)))
+                            if ((((int)fieldId == 4292134)))
                             {
                                 fieldValue = this.appTypeName;
                                 return this.appTypeNameFieldSpecified;
@@ -1053,14 +1053,14 @@ namespace PrireVio
                             else
                             {
                                 // Boxed as bool.
-                                if ((((int)fieldId == (int)4405224)))
+                                if ((((int)fieldId == 4405224)))
                                 {
                                     fieldValue = this.isVisible;
                                     return this.isVisibleFieldSpecified;
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)1768694)))
+                                    if ((((int)fieldId == 1768694)))
                                     {
                                         // The same null rule as destinationClient: a new empty
                                         // UserIdName is returned with false.
@@ -1077,14 +1077,14 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)13488114)))
+                                        if ((((int)fieldId == 13488114)))
                                         {
                                             fieldValue = this.status;
                                             return this.statusFieldSpecified;
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == (int)13835884)))
+                                            if ((((int)fieldId == 13835884)))
                                             {
                                                 fieldValue = this.lastUpdateTime;
                                                 return this.lastUpdateTimeFieldSpecified;
@@ -1100,28 +1100,28 @@ namespace PrireVio
                         }
                     }
                 case 5:
-                    if ((((int)fieldId == (int)8207035)))
+                    if ((((int)fieldId == 8207035)))
                     {
                         fieldValue = this.pendingReason;
                         return this.pendingReasonFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)12649565)))
+                        if ((((int)fieldId == 12649565)))
                         {
                             fieldValue = this.alertColorLevel;
                             return this.alertColorLevelFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)15120205)))
+                            if ((((int)fieldId == 15120205)))
                             {
                                 fieldValue = this.localizedStatus;
                                 return this.localizedStatusFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)15262935)))
+                                if ((((int)fieldId == 15262935)))
                                 {
                                     fieldValue = this.localizedOperationName;
                                     return this.localizedOperationNameFieldSpecified;
@@ -1134,14 +1134,14 @@ namespace PrireVio
                         }
                     }
                 case 6:
-                    if ((((int)fieldId == (int)4533846)))
+                    if ((((int)fieldId == 4533846)))
                     {
                         fieldValue = this.totalFailedFiles;
                         return this.totalFailedFilesFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)6839186)))
+                        if ((((int)fieldId == 6839186)))
                         {
                             fieldValue = this.localizedBackupLevelName;
                             return this.localizedBackupLevelNameFieldSpecified;
@@ -1152,7 +1152,7 @@ namespace PrireVio
                         }
                     }
                 case 7:
-                    if ((((int)fieldId == (int)10959997)))
+                    if ((((int)fieldId == 10959997)))
                     {
                         // The same null rule: a new empty CompanyIdName is returned with false.
                         if ((this.company == null))
@@ -1168,14 +1168,14 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)5385357)))
+                        if ((((int)fieldId == 5385357)))
                         {
                             fieldValue = this.backupLevelName;
                             return this.backupLevelNameFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)11806667)))
+                            if ((((int)fieldId == 11806667)))
                             {
                                 fieldValue = this.jobEndTime;
                                 return this.jobEndTimeFieldSpecified;
@@ -1187,14 +1187,14 @@ namespace PrireVio
                         }
                     }
                 case 8:
-                    if ((((int)fieldId == (int)6091538)))
+                    if ((((int)fieldId == 6091538)))
                     {
                         fieldValue = this.jobStartTime;
                         return this.jobStartTimeFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7894938)))
+                        if ((((int)fieldId == 7894938)))
                         {
                             fieldValue = this.pendingReasonErrorCode;
                             return this.pendingReasonErrorCodeFieldSpecified;
@@ -1202,7 +1202,7 @@ namespace PrireVio
                         else
                         {
                             // Boxed as float.
-                            if ((((int)fieldId == (int)9156788)))
+                            if ((((int)fieldId == 9156788)))
                             {
                                 fieldValue = this.percentSavings;
                                 return this.percentSavingsFieldSpecified;
@@ -1214,14 +1214,14 @@ namespace PrireVio
                         }
                     }
                 case 9:
-                    if ((((int)fieldId == (int)5543569)))
+                    if ((((int)fieldId == 5543569)))
                     {
                         fieldValue = this.statusColor;
                         return this.statusColorFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)14483979)))
+                        if ((((int)fieldId == 14483979)))
                         {
                             // The same null rule: a new empty SubclientInfo is returned with
                             // false.
@@ -1239,14 +1239,14 @@ namespace PrireVio
                         else
                         {
                             // Boxed as int, even though the name reads as a flag.
-                            if ((((int)fieldId == (int)4451359)))
+                            if ((((int)fieldId == 4451359)))
                             {
                                 fieldValue = this.isPreemptable;
                                 return this.isPreemptableFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)10519439)))
+                                if ((((int)fieldId == 10519439)))
                                 {
                                     fieldValue = this.isAged;
                                     return this.isAgedFieldSpecified;
@@ -1280,25 +1280,25 @@ namespace PrireVio
             switch (((int)fieldId % 10))
             {
                 case 0:
-                    if ((((int)fieldId == (int)2668330)))
+                    if ((((int)fieldId == 2668330)))
                     {
                         this.vsaParentJobID = ((long)(fieldValue));
                     }
                     break;
                 case 1:
-                    if ((((int)fieldId == (int)15478251)))
+                    if ((((int)fieldId == 15478251)))
                     {
                         this.backupSetName = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)4946071)))
+                        if ((((int)fieldId == 4946071)))
                         {
                             this.jobType = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)1204601)))
+                            if ((((int)fieldId == 1204601)))
                             {
                                 this.destinationClient = ((SimpleClientInfo)(fieldValue));
                                 break;
@@ -1307,38 +1307,38 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if ((((int)fieldId == (int)15690212)))
+                    if ((((int)fieldId == 15690212)))
                     {
                         this.totalFailedFolders = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7227102)))
+                        if ((((int)fieldId == 7227102)))
                         {
                             this.totalNumOfFiles = ((long)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)633272)))
+                            if ((((int)fieldId == 633272)))
                             {
                                 // Requires a boxed int. A boxed long for jobId throws.
                                 this.jobId = ((int)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)8314952)))
+                                if ((((int)fieldId == 8314952)))
                                 {
                                     this.sizeOfMediaOnDisk = ((long)(fieldValue));
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)4977462)))
+                                    if ((((int)fieldId == 4977462)))
                                     {
                                         this.subclientName = ((string)(fieldValue));
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)4685112)))
+                                        if ((((int)fieldId == 4685112)))
                                         {
                                             this.destClientName = ((string)(fieldValue));
                                         }
@@ -1349,37 +1349,37 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if ((((int)fieldId == (int)8011053)))
+                    if ((((int)fieldId == 8011053)))
                     {
                         this.currentPhaseName = ((string)(fieldValue));
                     }
                     break;
                 case 4:
-                    if ((((int)fieldId == (int)7896184)))
+                    if ((((int)fieldId == 7896184)))
                     {
                         this.sizeOfApplication = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)2571884)))
+                        if ((((int)fieldId == 2571884)))
                         {
                             this.jobElapsedTime = ((long)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4292134)))
+                            if ((((int)fieldId == 4292134)))
                             {
                                 this.appTypeName = ((string)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)4405224)))
+                                if ((((int)fieldId == 4405224)))
                                 {
                                     this.isVisible = ((bool)(fieldValue));
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)1768694)))
+                                    if ((((int)fieldId == 1768694)))
                                     {
                                         // A reference cast. A value of the wrong class throws
                                         // InvalidCastException, while null is stored and flagged
@@ -1388,13 +1388,13 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)13488114)))
+                                        if ((((int)fieldId == 13488114)))
                                         {
                                             this.status = ((string)(fieldValue));
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == (int)13835884)))
+                                            if ((((int)fieldId == 13835884)))
                                             {
                                                 this.lastUpdateTime = ((long)(fieldValue));
                                             }
@@ -1406,25 +1406,25 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if ((((int)fieldId == (int)8207035)))
+                    if ((((int)fieldId == 8207035)))
                     {
                         this.pendingReason = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)12649565)))
+                        if ((((int)fieldId == 12649565)))
                         {
                             this.alertColorLevel = ((int)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)15120205)))
+                            if ((((int)fieldId == 15120205)))
                             {
                                 this.localizedStatus = ((string)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)15262935)))
+                                if ((((int)fieldId == 15262935)))
                                 {
                                     this.localizedOperationName = ((string)(fieldValue));
                                 }
@@ -1433,32 +1433,32 @@ namespace PrireVio
                     }
                     break;
                 case 6:
-                    if ((((int)fieldId == (int)4533846)))
+                    if ((((int)fieldId == 4533846)))
                     {
                         this.totalFailedFiles = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)6839186)))
+                        if ((((int)fieldId == 6839186)))
                         {
                             this.localizedBackupLevelName = ((string)(fieldValue));
                         }
                     }
                     break;
                 case 7:
-                    if ((((int)fieldId == (int)10959997)))
+                    if ((((int)fieldId == 10959997)))
                     {
                         this.company = ((CompanyIdName)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)5385357)))
+                        if ((((int)fieldId == 5385357)))
                         {
                             this.backupLevelName = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)11806667)))
+                            if ((((int)fieldId == 11806667)))
                             {
                                 this.jobEndTime = ((long)(fieldValue));
                             }
@@ -1466,19 +1466,19 @@ namespace PrireVio
                     }
                     break;
                 case 8:
-                    if ((((int)fieldId == (int)6091538)))
+                    if ((((int)fieldId == 6091538)))
                     {
                         this.jobStartTime = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7894938)))
+                        if ((((int)fieldId == 7894938)))
                         {
                             this.pendingReasonErrorCode = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)9156788)))
+                            if ((((int)fieldId == 9156788)))
                             {
                                 this.percentSavings = ((float)(fieldValue));
                             }
@@ -1486,26 +1486,26 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if ((((int)fieldId == (int)5543569)))
+                    if ((((int)fieldId == 5543569)))
                     {
                         this.statusColor = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)14483979)))
+                        if ((((int)fieldId == 14483979)))
                         {
                             this.subclient = ((SubclientInfo)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4451359)))
+                            if ((((int)fieldId == 4451359)))
                             {
                                 // Requires a boxed int, not bool.
                                 this.isPreemptable = ((int)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)10519439)))
+                                if ((((int)fieldId == 10519439)))
                                 {
                                     this.isAged = ((bool)(fieldValue));
                                 }
@@ -1627,30 +1627,30 @@ namespace PrireVio
             switch (((int)fieldId % 10))
             {
                 case 0:
-                    if ((((int)fieldId == (int)2668330)))
+                    if ((((int)fieldId == 2668330)))
                     {
-                        return new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((2668330)), false, false);
+                        return new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType) 3), 2668330, false, false);
                     }
                     else
                     {
                         return null;
                     }
                 case 1:
-                    if ((((int)fieldId == (int)15478251)))
+                    if ((((int)fieldId == 15478251)))
                     {
-                        return new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((15478251)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType) 8), 15478251, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)4946071)))
+                        if ((((int)fieldId == 4946071)))
                         {
-                            return new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((4946071)), false, false);
+                            return new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType) 8), 4946071, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)1204601)))
+                            if ((((int)fieldId == 1204601)))
                             {
-                                return new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((1204601)), false, false);
+                                return new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType) 13), 1204601, false, false);
                             }
                             else
                             {
@@ -1659,41 +1659,41 @@ namespace PrireVio
                         }
                     }
                 case 2:
-                    if ((((int)fieldId == (int)15690212)))
+                    if ((((int)fieldId == 15690212)))
                     {
-                        return new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((15690212)), false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType) 3), 15690212, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7227102)))
+                        if ((((int)fieldId == 7227102)))
                         {
-                            return new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((7227102)), false, false);
+                            return new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType) 3), 7227102, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)633272)))
+                            if ((((int)fieldId == 633272)))
                             {
                                 // Code 1 matches the int type of jobId, not the 3 used for the
                                 // other long members.
-                                return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), false, false);
+                                return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 1), 633272, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)8314952)))
+                                if ((((int)fieldId == 8314952)))
                                 {
-                                    return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((8314952)), false, false);
+                                    return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType) 3), 8314952, false, false);
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)4977462)))
+                                    if ((((int)fieldId == 4977462)))
                                     {
-                                        return new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4977462)), false, false);
+                                        return new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType) 8), 4977462, false, false);
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)4685112)))
+                                        if ((((int)fieldId == 4685112)))
                                         {
-                                            return new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4685112)), false, false);
+                                            return new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType) 8), 4685112, false, false);
                                         }
                                         else
                                         {
@@ -1705,54 +1705,54 @@ namespace PrireVio
                         }
                     }
                 case 3:
-                    if ((((int)fieldId == (int)8011053)))
+                    if ((((int)fieldId == 8011053)))
                     {
-                        return new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((8011053)), false, false);
+                        return new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType) 8), 8011053, false, false);
                     }
                     else
                     {
                         return null;
                     }
                 case 4:
-                    if ((((int)fieldId == (int)7896184)))
+                    if ((((int)fieldId == 7896184)))
                     {
-                        return new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((7896184)), false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType) 3), 7896184, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)2571884)))
+                        if ((((int)fieldId == 2571884)))
                         {
-                            return new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((2571884)), false, false);
+                            return new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType) 3), 2571884, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4292134)))
+                            if ((((int)fieldId == 4292134)))
                             {
-                                return new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((4292134)), false, false);
+                                return new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType) 8), 4292134, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)4405224)))
+                                if ((((int)fieldId == 4405224)))
                                 {
-                                    return new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((4405224)), false, false);
+                                    return new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType) 11), 4405224, false, false);
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)1768694)))
+                                    if ((((int)fieldId == 1768694)))
                                     {
-                                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((1768694)), false, false);
+                                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 13), 1768694, false, false);
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)13488114)))
+                                        if ((((int)fieldId == 13488114)))
                                         {
-                                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((13488114)), false, false);
+                                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 8), 13488114, false, false);
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == (int)13835884)))
+                                            if ((((int)fieldId == 13835884)))
                                             {
-                                                return new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((13835884)), false, false);
+                                                return new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType) 3), 13835884, false, false);
                                             }
                                             else
                                             {
@@ -1765,27 +1765,27 @@ namespace PrireVio
                         }
                     }
                 case 5:
-                    if ((((int)fieldId == (int)8207035)))
+                    if ((((int)fieldId == 8207035)))
                     {
-                        return new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((8207035)), false, false);
+                        return new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType) 8), 8207035, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)12649565)))
+                        if ((((int)fieldId == 12649565)))
                         {
-                            return new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((12649565)), false, false);
+                            return new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType) 1), 12649565, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)15120205)))
+                            if ((((int)fieldId == 15120205)))
                             {
-                                return new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((15120205)), false, false);
+                                return new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType) 8), 15120205, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)15262935)))
+                                if ((((int)fieldId == 15262935)))
                                 {
-                                    return new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((15262935)), false, false);
+                                    return new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType) 8), 15262935, false, false);
                                 }
                                 else
                                 {
@@ -1795,15 +1795,15 @@ namespace PrireVio
                         }
                     }
                 case 6:
-                    if ((((int)fieldId == (int)4533846)))
+                    if ((((int)fieldId == 4533846)))
                     {
-                        return new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((4533846)), false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType) 3), 4533846, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)6839186)))
+                        if ((((int)fieldId == 6839186)))
                         {
-                            return new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((6839186)), false, false);
+                            return new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 6839186, false, false);
                         }
                         else
                         {
@@ -1811,21 +1811,21 @@ namespace PrireVio
                         }
                     }
                 case 7:
-                    if ((((int)fieldId == (int)10959997)))
+                    if ((((int)fieldId == 10959997)))
                     {
-                        return new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((10959997)), false, false);
+                        return new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType) 13), 10959997, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)5385357)))
+                        if ((((int)fieldId == 5385357)))
                         {
-                            return new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((5385357)), false, false);
+                            return new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 5385357, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)11806667)))
+                            if ((((int)fieldId == 11806667)))
                             {
-                                return new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((11806667)), false, false);
+                                return new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType) 3), 11806667, false, false);
                             }
                             else
                             {
@@ -1834,21 +1834,21 @@ namespace PrireVio
                         }
                     }
                 case 8:
-                    if ((((int)fieldId == (int)6091538)))
+                    if ((((int)fieldId == 6091538)))
                     {
-                        return new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((6091538)), false, false);
+                        return new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType) 3), 6091538, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7894938)))
+                        if ((((int)fieldId == 7894938)))
                         {
-                            return new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((7894938)), false, false);
+                            return new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType) 8), 7894938, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)9156788)))
+                            if ((((int)fieldId == 9156788)))
                             {
-                                return new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((9156788)), false, false);
+                                return new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType) 6), 9156788, false, false);
                             }
                             else
                             {
@@ -1857,27 +1857,27 @@ namespace PrireVio
                         }
                     }
                 case 9:
-                    if ((((int)fieldId == (int)5543569)))
+                    if ((((int)fieldId == 5543569)))
                     {
-                        return new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((5543569)), false, false);
+                        return new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType) 8), 5543569, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)14483979)))
+                        if ((((int)fieldId == 14483979)))
                         {
-                            return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), false, false);
+                            return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType) 13), 14483979, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4451359)))
+                            if ((((int)fieldId == 4451359)))
                             {
-                                return new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((4451359)), false, false);
+                                return new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType) 1), 4451359, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)10519439)))
+                                if ((((int)fieldId == 10519439)))
                                 {
-                                    return new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((10519439)), false, false);
+                                    return new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType) 11), 10519439, false, false);
                                 }
                                 else
                                 {
@@ -1902,40 +1902,40 @@ namespace PrireVio
             // A new list is built on every call, so callers may modify it without affecting later
             // calls.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl_0 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((7896184)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((2668330)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((5543569)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((8207035)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((15478251)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((15690212)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((2571884)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((6091538)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((4533846)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((8011053)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((12649565)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((4946071)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((4451359)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((5385357)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((7894938)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((4292134)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((4405224)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((15120205)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((10519439)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((7227102)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((8314952)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((6839186)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4977462)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((13488114)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((13835884)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((9156788)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((15262935)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4685112)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((11806667)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((10959997)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((1204601)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((1768694)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType) 3), 7896184, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType) 3), 2668330, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType) 8), 5543569, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType) 8), 8207035, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType) 8), 15478251, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType) 3), 15690212, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType) 3), 2571884, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType) 3), 6091538, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType) 3), 4533846, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType) 8), 8011053, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType) 1), 12649565, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType) 8), 4946071, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType) 1), 4451359, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 5385357, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType) 8), 7894938, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType) 8), 4292134, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType) 11), 4405224, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType) 8), 15120205, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType) 11), 10519439, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType) 3), 7227102, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 1), 633272, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType) 3), 8314952, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 6839186, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType) 8), 4977462, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 8), 13488114, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType) 3), 13835884, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType) 6), 9156788, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType) 8), 15262935, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType) 8), 4685112, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType) 3), 11806667, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType) 13), 14483979, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType) 13), 10959997, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType) 13), 1204601, false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 13), 1768694, false, false));
             return fl_0;
         }
 
@@ -1951,37 +1951,37 @@ namespace PrireVio
             switch (((int)fieldId % 10))
             {
                 case 0:
-                    if ((((int)fieldId == (int)2668330)))
+                    if ((((int)fieldId == 2668330)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     break;
                 case 1:
-                    if ((((int)fieldId == (int)15478251)))
+                    if ((((int)fieldId == 15478251)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)4946071)))
+                        if ((((int)fieldId == 4946071)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -1989,18 +1989,18 @@ namespace PrireVio
                         {
                             // A complex member answers kind 37 rather than 36. Asking for 36 here
                             // returns null, matching the XmlElementAttribute on the property.
-                            if ((((int)fieldId == (int)1204601)))
+                            if ((((int)fieldId == 1204601)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(37)):
+                                    case ((XmlManagedMsg.AttributeEnum) 37):
                                         // A new attribute object is created on each call. Setting
                                         // Form keeps it equal to the Unqualified form on the
                                         // property.
                                         System.Xml.Serialization.XmlElementAttribute tmp8 = new System.Xml.Serialization.XmlElementAttribute();
                                         tmp8.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return tmp8;
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
@@ -2008,73 +2008,73 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if ((((int)fieldId == (int)15690212)))
+                    if ((((int)fieldId == 15690212)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7227102)))
+                        if ((((int)fieldId == 7227102)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)633272)))
+                            if ((((int)fieldId == 633272)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)8314952)))
+                                if ((((int)fieldId == 8314952)))
                                 {
                                     switch (attributeName)
                                     {
-                                        case ((XmlManagedMsg.AttributeEnum)(36)):
+                                        case ((XmlManagedMsg.AttributeEnum) 36):
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                                        case ((XmlManagedMsg.AttributeEnum)(40)):
+                                        case ((XmlManagedMsg.AttributeEnum) 40):
                                             return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == (int)4977462)))
+                                    if ((((int)fieldId == 4977462)))
                                     {
                                         switch (attributeName)
                                         {
-                                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                                            case ((XmlManagedMsg.AttributeEnum) 36):
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                                            case ((XmlManagedMsg.AttributeEnum) 40):
                                                 return new XmlManagedMsg.IMWSDataMember();
                                         }
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)4685112)))
+                                        if ((((int)fieldId == 4685112)))
                                         {
                                             switch (attributeName)
                                             {
-                                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                                case ((XmlManagedMsg.AttributeEnum) 36):
                                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                                case ((XmlManagedMsg.AttributeEnum) 40):
                                                     return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         }
@@ -2085,61 +2085,61 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if ((((int)fieldId == (int)8011053)))
+                    if ((((int)fieldId == 8011053)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     break;
                 case 4:
-                    if ((((int)fieldId == (int)7896184)))
+                    if ((((int)fieldId == 7896184)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)2571884)))
+                        if ((((int)fieldId == 2571884)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4292134)))
+                            if ((((int)fieldId == 4292134)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)4405224)))
+                                if ((((int)fieldId == 4405224)))
                                 {
                                     switch (attributeName)
                                     {
-                                        case ((XmlManagedMsg.AttributeEnum)(36)):
+                                        case ((XmlManagedMsg.AttributeEnum) 36):
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                                        case ((XmlManagedMsg.AttributeEnum)(40)):
+                                        case ((XmlManagedMsg.AttributeEnum) 40):
                                             return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 }
@@ -2147,39 +2147,39 @@ namespace PrireVio
                                 {
                                     // UserIdName is a complex element, so this member answers kind
                                     // 37 rather than 36.
-                                    if ((((int)fieldId == (int)1768694)))
+                                    if ((((int)fieldId == 1768694)))
                                     {
                                         switch (attributeName)
                                         {
-                                            case ((XmlManagedMsg.AttributeEnum)(37)):
+                                            case ((XmlManagedMsg.AttributeEnum) 37):
                                                 System.Xml.Serialization.XmlElementAttribute tmp56 = new System.Xml.Serialization.XmlElementAttribute();
                                                 tmp56.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                                 return tmp56;
-                                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                                            case ((XmlManagedMsg.AttributeEnum) 40):
                                                 return new XmlManagedMsg.IMWSDataMember();
                                         }
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == (int)13488114)))
+                                        if ((((int)fieldId == 13488114)))
                                         {
                                             switch (attributeName)
                                             {
-                                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                                case ((XmlManagedMsg.AttributeEnum) 36):
                                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                                case ((XmlManagedMsg.AttributeEnum) 40):
                                                     return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == (int)13835884)))
+                                            if ((((int)fieldId == 13835884)))
                                             {
                                                 switch (attributeName)
                                                 {
-                                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                                         return new XmlManagedMsg.IMWSDataMember();
                                                 }
                                             }
@@ -2191,49 +2191,49 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if ((((int)fieldId == (int)8207035)))
+                    if ((((int)fieldId == 8207035)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)12649565)))
+                        if ((((int)fieldId == 12649565)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)15120205)))
+                            if ((((int)fieldId == 15120205)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)15262935)))
+                                if ((((int)fieldId == 15262935)))
                                 {
                                     switch (attributeName)
                                     {
-                                        case ((XmlManagedMsg.AttributeEnum)(36)):
+                                        case ((XmlManagedMsg.AttributeEnum) 36):
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                                        case ((XmlManagedMsg.AttributeEnum)(40)):
+                                        case ((XmlManagedMsg.AttributeEnum) 40):
                                             return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 }
@@ -2242,25 +2242,25 @@ namespace PrireVio
                     }
                     break;
                 case 6:
-                    if ((((int)fieldId == (int)4533846)))
+                    if ((((int)fieldId == 4533846)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)6839186)))
+                        if ((((int)fieldId == 6839186)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -2269,39 +2269,39 @@ namespace PrireVio
                 case 7:
                     // The company ID answers kind 37 only, not 36, because the member is a complex
                     // element.
-                    if ((((int)fieldId == (int)10959997)))
+                    if ((((int)fieldId == 10959997)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(37)):
+                            case ((XmlManagedMsg.AttributeEnum) 37):
                                 System.Xml.Serialization.XmlElementAttribute tmp115 = new System.Xml.Serialization.XmlElementAttribute();
                                 tmp115.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp115;
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)5385357)))
+                        if ((((int)fieldId == 5385357)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)11806667)))
+                            if ((((int)fieldId == 11806667)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
@@ -2309,37 +2309,37 @@ namespace PrireVio
                     }
                     break;
                 case 8:
-                    if ((((int)fieldId == (int)6091538)))
+                    if ((((int)fieldId == 6091538)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else
                     {
-                        if ((((int)fieldId == (int)7894938)))
+                        if ((((int)fieldId == 7894938)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)9156788)))
+                            if ((((int)fieldId == 9156788)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
@@ -2347,13 +2347,13 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if ((((int)fieldId == (int)5543569)))
+                    if ((((int)fieldId == 5543569)))
                     {
                         switch (attributeName)
                         {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -2361,39 +2361,39 @@ namespace PrireVio
                     {
                         // The subclient ID answers kind 37 only, not 36, because the member is a
                         // complex element.
-                        if ((((int)fieldId == (int)14483979)))
+                        if ((((int)fieldId == 14483979)))
                         {
                             switch (attributeName)
                             {
-                                case ((XmlManagedMsg.AttributeEnum)(37)):
+                                case ((XmlManagedMsg.AttributeEnum) 37):
                                     System.Xml.Serialization.XmlElementAttribute tmp143 = new System.Xml.Serialization.XmlElementAttribute();
                                     tmp143.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return tmp143;
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                         else
                         {
-                            if ((((int)fieldId == (int)4451359)))
+                            if ((((int)fieldId == 4451359)))
                             {
                                 switch (attributeName)
                                 {
-                                    case ((XmlManagedMsg.AttributeEnum)(36)):
+                                    case ((XmlManagedMsg.AttributeEnum) 36):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case ((XmlManagedMsg.AttributeEnum)(40)):
+                                    case ((XmlManagedMsg.AttributeEnum) 40):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                             }
                             else
                             {
-                                if ((((int)fieldId == (int)10519439)))
+                                if ((((int)fieldId == 10519439)))
                                 {
                                     switch (attributeName)
                                     {
-                                        case ((XmlManagedMsg.AttributeEnum)(36)):
+                                        case ((XmlManagedMsg.AttributeEnum) 36):
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                                        case ((XmlManagedMsg.AttributeEnum)(40)):
+                                        case ((XmlManagedMsg.AttributeEnum) 40):
                                             return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 }
@@ -2413,11 +2413,11 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case ((XmlManagedMsg.AttributeEnum)(39)):
+                case ((XmlManagedMsg.AttributeEnum) 39):
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(34)):
+                case ((XmlManagedMsg.AttributeEnum) 34):
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(35)):
+                case ((XmlManagedMsg.AttributeEnum) 35):
                     // The root name, empty namespace and IsNullable = false must match the
                     // XmlRootAttribute on the class, or the two descriptions of the root will
                     // differ.

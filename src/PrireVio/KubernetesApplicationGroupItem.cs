@@ -534,7 +534,7 @@ namespace PrireVio
                 case "tags":
                     return 3552281;
                 default:
-                    return( 0 );
+                    return 0;
             }
         }
         

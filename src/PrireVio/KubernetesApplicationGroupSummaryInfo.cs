@@ -415,7 +415,7 @@ namespace PrireVio {
             // Returns true only when the field is set and, for reference fields, not null.
             // fieldValue is always filled, even when the method returns false.
             switch((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId==12006521)) {
                         // When content is null, the caller gets an empty instance to work with,
                         // and false says nothing is present. Nothing is stored back into the
@@ -438,7 +438,7 @@ namespace PrireVio {
                         return this.tagsFieldSpecified;
                     }
                     return false;
-                case (2):
+                case 2:
                     if ((fieldId==936782)) {
                         if ((this.activityControl==null)) {
                             fieldValue = new ApplicationGroupActivityControl();
@@ -448,7 +448,7 @@ namespace PrireVio {
                         return this.activityControlFieldSpecified;
                     }
                     return false;
-                case (3):
+                case 3:
                     if ((fieldId==4147193)) {
                         if ((this.timezone==null)) {
                             fieldValue = new IdName();
@@ -458,7 +458,7 @@ namespace PrireVio {
                         return this.timezoneFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId==13195104)) {
                         if ((this.backupset==null)) {
                             fieldValue = new IdName();
@@ -474,7 +474,7 @@ namespace PrireVio {
                         return this.isDefaultApplicationGroupFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if ((fieldId==1090555)) {
                         if ((this.filters==null)) {
                             fieldValue = new KubernetesApplicationGroupFilterItem();
@@ -484,7 +484,7 @@ namespace PrireVio {
                         return this.filtersFieldSpecified;
                     }
                     return false;
-                case (6):
+                case 6:
                     if ((fieldId==8816286)) {
                         if ((this.options==null)) {
                             fieldValue = new ApplicationGroupGetOptions();
@@ -494,7 +494,7 @@ namespace PrireVio {
                         return this.optionsFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId==3443497)) {
                         if ((this.plan==null)) {
                             fieldValue = new IdName();
@@ -504,7 +504,7 @@ namespace PrireVio {
                         return this.planFieldSpecified;
                     }
                     return false;
-                case (8):
+                case 8:
                     if ((fieldId==16454138)) {
                         if ((this.cluster==null)) {
                             fieldValue = new IdNameDisplayName();
@@ -528,7 +528,7 @@ namespace PrireVio {
                         return this.lastBackupFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId==1479829)) {
                         if ((this.instance==null)) {
                             fieldValue = new IdName();
@@ -563,7 +563,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId==12006521)) {
                         // The cast throws InvalidCastException when the value has the wrong type.
                         // A null is accepted and still marks the field as set.
@@ -575,17 +575,17 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId==936782)) {
                         this.activityControl = ((ApplicationGroupActivityControl)(fieldValue));
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId==4147193)) {
                         this.timezone = ((IdName)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId==13195104)) {
                         this.backupset = ((IdName)(fieldValue));
                     }
@@ -597,22 +597,22 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId==1090555)) {
                         this.filters = ((KubernetesApplicationGroupFilterItem)(fieldValue));
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId==8816286)) {
                         this.options = ((ApplicationGroupGetOptions)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId==3443497)) {
                         this.plan = ((IdName)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId==16454138)) {
                         this.cluster = ((IdNameDisplayName)(fieldValue));
                     }
@@ -629,7 +629,7 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId==1479829)) {
                         this.instance = ((IdName)(fieldValue));
                     }
@@ -653,7 +653,7 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId==12006521)) {
                         return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.OBJECT, 12006521, false, false);
                     }
@@ -661,17 +661,17 @@ namespace PrireVio {
                         return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, 3552281, true, false);
                     }
                     return null;
-                case (2):
+                case 2:
                     if ((fieldId==936782)) {
                         return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.OBJECT, 936782, false, false);
                     }
                     return null;
-                case (3):
+                case 3:
                     if ((fieldId==4147193)) {
                         return new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.OBJECT, 4147193, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId==13195104)) {
                         return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.OBJECT, 13195104, false, false);
                     }
@@ -679,22 +679,22 @@ namespace PrireVio {
                         return new XmlManagedMsg.Fdef("isDefaultApplicationGroup", XmlManagedMsg.PrimitiveType.BOOL, 9823974, false, false);
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId==1090555)) {
                         return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.OBJECT, 1090555, false, false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if ((fieldId==8816286)) {
                         return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.OBJECT, 8816286, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId==3443497)) {
                         return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.OBJECT, 3443497, false, false);
                     }
                     return null;
-                case (8):
+                case 8:
                     if ((fieldId==16454138)) {
                         return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.OBJECT, 16454138, false, false);
                     }
@@ -705,7 +705,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.OBJECT, 8989688, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId==1479829)) {
                         return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.OBJECT, 1479829, false, false);
                     }
@@ -728,7 +728,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId==12006521)) {
                         switch (attributeName)
                         {
@@ -754,7 +754,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId==936782)) {
                         switch (attributeName)
                         {
@@ -766,7 +766,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId==4147193)) {
                         switch (attributeName)
                         {
@@ -778,7 +778,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId==13195104)) {
                         switch (attributeName)
                         {
@@ -802,7 +802,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId==1090555)) {
                         switch (attributeName)
                         {
@@ -814,7 +814,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId==8816286)) {
                         switch (attributeName)
                         {
@@ -826,7 +826,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId==3443497)) {
                         switch (attributeName)
                         {
@@ -838,7 +838,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId==16454138)) {
                         switch (attributeName)
                         {
@@ -870,7 +870,7 @@ namespace PrireVio {
                         break;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId==1479829)) {
                         switch (attributeName)
                         {
@@ -933,12 +933,12 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId==3552281)) {
                         return new IdNameValue();
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId==8727469)) {
                         return new IdName();
                     }

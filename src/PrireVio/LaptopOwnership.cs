@@ -201,17 +201,17 @@ namespace PrireVio
                     if (fieldId == 10468046) {
                         // The enum field is the only one here with the last argument set to true.
                         // getAllFields must carry the same flags.
-                        return new XmlManagedMsg.Fdef("laptopOwnerOption", ((XmlManagedMsg.PrimitiveType)(17)), 10468046, false, true);
+                        return new XmlManagedMsg.Fdef("laptopOwnerOption", ((XmlManagedMsg.PrimitiveType) 17), 10468046, false, true);
                     }
                     return null;
                 case 7:
                     if (fieldId == 15896377) {
-                        return new XmlManagedMsg.Fdef("assignLaptopOwnerAutomatically", ((XmlManagedMsg.PrimitiveType)(11)), 15896377, false, false);
+                        return new XmlManagedMsg.Fdef("assignLaptopOwnerAutomatically", ((XmlManagedMsg.PrimitiveType) 11), 15896377, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 5139839) {
-                        return new XmlManagedMsg.Fdef("userGroups", ((XmlManagedMsg.PrimitiveType)(8)), 5139839, false, false);
+                        return new XmlManagedMsg.Fdef("userGroups", ((XmlManagedMsg.PrimitiveType) 8), 5139839, false, false);
                     }
                     return null;
                 default:
@@ -226,9 +226,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("laptopOwnerOption", ((XmlManagedMsg.PrimitiveType)(17)), 10468046, false, true));
-            l.Add(new XmlManagedMsg.Fdef("userGroups", ((XmlManagedMsg.PrimitiveType)(8)), 5139839, false, false));
-            l.Add(new XmlManagedMsg.Fdef("assignLaptopOwnerAutomatically", ((XmlManagedMsg.PrimitiveType)(11)), 15896377, false, false));
+            l.Add(new XmlManagedMsg.Fdef("laptopOwnerOption", ((XmlManagedMsg.PrimitiveType) 17), 10468046, false, true));
+            l.Add(new XmlManagedMsg.Fdef("userGroups", ((XmlManagedMsg.PrimitiveType) 8), 5139839, false, false));
+            l.Add(new XmlManagedMsg.Fdef("assignLaptopOwnerAutomatically", ((XmlManagedMsg.PrimitiveType) 11), 15896377, false, false));
             return l;
         }
         

@@ -397,40 +397,40 @@ namespace PrireVio
                     if (fieldId == 10421830) {
                         // The id is passed a second time as an unsigned literal. It must stay
                         // equal to the int id being matched.
-                        return new XmlManagedMsg.Fdef("registrationCode", ((XmlManagedMsg.PrimitiveType)(8)), 10421830, false, false);
+                        return new XmlManagedMsg.Fdef("registrationCode", ((XmlManagedMsg.PrimitiveType) 8), 10421830, false, false);
                     }
                     if (fieldId == 6612170) {
-                        return new XmlManagedMsg.Fdef("commServeIPAddress", ((XmlManagedMsg.PrimitiveType)(8)), 6612170, false, false);
+                        return new XmlManagedMsg.Fdef("commServeIPAddress", ((XmlManagedMsg.PrimitiveType) 8), 6612170, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 13052292) {
-                        return new XmlManagedMsg.Fdef("licenseMode", ((XmlManagedMsg.PrimitiveType)(8)), 13052292, false, false);
+                        return new XmlManagedMsg.Fdef("licenseMode", ((XmlManagedMsg.PrimitiveType) 8), 13052292, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 5345153) {
                         // expiryDate and commCellId are ints and use type code 1, while the string
                         // fields use 8.
-                        return new XmlManagedMsg.Fdef("expiryDate", ((XmlManagedMsg.PrimitiveType)(1)), 5345153, false, false);
+                        return new XmlManagedMsg.Fdef("expiryDate", ((XmlManagedMsg.PrimitiveType) 1), 5345153, false, false);
                     }
                     if (fieldId == 16678493) {
-                        return new XmlManagedMsg.Fdef("serialNumber", ((XmlManagedMsg.PrimitiveType)(8)), 16678493, false, false);
+                        return new XmlManagedMsg.Fdef("serialNumber", ((XmlManagedMsg.PrimitiveType) 8), 16678493, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 7861694) {
-                        return new XmlManagedMsg.Fdef("edition", ((XmlManagedMsg.PrimitiveType)(8)), 7861694, false, false);
+                        return new XmlManagedMsg.Fdef("edition", ((XmlManagedMsg.PrimitiveType) 8), 7861694, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef("commCellId", ((XmlManagedMsg.PrimitiveType)(1)), 1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", ((XmlManagedMsg.PrimitiveType) 1), 1107017, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 12293548) {
-                        return new XmlManagedMsg.Fdef("licenseIPAddress", ((XmlManagedMsg.PrimitiveType)(8)), 12293548, false, false);
+                        return new XmlManagedMsg.Fdef("licenseIPAddress", ((XmlManagedMsg.PrimitiveType) 8), 12293548, false, false);
                     }
                     return null;
                 default:
@@ -445,14 +445,14 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("expiryDate", ((XmlManagedMsg.PrimitiveType)(1)), 5345153, false, false));
-            l.Add(new XmlManagedMsg.Fdef("licenseMode", ((XmlManagedMsg.PrimitiveType)(8)), 13052292, false, false));
-            l.Add(new XmlManagedMsg.Fdef("serialNumber", ((XmlManagedMsg.PrimitiveType)(8)), 16678493, false, false));
-            l.Add(new XmlManagedMsg.Fdef("licenseIPAddress", ((XmlManagedMsg.PrimitiveType)(8)), 12293548, false, false));
-            l.Add(new XmlManagedMsg.Fdef("commCellId", ((XmlManagedMsg.PrimitiveType)(1)), 1107017, false, false));
-            l.Add(new XmlManagedMsg.Fdef("edition", ((XmlManagedMsg.PrimitiveType)(8)), 7861694, false, false));
-            l.Add(new XmlManagedMsg.Fdef("registrationCode", ((XmlManagedMsg.PrimitiveType)(8)), 10421830, false, false));
-            l.Add(new XmlManagedMsg.Fdef("commServeIPAddress", ((XmlManagedMsg.PrimitiveType)(8)), 6612170, false, false));
+            l.Add(new XmlManagedMsg.Fdef("expiryDate", ((XmlManagedMsg.PrimitiveType) 1), 5345153, false, false));
+            l.Add(new XmlManagedMsg.Fdef("licenseMode", ((XmlManagedMsg.PrimitiveType) 8), 13052292, false, false));
+            l.Add(new XmlManagedMsg.Fdef("serialNumber", ((XmlManagedMsg.PrimitiveType) 8), 16678493, false, false));
+            l.Add(new XmlManagedMsg.Fdef("licenseIPAddress", ((XmlManagedMsg.PrimitiveType) 8), 12293548, false, false));
+            l.Add(new XmlManagedMsg.Fdef("commCellId", ((XmlManagedMsg.PrimitiveType) 1), 1107017, false, false));
+            l.Add(new XmlManagedMsg.Fdef("edition", ((XmlManagedMsg.PrimitiveType) 8), 7861694, false, false));
+            l.Add(new XmlManagedMsg.Fdef("registrationCode", ((XmlManagedMsg.PrimitiveType) 8), 10421830, false, false));
+            l.Add(new XmlManagedMsg.Fdef("commServeIPAddress", ((XmlManagedMsg.PrimitiveType) 8), 6612170, false, false));
             return l;
         }
         

@@ -70,7 +70,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<AWSAccountEntityDetails>();
                                 return false;
                             }
-                            fieldValue = (object)this.accounts;
+                            fieldValue = this.accounts;
                             return this.accountsFieldSpecified;
                         }
                         return false;

@@ -71,7 +71,7 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class id here must not collide with the ids of other message types.
-            return new XmlManagedMsg.Cdef("ListClusters", "PrireVio", (int)2026641559);
+            return new XmlManagedMsg.Cdef("ListClusters", "PrireVio", 2026641559);
         }
         /// <summary>
         //***********************************************
@@ -155,12 +155,12 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "clusterCount":
-                    return (int)13073205;
+                    return 13073205;
                 case "clusters":
-                    return (int)6761913;
+                    return 6761913;
             }
             // Zero means the name is unknown; it matches no field.
-            return (int)0;
+            return 0;
         }
         /// <summary>
         //***********************************************
@@ -175,12 +175,12 @@ namespace PrireVio {
                     if ((fieldId == 6761913)) {
                         // Flagged as a list field, so readers ask getElementInstance for its
                         // items.
-                        return new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.CLASS, (int)6761913, true, false);
+                        return new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.CLASS, 6761913, true, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13073205)) {
-                        return new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT32, (int)13073205, false, false);
+                        return new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT32, 13073205, false, false);
                     }
                     break;
             }
@@ -196,8 +196,8 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The count is listed first, the reverse of declaration order; consumers that walk
             // this list see that order.
-            allFields.Add(new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT32, (int)13073205, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.CLASS, (int)6761913, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clusterCount", XmlManagedMsg.PrimitiveType.INT32, 13073205, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clusters", XmlManagedMsg.PrimitiveType.CLASS, 6761913, true, false));
             return allFields;
         }
         /// <summary>

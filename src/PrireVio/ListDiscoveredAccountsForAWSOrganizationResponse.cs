@@ -72,7 +72,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<AWSAccountDetails>();
                                 return false;
                             }
-                            fieldValue = (object)this.discoveredAccounts;
+                            fieldValue = this.discoveredAccounts;
                             return this.discoveredAccountsFieldSpecified;
                         }
                         return false;

@@ -76,7 +76,7 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class id identifies this message type and must stay unique among message types.
-            return new XmlManagedMsg.Cdef("ListHypervisors", "PrireVio", (int)2015752350);
+            return new XmlManagedMsg.Cdef("ListHypervisors", "PrireVio", 2015752350);
         }
         /// <summary>
         //***********************************************
@@ -154,12 +154,12 @@ namespace PrireVio {
             switch (fieldName)
             {
                 case "Hypervisors":
-                    return (int)11524124;
+                    return 11524124;
                 case "HypervisorCount":
-                    return (int)1981464;
+                    return 1981464;
             }
             // Zero means no field goes by that name.
-            return (int)0;
+            return 0;
         }
         /// <summary>
         //***********************************************
@@ -174,10 +174,10 @@ namespace PrireVio {
                     if ((fieldId == 11524124)) {
                         // The true flag marks this field as a list, which pairs with
                         // getElementInstance supplying its element type.
-                        return new XmlManagedMsg.Fdef("Hypervisors", XmlManagedMsg.PrimitiveType.CLASS, (int)11524124, true, false);
+                        return new XmlManagedMsg.Fdef("Hypervisors", XmlManagedMsg.PrimitiveType.CLASS, 11524124, true, false);
                     }
                     else if ((fieldId == 1981464)) {
-                        return new XmlManagedMsg.Fdef("HypervisorCount", XmlManagedMsg.PrimitiveType.INT32, (int)1981464, false, false);
+                        return new XmlManagedMsg.Fdef("HypervisorCount", XmlManagedMsg.PrimitiveType.INT32, 1981464, false, false);
                     }
                     break;
             }
@@ -192,8 +192,8 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The count comes before the list here, the reverse of declaration order.
-            allFields.Add(new XmlManagedMsg.Fdef("HypervisorCount", XmlManagedMsg.PrimitiveType.INT32, (int)1981464, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Hypervisors", XmlManagedMsg.PrimitiveType.CLASS, (int)11524124, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("HypervisorCount", XmlManagedMsg.PrimitiveType.INT32, 1981464, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Hypervisors", XmlManagedMsg.PrimitiveType.CLASS, 11524124, true, false));
             return allFields;
         }
         /// <summary>

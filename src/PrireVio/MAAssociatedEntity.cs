@@ -138,7 +138,7 @@ namespace PrireVio
 		/// </summary>
 		public override Cdef getClassDef()
         {
-			return new Cdef("MAAssociatedEntity", "PrireVio", (int)2016210493);
+			return new Cdef("MAAssociatedEntity", "PrireVio", 2016210493);
 		}
 		
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref Object fieldValue)

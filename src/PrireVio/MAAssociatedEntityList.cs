@@ -46,7 +46,7 @@ namespace PrireVio
 
 		public override Cdef getClassDef()
         {
-			return new Cdef("MAAssociatedEntityList", "PrireVio", (int)2022026363);
+			return new Cdef("MAAssociatedEntityList", "PrireVio", 2022026363);
 		}
 		
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref Object fieldValue)

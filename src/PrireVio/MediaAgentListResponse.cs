@@ -103,7 +103,7 @@ namespace PrireVio
                                 fieldValue = new System.Collections.Generic.List<MediaAgentSummary>();
                                 return false;
                             }
-                            fieldValue = (object)this.mediaAgents;
+                            fieldValue = this.mediaAgents;
                             return this.mediaAgentsFieldSpecified;
                         }
                         return false;
@@ -114,7 +114,7 @@ namespace PrireVio
                         {
                             // The int is boxed, so it is never null; only the flag says whether it
                             // was assigned.
-                            fieldValue = (object)this.mediaAgentCount;
+                            fieldValue = this.mediaAgentCount;
                             return this.mediaAgentCountFieldSpecified;
                         }
                         return false;

@@ -69,10 +69,10 @@ namespace PrireVio
             bool found = false;
             switch (fieldId % 10)
             {
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (12811205): // commcells
+                    case 12811205: // commcells
                     // Gives callers a non-null empty list to work with, but reports found = false
                     // so the field is treated as absent.
                     if (commcells == null)
@@ -105,10 +105,10 @@ namespace PrireVio
 
             switch (fieldId % 10)
             {
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (12811205): // commcells
+                    case 12811205: // commcells
                     // A value that is not a List<MgalviVanmCell> throws InvalidCastException.
                     commcells = (List<MgalviVanmCell>)fieldValue;
                     break;
@@ -126,10 +126,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (12811205): // commcells
+                    case 12811205: // commcells
                     return new MgalviVanmCell();
                     default:
                     break;
@@ -160,10 +160,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (12811205): // commcells
+                    case 12811205: // commcells
                     // The true flag marks this field as a list and must agree with the List
                     // attribute on the property.
                     return new Fdef("commcells", PrimitiveType.Object, 12811205, true, false);
@@ -194,10 +194,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (12811205): // commcells
+                    case 12811205: // commcells
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlElement):

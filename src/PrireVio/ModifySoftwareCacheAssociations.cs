@@ -115,32 +115,32 @@ namespace PrireVio {
       // % 10 is 1, 3355 % 10 is 5 and 3373707 % 10 is 7. Two ids may share a digit, but each must
       // sit under its own digit.
       switch (fieldId % 10) {
-      case (0): {
+      case 0: {
         switch (fieldId) {
-          case (3575610): { //type
+          case 3575610: { //type
             // Enums and ints are boxed here, so the caller gets a copy of the value.
             fieldValue = type;
             return typeFieldSpecified;}
           default: return false;}
       }
-      case (1): {
+      case 1: {
         switch (fieldId) {
-          case (12335291): { //opType
+          case 12335291: { //opType
             fieldValue = opType;
             return opTypeFieldSpecified;}
           default: return false;}
       }
-      case (5): {
+      case 5: {
         switch (fieldId) {
           // The id field's identifier is 3355, not the id value that the field holds.
-          case (3355): { //id
+          case 3355: { //id
             fieldValue = id;
             return idFieldSpecified;}
           default: return false;}
       }
-      case (7): {
+      case 7: {
         switch (fieldId) {
-          case (3373707): { //name
+          case 3373707: { //name
             fieldValue = name;
             return nameFieldSpecified;}
           default: return false;}
@@ -153,30 +153,30 @@ namespace PrireVio {
       System.Object fieldValue)
     {
       switch (fieldId % 10) {
-      case (0): {
+      case 0: {
         switch (fieldId) {
-          case (3575610): { //type
+          case 3575610: { //type
             // Unboxing throws if fieldValue is null or a different boxed type. An enum value must
             // arrive as this enum type or as its underlying type.
             type = (ServerOrServerGroupTypes)fieldValue;
             break;}}
         break;}
-      case (1): {
+      case 1: {
         switch (fieldId) {
-          case (12335291): {//opType
+          case 12335291: {//opType
             opType = (BasicListOpType)fieldValue;
             break;}}
         break;}
-      case (5): {
+      case 5: {
         switch (fieldId) {
-          case (3355): {//id
+          case 3355: {//id
             // The value must be a boxed Int32. A boxed long or short makes the unbox fail.
             id = (System.Int32)fieldValue;
             break;}}
         break;}
-      case (7): {
+      case 7: {
         switch (fieldId) {
-          case (3373707): {//name
+          case 3373707: {//name
             name = (System.String)fieldValue;
             break;}}
         break;}}
@@ -208,27 +208,27 @@ namespace PrireVio {
     public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
     {
       switch (fieldId % 10) {
-        case (0): {
+        case 0: {
           switch (fieldId) {
-            case (3575610): return new XmlManagedMsg.Fdef("type",
+            case 3575610: return new XmlManagedMsg.Fdef("type",
               XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
             default: return null;}
           }
-        case (1): {
+        case 1: {
           switch (fieldId) {
-            case (12335291): return new XmlManagedMsg.Fdef("opType",
+            case 12335291: return new XmlManagedMsg.Fdef("opType",
               XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
             default: return null;}
           }
-        case (5): {
+        case 5: {
           switch (fieldId) {
-            case (3355): return new XmlManagedMsg.Fdef("id",
+            case 3355: return new XmlManagedMsg.Fdef("id",
               XmlManagedMsg.PrimitiveType.FIELD_INT32, 3355, false, false);
             default: return null;}
           }
-        case (7): {
+        case 7: {
           switch (fieldId) {
-            case (3373707): return new XmlManagedMsg.Fdef("name",
+            case 3373707: return new XmlManagedMsg.Fdef("name",
               XmlManagedMsg.PrimitiveType.FIELD_STRING, 3373707, false, false);
             default: return null;}
           }
@@ -261,9 +261,9 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (fieldId % 10) {
-        case (0): {
+        case 0: {
           switch (fieldId) {
-            case (3575610): { //type
+            case 3575610: { //type
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -273,9 +273,9 @@ namespace PrireVio {
             }
             default: return null;}
           }
-        case (1): {
+        case 1: {
           switch (fieldId) {
-            case (12335291): { //opType
+            case 12335291: { //opType
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -285,9 +285,9 @@ namespace PrireVio {
             }
             default: return null;}
           }
-        case (5): {
+        case 5: {
           switch (fieldId) {
-            case (3355): { //id
+            case 3355: { //id
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -297,9 +297,9 @@ namespace PrireVio {
             }
             default: return null;}
           }
-        case (7): {
+        case 7: {
           switch (fieldId) {
-            case (3373707): { //name
+            case 3373707: { //name
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -94,9 +94,9 @@ namespace PrireVio {
       // Ids are grouped by their last digit: 5420050 ends in 0, 1171723 ends in 3, and 1018689
       // ends in 9.
       switch (fieldId % 10) {
-      case (0): {
+      case 0: {
         switch (fieldId) {
-          case (5420050): { //associations
+          case 5420050: { //associations
             // Gives back an empty list and false for a null list, so callers never get null for
             // this field.
             if( associations == null )
@@ -110,18 +110,18 @@ namespace PrireVio {
               return associationsFieldSpecified;}}
           default: return false;}
       }
-      case (3): {
+      case 3: {
         switch (fieldId) {
-          case (1171723): { //cacheDirectory
+          case 1171723: { //cacheDirectory
             fieldValue = cacheDirectory;
             // A null directory that was assigned through the property still returns true here,
             // unlike the list field.
             return cacheDirectoryFieldSpecified;}
           default: return false;}
       }
-      case (9): {
+      case 9: {
         switch (fieldId) {
-          case (1018689): { //enabled
+          case 1018689: { //enabled
             fieldValue = enabled;
             return enabledFieldSpecified;}
           default: return false;}
@@ -134,21 +134,21 @@ namespace PrireVio {
       System.Object fieldValue)
     {
       switch (fieldId % 10) {
-      case (0): {
+      case 0: {
         switch (fieldId) {
-          case (5420050): { //associations
+          case 5420050: { //associations
             associations = (System.Collections.Generic.List<ModifySoftwareCacheAssociations>)fieldValue;
             break;}}
         break;}
-      case (3): {
+      case 3: {
         switch (fieldId) {
-          case (1171723): {//cacheDirectory
+          case 1171723: {//cacheDirectory
             cacheDirectory = (System.String)fieldValue;
             break;}}
         break;}
-      case (9): {
+      case 9: {
         switch (fieldId) {
-          case (1018689): {//enabled
+          case 1018689: {//enabled
             // Unboxing throws on null, so 'enabled' cannot be set to null.
             enabled = (System.Boolean)fieldValue;
             break;}}
@@ -159,11 +159,11 @@ namespace PrireVio {
     public override System.Object getElementInstance(System.Int32 fieldId)
     {
       switch (fieldId % 10) {
-        case (0): {
+        case 0: {
           switch (fieldId) {
             // Each entry in the associations list is built from a new
             // ModifySoftwareCacheAssociations that the generic layer fills in.
-            case (5420050): return new ModifySoftwareCacheAssociations();}
+            case 5420050: return new ModifySoftwareCacheAssociations();}
           break;}
       }
       return null;
@@ -183,21 +183,21 @@ namespace PrireVio {
     public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
     {
       switch (fieldId % 10) {
-        case (0): {
+        case 0: {
           switch (fieldId) {
-            case (5420050): return new XmlManagedMsg.Fdef("associations",
+            case 5420050: return new XmlManagedMsg.Fdef("associations",
               XmlManagedMsg.PrimitiveType.FIELD_COMPLEX_LIST, 5420050, true, false);
             default: return null;}
           }
-        case (3): {
+        case 3: {
           switch (fieldId) {
-            case (1171723): return new XmlManagedMsg.Fdef("cacheDirectory",
+            case 1171723: return new XmlManagedMsg.Fdef("cacheDirectory",
               XmlManagedMsg.PrimitiveType.FIELD_STRING, 1171723, false, false);
             default: return null;}
           }
-        case (9): {
+        case 9: {
           switch (fieldId) {
-            case (1018689): return new XmlManagedMsg.Fdef("enabled",
+            case 1018689: return new XmlManagedMsg.Fdef("enabled",
               XmlManagedMsg.PrimitiveType.FIELD_BOOL, 1018689, false, false);
             default: return null;}
           }
@@ -224,9 +224,9 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (fieldId % 10) {
-        case (0): {
+        case 0: {
           switch (fieldId) {
-            case (5420050): { //associations
+            case 5420050: { //associations
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
                 return new XmlElementAttribute("associations") { Form =
@@ -241,9 +241,9 @@ namespace PrireVio {
             }
             default: return null;}
           }
-        case (3): {
+        case 3: {
           switch (fieldId) {
-            case (1171723): { //cacheDirectory
+            case 1171723: { //cacheDirectory
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -253,9 +253,9 @@ namespace PrireVio {
             }
             default: return null;}
           }
-        case (9): {
+        case 9: {
           switch (fieldId) {
-            case (1018689): { //enabled
+            case 1018689: { //enabled
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -33,14 +33,14 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        fieldValue = (object) this.userName;
+                        fieldValue = this.userName;
                         return this.userNameFieldSpecified;
                     }
                     break;
                 case 9:
                     if (fieldId == 1232979)
                     {
-                        fieldValue = (object) this.hostName;
+                        fieldValue = this.hostName;
                         // Returns the Specified flag, so an unset field gives false along with a
                         // null fieldValue.
                         return this.hostNameFieldSpecified;
@@ -81,7 +81,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 default:
-                    return (object) null;
+                    return null;
             }
         }
 

@@ -64,7 +64,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // This numeric id names the class to the messaging layer and must not change.
-            return new XmlManagedMsg.Cdef("NetworkSubnet", "PrireVio", (int)2016730891);
+            return new XmlManagedMsg.Cdef("NetworkSubnet", "PrireVio", 2016730891);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace PrireVio {
         {
             // The numeric id passed here identifies this class to the messaging layer and has to
             // stay the same wherever that layer stores it.
-            return new XmlManagedMsg.Cdef("NetworkVPCSubnet", "PrireVio", (int)2027454264);
+            return new XmlManagedMsg.Cdef("NetworkVPCSubnet", "PrireVio", 2027454264);
         }
 
         /// <summary>

@@ -205,11 +205,11 @@ namespace PrireVio {
             switch (fieldId%10) {
             case 1:
                 if ((fieldId == 807521)) {
-                    return new XmlManagedMsg.Fdef("compartments", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((807521)), true, false);
+                    return new XmlManagedMsg.Fdef("compartments", XmlManagedMsg.PrimitiveType.STRING_TYPE, 807521, true, false);
                 }
                 else {
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((3552281)), true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 3552281, true, false);
                     }
                     else {
                         return null;
@@ -217,7 +217,7 @@ namespace PrireVio {
                 }
             case 4:
                 if ((fieldId == 4728564)) {
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((4728564)), false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4728564, false, false);
                 }
                 else {
                     return null;
@@ -232,9 +232,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((4728564)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("compartments", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((807521)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, ((3552281)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("compartments", XmlManagedMsg.PrimitiveType.STRING_TYPE, 807521, true, false));
+            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS_TYPE, 3552281, true, false));
             return list;
         }
         

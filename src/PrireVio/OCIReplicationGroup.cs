@@ -249,22 +249,22 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             tmp = fieldId;
             if ((2008392==tmp)) {
                 fieldValue = this.vendor;
                 return this.vendorFieldSpecified;
             }
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((3355==tmp)) {
                 fieldValue = this.id;
@@ -297,7 +297,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((15116426==tmp)) {
                 if ((this.replicationConfiguration == null)) {
@@ -310,7 +310,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 7:
+            case 7:
             tmp = fieldId;
             if ((113137==tmp)) {
                 if ((this.rpo == null)) {
@@ -329,7 +329,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 8:
+            case 8:
             tmp = fieldId;
             if ((4630438==tmp)) {
                 if ((this.summary == null)) {
@@ -342,7 +342,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -359,21 +359,21 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             tmp = fieldId;
             if ((2008392==tmp)) {
                 this.vendor = ((string)(fieldValue));
             }
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((3355==tmp)) {
                 this.id = ((int)(fieldValue));
@@ -387,13 +387,13 @@ namespace PrireVio {
                 this.advancedOption = ((ReplicationGroupAdvOptionsOCI)(fieldValue));
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((15116426==tmp)) {
                 this.replicationConfiguration = ((System.Collections.Generic.List<ReplicationConfigurationOCI>)(fieldValue));
             }
             break;
-            case (int) 7:
+            case 7:
             tmp = fieldId;
             if ((113137==tmp)) {
                 this.rpo = ((Rpo)(fieldValue));
@@ -404,13 +404,13 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 8:
+            case 8:
             tmp = fieldId;
             if ((4630438==tmp)) {
                 this.summary = ((ReplicationGroupSummary)(fieldValue));
             }
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -424,29 +424,29 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((15116426==tmp)) {
                 return new ReplicationConfigurationOCI();
             }
             break;
-            case (int) 7:
+            case 7:
             break;
-            case (int) 8:
+            case 8:
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -490,21 +490,21 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
                 break;
-            case (int) 1:
+            case 1:
                 break;
-            case (int) 2:
+            case 2:
             tmp = fieldId;
             if ((2008392==tmp)) {
                 return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.MSGSTRING, 2008392, false, false);
             }
             break;
-            case (int) 3:
+            case 3:
                 break;
-            case (int) 4:
+            case 4:
                 break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((3355==tmp)) {
                 return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.MSGINT, 3355, false, false);
@@ -518,13 +518,13 @@ namespace PrireVio {
                 return new XmlManagedMsg.Fdef("advancedOption", XmlManagedMsg.PrimitiveType.MSGCLASS, 12368695, false, false);
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((15116426==tmp)) {
                 return new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.MSGCLASS, 15116426, true, false);
             }
             break;
-            case (int) 7:
+            case 7:
             tmp = fieldId;
             if ((113137==tmp)) {
                 return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.MSGCLASS, 113137, false, false);
@@ -535,13 +535,13 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 8:
+            case 8:
             tmp = fieldId;
             if ((4630438==tmp)) {
                 return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.MSGCLASS, 4630438, false, false);
             }
             break;
-            case (int) 9:
+            case 9:
                 break;
             }
             return null;
@@ -572,11 +572,11 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
                 break;
-            case (int) 1:
+            case 1:
                 break;
-            case (int) 2:
+            case 2:
             tmp = fieldId;
             if ((2008392==tmp)) {
                 switch (attributeName) {
@@ -587,11 +587,11 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 3:
+            case 3:
                 break;
-            case (int) 4:
+            case 4:
                 break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((3355==tmp)) {
                 switch (attributeName) {
@@ -624,7 +624,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((15116426==tmp)) {
                 switch (attributeName) {
@@ -642,7 +642,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 7:
+            case 7:
             tmp = fieldId;
             if ((113137==tmp)) {
                 switch (attributeName) {
@@ -665,7 +665,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 8:
+            case 8:
             tmp = fieldId;
             if ((4630438==tmp)) {
                 switch (attributeName) {
@@ -678,7 +678,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 9:
+            case 9:
                 break;
             default:
                 break;

@@ -120,7 +120,7 @@ namespace PrireVio
             case "credentialEntity" : 
                 return 16177946;
             }
-            return (int) 0;
+            return 0;
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace PrireVio
                 {
                   if (fieldId == 16177946)
                   {
-                      return new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (16177946), false, false);                                
+                      return new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, 16177946, false, false);                                
                   }                  
                 }
                 break;
@@ -148,7 +148,7 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (16177946), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, 16177946, false, false));
             return fdefList;
         }
 

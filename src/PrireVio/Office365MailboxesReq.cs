@@ -70,7 +70,7 @@ namespace PrireVio
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Office365MailboxesReq", "PrireVio", (int)2028615122);
+            return new XmlManagedMsg.Cdef("Office365MailboxesReq", "PrireVio", 2028615122);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -88,7 +88,7 @@ namespace PrireVio
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Office365MailboxesReqEntity", "PrireVio", (int)2022563925);
+            return new XmlManagedMsg.Cdef("Office365MailboxesReqEntity", "PrireVio", 2022563925);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

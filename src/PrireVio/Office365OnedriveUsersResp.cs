@@ -72,7 +72,7 @@ namespace PrireVio
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Office365OnedriveUsersResp", "PrireVio", (int)2019018814);
+            return new XmlManagedMsg.Cdef("Office365OnedriveUsersResp", "PrireVio", 2019018814);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

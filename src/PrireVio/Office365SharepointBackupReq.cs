@@ -101,7 +101,7 @@ namespace PrireVio {
                     if ((fieldId == 4439880)) {
                         // Boxed so it can be returned through the object reference. The caller
                         // receives a copy of the value.
-                        fieldValue = ((object)(this.totalRunningTime));
+                        fieldValue = this.totalRunningTime;
                         return this.totalRunningTimeFieldSpecified;
                     }
                     else if ((fieldId == 3575610)) {
@@ -183,16 +183,16 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4439880)) {
-                        return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, ((4439880)), false, false);
+                        return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, 4439880, false, false);
                     }
                     else if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 8784396)) {
                         // The fourth argument is true only for list-valued fields.
-                        return new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.Obj, ((8784396)), true, false);
+                        return new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.Obj, 8784396, true, false);
                     }
                     break;
             }
@@ -205,9 +205,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, ((4439880)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.Obj, ((8784396)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, 4439880, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.Obj, 8784396, true, false));
             return fdefList;
         }
 

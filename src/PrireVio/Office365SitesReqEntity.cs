@@ -108,7 +108,7 @@ namespace PrireVio
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Office365SitesReqEntity", "PrireVio", (int)2015820011);
+            return new XmlManagedMsg.Cdef("Office365SitesReqEntity", "PrireVio", 2015820011);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -151,7 +151,7 @@ namespace PrireVio {
                 case 0:
                     if ((fieldId == 4439880)) {
                         // Boxed copy of the int, returned with its assignment flag.
-                        fieldValue = ((object)(this.totalRunningTime));
+                        fieldValue = this.totalRunningTime;
                         return this.totalRunningTimeFieldSpecified;
                     }
                     else if ((fieldId == 3575610)) {
@@ -286,27 +286,27 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4439880)) {
-                        return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, ((4439880)), false, false);
+                        return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, 4439880, false, false);
                     }
                     else if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 12006521)) {
                         // The true in the fourth argument marks a list field, just as for teams
                         // and users.
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Obj, ((12006521)), true, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Obj, 12006521, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 9570742)) {
-                        return new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.Obj, ((9570742)), true, false);
+                        return new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.Obj, 9570742, true, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10915336)) {
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Obj, ((10915336)), true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Obj, 10915336, true, false);
                     }
                     break;
             }
@@ -319,11 +319,11 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, ((4439880)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.Obj, ((9570742)), true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Obj, ((10915336)), true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Obj, ((12006521)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.Int, 4439880, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.Obj, 9570742, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Obj, 10915336, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Obj, 12006521, true, false));
             return fdefList;
         }
 

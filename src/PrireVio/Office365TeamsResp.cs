@@ -181,15 +181,15 @@ switch (fieldName)
 {
     case "totalRecords":     
     {
-        return (10249822);
+        return 10249822;
     }
     case "teams":     
     {
-        return (9570742);
+        return 9570742;
     }
     default: 
     {
-        return (0);
+        return 0;
     }
 }
 }

@@ -179,7 +179,7 @@ namespace PrireVio {
 		public override XmlManagedMsg.Cdef getClassDef() {
 			// The numeric id passed with the class name and namespace must stay in step with
 			// whatever the message layer uses to identify this type.
-			return new XmlManagedMsg.Cdef("OktaCloudAccount", "PrireVio", (int) 2029508161);
+			return new XmlManagedMsg.Cdef("OktaCloudAccount", "PrireVio", 2029508161);
     }
 
 		/// <summary>

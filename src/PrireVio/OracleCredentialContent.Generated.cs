@@ -299,7 +299,7 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 16750831))
               {
                 fieldValue = tenancyOCID;
@@ -311,7 +311,7 @@ using System.Runtime.Serialization;
                 return certificateFieldSpecified;
               }
               return false;
-            case (3):
+            case 3:
               if (  (fieldId == 9026203))
               {
                 fieldValue = password;
@@ -323,7 +323,7 @@ using System.Runtime.Serialization;
                 return newNameFieldSpecified;
               }
               return false;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 fieldValue = connectString;
@@ -331,7 +331,7 @@ using System.Runtime.Serialization;
               }
               return false;
             // 1768506, 13986786 and 3507196 all end in 6, so each one is tested here.
-            case (6):
+            case 6:
               if (  (fieldId == 1768506))
               {
                 fieldValue = userOCID;
@@ -348,7 +348,7 @@ using System.Runtime.Serialization;
                 return descriptionFieldSpecified;
               }
               return false;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 fieldValue = dbName;
@@ -374,7 +374,7 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 16750831))
               {
                 tenancyOCID = (String) fieldValue;
@@ -384,7 +384,7 @@ using System.Runtime.Serialization;
                 certificate = (String) fieldValue;
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 9026203))
               {
                 password = (String) fieldValue;
@@ -394,13 +394,13 @@ using System.Runtime.Serialization;
                 newName = (String) fieldValue;
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 connectString = (String) fieldValue;
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 1768506))
               {
                 userOCID = (String) fieldValue;
@@ -414,7 +414,7 @@ using System.Runtime.Serialization;
                 description = (String) fieldValue;
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 dbName = (String) fieldValue;
@@ -490,7 +490,7 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 16750831))
               {
                 return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.String, 16750831, false, false);
@@ -500,7 +500,7 @@ using System.Runtime.Serialization;
                 return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false);
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 9026203))
               {
                 return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false);
@@ -510,13 +510,13 @@ using System.Runtime.Serialization;
                 return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 return new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195, false, false);
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 1768506))
               {
                 return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.String, 1768506, false, false);
@@ -530,7 +530,7 @@ using System.Runtime.Serialization;
                 return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
@@ -574,7 +574,7 @@ using System.Runtime.Serialization;
             default:
                break;
       
-            case (1):
+            case 1:
               if (  (fieldId == 16750831))
               {
                 switch (attributeName)
@@ -600,7 +600,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (3):
+            case 3:
               if (  (fieldId == 9026203))
               {
                 switch (attributeName)
@@ -626,7 +626,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (5):
+            case 5:
               if (  (fieldId == 2551195))
               {
                 switch (attributeName)
@@ -640,7 +640,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (6):
+            case 6:
               if (  (fieldId == 1768506))
               {
                 switch (attributeName)
@@ -678,7 +678,7 @@ using System.Runtime.Serialization;
                 }
               }
               break;
-            case (7):
+            case 7:
               if (  (fieldId == 3050537))
               {
                 switch (attributeName)

@@ -308,7 +308,7 @@ namespace PrireVio {
 			// its last digit, in this method and in setFieldValue, getFieldDef and
 			// getFieldAttribute, or it is silently skipped.
 			switch(fieldId%10) {
-				case (0):
+				case 0:
 					if ((fieldId == 14305770)) {
 						fieldValue = this.bucket;
 						return this.bucketFieldSpecified;
@@ -320,7 +320,7 @@ namespace PrireVio {
 					// An id with a known last digit but no matching field reports unset and leaves
 					// fieldValue unchanged.
 					return false;
-				case (1):
+				case 1:
 					if ((fieldId == 2360111)) {
 						fieldValue = this.useCombinedStorage;
 						return this.useCombinedStorageFieldSpecified;
@@ -341,13 +341,13 @@ namespace PrireVio {
 						return this.storageClassFieldSpecified;
 					}
 					return false;
-				case (2):
+				case 2:
 					if ((fieldId == 2124642)) {
 						fieldValue = this.combinedStorageClass;
 						return this.combinedStorageClassFieldSpecified;
 					}
 					return false;
-				case (3):
+				case 3:
 					if ((fieldId == 14102013)) {
 						fieldValue = this.compartmentName;
 						return this.compartmentNameFieldSpecified;
@@ -361,19 +361,19 @@ namespace PrireVio {
 						return this.portFieldSpecified;
 					}
 					return false;
-				case (6):
+				case 6:
 					if ((fieldId == 2722006)) {
 						fieldValue = this.username;
 						return this.usernameFieldSpecified;
 					}
 					return false;
-				case (7):
+				case 7:
 					if ((fieldId == 642557)) {
 						fieldValue = this.serviceHost;
 						return this.serviceHostFieldSpecified;
 					}
 					return false;
-				case (8):
+				case 8:
 					if ((fieldId == 3744508)) {
 						// Same null rule as mediaAgent: an empty IdName placeholder is returned
 						// and reported as unset.
@@ -385,7 +385,7 @@ namespace PrireVio {
 						return this.credentialsFieldSpecified;
 					}
 					return false;
-				case (9):
+				case 9:
 					if ((fieldId == 10075919)) {
 						fieldValue = this.cloudType;
 						return this.cloudTypeFieldSpecified;
@@ -400,7 +400,7 @@ namespace PrireVio {
 			// Unknown ids are ignored without error. Known ids go through the property setters, so
 			// the matching flag becomes true.
 			switch(fieldId%10) {
-				case (0):
+				case 0:
 					if ((fieldId == 14305770)) {
 						this.bucket = ((string)(fieldValue));
 					}
@@ -409,7 +409,7 @@ namespace PrireVio {
 						this.proxyAddress = ((string)(fieldValue));
 					}
 					break;
-				case (1):
+				case 1:
 					if ((fieldId == 2360111)) {
 						// Unboxing to bool throws if fieldValue is null or any other type. There
 						// is no fallback to a default value.
@@ -426,12 +426,12 @@ namespace PrireVio {
 						this.storageClass = ((string)(fieldValue));
 					}
 					break;
-				case (2):
+				case 2:
 					if ((fieldId == 2124642)) {
 						this.combinedStorageClass = ((string)(fieldValue));
 					}
 					break;
-				case (3):
+				case 3:
 					if ((fieldId == 14102013)) {
 						this.compartmentName = ((string)(fieldValue));
 					}
@@ -446,22 +446,22 @@ namespace PrireVio {
 						this.port = ((int)(fieldValue));
 					}
 					break;
-				case (6):
+				case 6:
 					if ((fieldId == 2722006)) {
 						this.username = ((string)(fieldValue));
 					}
 					break;
-				case (7):
+				case 7:
 					if ((fieldId == 642557)) {
 						this.serviceHost = ((string)(fieldValue));
 					}
 					break;
-				case (8):
+				case 8:
 					if ((fieldId == 3744508)) {
 						this.credentials = ((IdName)(fieldValue));
 					}
 					break;
-				case (9):
+				case 9:
 					if ((fieldId == 10075919)) {
 						this.cloudType = ((string)(fieldValue));
 					}
@@ -511,7 +511,7 @@ namespace PrireVio {
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch(fieldId%10) {
-				case (0):
+				case 0:
 					if ((fieldId == 14305770)) {
 						return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, 14305770, false, false);
 					}
@@ -520,7 +520,7 @@ namespace PrireVio {
 						return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, 12218790, false, false);
 					}
 					break;
-				case (1):
+				case 1:
 					if ((fieldId == 2360111)) {
 						return new XmlManagedMsg.Fdef("useCombinedStorage", XmlManagedMsg.PrimitiveType.Bool, 2360111, false, false);
 					}
@@ -533,12 +533,12 @@ namespace PrireVio {
 						return new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.String, 15715261, false, false);
 					}
 					break;
-				case (2):
+				case 2:
 					if ((fieldId == 2124642)) {
 						return new XmlManagedMsg.Fdef("combinedStorageClass", XmlManagedMsg.PrimitiveType.String, 2124642, false, false);
 					}
 					break;
-				case (3):
+				case 3:
 					if ((fieldId == 14102013)) {
 						return new XmlManagedMsg.Fdef("compartmentName", XmlManagedMsg.PrimitiveType.String, 14102013, false, false);
 					}
@@ -551,22 +551,22 @@ namespace PrireVio {
 						return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false);
 					}
 					break;
-				case (6):
+				case 6:
 					if ((fieldId == 2722006)) {
 						return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false);
 					}
 					break;
-				case (7):
+				case 7:
 					if ((fieldId == 642557)) {
 						return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, 642557, false, false);
 					}
 					break;
-				case (8):
+				case 8:
 					if ((fieldId == 3744508)) {
 						return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.ComplexType, 3744508, false, false);
 					}
 					break;
-				case (9):
+				case 9:
 					if ((fieldId == 10075919)) {
 						return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, 10075919, false, false);
 					}
@@ -605,7 +605,7 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch(fieldId%10) {
-				case (0):
+				case 0:
 					if ((fieldId == 14305770)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -630,7 +630,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (1):
+				case 1:
 					if ((fieldId == 2360111)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -671,7 +671,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (2):
+				case 2:
 					if ((fieldId == 2124642)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -684,7 +684,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (3):
+				case 3:
 					if ((fieldId == 14102013)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -721,7 +721,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (6):
+				case 6:
 					if ((fieldId == 2722006)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -734,7 +734,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (7):
+				case 7:
 					if ((fieldId == 642557)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -747,7 +747,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (8):
+				case 8:
 					if ((fieldId == 3744508)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -762,7 +762,7 @@ namespace PrireVio {
 						break;
 					}
 					break;
-				case (9):
+				case 9:
 					if ((fieldId == 10075919)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:

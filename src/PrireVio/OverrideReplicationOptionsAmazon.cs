@@ -323,7 +323,7 @@ namespace PrireVio {
                 case 0:
                     switch (fieldId) {
                         case 1270100:
-                            fieldValue = (object)this.autoSelectSecurityGroup;
+                            fieldValue = this.autoSelectSecurityGroup;
                             return autoSelectSecurityGroupFieldSpecified;
                     }
                     break;
@@ -357,7 +357,7 @@ namespace PrireVio {
                             fieldValue = this.logBucket;
                             return logBucketFieldSpecified;
                         case 6269072:
-                            fieldValue = (object)this.autoSelectTestFailoverSecurityGroup;
+                            fieldValue = this.autoSelectTestFailoverSecurityGroup;
                             return autoSelectTestFailoverSecurityGroupFieldSpecified;
                     }
                     break;

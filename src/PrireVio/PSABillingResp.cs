@@ -329,33 +329,33 @@ namespace PrireVio {
                 case 0:
                     //XmlAttribute.PrireVio.PSABillingResp#servicesStatus
                     if ((fieldId == 15044080)) {
-                        return (new XmlManagedMsg.Fdef("servicesStatus", XmlManagedMsg.PrimitiveType.ENUM, ((15044080)), false, true));
+                        return (new XmlManagedMsg.Fdef("servicesStatus", XmlManagedMsg.PrimitiveType.ENUM, 15044080, false, true));
                     }
                     return null;
                 case 6:
                     //XmlList.PrireVio.PSABillingResp#psaServices
                     if ((fieldId == 624956)) {
-                        return (new XmlManagedMsg.Fdef("psaServices", XmlManagedMsg.PrimitiveType.MESSAGE, ((624956)), true, false));
+                        return (new XmlManagedMsg.Fdef("psaServices", XmlManagedMsg.PrimitiveType.MESSAGE, 624956, true, false));
                     }
                     //XmlAttribute.PrireVio.PSABillingResp#psaType
                     if ((fieldId == 7743256)) {
-                        return (new XmlManagedMsg.Fdef("psaType", XmlManagedMsg.PrimitiveType.ENUM, ((7743256)), false, true));
+                        return (new XmlManagedMsg.Fdef("psaType", XmlManagedMsg.PrimitiveType.ENUM, 7743256, false, true));
                     }
                     return null;
                 case 8:
                     //XmlAttribute.PrireVio.PSABillingResp#lastServicesSyncTime
                     if ((fieldId == 8666428)) {
-                        return (new XmlManagedMsg.Fdef("lastServicesSyncTime", XmlManagedMsg.PrimitiveType.INT, ((8666428)), false, false));
+                        return (new XmlManagedMsg.Fdef("lastServicesSyncTime", XmlManagedMsg.PrimitiveType.INT, 8666428, false, false));
                     }
                     //XmlAttribute.PrireVio.PSABillingResp#autoAssignSingleAgreement
                     if ((fieldId == 5881668)) {
-                        return (new XmlManagedMsg.Fdef("autoAssignSingleAgreement", XmlManagedMsg.PrimitiveType.BOOL, ((5881668)), false, false));
+                        return (new XmlManagedMsg.Fdef("autoAssignSingleAgreement", XmlManagedMsg.PrimitiveType.BOOL, 5881668, false, false));
                     }
                     return null;
                 case 9:
                     //XmlAttribute.PrireVio.PSABillingResp#enabled
                     if ((fieldId == 1018689)) {
-                        return (new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, ((1018689)), false, false));
+                        return (new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false));
                     }
                     return null;
             }
@@ -368,12 +368,12 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("servicesStatus", XmlManagedMsg.PrimitiveType.ENUM, ((15044080)), false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("lastServicesSyncTime", XmlManagedMsg.PrimitiveType.INT, ((8666428)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("autoAssignSingleAgreement", XmlManagedMsg.PrimitiveType.BOOL, ((5881668)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("psaType", XmlManagedMsg.PrimitiveType.ENUM, ((7743256)), false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, ((1018689)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("psaServices", XmlManagedMsg.PrimitiveType.MESSAGE, ((624956)), true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("servicesStatus", XmlManagedMsg.PrimitiveType.ENUM, 15044080, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("lastServicesSyncTime", XmlManagedMsg.PrimitiveType.INT, 8666428, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("autoAssignSingleAgreement", XmlManagedMsg.PrimitiveType.BOOL, 5881668, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("psaType", XmlManagedMsg.PrimitiveType.ENUM, 7743256, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("psaServices", XmlManagedMsg.PrimitiveType.MESSAGE, 624956, true, false));
             return allFields;
         }
 

@@ -145,13 +145,13 @@ namespace PrireVio {
                 case 4:
                     //XmlAttribute.PrireVio.PSADiscoverStatus#status
                     if ((fieldId == 13488114)) {
-                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, ((13488114)), false, true));
+                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
                     }
                     return null;
                 case 8:
                     //XmlAttribute.PrireVio.PSADiscoverStatus#reason
                     if ((fieldId == 4559428)) {
-                        return (new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, ((4559428)), false, false));
+                        return (new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, 4559428, false, false));
                     }
                     return null;
             }
@@ -164,8 +164,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, ((4559428)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, ((13488114)), false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, 4559428, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
             return allFields;
         }
 

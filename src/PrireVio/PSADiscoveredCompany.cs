@@ -345,39 +345,39 @@ namespace PrireVio {
                 case 2:
                     //XmlElement.PrireVio.PSADiscoveredCompany#statusInfo
                     if ((fieldId == 12804032)) {
-                        return (new XmlManagedMsg.Fdef("statusInfo", XmlManagedMsg.PrimitiveType.MESSAGE, ((12804032)), false, false));
+                        return (new XmlManagedMsg.Fdef("statusInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12804032, false, false));
                     }
                     //XmlElement.PrireVio.PSADiscoveredCompany#commcell
                     if ((fieldId == 1495662)) {
-                        return (new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.MESSAGE, ((1495662)), false, false));
+                        return (new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.MESSAGE, 1495662, false, false));
                     }
                     return null;
                 case 3:
                     //XmlAttribute.PrireVio.PSADiscoveredCompany#externalCompanyId
                     if ((fieldId == 14609133)) {
-                        return (new XmlManagedMsg.Fdef("externalCompanyId", XmlManagedMsg.PrimitiveType.STRING, ((14609133)), false, false));
+                        return (new XmlManagedMsg.Fdef("externalCompanyId", XmlManagedMsg.PrimitiveType.STRING, 14609133, false, false));
                     }
                     return null;
                 case 7:
                     //XmlAttribute.PrireVio.PSADiscoveredCompany#internalCompanyName
                     if ((fieldId == 13163947)) {
-                        return (new XmlManagedMsg.Fdef("internalCompanyName", XmlManagedMsg.PrimitiveType.STRING, ((13163947)), false, false));
+                        return (new XmlManagedMsg.Fdef("internalCompanyName", XmlManagedMsg.PrimitiveType.STRING, 13163947, false, false));
                     }
                     return null;
                 case 8:
                     //XmlElement.PrireVio.PSADiscoveredCompany#agreement
                     if ((fieldId == 2707978)) {
-                        return (new XmlManagedMsg.Fdef("agreement", XmlManagedMsg.PrimitiveType.MESSAGE, ((2707978)), false, false));
+                        return (new XmlManagedMsg.Fdef("agreement", XmlManagedMsg.PrimitiveType.MESSAGE, 2707978, false, false));
                     }
                     return null;
                 case 9:
                     //XmlAttribute.PrireVio.PSADiscoveredCompany#internalCompanyId
                     if ((fieldId == 13875259)) {
-                        return (new XmlManagedMsg.Fdef("internalCompanyId", XmlManagedMsg.PrimitiveType.STRING, ((13875259)), false, false));
+                        return (new XmlManagedMsg.Fdef("internalCompanyId", XmlManagedMsg.PrimitiveType.STRING, 13875259, false, false));
                     }
                     //XmlAttribute.PrireVio.PSADiscoveredCompany#externalCompanyName
                     if ((fieldId == 13773789)) {
-                        return (new XmlManagedMsg.Fdef("externalCompanyName", XmlManagedMsg.PrimitiveType.STRING, ((13773789)), false, false));
+                        return (new XmlManagedMsg.Fdef("externalCompanyName", XmlManagedMsg.PrimitiveType.STRING, 13773789, false, false));
                     }
                     return null;
             }
@@ -389,13 +389,13 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("externalCompanyId", XmlManagedMsg.PrimitiveType.STRING, ((14609133)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("internalCompanyName", XmlManagedMsg.PrimitiveType.STRING, ((13163947)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("internalCompanyId", XmlManagedMsg.PrimitiveType.STRING, ((13875259)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("externalCompanyName", XmlManagedMsg.PrimitiveType.STRING, ((13773789)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("statusInfo", XmlManagedMsg.PrimitiveType.MESSAGE, ((12804032)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("agreement", XmlManagedMsg.PrimitiveType.MESSAGE, ((2707978)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.MESSAGE, ((1495662)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("externalCompanyId", XmlManagedMsg.PrimitiveType.STRING, 14609133, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("internalCompanyName", XmlManagedMsg.PrimitiveType.STRING, 13163947, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("internalCompanyId", XmlManagedMsg.PrimitiveType.STRING, 13875259, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("externalCompanyName", XmlManagedMsg.PrimitiveType.STRING, 13773789, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("statusInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12804032, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("agreement", XmlManagedMsg.PrimitiveType.MESSAGE, 2707978, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.MESSAGE, 1495662, false, false));
             return allFields;
         }
 

@@ -403,7 +403,7 @@ namespace PrireVio
 			switch (elementNum)
 			{
 			}
-			return (object)null;
+			return null;
 		}
 
 		/// <summary>

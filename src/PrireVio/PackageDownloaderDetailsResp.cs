@@ -127,7 +127,7 @@ namespace PrireVio
 				}
 				return null;
 			}
-			return (object)null;
+			return null;
 		}
 
 		public override Int32 getNameToFieldId(String fieldName)

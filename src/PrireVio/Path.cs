@@ -141,7 +141,7 @@ namespace PrireVio {
         public bool sharedBackupLocationsFieldSpecified = false;
         
         public override Cdef getClassDef() { 
-            return new Cdef( "Path", "PrireVio", (int)2015746117 );
+            return new Cdef( "Path", "PrireVio", 2015746117 );
         }
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace PrireVio {
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
             switch( fieldId % 10 ) {
                 case 1:
-                if ( fieldId == (int)15937921 ) {
+                if ( fieldId == 15937921 ) {
                     // A null nested message is handed out as a new empty IdName with a return of
                     // false. That instance is not attached to the message, so changes to it are
                     // lost.
@@ -162,13 +162,13 @@ namespace PrireVio {
                     fieldValue = mediaAgent;
                     return mediaAgentFieldSpecified;
                 }
-                if ( fieldId == (int)8492951 ) {
+                if ( fieldId == 8492951 ) {
                     // backupLocation is a string, so it is returned as it is, even when null.
                     // Whether it was set comes from the return value, not from the value itself.
                     fieldValue = backupLocation;
                     return backupLocationFieldSpecified;
                 }
-                if ( fieldId == (int)10342901 ) {
+                if ( fieldId == 10342901 ) {
                     if ( savedCredentials == null ) {
                         fieldValue = new IdName();
                         return false;
@@ -179,7 +179,7 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)4092055 ) {
+                if ( fieldId == 4092055 ) {
                     if ( sharedBackupLocations == null ) {
                         fieldValue = new System.Collections.Generic.List<SharedBackupLocation>();
                         return false;
@@ -190,7 +190,7 @@ namespace PrireVio {
                 break;
                 
                 case 8:
-                if ( fieldId == (int)3744508 ) {
+                if ( fieldId == 3744508 ) {
                     // Same null handling as mediaAgent. The caller receives a new UserNamePassword
                     // that is not attached to the message.
                     if ( credentials == null ) {
@@ -213,29 +213,29 @@ namespace PrireVio {
         public override void setFieldValue( int fieldId, object fieldValue ) {
             switch( fieldId % 10 ) {
                 case 1:
-                if ( fieldId == (int)15937921 ) {
+                if ( fieldId == 15937921 ) {
                     mediaAgent = (IdName)fieldValue;
                     break;
                 }
-                if ( fieldId == (int)8492951 ) {
+                if ( fieldId == 8492951 ) {
                     backupLocation = (string)fieldValue;
                     break;
                 }
-                if ( fieldId == (int)10342901 ) {
+                if ( fieldId == 10342901 ) {
                     savedCredentials = (IdName)fieldValue;
                     break;
                 }
                 break;
                 
                 case 5:
-                if ( fieldId == (int)4092055 ) {
+                if ( fieldId == 4092055 ) {
                     sharedBackupLocations = (List<SharedBackupLocation>)fieldValue;
                     break;
                 }
                 break;
                 
                 case 8:
-                if ( fieldId == (int)3744508 ) {
+                if ( fieldId == 3744508 ) {
                     credentials = (UserNamePassword)fieldValue;
                     break;
                 }
@@ -251,7 +251,7 @@ namespace PrireVio {
         public override object getElementInstance( int fieldId ) {
             switch ( fieldId % 10 ) {
                 case 5:
-                if ( fieldId == (int)4092055 ) {
+                if ( fieldId == 4092055 ) {
                     return new SharedBackupLocation();
                 }
                 break;
@@ -279,25 +279,25 @@ namespace PrireVio {
         public override Fdef getFieldDef( int fieldId ) {
             switch ( fieldId % 10 ) {
                 case 1:
-                if ( fieldId == (int)15937921 ) {
+                if ( fieldId == 15937921 ) {
                     return new Fdef( "mediaAgent", PrimitiveType.kCustom, 15937921, false, false );
                 }
-                if ( fieldId == (int)8492951 ) {
+                if ( fieldId == 8492951 ) {
                     return new Fdef( "backupLocation", PrimitiveType.kString, 8492951, false, false );
                 }
-                if ( fieldId == (int)10342901 ) {
+                if ( fieldId == 10342901 ) {
                     return new Fdef( "savedCredentials", PrimitiveType.kCustom, 10342901, false, false );
                 }
                 break;
                 
                 case 5:
-                if ( fieldId == (int)4092055 ) {
+                if ( fieldId == 4092055 ) {
                     return new Fdef( "sharedBackupLocations", PrimitiveType.kCustom, 4092055, true, false );
                 }
                 break;
                 
                 case 8:
-                if ( fieldId == (int)3744508 ) {
+                if ( fieldId == 3744508 ) {
                     return new Fdef( "credentials", PrimitiveType.kCustom, 3744508, false, false );
                 }
                 break;
@@ -323,7 +323,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
             switch( fieldId % 10 ) {
                 case 1:
-                if ( fieldId == (int)15937921 ) {
+                if ( fieldId == 15937921 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         // The element takes its name from the property, because no element name is
@@ -336,7 +336,7 @@ namespace PrireVio {
                         
                     }
                 }
-                if ( fieldId == (int)8492951 ) {
+                if ( fieldId == 8492951 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -346,7 +346,7 @@ namespace PrireVio {
                         
                     }
                 }
-                if ( fieldId == (int)10342901 ) {
+                if ( fieldId == 10342901 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }
@@ -360,7 +360,7 @@ namespace PrireVio {
                 break;
                 
                 case 5:
-                if ( fieldId == (int)4092055 ) {
+                if ( fieldId == 4092055 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute( "sharedBackupLocations" ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }
@@ -379,7 +379,7 @@ namespace PrireVio {
                 break;
                 
                 case 8:
-                if ( fieldId == (int)3744508 ) {
+                if ( fieldId == 3744508 ) {
                     switch( attributeName ) {
                         case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }

@@ -970,53 +970,53 @@ namespace PrireVio
                   if (fieldId == 6198430/*isMirrorCopy*/) {
 				    // Value-type fields are boxed and returned even if never set; the returned
 				    // Specified flag is the only sign that this is a default value.
-				    fieldValue = (object) isMirrorCopy;
+				    fieldValue = isMirrorCopy;
 				    return isMirrorCopyFieldSpecified;
 			    }
                   if (fieldId == 7733110/*retentionPeriodDays*/) {
-				    fieldValue = (object) retentionPeriodDays;
+				    fieldValue = retentionPeriodDays;
 				    return retentionPeriodDaysFieldSpecified;
 			    }
                   if (fieldId == 3917170/*isCopyInMaintenanceMode*/) {
-				    fieldValue = (object) isCopyInMaintenanceMode;
+				    fieldValue = isCopyInMaintenanceMode;
 				    return isCopyInMaintenanceModeFieldSpecified;
 			    }
                   if (fieldId == 9303580/*parallelCopy*/) {
-				    fieldValue = (object) parallelCopy;
+				    fieldValue = parallelCopy;
 				    return parallelCopyFieldSpecified;
 			    }
                   if (fieldId == 9444930/*netAppCloudTarget*/) {
-				    fieldValue = (object) netAppCloudTarget;
+				    fieldValue = netAppCloudTarget;
 				    return netAppCloudTargetFieldSpecified;
 			    }
                   if (fieldId == 3136240/*isCopyPromotionRequestSubmitted*/) {
-				    fieldValue = (object) isCopyPromotionRequestSubmitted;
+				    fieldValue = isCopyPromotionRequestSubmitted;
 				    return isCopyPromotionRequestSubmittedFieldSpecified;
 			    }
                   if (fieldId == 14557050/*copyTypeName*/) {
-				    fieldValue = (object) copyTypeName;
+				    fieldValue = copyTypeName;
 				    return copyTypeNameFieldSpecified;
 			    }
                   if (fieldId == 2447170/*snapRecoveryPoints*/) {
-				    fieldValue = (object) snapRecoveryPoints;
+				    fieldValue = snapRecoveryPoints;
 				    return snapRecoveryPointsFieldSpecified;
 			    }
                   if (fieldId == 9867180/*isDataRetentionLockEnabled*/) {
-				    fieldValue = (object) isDataRetentionLockEnabled;
+				    fieldValue = isDataRetentionLockEnabled;
 				    return isDataRetentionLockEnabledFieldSpecified;
 			    }
                   if (fieldId == 15284950/*dataRetentionLockDays*/) {
-				    fieldValue = (object) dataRetentionLockDays;
+				    fieldValue = dataRetentionLockDays;
 				    return dataRetentionLockDaysFieldSpecified;
 			    }
                 return false;
             case 1:
                   if (fieldId == 12336991/*copyPrecedence*/) {
-				    fieldValue = (object) copyPrecedence;
+				    fieldValue = copyPrecedence;
 				    return copyPrecedenceFieldSpecified;
 			    }
                   if (fieldId == 5197931/*isConfiguredForReplication*/) {
-				    fieldValue = (object) isConfiguredForReplication;
+				    fieldValue = isConfiguredForReplication;
 				    return isConfiguredForReplicationFieldSpecified;
 			    }
                   if (fieldId == 13679551/*crossAccountReplication*/) {
@@ -1031,27 +1031,27 @@ namespace PrireVio
 				    return crossAccountReplicationFieldSpecified;
 			    }
                   if (fieldId == 11309141/*storageType*/) {
-				    fieldValue = (object) storageType;
+				    fieldValue = storageType;
 				    return storageTypeFieldSpecified;
 			    }
                   if (fieldId == 1452591/*enableDataAging*/) {
-				    fieldValue = (object) enableDataAging;
+				    fieldValue = enableDataAging;
 				    return enableDataAgingFieldSpecified;
 			    }
                 return false;
             case 2:
                   if (fieldId == 5439892/*retentionRuleType*/) {
-				    fieldValue = (object) retentionRuleType;
+				    fieldValue = retentionRuleType;
 				    return retentionRuleTypeFieldSpecified;
 			    }
                   if (fieldId == 5489692/*isSourceBackupCopy*/) {
-				    fieldValue = (object) isSourceBackupCopy;
+				    fieldValue = isSourceBackupCopy;
 				    return isSourceBackupCopyFieldSpecified;
 			    }
                 return false;
             case 3:
                   if (fieldId == 6681313/*backupsToCopy*/) {
-				    fieldValue = (object) backupsToCopy;
+				    fieldValue = backupsToCopy;
 				    return backupsToCopyFieldSpecified;
 			    }
                   if (fieldId == 11180343/*storagePool*/) {
@@ -1063,11 +1063,11 @@ namespace PrireVio
 				    return storagePoolFieldSpecified;
 			    }
                   if (fieldId == 570283/*isAirgapCopy*/) {
-				    fieldValue = (object) isAirgapCopy;
+				    fieldValue = isAirgapCopy;
 				    return isAirgapCopyFieldSpecified;
 			    }
                   if (fieldId == 9756793/*useExtendedRetentionRules*/) {
-				    fieldValue = (object) useExtendedRetentionRules;
+				    fieldValue = useExtendedRetentionRules;
 				    return useExtendedRetentionRulesFieldSpecified;
 			    }
                   if (fieldId == 9896293/*mappings*/) {
@@ -1091,7 +1091,7 @@ namespace PrireVio
 				    return sourceCopyFieldSpecified;
 			    }
                   if (fieldId == 107124/*isSourceCatalog*/) {
-				    fieldValue = (object) isSourceCatalog;
+				    fieldValue = isSourceCatalog;
 				    return isSourceCatalogFieldSpecified;
 			    }
                   if (fieldId == 4728564/*region*/) {
@@ -1113,13 +1113,13 @@ namespace PrireVio
                 return false;
             case 5:
                   if (fieldId == 8723895/*isDefault*/) {
-				    fieldValue = (object) isDefault;
+				    fieldValue = isDefault;
 				    return isDefaultFieldSpecified;
 			    }
                 return false;
             case 6:
                   if (fieldId == 12399646/*indelibleComplianceLock*/) {
-				    fieldValue = (object) indelibleComplianceLock;
+				    fieldValue = indelibleComplianceLock;
 				    return indelibleComplianceLockFieldSpecified;
 			    }
                   if (fieldId == 16014866/*extendedRetentionRules*/) {
@@ -1131,13 +1131,13 @@ namespace PrireVio
 				    return extendedRetentionRulesFieldSpecified;
 			    }
                   if (fieldId == 5820846/*inlineCopy*/) {
-				    fieldValue = (object) inlineCopy;
+				    fieldValue = inlineCopy;
 				    return inlineCopyFieldSpecified;
 			    }
                 return false;
             case 7:
                   if (fieldId == 11920887/*isImmutableSnapCopy*/) {
-				    fieldValue = (object) isImmutableSnapCopy;
+				    fieldValue = isImmutableSnapCopy;
 				    return isImmutableSnapCopyFieldSpecified;
 			    }
                   if (fieldId == 6802317/*storagePolicy*/) {
@@ -1149,31 +1149,31 @@ namespace PrireVio
 				    return storagePolicyFieldSpecified;
 			    }
                   if (fieldId == 10274217/*isSnapCopy*/) {
-				    fieldValue = (object) isSnapCopy;
+				    fieldValue = isSnapCopy;
 				    return isSnapCopyFieldSpecified;
 			    }
                   if (fieldId == 5641707/*noInlineCopyToSameLibrary*/) {
-				    fieldValue = (object) noInlineCopyToSameLibrary;
+				    fieldValue = noInlineCopyToSameLibrary;
 				    return noInlineCopyToSameLibraryFieldSpecified;
 			    }
                 return false;
             case 8:
                   if (fieldId == 3564518/*complianceLock*/) {
-				    fieldValue = (object) complianceLock;
+				    fieldValue = complianceLock;
 				    return complianceLockFieldSpecified;
 			    }
                   if (fieldId == 1430648/*fullBackupTypesToCopy*/) {
-				    fieldValue = (object) fullBackupTypesToCopy;
+				    fieldValue = fullBackupTypesToCopy;
 				    return fullBackupTypesToCopyFieldSpecified;
 			    }
                 return false;
             case 9:
                   if (fieldId == 2264749/*backupStartTime*/) {
-				    fieldValue = (object) backupStartTime;
+				    fieldValue = backupStartTime;
 				    return backupStartTimeFieldSpecified;
 			    }
                   if (fieldId == 8042229/*overrideRetentionSettings*/) {
-				    fieldValue = (object) overrideRetentionSettings;
+				    fieldValue = overrideRetentionSettings;
 				    return overrideRetentionSettingsFieldSpecified;
 			    }
                   if (fieldId == 14152899/*planBackupDestination*/) {
@@ -1185,7 +1185,7 @@ namespace PrireVio
 				    return planBackupDestinationFieldSpecified;
 			    }
                   if (fieldId == 14151759/*copyType*/) {
-				    fieldValue = (object) copyType;
+				    fieldValue = copyType;
 				    return copyTypeFieldSpecified;
 			    }
                   if (fieldId == 6516109/*storagePoolTypeForCopy*/) {

@@ -148,9 +148,9 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {    
         switch (fieldId % 10) {
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (13987691): {
+            case 13987691: {
                 // A null list is replaced by a new empty list, so callers never get null back. The
                 // method still returns false, which marks the field as absent even if the null was
                 // assigned explicitly.
@@ -164,25 +164,25 @@ public class PlanFileSearch : CSMessageBase {
             }
             default: return false;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (14373813): {
+            case 14373813: {
                 fieldValue = this.statusMessage;
                 return this.statusMessageFieldSpecified;
             }
             default: return false;
             }
-        case (4):
+        case 4:
             switch (fieldId) {
-            case (13488114): {
+            case 13488114: {
                 fieldValue = this.status;
                 return this.statusFieldSpecified;
             }
             default: return false;
             }
-        case (9):
+        case 9:
             switch (fieldId) {
-            case (1018689): {
+            case 1018689: {
                 fieldValue = this.enabled;
                 return this.enabledFieldSpecified;
             }
@@ -199,9 +199,9 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {    
         switch (fieldId % 10) {
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (13987691): {
+            case 13987691: {
                 // A value of another type throws InvalidCastException. A null is accepted and
                 // still marks the field as set.
                 this.errors = ((System.Collections.Generic.List<PlanFileSearchSetupError>)(fieldValue));
@@ -210,18 +210,18 @@ public class PlanFileSearch : CSMessageBase {
             default: return;
             }
         
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (14373813): {
+            case 14373813: {
                 this.statusMessage = ((string)(fieldValue));
                 return;
             }
             default: return;
             }
         
-        case (4):
+        case 4:
             switch (fieldId) {
-            case (13488114): {
+            case 13488114: {
                 // The cast needs a boxed IndexingStatusType or a boxed value of its underlying
                 // type. A null here throws.
                 this.status = ((IndexingStatusType)(fieldValue));
@@ -230,9 +230,9 @@ public class PlanFileSearch : CSMessageBase {
             default: return;
             }
         
-        case (9):
+        case 9:
             switch (fieldId) {
-            case (1018689): {
+            case 1018689: {
                 // The cast unboxes a bool. A null or a boxed value of another type throws.
                 this.enabled = ((bool)(fieldValue));
                 return;
@@ -250,9 +250,9 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override object getElementInstance(int fieldId) {
         switch (fieldId % 10) {
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (13987691): {
+            case 13987691: {
                 return new PlanFileSearchSetupError();
             }
             default: return null;
@@ -281,30 +281,30 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (13987691): {
+            case 13987691: {
                 return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.List, 13987691, true, false);
             }
             default: return null;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (14373813): {
+            case 14373813: {
                 return new XmlManagedMsg.Fdef("statusMessage", XmlManagedMsg.PrimitiveType.String, 14373813, false, false);
             }
             default: return null;
             }
-        case (4):
+        case 4:
             switch (fieldId) {
-            case (13488114): {
+            case 13488114: {
                 return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
             }
             default: return null;
             }
-        case (9):
+        case 9:
             switch (fieldId) {
-            case (1018689): {
+            case 1018689: {
                 return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false);
             }
             default: return null;
@@ -333,9 +333,9 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
         switch (fieldId % 10) {
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (13987691):
+            case 13987691:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute("errors") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                 case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("CVModelsMsg.PlanFileSearchSetupError");
@@ -344,9 +344,9 @@ public class PlanFileSearch : CSMessageBase {
                 }
             default: return null;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (14373813):
+            case 14373813:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -354,9 +354,9 @@ public class PlanFileSearch : CSMessageBase {
                 }
             default: return null;
             }
-        case (4):
+        case 4:
             switch (fieldId) {
-            case (13488114):
+            case 13488114:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -364,9 +364,9 @@ public class PlanFileSearch : CSMessageBase {
                 }
             default: return null;
             }
-        case (9):
+        case 9:
             switch (fieldId) {
-            case (1018689):
+            case 1018689:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();

@@ -115,17 +115,17 @@ public class PlanFileSearchSetupError : CSMessageBase {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {    
         switch (fieldId % 10) {
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (10268693): {
+            case 10268693: {
                 fieldValue = this.errorCode;
                 return this.errorCodeFieldSpecified;
             }
             default: return false;
             }
-        case (5):
+        case 5:
             switch (fieldId) {
-            case (11551355): {
+            case 11551355: {
                 // A null storage is replaced by a new empty IdName and reported as unspecified.
                 // This holds even if the null was assigned explicitly.
                 if (storage == null) {
@@ -138,9 +138,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
             }
             default: return false;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (12053727): {
+            case 12053727: {
                 fieldValue = this.errorMessage;
                 return this.errorMessageFieldSpecified;
             }
@@ -156,9 +156,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {    
         switch (fieldId % 10) {
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (10268693): {
+            case 10268693: {
                 // Unboxes an int. A null or a boxed value of another type throws.
                 this.errorCode = ((int)(fieldValue));
                 return;
@@ -166,9 +166,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
             default: return;
             }
         
-        case (5):
+        case 5:
             switch (fieldId) {
-            case (11551355): {
+            case 11551355: {
                 // A value of another type throws InvalidCastException. A null is accepted and
                 // marks storage as set.
                 this.storage = ((IdName)(fieldValue));
@@ -177,9 +177,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
             default: return;
             }
         
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (12053727): {
+            case 12053727: {
                 this.errorMessage = ((string)(fieldValue));
                 return;
             }
@@ -217,23 +217,23 @@ public class PlanFileSearchSetupError : CSMessageBase {
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (10268693): {
+            case 10268693: {
                 return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
             }
             default: return null;
             }
-        case (5):
+        case 5:
             switch (fieldId) {
-            case (11551355): {
+            case 11551355: {
                 return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.List, 11551355, false, false);
             }
             default: return null;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (12053727): {
+            case 12053727: {
                 return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
             }
             default: return null;
@@ -261,9 +261,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
         switch (fieldId % 10) {
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (10268693):
+            case 10268693:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -271,9 +271,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
                 }
             default: return null;
             }
-        case (5):
+        case 5:
             switch (fieldId) {
-            case (11551355):
+            case 11551355:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -281,9 +281,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
                 }
             default: return null;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (12053727):
+            case 12053727:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();

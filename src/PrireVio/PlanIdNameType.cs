@@ -202,19 +202,19 @@ namespace PrireVio {
 					if ((fieldId == 10527130)) {
 						// subType is described as STRING_TYPE even though the property is an enum,
 						// and unlike the other fields its last flag is true.
-						return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.Enum, ((10527130)), false, true);
+						return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.Enum, 10527130, false, true);
 					}
 					break;
 				//id
 				case 5:
 					if ((fieldId == 3355)) {
-						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32_TYPE, ((3355)), false, false);
+						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32_TYPE, 3355, false, false);
 					}
 					break;
 				//name
 				case 7:
 					if ((fieldId == 3373707)) {
-						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.BUFFER_TYPE, ((3373707)), false, false);
+						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.BUFFER_TYPE, 3373707, false, false);
 					}
 					break;
 				default:
@@ -229,9 +229,9 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			retList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.BUFFER_TYPE, ((3373707)), false, false));
-			retList.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.Enum, ((10527130)), false, true));
-			retList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32_TYPE, ((3355)), false, false));
+			retList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.BUFFER_TYPE, 3373707, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.Enum, 10527130, false, true));
+			retList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32_TYPE, 3355, false, false));
 			return retList;
 		}
 

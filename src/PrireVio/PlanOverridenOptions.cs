@@ -83,17 +83,17 @@ public class PlanOverridenOptions : CSMessageBase {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {    
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (4153780): {
+            case 4153780: {
                 fieldValue = this.overridden;
                 return this.overriddenFieldSpecified;
             }
             default: return false;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (15454397): {
+            case 15454397: {
                 fieldValue = this.overrideBase;
                 return this.overrideBaseFieldSpecified;
             }
@@ -108,18 +108,18 @@ public class PlanOverridenOptions : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {    
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (4153780): {
+            case 4153780: {
                 this.overridden = ((bool)(fieldValue));
                 return;
             }
             default: return;
             }
         
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (15454397): {
+            case 15454397: {
                 this.overrideBase = ((PlanOverrideOptions)(fieldValue));
                 return;
             }
@@ -149,16 +149,16 @@ public class PlanOverridenOptions : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (4153780): {
+            case 4153780: {
                 return new XmlManagedMsg.Fdef("overridden", XmlManagedMsg.PrimitiveType.Bool, 4153780, false, false);
             }
             default: return null;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (15454397): {
+            case 15454397: {
                 return new XmlManagedMsg.Fdef("overrideBase", XmlManagedMsg.PrimitiveType.Enum, 15454397, false, true);
             }
             default: return null;
@@ -181,9 +181,9 @@ public class PlanOverridenOptions : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (4153780):
+            case 4153780:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -191,9 +191,9 @@ public class PlanOverridenOptions : CSMessageBase {
                 }
             default: return null;
             }
-        case (7):
+        case 7:
             switch (fieldId) {
-            case (15454397):
+            case 15454397:
                 switch (attributeName) {
                 case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();

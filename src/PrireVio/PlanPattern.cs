@@ -332,16 +332,16 @@ namespace PrireVio
             // or it will never be matched.
             switch (fieldId%10)
             {
-                case (0):
+                case 0:
                     // Ids ending in 0: monthlyFrequencyWeekOfMonth, minuteFrequency and the
                     // weeklyFrequencyDays list.
                     switch (fieldId)
                     {
-                        case (4308230): fieldValue = this.monthlyFrequencyWeekOfMonth;
+                        case 4308230: fieldValue = this.monthlyFrequencyWeekOfMonth;
                             return monthlyFrequencyWeekOfMonthFieldSpecified;						
-                        case (12686760): fieldValue = this.minuteFrequency;
+                        case 12686760: fieldValue = this.minuteFrequency;
                             return minuteFrequencyFieldSpecified;						
-                        case (8135890): 
+                        case 8135890: 
                             // A null list is reported as unset, and the caller still gets an empty
                             // list rather than null. This lets callers enumerate the result
                             // without a null check.
@@ -360,51 +360,51 @@ namespace PrireVio
                             }					
                     }
                     break;					
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (9229263): fieldValue = this.monthlyFrequency;
+                        case 9229263: fieldValue = this.monthlyFrequency;
                             return monthlyFrequencyFieldSpecified;						
-                        case (15214043): fieldValue = this.weeklyFrequency;
+                        case 15214043: fieldValue = this.weeklyFrequency;
                             return weeklyFrequencyFieldSpecified;						
-                        case (4649813): fieldValue = this.yearlyFrequencyDayOfWeek;
+                        case 4649813: fieldValue = this.yearlyFrequencyDayOfWeek;
                             return yearlyFrequencyDayOfWeekFieldSpecified;						
-                        case (5932803): fieldValue = this.yearlyFrequencyWeekOfMonth;
+                        case 5932803: fieldValue = this.yearlyFrequencyWeekOfMonth;
                             return yearlyFrequencyWeekOfMonthFieldSpecified;						
-                        case (1411663): fieldValue = this.startTime;
+                        case 1411663: fieldValue = this.startTime;
                             return startTimeFieldSpecified;						
                     }
                     break;					
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (3651804): fieldValue = this.monthlyFrequencyDayOfMonth;
+                        case 3651804: fieldValue = this.monthlyFrequencyDayOfMonth;
                             return monthlyFrequencyDayOfMonthFieldSpecified;						
-                        case (3075074): fieldValue = this.yearlyFrequencyMonthOfYear;
+                        case 3075074: fieldValue = this.yearlyFrequencyMonthOfYear;
                             return yearlyFrequencyMonthOfYearFieldSpecified;						
                     }
                     break;					
-                case (5):
+                case 5:
                     switch( fieldId ){
-                        case (10261315): fieldValue = this.dailyFrequency;
+                        case 10261315: fieldValue = this.dailyFrequency;
                             return dailyFrequencyFieldSpecified;						
                     }
                     break;					
-                case (6):
+                case 6:
                     switch( fieldId ){
-                        case (7982616): fieldValue = this.monthlyFrequencyDayOfWeek;
+                        case 7982616: fieldValue = this.monthlyFrequencyDayOfWeek;
                             return monthlyFrequencyDayOfWeekFieldSpecified;						
                     }
                     break;					
-                case (7):
+                case 7:
                     switch( fieldId ){
-                        case (998207): fieldValue = this.yearlyFrequencyDayOfMonth;
+                        case 998207: fieldValue = this.yearlyFrequencyDayOfMonth;
                             return yearlyFrequencyDayOfMonthFieldSpecified;						
                     }
                     break;					
-                case (9):
+                case 9:
                     switch( fieldId ){
-                        case (12761579): fieldValue = this.hourlyFrequency;
+                        case 12761579: fieldValue = this.hourlyFrequency;
                             return hourlyFrequencyFieldSpecified;						
                     }
                     break;					
@@ -422,77 +422,77 @@ namespace PrireVio
         {
             switch (fieldId%10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (4308230):
+                        case 4308230:
                             this.monthlyFrequencyWeekOfMonth = (PrireVio.WeekOfTheMonth)fieldValue;
                             break;
-                        case (12686760):
+                        case 12686760:
                             this.minuteFrequency = ((int)(fieldValue));
                             break;
-                        case (8135890):
+                        case 8135890:
                             // The list is stored by reference, not copied. Later changes the
                             // caller makes to that list show up in this message.
                             this.weeklyFrequencyDays = (System.Collections.Generic.List<PrireVio.DayOfTheWeek>)fieldValue;
                             break;						
                     }
                     break;					
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (9229263):
+                        case 9229263:
                             this.monthlyFrequency = ((int)(fieldValue));
                             break;
-                        case (15214043):
+                        case 15214043:
                             this.weeklyFrequency = ((int)(fieldValue));
                             break;
-                        case (4649813):
+                        case 4649813:
                             this.yearlyFrequencyDayOfWeek = (PrireVio.DayOfWeek)fieldValue;
                             break;
-                        case (5932803):
+                        case 5932803:
                             this.yearlyFrequencyWeekOfMonth = (PrireVio.WeekOfTheMonth)fieldValue;
                             break;
-                        case (1411663):
+                        case 1411663:
                             this.startTime = ((int)(fieldValue));
                             break;						
                     }
                     break;					
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (3651804):
+                        case 3651804:
                             this.monthlyFrequencyDayOfMonth = ((int)(fieldValue));
                             break;
-                        case (3075074):
+                        case 3075074:
                             this.yearlyFrequencyMonthOfYear = (PrireVio.MonthOfYear)fieldValue;
                             break;						
                     }
                     break;					
-                case (5):
+                case 5:
                     switch( fieldId ){
-                        case (10261315):
+                        case 10261315:
                             this.dailyFrequency = ((int)(fieldValue));
                             break;						
                     }
                     break;					
-                case (6):
+                case 6:
                     switch( fieldId ){
-                        case (7982616):
+                        case 7982616:
                             this.monthlyFrequencyDayOfWeek = (PrireVio.DayOfWeek)fieldValue;
                             break;						
                     }
                     break;					
-                case (7):
+                case 7:
                     switch( fieldId ){
-                        case (998207):
+                        case 998207:
                             this.yearlyFrequencyDayOfMonth = ((int)(fieldValue));
                             break;						
                     }
                     break;					
-                case (9):
+                case 9:
                     switch( fieldId ){
-                        case (12761579):
+                        case 12761579:
                             this.hourlyFrequency = ((int)(fieldValue));
                             break;						
                     }
@@ -509,10 +509,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-						case (8135890): return PrireVio.DayOfTheWeek.SUNDAY;
+						case 8135890: return PrireVio.DayOfTheWeek.SUNDAY;
                     }
                     break;
             }
@@ -557,66 +557,66 @@ namespace PrireVio
         {
             switch (fieldId%10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (4308230): return (new XmlManagedMsg.Fdef("monthlyFrequencyWeekOfMonth",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 4308230: return (new XmlManagedMsg.Fdef("monthlyFrequencyWeekOfMonth",XmlManagedMsg.PrimitiveType.ENUM,
                         	4308230,false,true));
-                        case (12686760): return (new XmlManagedMsg.Fdef("minuteFrequency",XmlManagedMsg.PrimitiveType.INT,
+                        case 12686760: return (new XmlManagedMsg.Fdef("minuteFrequency",XmlManagedMsg.PrimitiveType.INT,
                         	12686760,false,false));
-                        case (8135890): return (new XmlManagedMsg.Fdef("weeklyFrequencyDays",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 8135890: return (new XmlManagedMsg.Fdef("weeklyFrequencyDays",XmlManagedMsg.PrimitiveType.ENUM,
                         	8135890,true,true));
                     }
                     break;
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (9229263): return (new XmlManagedMsg.Fdef("monthlyFrequency",XmlManagedMsg.PrimitiveType.INT,
+                        case 9229263: return (new XmlManagedMsg.Fdef("monthlyFrequency",XmlManagedMsg.PrimitiveType.INT,
                         	9229263,false,false));
-                        case (15214043): return (new XmlManagedMsg.Fdef("weeklyFrequency",XmlManagedMsg.PrimitiveType.INT,
+                        case 15214043: return (new XmlManagedMsg.Fdef("weeklyFrequency",XmlManagedMsg.PrimitiveType.INT,
                         	15214043,false,false));
-                        case (4649813): return (new XmlManagedMsg.Fdef("yearlyFrequencyDayOfWeek",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 4649813: return (new XmlManagedMsg.Fdef("yearlyFrequencyDayOfWeek",XmlManagedMsg.PrimitiveType.ENUM,
                         	4649813,false,true));
-                        case (5932803): return (new XmlManagedMsg.Fdef("yearlyFrequencyWeekOfMonth",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 5932803: return (new XmlManagedMsg.Fdef("yearlyFrequencyWeekOfMonth",XmlManagedMsg.PrimitiveType.ENUM,
                         	5932803,false,true));
-                        case (1411663): return (new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.INT,
+                        case 1411663: return (new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.INT,
                         	1411663,false,false));
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (3651804): return (new XmlManagedMsg.Fdef("monthlyFrequencyDayOfMonth",XmlManagedMsg.PrimitiveType.INT,
+                        case 3651804: return (new XmlManagedMsg.Fdef("monthlyFrequencyDayOfMonth",XmlManagedMsg.PrimitiveType.INT,
                         	3651804,false,false));
-                        case (3075074): return (new XmlManagedMsg.Fdef("yearlyFrequencyMonthOfYear",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 3075074: return (new XmlManagedMsg.Fdef("yearlyFrequencyMonthOfYear",XmlManagedMsg.PrimitiveType.ENUM,
                         	3075074,false,true));
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId)
                     {
-                        case (10261315): return (new XmlManagedMsg.Fdef("dailyFrequency",XmlManagedMsg.PrimitiveType.INT,
+                        case 10261315: return (new XmlManagedMsg.Fdef("dailyFrequency",XmlManagedMsg.PrimitiveType.INT,
                         	10261315,false,false));
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId)
                     {
-                        case (7982616): return (new XmlManagedMsg.Fdef("monthlyFrequencyDayOfWeek",XmlManagedMsg.PrimitiveType.ENUM,
+                        case 7982616: return (new XmlManagedMsg.Fdef("monthlyFrequencyDayOfWeek",XmlManagedMsg.PrimitiveType.ENUM,
                         	7982616,false,true));
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (998207): return (new XmlManagedMsg.Fdef("yearlyFrequencyDayOfMonth",XmlManagedMsg.PrimitiveType.INT,
+                        case 998207: return (new XmlManagedMsg.Fdef("yearlyFrequencyDayOfMonth",XmlManagedMsg.PrimitiveType.INT,
                         	998207,false,false));
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId)
                     {
-                        case (12761579): return (new XmlManagedMsg.Fdef("hourlyFrequency",XmlManagedMsg.PrimitiveType.INT,
+                        case 12761579: return (new XmlManagedMsg.Fdef("hourlyFrequency",XmlManagedMsg.PrimitiveType.INT,
                         	12761579,false,false));
                     }
                     break;
@@ -663,10 +663,10 @@ namespace PrireVio
         {
             switch (fieldId%10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (4308230):
+                        case 4308230:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -675,7 +675,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (12686760):
+                        case 12686760:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -684,7 +684,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (8135890):
+                        case 8135890:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_ELEMENT:
@@ -701,10 +701,10 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (9229263):
+                        case 9229263:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -713,7 +713,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (15214043):
+                        case 15214043:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -722,7 +722,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (4649813):
+                        case 4649813:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -731,7 +731,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (5932803):
+                        case 5932803:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -740,7 +740,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (1411663):
+                        case 1411663:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -751,10 +751,10 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (3651804):
+                        case 3651804:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -763,7 +763,7 @@ namespace PrireVio
                                     return new IMWSDataMember();
                             }
                             break;
-                        case (3075074):
+                        case 3075074:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -774,9 +774,9 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (5):
+                case 5:
                     switch( fieldId ){
-                        case (10261315):
+                        case 10261315:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -787,9 +787,9 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (6):
+                case 6:
                     switch( fieldId ){
-                        case (7982616):
+                        case 7982616:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -800,9 +800,9 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (7):
+                case 7:
                     switch( fieldId ){
-                        case (998207):
+                        case 998207:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:
@@ -813,9 +813,9 @@ namespace PrireVio
                             break;						
                     }
                     break;					
-                case (9):
+                case 9:
                     switch( fieldId ){
-                        case (12761579):
+                        case 12761579:
                             switch (attributeName)
                             {
                                 case AttributeEnum.NET_XML_VALUE:

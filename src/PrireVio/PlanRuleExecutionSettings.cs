@@ -101,7 +101,7 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 7:
                 if (fieldId == 179197) {
-                    fieldValue = ((object)this.executionInterval);
+                    fieldValue = this.executionInterval;
                     // The return value is the specified flag, not success. The value is written
                     // out even when it returns false.
                     return this.executionIntervalFieldSpecified;
@@ -109,13 +109,13 @@ namespace PrireVio
                 return false;
                 case 8:
                 if (fieldId == 306468) {
-                    fieldValue = ((object)this.enableAlertNotification);
+                    fieldValue = this.enableAlertNotification;
                     return this.enableAlertNotificationFieldSpecified;
                 }
                 return false;
                 case 9:
                 if (fieldId == 15887579) {
-                    fieldValue = ((object)this.executionMode);
+                    fieldValue = this.executionMode;
                     return this.executionModeFieldSpecified;
                 }
                 return false;

@@ -304,7 +304,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Cdef getClassDef() {
      	        // The class id passed here identifies this message type to the messaging layer and
      	        // must stay unchanged for existing peers to recognise it.
-     	        return new XmlManagedMsg.Cdef("PlanSourceCopy", "PrireVio", ((int)(2025134681)));
+     	        return new XmlManagedMsg.Cdef("PlanSourceCopy", "PrireVio", 2025134681);
             }
             
             /// <summary>
@@ -397,14 +397,14 @@ namespace PrireVio {
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
                 switch(fieldId%10){
-                        case 0: if(fieldId == 6198430) { return new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Bool, ((6198430)), false, false);} break;
-                        case 1: if(fieldId == 12336991) { return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, ((12336991)), false, false);} if(fieldId == 8968761) { return new XmlManagedMsg.Fdef("snapCopyType", XmlManagedMsg.PrimitiveType.Enum, ((8968761)), false, true);} break;
-                        case 2: if(fieldId == 6612812) { return new XmlManagedMsg.Fdef("defaultReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, ((6612812)), false, false);} if(fieldId == 6058192) { return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, ((6058192)), false, false);} if(fieldId == 10725612) { return new XmlManagedMsg.Fdef("backupDestination", XmlManagedMsg.PrimitiveType.Class, ((10725612)), false, false);} if(fieldId == 5489692) { return new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Bool, ((5489692)), false, false);} break;
-                        case 4: if(fieldId == 107124) { return new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Bool, ((107124)), false, false);} break;
-                        case 5: if(fieldId == 8723895) { return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, ((8723895)), false, false);} break;
-                        case 7: if(fieldId == 11920887) { return new XmlManagedMsg.Fdef("isImmutableSnapCopy", XmlManagedMsg.PrimitiveType.Bool, ((11920887)), false, false);} if(fieldId == 10274217) { return new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Bool, ((10274217)), false, false);} break;
-                        case 8: if(fieldId == 5917748) { return new XmlManagedMsg.Fdef("arrayReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, ((5917748)), false, false);} break;
-                        case 9: if(fieldId == 14151759) { return new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, ((14151759)), false, true);} break;
+                        case 0: if(fieldId == 6198430) { return new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Bool, 6198430, false, false);} break;
+                        case 1: if(fieldId == 12336991) { return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, 12336991, false, false);} if(fieldId == 8968761) { return new XmlManagedMsg.Fdef("snapCopyType", XmlManagedMsg.PrimitiveType.Enum, 8968761, false, true);} break;
+                        case 2: if(fieldId == 6612812) { return new XmlManagedMsg.Fdef("defaultReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, 6612812, false, false);} if(fieldId == 6058192) { return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, 6058192, false, false);} if(fieldId == 10725612) { return new XmlManagedMsg.Fdef("backupDestination", XmlManagedMsg.PrimitiveType.Class, 10725612, false, false);} if(fieldId == 5489692) { return new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Bool, 5489692, false, false);} break;
+                        case 4: if(fieldId == 107124) { return new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Bool, 107124, false, false);} break;
+                        case 5: if(fieldId == 8723895) { return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895, false, false);} break;
+                        case 7: if(fieldId == 11920887) { return new XmlManagedMsg.Fdef("isImmutableSnapCopy", XmlManagedMsg.PrimitiveType.Bool, 11920887, false, false);} if(fieldId == 10274217) { return new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Bool, 10274217, false, false);} break;
+                        case 8: if(fieldId == 5917748) { return new XmlManagedMsg.Fdef("arrayReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, 5917748, false, false);} break;
+                        case 9: if(fieldId == 14151759) { return new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, 14151759, false, true);} break;
                 }
                 // Null signals an unknown id; callers should expect it rather than an exception.
                 return null;
@@ -417,19 +417,19 @@ namespace PrireVio {
             /// </summary>
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
                 System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                    fields.Add(new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Bool, ((6198430)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("isImmutableSnapCopy", XmlManagedMsg.PrimitiveType.Bool, ((11920887)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, ((12336991)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("defaultReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, ((6612812)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, ((6058192)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("arrayReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, ((5917748)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Bool, ((5489692)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("snapCopyType", XmlManagedMsg.PrimitiveType.Enum, ((8968761)), false, true));
-                    fields.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, ((8723895)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Bool, ((10274217)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Bool, ((107124)), false, false));
-                    fields.Add(new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, ((14151759)), false, true));
-                    fields.Add(new XmlManagedMsg.Fdef("backupDestination", XmlManagedMsg.PrimitiveType.Class, ((10725612)), false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Bool, 6198430, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isImmutableSnapCopy", XmlManagedMsg.PrimitiveType.Bool, 11920887, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, 12336991, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("defaultReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, 6612812, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, 6058192, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("arrayReplicaCopy", XmlManagedMsg.PrimitiveType.Bool, 5917748, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Bool, 5489692, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("snapCopyType", XmlManagedMsg.PrimitiveType.Enum, 8968761, false, true));
+                    fields.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Bool, 10274217, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Bool, 107124, false, false));
+                    fields.Add(new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, 14151759, false, true));
+                    fields.Add(new XmlManagedMsg.Fdef("backupDestination", XmlManagedMsg.PrimitiveType.Class, 10725612, false, false));
                     return fields;
             }
 

@@ -515,57 +515,57 @@ namespace PrireVio {
             switch (typeIndex) {
                 case 1: {
                     if (fieldId == 1468081) {
-                        return new XmlManagedMsg.Fdef(@"databaseAsOfTime", (XmlManagedMsg.PrimitiveType)(1), 1468081, false, false);
+                        return new XmlManagedMsg.Fdef(@"databaseAsOfTime", (XmlManagedMsg.PrimitiveType) 1, 1468081, false, false);
                     }
                     return null;
                 }
 
                 case 2: {
                     if (fieldId == 3230022) {
-                        return new XmlManagedMsg.Fdef(@"targetInstance", (XmlManagedMsg.PrimitiveType)(13), 3230022, false, false);
+                        return new XmlManagedMsg.Fdef(@"targetInstance", (XmlManagedMsg.PrimitiveType) 13, 3230022, false, false);
                     }
                     if (fieldId == 1495662) {
-                        return new XmlManagedMsg.Fdef(@"commcell", (XmlManagedMsg.PrimitiveType)(13), 1495662, false, false);
+                        return new XmlManagedMsg.Fdef(@"commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662, false, false);
                     }
                     return null;
                 }
 
                 case 4: {
                     if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef(@"status", (XmlManagedMsg.PrimitiveType)(8), 13488114, false, false);
+                        return new XmlManagedMsg.Fdef(@"status", (XmlManagedMsg.PrimitiveType) 8, 13488114, false, false);
                     }
                     return null;
                 }
 
                 case 6: {
                     if (fieldId == 6457286) {
-                        return new XmlManagedMsg.Fdef(@"sourceClient", (XmlManagedMsg.PrimitiveType)(13), 6457286, false, false);
+                        return new XmlManagedMsg.Fdef(@"sourceClient", (XmlManagedMsg.PrimitiveType) 13, 6457286, false, false);
                     }
                     if (fieldId == 8957516) {
-                        return new XmlManagedMsg.Fdef(@"creationTime", (XmlManagedMsg.PrimitiveType)(1), 8957516, false, false);
+                        return new XmlManagedMsg.Fdef(@"creationTime", (XmlManagedMsg.PrimitiveType) 1, 8957516, false, false);
                     }
                     return null;
                 }
 
                 case 7: {
                     if (fieldId == 7712347) {
-                        return new XmlManagedMsg.Fdef(@"cloneJobId", (XmlManagedMsg.PrimitiveType)(1), 7712347, false, false);
+                        return new XmlManagedMsg.Fdef(@"cloneJobId", (XmlManagedMsg.PrimitiveType) 1, 7712347, false, false);
                     }
                     if (fieldId == 2277117) {
-                        return new XmlManagedMsg.Fdef(@"expirationDate", (XmlManagedMsg.PrimitiveType)(1), 2277117, false, false);
+                        return new XmlManagedMsg.Fdef(@"expirationDate", (XmlManagedMsg.PrimitiveType) 1, 2277117, false, false);
                     }
                     return null;
                 }
 
                 case 8: {
                     if (fieldId == 9442368) {
-                        return new XmlManagedMsg.Fdef(@"mountedHost", (XmlManagedMsg.PrimitiveType)(13), 9442368, false, false);
+                        return new XmlManagedMsg.Fdef(@"mountedHost", (XmlManagedMsg.PrimitiveType) 13, 9442368, false, false);
                     }
                     if (fieldId == 13702608) {
-                        return new XmlManagedMsg.Fdef(@"sourceInstance", (XmlManagedMsg.PrimitiveType)(13), 13702608, false, false);
+                        return new XmlManagedMsg.Fdef(@"sourceInstance", (XmlManagedMsg.PrimitiveType) 13, 13702608, false, false);
                     }
                     if (fieldId == 5253118) {
-                        return new XmlManagedMsg.Fdef(@"sqlRecoveryId", (XmlManagedMsg.PrimitiveType)(1), 5253118, false, false);
+                        return new XmlManagedMsg.Fdef(@"sqlRecoveryId", (XmlManagedMsg.PrimitiveType) 1, 5253118, false, false);
                     }
                     return null;
                 }
@@ -584,17 +584,17 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"creationTime", (XmlManagedMsg.PrimitiveType)(1), 8957516, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"databaseAsOfTime", (XmlManagedMsg.PrimitiveType)(1), 1468081, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"cloneJobId", (XmlManagedMsg.PrimitiveType)(1), 7712347, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"sqlRecoveryId", (XmlManagedMsg.PrimitiveType)(1), 5253118, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"expirationDate", (XmlManagedMsg.PrimitiveType)(1), 2277117, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"status", (XmlManagedMsg.PrimitiveType)(8), 13488114, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"mountedHost", (XmlManagedMsg.PrimitiveType)(13), 9442368, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"sourceInstance", (XmlManagedMsg.PrimitiveType)(13), 13702608, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"sourceClient", (XmlManagedMsg.PrimitiveType)(13), 6457286, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"targetInstance", (XmlManagedMsg.PrimitiveType)(13), 3230022, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"commcell", (XmlManagedMsg.PrimitiveType)(13), 1495662, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"creationTime", (XmlManagedMsg.PrimitiveType) 1, 8957516, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"databaseAsOfTime", (XmlManagedMsg.PrimitiveType) 1, 1468081, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"cloneJobId", (XmlManagedMsg.PrimitiveType) 1, 7712347, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"sqlRecoveryId", (XmlManagedMsg.PrimitiveType) 1, 5253118, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"expirationDate", (XmlManagedMsg.PrimitiveType) 1, 2277117, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"status", (XmlManagedMsg.PrimitiveType) 8, 13488114, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"mountedHost", (XmlManagedMsg.PrimitiveType) 13, 9442368, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"sourceInstance", (XmlManagedMsg.PrimitiveType) 13, 13702608, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"sourceClient", (XmlManagedMsg.PrimitiveType) 13, 6457286, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"targetInstance", (XmlManagedMsg.PrimitiveType) 13, 3230022, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662, false, false));
             return allFields;
         }
 
@@ -989,7 +989,7 @@ namespace PrireVio {
                     if (fieldId == 7937624) {
                         // The true argument marks this field as a list. It must agree with the
                         // same definition in getAllFields.
-                        return new XmlManagedMsg.Fdef(@"databases", (XmlManagedMsg.PrimitiveType)(13), 7937624, true, false);
+                        return new XmlManagedMsg.Fdef(@"databases", (XmlManagedMsg.PrimitiveType) 13, 7937624, true, false);
                     }
                     return null;
                 }
@@ -1004,7 +1004,7 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"databases", (XmlManagedMsg.PrimitiveType)(13), 7937624, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"databases", (XmlManagedMsg.PrimitiveType) 13, 7937624, true, false));
             return allFields;
         }
 

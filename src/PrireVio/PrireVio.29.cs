@@ -257,7 +257,7 @@ namespace PrireVio {
                      // opType
                      if( fieldId == 12335291 )
 			         {
-				        fieldValue = (object) opType;
+				        fieldValue = opType;
 				        return opTypeFieldSpecified;
 			         }
                      break;
@@ -265,7 +265,7 @@ namespace PrireVio {
                      // commcellId
                      if( fieldId == 11270185 )
 			         {
-				        fieldValue = (object) commcellId;
+				        fieldValue = commcellId;
 				        return commcellIdFieldSpecified;
 			         }
                      break;
@@ -273,25 +273,25 @@ namespace PrireVio {
                      // copyId
                      if( fieldId == 4239216 )
 			         {
-				        fieldValue = (object) copyId;
+				        fieldValue = copyId;
 				        return copyIdFieldSpecified;
 			         }
                      // retainUntilTime
                      if( fieldId == 5499846 )
 			         {
-				        fieldValue = (object) retainUntilTime;
+				        fieldValue = retainUntilTime;
 				        return retainUntilTimeFieldSpecified;
 			         }
                      // loadArchiverJobs
                      if( fieldId == 4784236 )
 			         {
-				        fieldValue = (object) loadArchiverJobs;
+				        fieldValue = loadArchiverJobs;
 				        return loadArchiverJobsFieldSpecified;
 			         }
                      // storagePolicyId
                      if( fieldId == 10691976 )
 			         {
-				        fieldValue = (object) storagePolicyId;
+				        fieldValue = storagePolicyId;
 				        return storagePolicyIdFieldSpecified;
 			         }
                      break;
@@ -299,7 +299,7 @@ namespace PrireVio {
                      // loadDependentJobs
                      if( fieldId == 545967 )
 			         {
-				        fieldValue = (object) loadDependentJobs;
+				        fieldValue = loadDependentJobs;
 				        return loadDependentJobsFieldSpecified;
 			         }
                      break;
@@ -865,7 +865,7 @@ namespace PrireVio {
                      // type
                      if( fieldId == 3575610 )
 			         {
-				        fieldValue = (object) type;
+				        fieldValue = type;
 				        return typeFieldSpecified;
 			         }
                      break;
@@ -873,7 +873,7 @@ namespace PrireVio {
                      // application
                      if( fieldId == 10749264 )
 			         {
-				        fieldValue = (object) application;
+				        fieldValue = application;
 				        return applicationFieldSpecified;
 			         }
                      break;
@@ -881,7 +881,7 @@ namespace PrireVio {
                      // id
                      if( fieldId == 3355 )
 			         {
-				        fieldValue = (object) id;
+				        fieldValue = id;
 				        return idFieldSpecified;
 			         }
                      break;
@@ -889,7 +889,7 @@ namespace PrireVio {
                      // name
                      if( fieldId == 3373707 )
 			         {
-				        fieldValue = (object) name;
+				        fieldValue = name;
 				        return nameFieldSpecified;
 			         }
                      // plan
@@ -902,7 +902,7 @@ namespace PrireVio {
 				            fieldValue = new IdName();
 				            return false;
 				        }
-				        fieldValue = (object) plan;
+				        fieldValue = plan;
 				        return planFieldSpecified;
 			         }
                      break;

@@ -335,7 +335,7 @@ namespace PrireVio {
                     // An id is matched only under the branch for its last digit, so an unknown id,
                     // or an id filed under the wrong digit, falls through and returns false.
                     case 7733110: 
-                        fieldValue = (object)this.retentionPeriodDays;
+                        fieldValue = this.retentionPeriodDays;
                         // The return value means the field was explicitly set. An int that was
                         // never assigned still comes back as 0 in fieldValue.
                         return this.retentionPeriodDaysFieldSpecified;
@@ -344,20 +344,20 @@ namespace PrireVio {
                 case 1:
                     switch (fieldId) {
                     case 12336991: 
-                        fieldValue = (object)this.copyPrecedence;
+                        fieldValue = this.copyPrecedence;
                         return this.copyPrecedenceFieldSpecified;
                     case 11309141: 
-                        fieldValue = (object)this.storageType;
+                        fieldValue = this.storageType;
                         return this.storageTypeFieldSpecified;
                     case 1452591: 
-                        fieldValue = (object)this.enableDataAging;
+                        fieldValue = this.enableDataAging;
                         return this.enableDataAgingFieldSpecified;
                     }
                     return false;
                 case 3:
                     switch (fieldId) {
                     case 6681313: 
-                        fieldValue = (object)this.backupsToCopy;
+                        fieldValue = this.backupsToCopy;
                         return this.backupsToCopyFieldSpecified;
                     case 11180343: 
                         // A missing nested object yields a fresh empty StoragePool and false, so
@@ -374,14 +374,14 @@ namespace PrireVio {
                             return this.storagePoolFieldSpecified;
                         }
                     case 9756793:
-                        fieldValue = (object) this.useExtendedRetentionRules;
+                        fieldValue = this.useExtendedRetentionRules;
                         return this.useExtendedRetentionRulesFieldSpecified;
                     }
                     return false;
                 case 5:
                     switch (fieldId) {
                     case 8723895: 
-                        fieldValue = (object)this.isDefault;
+                        fieldValue = this.isDefault;
                         return this.isDefaultFieldSpecified;
                     }
                     return false;
@@ -403,7 +403,7 @@ namespace PrireVio {
                 case 7:
                     switch (fieldId) {
                     case 10274217: 
-                        fieldValue = (object)this.isSnapCopy;
+                        fieldValue = this.isSnapCopy;
                         return this.isSnapCopyFieldSpecified;
                     }
                     return false;

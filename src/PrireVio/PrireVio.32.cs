@@ -218,7 +218,7 @@ namespace PrireVio
                     if (fieldId == 3691071)
                     {
 
-                        Fdef retVal = new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, ((3691071)), false, false);
+                        Fdef retVal = new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, 3691071, false, false);
                         return retVal;
 
                     }
@@ -228,7 +228,7 @@ namespace PrireVio
                     if (fieldId == 9570742)
                     {
 
-                        Fdef retVal = new Fdef("teams", XmlManagedMsg.PrimitiveType.Class, ((9570742)), true, false);
+                        Fdef retVal = new Fdef("teams", XmlManagedMsg.PrimitiveType.Class, 9570742, true, false);
                         return retVal;
 
                     }
@@ -244,8 +244,8 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("teams", XmlManagedMsg.PrimitiveType.Class, ((9570742)), true, false));
-            fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, ((3691071)), false, false));
+            fields.Add(new Fdef("teams", XmlManagedMsg.PrimitiveType.Class, 9570742, true, false));
+            fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, 3691071, false, false));
             return fields;
         }
         
@@ -550,7 +550,7 @@ fieldValue = name;
                     if (fieldId == 2810040)
                     {
 
-                        Fdef retVal = new Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, ((2810040)), false, false);
+                        Fdef retVal = new Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, 2810040, false, false);
                         return retVal;
 
                     }
@@ -560,14 +560,14 @@ fieldValue = name;
                     if (fieldId == 2199177)
                     {
 
-                        Fdef retVal = new Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((2199177)), false, false);
+                        Fdef retVal = new Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
                         return retVal;
 
                     }
                     if (fieldId == 3373707)
                     {
 
-                        Fdef retVal = new Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                        Fdef retVal = new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         return retVal;
 
                     }
@@ -583,9 +583,9 @@ fieldValue = name;
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, ((2810040)), false, false));
-            fields.Add(new Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((2199177)), false, false));
-            fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
+            fields.Add(new Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, 2810040, false, false));
+            fields.Add(new Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
+            fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             return fields;
         }
         
@@ -873,7 +873,7 @@ fieldValue = name;
                     if (fieldId == 3691071)
                     {
 
-                        Fdef retVal = new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, ((3691071)), false, false);
+                        Fdef retVal = new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, 3691071, false, false);
                         return retVal;
 
                     }
@@ -883,7 +883,7 @@ fieldValue = name;
                     if (fieldId == 10915336)
                     {
 
-                        Fdef retVal = new Fdef("users", XmlManagedMsg.PrimitiveType.Class, ((10915336)), true, false);
+                        Fdef retVal = new Fdef("users", XmlManagedMsg.PrimitiveType.Class, 10915336, true, false);
                         return retVal;
 
                     }
@@ -898,8 +898,8 @@ fieldValue = name;
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, ((3691071)), false, false));
-            fields.Add(new Fdef("users", XmlManagedMsg.PrimitiveType.Class, ((10915336)), true, false));
+            fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Class, 3691071, false, false));
+            fields.Add(new Fdef("users", XmlManagedMsg.PrimitiveType.Class, 10915336, true, false));
             return fields;
         }
         
@@ -1148,7 +1148,7 @@ fieldValue = name;
                     if (fieldId == 10577856)
                     {
 
-                        Fdef retVal = new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, ((10577856)), false, false);
+                        Fdef retVal = new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false);
                         return retVal;
 
                     }
@@ -1158,7 +1158,7 @@ fieldValue = name;
                     if (fieldId == 13043669)
                     {
 
-                        Fdef retVal = new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, ((13043669)), false, false);
+                        Fdef retVal = new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false);
                         return retVal;
 
                     }
@@ -1174,8 +1174,8 @@ fieldValue = name;
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, ((10577856)), false, false));
-            fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, ((13043669)), false, false));
+            fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false));
+            fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false));
             return fields;
         }
 

@@ -152,7 +152,7 @@ namespace PrireVio {
         /// match this type.
         /// </summary>
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RunbookRecoveryActionRequest", "PrireVio", (int)2013272688);
+            return new XmlManagedMsg.Cdef("RunbookRecoveryActionRequest", "PrireVio", 2013272688);
         }
         
         /// <summary>
@@ -291,22 +291,22 @@ namespace PrireVio {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                 case "threatScan" : {
-                    return (int)4172727;
+                    return 4172727;
                 }
                 case "resources" : {
-                    return (int)13418021;
+                    return 13418021;
                 }
                 case "recoveryOptions" : {
-                    return (int)15916361;
+                    return 15916361;
                 }
                 case "recoveryPoint" : {
-                    return (int)11950843;
+                    return 11950843;
                 }
                 case "runbook" : {
-                    return (int)6928372;
+                    return 6928372;
                 }
                 default : {
-                    return (int)0;
+                    return 0;
                 }
             }
             
@@ -535,7 +535,7 @@ namespace PrireVio {
         
         public System.Boolean networkGatewayFieldSpecified = false;
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VMTopologyDetails", "PrireVio", (int)2026833180);
+            return new XmlManagedMsg.Cdef("VMTopologyDetails", "PrireVio", 2026833180);
         }
         
         /// <summary>
@@ -621,13 +621,13 @@ namespace PrireVio {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                 case "serverGroups" : {
-                    return (int)4667127;
+                    return 4667127;
                 }
                 case "networkGateway" : {
-                    return (int)3036214;
+                    return 3036214;
                 }
                 default : {
-                    return (int)0;
+                    return 0;
                 }
             }
             
@@ -836,7 +836,7 @@ namespace PrireVio {
         
         public System.Boolean enabledFieldSpecified = false;
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VolumeConfiguration", "PrireVio", (int)2022793180);
+            return new XmlManagedMsg.Cdef("VolumeConfiguration", "PrireVio", 2022793180);
         }
         
         /// <summary>
@@ -937,19 +937,19 @@ namespace PrireVio {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                 case "totalSize" : {
-                    return (int)9891173;
+                    return 9891173;
                 }
                 case "disks" : {
-                    return (int)11708022;
+                    return 11708022;
                 }
                 case "name" : {
-                    return (int)3373707;
+                    return 3373707;
                 }
                 case "enabled" : {
-                    return (int)1018689;
+                    return 1018689;
                 }
                 default : {
-                    return (int)0;
+                    return 0;
                 }
             }
             

@@ -179,7 +179,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
-                        case (3355):
+                        case 3355:
                             fieldValue = this.id;
                             return idFieldSpecified;
                         default:
@@ -187,7 +187,7 @@ namespace PrireVio {
                     }
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             fieldValue = this.description;
                             return descriptionFieldSpecified;
                         default:
@@ -195,13 +195,13 @@ namespace PrireVio {
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             fieldValue = this.name;
                             return nameFieldSpecified;
-                        case (10466967):
+                        case 10466967:
                             fieldValue = this.thumbprint;
                             return thumbprintFieldSpecified;
-                        case (10959997):
+                        case 10959997:
                             // A null company is reported as unset and handed out as a fresh
                             // IdName, so callers never receive null here. That instance is not
                             // stored back on this object.
@@ -216,7 +216,7 @@ namespace PrireVio {
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             fieldValue = this.url;
                             return urlFieldSpecified;
                         default:
@@ -236,34 +236,34 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
-                        case (3355):
+                        case 3355:
                             this.id = ((int)(fieldValue));
                             break;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             this.description = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             this.name = ((string)(fieldValue));
                             break;
-                        case (10466967):
+                        case 10466967:
                             this.thumbprint = ((string)(fieldValue));
                             break;
-                        case (10959997):
+                        case 10959997:
                             this.company = ((IdName)(fieldValue));
                             break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             this.url = ((string)(fieldValue));
                             break;
                     }
@@ -336,25 +336,25 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
-                        case (3355):
+                        case 3355:
                             return new Fdef("id", XmlManagedMsg.PrimitiveType.PInt, 3355, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             return new Fdef("description", XmlManagedMsg.PrimitiveType.PString, 3507196, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             return new Fdef("name", XmlManagedMsg.PrimitiveType.PString, 3373707, false, false);
-                        case (10466967):
+                        case 10466967:
                             return new Fdef("thumbprint", XmlManagedMsg.PrimitiveType.PString, 10466967, false, false);
-                        case (10959997):
+                        case 10959997:
                             // company is the only nested object in this class, so it is declared
                             // as PClass and not as a primitive.
                             return new Fdef("company", XmlManagedMsg.PrimitiveType.PClass, 10959997, false, false);
@@ -363,7 +363,7 @@ namespace PrireVio {
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             return new Fdef("url", XmlManagedMsg.PrimitiveType.PString, 116079, false, false);
                         default:
                             return null;
@@ -397,7 +397,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
-                        case (3355):
+                        case 3355:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x2 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -412,7 +412,7 @@ namespace PrireVio {
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x5 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -427,7 +427,7 @@ namespace PrireVio {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x8 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -438,7 +438,7 @@ namespace PrireVio {
                                 default:
                                     return null;
                             }
-                        case (10466967):
+                        case 10466967:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x11 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -449,7 +449,7 @@ namespace PrireVio {
                                 default:
                                     return null;
                             }
-                        case (10959997):
+                        case 10959997:
                             switch (attributeName) {
                                 // company is serialized as an unqualified child element and not as
                                 // an XML attribute, so it answers XmlElement and not XmlAttribute.
@@ -467,7 +467,7 @@ namespace PrireVio {
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x17 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -616,7 +616,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             fieldValue = this.description;
                             return descriptionFieldSpecified;
                         default:
@@ -624,10 +624,10 @@ namespace PrireVio {
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             fieldValue = this.name;
                             return nameFieldSpecified;
-                        case (10466967):
+                        case 10466967:
                             fieldValue = this.thumbprint;
                             return thumbprintFieldSpecified;
                         default:
@@ -635,7 +635,7 @@ namespace PrireVio {
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             fieldValue = this.url;
                             return urlFieldSpecified;
                         default:
@@ -650,24 +650,24 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             this.description = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             this.name = ((string)(fieldValue));
                             break;
-                        case (10466967):
+                        case 10466967:
                             this.thumbprint = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             this.url = ((string)(fieldValue));
                             break;
                     }
@@ -718,23 +718,23 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             return new Fdef("description", XmlManagedMsg.PrimitiveType.PString, 3507196, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             return new Fdef("name", XmlManagedMsg.PrimitiveType.PString, 3373707, false, false);
-                        case (10466967):
+                        case 10466967:
                             return new Fdef("thumbprint", XmlManagedMsg.PrimitiveType.PString, 10466967, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             return new Fdef("url", XmlManagedMsg.PrimitiveType.PString, 116079, false, false);
                         default:
                             return null;
@@ -757,7 +757,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x2 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -772,7 +772,7 @@ namespace PrireVio {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x5 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -783,7 +783,7 @@ namespace PrireVio {
                                 default:
                                     return null;
                             }
-                        case (10466967):
+                        case 10466967:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x8 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -798,7 +798,7 @@ namespace PrireVio {
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x11 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -939,7 +939,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             fieldValue = this.description;
                             return descriptionFieldSpecified;
                         default:
@@ -947,10 +947,10 @@ namespace PrireVio {
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             fieldValue = this.name;
                             return nameFieldSpecified;
-                        case (10466967):
+                        case 10466967:
                             fieldValue = this.thumbprint;
                             return thumbprintFieldSpecified;
                         default:
@@ -958,7 +958,7 @@ namespace PrireVio {
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             fieldValue = this.url;
                             return urlFieldSpecified;
                         default:
@@ -973,24 +973,24 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             this.description = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             this.name = ((string)(fieldValue));
                             break;
-                        case (10466967):
+                        case 10466967:
                             this.thumbprint = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             this.url = ((string)(fieldValue));
                             break;
                     }
@@ -1041,23 +1041,23 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             return new Fdef("description", XmlManagedMsg.PrimitiveType.PString, 3507196, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             return new Fdef("name", XmlManagedMsg.PrimitiveType.PString, 3373707, false, false);
-                        case (10466967):
+                        case 10466967:
                             return new Fdef("thumbprint", XmlManagedMsg.PrimitiveType.PString, 10466967, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             return new Fdef("url", XmlManagedMsg.PrimitiveType.PString, 116079, false, false);
                         default:
                             return null;
@@ -1080,7 +1080,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case (3507196):
+                        case 3507196:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x2 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1095,7 +1095,7 @@ namespace PrireVio {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x5 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1106,7 +1106,7 @@ namespace PrireVio {
                                 default:
                                     return null;
                             }
-                        case (10466967):
+                        case 10466967:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x8 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1121,7 +1121,7 @@ namespace PrireVio {
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (116079):
+                        case 116079:
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute x11 = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1195,7 +1195,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
-                        case (3237363):
+                        case 3237363:
                             // A null list is reported as unset and handed out as a new empty list,
                             // so callers always receive a non-null list. That empty list is not
                             // stored back, and the specified flag is left unchanged.
@@ -1221,7 +1221,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
-                        case (3237363):
+                        case 3237363:
                             this.externalEndpoints = ((System.Collections.Generic.List<ExternalEndpointInfo>)(fieldValue));
                             break;
                     }
@@ -1239,7 +1239,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
-                        case (3237363):
+                        case 3237363:
                             return new ExternalEndpointInfo();
                         default:
                             return null;
@@ -1262,7 +1262,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
-                        case (3237363):
+                        case 3237363:
                             // Unlike every other field here, the fourth Fdef argument is true for
                             // externalEndpoints, which is the only list-valued field.
                             return new Fdef("externalEndpoints", PrimitiveType.PClass, 3237363, true, false);
@@ -1284,7 +1284,7 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
-                        case (3237363):
+                        case 3237363:
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement:
                                     System.Xml.Serialization.XmlElementAttribute x2 = new System.Xml.Serialization.XmlElementAttribute("externalEndpoints");

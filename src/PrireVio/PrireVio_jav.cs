@@ -114,7 +114,7 @@ namespace PrireVio {
             switch(fieldId % 10){
                 case 1:
                     if (fieldId == 143171) {
-                        return new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType)(8), 143171, false, false);
+                        return new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType) 8, 143171, false, false);
                     }
                     return null;
                 default:
@@ -124,7 +124,7 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> al = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType)(8), 143171, false, false));
+            al.Add(new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType) 8, 143171, false, false));
             return al;
         }
         
@@ -258,7 +258,7 @@ namespace PrireVio {
             switch(fieldId % 10){
                 case 1:
                     if (fieldId == 143171) {
-                        return new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType)(8), 143171, false, false);
+                        return new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType) 8, 143171, false, false);
                     }
                     return null;
                 default:
@@ -268,7 +268,7 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> al = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType)(8), 143171, false, false));
+            al.Add(new XmlManagedMsg.Fdef("server", (XmlManagedMsg.PrimitiveType) 8, 143171, false, false));
             return al;
         }
         
@@ -538,20 +538,20 @@ namespace PrireVio {
             switch(fieldId % 10){
                 case 0:
                     if (fieldId == 5559150) {
-                        return new XmlManagedMsg.Fdef("cloudConnectionId", (XmlManagedMsg.PrimitiveType)(1), 5559150, false, false);
+                        return new XmlManagedMsg.Fdef("cloudConnectionId", (XmlManagedMsg.PrimitiveType) 1, 5559150, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 13338846) {
-                        return new XmlManagedMsg.Fdef("assetSolrFilterQuery", (XmlManagedMsg.PrimitiveType)(8), 13338846, false, false);
+                        return new XmlManagedMsg.Fdef("assetSolrFilterQuery", (XmlManagedMsg.PrimitiveType) 8, 13338846, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 1078147) {
-                        return new XmlManagedMsg.Fdef("assets", (XmlManagedMsg.PrimitiveType)(13), 1078147, true, false);
+                        return new XmlManagedMsg.Fdef("assets", (XmlManagedMsg.PrimitiveType) 13, 1078147, true, false);
                     }
                     if (fieldId == 2360817) {
-                        return new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType)(17), 2360817, false, true);
+                        return new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType) 17, 2360817, false, true);
                     }
                     return null;
                 default:
@@ -565,10 +565,10 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> al = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("assetSolrFilterQuery", (XmlManagedMsg.PrimitiveType)(8), 13338846, false, false));
-            al.Add(new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType)(17), 2360817, false, true));
-            al.Add(new XmlManagedMsg.Fdef("cloudConnectionId", (XmlManagedMsg.PrimitiveType)(1), 5559150, false, false));
-            al.Add(new XmlManagedMsg.Fdef("assets", (XmlManagedMsg.PrimitiveType)(13), 1078147, true, false));
+            al.Add(new XmlManagedMsg.Fdef("assetSolrFilterQuery", (XmlManagedMsg.PrimitiveType) 8, 13338846, false, false));
+            al.Add(new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType) 17, 2360817, false, true));
+            al.Add(new XmlManagedMsg.Fdef("cloudConnectionId", (XmlManagedMsg.PrimitiveType) 1, 5559150, false, false));
+            al.Add(new XmlManagedMsg.Fdef("assets", (XmlManagedMsg.PrimitiveType) 13, 1078147, true, false));
             return al;
         }
         
@@ -941,27 +941,27 @@ namespace PrireVio {
             switch(fieldId % 10){
                 case 0:
                     if (fieldId == 14199430) {
-                        return new XmlManagedMsg.Fdef("annualGrowthRate", (XmlManagedMsg.PrimitiveType)(1), 14199430, false, false);
+                        return new XmlManagedMsg.Fdef("annualGrowthRate", (XmlManagedMsg.PrimitiveType) 1, 14199430, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 14353685) {
-                        return new XmlManagedMsg.Fdef("retentions", (XmlManagedMsg.PrimitiveType)(13), 14353685, true, false);
+                        return new XmlManagedMsg.Fdef("retentions", (XmlManagedMsg.PrimitiveType) 13, 14353685, true, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 12758826) {
-                        return new XmlManagedMsg.Fdef("discoveredSizes", (XmlManagedMsg.PrimitiveType)(13), 12758826, true, false);
+                        return new XmlManagedMsg.Fdef("discoveredSizes", (XmlManagedMsg.PrimitiveType) 13, 12758826, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2360817) {
-                        return new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType)(17), 2360817, false, true);
+                        return new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType) 17, 2360817, false, true);
                     }
                     return null;
                 case 8:
                     if (fieldId == 6310378) {
-                        return new XmlManagedMsg.Fdef("dailyChangeRates", (XmlManagedMsg.PrimitiveType)(13), 6310378, true, false);
+                        return new XmlManagedMsg.Fdef("dailyChangeRates", (XmlManagedMsg.PrimitiveType) 13, 6310378, true, false);
                     }
                     return null;
                 default:
@@ -975,11 +975,11 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> al = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType)(17), 2360817, false, true));
-            al.Add(new XmlManagedMsg.Fdef("annualGrowthRate", (XmlManagedMsg.PrimitiveType)(1), 14199430, false, false));
-            al.Add(new XmlManagedMsg.Fdef("discoveredSizes", (XmlManagedMsg.PrimitiveType)(13), 12758826, true, false));
-            al.Add(new XmlManagedMsg.Fdef("dailyChangeRates", (XmlManagedMsg.PrimitiveType)(13), 6310378, true, false));
-            al.Add(new XmlManagedMsg.Fdef("retentions", (XmlManagedMsg.PrimitiveType)(13), 14353685, true, false));
+            al.Add(new XmlManagedMsg.Fdef("provider", (XmlManagedMsg.PrimitiveType) 17, 2360817, false, true));
+            al.Add(new XmlManagedMsg.Fdef("annualGrowthRate", (XmlManagedMsg.PrimitiveType) 1, 14199430, false, false));
+            al.Add(new XmlManagedMsg.Fdef("discoveredSizes", (XmlManagedMsg.PrimitiveType) 13, 12758826, true, false));
+            al.Add(new XmlManagedMsg.Fdef("dailyChangeRates", (XmlManagedMsg.PrimitiveType) 13, 6310378, true, false));
+            al.Add(new XmlManagedMsg.Fdef("retentions", (XmlManagedMsg.PrimitiveType) 13, 14353685, true, false));
             return al;
         }
         

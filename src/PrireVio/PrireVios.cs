@@ -145,7 +145,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
     // 5352780 % 10 = 0 and 3552281 % 10 = 1. A new id must go under the case for its own last
     // digit, or it will never match.
     switch (fieldId % 10) {
-        case (0) : {
+        case 0 : {
             if ((fieldId==5352780)) {
                 // An unset bool comes back as false with a false result.
                 fieldValue = disableInboundTraffic;
@@ -153,7 +153,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             }
             break;
         }
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 // A null list is reported as a new empty list and "not set", even if null was
                 // assigned explicitly. This gives callers a non-null value to enumerate.
@@ -166,7 +166,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==6789134)) {
                 if (zoneMappingInfoList == null) {
                     fieldValue = new List<CommonCloudConfigZoneMappingInfo>();
@@ -178,7 +178,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             break;
 
         }
-        case (9) : {
+        case 9 : {
             if ((fieldId==7342309)) {
                 fieldValue = disableOutboundTraffic;
                 return disableOutboundTrafficFieldSpecified;
@@ -200,7 +200,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 public override void setFieldValue(int fieldId, object fieldValue)
 {
     switch (fieldId % 10) {
-        case (0) : {
+        case 0 : {
             if ((fieldId==5352780)) {
                 // Unboxing null or a non-bool value throws here. The caller must pass a boxed
                 // bool.
@@ -208,7 +208,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
             }
             break;
         }
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 // A cast reference must be exactly this list type or null. Any other type throws
                 // InvalidCastException, and null is stored and marks the field as set.
@@ -216,13 +216,13 @@ public override void setFieldValue(int fieldId, object fieldValue)
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==6789134)) {
                 zoneMappingInfoList = ((List<CommonCloudConfigZoneMappingInfo>) (fieldValue));
             }
             break;
         }
-        case (9) : {
+        case 9 : {
             if ((fieldId==7342309)) {
                 disableOutboundTraffic = ((bool) (fieldValue));
             }
@@ -240,13 +240,13 @@ public override void setFieldValue(int fieldId, object fieldValue)
 public override object getElementInstance(int fieldId)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 return new NameValue();
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==6789134)) {
                 return new CommonCloudConfigZoneMappingInfo();
             }
@@ -288,25 +288,25 @@ public override int getNameToFieldId(string fieldName)
 public override Fdef getFieldDef(int fieldId)
 {
     switch (fieldId % 10) {
-        case (0) : {
+        case 0 : {
             if ((fieldId==5352780)) {
                 return new Fdef("disableInboundTraffic", PrimitiveType.PTBoolean, 5352780, false, false);
             }
             break;
         }
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 return new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false);
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==6789134)) {
                 return new Fdef("zoneMappingInfoList", PrimitiveType.PTClass, 6789134, true, false);
             }
             break;
         }
-        case (9) : {
+        case 9 : {
             if ((fieldId==7342309)) {
                 return new Fdef("disableOutboundTraffic", PrimitiveType.PTBoolean, 7342309, false, false);
             }
@@ -338,7 +338,7 @@ public override List<Fdef> getAllFields()
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 {
     switch (fieldId % 10) {
-        case (0) : {
+        case 0 : {
             if ((fieldId==5352780)) {
                 switch (attributeName) {
                     
@@ -356,7 +356,7 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             }
             break;
         }
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 switch (attributeName) {
                     
@@ -378,7 +378,7 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==6789134)) {
                 switch (attributeName) {
                     
@@ -400,7 +400,7 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             }
             break;
         }
-        case (9) : {
+        case 9 : {
             if ((fieldId==7342309)) {
                 switch (attributeName) {
                     
@@ -510,7 +510,7 @@ public override XmlManagedMsg.Cdef getClassDef()
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 if (tags == null) {
                     fieldValue = new List<NamespaceKeyValue>();
@@ -531,7 +531,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 public override void setFieldValue(int fieldId, object fieldValue)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 // Any type other than this list type, or null, throws InvalidCastException. Null
                 // is stored and marks the field as set.
@@ -550,7 +550,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 public override object getElementInstance(int fieldId)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 return new NamespaceKeyValue();
             }
@@ -575,7 +575,7 @@ public override int getNameToFieldId(string fieldName)
 public override Fdef getFieldDef(int fieldId)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 return new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false);
             }
@@ -596,7 +596,7 @@ public override List<Fdef> getAllFields()
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 {
     switch (fieldId % 10) {
-        case (1) : {
+        case 1 : {
             if ((fieldId==3552281)) {
                 switch (attributeName) {
                     
@@ -719,7 +719,7 @@ public override XmlManagedMsg.Cdef getClassDef()
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 {
     switch (fieldId % 10) {
-        case (3) : {
+        case 3 : {
             if ((fieldId==11180343)) {
                 // A null reference is reported as a fresh, empty IdName and "not set", so callers
                 // never receive null.
@@ -732,7 +732,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==4728564)) {
                 if (region == null) {
                     fieldValue = new IdName();
@@ -753,7 +753,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 public override void setFieldValue(int fieldId, object fieldValue)
 {
     switch (fieldId % 10) {
-        case (3) : {
+        case 3 : {
             if ((fieldId==11180343)) {
                 // A value that is not an IdName throws InvalidCastException. Null is accepted and
                 // marks the field as set.
@@ -761,7 +761,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==4728564)) {
                 region = ((IdName) (fieldValue));
             }
@@ -803,13 +803,13 @@ public override int getNameToFieldId(string fieldName)
 public override Fdef getFieldDef(int fieldId)
 {
     switch (fieldId % 10) {
-        case (3) : {
+        case 3 : {
             if ((fieldId==11180343)) {
                 return new Fdef("storagePool", PrimitiveType.PTClass, 11180343, false, false);
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==4728564)) {
                 return new Fdef("region", PrimitiveType.PTClass, 4728564, false, false);
             }
@@ -831,7 +831,7 @@ public override List<Fdef> getAllFields()
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 {
     switch (fieldId % 10) {
-        case (3) : {
+        case 3 : {
             if ((fieldId==11180343)) {
                 switch (attributeName) {
                     
@@ -851,7 +851,7 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             }
             break;
         }
-        case (4) : {
+        case 4 : {
             if ((fieldId==4728564)) {
                 switch (attributeName) {
                     

@@ -269,7 +269,7 @@ namespace PrireVio
                {
                   // Enums and bools are boxed, so the caller receives a copy. Changing it does not
                   // change this object.
-                  fieldValue = (object)type;
+                  fieldValue = type;
                   return typeFieldSpecified;
                }
             }
@@ -278,7 +278,7 @@ namespace PrireVio
             {
                if (fieldId == 8891231)
                {
-                  fieldValue = (object)enableDocumentChaining;
+                  fieldValue = enableDocumentChaining;
                   return enableDocumentChainingFieldSpecified;
                }
             }
@@ -296,7 +296,7 @@ namespace PrireVio
             {
                if (fieldId == 15014423)
                {
-                  fieldValue = (object)deleteFromBackup;
+                  fieldValue = deleteFromBackup;
                   return deleteFromBackupFieldSpecified;
                }
             }
@@ -305,7 +305,7 @@ namespace PrireVio
             {
                if (fieldId == 14304196)
                {
-                  fieldValue = (object)enableRedaction;
+                  fieldValue = enableRedaction;
                   return enableRedactionFieldSpecified;
                }
             }

@@ -139,7 +139,7 @@ namespace PrireVio
                if (fieldId == 13488114)
                {
                   // The boxed enum is a copy; changing it does not change status.
-                  fieldValue = (object)status;
+                  fieldValue = status;
                   return statusFieldSpecified;
                }
             }
@@ -148,7 +148,7 @@ namespace PrireVio
             {
                if (fieldId == 3355)
                {
-                  fieldValue = (object)id;
+                  fieldValue = id;
                   return idFieldSpecified;
                }
             }

@@ -541,54 +541,54 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((3575610)), false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 3575610, false, true);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if ((fieldId == 11169511)) {
-                        return new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.TYPE_LONG, ((11169511)), false, false);
+                        return new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.TYPE_LONG, 11169511, false, false);
                     }
                     else {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 6068402)) {
-                        return new XmlManagedMsg.Fdef("requestor", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((6068402)), false, false);
+                        return new XmlManagedMsg.Fdef("requestor", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6068402, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 10749264)) {
-                        return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((10749264)), false, true);
+                        return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 10749264, false, true);
                     }
                     if ((fieldId == 488014)) {
-                        return new XmlManagedMsg.Fdef("approvers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((488014)), true, false);
+                        return new XmlManagedMsg.Fdef("approvers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 488014, true, false);
                     }
                     if ((fieldId == 6501134)) {
-                        return new XmlManagedMsg.Fdef("reviewers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((6501134)), true, false);
+                        return new XmlManagedMsg.Fdef("reviewers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 6501134, true, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((13488114)), false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13488114, false, true);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TYPE_INT32, 3355, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3373707, false, false);
                     }
                     if ((fieldId == 13471027)) {
-                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((13471027)), true, false);
+                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 13471027, true, false);
                     }
                     else {
                         return null;
@@ -598,7 +598,7 @@ namespace PrireVio {
                         // owner is a single IdName, yet its type is declared as TYPE_LIST_OBJECT
                         // with the list flag false. That combination is what separates it from the
                         // true lists.
-                        return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((5501619)), false, false);
+                        return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 5501619, false, false);
                     }
                     else {
                         return null;
@@ -612,17 +612,17 @@ namespace PrireVio {
             // This list holds the same eleven definitions that getFieldDef returns, in a different
             // order. When a field is added, it must be added both here and there.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            values.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((10749264)), false, true));
-            values.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3373707)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((3355)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((3575610)), false, true));
-            values.Add(new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.TYPE_LONG, ((11169511)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("requestor", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((6068402)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((13488114)), false, true));
-            values.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((5501619)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("approvers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((488014)), true, false));
-            values.Add(new XmlManagedMsg.Fdef("reviewers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((6501134)), true, false));
-            values.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((13471027)), true, false));
+            values.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 10749264, false, true));
+            values.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3373707, false, false));
+            values.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TYPE_INT32, 3355, false, false));
+            values.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 3575610, false, true));
+            values.Add(new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.TYPE_LONG, 11169511, false, false));
+            values.Add(new XmlManagedMsg.Fdef("requestor", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6068402, false, false));
+            values.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13488114, false, true));
+            values.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 5501619, false, false));
+            values.Add(new XmlManagedMsg.Fdef("approvers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 488014, true, false));
+            values.Add(new XmlManagedMsg.Fdef("reviewers", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 6501134, true, false));
+            values.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 13471027, true, false));
             return values;
         }
         

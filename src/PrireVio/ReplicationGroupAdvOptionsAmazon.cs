@@ -173,22 +173,22 @@ namespace PrireVio {
             // current value boxed, together with its Specified flag. An unknown id leaves
             // fieldValue as it was and returns false.
             switch (fieldId) {
-            case (16485839) : 
+            case 16485839 : 
                     fieldValue = validateDestinationVM;
                     return validateDestinationVMFieldSpecified;
-            case (10318276) : 
+            case 10318276 : 
                     fieldValue = continueOnFailure;
                     return continueOnFailureFieldSpecified;
-            case (14018668) : 
+            case 14018668 : 
                     fieldValue = this.transportMode;
                     return transportModeFieldSpecified;
-            case (16232298) : 
+            case 16232298 : 
                     fieldValue = deployVmWhenFailover;
                     return deployVmWhenFailoverFieldSpecified;
-            case (1031089) : 
+            case 1031089 : 
                     fieldValue = failoverDelay;
                     return failoverDelayFieldSpecified;
-            case (6373310) : 
+            case 6373310 : 
                     fieldValue = unconditionalOverwrite;
                     return unconditionalOverwriteFieldSpecified;
             }
@@ -201,25 +201,25 @@ namespace PrireVio {
             // example, a boxed long passed for failoverDelay throws InvalidCastException instead
             // of being converted to int. An unknown id is ignored.
             switch (fieldId) {
-            case (16485839) : 
+            case 16485839 : 
                     this.validateDestinationVM = (bool)fieldValue;
                     break;
-            case (10318276) : 
+            case 10318276 : 
                     this.continueOnFailure = (bool)fieldValue;
                     break;
-            case (14018668) : 
+            case 14018668 : 
                     // The cast from an object to the enum succeeds only for a boxed transportMode
                     // or a boxed value of its underlying integer type. A string name of the enum
                     // value throws.
                     this.transportMode = (PrireVio.transportMode)fieldValue;
                     break;
-            case (16232298) : 
+            case 16232298 : 
                     this.deployVmWhenFailover = (bool)fieldValue;
                     break;
-            case (1031089) : 
+            case 1031089 : 
                     this.failoverDelay = (int)fieldValue;
                     break;
-            case (6373310) : 
+            case 6373310 : 
                     this.unconditionalOverwrite = (bool)fieldValue;
                     break;
             }
@@ -256,19 +256,19 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId) {
-            case (16485839) : 
+            case 16485839 : 
                 return new XmlManagedMsg.Fdef("validateDestinationVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 16485839, false,false );
-            case (10318276) : 
+            case 10318276 : 
                 return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.BOOLEAN, 10318276, false,false );
-            case (14018668) : 
+            case 14018668 : 
                 // Only transportMode is typed PREFSTRING, and it is the only field whose last Fdef
                 // argument is true. Keep getFieldDef and getAllFields in agreement on both.
                 return new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.PREFSTRING, 14018668, false,true );
-            case (16232298) : 
+            case 16232298 : 
                 return new XmlManagedMsg.Fdef("deployVmWhenFailover", XmlManagedMsg.PrimitiveType.BOOLEAN, 16232298, false,false );
-            case (1031089) : 
+            case 1031089 : 
                 return new XmlManagedMsg.Fdef("failoverDelay", XmlManagedMsg.PrimitiveType.INTEGER, 1031089, false,false );
-            case (6373310) : 
+            case 6373310 : 
                 return new XmlManagedMsg.Fdef("unconditionalOverwrite", XmlManagedMsg.PrimitiveType.BOOLEAN, 6373310, false,false );
             }
             return null;
@@ -293,7 +293,7 @@ namespace PrireVio {
             // Every field in this class is serialized as an XML attribute, so only XMLATTRIBUTE
             // and IMWSDATAMEMBER return an attribute. Any other request returns null.
             switch (fieldId) {
-            case (16485839) : 
+            case 16485839 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -301,7 +301,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (10318276) : 
+            case 10318276 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -309,7 +309,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (14018668) : 
+            case 14018668 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -317,7 +317,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (16232298) : 
+            case 16232298 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -325,7 +325,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (1031089) : 
+            case 1031089 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -333,7 +333,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
-            case (6373310) : 
+            case 6373310 : 
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();

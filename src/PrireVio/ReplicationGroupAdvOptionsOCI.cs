@@ -134,22 +134,22 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             tmp = fieldId;
             if ((6373310==tmp)) {
                 fieldValue = this.unconditionalOverwrite;
                 return this.unconditionalOverwriteFieldSpecified;
             }
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((10615285==tmp)) {
                 fieldValue = this.delayBetweenPriorityMachines;
@@ -170,18 +170,18 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((10318276==tmp)) {
                 fieldValue = this.continueOnFailure;
                 return this.continueOnFailureFieldSpecified;
             }
             break;
-            case (int) 7:
+            case 7:
             break;
-            case (int) 8:
+            case 8:
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -196,21 +196,21 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             tmp = fieldId;
             if ((6373310==tmp)) {
                 this.unconditionalOverwrite = ((bool)(fieldValue));
             }
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((10615285==tmp)) {
                 this.delayBetweenPriorityMachines = ((int)(fieldValue));
@@ -221,17 +221,17 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((10318276==tmp)) {
                 this.continueOnFailure = ((bool)(fieldValue));
             }
             break;
-            case (int) 7:
+            case 7:
             break;
-            case (int) 8:
+            case 8:
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -243,25 +243,25 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             break;
-            case (int) 1:
+            case 1:
             break;
-            case (int) 2:
+            case 2:
             break;
-            case (int) 3:
+            case 3:
             break;
-            case (int) 4:
+            case 4:
             break;
-            case (int) 5:
+            case 5:
             break;
-            case (int) 6:
+            case 6:
             break;
-            case (int) 7:
+            case 7:
             break;
-            case (int) 8:
+            case 8:
             break;
-            case (int) 9:
+            case 9:
             break;
             default:
             break;
@@ -296,21 +296,21 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             tmp = fieldId;
             if ((6373310==tmp)) {
                 return new XmlManagedMsg.Fdef("unconditionalOverwrite", XmlManagedMsg.PrimitiveType.MSGBOOL, 6373310, false, false);
             }
             break;
-            case (int) 1:
+            case 1:
                 break;
-            case (int) 2:
+            case 2:
                 break;
-            case (int) 3:
+            case 3:
                 break;
-            case (int) 4:
+            case 4:
                 break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((10615285==tmp)) {
                 return new XmlManagedMsg.Fdef("delayBetweenPriorityMachines", XmlManagedMsg.PrimitiveType.MSGINT, 10615285, false, false);
@@ -321,17 +321,17 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((10318276==tmp)) {
                 return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.MSGBOOL, 10318276, false, false);
             }
             break;
-            case (int) 7:
+            case 7:
                 break;
-            case (int) 8:
+            case 8:
                 break;
-            case (int) 9:
+            case 9:
                 break;
             }
             return null;
@@ -358,7 +358,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int tmp;
             switch (fieldId%10) {
-            case (int) 0:
+            case 0:
             tmp = fieldId;
             if ((6373310==tmp)) {
                 switch (attributeName) {
@@ -369,15 +369,15 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 1:
+            case 1:
                 break;
-            case (int) 2:
+            case 2:
                 break;
-            case (int) 3:
+            case 3:
                 break;
-            case (int) 4:
+            case 4:
                 break;
-            case (int) 5:
+            case 5:
             tmp = fieldId;
             if ((10615285==tmp)) {
                 switch (attributeName) {
@@ -400,7 +400,7 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 6:
+            case 6:
             tmp = fieldId;
             if ((10318276==tmp)) {
                 switch (attributeName) {
@@ -411,11 +411,11 @@ namespace PrireVio {
                 }
             }
             break;
-            case (int) 7:
+            case 7:
                 break;
-            case (int) 8:
+            case 8:
                 break;
-            case (int) 9:
+            case 9:
                 break;
             default:
                 break;

@@ -167,7 +167,7 @@ namespace PrireVio
         {
             // The numeric id passed to Cdef is the class identity. The field ids below are only
             // unique within this class.
-            return new Cdef("RetentionOption", "PrireVio", (int)0x789abd13);
+            return new Cdef("RetentionOption", "PrireVio", 0x789abd13);
         }
 
         /// <summary>
@@ -184,13 +184,13 @@ namespace PrireVio
                 case 0: 
                     // Two ids end in 0, so both are tested here, one after the other. 0x75ff76 is
                     // 7733110, and 7733110 % 10 gives 0.
-                    if (fieldId == (int)0x75ff76)
+                    if (fieldId == 0x75ff76)
                     {
                         fieldValue = retentionPeriodDays;
                         return retentionPeriodDaysFieldSpecified;
                     }
 
-                    if (fieldId == (int)0x38eeb0)
+                    if (fieldId == 0x38eeb0)
                     {
                         // When the list is null, callers still get an empty list, never null, and
                         // false tells them the field was not set.
@@ -207,14 +207,14 @@ namespace PrireVio
                     }
                     break;
                 case 1: 
-                    if (fieldId == (int)0x78ed4f)
+                    if (fieldId == 0x78ed4f)
                     {
                         fieldValue = applyRetentionOn;
                         return applyRetentionOnFieldSpecified;
                     }
                     break;
                 case 6: 
-                    if (fieldId == (int)0x882378)
+                    if (fieldId == 0x882378)
                     {
                         fieldValue = retentionType;
                         return retentionTypeFieldSpecified;
@@ -236,11 +236,11 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0: 
-                    if (fieldId == (int)0x75ff76)
+                    if (fieldId == 0x75ff76)
                     {
                         retentionPeriodDays = (int)fieldValue;
                     }
-                    else if (fieldId == (int)0x38eeb0)
+                    else if (fieldId == 0x38eeb0)
                     {
                         // This goes through the property setter, so the flag is set even when
                         // fieldValue is null.
@@ -249,14 +249,14 @@ namespace PrireVio
 
                     break;
                 case 1: 
-                    if (fieldId == (int)0x78ed4f)
+                    if (fieldId == 0x78ed4f)
                     {
                         applyRetentionOn = (ApplyRetentionOn)fieldValue;
                     }
 
                     break;
                 case 6: 
-                    if (fieldId == (int)0x882378)
+                    if (fieldId == 0x882378)
                     {
                         // An unknown id changes nothing and raises no error.
                         retentionType = (RetentionType)fieldValue;
@@ -276,7 +276,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0: 
-                    if (fieldId == (int)0x38eeb0)
+                    if (fieldId == 0x38eeb0)
                     {
                         return new RetentionStorageCopies();
                     }
@@ -295,13 +295,13 @@ namespace PrireVio
             switch (fieldName)
             {
                 case "retentionType":
-                    return (int)0x882378;
+                    return 0x882378;
                 case "retentionPeriodDays":
-                    return (int)0x75ff76;
+                    return 0x75ff76;
                 case "applyRetentionOn":
-                    return (int)0x78ed4f;
+                    return 0x78ed4f;
                 case "retentionStorageCopies":
-                    return (int)0x38eeb0;
+                    return 0x38eeb0;
             }
             return 0;
         }
@@ -319,12 +319,12 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0: 
-                    if (fieldId == (int)0x75ff76)
+                    if (fieldId == 0x75ff76)
                     {
                         return new Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.T_INT, 0x75ff76, false, false);
                     }
 
-                    if (fieldId == (int)0x38eeb0)
+                    if (fieldId == 0x38eeb0)
                     {
                         // The second-to-last argument is true only for this list field. The last
                         // argument is true only for the two enum fields.
@@ -333,14 +333,14 @@ namespace PrireVio
 
                     break;
                 case 1: 
-                    if (fieldId == (int)0x78ed4f)
+                    if (fieldId == 0x78ed4f)
                     {
                         return new Fdef("applyRetentionOn", XmlManagedMsg.PrimitiveType.T_ENUM, 0x78ed4f, false, true);
                     }
 
                     break;
                 case 6: 
-                    if (fieldId == (int)0x882378)
+                    if (fieldId == 0x882378)
                     {
                         return new Fdef("retentionType", XmlManagedMsg.PrimitiveType.T_ENUM, 0x882378, false, true);
                     }
@@ -377,7 +377,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0: 
-                    if (fieldId == (int)0x75ff76)
+                    if (fieldId == 0x75ff76)
                     {
                         if (attributeName == AttributeEnum.xmlAttribute)
                         {
@@ -393,7 +393,7 @@ namespace PrireVio
                         return null;
                     }
 
-                    if (fieldId == (int)0x38eeb0)
+                    if (fieldId == 0x38eeb0)
                     {
                         if (attributeName == AttributeEnum.xmlElement)
                         {
@@ -422,7 +422,7 @@ namespace PrireVio
 
                     break;
                 case 1: 
-                    if (fieldId == (int)0x78ed4f)
+                    if (fieldId == 0x78ed4f)
                     {
                         if (attributeName == AttributeEnum.xmlAttribute)
                         {
@@ -440,7 +440,7 @@ namespace PrireVio
 
                     break;
                 case 6: 
-                    if (fieldId == (int)0x882378)
+                    if (fieldId == 0x882378)
                     {
                         if (attributeName == AttributeEnum.xmlAttribute)
                         {

@@ -100,7 +100,7 @@ namespace PrireVio
         override public Cdef getClassDef()
         {
             // The numeric id passed to Cdef identifies this class.
-            return new Cdef("RetentionStorageCopies", "PrireVio", (int)0x78819ad0);
+            return new Cdef("RetentionStorageCopies", "PrireVio", 0x78819ad0);
         }
 
         /// <summary>
@@ -115,13 +115,13 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 6: 
-                    if (fieldId == (int)0x40af70)
+                    if (fieldId == 0x40af70)
                     {
                         fieldValue = copyId;
                         return copyIdFieldSpecified;
                     }
 
-                    if (fieldId == (int)0xa32588)
+                    if (fieldId == 0xa32588)
                     {
                         fieldValue = storagePolicyId;
                         return storagePolicyIdFieldSpecified;
@@ -143,11 +143,11 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 6: 
-                    if (fieldId == (int)0x40af70)
+                    if (fieldId == 0x40af70)
                     {
                         copyId = (int)fieldValue;
                     }
-                    else if (fieldId == (int)0xa32588)
+                    else if (fieldId == 0xa32588)
                     {
                         storagePolicyId = (int)fieldValue;
                     }
@@ -173,9 +173,9 @@ namespace PrireVio
             switch (fieldName)
             {
                 case "copyId":
-                    return (int)0x40af70;
+                    return 0x40af70;
                 case "storagePolicyId":
-                    return (int)0xa32588;
+                    return 0xa32588;
             }
             return 0;
         }
@@ -192,12 +192,12 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 6: 
-                    if (fieldId == (int)0x40af70)
+                    if (fieldId == 0x40af70)
                     {
                         return new Fdef("copyId", XmlManagedMsg.PrimitiveType.T_INT, 0x40af70, false, false);
                     }
 
-                    if (fieldId == (int)0xa32588)
+                    if (fieldId == 0xa32588)
                     {
                         return new Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.T_INT, 0xa32588, false, false);
                     }
@@ -230,7 +230,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 6: 
-                    if (fieldId == (int)0x40af70)
+                    if (fieldId == 0x40af70)
                     {
                         if (attributeName == AttributeEnum.xmlAttribute)
                         {
@@ -246,7 +246,7 @@ namespace PrireVio
                         return null;
                     }
 
-                    if (fieldId == (int)0xa32588)
+                    if (fieldId == 0xa32588)
                     {
                         if (attributeName == AttributeEnum.xmlAttribute)
                         {

@@ -102,7 +102,7 @@ namespace PrireVio {
         public override int getNameToFieldId( string fieldName ) {
             switch ( fieldName ) {
             case "roles":
-                return (int)8031933;
+                return 8031933;
             default:
                 return 0;
             }

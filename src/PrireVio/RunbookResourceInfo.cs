@@ -2723,261 +2723,261 @@ namespace PrireVio {
                     {
                         // The uint cast does not change any id here, since all of them are
                         // positive and below int.MaxValue. For example, 9962880 stays 9962880.
-                        return new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, ((9962880)), false, false);
+                        return new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880, false, false);
                     }
                     if ((fieldId == 15887080))
                     {
-                        return new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, ((15887080)), true, false);
+                        return new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, 15887080, true, false);
                     }
                     if ((fieldId == 16057300))
                     {
-                        return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, ((16057300)), false, false);
+                        return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false);
                     }
                     if ((fieldId == 2635140))
                     {
-                        return new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, ((2635140)), false, false);
+                        return new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, 2635140, false, false);
                     }
                     if ((fieldId == 4035080))
                     {
-                        return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.CSMessageBase, ((4035080)), false, false);
+                        return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.CSMessageBase, 4035080, false, false);
                     }
                     if ((fieldId == 15304630))
                     {
-                        return new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, ((15304630)), false, false);
+                        return new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, 15304630, false, false);
                     }
                     if ((fieldId == 13299760))
                     {
-                        return new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, ((13299760)), false, false);
+                        return new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760, false, false);
                     }
                     if ((fieldId == 8330370))
                     {
-                        return new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, ((8330370)), false, false);
+                        return new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, 8330370, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 16756781))
                     {
-                        return new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, ((16756781)), false, false);
+                        return new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781, false, false);
                     }
                     if ((fieldId == 6674871))
                     {
-                        return new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, ((6674871)), false, true);
+                        return new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true);
                     }
                     if ((fieldId == 15629241))
                     {
-                        return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, ((15629241)), false, false);
+                        return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241, false, false);
                     }
                     if ((fieldId == 10347491))
                     {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10347491)), false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CSMessageBase, 10347491, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 13164352))
                     {
-                        return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CSMessageBase, ((13164352)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CSMessageBase, 13164352, false, false);
                     }
                     if ((fieldId == 10830772))
                     {
-                        return new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, ((10830772)), false, false);
+                        return new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772, false, false);
                     }
                     if ((fieldId == 10664372))
                     {
-                        return new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, ((10664372)), false, false);
+                        return new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372, false, false);
                     }
                     if ((fieldId == 11328052))
                     {
-                        return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, ((11328052)), false, false);
+                        return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052, false, false);
                     }
                     if ((fieldId == 6928372))
                     {
-                        return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6928372)), false, false);
+                        return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.CSMessageBase, 6928372, false, false);
                     }
                     if ((fieldId == 4506042))
                     {
-                        return new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, ((4506042)), false, false);
+                        return new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 13630023))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, ((13630023)), false, true);
+                        return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true);
                     }
                     if ((fieldId == 7763943))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, ((7763943)), false, true);
+                        return new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true);
                     }
                     if ((fieldId == 10014113))
                     {
-                        return new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, ((10014113)), false, false);
+                        return new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113, false, false);
                     }
                     if ((fieldId == 12823173))
                     {
-                        return new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, ((12823173)), true, false);
+                        return new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, 12823173, true, false);
                     }
                     if ((fieldId == 11950843))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, ((11950843)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false);
                     }
                     if ((fieldId == 15366963))
                     {
-                        return new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, ((15366963)), false, false);
+                        return new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963, false, false);
                     }
                     if ((fieldId == 7713823))
                     {
-                        return new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7713823)), false, false);
+                        return new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, 7713823, false, false);
                     }
                     if ((fieldId == 13910203))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, ((13910203)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 6466154))
                     {
-                        return new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6466154)), false, false);
+                        return new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, 6466154, false, false);
                     }
                     if ((fieldId == 15105854))
                     {
-                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, ((15105854)), false, true);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
                     }
                     if ((fieldId == 7912214))
                     {
-                        return new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7912214)), false, false);
+                        return new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.CSMessageBase, 7912214, false, false);
                     }
                     if ((fieldId == 13464354))
                     {
-                        return new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.CSMessageBase, ((13464354)), true, false);
+                        return new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.CSMessageBase, 13464354, true, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 8066165))
                     {
-                        return new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, ((8066165)), false, false);
+                        return new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165, false, false);
                     }
                     if ((fieldId == 3355))
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                     }
                     if ((fieldId == 7817945))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, ((7817945)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945, false, false);
                     }
                     if ((fieldId == 5300065))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.CSMessageBase, ((5300065)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.CSMessageBase, 5300065, false, false);
                     }
                     if ((fieldId == 10020425))
                     {
-                        return new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10020425)), false, false);
+                        return new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, 10020425, false, false);
                     }
                     if ((fieldId == 13542055))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, ((13542055)), false, true);
+                        return new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true);
                     }
                     if ((fieldId == 10628695))
                     {
-                        return new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, ((10628695)), false, false);
+                        return new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10275516))
                     {
-                        return new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10275516)), false, false);
+                        return new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, 10275516, false, false);
                     }
                     if ((fieldId == 7138336))
                     {
-                        return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7138336)), false, false);
+                        return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, 7138336, false, false);
                     }
                     if ((fieldId == 12807086))
                     {
-                        return new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, ((12807086)), false, false);
+                        return new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4172727))
                     {
-                        return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.CSMessageBase, ((4172727)), false, false);
+                        return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.CSMessageBase, 4172727, false, false);
                     }
                     if ((fieldId == 14026187))
                     {
-                        return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, ((14026187)), false, true);
+                        return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true);
                     }
                     if ((fieldId == 3373707))
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     if ((fieldId == 445377))
                     {
-                        return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, ((445377)), false, false);
+                        return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false);
                     }
                     if ((fieldId == 2682567))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, ((2682567)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, 2682567, false, false);
                     }
                     if ((fieldId == 3530567))
                     {
-                        return new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.CSMessageBase, ((3530567)), false, false);
+                        return new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.CSMessageBase, 3530567, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 6306678))
                     {
-                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, ((6306678)), false, false);
+                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false);
                     }
                     if ((fieldId == 1672578))
                     {
-                        return new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, ((1672578)), true, true);
+                        return new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578, true, true);
                     }
                     if ((fieldId == 10281168))
                     {
-                        return new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, ((10281168)), false, false);
+                        return new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1479829))
                     {
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, ((1479829)), false, false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829, false, false);
                     }
                     if ((fieldId == 14320719))
                     {
-                        return new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14320719)), false, false);
+                        return new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.CSMessageBase, 14320719, false, false);
                     }
                     if ((fieldId == 14448579))
                     {
-                        return new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14448579)), false, false);
+                        return new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.CSMessageBase, 14448579, false, false);
                     }
                     if ((fieldId == 10463669))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, ((10463669)), false, true);
+                        return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true);
                     }
                     if ((fieldId == 7223619))
                     {
-                        return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, ((7223619)), false, true);
+                        return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true);
                     }
                     if ((fieldId == 6930749))
                     {
-                        return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6930749)), true, false);
+                        return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CSMessageBase, 6930749, true, false);
                     }
                     if ((fieldId == 14483979))
                     {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14483979)), false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.CSMessageBase, 14483979, false, false);
                     }
                     if ((fieldId == 1242059))
                     {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMessageBase, ((1242059)), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMessageBase, 1242059, false, false);
                     }
                     if ((fieldId == 10487619))
                     {
-                        return new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10487619)), false, false);
+                        return new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, 10487619, false, false);
                     }
                     if ((fieldId == 2005879))
                     {
-                        return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, ((2005879)), false, true);
+                        return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879, false, true);
                     }
                     if ((fieldId == 10718669))
                     {
-                        return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, ((10718669)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669, false, false);
                     }
                     break;
             }
@@ -2996,67 +2996,67 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry repeats the matching getFieldDef result argument for argument. Adding or
             // changing a member means editing both places, plus the switches above.
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, ((13630023)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, ((8066165)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, ((7763943)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, ((10830772)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, ((10664372)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, ((6306678)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, ((9962880)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, ((11328052)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, ((3355)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, ((14026187)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, ((16057300)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, ((10463669)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, ((7223619)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, ((7817945)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, ((10014113)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, ((445377)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, ((10281168)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, ((11950843)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, ((16756781)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, ((6674871)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, ((15629241)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, ((15105854)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, ((15366963)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, ((2005879)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, ((13542055)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, ((12807086)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, ((10718669)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, ((13910203)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, ((10628695)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, ((13299760)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, ((4506042)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, ((1479829)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CSMessageBase, ((13164352)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6466154)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.CSMessageBase, ((4172727)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14320719)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CSMessageBase, 13164352, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, 6466154, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.CSMessageBase, 4172727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.CSMessageBase, 14320719, false, false));
             // Each list entry here sets the fourth argument to true, which matches getFieldDef.
-            fields.Add(new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, ((15887080)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, ((1672578)), true, true));
-            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6928372)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14448579)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10275516)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, ((2635140)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.CSMessageBase, ((5300065)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.CSMessageBase, ((4035080)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, ((12823173)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7138336)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10020425)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CSMessageBase, ((6930749)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.CSMessageBase, ((14483979)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMessageBase, ((1242059)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, ((15304630)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10487619)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7713823)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.CSMessageBase, ((7912214)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.CSMessageBase, ((13464354)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, ((2682567)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.CSMessageBase, ((3530567)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, ((8330370)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CSMessageBase, ((10347491)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, 15887080, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578, true, true));
+            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.CSMessageBase, 6928372, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.CSMessageBase, 14448579, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.CSMessageBase, 10275516, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, 2635140, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.CSMessageBase, 5300065, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.CSMessageBase, 4035080, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.CSMessageBase, 12823173, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, 7138336, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, 10020425, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CSMessageBase, 6930749, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.CSMessageBase, 14483979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMessageBase, 1242059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.CSMessageBase, 15304630, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, 10487619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.CSMessageBase, 7713823, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.CSMessageBase, 7912214, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.CSMessageBase, 13464354, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.CSMessageBase, 2682567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.CSMessageBase, 3530567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.CSMessageBase, 8330370, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CSMessageBase, 10347491, false, false));
             return fields;
         }
         

@@ -126,10 +126,10 @@ namespace PrireVio
             bool found = false;
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (4820127): // runbookName
+                    case 4820127: // runbookName
                     fieldValue = runbookName;
                     found = runbookNameFieldSpecified;
                     break;
@@ -137,14 +137,14 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (14390319): // runbookId
+                    case 14390319: // runbookId
                     fieldValue = runbookId;
                     found = runbookIdFieldSpecified;
                     break;
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     // A null list returns an empty list with found = false, regardless of the
                     // flag.
                     if (sourceVMs == null)
@@ -181,23 +181,23 @@ namespace PrireVio
 
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (4820127): // runbookName
+                    case 4820127: // runbookName
                     runbookName = (string)fieldValue;
                     break;
                     default:
                     break;
                     }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (14390319): // runbookId
+                    case 14390319: // runbookId
                     runbookId = (int)fieldValue;
                     break;
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     sourceVMs = (List<GuidName>)fieldValue;
                     break;
                     default:
@@ -215,21 +215,21 @@ namespace PrireVio
             // Only sourceVMs has an element type, a new GuidName. The other fields return null.
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (4820127): // runbookName
+                    case 4820127: // runbookName
                     break;
                     default:
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (14390319): // runbookId
+                    case 14390319: // runbookId
                     break;
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     return new GuidName();
                     default:
                     break;
@@ -267,21 +267,21 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (4820127): // runbookName
+                    case 4820127: // runbookName
                     return new Fdef("runbookName", PrimitiveType.String, 4820127, false, false);
                     default:
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (14390319): // runbookId
+                    case 14390319: // runbookId
                     return new Fdef("runbookId", PrimitiveType.Int, 14390319, false, false);
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     return new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false);
                     default:
                     break;
@@ -314,10 +314,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (4820127): // runbookName
+                    case 4820127: // runbookName
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -330,10 +330,10 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (14390319): // runbookId
+                    case 14390319: // runbookId
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -342,7 +342,7 @@ namespace PrireVio
                             return new IMWSDataMember();
                         }
                         break;
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlElement):

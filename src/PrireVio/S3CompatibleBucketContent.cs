@@ -370,7 +370,7 @@ namespace PrireVio
             }
             // An unknown name maps to 0. No field id ends in a 0 that equals 0, so a caller that
             // passes 0 on finds nothing.
-            return (0);
+            return 0;
         }
 
         ///<summary>

@@ -339,23 +339,23 @@ namespace PrireVio {
             // case must be the same in getFieldValue, setFieldValue, getFieldDef and
             // getFieldAttribute.
             switch (fieldId % 10) {
-            case (0):
+            case 0:
                 if (fieldId == 14305770) {
-                    fieldValue = ((object)(this.bucket));
+                    fieldValue = this.bucket;
                     return this.bucketFieldSpecified;
                 }
                 if (fieldId == 2602340) {
-                    fieldValue = ((object)(this.access));
+                    fieldValue = this.access;
                     return this.accessFieldSpecified;
                 }
                 if (fieldId == 12218790) {
-                    fieldValue = ((object)(this.proxyAddress));
+                    fieldValue = this.proxyAddress;
                     return this.proxyAddressFieldSpecified;
                 }
                 // An id whose last digit matches but whose value is not listed returns false and
                 // leaves fieldValue unchanged.
                 return false;
-            case (1):
+            case 1:
                 if (fieldId == 15937921) {
                     // A null mediaAgent still hands back a fresh IdName, so callers always get a
                     // non-null object. The false return marks it as not set, whatever
@@ -364,37 +364,37 @@ namespace PrireVio {
                         fieldValue = new IdName();
                         return false;
                     }
-                    fieldValue = ((object)(this.mediaAgent));
+                    fieldValue = this.mediaAgent;
                     return this.mediaAgentFieldSpecified;
                 }
                 return false;
-            case (3):
+            case 3:
                 if (fieldId == 9026203) {
-                    fieldValue = ((object)(this.password));
+                    fieldValue = this.password;
                     return this.passwordFieldSpecified;
                 }
                 if (fieldId == 3446913) {
-                    fieldValue = ((object)(this.port));
+                    fieldValue = this.port;
                     return this.portFieldSpecified;
                 }
                 return false;
-            case (6):
+            case 6:
                 if (fieldId == 2722006) {
-                    fieldValue = ((object)(this.username));
+                    fieldValue = this.username;
                     return this.usernameFieldSpecified;
                 }
                 return false;
-            case (7):
+            case 7:
                 if (fieldId == 642557) {
-                    fieldValue = ((object)(this.serviceHost));
+                    fieldValue = this.serviceHost;
                     return this.serviceHostFieldSpecified;
                 }
                 if (fieldId == 9774467) {
-                    fieldValue = ((object)(this.enable));
+                    fieldValue = this.enable;
                     return this.enableFieldSpecified;
                 }
                 return false;
-            case (8):
+            case 8:
                 if (fieldId == 3372278) {
                     // A null configuration yields an empty CloudBucketConfiguration and false,
                     // even if configurationFieldSpecified is true.
@@ -402,7 +402,7 @@ namespace PrireVio {
                         fieldValue = new CloudBucketConfiguration();
                         return false;
                     }
-                    fieldValue = ((object)(this.configuration));
+                    fieldValue = this.configuration;
                     return this.configurationFieldSpecified;
                 }
                 if (fieldId == 3744508) {
@@ -413,13 +413,13 @@ namespace PrireVio {
                         fieldValue = new IdName();
                         return false;
                     }
-                    fieldValue = ((object)(this.credentials));
+                    fieldValue = this.credentials;
                     return this.credentialsFieldSpecified;
                 }
                 return false;
-            case (9):
+            case 9:
                 if (fieldId == 10075919) {
-                    fieldValue = ((object)(this.cloudType));
+                    fieldValue = this.cloudType;
                     return this.cloudTypeFieldSpecified;
                 }
                 return false;
@@ -437,7 +437,7 @@ namespace PrireVio {
             // Each assignment goes through the public property, so it also sets the matching
             // Specified flag. Setting null through this path still counts as set.
             switch (fieldId % 10) {
-            case (0):
+            case 0:
                 if (fieldId == 14305770) {
                     this.bucket = ((string)(fieldValue));
                 }
@@ -454,12 +454,12 @@ namespace PrireVio {
                 }
                 // Unknown ids are ignored silently, with no error raised.
                 break;
-            case (1):
+            case 1:
                 if (fieldId == 15937921) {
                     this.mediaAgent = ((PrireVio.IdName)(fieldValue));
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == 9026203) {
                     this.password = ((string)(fieldValue));
                 }
@@ -468,12 +468,12 @@ namespace PrireVio {
                     this.port = ((int)(fieldValue));
                 }
                 break;
-            case (6):
+            case 6:
                 if (fieldId == 2722006) {
                     this.username = ((string)(fieldValue));
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == 642557) {
                     this.serviceHost = ((string)(fieldValue));
                 }
@@ -482,7 +482,7 @@ namespace PrireVio {
                     this.enable = ((bool)(fieldValue));
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == 3372278) {
                     this.configuration = ((PrireVio.CloudBucketConfiguration)(fieldValue));
                 }
@@ -491,7 +491,7 @@ namespace PrireVio {
                     this.credentials = ((PrireVio.IdName)(fieldValue));
                 }
                 break;
-            case (9):
+            case 9:
                 if (fieldId == 10075919) {
                     this.cloudType = ((string)(fieldValue));
                 }
@@ -556,58 +556,58 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-            case (0):
+            case 0:
                 if (fieldId == 14305770) {
                     // Each of these ids, names and type codes must match the entries in
                     // getAllFields and getNameToFieldId.
-                    return new XmlManagedMsg.Fdef("bucket", ((XmlManagedMsg.PrimitiveType)(8)), 14305770, false, false);
+                    return new XmlManagedMsg.Fdef("bucket", ((XmlManagedMsg.PrimitiveType) 8), 14305770, false, false);
                 }
                 if (fieldId == 2602340) {
                     // access is the only field whose final flag is true. The same flag appears in
                     // getAllFields, so change both together.
-                    return new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType)(17)), 2602340, false, true);
+                    return new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType) 17), 2602340, false, true);
                 }
                 if (fieldId == 12218790) {
-                    return new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType)(8)), 12218790, false, false);
+                    return new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType) 8), 12218790, false, false);
                 }
                 break;
-            case (1):
+            case 1:
                 if (fieldId == 15937921) {
-                    return new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 15937921, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 15937921, false, false);
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == 9026203) {
-                    return new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)(8)), 9026203, false, false);
+                    return new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType) 8), 9026203, false, false);
                 }
                 if (fieldId == 3446913) {
-                    return new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType)(1)), 3446913, false, false);
+                    return new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType) 1), 3446913, false, false);
                 }
                 break;
-            case (6):
+            case 6:
                 if (fieldId == 2722006) {
-                    return new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType)(8)), 2722006, false, false);
+                    return new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType) 8), 2722006, false, false);
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == 642557) {
-                    return new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType)(8)), 642557, false, false);
+                    return new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType) 8), 642557, false, false);
                 }
                 if (fieldId == 9774467) {
-                    return new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType)(11)), 9774467, false, false);
+                    return new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType) 11), 9774467, false, false);
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == 3372278) {
-                    return new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType)(13)), 3372278, false, false);
+                    return new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType) 13), 3372278, false, false);
                 }
                 if (fieldId == 3744508) {
-                    return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false);
+                    return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false);
                 }
                 break;
-            case (9):
+            case 9:
                 if (fieldId == 10075919) {
-                    return new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType)(8)), 10075919, false, false);
+                    return new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType) 8), 10075919, false, false);
                 }
                 break;
             }
@@ -620,18 +620,18 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tmp.Add(new XmlManagedMsg.Fdef("bucket", ((XmlManagedMsg.PrimitiveType)(8)), 14305770, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)(8)), 9026203, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType)(17)), 2602340, false, true));
-            tmp.Add(new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType)(8)), 642557, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType)(1)), 3446913, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType)(11)), 9774467, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType)(8)), 10075919, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType)(8)), 12218790, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType)(8)), 2722006, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)(13)), 15937921, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType)(13)), 3372278, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("bucket", ((XmlManagedMsg.PrimitiveType) 8), 14305770, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType) 8), 9026203, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType) 17), 2602340, false, true));
+            tmp.Add(new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType) 8), 642557, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType) 1), 3446913, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType) 11), 9774467, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType) 8), 10075919, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType) 8), 12218790, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType) 8), 2722006, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType) 13), 15937921, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType) 13), 3372278, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false));
             return tmp;
         }
 
@@ -642,7 +642,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-            case (0):
+            case 0:
                 if (fieldId == 14305770) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -671,7 +671,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (1):
+            case 1:
                 if (fieldId == 15937921) {
                     // mediaAgent, configuration and credentials are XML elements, not attributes,
                     // so only XmlElement is answered for them.
@@ -685,7 +685,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == 9026203) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -705,7 +705,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (6):
+            case 6:
                 if (fieldId == 2722006) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -716,7 +716,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == 642557) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -736,7 +736,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == 3372278) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
                         return new System.Xml.Serialization.XmlElementAttribute() {
@@ -758,7 +758,7 @@ namespace PrireVio {
                     return null;
                 }
                 break;
-            case (9):
+            case 9:
                 if (fieldId == 10075919) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -557,7 +557,7 @@ namespace PrireVio {
             // resolves to repeatUntilTime. A new field id must be placed under the case for its
             // own last digit, or it will never be found.
             switch(fieldId % 10) {
-                case(0):
+                case 0:
                     if(10582000 == fieldId) {
                         // The return value is the field's "was set" flag, not whether the id was
                         // recognised. A known field that was never assigned returns its default
@@ -571,12 +571,12 @@ namespace PrireVio {
                         fieldValue = repeatIntervalInMinutes; return repeatIntervalInMinutesFieldSpecified;
                     }
                     break;
-                case(1):
+                case 1:
                     if(8996191 == fieldId) {
                         fieldValue = scheduleFrequencyType; return scheduleFrequencyTypeFieldSpecified;
                     }
                     break;
-                case(2):
+                case 2:
                     if(11155972 == fieldId) {
                         // A null list is returned as a new empty list with false, so callers that
                         // take the value without checking the flag still get a usable collection.
@@ -588,7 +588,7 @@ namespace PrireVio {
                         fieldValue = exceptions; return exceptionsFieldSpecified;
                     }
                     break;
-                case(3):
+                case 3:
                     if(4147193 == fieldId) {
                         // Same rule as for exceptions: a null timezone yields a fresh IdName and
                         // false, never a null value.
@@ -607,7 +607,7 @@ namespace PrireVio {
                         fieldValue = startTime; return startTimeFieldSpecified;
                     }
                     break;
-                case(4):
+                case 4:
                     if(3764624 == fieldId) {
                         fieldValue = daysBetweenSyntheticFulls; return daysBetweenSyntheticFullsFieldSpecified;
                     }
@@ -615,12 +615,12 @@ namespace PrireVio {
                         fieldValue = monthOfYear; return monthOfYearFieldSpecified;
                     }
                     break;
-                case(5):
+                case 5:
                     if(9714225 == fieldId) {
                         fieldValue = maxBackupIntervalInMins; return maxBackupIntervalInMinsFieldSpecified;
                     }
                     break;
-                case(6):
+                case 6:
                     if(13862236 == fieldId) {
                         fieldValue = frequency; return frequencyFieldSpecified;
                     }
@@ -636,7 +636,7 @@ namespace PrireVio {
                         fieldValue = startDate; return startDateFieldSpecified;
                     }
                     break;
-                case(7):
+                case 7:
                     if(2885417 == fieldId) {
                         fieldValue = endDate; return endDateFieldSpecified;
                     }
@@ -644,12 +644,12 @@ namespace PrireVio {
                         fieldValue = calendarName; return calendarNameFieldSpecified;
                     }
                     break;
-                case(8):
+                case 8:
                     if(16111278 == fieldId) {
                         fieldValue = noOfTimes; return noOfTimesFieldSpecified;
                     }
                     break;
-                case(9):
+                case 9:
                     if(7645479 == fieldId) {
                         fieldValue = dayOfWeek; return dayOfWeekFieldSpecified;
                     }
@@ -671,7 +671,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-                case(0):
+                case 0:
                     if(10582000 == fieldId) {
                         this.repeatUntilTime = (int)fieldValue; return;
                     }
@@ -682,19 +682,19 @@ namespace PrireVio {
                         this.repeatIntervalInMinutes = (int)fieldValue; return;
                     }
                     break;
-                case(1):
+                case 1:
                     if(8996191 == fieldId) {
                         this.scheduleFrequencyType = (string)fieldValue; return;
                     }
                     break;
-                case(2):
+                case 2:
                     if(11155972 == fieldId) {
                         // The list is stored as given, so the caller and this message share the
                         // same instance.
                         this.exceptions = (System.Collections.Generic.List<ScheduleRunException>)fieldValue; return;
                     }
                     break;
-                case(3):
+                case 3:
                     if(4147193 == fieldId) {
                         this.timezone = (IdName)fieldValue; return;
                     }
@@ -708,7 +708,7 @@ namespace PrireVio {
                         this.startTime = (int)fieldValue; return;
                     }
                     break;
-                case(4):
+                case 4:
                     if(3764624 == fieldId) {
                         this.daysBetweenSyntheticFulls = (int)fieldValue; return;
                     }
@@ -716,12 +716,12 @@ namespace PrireVio {
                         this.monthOfYear = (MonthOfYear)fieldValue; return;
                     }
                     break;
-                case(5):
+                case 5:
                     if(9714225 == fieldId) {
                         this.maxBackupIntervalInMins = (int)fieldValue; return;
                     }
                     break;
-                case(6):
+                case 6:
                     if(13862236 == fieldId) {
                         this.frequency = (int)fieldValue; return;
                     }
@@ -732,7 +732,7 @@ namespace PrireVio {
                         this.startDate = (int)fieldValue; return;
                     }
                     break;
-                case(7):
+                case 7:
                     if(2885417 == fieldId) {
                         this.endDate = (int)fieldValue; return;
                     }
@@ -740,12 +740,12 @@ namespace PrireVio {
                         this.calendarName = (string)fieldValue; return;
                     }
                     break;
-                case(8):
+                case 8:
                     if(16111278 == fieldId) {
                         this.noOfTimes = (int)fieldValue; return;
                     }
                     break;
-                case(9):
+                case 9:
                     if(7645479 == fieldId) {
                         this.dayOfWeek = (DayOfWeek)fieldValue; return;
                     }
@@ -762,12 +762,12 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch(fieldId % 10) {
-                case(2):
+                case 2:
                     if(11155972 == fieldId) {
                         return new ScheduleRunException();
                     }
                     break;
-                case(6):
+                case 6:
                     if(4832376 == fieldId) {
                         // For an enum list only the type of the returned value matters, so SUNDAY
                         // serves here just as a typed placeholder.
@@ -785,47 +785,47 @@ namespace PrireVio {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                 case("endDate"):
-                    return(2885417);
+                    return 2885417;
                 case("maxBackupIntervalInMins"):
-                    return(9714225);
+                    return 9714225;
                 case("timezone"):
-                    return(4147193);
+                    return 4147193;
                 case("weekOfMonth"):
-                    return(15863893);
+                    return 15863893;
                 case("daysBetweenSyntheticFulls"):
-                    return(3764624);
+                    return 3764624;
                 case("exceptions"):
-                    return(11155972);
+                    return 11155972;
                 case("frequency"):
-                    return(13862236);
+                    return 13862236;
                 case("weeklyDays"):
-                    return(4832376);
+                    return 4832376;
                 case("repeatUntilTime"):
-                    return(10582000);
+                    return 10582000;
                 case("calendarName"):
-                    return(16259817);
+                    return 16259817;
                 case("monthOfYear"):
-                    return(13006164);
+                    return 13006164;
                 case("dayOfWeek"):
-                    return(7645479);
+                    return 7645479;
                 case("calendarId"):
-                    return(9252089);
+                    return 9252089;
                 case("dayOfMonth"):
-                    return(9977773);
+                    return 9977773;
                 case("scheduleFrequencyType"):
-                    return(8996191);
+                    return 8996191;
                 case("jobStaggerDurationInMins"):
-                    return(6032170);
+                    return 6032170;
                 case("startTime"):
-                    return(1411663);
+                    return 1411663;
                 case("noOfTimes"):
-                    return(16111278);
+                    return 16111278;
                 case("repeatIntervalInMinutes"):
-                    return(2549850);
+                    return 2549850;
                 case("startDate"):
-                    return(927536);
+                    return 927536;
                 default:
-                    return(0);
+                    return 0;
             }
         }
         
@@ -836,7 +836,7 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-                case(0):
+                case 0:
                     if(10582000 == fieldId) {
                         return(new XmlManagedMsg.Fdef("repeatUntilTime", XmlManagedMsg.PrimitiveType.INT32, 10582000, false, false));
                     }
@@ -847,17 +847,17 @@ namespace PrireVio {
                         return(new XmlManagedMsg.Fdef("repeatIntervalInMinutes", XmlManagedMsg.PrimitiveType.INT32, 2549850, false, false));
                     }
                     break;
-                case(1):
+                case 1:
                     if(8996191 == fieldId) {
                         return(new XmlManagedMsg.Fdef("scheduleFrequencyType", XmlManagedMsg.PrimitiveType.STRING, 8996191, false, false));
                     }
                     break;
-                case(2):
+                case 2:
                     if(11155972 == fieldId) {
                         return(new XmlManagedMsg.Fdef("exceptions", XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT, 11155972, true, false));
                     }
                     break;
-                case(3):
+                case 3:
                     if(4147193 == fieldId) {
                         return(new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT, 4147193, false, false));
                     }
@@ -871,7 +871,7 @@ namespace PrireVio {
                         return(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT32, 1411663, false, false));
                     }
                     break;
-                case(4):
+                case 4:
                     if(3764624 == fieldId) {
                         return(new XmlManagedMsg.Fdef("daysBetweenSyntheticFulls", XmlManagedMsg.PrimitiveType.INT32, 3764624, false, false));
                     }
@@ -879,12 +879,12 @@ namespace PrireVio {
                         return(new XmlManagedMsg.Fdef("monthOfYear", XmlManagedMsg.PrimitiveType.ENUM, 13006164, false, true));
                     }
                     break;
-                case(5):
+                case 5:
                     if(9714225 == fieldId) {
                         return(new XmlManagedMsg.Fdef("maxBackupIntervalInMins", XmlManagedMsg.PrimitiveType.INT32, 9714225, false, false));
                     }
                     break;
-                case(6):
+                case 6:
                     if(13862236 == fieldId) {
                         return(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.INT32, 13862236, false, false));
                     }
@@ -896,7 +896,7 @@ namespace PrireVio {
                         return(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.INT32, 927536, false, false));
                     }
                     break;
-                case(7):
+                case 7:
                     if(2885417 == fieldId) {
                         return(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.INT32, 2885417, false, false));
                     }
@@ -904,12 +904,12 @@ namespace PrireVio {
                         return(new XmlManagedMsg.Fdef("calendarName", XmlManagedMsg.PrimitiveType.STRING, 16259817, false, false));
                     }
                     break;
-                case(8):
+                case 8:
                     if(16111278 == fieldId) {
                         return(new XmlManagedMsg.Fdef("noOfTimes", XmlManagedMsg.PrimitiveType.INT32, 16111278, false, false));
                     }
                     break;
-                case(9):
+                case 9:
                     if(7645479 == fieldId) {
                         return(new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.ENUM, 7645479, false, true));
                     }
@@ -962,7 +962,7 @@ namespace PrireVio {
             XmlManagedMsg.AttributeEnum attributeName)
         {
             switch(fieldId % 10) {
-                case(0):
+                case 0:
                     if(10582000 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -991,7 +991,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(1):
+                case 1:
                     if(8996191 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1002,7 +1002,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(2):
+                case 2:
                     if(11155972 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.GenericElement):
@@ -1021,7 +1021,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(3):
+                case 3:
                     if(4147193 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.GenericElement):
@@ -1061,7 +1061,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(4):
+                case 4:
                     if(3764624 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1081,7 +1081,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(5):
+                case 5:
                     if(9714225 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1092,7 +1092,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(6):
+                case 6:
                     if(13862236 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1125,7 +1125,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(7):
+                case 7:
                     if(2885417 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1145,7 +1145,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(8):
+                case 8:
                     if(16111278 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1156,7 +1156,7 @@ namespace PrireVio {
                         return(null);
                     }
                     break;
-                case(9):
+                case 9:
                     if(7645479 == fieldId) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):

@@ -63,7 +63,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SecurityGroup", "PrireVio", (int)2018723583);
+            return new XmlManagedMsg.Cdef("SecurityGroup", "PrireVio", 2018723583);
         }
 
         /// <summary>

@@ -143,9 +143,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {    
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (6436250): {
+            case 6436250: {
                 // A null member is replaced by a new empty object and reported as unspecified. The
                 // same rule applies to all four fields here.
                 if (basePlan == null) {
@@ -158,9 +158,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
             }
             default: return false;
             }
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (81361): {
+            case 81361: {
                 if (RPO == null) {
                     fieldValue = new PlanOverridenOptions();
                     return false;
@@ -169,7 +169,7 @@ public class ServerPlanInheritSettings : CSMessageBase {
                     return this.RPOFieldSpecified;
                 }
             }
-            case (5617751): {
+            case 5617751: {
                 if (backupContent == null) {
                     fieldValue = new PlanOverridenOptions();
                     return false;
@@ -180,9 +180,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
             }
             default: return false;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (11180343): {
+            case 11180343: {
                 if (storagePool == null) {
                     fieldValue = new PlanOverridenOptions();
                     return false;
@@ -203,31 +203,31 @@ public class ServerPlanInheritSettings : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {    
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (6436250): {
+            case 6436250: {
                 this.basePlan = ((IdName)(fieldValue));
                 return;
             }
             default: return;
             }
         
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (81361): {
+            case 81361: {
                 this.RPO = ((PlanOverridenOptions)(fieldValue));
                 return;
             }
-            case (5617751): {
+            case 5617751: {
                 this.backupContent = ((PlanOverridenOptions)(fieldValue));
                 return;
             }
             default: return;
             }
         
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (11180343): {
+            case 11180343: {
                 this.storagePool = ((PlanOverridenOptions)(fieldValue));
                 return;
             }
@@ -267,26 +267,26 @@ public class ServerPlanInheritSettings : CSMessageBase {
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (6436250): {
+            case 6436250: {
                 return new XmlManagedMsg.Fdef("basePlan", XmlManagedMsg.PrimitiveType.List, 6436250, false, false);
             }
             default: return null;
             }
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (81361): {
+            case 81361: {
                 return new XmlManagedMsg.Fdef("RPO", XmlManagedMsg.PrimitiveType.List, 81361, false, false);
             }
-            case (5617751): {
+            case 5617751: {
                 return new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.List, 5617751, false, false);
             }
             default: return null;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (11180343): {
+            case 11180343: {
                 return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.List, 11180343, false, false);
             }
             default: return null;
@@ -315,9 +315,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
         switch (fieldId % 10) {
-        case (0):
+        case 0:
             switch (fieldId) {
-            case (6436250):
+            case 6436250:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -325,15 +325,15 @@ public class ServerPlanInheritSettings : CSMessageBase {
                 }
             default: return null;
             }
-        case (1):
+        case 1:
             switch (fieldId) {
-            case (81361):
+            case 81361:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
-            case (5617751):
+            case 5617751:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
@@ -341,9 +341,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
                 }
             default: return null;
             }
-        case (3):
+        case 3:
             switch (fieldId) {
-            case (11180343):
+            case 11180343:
                 switch (attributeName) {
                 case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();

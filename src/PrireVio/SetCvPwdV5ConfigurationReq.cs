@@ -270,7 +270,7 @@ namespace PrireVio
             // the case for its own last digit, or it will never be matched.
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     // Two ids share last digit 1 here (13580891 and 8284421), so both are tested
                     // in turn within the same case.
@@ -278,27 +278,27 @@ namespace PrireVio
                     if (fieldId == 8284421) { fieldValue = this.moveKeyToFile; return moveKeyToFileFieldSpecified; }
                     return false;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 15328064) { fieldValue = this.keyFilePath; return keyFilePathFieldSpecified; }
                     return false;
                 }
-                case (5):
+                case 5:
                 {
                     if (fieldId == 428635) { fieldValue = this.newKeyProviderName; return newKeyProviderNameFieldSpecified; }
                     return false;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 2193297) { fieldValue = this.changeFilePath; return changeFilePathFieldSpecified; }
                     return false;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 3367298) { fieldValue = this.rotateMasterKey; return rotateMasterKeyFieldSpecified; }
                     return false;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 6610919) { fieldValue = this.resetConfiguration; return resetConfigurationFieldSpecified; }
                     if (fieldId == 9181849) { fieldValue = this.revokeOldKeyAfterRotate; return revokeOldKeyAfterRotateFieldSpecified; }
@@ -318,7 +318,7 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     // The casts unbox directly. A null or differently typed value for a bool or
                     // enum field throws instead of being converted; for example, a boxed int is
@@ -327,29 +327,29 @@ namespace PrireVio
                     if (fieldId == 8284421) { moveKeyToFile=(PasswordFlagEnum) fieldValue; return; }
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     // Casting null to string succeeds, so null is stored and the field is still
                     // marked specified.
                     if (fieldId == 15328064) { keyFilePath=(string) fieldValue; return; }
                     break;
                 }
-                case (5):
+                case 5:
                 {
                     if (fieldId == 428635) { newKeyProviderName=(string) fieldValue; return; }
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 2193297) { changeFilePath=(bool) fieldValue; return; }
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 3367298) { rotateMasterKey=(bool) fieldValue; return; }
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 6610919) { resetConfiguration=(bool) fieldValue; return; }
                     if (fieldId == 9181849) { revokeOldKeyAfterRotate=(bool) fieldValue; return; }
@@ -395,7 +395,7 @@ namespace PrireVio
         {
             switch(fieldId%10)
             {
-                case (1):
+                case 1:
                 {
                     if (fieldId == 13580891) { return new XmlManagedMsg.Fdef("skipRevokingMasterKey", XmlManagedMsg.PrimitiveType.Bool, 13580891 , false, false);}
                     // moveKeyToFile is the only field here described as CapasSingle with the last
@@ -403,27 +403,27 @@ namespace PrireVio
                     if (fieldId == 8284421) { return new XmlManagedMsg.Fdef("moveKeyToFile", XmlManagedMsg.PrimitiveType.CapasSingle , 8284421 , false, true);}
                     return null;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 15328064) { return new XmlManagedMsg.Fdef("keyFilePath", XmlManagedMsg.PrimitiveType.String, 15328064 , false, false);}
                     return null;
                 }
-                case (5):
+                case 5:
                 {
                     if (fieldId == 428635) { return new XmlManagedMsg.Fdef("newKeyProviderName", XmlManagedMsg.PrimitiveType.String, 428635 , false, false);}
                     return null;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 2193297) { return new XmlManagedMsg.Fdef("changeFilePath", XmlManagedMsg.PrimitiveType.Bool, 2193297 , false, false);}
                     return null;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 3367298) { return new XmlManagedMsg.Fdef("rotateMasterKey", XmlManagedMsg.PrimitiveType.Bool, 3367298 , false, false);}
                     return null;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 6610919) { return new XmlManagedMsg.Fdef("resetConfiguration", XmlManagedMsg.PrimitiveType.Bool, 6610919 , false, false);}
                     if (fieldId == 9181849) { return new XmlManagedMsg.Fdef("revokeOldKeyAfterRotate", XmlManagedMsg.PrimitiveType.Bool, 9181849 , false, false);}
@@ -461,7 +461,7 @@ namespace PrireVio
                 // The same last-digit dispatch as getFieldValue is used here. A new field has to
                 // be added to getFieldValue, setFieldValue, getNameToFieldId, getFieldDef,
                 // getAllFields and this method under the same id.
-                case (1):
+                case 1:
                 {
                     if (fieldId == 13580891)
                     { 
@@ -483,7 +483,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 15328064)
                     { 
@@ -496,7 +496,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (5):
+                case 5:
                 {
                     if (fieldId == 428635)
                     { 
@@ -509,7 +509,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 2193297)
                     { 
@@ -522,7 +522,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     if (fieldId == 3367298)
                     { 
@@ -535,7 +535,7 @@ namespace PrireVio
                     }
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     if (fieldId == 6610919)
                     { 

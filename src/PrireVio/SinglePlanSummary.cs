@@ -105,11 +105,11 @@ namespace PrireVio {
             // group its id's last digit names.
             int re_1 = fieldId % 10;
             switch (re_1) { // typeBits
-                case (0) : // CMS_DATATYPE_CLASS
+                case 0 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
                         // When serverPlan is null, the caller still receives a fresh empty
                         // ServerPlan but the false return tells it the field is absent.
-                        case (2675980) : { // serverPlan
+                        case 2675980 : { // serverPlan
                             if (serverPlan == null) {
                                 fieldValue = new ServerPlan();
                                 return false;
@@ -122,9 +122,9 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (7) : // CMS_DATATYPE_CLASS
+                case 7 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
-                        case (8026147) : { // laptopPlan
+                        case 8026147 : { // laptopPlan
                             if (laptopPlan == null) {
                                 fieldValue = new LaptopPlanDetails();
                                 return false;
@@ -135,9 +135,9 @@ namespace PrireVio {
                         default:
                             return false;
                     }
-                case (9) : // CMS_DATATYPE_ENUM
+                case 9 : // CMS_DATATYPE_ENUM
                     switch (fieldId) {
-                        case (6345219) : { // planType
+                        case 6345219 : { // planType
                             // planType is a value type, so it always yields a value; only
                             // planTypeFieldSpecified tells whether it was ever assigned.
                             fieldValue = planType;
@@ -155,9 +155,9 @@ namespace PrireVio {
             // silently ignored.
             int re_2 = fieldId % 10;
             switch (re_2) { // typeBits
-                case (0) : // CMS_DATATYPE_CLASS
+                case 0 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
-                        case (2675980) : { // serverPlan
+                        case 2675980 : { // serverPlan
                             // The cast throws if fieldValue is not a ServerPlan; a null passes the
                             // cast and still marks the field as specified through the property
                             // setter.
@@ -166,17 +166,17 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (7) : // CMS_DATATYPE_CLASS
+                case 7 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
-                        case (8026147) : { // laptopPlan
+                        case 8026147 : { // laptopPlan
                             laptopPlan = (LaptopPlanDetails)fieldValue;
                             break;
                         }
                     }
                     break;
-                case (9) : // CMS_DATATYPE_ENUM
+                case 9 : // CMS_DATATYPE_ENUM
                     switch (fieldId) {
-                        case (6345219) : { // planType
+                        case 6345219 : { // planType
                             // Unboxing throws unless fieldValue is a boxed PlanType or a null is
                             // passed, which throws as well.
                             planType = (PlanType)fieldValue;
@@ -221,25 +221,25 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int re_4 = fieldId % 10;
             switch (re_4) { // typeBits
-                case (0) : // CMS_DATATYPE_CLASS
+                case 0 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
-                        case (2675980) : { // serverPlan
+                        case 2675980 : { // serverPlan
                             return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.CLASS, 2675980, false, false);
                         }
                         default:
                             return null;
                     }
-                case (7) : // CMS_DATATYPE_CLASS
+                case 7 : // CMS_DATATYPE_CLASS
                     switch (fieldId) {
-                        case (8026147) : { // laptopPlan
+                        case 8026147 : { // laptopPlan
                             return new XmlManagedMsg.Fdef("laptopPlan", XmlManagedMsg.PrimitiveType.CLASS, 8026147, false, false);
                         }
                         default:
                             return null;
                     }
-                case (9) : // CMS_DATATYPE_ENUM
+                case 9 : // CMS_DATATYPE_ENUM
                     switch (fieldId) {
-                        case (6345219) : { // planType
+                        case 6345219 : { // planType
                             // The last argument is true only for planType, the one field
                             // serialized as an XML attribute rather than an element.
                             return new XmlManagedMsg.Fdef("planType", XmlManagedMsg.PrimitiveType.ENUM, 6345219, false, true);
@@ -270,7 +270,7 @@ namespace PrireVio {
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { 
             int re_5 = fieldId % 10;
             switch (re_5) {
-                case (0) :
+                case 0 :
                     switch (fieldId) {
                         case 2675980 : { // serverPlan
                             switch (attributeName) {
@@ -287,7 +287,7 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (7) :
+                case 7 :
                     switch (fieldId) {
                         case 8026147 : { // laptopPlan
                             switch (attributeName) {
@@ -304,7 +304,7 @@ namespace PrireVio {
                         }
                     }
                     break;
-                case (9) :
+                case 9 :
                     switch (fieldId) {
                         case 6345219 : { // planType
                             switch (attributeName) {

@@ -70,7 +70,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 4947111)
                         {
                             // A null list yields a fresh empty list and returns false, so callers
@@ -97,7 +97,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 4947111)
                         {
                             snapConfigurations = (List<SnapConfigsOverrideEdit>)fieldValue;
@@ -115,7 +115,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 4947111)
                         {
                             return new SnapConfigsOverrideEdit();
@@ -135,9 +135,9 @@ namespace PrireVio
                 {
     
                     case ("snapConfigurations"):
-                        return (4947111);
+                        return 4947111;
         	        default:
-            			return(0);
+            			return 0;
                 }
             }
         
@@ -146,7 +146,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 4947111)
                         {
                             return new Fdef("snapConfigurations", PrimitiveType.XO_PRIM_OBJECT, 4947111, true, false);
@@ -168,7 +168,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 4947111)
                         {
                             switch (attributeName)

@@ -91,7 +91,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (3):
+                    case 3:
                         if (fieldId == 9574693)
                         {
                             // A null list is returned as an empty list with the result false.
@@ -104,7 +104,7 @@ namespace PrireVio
                             return(mountVolumeIdsFieldSpecified);
                         }
                         return false;
-                    case (7):
+                    case 7:
                         if (fieldId == 11664537)
                         {
                             if (volumes == null)
@@ -128,13 +128,13 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (3):
+                    case 3:
                         if (fieldId == 9574693)
                         {
                             mountVolumeIds = (List<int>)fieldValue;
                         }
                         break;
-                    case (7):
+                    case 7:
                         if (fieldId == 11664537)
                         {
                             volumes = (List<SnapVolumes>)fieldValue;
@@ -152,7 +152,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (7):
+                    case 7:
                         if (fieldId == 11664537)
                         {
                             return new SnapVolumes();
@@ -171,11 +171,11 @@ namespace PrireVio
                 {
     
                     case ("mountVolumeIds"):
-                        return (9574693);
+                        return 9574693;
                     case ("volumes"):
-                        return (11664537);
+                        return 11664537;
         	        default:
-            			return(0);
+            			return 0;
                 }
             }
         
@@ -184,7 +184,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (3):
+                    case 3:
                         if (fieldId == 9574693)
                         {
                             // The true argument appears on both list fields and false on the
@@ -193,7 +193,7 @@ namespace PrireVio
                             return new Fdef("mountVolumeIds", PrimitiveType.XO_PRIM_INT4, 9574693, true, false);
                         }
                         return null;
-                    case (7):
+                    case 7:
                         if (fieldId == 11664537)
                         {
                             return new Fdef("volumes", PrimitiveType.XO_PRIM_OBJECT, 11664537, true, false);
@@ -216,7 +216,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (3):
+                    case 3:
                         if (fieldId == 9574693)
                         {
                             switch (attributeName)
@@ -236,7 +236,7 @@ namespace PrireVio
                             return null;
                         }
                         return null;
-                    case (7):
+                    case 7:
                         if (fieldId == 11664537)
                         {
                             switch (attributeName)

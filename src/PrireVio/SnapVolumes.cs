@@ -89,14 +89,14 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 8981071)
                         {
                             fieldValue = smVolumeId;
                             return(smVolumeIdFieldSpecified);
                         }
                         return false;
-                    case (7):
+                    case 7:
                         if (fieldId == 1107017)
                         {
                             fieldValue = commCellId;
@@ -115,13 +115,13 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 8981071)
                         {
                             smVolumeId = (Int32)fieldValue;
                         }
                         break;
-                    case (7):
+                    case 7:
                         if (fieldId == 1107017)
                         {
                             commCellId = (Int32)fieldValue;
@@ -152,11 +152,11 @@ namespace PrireVio
                 {
     
                     case ("smVolumeId"):
-                        return (8981071);
+                        return 8981071;
                     case ("commCellId"):
-                        return (1107017);
+                        return 1107017;
         	        default:
-            			return(0);
+            			return 0;
                 }
             }
         
@@ -165,7 +165,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 8981071)
                         {
                             // Here the list argument is false, unlike the list fields in the
@@ -173,7 +173,7 @@ namespace PrireVio
                             return new Fdef("smVolumeId", PrimitiveType.XO_PRIM_INT4, 8981071, false, false);
                         }
                         return null;
-                    case (7):
+                    case 7:
                         if (fieldId == 1107017)
                         {
                             return new Fdef("commCellId", PrimitiveType.XO_PRIM_INT4, 1107017, false, false);
@@ -196,7 +196,7 @@ namespace PrireVio
                 switch(fieldId % 10)
                 {
     
-                    case (1):
+                    case 1:
                         if (fieldId == 8981071)
                         {
                             switch (attributeName)
@@ -214,7 +214,7 @@ namespace PrireVio
                             return null;
                         }
                         return null;
-                    case (7):
+                    case 7:
                         if (fieldId == 1107017)
                         {
                             switch (attributeName)

@@ -160,10 +160,10 @@ namespace PrireVio
             // passed it.
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (3373707): // name
+                    case 3373707: // name
                     fieldValue = name;
                     found = nameFieldSpecified;
                     break;
@@ -171,10 +171,10 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (9277909): // volumeId
+                    case 9277909: // volumeId
                     fieldValue = volumeId;
                     found = volumeIdFieldSpecified;
                     break;
@@ -182,14 +182,14 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (3355): // id
+                    case 3355: // id
                     fieldValue = id;
                     found = idFieldSpecified;
                     break;
-                    case (3079825): // desc
+                    case 3079825: // desc
                     fieldValue = desc;
                     found = descFieldSpecified;
                     break;
@@ -216,33 +216,33 @@ namespace PrireVio
 
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (3373707): // name
+                    case 3373707: // name
                     name = (string)fieldValue;
                     break;
                     default:
                     break;
                     }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (9277909): // volumeId
+                    case 9277909: // volumeId
                     volumeId = (string)fieldValue;
                     break;
                     default:
                     break;
                     }
                 break;
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (3355): // id
+                    case 3355: // id
                     id = (string)fieldValue;
                     break;
-                    case (3079825): // desc
+                    case 3079825: // desc
                     desc = (string)fieldValue;
                     break;
                     default:
@@ -259,30 +259,30 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (3373707): // name
+                    case 3373707: // name
                     break;
                     default:
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (9277909): // volumeId
+                    case 9277909: // volumeId
                     break;
                     default:
                     break;
                 }
                 break;
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (3355): // id
+                    case 3355: // id
                     break;
-                    case (3079825): // desc
+                    case 3079825: // desc
                     break;
                     default:
                     break;
@@ -322,30 +322,30 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (3373707): // name
+                    case 3373707: // name
                     return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     default:
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (9277909): // volumeId
+                    case 9277909: // volumeId
                     return new Fdef("volumeId", PrimitiveType.String, 9277909, false, false);
                     default:
                     break;
                 }
                 break;
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (3355): // id
+                    case 3355: // id
                     return new Fdef("id", PrimitiveType.String, 3355, false, false);
-                    case (3079825): // desc
+                    case 3079825: // desc
                     return new Fdef("desc", PrimitiveType.String, 3079825, false, false);
                     default:
                     break;
@@ -377,10 +377,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x7): 
+                case 0x7: 
                 switch (fieldId)
                 {
-                    case (3373707): // name
+                    case 3373707: // name
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -393,10 +393,10 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (9277909): // volumeId
+                    case 9277909: // volumeId
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -409,10 +409,10 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x5): 
+                case 0x5: 
                 switch (fieldId)
                 {
-                    case (3355): // id
+                    case 3355: // id
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -421,7 +421,7 @@ namespace PrireVio
                             return new IMWSDataMember();
                         }
                         break;
-                    case (3079825): // desc
+                    case 3079825: // desc
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):

@@ -58,9 +58,9 @@ namespace PrireVio {
       // Field ids are first grouped by their last digit, so 13054218 falls under case 8. A new
       // field must go under the case for its own last digit or it will never be found.
       switch (fieldId % 10) {
-      case (8): {
+      case 8: {
         switch (fieldId) {
-          case (13054218): { //softwareCacheDetailList
+          case 13054218: { //softwareCacheDetailList
             // When the list is null, a new empty list is handed out and false is returned. The
             // caller always gets a non-null value and can tell from the result that nothing was
             // set.
@@ -85,9 +85,9 @@ namespace PrireVio {
       System.Object fieldValue)
     {
       switch (fieldId % 10) {
-      case (8): {
+      case 8: {
         switch (fieldId) {
-          case (13054218): {//softwareCacheDetailList
+          case 13054218: {//softwareCacheDetailList
             // The cast throws if fieldValue is not this list type. Passing null stores null but
             // still marks the field as set.
             softwareCacheDetailList = (System.Collections.Generic.List<SoftwareCacheDetail>)fieldValue;
@@ -99,11 +99,11 @@ namespace PrireVio {
     public override System.Object getElementInstance(System.Int32 fieldId)
     {
       switch (fieldId % 10) {
-      case (8): {
+      case 8: {
         switch (fieldId) {
           // Hands the generic layer an empty element so it can fill in one list entry before
           // adding it to the list.
-          case (13054218): return new SoftwareCacheDetail();}
+          case 13054218: return new SoftwareCacheDetail();}
         break;}}
       return null;
     }
@@ -122,11 +122,11 @@ namespace PrireVio {
     public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
     {
       switch (fieldId % 10) {
-        case (8): {
+        case 8: {
           switch (fieldId) {
             // The id inside the Fdef has to match the case label and getNameToFieldId, or lookups
             // by name and by id will point to different fields.
-            case (13054218): return new XmlManagedMsg.Fdef("softwareCacheDetailList",
+            case 13054218: return new XmlManagedMsg.Fdef("softwareCacheDetailList",
               XmlManagedMsg.PrimitiveType.FIELD_COMPLEX_LIST, 13054218, true, false);
             default: return null;}
           }
@@ -147,9 +147,9 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (fieldId % 10) {
-        case (8): {
+        case 8: {
           switch (fieldId) {
-            case (13054218): { //softwareCacheDetailList
+            case 13054218: { //softwareCacheDetailList
               switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
                 return new XmlElementAttribute("softwareCacheDetailList") { Form =

@@ -265,15 +265,15 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 14696563:
-                    return new XmlManagedMsg.Fdef("networkAndDataSecurity", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((14696563)), false, false);
+                    return new XmlManagedMsg.Fdef("networkAndDataSecurity", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 14696563, false, false);
                 case 3535757:
-                    return new XmlManagedMsg.Fdef("soar", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((3535757)), false, false);
+                    return new XmlManagedMsg.Fdef("soar", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 3535757, false, false);
                 case 7192465:
-                    return new XmlManagedMsg.Fdef("partnerSignalEnabled", XmlManagedMsg.PrimitiveType.bool_, ((7192465)), false, false);
+                    return new XmlManagedMsg.Fdef("partnerSignalEnabled", XmlManagedMsg.PrimitiveType.bool_, 7192465, false, false);
                 case 12724574:
-                    return new XmlManagedMsg.Fdef("cspm_dspm", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((12724574)), false, false);
+                    return new XmlManagedMsg.Fdef("cspm_dspm", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 12724574, false, false);
                 case 10634527:
-                    return new XmlManagedMsg.Fdef("integrations", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((10634527)), true, false);
+                    return new XmlManagedMsg.Fdef("integrations", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 10634527, true, false);
                 default:
                     return null;
             }
@@ -285,11 +285,11 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("partnerSignalEnabled", XmlManagedMsg.PrimitiveType.bool_, ((7192465)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("networkAndDataSecurity", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((14696563)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("soar", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((3535757)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("cspm_dspm", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((12724574)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("integrations", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((10634527)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("partnerSignalEnabled", XmlManagedMsg.PrimitiveType.bool_, 7192465, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("networkAndDataSecurity", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 14696563, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("soar", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 3535757, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("cspm_dspm", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 12724574, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("integrations", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 10634527, true, false));
             return fdefList;
         }
 
@@ -487,9 +487,9 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 2551424:
-                    return new XmlManagedMsg.Fdef("acante", XmlManagedMsg.PrimitiveType.bool_, ((2551424)), false, false);
+                    return new XmlManagedMsg.Fdef("acante", XmlManagedMsg.PrimitiveType.bool_, 2551424, false, false);
                 case 3233278:
-                    return new XmlManagedMsg.Fdef("dasera", XmlManagedMsg.PrimitiveType.bool_, ((3233278)), false, false);
+                    return new XmlManagedMsg.Fdef("dasera", XmlManagedMsg.PrimitiveType.bool_, 3233278, false, false);
                 default:
                     return null;
             }
@@ -500,8 +500,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("acante", XmlManagedMsg.PrimitiveType.bool_, ((2551424)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("dasera", XmlManagedMsg.PrimitiveType.bool_, ((3233278)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("acante", XmlManagedMsg.PrimitiveType.bool_, 2551424, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("dasera", XmlManagedMsg.PrimitiveType.bool_, 3233278, false, false));
             return fdefList;
         }
 

@@ -325,19 +325,19 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 7424000:
-                    return new XmlManagedMsg.Fdef("yaraRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((7424000)), true, false);
+                    return new XmlManagedMsg.Fdef("yaraRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 7424000, true, false);
                 case 11604691:
-                    return new XmlManagedMsg.Fdef("yaraRule", XmlManagedMsg.PrimitiveType.bool_, ((11604691)), false, false);
+                    return new XmlManagedMsg.Fdef("yaraRule", XmlManagedMsg.PrimitiveType.bool_, 11604691, false, false);
                 case 14235386:
-                    return new XmlManagedMsg.Fdef("iocRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((14235386)), true, false);
+                    return new XmlManagedMsg.Fdef("iocRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 14235386, true, false);
                 case 3615810:
-                    return new XmlManagedMsg.Fdef("fileDataAnalysis", XmlManagedMsg.PrimitiveType.bool_, ((3615810)), false, false);
+                    return new XmlManagedMsg.Fdef("fileDataAnalysis", XmlManagedMsg.PrimitiveType.bool_, 3615810, false, false);
                 case 11594518:
-                    return new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.bool_, ((11594518)), false, false);
+                    return new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.bool_, 11594518, false, false);
                 case 8398283:
-                    return new XmlManagedMsg.Fdef("usePelvevelHashFeed", XmlManagedMsg.PrimitiveType.bool_, ((8398283)), false, false);
+                    return new XmlManagedMsg.Fdef("usePelvevelHashFeed", XmlManagedMsg.PrimitiveType.bool_, 8398283, false, false);
                 case 12233668:
-                    return new XmlManagedMsg.Fdef("useCustomHashFeed", XmlManagedMsg.PrimitiveType.bool_, ((12233668)), false, false);
+                    return new XmlManagedMsg.Fdef("useCustomHashFeed", XmlManagedMsg.PrimitiveType.bool_, 12233668, false, false);
                 default:
                     return null;
             }
@@ -350,13 +350,13 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("yaraRule", XmlManagedMsg.PrimitiveType.bool_, ((11604691)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("fileDataAnalysis", XmlManagedMsg.PrimitiveType.bool_, ((3615810)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.bool_, ((11594518)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("usePelvevelHashFeed", XmlManagedMsg.PrimitiveType.bool_, ((8398283)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("useCustomHashFeed", XmlManagedMsg.PrimitiveType.bool_, ((12233668)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("yaraRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((7424000)), true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("iocRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, ((14235386)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("yaraRule", XmlManagedMsg.PrimitiveType.bool_, 11604691, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("fileDataAnalysis", XmlManagedMsg.PrimitiveType.bool_, 3615810, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.bool_, 11594518, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("usePelvevelHashFeed", XmlManagedMsg.PrimitiveType.bool_, 8398283, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("useCustomHashFeed", XmlManagedMsg.PrimitiveType.bool_, 12233668, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("yaraRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 7424000, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("iocRules", XmlManagedMsg.PrimitiveType.CASTAGNOLI_struct, 14235386, true, false));
             return fdefList;
         }
 

@@ -246,37 +246,37 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8440290)) {
+              case 0: {
+                if (fieldId == 8440290) {
                   fieldValue = vmName;
                   return vmNameFieldSpecified;
                 }
-                if (fieldId == (13576150)) {
+                if (fieldId == 13576150) {
                   fieldValue = filterSubResource;
                   return filterSubResourceFieldSpecified;
                 }
                 break;
               }
-              case (2): {
-                if (fieldId == (7230162)) {
+              case 2: {
+                if (fieldId == 7230162) {
                   fieldValue = filterType;
                   return filterTypeFieldSpecified;
                 }
                 break;
               }
-              case (5): {
-                if (fieldId == (11103515)) {
+              case 5: {
+                if (fieldId == 11103515) {
                   fieldValue = condition;
                   return conditionFieldSpecified;
                 }
-                if (fieldId == (11309425)) {
+                if (fieldId == 11309425) {
                   fieldValue = value;
                   return valueFieldSpecified;
                 }
                 break;
               }
-              case (7): {
-                if (fieldId == (15359487)) {
+              case 7: {
+                if (fieldId == 15359487) {
                   // A null list yields a fresh empty list and false, even if
                   // childrenFieldSpecified is true. Callers therefore never receive null for this
                   // field.
@@ -286,21 +286,21 @@ namespace PrireVio {
                    // affect this object.
                    return childrenFieldSpecified;
                 }
-                if (fieldId == (3373707)) {
+                if (fieldId == 3373707) {
                   fieldValue = name;
                   return nameFieldSpecified;
                 }
                 break;
               }
-              case (8): {
-                if (fieldId == (8250848)) {
+              case 8: {
+                if (fieldId == 8250848) {
                   fieldValue = vmGuid;
                   return vmGuidFieldSpecified;
                 }
                 break;
               }
-              case (9): {
-                if (fieldId == (9895819)) {
+              case 9: {
+                if (fieldId == 9895819) {
                   fieldValue = overwrite;
                   return overwriteFieldSpecified;
                 }
@@ -318,56 +318,56 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8440290)) {
+              case 0: {
+                if (fieldId == 8440290) {
                   vmName =(string) fieldValue;
                   break;
                 }
-                if (fieldId == (13576150)) {
+                if (fieldId == 13576150) {
                   filterSubResource =(bool) fieldValue;
                   break;
                 }
                 break;
               }
-              case (2): {
-                if (fieldId == (7230162)) {
+              case 2: {
+                if (fieldId == 7230162) {
                   filterType =(vmDiskFilterType) fieldValue;
                   break;
                 }
                 break;
               }
-              case (5): {
-                if (fieldId == (11103515)) {
+              case 5: {
+                if (fieldId == 11103515) {
                   condition =(RuleOperationType) fieldValue;
                   break;
                 }
-                if (fieldId == (11309425)) {
+                if (fieldId == 11309425) {
                   value =(string) fieldValue;
                   break;
                 }
                 break;
               }
-              case (7): {
-                if (fieldId == (15359487)) {
+              case 7: {
+                if (fieldId == 15359487) {
                   // The cast accepts null. That stores null and still marks children as specified.
                   children =(List<_vmDiskFilter>) fieldValue;
                   break;
                 }
-                if (fieldId == (3373707)) {
+                if (fieldId == 3373707) {
                   name =(string) fieldValue;
                   break;
                 }
                 break;
               }
-              case (8): {
-                if (fieldId == (8250848)) {
+              case 8: {
+                if (fieldId == 8250848) {
                   vmGuid =(string) fieldValue;
                   break;
                 }
                 break;
               }
-              case (9): {
-                if (fieldId == (9895819)) {
+              case 9: {
+                if (fieldId == 9895819) {
                   overwrite =(bool) fieldValue;
                   break;
                 }
@@ -381,8 +381,8 @@ namespace PrireVio {
         /// </summary>
         public override Object getElementInstance(int fieldId) {
         	switch (fieldId % 10) {
-              case (7): {
-                if (fieldId == (15359487)) {
+              case 7: {
+                if (fieldId == 15359487) {
                   return (new _vmDiskFilter());
                 }
                 break;
@@ -396,15 +396,15 @@ namespace PrireVio {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-              case ("condition"): { return (11103515); }
-              case ("vmName"): { return (8440290); }
-              case ("children"): { return (15359487); }
-              case ("name"): { return (3373707); }
-              case ("filterSubResource"): { return (13576150); }
-              case ("filterType"): { return (7230162); }
-              case ("overwrite"): { return (9895819); }
-              case ("value"): { return (11309425); }
-              case ("vmGuid"): { return (8250848); }
+              case ("condition"): { return 11103515; }
+              case ("vmName"): { return 8440290; }
+              case ("children"): { return 15359487; }
+              case ("name"): { return 3373707; }
+              case ("filterSubResource"): { return 13576150; }
+              case ("filterType"): { return 7230162; }
+              case ("overwrite"): { return 9895819; }
+              case ("value"): { return 11309425; }
+              case ("vmGuid"): { return 8250848; }
             }
             return 0;
         }
@@ -414,58 +414,58 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8440290)) {
+              case 0: {
+                if (fieldId == 8440290) {
                    return (new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290, false, false));
                   
                 }
-                if (fieldId == (13576150)) {
+                if (fieldId == 13576150) {
                    return (new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.Boolean, 13576150, false, false));
                   
                 }
                 break;
               }
-              case (2): {
-                if (fieldId == (7230162)) {
+              case 2: {
+                if (fieldId == 7230162) {
                    // Enum field: the fifth argument is true, as for condition.
                    return (new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true));
                   
                 }
                 break;
               }
-              case (5): {
-                if (fieldId == (11103515)) {
+              case 5: {
+                if (fieldId == 11103515) {
                    return (new XmlManagedMsg.Fdef("condition", XmlManagedMsg.PrimitiveType.Enum, 11103515, false, true));
                   
                 }
-                if (fieldId == (11309425)) {
+                if (fieldId == 11309425) {
                    return (new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
                   
                 }
                 break;
               }
-              case (7): {
-                if (fieldId == (15359487)) {
+              case 7: {
+                if (fieldId == 15359487) {
                    // The only list field in this class: the fourth argument is true, and the type
                    // is Object because items are _vmDiskFilter messages.
                    return (new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Object, 15359487, true, false));
                   
                 }
-                if (fieldId == (3373707)) {
+                if (fieldId == 3373707) {
                    return (new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
                   
                 }
                 break;
               }
-              case (8): {
-                if (fieldId == (8250848)) {
+              case 8: {
+                if (fieldId == 8250848) {
                    return (new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, 8250848, false, false));
                   
                 }
                 break;
               }
-              case (9): {
-                if (fieldId == (9895819)) {
+              case 9: {
+                if (fieldId == 9895819) {
                    return (new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.Boolean, 9895819, false, false));
                   
                 }
@@ -501,23 +501,14 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8440290)) {
+              case 0: {
+                if (fieldId == 8440290) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
-                if (fieldId == (13576150)) {
-                  switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
-                  }
-                }
-                break;
-              }
-              case (2): {
-                if (fieldId == (7230162)) {
+                if (fieldId == 13576150) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -525,14 +516,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (5): {
-                if (fieldId == (11103515)) {
-                  switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
-                  }
-                }
-                if (fieldId == (11309425)) {
+              case 2: {
+                if (fieldId == 7230162) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -540,8 +525,23 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (7): {
-                if (fieldId == (15359487)) {
+              case 5: {
+                if (fieldId == 11103515) {
+                  switch (attributeName) {
+                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
+                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                  }
+                }
+                if (fieldId == 11309425) {
+                  switch (attributeName) {
+                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
+                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                  }
+                }
+                break;
+              }
+              case 7: {
+                if (fieldId == 15359487) {
                   switch (attributeName) {
                     // Must agree with the XmlElementAttribute on the children property: same
                     // element name and unqualified form.
@@ -550,7 +550,7 @@ namespace PrireVio {
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
-                if (fieldId == (3373707)) {
+                if (fieldId == 3373707) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -558,8 +558,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (8): {
-                if (fieldId == (8250848)) {
+              case 8: {
+                if (fieldId == 8250848) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -567,8 +567,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (9): {
-                if (fieldId == (9895819)) {
+              case 9: {
+                if (fieldId == 9895819) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -658,15 +658,15 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8319360)) {
+              case 0: {
+                if (fieldId == 8319360) {
                   fieldValue = taskId;
                   return taskIdFieldSpecified;
                 }
                 break;
               }
-              case (1): {
-                if (fieldId == (2854331)) {
+              case 1: {
+                if (fieldId == 2854331) {
                   // A null jobIds list reports false and returns an empty list, whatever
                   // jobIdsFieldSpecified holds.
                   if (jobIds == null)   { fieldValue = new List<string>(); return false; }
@@ -680,16 +680,16 @@ namespace PrireVio {
         }
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8319360)) {
+              case 0: {
+                if (fieldId == 8319360) {
                   // Unboxing null or a non-int value here throws.
                   taskId =(int) fieldValue;
                   break;
                 }
                 break;
               }
-              case (1): {
-                if (fieldId == (2854331)) {
+              case 1: {
+                if (fieldId == 2854331) {
                   jobIds =(List<string>) fieldValue;
                   break;
                 }
@@ -708,22 +708,22 @@ namespace PrireVio {
         }
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-              case ("jobIds"): { return (2854331); }
-              case ("taskId"): { return (8319360); }
+              case ("jobIds"): { return 2854331; }
+              case ("taskId"): { return 8319360; }
             }
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8319360)) {
+              case 0: {
+                if (fieldId == 8319360) {
                    return (new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Int32, 8319360, false, false));
                   
                 }
                 break;
               }
-              case (1): {
-                if (fieldId == (2854331)) {
+              case 1: {
+                if (fieldId == 2854331) {
                    // A list of strings: the primitive type is String and the list flag is true.
                    return (new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.String, 2854331, true, false));
                   
@@ -742,8 +742,8 @@ namespace PrireVio {
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-              case (0): {
-                if (fieldId == (8319360)) {
+              case 0: {
+                if (fieldId == 8319360) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -751,8 +751,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (1): {
-                if (fieldId == (2854331)) {
+              case 1: {
+                if (fieldId == 2854331) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlElement): { return (new XmlElementAttribute("jobIds") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
                     case (XmlManagedMsg.AttributeEnum.List): { return (new XmlManagedMsg.ListAttribute("String"));  }
@@ -882,29 +882,29 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-              case (3): {
-                if (fieldId == (11377213)) {
+              case 3: {
+                if (fieldId == 11377213) {
                   // A null clientNames list gives an empty list and false, so callers cannot pass
                   // along a null list.
                   if (clientNames == null)   { fieldValue = new List<string>(); return false; }
                   fieldValue = clientNames;
                    return clientNamesFieldSpecified;
                 }
-                if (fieldId == (9026203)) {
+                if (fieldId == 9026203) {
                   fieldValue = password;
                   return passwordFieldSpecified;
                 }
                 break;
               }
-              case (4): {
-                if (fieldId == (1768694)) {
+              case 4: {
+                if (fieldId == 1768694) {
                   fieldValue = userName;
                   return userNameFieldSpecified;
                 }
                 break;
               }
-              case (6): {
-                if (fieldId == (3556)) {
+              case 6: {
+                if (fieldId == 3556) {
                   fieldValue = os;
                   return osFieldSpecified;
                 }
@@ -915,28 +915,28 @@ namespace PrireVio {
         }
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-              case (3): {
-                if (fieldId == (11377213)) {
+              case 3: {
+                if (fieldId == 11377213) {
                   // Assigning through the property marks clientNames as specified, even when
                   // fieldValue is null.
                   clientNames =(List<string>) fieldValue;
                   break;
                 }
-                if (fieldId == (9026203)) {
+                if (fieldId == 9026203) {
                   password =(string) fieldValue;
                   break;
                 }
                 break;
               }
-              case (4): {
-                if (fieldId == (1768694)) {
+              case 4: {
+                if (fieldId == 1768694) {
                   userName =(string) fieldValue;
                   break;
                 }
                 break;
               }
-              case (6): {
-                if (fieldId == (3556)) {
+              case 6: {
+                if (fieldId == 3556) {
                   os =(string) fieldValue;
                   break;
                 }
@@ -954,35 +954,35 @@ namespace PrireVio {
         }
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-              case ("clientNames"): { return (11377213); }
-              case ("password"): { return (9026203); }
-              case ("os"): { return (3556); }
-              case ("userName"): { return (1768694); }
+              case ("clientNames"): { return 11377213; }
+              case ("password"): { return 9026203; }
+              case ("os"): { return 3556; }
+              case ("userName"): { return 1768694; }
             }
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-              case (3): {
-                if (fieldId == (11377213)) {
+              case 3: {
+                if (fieldId == 11377213) {
                    return (new XmlManagedMsg.Fdef("clientNames", XmlManagedMsg.PrimitiveType.String, 11377213, true, false));
                   
                 }
-                if (fieldId == (9026203)) {
+                if (fieldId == 9026203) {
                    return (new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
                   
                 }
                 break;
               }
-              case (4): {
-                if (fieldId == (1768694)) {
+              case 4: {
+                if (fieldId == 1768694) {
                    return (new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
                   
                 }
                 break;
               }
-              case (6): {
-                if (fieldId == (3556)) {
+              case 6: {
+                if (fieldId == 3556) {
                    return (new XmlManagedMsg.Fdef("os", XmlManagedMsg.PrimitiveType.String, 3556, false, false));
                   
                 }
@@ -1010,15 +1010,15 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-              case (3): {
-                if (fieldId == (11377213)) {
+              case 3: {
+                if (fieldId == 11377213) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlElement): { return (new XmlElementAttribute("clientNames") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
                     case (XmlManagedMsg.AttributeEnum.List): { return (new XmlManagedMsg.ListAttribute("String"));  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
-                if (fieldId == (9026203)) {
+                if (fieldId == 9026203) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -1026,8 +1026,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (4): {
-                if (fieldId == (1768694)) {
+              case 4: {
+                if (fieldId == 1768694) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
@@ -1035,8 +1035,8 @@ namespace PrireVio {
                 }
                 break;
               }
-              case (6): {
-                if (fieldId == (3556)) {
+              case 6: {
+                if (fieldId == 3556) {
                   switch (attributeName) {
                     case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
                     case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }

@@ -393,7 +393,7 @@ namespace PrireVio
         {
             // The uint passed here identifies the class to the message layer; keep it unchanged,
             // or messages of this type may no longer be matched.
-            return new XmlManagedMsg.Cdef("TorritixRENRILIOBucketContent", "PrireVio", ((2027531829)));
+            return new XmlManagedMsg.Cdef("TorritixRENRILIOBucketContent", "PrireVio", 2027531829);
         }
 
         /// <summary>

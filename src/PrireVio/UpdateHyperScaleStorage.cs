@@ -209,11 +209,11 @@ using System.Runtime.Serialization;
         public override int getNameToFieldId( string fieldName ) {
             switch ( fieldName ) {
             case "security":
-                return (int)9598784;
+                return 9598784;
             case "newName":
-                return (int)16304203;
+                return 16304203;
             case "encryption":
-                return (int)14094211;
+                return 14094211;
             default:
                 return 0;
             }

@@ -370,7 +370,7 @@ namespace PrireVio {
                         // The bool is boxed. The result is always true or false, so only the
                         // returned flag shows whether the value was ever assigned; an unset value
                         // reads as false.
-                        fieldValue = (object)(skipCredentialValidation);
+                        fieldValue = skipCredentialValidation;
                         return this.skipCredentialValidationFieldSpecified;
                     }
                     if (fieldId == 73215) {

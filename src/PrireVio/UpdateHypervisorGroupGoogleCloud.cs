@@ -298,7 +298,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.activityControl);
+                                         fieldValue = this.activityControl;
                                          return this.activityControlFieldSpecified;
                                      }
                         // Bool fields are returned as their current value even when never set, and
@@ -317,7 +317,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.settings);
+                                         fieldValue = this.settings;
                                          return this.settingsFieldSpecified;
                                      }
                         case 9026203: fieldValue = (object) (this.password);
@@ -337,7 +337,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.security);
+                                         fieldValue = this.security;
                                          return this.securityFieldSpecified;
                                      }
                       }
@@ -355,7 +355,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.fbrUnixMediaAgent);
+                                         fieldValue = this.fbrUnixMediaAgent;
                                          return this.fbrUnixMediaAgentFieldSpecified;
                                      }
                       }
@@ -369,7 +369,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.credentials);
+                                         fieldValue = this.credentials;
                                          return this.credentialsFieldSpecified;
                                      }
                       }
@@ -386,7 +386,7 @@ namespace PrireVio
                                      }
                                      else
                                      {
-                                         fieldValue = (object) (this.accessNodes);
+                                         fieldValue = this.accessNodes;
                                          return this.accessNodesFieldSpecified;
                                      }
                         case 14340849: fieldValue = (object) (this.hypervisorType);

@@ -599,33 +599,33 @@ namespace PrireVio {
 	        switch( fieldName )
 	        {
 		        case "activityControl":
-			        return( 936782 );
+			        return 936782;
 		        case "settings":
-			        return( 8567843 );
+			        return 8567843;
 		        case "security":
-			        return( 9598784 );
+			        return 9598784;
 		        case "password":
-			        return( 9026203 );
+			        return 9026203;
 		        case "newName":
-			        return( 16304203 );
+			        return 16304203;
 		        case "skipCredentialValidation":
-			        return( 7090255 );
+			        return 7090255;
 		        case "credentials":
-			        return( 3744508 );
+			        return 3744508;
 		        case "oracleVMManager":
-			        return( 7192888 );
+			        return 7192888;
 		        case "accessNodes":
-			        return( 8727469 );
+			        return 8727469;
 		        case "hypervisorType":
-			        return( 14340849 );
+			        return 14340849;
 		        case "userName":
-			        return( 1768694 );
+			        return 1768694;
 		        case "fbrUnixMediaAgent":
-			        return( 73215 );
+			        return 73215;
 	        }
 	        // 0 has last digit 0, and no switch in this class has a case 0, so every later lookup
 	        // with it yields false, null or no change.
-	        return( 0 );
+	        return 0;
         }   
 
         /// <summary>

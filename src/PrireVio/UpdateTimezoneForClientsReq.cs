@@ -196,14 +196,14 @@ namespace PrireVio {
                     if ((fieldId == 4949512)) {
                         // The fourth argument is true only for list-typed fields. This is the same
                         // pattern that getAllFields uses.
-                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((4949512)), true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 4949512, true, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 13707288)) {
-                        return new XmlManagedMsg.Fdef("updateAll", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((13707288)), false, false);
+                        return new XmlManagedMsg.Fdef("updateAll", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 13707288, false, false);
                     }
                     else {
                         return null;
@@ -217,8 +217,8 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order of this list differs from getNameToFieldId; nothing here relies on the
             // fields appearing in a particular order.
-            values.Add(new XmlManagedMsg.Fdef("updateAll", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((13707288)), false, false));
-            values.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, ((4949512)), true, false));
+            values.Add(new XmlManagedMsg.Fdef("updateAll", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 13707288, false, false));
+            values.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.TYPE_LIST_OBJECT, 4949512, true, false));
             return values;
         }
         

@@ -816,7 +816,7 @@ namespace PrireVio
       // will never be found. A negative id gives a negative remainder and falls to default.
       switch (fieldId % 10)
       {
-        case (0):
+        case 0:
         {
         if (fieldId == 488700)
         {
@@ -833,7 +833,7 @@ namespace PrireVio
         }
         // Reached for any bucket-0 id other than 488700, and likewise after each bucket below.
         return false;
-        case (1):
+        case 1:
         {
         if (fieldId == 118561)
         {
@@ -887,7 +887,7 @@ namespace PrireVio
         }
         }
         return false;
-        case (2):
+        case 2:
         {
         if (fieldId == 14797102)
         {
@@ -902,7 +902,7 @@ namespace PrireVio
         }
         return false;
         // No field id currently ends in 3 or 8, so those remainders go to default.
-        case (4):
+        case 4:
         {
         if (fieldId == 8224604)
         {
@@ -936,7 +936,7 @@ namespace PrireVio
         }
         }
         return false;
-        case (5):
+        case 5:
         {
         if (fieldId == 5274995)
         {
@@ -980,7 +980,7 @@ namespace PrireVio
         }
         }
         return false;
-        case (6):
+        case 6:
         {
         if (fieldId == 9661876)
         {
@@ -1004,7 +1004,7 @@ namespace PrireVio
         }
         }
         return false;
-        case (7):
+        case 7:
         {
         if (fieldId == 9332627)
         {
@@ -1028,7 +1028,7 @@ namespace PrireVio
         }
         }
         return false;
-        case (9):
+        case 9:
         {
         if (fieldId == 5547189)
         {
@@ -1068,14 +1068,14 @@ namespace PrireVio
       // Buckets must match getFieldValue exactly, or a field could be read but never written.
       switch (fieldId % 10)
       {
-        case (0):
+        case 0:
         {
         if (fieldId == 488700)
           azureStackHub = (PrireVio.AzureStackHubDestinationInfo)fieldValue; 
         }
         break;
 
-        case (1):
+        case 1:
         {
         if (fieldId == 118561)
           xen = (PrireVio.XenDestinationInfo)fieldValue; 
@@ -1090,14 +1090,14 @@ namespace PrireVio
         }
         break;
 
-        case (2):
+        case 2:
         {
         if (fieldId == 14797102)
           redHatVirtulization = (PrireVio.RhevDestinationInfo)fieldValue; 
         }
         break;
 
-        case (4):
+        case 4:
         {
         if (fieldId == 8224604)
           alibaba = (PrireVio.AlibabaDestinationInfo)fieldValue; 
@@ -1108,7 +1108,7 @@ namespace PrireVio
         }
         break;
 
-        case (5):
+        case 5:
         {
         if (fieldId == 5274995)
           cloudstack = (PrireVio.CloudstackDestinationInfo)fieldValue; 
@@ -1121,7 +1121,7 @@ namespace PrireVio
         }
         break;
 
-        case (6):
+        case 6:
         {
         if (fieldId == 9661876)
           evteto = (PrireVio.EvteToDestinationInfo)fieldValue; 
@@ -1130,7 +1130,7 @@ namespace PrireVio
         }
         break;
 
-        case (7):
+        case 7:
         {
         if (fieldId == 9332627)
           fusionCompute = (PrireVio.FusionComputeDestinationInfo)fieldValue; 
@@ -1139,7 +1139,7 @@ namespace PrireVio
         }
         break;
 
-        case (9):
+        case 9:
         {
         if (fieldId == 5547189)
           oraclevm = (PrireVio.OracleVMDestinationInfo)fieldValue; 
@@ -1228,14 +1228,14 @@ namespace PrireVio
       // here.
       switch (fieldId % 10)
       {
-        case (0):
+        case 0:
         {
         if (fieldId == 488700)
           return new XmlManagedMsg.Fdef("azureStackHub",XmlManagedMsg.PrimitiveType.None,488700,false,false);
         }
         break;
 
-        case (1):
+        case 1:
         {
         if (fieldId == 118561)
           return new XmlManagedMsg.Fdef("xen",XmlManagedMsg.PrimitiveType.None,118561,false,false);
@@ -1250,14 +1250,14 @@ namespace PrireVio
         }
         break;
 
-        case (2):
+        case 2:
         {
         if (fieldId == 14797102)
           return new XmlManagedMsg.Fdef("redHatVirtulization",XmlManagedMsg.PrimitiveType.None,14797102,false,false);
         }
         break;
 
-        case (4):
+        case 4:
         {
         if (fieldId == 8224604)
           return new XmlManagedMsg.Fdef("alibaba",XmlManagedMsg.PrimitiveType.None,8224604,false,false);
@@ -1268,7 +1268,7 @@ namespace PrireVio
         }
         break;
 
-        case (5):
+        case 5:
         {
         if (fieldId == 5274995)
           return new XmlManagedMsg.Fdef("cloudstack",XmlManagedMsg.PrimitiveType.None,5274995,false,false);
@@ -1281,7 +1281,7 @@ namespace PrireVio
         }
         break;
 
-        case (6):
+        case 6:
         {
         if (fieldId == 9661876)
           return new XmlManagedMsg.Fdef("evteto",XmlManagedMsg.PrimitiveType.None,9661876,false,false);
@@ -1290,7 +1290,7 @@ namespace PrireVio
         }
         break;
 
-        case (7):
+        case 7:
         {
         if (fieldId == 9332627)
           return new XmlManagedMsg.Fdef("fusionCompute",XmlManagedMsg.PrimitiveType.None,9332627,false,false);
@@ -1299,7 +1299,7 @@ namespace PrireVio
         }
         break;
 
-        case (9):
+        case 9:
         {
         if (fieldId == 5547189)
           return new XmlManagedMsg.Fdef("oraclevm",XmlManagedMsg.PrimitiveType.None,5547189,false,false);
@@ -1351,7 +1351,7 @@ namespace PrireVio
     {
       switch (fieldId % 10)
       {
-        case (0):
+        case 0:
         {
         if (fieldId == 488700)
           switch (attributeName)
@@ -1366,7 +1366,7 @@ namespace PrireVio
         }
         break;
 
-        case (1):
+        case 1:
         {
         if (fieldId == 118561)
           switch (attributeName)
@@ -1411,7 +1411,7 @@ namespace PrireVio
         }
         break;
 
-        case (2):
+        case 2:
         {
         if (fieldId == 14797102)
           switch (attributeName)
@@ -1424,7 +1424,7 @@ namespace PrireVio
         }
         break;
 
-        case (4):
+        case 4:
         {
         if (fieldId == 8224604)
           switch (attributeName)
@@ -1453,7 +1453,7 @@ namespace PrireVio
         }
         break;
 
-        case (5):
+        case 5:
         {
         if (fieldId == 5274995)
           switch (attributeName)
@@ -1490,7 +1490,7 @@ namespace PrireVio
         }
         break;
 
-        case (6):
+        case 6:
         {
         if (fieldId == 9661876)
           switch (attributeName)
@@ -1511,7 +1511,7 @@ namespace PrireVio
         }
         break;
 
-        case (7):
+        case 7:
         {
         if (fieldId == 9332627)
           switch (attributeName)
@@ -1532,7 +1532,7 @@ namespace PrireVio
         }
         break;
 
-        case (9):
+        case 9:
         {
         if (fieldId == 5547189)
           switch (attributeName)

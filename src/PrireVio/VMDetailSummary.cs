@@ -250,13 +250,13 @@ namespace PrireVio
 	    // false.
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)12102460) {
+				if (fieldId == 12102460) {
 					// Value-typed fields are boxed and returned regardless of being set; the
 					// caller must rely on the returned flag.
-					fieldValue = (object)this.oldestRecoveryPoint;
+					fieldValue = this.oldestRecoveryPoint;
 					return this.oldestRecoveryPointFieldSpecified;
 				}
-				if (fieldId == (int)4035080) {
+				if (fieldId == 4035080) {
 					// For class-typed fields a null value is replaced by a fresh empty instance so
 					// callers never receive null, and false is returned even if the field was
 					// explicitly set to null.
@@ -270,7 +270,7 @@ namespace PrireVio
 				}
 				return false;
 			case 1:
-				if (fieldId == (int)12595991) {
+				if (fieldId == 12595991) {
 					if (this.hypervisor == null) {
 						fieldValue = new IdName(); 
 						return false;
@@ -281,17 +281,17 @@ namespace PrireVio
 				}
 				return false;
 			case 2:
-				if (fieldId == (int)1224372) {
-					fieldValue = (object)this.latestRecoveryPoint;
+				if (fieldId == 1224372) {
+					fieldValue = this.latestRecoveryPoint;
 					return this.latestRecoveryPointFieldSpecified;
 				}
-				if (fieldId == (int)2008392) {
-					fieldValue = (object)this.vendor;
+				if (fieldId == 2008392) {
+					fieldValue = this.vendor;
 					return this.vendorFieldSpecified;
 				}
 				return false;
 			case 4:
-				if (fieldId == (int)82184) {
+				if (fieldId == 82184) {
 					if (this.SLA == null) {
 						fieldValue = new VMSla(); 
 						return false;
@@ -300,33 +300,33 @@ namespace PrireVio
 						return this.SLAFieldSpecified;
 					}
 				}
-				if (fieldId == (int)13488114) {
-					fieldValue = (object)this.status;
+				if (fieldId == 13488114) {
+					fieldValue = this.status;
 					return this.statusFieldSpecified;
 				}
 				return false;
 			case 5:
-				if (fieldId == (int)11022705) {
-					fieldValue = (object)this.applicationSize;
+				if (fieldId == 11022705) {
+					fieldValue = this.applicationSize;
 					return this.applicationSizeFieldSpecified;
 				}
 				return false;
 			case 6:
-				if (fieldId == (int)3556) {
-					fieldValue = (object)this.os;
+				if (fieldId == 3556) {
+					fieldValue = this.os;
 					return this.osFieldSpecified;
 				}
-				if (fieldId == (int)3208616) {
-					fieldValue = (object)this.host;
+				if (fieldId == 3208616) {
+					fieldValue = this.host;
 					return this.hostFieldSpecified;
 				}
-				if (fieldId == (int)8597336) {
-					fieldValue = (object)this.vmSize;
+				if (fieldId == 8597336) {
+					fieldValue = this.vmSize;
 					return this.vmSizeFieldSpecified;
 				}
 				return false;
 			case 7:
-				if (fieldId == (int)10959997) {
+				if (fieldId == 10959997) {
 					if (this.company == null) {
 						fieldValue = new IdName(); 
 						return false;
@@ -335,7 +335,7 @@ namespace PrireVio
 						return this.companyFieldSpecified;
 					}
 				}
-				if (fieldId == (int)3443497) {
+				if (fieldId == 3443497) {
 					if (this.plan == null) {
 						fieldValue = new PlanIdNameType(); 
 						return false;
@@ -346,7 +346,7 @@ namespace PrireVio
 				}
 				return false;
 			case 8:
-				if (fieldId == (int)8989688) {
+				if (fieldId == 8989688) {
 					if (this.lastBackup == null) {
 						fieldValue = new lastBackupV5(); 
 						return false;
@@ -369,54 +369,54 @@ namespace PrireVio
 	  public override void setFieldValue(int fieldId, object fieldValue ) {
 	    switch(fieldId % 10) {
 			case 0:
-				if (fieldId == (int)12102460) {
+				if (fieldId == 12102460) {
 					this.oldestRecoveryPoint = (long) fieldValue;
-				} else if (fieldId == (int)4035080) {
+				} else if (fieldId == 4035080) {
 					this.vmGroup = (IdName) fieldValue;
 				}
 				break;
 			case 1:
-				if (fieldId == (int)12595991) {
+				if (fieldId == 12595991) {
 					this.hypervisor = (IdName) fieldValue;
 				}
 				break;
 			case 2:
-				if (fieldId == (int)1224372) {
+				if (fieldId == 1224372) {
 					this.latestRecoveryPoint = (long) fieldValue;
-				} else if (fieldId == (int)2008392) {
+				} else if (fieldId == 2008392) {
 					this.vendor = (VSVendor) fieldValue;
 				}
 				break;
 			case 4:
-				if (fieldId == (int)82184) {
+				if (fieldId == 82184) {
 					this.SLA = (VMSla) fieldValue;
-				} else if (fieldId == (int)13488114) {
+				} else if (fieldId == 13488114) {
 					this.status = (string) fieldValue;
 				}
 				break;
 			case 5:
-				if (fieldId == (int)11022705) {
+				if (fieldId == 11022705) {
 					this.applicationSize = (long) fieldValue;
 				}
 				break;
 			case 6:
-				if (fieldId == (int)3556) {
+				if (fieldId == 3556) {
 					this.os = (string) fieldValue;
-				} else if (fieldId == (int)3208616) {
+				} else if (fieldId == 3208616) {
 					this.host = (string) fieldValue;
-				} else if (fieldId == (int)8597336) {
+				} else if (fieldId == 8597336) {
 					this.vmSize = (long) fieldValue;
 				}
 				break;
 			case 7:
-				if (fieldId == (int)10959997) {
+				if (fieldId == 10959997) {
 					this.company = (IdName) fieldValue;
-				} else if (fieldId == (int)3443497) {
+				} else if (fieldId == 3443497) {
 					this.plan = (PlanIdNameType) fieldValue;
 				}
 				break;
 			case 8:
-				if (fieldId == (int)8989688) {
+				if (fieldId == 8989688) {
 					this.lastBackup = (lastBackupV5) fieldValue;
 				}
 				break;
@@ -476,62 +476,62 @@ namespace PrireVio
 	  public override XmlManagedMsg.Fdef getFieldDef(int fieldId ) {
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)12102460) {
+				if (fieldId == 12102460) {
 					// The last two Fdef arguments are false for every field except vendor; these
 					// values must stay identical to the entries in getAllFields.
 					return new XmlManagedMsg.Fdef("oldestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 12102460, false, false);
 				}
-				if (fieldId == (int)4035080) {
+				if (fieldId == 4035080) {
 					return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.PT_CLASS, 4035080, false, false);
 				}
 				break;
 			case 1:
-				if (fieldId == (int)12595991) {
+				if (fieldId == 12595991) {
 					return new XmlManagedMsg.Fdef("hypervisor", XmlManagedMsg.PrimitiveType.PT_CLASS, 12595991, false, false);
 				}
 				break;
 			case 2:
-				if (fieldId == (int)1224372) {
+				if (fieldId == 1224372) {
 					return new XmlManagedMsg.Fdef("latestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 1224372, false, false);
 				}
-				if (fieldId == (int)2008392) {
+				if (fieldId == 2008392) {
 					return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.PT_ENUM, 2008392, false, true);
 				}
 				break;
 			case 4:
-				if (fieldId == (int)82184) {
+				if (fieldId == 82184) {
 					return new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_CLASS, 82184, false, false);
 				}
-				if (fieldId == (int)13488114) {
+				if (fieldId == 13488114) {
 					return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STR, 13488114, false, false);
 				}
 				break;
 			case 5:
-				if (fieldId == (int)11022705) {
+				if (fieldId == 11022705) {
 					return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Long, 11022705, false, false);
 				}
 				break;
 			case 6:
-				if (fieldId == (int)3556) {
+				if (fieldId == 3556) {
 					return new XmlManagedMsg.Fdef("os", XmlManagedMsg.PrimitiveType.PT_STR, 3556, false, false);
 				}
-				if (fieldId == (int)3208616) {
+				if (fieldId == 3208616) {
 					return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.PT_STR, 3208616, false, false);
 				}
-				if (fieldId == (int)8597336) {
+				if (fieldId == 8597336) {
 					return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Long, 8597336, false, false);
 				}
 				break;
 			case 7:
-				if (fieldId == (int)10959997) {
+				if (fieldId == 10959997) {
 					return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.PT_CLASS, 10959997, false, false);
 				}
-				if (fieldId == (int)3443497) {
+				if (fieldId == 3443497) {
 					return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_CLASS, 3443497, false, false);
 				}
 				break;
 			case 8:
-				if (fieldId == (int)8989688) {
+				if (fieldId == 8989688) {
 					return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PT_CLASS, 8989688, false, false);
 				}
 				break;
@@ -570,14 +570,14 @@ namespace PrireVio
 	  public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 	    switch (fieldId % 10) {
 			case 0:
-				if (fieldId == (int)12102460) {
+				if (fieldId == 12102460) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)4035080) {
+				if (fieldId == 4035080) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -586,7 +586,7 @@ namespace PrireVio
 				}
 				break;
 			case 1:
-				if (fieldId == (int)12595991) {
+				if (fieldId == 12595991) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -595,14 +595,14 @@ namespace PrireVio
 				}
 				break;
 			case 2:
-				if (fieldId == (int)1224372) {
+				if (fieldId == 1224372) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)2008392) {
+				if (fieldId == 2008392) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -611,14 +611,14 @@ namespace PrireVio
 				}
 				break;
 			case 4:
-				if (fieldId == (int)82184) {
+				if (fieldId == 82184) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)13488114) {
+				if (fieldId == 13488114) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -627,7 +627,7 @@ namespace PrireVio
 				}
 				break;
 			case 5:
-				if (fieldId == (int)11022705) {
+				if (fieldId == 11022705) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -636,21 +636,21 @@ namespace PrireVio
 				}
 				break;
 			case 6:
-				if (fieldId == (int)3556) {
+				if (fieldId == 3556) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)3208616) {
+				if (fieldId == 3208616) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)8597336) {
+				if (fieldId == 8597336) {
 					switch (attributeName) {
 						case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -659,14 +659,14 @@ namespace PrireVio
 				}
 				break;
 			case 7:
-				if (fieldId == (int)10959997) {
+				if (fieldId == 10959997) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();
 						default: break;
 					}
 				}
-				if (fieldId == (int)3443497) {
+				if (fieldId == 3443497) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();
@@ -675,7 +675,7 @@ namespace PrireVio
 				}
 				break;
 			case 8:
-				if (fieldId == (int)8989688) {
+				if (fieldId == 8989688) {
 					switch (attributeName) {
 						case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case AttributeEnum.DataMember: return new IMWSDataMember();

@@ -139,10 +139,10 @@ namespace PrireVio
             // digit, or it will never be reached.
             switch (fieldId % 10)
             {
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     // A null list yields an empty list with found = false. This holds even if the
                     // list was explicitly set to null, which raised the flag.
                     if (sourceVMs == null)
@@ -160,14 +160,14 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x1): 
+                case 0x1: 
                 switch (fieldId)
                 {
-                    case (15315621): // recoveryGroupId
+                    case 15315621: // recoveryGroupId
                     fieldValue = recoveryGroupId;
                     found = recoveryGroupIdFieldSpecified;
                     break;
-                    case (4842901): // recoveryGroupName
+                    case 4842901: // recoveryGroupName
                     fieldValue = recoveryGroupName;
                     found = recoveryGroupNameFieldSpecified;
                     break;
@@ -195,23 +195,23 @@ namespace PrireVio
 
             switch (fieldId % 10)
             {
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     sourceVMs = (List<GuidName>)fieldValue;
                     break;
                     default:
                     break;
                     }
                 break;
-                case (0x1): 
+                case 0x1: 
                 switch (fieldId)
                 {
-                    case (15315621): // recoveryGroupId
+                    case 15315621: // recoveryGroupId
                     recoveryGroupId = (int)fieldValue;
                     break;
-                    case (4842901): // recoveryGroupName
+                    case 4842901: // recoveryGroupName
                     recoveryGroupName = (string)fieldValue;
                     break;
                     default:
@@ -230,21 +230,21 @@ namespace PrireVio
             // every scalar field returns null.
             switch (fieldId % 10)
             {
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     return new GuidName();
                     default:
                     break;
                 }
                 break;
-                case (0x1): 
+                case 0x1: 
                 switch (fieldId)
                 {
-                    case (15315621): // recoveryGroupId
+                    case 15315621: // recoveryGroupId
                     break;
-                    case (4842901): // recoveryGroupName
+                    case 4842901: // recoveryGroupName
                     break;
                     default:
                     break;
@@ -283,10 +283,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                     // The fourth argument is true only for list fields in these classes, and it
                     // must agree with the List attribute on the property.
                     return new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false);
@@ -294,12 +294,12 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x1): 
+                case 0x1: 
                 switch (fieldId)
                 {
-                    case (15315621): // recoveryGroupId
+                    case 15315621: // recoveryGroupId
                     return new Fdef("recoveryGroupId", PrimitiveType.Int, 15315621, false, false);
-                    case (4842901): // recoveryGroupName
+                    case 4842901: // recoveryGroupName
                     return new Fdef("recoveryGroupName", PrimitiveType.String, 4842901, false, false);
                     default:
                     break;
@@ -332,10 +332,10 @@ namespace PrireVio
         {
             switch (fieldId % 10)
             {
-                case (0x9): 
+                case 0x9: 
                 switch (fieldId)
                 {
-                    case (12855969): // sourceVMs
+                    case 12855969: // sourceVMs
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlElement):
@@ -352,10 +352,10 @@ namespace PrireVio
                     break;
                 }
                 break;
-                case (0x1): 
+                case 0x1: 
                 switch (fieldId)
                 {
-                    case (15315621): // recoveryGroupId
+                    case 15315621: // recoveryGroupId
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):
@@ -364,7 +364,7 @@ namespace PrireVio
                             return new IMWSDataMember();
                         }
                         break;
-                    case (4842901): // recoveryGroupName
+                    case 4842901: // recoveryGroupName
                         switch (attributeName)
                         {
                             case (AttributeEnum.XmlAttribute):

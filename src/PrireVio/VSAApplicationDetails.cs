@@ -132,7 +132,7 @@ namespace PrireVio
 
 		public override Cdef getClassDef()
         {
-			return new Cdef("VSAApplicationDetails", "PrireVio", (int)2014147350);
+			return new Cdef("VSAApplicationDetails", "PrireVio", 2014147350);
 		}
 		
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref Object fieldValue)

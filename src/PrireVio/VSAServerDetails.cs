@@ -72,7 +72,7 @@ namespace PrireVio
 
 		public override Cdef getClassDef()
         {
-			return new Cdef("VSAServerDetails", "PrireVio", (int)2014222011);
+			return new Cdef("VSAServerDetails", "PrireVio", 2014222011);
 		}
 		
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref Object fieldValue)

@@ -231,12 +231,12 @@ namespace PrireVio {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "capabilities": return(5574582);
-                case "snapVendor": return(16056754);
-                case "label": return(2064116);
-                case "cloudVendorId": return(16234968);
+                case "capabilities": return 5574582;
+                case "snapVendor": return 16056754;
+                case "label": return 2064116;
+                case "cloudVendorId": return 16234968;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

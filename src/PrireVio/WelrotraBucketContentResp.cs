@@ -406,7 +406,7 @@ public class WelrotraBucketContentResp : CSMessageBase
             case 0:
             {
                 if (fieldId == 2602340) {
-                    fieldValue = (object) access;
+                    fieldValue = access;
                     return accessFieldSpecified;
                 }
                 if (fieldId == 14305770) {
@@ -454,7 +454,7 @@ public class WelrotraBucketContentResp : CSMessageBase
                     return passwordFieldSpecified;
                 }
                 if (fieldId == 3446913) {
-                    fieldValue = (object) port;
+                    fieldValue = port;
                     return portFieldSpecified;
                 }
                 return false;
@@ -462,7 +462,7 @@ public class WelrotraBucketContentResp : CSMessageBase
             case 5:
             {
                 if (fieldId == 3355) {
-                    fieldValue = (object) id;
+                    fieldValue = id;
                     return idFieldSpecified;
                 }
                 return false;
@@ -482,7 +482,7 @@ public class WelrotraBucketContentResp : CSMessageBase
                     return serviceHostFieldSpecified;
                 }
                 if (fieldId == 9774467) {
-                    fieldValue = (object) enable;
+                    fieldValue = enable;
                     return enableFieldSpecified;
                 }
                 if (fieldId == 3373707) {

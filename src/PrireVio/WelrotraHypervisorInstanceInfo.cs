@@ -33,7 +33,7 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        fieldValue = (object) this.userName;
+                        fieldValue = this.userName;
                         // Returns the Specified flag, so an unset field gives false along with a
                         // null fieldValue.
                         return this.userNameFieldSpecified;
@@ -42,7 +42,7 @@ namespace PrireVio
                 case 9:
                     if (fieldId == 1232979)
                     {
-                        fieldValue = (object) this.hostName;
+                        fieldValue = this.hostName;
                         return this.hostNameFieldSpecified;
                     }
                     break;
@@ -81,7 +81,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 default:
-                    return (object) null;
+                    return null;
             }
         }
 

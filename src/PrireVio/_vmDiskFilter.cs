@@ -223,52 +223,52 @@ namespace PrireVio
                     case 0:
                         if (fieldId == 8440290)
                         {
-                            fieldValue = (object)this.vmName;
+                            fieldValue = this.vmName;
                             return vmNameFieldSpecified;
                         }
                         if (fieldId == 13576150)
                         {
-                            fieldValue = (object)this.filterSubResource;
+                            fieldValue = this.filterSubResource;
                             return filterSubResourceFieldSpecified;
                         }
                         break;
                     case 2:
                         if (fieldId == 7230162)
                         {
-                            fieldValue = (object)this.filterType;
+                            fieldValue = this.filterType;
                             return filterTypeFieldSpecified;
                         }
                         break;
                     case 5:
                         if (fieldId == 11103515)
                         {
-                            fieldValue = (object)this.condition;
+                            fieldValue = this.condition;
                             return conditionFieldSpecified;
                         }
                         if (fieldId == 11309425)
                         {
-                            fieldValue = (object)this.value;
+                            fieldValue = this.value;
                             return valueFieldSpecified;
                         }
                         break;
                     case 7:
                         if (fieldId == 3373707)
                         {
-                            fieldValue = (object)this.name;
+                            fieldValue = this.name;
                             return nameFieldSpecified;
                         }
                         break;
                     case 8:
                         if (fieldId == 8250848)
                         {
-                            fieldValue = (object)this.vmGuid;
+                            fieldValue = this.vmGuid;
                             return vmGuidFieldSpecified;
                         }
                         break;
                     case 9:
                         if (fieldId == 9895819)
                         {
-                            fieldValue = (object)this.overwrite;
+                            fieldValue = this.overwrite;
                             return overwriteFieldSpecified;
                         }
                         break;

@@ -127,7 +127,7 @@ public override bool getFieldValue(int fieldId, ref Object fieldValue )
            {
                               // The bool is boxed and always returned. The result tells whether it
                               // was actually set, because false is also the default when unset.
-                              fieldValue = (object)enableDataEncryption;
+                              fieldValue = enableDataEncryption;
                  return this.enableDataEncryptionFieldSpecified;
         }
            break;
@@ -149,7 +149,7 @@ public override bool getFieldValue(int fieldId, ref Object fieldValue )
            case 8:
            if (fieldId ==  15440568)
            {
-                              fieldValue = (object)autoDiscover;
+                              fieldValue = autoDiscover;
                  return this.autoDiscoverFieldSpecified;
         }
            break;

@@ -151,13 +151,13 @@ namespace PrireVio
                 case 3:
                 if (fieldId == 9708663) {
                     // The bool is boxed, and the return value is only the specified flag.
-                    fieldValue = ((object)this.createClientsForDiscoveredVms);
+                    fieldValue = this.createClientsForDiscoveredVms;
                     return this.createClientsForDiscoveredVmsFieldSpecified;
                 }
                 return false;
                 case 4:
                 if (fieldId == 14932954) {
-                    fieldValue = ((object)this.skipNonexistentVms);
+                    fieldValue = this.skipNonexistentVms;
                     return this.skipNonexistentVmsFieldSpecified;
                 }
                 return false;

@@ -131,7 +131,7 @@ namespace PrireVio
                 return false;
                 case 6:
                 if (fieldId == 3762506) {
-                    fieldValue = ((object)this.ProtectedVMCount);
+                    fieldValue = this.ProtectedVMCount;
                     return this.ProtectedVMCountFieldSpecified;
                 }
                 return false;
