@@ -215,19 +215,19 @@ namespace ReportPlusDataContract {
             {
                 case "scriptName":
                 {
-                    return(13591030);
+                    return 13591030;
                 };                
                 case "columnList":
                 {
-                    return(8215828);
+                    return 8215828;
                 };                
                 case "script":
                 {
-                    return(15061195);
+                    return 15061195;
                 };                
                 default:
                 {
-                    return(0);
+                    return 0;
                 };            
             }            
         }

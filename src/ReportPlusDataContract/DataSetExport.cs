@@ -878,7 +878,7 @@ namespace ReportPlusDataContract
                     return 1647367;
 
             }
-            return (0);
+            return 0;
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PYTHON3DataSet","ReportPlusDataContract",(global::System.Int32)(1813400961));
+            return new XmlManagedMsg.Cdef("PYTHON3DataSet","ReportPlusDataContract",(global::System.Int32) 1813400961);
         }
 
         /// <summary>
@@ -720,7 +720,7 @@ IsNullable = false
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PYTHON3DataSetListInfo","ReportPlusDataContract",(global::System.Int32)(1828694797));
+            return new XmlManagedMsg.Cdef("PYTHON3DataSetListInfo","ReportPlusDataContract",(global::System.Int32) 1828694797);
         }
 
         /// <summary>
@@ -1046,7 +1046,7 @@ IsNullable = false
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PlotPYTHON3GraphReq","ReportPlusDataContract",(global::System.Int32)(1822106950));
+            return new XmlManagedMsg.Cdef("PlotPYTHON3GraphReq","ReportPlusDataContract",(global::System.Int32) 1822106950);
         }
 
         public override global::System.Boolean getFieldValue(global::System.Int32 fieldId, ref global::System.Object fieldValue)

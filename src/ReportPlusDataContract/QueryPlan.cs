@@ -540,51 +540,51 @@ namespace ReportPlusDataContract {
             {
                 case "offline":
                 {
-                    return(11668963);
+                    return 11668963;
                 };                
                 case "collectionType":
                 {
-                    return(8991480);
+                    return 8991480;
                 };                
                 case "schedule":
                 {
-                    return(6722199);
+                    return 6722199;
                 };                
                 case "dynamicCollection":
                 {
-                    return(12380221);
+                    return 12380221;
                 };                
                 case "useCacheOnlyForCommcellAdmins":
                 {
-                    return(1411700);
+                    return 1411700;
                 };                
                 case "liveFeed":
                 {
-                    return(7976106);
+                    return 7976106;
                 };                
                 case "retentionDays":
                 {
-                    return(8422549);
+                    return 8422549;
                 };                
                 case "versions":
                 {
-                    return(11435675);
+                    return 11435675;
                 };                
                 case "direct":
                 {
-                    return(10591209);
+                    return 10591209;
                 };                
                 case "queryId":
                 {
-                    return(790531);
+                    return 790531;
                 };                
                 case "frequency":
                 {
-                    return(13862236);
+                    return 13862236;
                 };                
                 default:
                 {
-                    return(0);
+                    return 0;
                 };            
             }            
         }
