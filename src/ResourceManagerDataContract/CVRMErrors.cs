@@ -352,7 +352,7 @@ namespace ResourceManagerDataContract {
         /// values.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CVRMErrors", "ResourceManagerDataContract", ((int)(520093717)));
+            return new XmlManagedMsg.Cdef("CVRMErrors", "ResourceManagerDataContract", 520093717);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

@@ -71,7 +71,7 @@ namespace ResourceManagerDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Header","ResourceManagerDataContract",(global::System.Int32)(520093697));
+            return new XmlManagedMsg.Cdef("Header","ResourceManagerDataContract",(global::System.Int32) 520093697);
         }
 
         /// <summary>

@@ -1539,7 +1539,7 @@ namespace ResourceManagerDataContract
             // negative id gives a negative remainder and falls to the default.
             switch (fieldId % CdefPrime)
             {
-                case (0):
+                case 0:
                 {
                     switch(fieldId)
                     {
@@ -1562,7 +1562,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (1):
+                case 1:
                 {
                     switch(fieldId)
                     {
@@ -1594,7 +1594,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (2):
+                case 2:
                 {
                     switch(fieldId)
                     {
@@ -1626,7 +1626,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (3):
+                case 3:
                 {
                     switch(fieldId)
                     {
@@ -1670,7 +1670,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (4):
+                case 4:
                 {
                     switch(fieldId)
                     {
@@ -1702,7 +1702,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (5):
+                case 5:
                 {
                     switch(fieldId)
                     {
@@ -1722,7 +1722,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (6):
+                case 6:
                 {
                     switch(fieldId)
                     {
@@ -1760,7 +1760,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (7):
+                case 7:
                 {
                     switch(fieldId)
                     {
@@ -1824,7 +1824,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (8):
+                case 8:
                 {
                     switch(fieldId)
                     {
@@ -1850,7 +1850,7 @@ namespace ResourceManagerDataContract
                 
                     return false;
                 }
-                case (9):
+                case 9:
                 {
                     switch(fieldId)
                     {
@@ -1901,7 +1901,7 @@ namespace ResourceManagerDataContract
             // recognised are ignored silently.
             switch (fieldId % CdefPrime)
             {
-                case (0):
+                case 0:
                 {
                     switch(fieldId)
                     {
@@ -1921,7 +1921,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (1):
+                case 1:
                 {
                     switch(fieldId)
                     {
@@ -1949,7 +1949,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (2):
+                case 2:
                 {
                     switch(fieldId)
                     {
@@ -1977,7 +1977,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (3):
+                case 3:
                 {
                     switch(fieldId)
                     {
@@ -2015,7 +2015,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     switch(fieldId)
                     {
@@ -2043,7 +2043,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (5):
+                case 5:
                 {
                     switch(fieldId)
                     {
@@ -2061,7 +2061,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     switch(fieldId)
                     {
@@ -2094,7 +2094,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     switch(fieldId)
                     {
@@ -2139,7 +2139,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     switch(fieldId)
                     {
@@ -2162,7 +2162,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     switch(fieldId)
                     {
@@ -2206,7 +2206,7 @@ namespace ResourceManagerDataContract
             bucket = fieldId % CdefPrime;
             switch (bucket)
             {
-                case (7):
+                case 7:
                 {
                     switch(fieldId)
                     {
@@ -2417,7 +2417,7 @@ namespace ResourceManagerDataContract
             // from this method even though it can still be read or written.
             switch (fieldId % CdefPrime)
             {
-                case (0):
+                case 0:
                 {
                     switch(fieldId)
                     {
@@ -2433,7 +2433,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (1):
+                case 1:
                 {
                     switch(fieldId)
                     {
@@ -2457,7 +2457,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (2):
+                case 2:
                 {
                     switch(fieldId)
                     {
@@ -2481,7 +2481,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (3):
+                case 3:
                 {
                     switch(fieldId)
                     {
@@ -2513,7 +2513,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     switch(fieldId)
                     {
@@ -2537,7 +2537,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (5):
+                case 5:
                 {
                     switch(fieldId)
                     {
@@ -2553,7 +2553,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     switch(fieldId)
                     {
@@ -2581,7 +2581,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     switch(fieldId)
                     {
@@ -2619,7 +2619,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     switch(fieldId)
                     {
@@ -2639,7 +2639,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     switch(fieldId)
                     {
@@ -2777,7 +2777,7 @@ namespace ResourceManagerDataContract
             // unknown id, gives null.
             switch (fieldId % CdefPrime)
             {
-                case (0):
+                case 0:
                 {
                     switch(fieldId)
                     {
@@ -2809,7 +2809,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (1):
+                case 1:
                 {
                     switch(fieldId)
                     {
@@ -2865,7 +2865,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (2):
+                case 2:
                 {
                     switch(fieldId)
                     {
@@ -2921,7 +2921,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (3):
+                case 3:
                 {
                     switch(fieldId)
                     {
@@ -3001,7 +3001,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     switch(fieldId)
                     {
@@ -3057,7 +3057,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (5):
+                case 5:
                 {
                     switch(fieldId)
                     {
@@ -3089,7 +3089,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     switch(fieldId)
                     {
@@ -3157,7 +3157,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     switch(fieldId)
                     {
@@ -3254,7 +3254,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     switch(fieldId)
                     {
@@ -3298,7 +3298,7 @@ namespace ResourceManagerDataContract
 
                     break;
                 }
-                case (9):
+                case 9:
                 {
                     switch(fieldId)
                     {
