@@ -309,7 +309,7 @@ namespace RptDataContract {
           case "jobType": return 4946071;
           case "killed": return 9496701;
       }
-      return(0);
+      return 0;
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

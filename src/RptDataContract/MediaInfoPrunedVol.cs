@@ -156,7 +156,7 @@ public bool ispruneStatusSet {
 }
 
 public override XmlManagedMsg.Cdef getClassDef(){
- return new XmlManagedMsg.Cdef("MediaInfoPrunedVol","RptDataContract",(int)0x3DE64E07);
+ return new XmlManagedMsg.Cdef("MediaInfoPrunedVol","RptDataContract",0x3DE64E07);
 }
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 {
@@ -165,7 +165,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 // which ends in 0, so it sits under case 0.
 switch (fieldId%10) {
 case 0:
- if (fieldId == (int)0xD2B43C){
+ if (fieldId == 0xD2B43C){
  fieldValue=this.pruneStatus;
  // The return value is the field's "set" flag, not whether the value is non-null; a property
  // assigned null still reports true.
@@ -174,70 +174,70 @@ case 0:
 }
 break;
 case 2:
- if (fieldId == (int)0x72FF12){
+ if (fieldId == 0x72FF12){
  fieldValue=this.mediaAgents;
  return mediaAgentsFieldSpecified;
 
 }
-if (fieldId == (int)0x3C5FDE){
+if (fieldId == 0x3C5FDE){
  fieldValue=this.mountPath;
  return mountPathFieldSpecified;
 
 }
 break;
 case 3:
- if (fieldId == (int)0x35E001){
+ if (fieldId == 0x35E001){
  // Value-type fields are boxed here; setFieldValue unboxes them with an exact cast, so the caller
  // must pass back a boxed Int64 for size and a boxed Int32 for the two Int32 fields.
- fieldValue=(object)this.size;
+ fieldValue=this.size;
  return sizeFieldSpecified;
 
 }
-if (fieldId == (int)0x765203){
+if (fieldId == 0x765203){
  fieldValue=this.numOfChunks;
  return numOfChunksFieldSpecified;
 
 }
-if (fieldId == (int)0xF176BD){
+if (fieldId == 0xF176BD){
  fieldValue=this.reconDate;
  return reconDateFieldSpecified;
 
 }
 break;
 case 5:
- if (fieldId == (int)0xE824BB){
+ if (fieldId == 0xE824BB){
  fieldValue=this.library;
  return libraryFieldSpecified;
 
 }
 break;
 case 6:
- if (fieldId == (int)0x87BB72){
+ if (fieldId == 0x87BB72){
  fieldValue=this.spCopy;
  return spCopyFieldSpecified;
 
 }
-if (fieldId == (int)0xD45E78){
+if (fieldId == 0xD45E78){
  fieldValue=this.pruneDate;
  return pruneDateFieldSpecified;
 
 }
 break;
 case 7:
- if (fieldId == (int)0xD96FA9){
- fieldValue=(object)this.adminJobId;
+ if (fieldId == 0xD96FA9){
+ fieldValue=this.adminJobId;
  return adminJobIdFieldSpecified;
 
 }
-if (fieldId == (int)0x67CB8D){
+if (fieldId == 0x67CB8D){
  fieldValue=this.storagePolicy;
  return storagePolicyFieldSpecified;
 
 }
 break;
 case 9:
- if (fieldId == (int)0x8D91D5){
- fieldValue=(object)this.volumeId;
+ if (fieldId == 0x8D91D5){
+ fieldValue=this.volumeId;
  return volumeIdFieldSpecified;
 
 }
@@ -252,66 +252,66 @@ public override void setFieldValue(int fieldId, object fieldValue){
 // "set" flag, even when the value is null.
 switch (fieldId%10) {
 case 0:
- if (fieldId == (int)0xD2B43C){
+ if (fieldId == 0xD2B43C){
 	// A null fieldValue is accepted for string fields and still marks the field as set.
 	this.pruneStatus=(System.String)fieldValue;
 	break;
  }
 break;
 case 2:
- if (fieldId == (int)0x72FF12){
+ if (fieldId == 0x72FF12){
 	this.mediaAgents=(System.String)fieldValue;
 	break;
  }
- if (fieldId == (int)0x3C5FDE){
+ if (fieldId == 0x3C5FDE){
 	this.mountPath=(System.String)fieldValue;
 	break;
  }
 break;
 case 3:
- if (fieldId == (int)0x35E001){
+ if (fieldId == 0x35E001){
 	// Unboxing needs the exact type: a boxed Int32 or a null here throws InvalidCastException or
 	// NullReferenceException rather than converting.
 	this.size=(System.Int64)fieldValue;
 	break;
  }
- if (fieldId == (int)0x765203){
+ if (fieldId == 0x765203){
 	this.numOfChunks=(System.String)fieldValue;
 	break;
  }
- if (fieldId == (int)0xF176BD){
+ if (fieldId == 0xF176BD){
 	this.reconDate=(System.String)fieldValue;
 	break;
  }
 break;
 case 5:
- if (fieldId == (int)0xE824BB){
+ if (fieldId == 0xE824BB){
 	this.library=(System.String)fieldValue;
 	break;
  }
 break;
 case 6:
- if (fieldId == (int)0x87BB72){
+ if (fieldId == 0x87BB72){
 	this.spCopy=(System.String)fieldValue;
 	break;
  }
- if (fieldId == (int)0xD45E78){
+ if (fieldId == 0xD45E78){
 	this.pruneDate=(System.String)fieldValue;
 	break;
  }
 break;
 case 7:
- if (fieldId == (int)0xD96FA9){
+ if (fieldId == 0xD96FA9){
 	this.adminJobId=(System.Int32)fieldValue;
 	break;
  }
- if (fieldId == (int)0x67CB8D){
+ if (fieldId == 0x67CB8D){
 	this.storagePolicy=(System.String)fieldValue;
 	break;
  }
 break;
 case 9:
- if (fieldId == (int)0x8D91D5){
+ if (fieldId == 0x8D91D5){
 	this.volumeId=(System.Int32)fieldValue;
 	break;
  }
@@ -337,29 +337,29 @@ public override int getNameToFieldId(String fieldName)
 {
 switch (fieldName) {
 case "mediaAgents":
-	return (int)0x72FF12;
+	return 0x72FF12;
 case "adminJobId":
-	return (int)0xD96FA9;
+	return 0xD96FA9;
 case "mountPath":
-	return (int)0x3C5FDE;
+	return 0x3C5FDE;
 case "library":
-	return (int)0xE824BB;
+	return 0xE824BB;
 case "size":
-	return (int)0x35E001;
+	return 0x35E001;
 case "spCopy":
-	return (int)0x87BB72;
+	return 0x87BB72;
 case "numOfChunks":
-	return (int)0x765203;
+	return 0x765203;
 case "volumeId":
-	return (int)0x8D91D5;
+	return 0x8D91D5;
 case "storagePolicy":
-	return (int)0x67CB8D;
+	return 0x67CB8D;
 case "reconDate":
-	return (int)0xF176BD;
+	return 0xF176BD;
 case "pruneDate":
-	return (int)0xD45E78;
+	return 0xD45E78;
 case "pruneStatus":
-	return (int)0xD2B43C;
+	return 0xD2B43C;
 }
 return 0;
 }
@@ -371,7 +371,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
 switch (fieldId%10) {
 case 0:
- if (fieldId == (int)0xD2B43C){
+ if (fieldId == 0xD2B43C){
 	// Type code 8 is used for every string field, 5 for the Int64 size, and 1 for the two Int32
 	// fields.
 	Fdef fdef = new Fdef("pruneStatus",(PrimitiveType)8,0xD2B43C,false,false);
@@ -380,67 +380,67 @@ case 0:
 }
 break;
 case 2:
- if (fieldId == (int)0x72FF12){
+ if (fieldId == 0x72FF12){
 	Fdef fdef = new Fdef("mediaAgents",(PrimitiveType)8,0x72FF12,false,false);
 	return fdef;
 
 }
- if (fieldId == (int)0x3C5FDE){
+ if (fieldId == 0x3C5FDE){
 	Fdef fdef = new Fdef("mountPath",(PrimitiveType)8,0x3C5FDE,false,false);
 	return fdef;
 
 }
 break;
 case 3:
- if (fieldId == (int)0x35E001){
+ if (fieldId == 0x35E001){
 	Fdef fdef = new Fdef("size",(PrimitiveType)5,0x35E001,false,false);
 	return fdef;
 
 }
- if (fieldId == (int)0x765203){
+ if (fieldId == 0x765203){
 	Fdef fdef = new Fdef("numOfChunks",(PrimitiveType)8,0x765203,false,false);
 	return fdef;
 
 }
- if (fieldId == (int)0xF176BD){
+ if (fieldId == 0xF176BD){
 	Fdef fdef = new Fdef("reconDate",(PrimitiveType)8,0xF176BD,false,false);
 	return fdef;
 
 }
 break;
 case 5:
- if (fieldId == (int)0xE824BB){
+ if (fieldId == 0xE824BB){
 	Fdef fdef = new Fdef("library",(PrimitiveType)8,0xE824BB,false,false);
 	return fdef;
 
 }
 break;
 case 6:
- if (fieldId == (int)0x87BB72){
+ if (fieldId == 0x87BB72){
 	Fdef fdef = new Fdef("spCopy",(PrimitiveType)8,0x87BB72,false,false);
 	return fdef;
 
 }
- if (fieldId == (int)0xD45E78){
+ if (fieldId == 0xD45E78){
 	Fdef fdef = new Fdef("pruneDate",(PrimitiveType)8,0xD45E78,false,false);
 	return fdef;
 
 }
 break;
 case 7:
- if (fieldId == (int)0xD96FA9){
+ if (fieldId == 0xD96FA9){
 	Fdef fdef = new Fdef("adminJobId",(PrimitiveType)1,0xD96FA9,false,false);
 	return fdef;
 
 }
- if (fieldId == (int)0x67CB8D){
+ if (fieldId == 0x67CB8D){
 	Fdef fdef = new Fdef("storagePolicy",(PrimitiveType)8,0x67CB8D,false,false);
 	return fdef;
 
 }
 break;
 case 9:
- if (fieldId == (int)0x8D91D5){
+ if (fieldId == 0x8D91D5){
 	Fdef fdef = new Fdef("volumeId",(PrimitiveType)1,0x8D91D5,false,false);
 	return fdef;
 
@@ -479,7 +479,7 @@ public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.Attribu
 {
 switch (fieldId%10) {
 case 0:
- if (fieldId == (int)0xD2B43C){
+ if (fieldId == 0xD2B43C){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -490,7 +490,7 @@ case 0:
 }
 break;
 case 2:
- if (fieldId == (int)0x72FF12){
+ if (fieldId == 0x72FF12){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -499,7 +499,7 @@ case 2:
  }
  return null;
 }
- if (fieldId == (int)0x3C5FDE){
+ if (fieldId == 0x3C5FDE){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -510,7 +510,7 @@ case 2:
 }
 break;
 case 3:
- if (fieldId == (int)0x35E001){
+ if (fieldId == 0x35E001){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -519,7 +519,7 @@ case 3:
  }
  return null;
 }
- if (fieldId == (int)0x765203){
+ if (fieldId == 0x765203){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -528,7 +528,7 @@ case 3:
  }
  return null;
 }
- if (fieldId == (int)0xF176BD){
+ if (fieldId == 0xF176BD){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -539,7 +539,7 @@ case 3:
 }
 break;
 case 5:
- if (fieldId == (int)0xE824BB){
+ if (fieldId == 0xE824BB){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -550,7 +550,7 @@ case 5:
 }
 break;
 case 6:
- if (fieldId == (int)0x87BB72){
+ if (fieldId == 0x87BB72){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -559,7 +559,7 @@ case 6:
  }
  return null;
 }
- if (fieldId == (int)0xD45E78){
+ if (fieldId == 0xD45E78){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -570,7 +570,7 @@ case 6:
 }
 break;
 case 7:
- if (fieldId == (int)0xD96FA9){
+ if (fieldId == 0xD96FA9){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -579,7 +579,7 @@ case 7:
  }
  return null;
 }
- if (fieldId == (int)0x67CB8D){
+ if (fieldId == 0x67CB8D){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();
@@ -590,7 +590,7 @@ case 7:
 }
 break;
 case 9:
- if (fieldId == (int)0x8D91D5){
+ if (fieldId == 0x8D91D5){
  switch(attributeName) {
  case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
  return new XmlAttributeAttribute();

@@ -593,7 +593,7 @@ namespace RptDataContract
             // added under the case for its own last digit, or it will never be reached.
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     // Five fields end in 0, so this branch is tried in turn against each of them,
                     // and the first exact match wins.
                     if (fieldId == 5406480)
@@ -622,28 +622,28 @@ namespace RptDataContract
                         return foreignFieldSpecified;
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 9886532)
                     {
                         fieldValue = total;
                         return totalFieldSpecified;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 8360353)
                     {
                         fieldValue = undiscovered;
                         return undiscoveredFieldSpecified;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 3227604)
                     {
                         fieldValue = idle;
                         return idleFieldSpecified;
                     }
                     break;
-                case (int)5:
+                case 5:
                     // Four fields end in 5. The ids must stay distinct, or the later branches
                     // become unreachable.
                     if (fieldId == 97285)
@@ -667,14 +667,14 @@ namespace RptDataContract
                         return fullFieldSpecified;
                     }
                     break;
-                case (int)6:
+                case 6:
                     if (fieldId == 8472436)
                     {
                         fieldValue = appendable;
                         return appendableFieldSpecified;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 6802317)
                     {
                         fieldValue = storagePolicy;
@@ -686,7 +686,7 @@ namespace RptDataContract
                         return retiredFieldSpecified;
                     }
                     break;
-                case (int)9:
+                case 9:
                     // Three fields end in 9. Two of them are strings and one is an int, so the
                     // boxed type of fieldValue depends on which id matches.
                     if (fieldId == 1659129)
@@ -726,7 +726,7 @@ namespace RptDataContract
             // getFieldAttribute, getNameToFieldId and getAllFields.
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 5406480)
                     {
                         // A null fieldValue throws at this unboxing, and the other field is left
@@ -752,25 +752,25 @@ namespace RptDataContract
                         foreign = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 9886532)
                     {
                         total = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 8360353)
                     {
                         undiscovered = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 3227604)
                     {
                         idle = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if (fieldId == 97285)
                     {
                         bad = (System.Int32)fieldValue;
@@ -788,13 +788,13 @@ namespace RptDataContract
                         full = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)6:
+                case 6:
                     if (fieldId == 8472436)
                     {
                         appendable = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 6802317)
                     {
                         storagePolicy = (System.String)fieldValue;
@@ -804,7 +804,7 @@ namespace RptDataContract
                         retired = (System.Int32)fieldValue;
                     }
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 1659129)
                     {
                         cleaning = (System.Int32)fieldValue;
@@ -896,7 +896,7 @@ namespace RptDataContract
 
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 5406480)
                     {
                         return new Fdef("other", PrimitiveType.Int, 5406480, false, false);
@@ -918,25 +918,25 @@ namespace RptDataContract
                         return new Fdef("foreign", PrimitiveType.Int, 10191060, false, false);
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 9886532)
                     {
                         return new Fdef("total", PrimitiveType.Int, 9886532, false, false);
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 8360353)
                     {
                         return new Fdef("undiscovered", PrimitiveType.Int, 8360353, false, false);
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 3227604)
                     {
                         return new Fdef("idle", PrimitiveType.Int, 3227604, false, false);
                     }
                     break;
-                case (int)5:
+                case 5:
                     if (fieldId == 97285)
                     {
                         return new Fdef("bad", PrimitiveType.Int, 97285, false, false);
@@ -954,13 +954,13 @@ namespace RptDataContract
                         return new Fdef("full", PrimitiveType.Int, 3154575, false, false);
                     }
                     break;
-                case (int)6:
+                case 6:
                     if (fieldId == 8472436)
                     {
                         return new Fdef("appendable", PrimitiveType.Int, 8472436, false, false);
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 6802317)
                     {
                         return new Fdef("storagePolicy", PrimitiveType.String, 6802317, false, false);
@@ -970,7 +970,7 @@ namespace RptDataContract
                         return new Fdef("retired", PrimitiveType.Int, 7599017, false, false);
                     }
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 1659129)
                     {
                         return new Fdef("cleaning", PrimitiveType.Int, 1659129, false, false);
@@ -1033,7 +1033,7 @@ namespace RptDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 5406480)
                     {
                         // This inner switch has no default. Any attribute kind other than the two
@@ -1087,7 +1087,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 9886532)
                     {
                         switch (attributeName)
@@ -1099,7 +1099,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 8360353)
                     {
                         switch (attributeName)
@@ -1111,7 +1111,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 3227604)
                     {
                         switch (attributeName)
@@ -1123,7 +1123,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)5:
+                case 5:
                     if (fieldId == 97285)
                     {
                         switch (attributeName)
@@ -1165,7 +1165,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)6:
+                case 6:
                     if (fieldId == 8472436)
                     {
                         switch (attributeName)
@@ -1177,7 +1177,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 6802317)
                     {
                         switch (attributeName)
@@ -1199,7 +1199,7 @@ namespace RptDataContract
                         }
                     }
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 1659129)
                     {
                         switch (attributeName)

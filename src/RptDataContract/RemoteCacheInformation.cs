@@ -170,7 +170,7 @@ public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 // A negative id yields a negative remainder, so it matches no case and ends up returning false.
 switch (fieldId%10)
 {
-case (0):
+case 0:
     if (fieldId == 6632260)
     {
         fieldValue = RemoteClientHostName; //string
@@ -187,7 +187,7 @@ case (0):
         return RemoteClientToCCNetCheckErrorCodeFieldSpecified;
     }
 break;
-case (2):
+case 2:
     if (fieldId == 3889662)
     {
         fieldValue = CCToRemoteClientNetCheckErrorCode; //int
@@ -199,7 +199,7 @@ case (2):
         return subClientIdFieldSpecified;
     }
 break;
-case (9):
+case 9:
     if (fieldId == 3504939)
     {
         fieldValue = isIndexServer; //int
@@ -218,7 +218,7 @@ public override void setFieldValue(int fieldId, System.Object fieldValue)
 {
 switch (fieldId%10)
 {
-case (0):
+case 0:
     if (fieldId == 6632260)
     {
         RemoteClientHostName = (System.String)fieldValue;
@@ -235,7 +235,7 @@ case (0):
         return;
     }
 break;
-case (2):
+case 2:
     if (fieldId == 3889662)
     {
         CCToRemoteClientNetCheckErrorCode = (System.Int32)fieldValue;
@@ -247,7 +247,7 @@ case (2):
         return;
     }
 break;
-case (9):
+case 9:
     if (fieldId == 3504939)
     {
         isIndexServer = (System.Int32)fieldValue;
@@ -298,7 +298,7 @@ public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
 {
 switch (fieldId%10)
 {
-case (0):
+case 0:
     if (fieldId == 6632260)
     {
         // Only the host name uses WSTRING. The rest of the fields in this class are INT.
@@ -313,7 +313,7 @@ case (0):
         return new XmlManagedMsg.Fdef( "RemoteClientToCCNetCheckErrorCode", XmlManagedMsg.PrimitiveType.INT, 7460030, false,  false); //int
     }
 break;
-case (2):
+case 2:
     if (fieldId == 3889662)
     {
         return new XmlManagedMsg.Fdef( "CCToRemoteClientNetCheckErrorCode", XmlManagedMsg.PrimitiveType.INT, 3889662, false,  false); //int
@@ -323,7 +323,7 @@ case (2):
         return new XmlManagedMsg.Fdef( "subClientId", XmlManagedMsg.PrimitiveType.INT, 8329382, false,  false); //int
     }
 break;
-case (9):
+case 9:
     if (fieldId == 3504939)
     {
         return new XmlManagedMsg.Fdef( "isIndexServer", XmlManagedMsg.PrimitiveType.INT, 3504939, false,  false); //int
@@ -355,7 +355,7 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
 {
 switch (fieldId%10)
 {
-case (0):
+case 0:
     if (fieldId == 6632260)
     {
         switch (attributeName)
@@ -390,7 +390,7 @@ case (0):
         return null;
     }// if fieldId
 break;
-case (2):
+case 2:
     if (fieldId == 3889662)
     {
         switch (attributeName)
@@ -414,7 +414,7 @@ case (2):
         return null;
     }// if fieldId
 break;
-case (9):
+case 9:
     if (fieldId == 3504939)
     {
         switch (attributeName)

@@ -51,7 +51,7 @@ public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 {
 switch (fieldId%10)
 {
-case (6):
+case 6:
     if (fieldId == 10601866)
     {
         // When the list is null, the caller gets a new empty list and false, so it can iterate
@@ -75,7 +75,7 @@ public override void setFieldValue(int fieldId, System.Object fieldValue)
 {
 switch (fieldId%10)
 {
-case (6):
+case 6:
     if (fieldId == 10601866)
     {
         RemoteCacheInfo = (System.Collections.Generic.List<RptDataContract.RemoteCacheInformation>)fieldValue;
@@ -91,7 +91,7 @@ public override System.Object getElementInstance(int fieldId)
 {
 switch (fieldId%10)
 {
-case (6):
+case 6:
     if (fieldId == 10601866)
     {
         return new RptDataContract.RemoteCacheInformation();
@@ -116,7 +116,7 @@ public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
 {
 switch (fieldId%10)
 {
-case (6):
+case 6:
     if (fieldId == 10601866)
     {
         return new XmlManagedMsg.Fdef( "RemoteCacheInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 10601866, true,  false); //System.Collections.Generic.List<RptDataContract.RemoteCacheInformation>
@@ -139,7 +139,7 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
 {
 switch (fieldId%10)
 {
-case (6):
+case 6:
     if (fieldId == 10601866)
     {
         switch (attributeName)

@@ -102,7 +102,7 @@ public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 {
 switch (fieldId%10)
 {
-case (2):
+case 2:
     if (fieldId == 11633362)
     {
         // When permissionsResults is null, the caller gets a fresh empty instance and false. This
@@ -117,14 +117,14 @@ case (2):
         return permissionsResultsFieldSpecified;
     }
 break;
-case (5):
+case 5:
     if (fieldId == 12626175)
     {
         fieldValue = statusCode; //uint
         return statusCodeFieldSpecified;
     }
 break;
-case (9):
+case 9:
     if (fieldId == 9689609)
     {
         fieldValue = reserved1; //string
@@ -142,21 +142,21 @@ public override void setFieldValue(int fieldId, System.Object fieldValue)
 {
 switch (fieldId%10)
 {
-case (2):
+case 2:
     if (fieldId == 11633362)
     {
         permissionsResults = (databrowseDataContract.CVSPCompatibilityResults)fieldValue;
         return;
     }
 break;
-case (5):
+case 5:
     if (fieldId == 12626175)
     {
         statusCode = (System.UInt32)fieldValue;
         return;
     }
 break;
-case (9):
+case 9:
     if (fieldId == 9689609)
     {
         reserved1 = (System.String)fieldValue;
@@ -195,7 +195,7 @@ public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
 {
 switch (fieldId%10)
 {
-case (2):
+case 2:
     if (fieldId == 11633362)
     {
         // MESSAGE marks a nested message. The first flag is false because this is a single object,
@@ -203,13 +203,13 @@ case (2):
         return new XmlManagedMsg.Fdef( "permissionsResults", XmlManagedMsg.PrimitiveType.MESSAGE, 11633362, false,  false); //databrowseDataContract.CVSPCompatibilityResults
     }
 break;
-case (5):
+case 5:
     if (fieldId == 12626175)
     {
         return new XmlManagedMsg.Fdef( "statusCode", XmlManagedMsg.PrimitiveType.UNSIGNEDINT, 12626175, false,  false); //uint
     }
 break;
-case (9):
+case 9:
     if (fieldId == 9689609)
     {
         return new XmlManagedMsg.Fdef( "reserved1", XmlManagedMsg.PrimitiveType.STRING, 9689609, false,  false); //string
@@ -238,7 +238,7 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
 {
 switch (fieldId%10)
 {
-case (2):
+case 2:
     if (fieldId == 11633362)
     {
         switch (attributeName)
@@ -251,7 +251,7 @@ case (2):
         return null;
     }// if fieldId
 break;
-case (5):
+case 5:
     if (fieldId == 12626175)
     {
         switch (attributeName)
@@ -264,7 +264,7 @@ case (5):
         return null;
     }// if fieldId
 break;
-case (9):
+case 9:
     if (fieldId == 9689609)
     {
         switch (attributeName)

@@ -752,48 +752,48 @@ namespace RptDataContract {
         public override int getNameToFieldId(string fieldName){
             switch (fieldName){
 
-            case "vmHost":{return(8275199);
+            case "vmHost":{return 8275199;
                 }
-            case "vmName":{return(8440290);
+            case "vmName":{return 8440290;
                 }
-            case "bkpEndTime":{return(10966785);
+            case "bkpEndTime":{return 10966785;
                 }
-            case "vmJobId":{return(6702401);
+            case "vmJobId":{return 6702401;
                 }
-            case "bkpStartTime":{return(4271304);
+            case "bkpStartTime":{return 4271304;
                 }
-            case "vmProxy":{return(12346871);
+            case "vmProxy":{return 12346871;
                 }
-            case "vmOs":{return(3622651);
+            case "vmOs":{return 3622651;
                 }
-            case "vmStatus":{return(304521);
+            case "vmStatus":{return 304521;
                 }
-            case "vmHWVersion":{return(10664946);
+            case "vmHWVersion":{return 10664946;
                 }
-            case "evteToTools":{return(16186471);
+            case "evteToTools":{return 16186471;
                 }
-            case "vmGuestSize":{return(3179778);
+            case "vmGuestSize":{return 3179778;
                 }
-            case "vmTransportMode":{return(453365);
+            case "vmTransportMode":{return 453365;
                 }
-            case "vmCBTStatus":{return(6576976);
+            case "vmCBTStatus":{return 6576976;
                 }
-            case "vmOwners":{return(6371767);
+            case "vmOwners":{return 6371767;
                 }
-            case "vmPoweredOffByCurJob":{return(9423670);
+            case "vmPoweredOffByCurJob":{return 9423670;
                 }
-            case "vmSize":{return(8597336);
+            case "vmSize":{return 8597336;
                 }
-            case "vmBKPType":{return(5332586);
+            case "vmBKPType":{return 5332586;
                 }
-            case "vmUsedSpace":{return(13603410);
+            case "vmUsedSpace":{return 13603410;
                 }
-            case "vmFailureReason":{return(9102071);
+            case "vmFailureReason":{return 9102071;
                 }
             // Zero is returned for an unknown name. Callers passing it on to the other lookups get
             // false or null back, never an exception.
             default:
-                return(0);
+                return 0;
             }
         }
         /// <summary>
