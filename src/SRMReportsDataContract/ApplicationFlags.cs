@@ -291,56 +291,56 @@ namespace SRMReportsDataContract
       // value is the Specified flag, not the value, so callers must check it before using
       // fieldValue.
       case 0: if (fieldId == 8167000)  {
-        fieldValue = (object)srmSHAREPOINTROLEBIT;
+        fieldValue = srmSHAREPOINTROLEBIT;
         return srmSHAREPOINTROLEBITFieldSpecified;
       }
       // An unknown id leaves fieldValue as it was and returns false, the same result as a known
       // but unset field.
       return false;
       case 2: if (fieldId == 4358002)  {
-        fieldValue = (object)srmSYBASEROLEBIT;
+        fieldValue = srmSYBASEROLEBIT;
         return srmSYBASEROLEBITFieldSpecified;
       } if (fieldId == 12441552)  {
-        fieldValue = (object)srmMSOFFICE;
+        fieldValue = srmMSOFFICE;
         return srmMSOFFICEFieldSpecified;
       } if (fieldId == 182332)  {
-        fieldValue = (object)srmMYSQLSERVEROLEBIT;
+        fieldValue = srmMYSQLSERVEROLEBIT;
         return srmMYSQLSERVEROLEBITFieldSpecified;
       }
       return false;
       case 3: if (fieldId == 6075863)  {
-        fieldValue = (object)srmLOTUSNOTESROLEBIT;
+        fieldValue = srmLOTUSNOTESROLEBIT;
         return srmLOTUSNOTESROLEBITFieldSpecified;
       }
       return false;
       case 4: if (fieldId == 3096334)  {
-        fieldValue = (object)srmDB2SERVERROLEBIT;
+        fieldValue = srmDB2SERVERROLEBIT;
         return srmDB2SERVERROLEBITFieldSpecified;
       } if (fieldId == 5991134)  {
-        fieldValue = (object)srmUPDATESOFTWARE;
+        fieldValue = srmUPDATESOFTWARE;
         return srmUPDATESOFTWAREFieldSpecified;
       }
       return false;
       case 5: if (fieldId == 5363855)  {
-        fieldValue = (object)srmOTHERMSSOFTWARE;
+        fieldValue = srmOTHERMSSOFTWARE;
         return srmOTHERMSSOFTWAREFieldSpecified;
       }
       return false;
       case 6: if (fieldId == 1897236)  {
-        fieldValue = (object)srmSQLSERVERROLEBIT;
+        fieldValue = srmSQLSERVERROLEBIT;
         return srmSQLSERVERROLEBITFieldSpecified;
       }
       return false;
       case 7: if (fieldId == 2301347)  {
-        fieldValue = (object)srmEXCHANGESERVERROLEBIT;
+        fieldValue = srmEXCHANGESERVERROLEBIT;
         return srmEXCHANGESERVERROLEBITFieldSpecified;
       } if (fieldId == 7807487)  {
-        fieldValue = (object)srmPELVEVELSOFTWARE;
+        fieldValue = srmPELVEVELSOFTWARE;
         return srmPELVEVELSOFTWAREFieldSpecified;
       }
       return false;
       case 9: if (fieldId == 11677569)  {
-        fieldValue = (object)srmMajorSoftwares;
+        fieldValue = srmMajorSoftwares;
         return srmMajorSoftwaresFieldSpecified;
       }
       return false;

@@ -483,35 +483,35 @@ namespace SRMReportsDataContract
                 case 2 :
                     // Field vendor
                     if (fieldId == 2008392)
-                        return new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType)(8)), 2008392, false, false);
+                        return new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType) 8), 2008392, false, false);
                     return null;
                 case 3 :
                     // Field installDate
                     if (fieldId == 12338153)
-                        return new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(8)), 12338153, false, false);
+                        return new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 8), 12338153, false, false);
                     return null;
                 case 4 :
                     // Field version
                     if (fieldId == 16063704)
-                        return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false);
+                        return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false);
                     // Field status
                     if (fieldId == 13488114)
-                        return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(1)), 13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 1), 13488114, false, false);
                     return null;
                 case 5 :
                     // Field flags
                     if (fieldId == 13627015)
-                        return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(13)), 13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 13), 13627015, false, false);
                     return null;
                 case 7 :
                     // Field name
                     if (fieldId == 3373707)
-                        return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false);
                     return null;
                 case 8 :
                     // Field installPath
                     if (fieldId == 12695648)
-                        return new XmlManagedMsg.Fdef("installPath", ((XmlManagedMsg.PrimitiveType)(8)), 12695648, false, false);
+                        return new XmlManagedMsg.Fdef("installPath", ((XmlManagedMsg.PrimitiveType) 8), 12695648, false, false);
                     return null;
                 default:
                     return null; 
@@ -526,13 +526,13 @@ namespace SRMReportsDataContract
             // Every call builds a new list. The order is the declaration order, which differs from
             // the bucket order used in the lookups.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listOfAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("installPath", ((XmlManagedMsg.PrimitiveType)(8)), 12695648, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(8)), 12338153, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType)(8)), 2008392, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(1)), 13488114, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(13)), 13627015, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("installPath", ((XmlManagedMsg.PrimitiveType) 8), 12695648, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 8), 12338153, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType) 8), 2008392, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType) 8), 3373707, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 1), 13488114, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 13), 13627015, false, false));
             return listOfAllFields;
         }
         

@@ -231,11 +231,11 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 10079917:
-                            return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.Msg, ((10079917)), false, false);
+                            return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.Msg, 10079917, false, false);
                         case 8963027:
                             // Declared as String type, matching the string property; the type here
                             // must track the property type.
-                            return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.String, ((8963027)), false, false);
+                            return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.String, 8963027, false, false);
                         default:
                             return null;
                     }
@@ -256,8 +256,8 @@ namespace SRMReportsDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The list order differs from the order in which the fields are declared; code that
             // needs a set order must not rely on this list.
-            lst.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.String, ((8963027)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.Msg, ((10079917)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.String, 8963027, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.Msg, 10079917, false, false));
             return lst;
         }
         

@@ -230,7 +230,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 11732214:
-                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, ((11732214)), false, false);
+                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false);
                         default:
                             return null;
                     }
@@ -240,7 +240,7 @@ namespace SRMReportsDataContract
                         case 2438726:
                             // UInt64 must match the ulong property, or typed readers would unbox
                             // the wrong type.
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, ((2438726)), false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false);
                         default:
                             return null;
                     }
@@ -260,8 +260,8 @@ namespace SRMReportsDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // These definitions must match getFieldDef exactly in name, type and identifier.
-            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, ((2438726)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, ((11732214)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false));
             return lst;
         }
 

@@ -360,21 +360,21 @@ namespace SRMReportsDataContract {
             // to false.
             switch (fieldId%10) 
             {
-                case (0) : 
+                case 0 : 
                     switch (fieldId) 
                     {
-                        case (9074890) : 
+                        case 9074890 : 
                             fieldValue = this.trendingAlgorithm;
                             return trendingAlgorithmFieldSpecified;
                     }
                     break;
-                case (1) : 
+                case 1 : 
                     switch (fieldId) 
                     {
-                        case (9119401) : 
+                        case 9119401 : 
                             fieldValue = this.drillDownNum;
                             return drillDownNumFieldSpecified;
-                        case (4046891) : 
+                        case 4046891 : 
                             // A null object field yields a fresh empty instance and false. Callers
                             // of this method therefore never get null for the object-typed fields.
                             if ((this.ViewNameId == null) ) 
@@ -386,10 +386,10 @@ namespace SRMReportsDataContract {
                             return ViewNameIdFieldSpecified;
                     }
                     break;
-                case (2) : 
+                case 2 : 
                     switch (fieldId) 
                     {
-                        case (9631232) : 
+                        case 9631232 : 
                             if ((this.ReportPaging == null) ) 
                             {
                                 fieldValue = (new SRMReportsDataContract.ReportPagingNode());
@@ -399,10 +399,10 @@ namespace SRMReportsDataContract {
                             return ReportPagingFieldSpecified;
                     }
                     break;
-                case (4) : 
+                case 4 : 
                     switch (fieldId) 
                     {
-                        case (6938094) : 
+                        case 6938094 : 
                             // The empty list returned here is a new instance that is not stored on
                             // the message. Adding items to it does not fill ReportTemplate.
                             if ((this.ReportTemplate == null) ) 
@@ -414,24 +414,24 @@ namespace SRMReportsDataContract {
                             return ReportTemplateFieldSpecified;
                     }
                     break;
-                case (5) : 
+                case 5 : 
                     switch (fieldId) 
                     {
                         // Two ids share the last digit 5, so both sit in this group.
-                        case (12367535):
+                        case 12367535:
                             // Unlike the object fields, a null string is passed back as null, with
                             // the flag as the result.
                             fieldValue = this.summaryLogSuffix;
                             return this.summaryLogSuffixFieldSpecified;
-                        case (8285835) : 
+                        case 8285835 : 
                             fieldValue = this.pagingOn;
                             return pagingOnFieldSpecified;
                     }
                     break;
-                case (7) : 
+                case 7 : 
                     switch (fieldId) 
                     {
-                        case (10079917) : 
+                        case 10079917 : 
                             if ((this.Header == null) ) 
                             {
                                 fieldValue = (new SRMReportsDataContract.ReportGUIHeaderNode());
@@ -439,26 +439,26 @@ namespace SRMReportsDataContract {
                             }
                             fieldValue = this.Header;
                             return HeaderFieldSpecified;
-                        case (13675837) : 
+                        case 13675837 : 
                             fieldValue = this.templateMode;
                             return templateModeFieldSpecified;
                     }
                     break;
-                case (8) : 
+                case 8 : 
                     switch (fieldId) 
                     {
-                        case (6020748) : 
+                        case 6020748 : 
                             fieldValue = this.maxPageRows;
                             return maxPageRowsFieldSpecified;
-                        case (11632168) : 
+                        case 11632168 : 
                             fieldValue = this.reportTemplateType;
                             return reportTemplateTypeFieldSpecified;
                     }
                     break;
-                case (9) : 
+                case 9 : 
                     switch (fieldId) 
                     {
-                        case (9816329) : 
+                        case 9816329 : 
                             fieldValue = this.summaryPageReq;
                             return summaryPageReqFieldSpecified;
                     }
@@ -475,84 +475,84 @@ namespace SRMReportsDataContract {
         {
             switch (fieldId%10) 
             {
-                case (0) : 
+                case 0 : 
                     switch (fieldId) 
                     {
-                        case (9074890) : 
+                        case 9074890 : 
                             // Unboxing needs a boxed int exactly. A boxed long or short throws
                             // InvalidCastException, and null throws NullReferenceException.
                             this.trendingAlgorithm = ((int)(fieldValue));
                             break;
                     }
                     break;
-                case (1) : 
+                case 1 : 
                     switch (fieldId) 
                     {
-                        case (9119401) : 
+                        case 9119401 : 
                             this.drillDownNum = ((string)(fieldValue));
                             break;
-                        case (4046891) : 
+                        case 4046891 : 
                             // Casting null to a reference type succeeds. The field becomes null
                             // but is still flagged as specified.
                             this.ViewNameId = ((SRMReportsDataContract.TemplateDefaultCategory)(fieldValue));
                             break;
                     }
                     break;
-                case (2) : 
+                case 2 : 
                     switch (fieldId) 
                     {
-                        case (9631232) : 
+                        case 9631232 : 
                             this.ReportPaging = ((SRMReportsDataContract.ReportPagingNode)(fieldValue));
                             break;
                     }
                     break;
-                case (4) : 
+                case 4 : 
                     switch (fieldId) 
                     {
-                        case (6938094) : 
+                        case 6938094 : 
                             this.ReportTemplate = ((System.Collections.Generic.List<ReportTemplateNode>)(fieldValue));
                             break;
                     }
                     break;
-                case (5) : 
+                case 5 : 
                     switch (fieldId) 
                     {
-                        case (12367535):
+                        case 12367535:
                             this.summaryLogSuffix = ((string)(fieldValue));
                             break;
-                        case (8285835) : 
+                        case 8285835 : 
                             this.pagingOn = ((int)(fieldValue));
                             break;
                     }
                     break;
-                case (7) : 
+                case 7 : 
                     switch (fieldId) 
                     {
-                        case (10079917) : 
+                        case 10079917 : 
                             this.Header = ((SRMReportsDataContract.ReportGUIHeaderNode)(fieldValue));
                             break;
-                        case (13675837) : 
+                        case 13675837 : 
                             this.templateMode = ((int)(fieldValue));
                             break;
                     }
                     break;
-                case (8) : 
+                case 8 : 
                     switch (fieldId) 
                     {
-                        case (6020748) : 
+                        case 6020748 : 
                             this.maxPageRows = ((int)(fieldValue));
                             break;
-                        case (11632168) : 
+                        case 11632168 : 
                             // The value must be boxed as ReportTemplateType or as its underlying
                             // integer type. Any other boxed type fails the cast.
                             this.reportTemplateType = ((SRMReportsDataContract.ReportTemplateType)(fieldValue));
                             break;
                     }
                     break;
-                case (9) : 
+                case 9 : 
                     switch (fieldId) 
                     {
-                        case (9816329) : 
+                        case 9816329 : 
                             this.summaryPageReq = ((int)(fieldValue));
                             break;
                     }
@@ -568,10 +568,10 @@ namespace SRMReportsDataContract {
         {
             switch (fieldId%10) 
             {
-                case (4) : 
+                case 4 : 
                     switch (fieldId) 
                     {
-                        case (6938094) : 
+                        case 6938094 : 
                             return (new SRMReportsDataContract.ReportTemplateNode());
                     }
                     break;
@@ -589,31 +589,31 @@ namespace SRMReportsDataContract {
             switch (fieldName) 
             {
                 case "trendingAlgorithm" : 
-                    return (9074890);
+                    return 9074890;
                 case "ReportPaging" : 
-                    return (9631232);
+                    return 9631232;
                 case "drillDownNum" : 
-                    return (9119401);
+                    return 9119401;
                 case "summaryLogSuffix":
-                    return (12367535);
+                    return 12367535;
                 case "Header" : 
-                    return (10079917);
+                    return 10079917;
                 case "pagingOn" : 
-                    return (8285835);
+                    return 8285835;
                 case "ViewNameId" : 
-                    return (4046891);
+                    return 4046891;
                 case "ReportTemplate" : 
-                    return (6938094);
+                    return 6938094;
                 case "maxPageRows" : 
-                    return (6020748);
+                    return 6020748;
                 case "reportTemplateType" : 
-                    return (11632168);
+                    return 11632168;
                 case "summaryPageReq" : 
-                    return (9816329);
+                    return 9816329;
                 case "templateMode" : 
-                    return (13675837);
+                    return 13675837;
             }
-            return (0);
+            return 0;
         }
         
         /// <summary>
@@ -625,67 +625,67 @@ namespace SRMReportsDataContract {
         {
             switch (fieldId%10) 
             {
-                case (0) : 
+                case 0 : 
                     switch (fieldId) 
                     {
-                        case (9074890) :
+                        case 9074890 :
                             return new XmlManagedMsg.Fdef("trendingAlgorithm", XmlManagedMsg.PrimitiveType.INT, 9074890, false, false);
                     }
                     break;
-                case (1) : 
+                case 1 : 
                     switch (fieldId) 
                     {
-                        case (9119401) :
+                        case 9119401 :
                             return new XmlManagedMsg.Fdef("drillDownNum", XmlManagedMsg.PrimitiveType.STRING, 9119401, false, false);
-                        case (4046891) :
+                        case 4046891 :
                             return new XmlManagedMsg.Fdef("ViewNameId", XmlManagedMsg.PrimitiveType.OBJECT, 4046891, false, false);
                     }
                     break;
-                case (2) : 
+                case 2 : 
                     switch (fieldId) 
                     {
-                        case (9631232) :
+                        case 9631232 :
                             return new XmlManagedMsg.Fdef("ReportPaging", XmlManagedMsg.PrimitiveType.OBJECT, 9631232, false, false);
                     }
                     break;
-                case (4) : 
+                case 4 : 
                     switch (fieldId) 
                     {
-                        case (6938094) :
+                        case 6938094 :
                             return new XmlManagedMsg.Fdef("ReportTemplate", XmlManagedMsg.PrimitiveType.OBJECT, 6938094, true, false);
                     }
                     break;
-                case (5) : 
+                case 5 : 
                     switch (fieldId) 
                     {
-                        case (12367535) :
+                        case 12367535 :
                             return new XmlManagedMsg.Fdef("summaryLogSuffix", XmlManagedMsg.PrimitiveType.STRING, 12367535, false, false);
-                        case (8285835) :
+                        case 8285835 :
                             return new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.INT, 8285835, false, false);
                     }
                     break;
-                case (7) : 
+                case 7 : 
                     switch (fieldId) 
                     {
-                        case (10079917) :
+                        case 10079917 :
                             return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.OBJECT, 10079917, false, false);
-                        case (13675837) :
+                        case 13675837 :
                             return new XmlManagedMsg.Fdef("templateMode", XmlManagedMsg.PrimitiveType.INT, 13675837, false, false);
                     }
                     break;
-                case (8) : 
+                case 8 : 
                     switch (fieldId) 
                     {
-                        case (6020748) :
+                        case 6020748 :
                             return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.INT, 6020748, false, false);
-                        case (11632168) :
+                        case 11632168 :
                             return new XmlManagedMsg.Fdef("reportTemplateType", XmlManagedMsg.PrimitiveType.ENUM, 11632168, false, true);
                     }
                     break;
-                case (9) : 
+                case 9 : 
                     switch (fieldId) 
                     {
-                        case (9816329) :
+                        case 9816329 :
                             return new XmlManagedMsg.Fdef("summaryPageReq", XmlManagedMsg.PrimitiveType.INT, 9816329, false, false);
                     }
                     break;
@@ -726,10 +726,10 @@ namespace SRMReportsDataContract {
         {
             switch (fieldId%10) 
             {
-                case (0) : 
+                case 0 : 
                     switch (fieldId) 
                     {
-                        case (9074890) : 
+                        case 9074890 : 
                             switch (attributeName) 
                             {
                                 // XML attributes and XML elements do not overlap. A scalar field
@@ -743,10 +743,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (1) : 
+                case 1 : 
                     switch (fieldId) 
                     {
-                        case (9119401) : 
+                        case 9119401 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -755,7 +755,7 @@ namespace SRMReportsDataContract {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (4046891) : 
+                        case 4046891 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlElement) : 
@@ -766,10 +766,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (2) : 
+                case 2 : 
                     switch (fieldId) 
                     {
-                        case (9631232) : 
+                        case 9631232 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlElement) : 
@@ -780,10 +780,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (4) : 
+                case 4 : 
                     switch (fieldId) 
                     {
-                        case (6938094) : 
+                        case 6938094 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlElement) : 
@@ -799,10 +799,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (5) : 
+                case 5 : 
                     switch (fieldId) 
                     {
-                        case (12367535):
+                        case 12367535:
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -811,7 +811,7 @@ namespace SRMReportsDataContract {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (8285835) : 
+                        case 8285835 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -822,10 +822,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (7) : 
+                case 7 : 
                     switch (fieldId) 
                     {
-                        case (10079917) : 
+                        case 10079917 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlElement) : 
@@ -834,7 +834,7 @@ namespace SRMReportsDataContract {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (13675837) : 
+                        case 13675837 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -845,10 +845,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (8) : 
+                case 8 : 
                     switch (fieldId) 
                     {
-                        case (6020748) : 
+                        case 6020748 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -857,7 +857,7 @@ namespace SRMReportsDataContract {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (11632168) : 
+                        case 11632168 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
@@ -868,10 +868,10 @@ namespace SRMReportsDataContract {
                             return null;
                     }
                     break;
-                case (9) : 
+                case 9 : 
                     switch (fieldId) 
                     {
-                        case (9816329) : 
+                        case 9816329 : 
                             switch (attributeName) 
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 

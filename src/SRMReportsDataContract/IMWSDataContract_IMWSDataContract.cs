@@ -63,7 +63,7 @@ namespace SRMReportsDataContract {
             // For example, 448622 % 10 is 2, so only case 2 is checked. Any id added to this class
             // must go under the case matching its own last digit, or it will never be found.
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 448622)) {
                         // A null list returns a fresh empty list and false. Callers always get a
                         // list they can walk, and the false result tells them the field counts as
@@ -88,7 +88,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     // An unknown id falls through without changing anything, so a mismatched id is
                     // ignored silently rather than reported.
                     if ((fieldId == 448622)) {
@@ -108,7 +108,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 448622)) {
                         // The framework calls this for each list element it reads. The returned
                         // instance must be the list's element type, or the cast in setFieldValue
@@ -138,11 +138,11 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 448622)) {
                         // This definition must match the entry in getAllFields exactly, in name,
                         // type code, id and flags, since both describe the same field.
-                        return new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 448622, true, false);
+                        return new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType) 13), 448622, true, false);
                     }
                     break;
                 }
@@ -155,7 +155,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 448622, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType) 13), 448622, true, false));
             return allFields;
         }
         
@@ -165,7 +165,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 448622)) {
                         switch(attributeName) {
                             // Each field attribute is built new on every call, so callers may
@@ -261,7 +261,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch((fieldId % 10)) {
-                case (8): {
+                case 8: {
                     // Same last-digit dispatch as above: 13958758 % 10 is 8, so this id sits under
                     // case 8.
                     if ((fieldId == 13958758)) {
@@ -285,7 +285,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
-                case (8): {
+                case 8: {
                     if ((fieldId == 13958758)) {
                         // The cast throws InvalidCastException for a value of the wrong type, and
                         // ids other than 13958758 are ignored.
@@ -302,7 +302,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch((fieldId % 10)) {
-                case (8): {
+                case 8: {
                     if ((fieldId == 13958758)) {
                         return new ReportOBCellNode();
                     }
@@ -328,10 +328,10 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId % 10)) {
-                case (8): {
+                case 8: {
                     if ((fieldId == 13958758)) {
                         // This must match the getAllFields entry for GB_Cell exactly.
-                        return new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 13958758, true, false);
+                        return new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType) 13), 13958758, true, false);
                     }
                     break;
                 }
@@ -344,7 +344,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 13958758, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType) 13), 13958758, true, false));
             return allFields;
         }
         
@@ -354,7 +354,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId % 10)) {
-                case (8): {
+                case 8: {
                     if ((fieldId == 13958758)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
@@ -496,7 +496,7 @@ namespace SRMReportsDataContract {
             // Three fields share this switch: 11818862 ends in 2, 16222518 in 8 and 12982929 in 9,
             // so each has a case of its own.
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 11818862)) {
                         // Value-type fields are boxed into fieldValue. The return value is only
                         // the Specified flag, so an unset field still hands back its default, 0 or
@@ -506,14 +506,14 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (8): {
+                case 8: {
                     if ((fieldId == 16222518)) {
                         fieldValue = this.endUTCTime;
                         return endUTCTimeFieldSpecified;
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if ((fieldId == 12982929)) {
                         fieldValue = this.utcTime;
                         return utcTimeFieldSpecified;
@@ -529,7 +529,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 11818862)) {
                         // The unboxing cast requires the boxed value to be this enum or its exact
                         // underlying type. A boxed value of any other type throws
@@ -538,7 +538,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (8): {
+                case 8: {
                     if ((fieldId == 16222518)) {
                         // Unboxing to ulong needs a boxed ulong. A boxed int or long throws
                         // InvalidCastException rather than being converted.
@@ -546,7 +546,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if ((fieldId == 12982929)) {
                         // The same unboxing rule applies here: only a boxed ulong is accepted.
                         this.utcTime = ((ulong)(fieldValue));
@@ -588,23 +588,23 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 11818862)) {
                         // opCode is the only field in this class whose last flag is true. Keep the
                         // flags here and in getAllFields the same.
-                        return new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), 11818862, false, true);
+                        return new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType) 17), 11818862, false, true);
                     }
                     break;
                 }
-                case (8): {
+                case 8: {
                     if ((fieldId == 16222518)) {
-                        return new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), 16222518, false, false);
+                        return new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType) 4), 16222518, false, false);
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if ((fieldId == 12982929)) {
-                        return new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), 12982929, false, false);
+                        return new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType) 4), 12982929, false, false);
                     }
                     break;
                 }
@@ -619,9 +619,9 @@ namespace SRMReportsDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order of this list follows the order the fields are declared in, not the order
             // of their ids.
-            allFields.Add(new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), 16222518, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), 12982929, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), 11818862, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType) 4), 16222518, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType) 4), 12982929, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType) 17), 11818862, false, true));
             return allFields;
         }
         
@@ -631,7 +631,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId % 10)) {
-                case (2): {
+                case 2: {
                     if ((fieldId == 11818862)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
@@ -644,7 +644,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (8): {
+                case 8: {
                     if ((fieldId == 16222518)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
@@ -657,7 +657,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if ((fieldId == 12982929)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
@@ -876,7 +876,7 @@ namespace SRMReportsDataContract {
             // Three ids end in 0 (3864480, 3575610 and 13395040), and 1212577 and 9985347 both end
             // in 7. Each case tests its ids one after another until one matches.
             switch((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if ((fieldId == 3864480)) {
                         // Every list field follows the same rule: a null list returns an empty
                         // list and false, so callers never receive null.
@@ -903,7 +903,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if ((fieldId == 15058275)) {
                         // subclientFilter has no initializer and so defaults to false. Use
                         // subclientFilterFieldSpecified to tell an unset value from an explicit
@@ -913,7 +913,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if ((fieldId == 1212577)) {
                         if ((subclientFilterList == null)) {
                             fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>();
@@ -941,7 +941,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     // Each id in this case is tested with its own if and there is no early exit,
                     // but only one can match, so at most one field changes.
                     if ((fieldId == 3864480)) {
@@ -957,7 +957,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if ((fieldId == 15058275)) {
                         // A null value, or a value that is not a boxed bool, throws here, because
                         // bool is a value type.
@@ -965,7 +965,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if ((fieldId == 1212577)) {
                         this.subclientFilterList = ((System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)(fieldValue));
                     }
@@ -983,7 +983,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     // The element type returned must match the list's declared element type:
                     // ReportFilterItemsNode for Items and StoragePolicyCopyEntity for
                     // storagePolicyCopyList.
@@ -995,7 +995,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     // The subclient and agent lists create elements of entity types from the
                     // CvEntitiesDataContract namespace.
                     if ((fieldId == 1212577)) {
@@ -1043,32 +1043,32 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if ((fieldId == 3864480)) {
-                        return new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), 3864480, true, false);
+                        return new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType) 13), 3864480, true, false);
                     }
                     if ((fieldId == 3575610)) {
                         // type and subclientFilter carry type codes of their own. The list fields
                         // share code 13 and set the first flag to true.
-                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), 3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 1), 3575610, false, false);
                     }
                     if ((fieldId == 13395040)) {
-                        return new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), 13395040, true, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType) 13), 13395040, true, false);
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if ((fieldId == 15058275)) {
-                        return new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), 15058275, false, false);
+                        return new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType) 11), 15058275, false, false);
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if ((fieldId == 1212577)) {
-                        return new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), 1212577, true, false);
+                        return new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType) 13), 1212577, true, false);
                     }
                     if ((fieldId == 9985347)) {
-                        return new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), 9985347, true, false);
+                        return new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType) 13), 9985347, true, false);
                     }
                     break;
                 }
@@ -1084,12 +1084,12 @@ namespace SRMReportsDataContract {
             // from declaration order. Callers should find a field by id, not by its position in
             // this list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), 15058275, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), 3575610, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), 1212577, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), 3864480, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), 9985347, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), 13395040, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType) 11), 15058275, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 1), 3575610, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType) 13), 1212577, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType) 13), 3864480, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType) 13), 9985347, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType) 13), 13395040, true, false));
             return allFields;
         }
         
@@ -1099,7 +1099,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if ((fieldId == 3864480)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
@@ -1141,7 +1141,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if ((fieldId == 15058275)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
@@ -1154,7 +1154,7 @@ namespace SRMReportsDataContract {
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if ((fieldId == 1212577)) {
                         switch(attributeName) {
                             case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {

@@ -155,7 +155,7 @@ namespace SRMReportsDataContract
                 case 4 :
                     // Field Application
                     if (fieldId == 896304)
-                        return new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType)(13)), 896304, true, false);
+                        return new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType) 13), 896304, true, false);
                     return null;
                 default:
                     return null; 
@@ -168,7 +168,7 @@ namespace SRMReportsDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listOfAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType)(13)), 896304, true, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType) 13), 896304, true, false));
             return listOfAllFields;
         }
         

@@ -216,12 +216,12 @@ namespace SRMReportsDataContract
                 case 4 :
                     // Field Application
                     if (fieldId == 896304)
-                        return new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType)(13)), 896304, true, false);
+                        return new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType) 13), 896304, true, false);
                     return null;
                 case 6 :
                     // Field UpdatesInfo
                     if (fieldId == 4320376)
-                        return new XmlManagedMsg.Fdef("UpdatesInfo", ((XmlManagedMsg.PrimitiveType)(13)), 4320376, false, false);
+                        return new XmlManagedMsg.Fdef("UpdatesInfo", ((XmlManagedMsg.PrimitiveType) 13), 4320376, false, false);
                     return null;
                 default:
                     return null; 
@@ -236,8 +236,8 @@ namespace SRMReportsDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listOfAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order follows declaration, so UpdatesInfo is listed before Application. That is
             // the reverse of the bucket order used in the lookups.
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("UpdatesInfo", ((XmlManagedMsg.PrimitiveType)(13)), 4320376, false, false));
-            listOfAllFields.Add( new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType)(13)), 896304, true, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("UpdatesInfo", ((XmlManagedMsg.PrimitiveType) 13), 4320376, false, false));
+            listOfAllFields.Add( new XmlManagedMsg.Fdef("Application", ((XmlManagedMsg.PrimitiveType) 13), 896304, true, false));
             return listOfAllFields;
         }
         

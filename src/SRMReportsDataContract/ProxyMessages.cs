@@ -61,7 +61,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("ErrorInfo", "SRMReportsDataContract", 
-                    ((int)(50331710)));
+                    50331710);
             return cdef;
         }
         
@@ -152,13 +152,13 @@ namespace SRMReportsDataContract {
                 case 3:
                     switch (fieldId) {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, ((10268693)), false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 13334585:
-                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, ((13334585)), false, false);
+                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false);
                     }
                     break;
             }
@@ -171,9 +171,9 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, ((13334585)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, 
                             false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, ((10268693)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, 
                             false, false));
             return fdefs;
         }
@@ -315,7 +315,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("snapshotList", "SRMReportsDataContract", 
-                    ((int)(50331711)));
+                    50331711);
             return cdef;
         }
         
@@ -411,19 +411,19 @@ namespace SRMReportsDataContract {
                         case 92703:
                             // Among these fields, the fourth Fdef argument is true only for list
                             // fields.
-                            return new XmlManagedMsg.Fdef("snapShotId", XmlManagedMsg.PrimitiveType.String, ((92703)), true, false);
+                            return new XmlManagedMsg.Fdef("snapShotId", XmlManagedMsg.PrimitiveType.String, 92703, true, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 1804767:
-                            return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, ((1804767)), false, false);
+                            return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1864569:
-                            return new XmlManagedMsg.Fdef("reportPath", XmlManagedMsg.PrimitiveType.String, ((1864569)), false, false);
+                            return new XmlManagedMsg.Fdef("reportPath", XmlManagedMsg.PrimitiveType.String, 1864569, false, false);
                     }
                     break;
             }
@@ -432,11 +432,11 @@ namespace SRMReportsDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, ((1804767)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767, 
                             false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("reportPath", XmlManagedMsg.PrimitiveType.String, ((1864569)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("reportPath", XmlManagedMsg.PrimitiveType.String, 1864569, 
                             false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("snapShotId", XmlManagedMsg.PrimitiveType.String, ((92703)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("snapShotId", XmlManagedMsg.PrimitiveType.String, 92703, 
                             true, false));
             return fdefs;
         }
@@ -560,7 +560,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("DeleteSnapShotReturn", "SRMReportsDataContract", 
-                    ((int)(50331712)));
+                    50331712);
             return cdef;
         }
         
@@ -633,9 +633,9 @@ namespace SRMReportsDataContract {
                         case 6284079:
                             // Message is the type kind used for nested messages, not for primitive
                             // values.
-                            return new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.Message, ((6284079)), false, false);
+                            return new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.Message, 6284079, false, false);
                         case 11290429:
-                            return new XmlManagedMsg.Fdef("returnCode", XmlManagedMsg.PrimitiveType.Message, ((11290429)), false, false);
+                            return new XmlManagedMsg.Fdef("returnCode", XmlManagedMsg.PrimitiveType.Message, 11290429, false, false);
                     }
                     break;
             }
@@ -644,9 +644,9 @@ namespace SRMReportsDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.Message, ((6284079)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.Message, 6284079, 
                             false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("returnCode", XmlManagedMsg.PrimitiveType.Message, ((11290429)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("returnCode", XmlManagedMsg.PrimitiveType.Message, 11290429, 
                             false, false));
             return fdefs;
         }
@@ -724,7 +724,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("GetRSAccountsListReq", "SRMReportsDataContract", 
-                    ((int)(50331713)));
+                    50331713);
             return cdef;
         }
         
@@ -779,7 +779,7 @@ namespace SRMReportsDataContract {
                 case 9:
                     switch (fieldId) {
                         case 3465869:
-                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, ((3465869)), false, false);
+                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, 3465869, false, false);
                     }
                     break;
             }
@@ -788,7 +788,7 @@ namespace SRMReportsDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, ((3465869)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, 3465869, 
                             false, false));
             return fdefs;
         }
@@ -857,7 +857,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("GetRSAccountsListResp", "SRMReportsDataContract", 
-                    ((int)(50331714)));
+                    50331714);
             return cdef;
         }
         
@@ -926,7 +926,7 @@ namespace SRMReportsDataContract {
                         case 8423045:
                             // The type kind is Message and the list flag is true because this is a
                             // list of nested messages.
-                            return new XmlManagedMsg.Fdef("rsAccountsList", XmlManagedMsg.PrimitiveType.Message, ((8423045)), true, false);
+                            return new XmlManagedMsg.Fdef("rsAccountsList", XmlManagedMsg.PrimitiveType.Message, 8423045, true, false);
                     }
                     break;
             }
@@ -935,7 +935,7 @@ namespace SRMReportsDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("rsAccountsList", XmlManagedMsg.PrimitiveType.Message, ((8423045)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("rsAccountsList", XmlManagedMsg.PrimitiveType.Message, 8423045, 
                             true, false));
             return fdefs;
         }
@@ -1031,7 +1031,7 @@ namespace SRMReportsDataContract {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("RSAccountControlReq", "SRMReportsDataContract", 
-                    ((int)(50331715)));
+                    50331715);
             return cdef;
         }
         
@@ -1105,13 +1105,13 @@ namespace SRMReportsDataContract {
                         case 1758567:
                             // The enum field is the only one in this file whose fifth Fdef
                             // argument is true.
-                            return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, ((1758567)), false, true);
+                            return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false, true);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 11319468:
-                            return new XmlManagedMsg.Fdef("rsAccount", XmlManagedMsg.PrimitiveType.Message, ((11319468)), false, false);
+                            return new XmlManagedMsg.Fdef("rsAccount", XmlManagedMsg.PrimitiveType.Message, 11319468, false, false);
                     }
                     break;
             }
@@ -1123,9 +1123,9 @@ namespace SRMReportsDataContract {
             // Here getAllFields lists operation before rsAccount, which is the reverse of the
             // property declaration order. Keep this order unless the messaging layer is known not
             // to depend on it.
-            fdefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, ((1758567)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, 
                             false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("rsAccount", XmlManagedMsg.PrimitiveType.Message, ((11319468)), 
+            fdefs.Add(new XmlManagedMsg.Fdef("rsAccount", XmlManagedMsg.PrimitiveType.Message, 11319468, 
                             false, false));
             return fdefs;
         }

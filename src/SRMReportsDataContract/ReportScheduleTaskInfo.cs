@@ -266,7 +266,7 @@ namespace SRMReportsDataContract
                         case 13769390:
                             // Msg type marks a nested message. The two false flags are the same
                             // for every field in these classes.
-                            return new XmlManagedMsg.Fdef("requestObject", XmlManagedMsg.PrimitiveType.Msg, ((13769390)), false, false);
+                            return new XmlManagedMsg.Fdef("requestObject", XmlManagedMsg.PrimitiveType.Msg, 13769390, false, false);
                         default:
                             return null;
                     }
@@ -274,7 +274,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 5048776:
-                            return new XmlManagedMsg.Fdef("scheduleDetail", XmlManagedMsg.PrimitiveType.Msg, ((5048776)), false, false);
+                            return new XmlManagedMsg.Fdef("scheduleDetail", XmlManagedMsg.PrimitiveType.Msg, 5048776, false, false);
                         default:
                             return null;
                     }
@@ -293,8 +293,8 @@ namespace SRMReportsDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("scheduleDetail", XmlManagedMsg.PrimitiveType.Msg, ((5048776)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("requestObject", XmlManagedMsg.PrimitiveType.Msg, ((13769390)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("scheduleDetail", XmlManagedMsg.PrimitiveType.Msg, 5048776, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("requestObject", XmlManagedMsg.PrimitiveType.Msg, 13769390, false, false));
             return lst;
         }
         

@@ -177,7 +177,7 @@ namespace SRMReportsDataContract {
                 {
                     if ((fieldId == 2645995)) {
                         // Field: User
-                        return new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.ComplexType, ((2645995)), true, false);
+                        return new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.ComplexType, 2645995, true, false);
                     }
                     return null;
                 }
@@ -193,7 +193,7 @@ namespace SRMReportsDataContract {
             // Define the list
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Create new Fdef for field: User
-            result.Add(new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.ComplexType, ((2645995)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.ComplexType, 2645995, true, false));
             return result;
         }
         
@@ -564,11 +564,11 @@ namespace SRMReportsDataContract {
                 {
                     if ((fieldId == 5244423)) {
                         // Field: deviceRoles
-                        return new XmlManagedMsg.Fdef("deviceRoles", XmlManagedMsg.PrimitiveType.String, ((5244423)), false, false);
+                        return new XmlManagedMsg.Fdef("deviceRoles", XmlManagedMsg.PrimitiveType.String, 5244423, false, false);
                     }
                     else if ((fieldId == 6642893)) {
                         // Field: ipAddress
-                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.String, ((6642893)), false, false);
+                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.String, 6642893, false, false);
                     }
                     return null;
                 }
@@ -576,7 +576,7 @@ namespace SRMReportsDataContract {
                 {
                     if ((fieldId == 9438896)) {
                         // Field: deviceType
-                        return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.String, ((9438896)), false, false);
+                        return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.String, 9438896, false, false);
                     }
                     return null;
                 }
@@ -584,7 +584,7 @@ namespace SRMReportsDataContract {
                 {
                     if ((fieldId == 2998028)) {
                         // Field: deviceDetails
-                        return new XmlManagedMsg.Fdef("deviceDetails", XmlManagedMsg.PrimitiveType.String, ((2998028)), false, false);
+                        return new XmlManagedMsg.Fdef("deviceDetails", XmlManagedMsg.PrimitiveType.String, 2998028, false, false);
                     }
                     return null;
                 }
@@ -604,13 +604,13 @@ namespace SRMReportsDataContract {
             // Define the list
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Create new Fdef for field: deviceType
-            result.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.String, ((9438896)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.String, 9438896, false, false));
             // Create new Fdef for field: deviceDetails
-            result.Add(new XmlManagedMsg.Fdef("deviceDetails", XmlManagedMsg.PrimitiveType.String, ((2998028)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("deviceDetails", XmlManagedMsg.PrimitiveType.String, 2998028, false, false));
             // Create new Fdef for field: deviceRoles
-            result.Add(new XmlManagedMsg.Fdef("deviceRoles", XmlManagedMsg.PrimitiveType.String, ((5244423)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("deviceRoles", XmlManagedMsg.PrimitiveType.String, 5244423, false, false));
             // Create new Fdef for field: ipAddress
-            result.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.String, ((6642893)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.String, 6642893, false, false));
             return result;
         }
         
@@ -917,7 +917,7 @@ namespace SRMReportsDataContract {
                 {
                     if ((fieldId == 15329097)) {
                         // Field: NetworkComputer
-                        return new XmlManagedMsg.Fdef("NetworkComputer", XmlManagedMsg.PrimitiveType.ComplexType, ((15329097)), true, false);
+                        return new XmlManagedMsg.Fdef("NetworkComputer", XmlManagedMsg.PrimitiveType.ComplexType, 15329097, true, false);
                     }
                     return null;
                 }
@@ -933,7 +933,7 @@ namespace SRMReportsDataContract {
             // Define the list
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Create new Fdef for field: NetworkComputer
-            result.Add(new XmlManagedMsg.Fdef("NetworkComputer", XmlManagedMsg.PrimitiveType.ComplexType, ((15329097)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("NetworkComputer", XmlManagedMsg.PrimitiveType.ComplexType, 15329097, true, false));
             return result;
         }
         

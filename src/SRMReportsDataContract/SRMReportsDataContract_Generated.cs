@@ -256,27 +256,27 @@ namespace SRMReportsDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1609440)) {
-                        return new XmlManagedMsg.Fdef("totalPages", ((XmlManagedMsg.PrimitiveType)(1)), 1609440, false, false);
+                        return new XmlManagedMsg.Fdef("totalPages", ((XmlManagedMsg.PrimitiveType) 1), 1609440, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 13905832)) {
-                        return new XmlManagedMsg.Fdef("currentPage", ((XmlManagedMsg.PrimitiveType)(1)), 13905832, false, false);
+                        return new XmlManagedMsg.Fdef("currentPage", ((XmlManagedMsg.PrimitiveType) 1), 13905832, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12309834)) {
-                        return new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType)(1)), 12309834, false, false);
+                        return new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType) 1), 12309834, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 6205747)) {
-                        return new XmlManagedMsg.Fdef("rowsPerPage", ((XmlManagedMsg.PrimitiveType)(1)), 6205747, false, false);
+                        return new XmlManagedMsg.Fdef("rowsPerPage", ((XmlManagedMsg.PrimitiveType) 1), 6205747, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 9867069)) {
-                        return new XmlManagedMsg.Fdef("totalRows", ((XmlManagedMsg.PrimitiveType)(1)), 9867069, false, false);
+                        return new XmlManagedMsg.Fdef("totalRows", ((XmlManagedMsg.PrimitiveType) 1), 9867069, false, false);
                     }
                     return null;
             }
@@ -288,11 +288,11 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldIds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldIds.Add(new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType)(1)), 12309834, false, false));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("totalPages", ((XmlManagedMsg.PrimitiveType)(1)), 1609440, false, false));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("totalRows", ((XmlManagedMsg.PrimitiveType)(1)), 9867069, false, false));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("currentPage", ((XmlManagedMsg.PrimitiveType)(1)), 13905832, false, false));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("rowsPerPage", ((XmlManagedMsg.PrimitiveType)(1)), 6205747, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType) 1), 12309834, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("totalPages", ((XmlManagedMsg.PrimitiveType) 1), 1609440, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("totalRows", ((XmlManagedMsg.PrimitiveType) 1), 9867069, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("currentPage", ((XmlManagedMsg.PrimitiveType) 1), 13905832, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("rowsPerPage", ((XmlManagedMsg.PrimitiveType) 1), 6205747, false, false));
             return allFieldIds;
         }
 
@@ -498,12 +498,12 @@ namespace SRMReportsDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12309834)) {
-                        return new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType)(1)), 12309834, false, false);
+                        return new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType) 1), 12309834, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 8796406)) {
-                        return new XmlManagedMsg.Fdef("timeStamp", ((XmlManagedMsg.PrimitiveType)(8)), 8796406, false, false);
+                        return new XmlManagedMsg.Fdef("timeStamp", ((XmlManagedMsg.PrimitiveType) 8), 8796406, false, false);
                     }
                     return null;
             }
@@ -512,8 +512,8 @@ namespace SRMReportsDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldIds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldIds.Add(new XmlManagedMsg.Fdef("timeStamp", ((XmlManagedMsg.PrimitiveType)(8)), 8796406, false, false));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType)(1)), 12309834, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("timeStamp", ((XmlManagedMsg.PrimitiveType) 8), 8796406, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("crReportXMLDocumentId", ((XmlManagedMsg.PrimitiveType) 1), 12309834, false, false));
             return allFieldIds;
         }
 
@@ -713,15 +713,15 @@ namespace SRMReportsDataContract {
                     if ((fieldId == 3575610)) {
                         // The last flag is true only for this enum field, unlike every other field
                         // in these classes.
-                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(17)), 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 17), 3575610, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 9607465)) {
-                        return new XmlManagedMsg.Fdef("position", ((XmlManagedMsg.PrimitiveType)(1)), 9607465, false, false);
+                        return new XmlManagedMsg.Fdef("position", ((XmlManagedMsg.PrimitiveType) 1), 9607465, false, false);
                     }
                     if ((fieldId == 11309425)) {
-                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false);
+                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false);
                     }
                     return null;
             }
@@ -730,10 +730,10 @@ namespace SRMReportsDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldIds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldIds.Add(new XmlManagedMsg.Fdef("position", ((XmlManagedMsg.PrimitiveType)(1)), 9607465, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("position", ((XmlManagedMsg.PrimitiveType) 1), 9607465, false, false));
             // The order of this list follows the declaration order, not the order of ids.
-            allFieldIds.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(17)), 3575610, false, true));
-            allFieldIds.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 17), 3575610, false, true));
+            allFieldIds.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false));
             return allFieldIds;
         }
 

@@ -386,7 +386,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 3193881:
-                            return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.String, ((3193881)), false, false);
+                            return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.String, 3193881, false, false);
                         default:
                             return null;
                     }
@@ -394,7 +394,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 16562034:
-                            return new XmlManagedMsg.Fdef("machineName", XmlManagedMsg.PrimitiveType.String, ((16562034)), false, false);
+                            return new XmlManagedMsg.Fdef("machineName", XmlManagedMsg.PrimitiveType.String, 16562034, false, false);
                         default:
                             return null;
                     }
@@ -402,7 +402,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 14205295:
-                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.String, ((14205295)), false, false);
+                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.String, 14205295, false, false);
                         default:
                             return null;
                     }
@@ -412,7 +412,7 @@ namespace SRMReportsDataContract
                         case 16763937:
                             // Int32 matches the int property. Changing the property type requires
                             // changing this type and the one in getAllFields too.
-                            return new XmlManagedMsg.Fdef("machineType", XmlManagedMsg.PrimitiveType.Int32, ((16763937)), false, false);
+                            return new XmlManagedMsg.Fdef("machineType", XmlManagedMsg.PrimitiveType.Int32, 16763937, false, false);
                         default:
                             return null;
                     }
@@ -420,7 +420,7 @@ namespace SRMReportsDataContract
                     switch (fieldId)
                     {
                         case 1232979:
-                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, ((1232979)), false, false);
+                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
                         default:
                             return null;
                     }
@@ -441,11 +441,11 @@ namespace SRMReportsDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The list follows declaration order: hostName, domainName, timeZone, machineName,
             // machineType.
-            lst.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, ((1232979)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.String, ((14205295)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.String, ((3193881)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("machineName", XmlManagedMsg.PrimitiveType.String, ((16562034)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("machineType", XmlManagedMsg.PrimitiveType.Int32, ((16763937)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.String, 14205295, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.String, 3193881, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("machineName", XmlManagedMsg.PrimitiveType.String, 16562034, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("machineType", XmlManagedMsg.PrimitiveType.Int32, 16763937, false, false));
             return lst;
         }
 

@@ -327,30 +327,30 @@ namespace SRMReportsDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8326650)) {
-                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, ((8326650)), false, false);
+                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11395913)) {
-                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, ((11395913)), false, false);
+                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, 11395913, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4821026)) {
-                        return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, ((4821026)), false, false);
+                        return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, 4821026, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if ((fieldId == 7856107)) {
-                        return new XmlManagedMsg.Fdef("Client", XmlManagedMsg.PrimitiveType.OBJECT, ((7856107)), true, false);
+                        return new XmlManagedMsg.Fdef("Client", XmlManagedMsg.PrimitiveType.OBJECT, 7856107, true, false);
                     }
                     return null;
                 default:
@@ -364,12 +364,12 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> localFds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            localFds.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, ((11395913)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, ((8326650)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((3355)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, ((4821026)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("Client", XmlManagedMsg.PrimitiveType.OBJECT, ((7856107)), true, false));
+            localFds.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, 11395913, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, 4821026, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("Client", XmlManagedMsg.PrimitiveType.OBJECT, 7856107, true, false));
             return localFds;
         }
         

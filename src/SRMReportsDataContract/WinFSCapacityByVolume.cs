@@ -423,43 +423,43 @@ namespace SRMReportsDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8326650)) {
-                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, ((8326650)), false, false);
+                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false);
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11395913)) {
-                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, ((11395913)), false, false);
+                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, 11395913, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 15480104)) {
-                        return new XmlManagedMsg.Fdef("precentUsed", XmlManagedMsg.PrimitiveType.FLOAT, ((15480104)), false, false);
+                        return new XmlManagedMsg.Fdef("precentUsed", XmlManagedMsg.PrimitiveType.FLOAT, 15480104, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4821026)) {
-                        return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, ((4821026)), false, false);
+                        return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, 4821026, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 11103067)) {
-                        return new XmlManagedMsg.Fdef("typeEnum", XmlManagedMsg.PrimitiveType.Int, ((11103067)), false, false);
+                        return new XmlManagedMsg.Fdef("typeEnum", XmlManagedMsg.PrimitiveType.Int, 11103067, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 15032279)) {
-                        return new XmlManagedMsg.Fdef("precentFree", XmlManagedMsg.PrimitiveType.FLOAT, ((15032279)), false, false);
+                        return new XmlManagedMsg.Fdef("precentFree", XmlManagedMsg.PrimitiveType.FLOAT, 15032279, false, false);
                     }
                     return null;
                 default:
@@ -472,15 +472,15 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> localFds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            localFds.Add(new XmlManagedMsg.Fdef("typeEnum", XmlManagedMsg.PrimitiveType.Int, ((11103067)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("precentFree", XmlManagedMsg.PrimitiveType.FLOAT, ((15032279)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, ((11395913)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("precentUsed", XmlManagedMsg.PrimitiveType.FLOAT, ((15480104)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, ((8326650)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((3355)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, ((4821026)), false, false));
-            localFds.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((3575610)), false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("typeEnum", XmlManagedMsg.PrimitiveType.Int, 11103067, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("precentFree", XmlManagedMsg.PrimitiveType.FLOAT, 15032279, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int, 11395913, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("precentUsed", XmlManagedMsg.PrimitiveType.FLOAT, 15480104, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.Int, 4821026, false, false));
+            localFds.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
             return localFds;
         }
         
