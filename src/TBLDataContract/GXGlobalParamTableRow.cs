@@ -164,7 +164,7 @@ namespace TBLDataContract
             case 3:
                 if(fieldId == 0x005002c9)
                 {
-                    fieldValue = (object)this.modified;
+                    fieldValue = this.modified;
                     return this.modifiedFieldSpecified;
                 }
                 return false;
@@ -173,7 +173,7 @@ namespace TBLDataContract
             case 5:
                 if(fieldId == 0x00000d1b)
                 {
-                    fieldValue = (object)this.id;
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 else if(fieldId == 0x00ac9171)
@@ -185,7 +185,7 @@ namespace TBLDataContract
             case 6:
                 if(fieldId == 0x004e7ee8)
                 {
-                    fieldValue = (object)this.created;
+                    fieldValue = this.created;
                     return this.createdFieldSpecified;
                 }
                 return false;

@@ -238,12 +238,12 @@ namespace TBLDataContract
                 {
                     // The ulong is boxed, so the caller gets a copy and changing it does not
                     // affect the row.
-                    fieldValue = (object)this.modified;
+                    fieldValue = this.modified;
                     return this.modifiedFieldSpecified;
                 }
                 else if(fieldId == 0x00a1c54b)
                 {
-                    fieldValue = (object)this.ccpId;
+                    fieldValue = this.ccpId;
                     return this.ccpIdFieldSpecified;
                 }
                 return false;
@@ -262,28 +262,28 @@ namespace TBLDataContract
             case 5:
                 if(fieldId == 0x00000d1b)
                 {
-                    fieldValue = (object)this.id;
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;
             case 6:
                 if(fieldId == 0x004e7ee8)
                 {
-                    fieldValue = (object)this.created;
+                    fieldValue = this.created;
                     return this.createdFieldSpecified;
                 }
                 return false;
             case 7:
                 if(fieldId == 0x00057ccb)
                 {
-                    fieldValue = (object)this.attrType;
+                    fieldValue = this.attrType;
                     return this.attrTypeFieldSpecified;
                 }
                 return false;
             case 9:
                 if(fieldId == 0x00f6a463)
                 {
-                    fieldValue = (object)this.componentNameId;
+                    fieldValue = this.componentNameId;
                     return this.componentNameIdFieldSpecified;
                 }
                 return false;

@@ -348,33 +348,33 @@ namespace TBLDataContract
                     {
                         // The ulong is boxed here; callers must unbox it as ulong, not as another
                         // integer type.
-                        fieldValue = ((object)(this.modified));
+                        fieldValue = this.modified;
                         return this.modifiedFieldSpecified;
                     }
                     if ((fieldId == 10601803))
                     {
-                        fieldValue = ((object)(this.ccpId));
+                        fieldValue = this.ccpId;
                         return this.ccpIdFieldSpecified;
                     }
                     return false;
                 case 4:
                     if ((fieldId == 13488114))
                     {
-                        fieldValue = ((object)(this.status));
+                        fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                     return false;
                 case 5:
                     if ((fieldId == 3355))
                     {
-                        fieldValue = ((object)(this.id));
+                        fieldValue = this.id;
                         return this.idFieldSpecified;
                     }
                     return false;
                 case 7:
                     if ((fieldId == 4898557))
                     {
-                        fieldValue = ((object)(this.ccpTime));
+                        fieldValue = this.ccpTime;
                         return this.ccpTimeFieldSpecified;
                     }
                     if ((fieldId == 3373707))
@@ -391,12 +391,12 @@ namespace TBLDataContract
                 case 8:
                     if ((fieldId == 10812928))
                     {
-                        fieldValue = ((object)(this.refTime));
+                        fieldValue = this.refTime;
                         return this.refTimeFieldSpecified;
                     }
                     if ((fieldId == 2137948))
                     {
-                        fieldValue = ((object)(this.origCCId));
+                        fieldValue = this.origCCId;
                         return this.origCCIdFieldSpecified;
                     }
                     return false;
@@ -1039,12 +1039,12 @@ namespace TBLDataContract
                 case 3:
                     if ((fieldId == 5243593))
                     {
-                        fieldValue = ((object)(this.modified));
+                        fieldValue = this.modified;
                         return this.modifiedFieldSpecified;
                     }
                     if ((fieldId == 10601803))
                     {
-                        fieldValue = ((object)(this.ccpId));
+                        fieldValue = this.ccpId;
                         return this.ccpIdFieldSpecified;
                     }
                     return false;
@@ -1063,28 +1063,28 @@ namespace TBLDataContract
                 case 5:
                     if ((fieldId == 3355))
                     {
-                        fieldValue = ((object)(this.id));
+                        fieldValue = this.id;
                         return this.idFieldSpecified;
                     }
                     return false;
                 case 6:
                     if ((fieldId == 5144296))
                     {
-                        fieldValue = ((object)(this.created));
+                        fieldValue = this.created;
                         return this.createdFieldSpecified;
                     }
                     return false;
                 case 7:
                     if ((fieldId == 359627))
                     {
-                        fieldValue = ((object)(this.attrType));
+                        fieldValue = this.attrType;
                         return this.attrTypeFieldSpecified;
                     }
                     return false;
                 case 9:
                     if ((fieldId == 16163939))
                     {
-                        fieldValue = ((object)(this.componentNameId));
+                        fieldValue = this.componentNameId;
                         return this.componentNameIdFieldSpecified;
                     }
                     return false;
