@@ -312,32 +312,32 @@ namespace TordeRen
                 case 2:
                     if ((fieldId == 3956702))
                     {
-                        return new Fdef("mountPath", PrimitiveType.String, (3956702), false, false);
+                        return new Fdef("mountPath", PrimitiveType.String, 3956702, false, false);
                     }
                     else
                     {
                         if ((fieldId == 12268392))
                         {
-                            return new Fdef("reservedStr1", PrimitiveType.String, (12268392), false, false);
+                            return new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false);
                         }
                     }
                     break;
                 case 9:
                     if ((fieldId == 13569129))
                     {
-                        return new Fdef("volumeMetadata", PrimitiveType.String, (13569129), false, false);
+                        return new Fdef("volumeMetadata", PrimitiveType.String, 13569129, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 12268393))
                     {
-                        return new Fdef("reservedStr2", PrimitiveType.String, (12268393), false, false);
+                        return new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 7020118))
                     {
-                        return new Fdef("device", PrimitiveType.Boolean, (7020118), false, false);
+                        return new Fdef("device", PrimitiveType.Boolean, 7020118, false, false);
                     }
                     break;
             }
@@ -350,11 +350,11 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> outList = new List<Fdef>();
-            outList.Add(new Fdef("mountPath", PrimitiveType.String, (3956702), false, false));
-            outList.Add(new Fdef("reservedStr2", PrimitiveType.String, (12268393), false, false));
-            outList.Add(new Fdef("reservedStr1", PrimitiveType.String, (12268392), false, false));
-            outList.Add(new Fdef("volumeMetadata", PrimitiveType.String, (13569129), false, false));
-            outList.Add(new Fdef("device", PrimitiveType.Boolean, (7020118), false, false));
+            outList.Add(new Fdef("mountPath", PrimitiveType.String, 3956702, false, false));
+            outList.Add(new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false));
+            outList.Add(new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false));
+            outList.Add(new Fdef("volumeMetadata", PrimitiveType.String, 13569129, false, false));
+            outList.Add(new Fdef("device", PrimitiveType.Boolean, 7020118, false, false));
             return outList;
         }
         

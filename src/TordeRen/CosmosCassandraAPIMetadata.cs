@@ -322,7 +322,7 @@ namespace TordeRen
                 {
                     if (fieldId == 11630122)
                     {
-                        return new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.STRING, (11630122), false, false);
+                        return new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.STRING, 11630122, false, false);
                     }
                     return null;
                 }
@@ -330,7 +330,7 @@ namespace TordeRen
                 {
                     if (fieldId == 7785693)
                     {
-                        return new XmlManagedMsg.Fdef("sizeInKB", XmlManagedMsg.PrimitiveType.INT64, (7785693), false, false);
+                        return new XmlManagedMsg.Fdef("sizeInKB", XmlManagedMsg.PrimitiveType.INT64, 7785693, false, false);
                     }
                     return null;
                 }
@@ -338,7 +338,7 @@ namespace TordeRen
                 {
                     if (fieldId == 2980655)
                     {
-                        return new XmlManagedMsg.Fdef("metadata", XmlManagedMsg.PrimitiveType.STRING, (2980655), false, false);
+                        return new XmlManagedMsg.Fdef("metadata", XmlManagedMsg.PrimitiveType.STRING, 2980655, false, false);
                     }
                     return null;
                 }
@@ -346,7 +346,7 @@ namespace TordeRen
                 {
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (3507196), false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                     }
                     return null;
                 }

@@ -281,25 +281,25 @@ namespace TordeRen
                 case 0:
                     if ((fieldId == 710120))
                     {
-                        return new Fdef("bkpSize", PrimitiveType.Int64, (710120), false, false);
+                        return new Fdef("bkpSize", PrimitiveType.Int64, 710120, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 3956702))
                     {
-                        return new Fdef("mountPath", PrimitiveType.String, (3956702), false, false);
+                        return new Fdef("mountPath", PrimitiveType.String, 3956702, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 11780477))
                     {
-                        return new Fdef("archiveId", PrimitiveType.Int64, (11780477), false, false);
+                        return new Fdef("archiveId", PrimitiveType.Int64, 11780477, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 9737069))
                     {
-                        return new Fdef("collectFiles", PrimitiveType.String, (9737069), true, false);
+                        return new Fdef("collectFiles", PrimitiveType.String, 9737069, true, false);
                     }
                     break;
             }
@@ -313,10 +313,10 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> outList = new List<Fdef>();
-            outList.Add(new Fdef("bkpSize", PrimitiveType.Int64, (710120), false, false));
-            outList.Add(new Fdef("mountPath", PrimitiveType.String, (3956702), false, false));
-            outList.Add(new Fdef("archiveId", PrimitiveType.Int64, (11780477), false, false));
-            outList.Add(new Fdef("collectFiles", PrimitiveType.String, (9737069), true, false));
+            outList.Add(new Fdef("bkpSize", PrimitiveType.Int64, 710120, false, false));
+            outList.Add(new Fdef("mountPath", PrimitiveType.String, 3956702, false, false));
+            outList.Add(new Fdef("archiveId", PrimitiveType.Int64, 11780477, false, false));
+            outList.Add(new Fdef("collectFiles", PrimitiveType.String, 9737069, true, false));
             return outList;
         }
         

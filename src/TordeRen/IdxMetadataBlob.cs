@@ -125,7 +125,7 @@ namespace TordeRen
                 case 7:
                     if ((fieldId == 4422887))
                     {
-                        return new Fdef("blobData", PrimitiveType.String, (4422887), false, false);
+                        return new Fdef("blobData", PrimitiveType.String, 4422887, false, false);
                     }
                     break;
             }
@@ -135,7 +135,7 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> outList = new List<Fdef>();
-            outList.Add(new Fdef("blobData", PrimitiveType.String, (4422887), false, false));
+            outList.Add(new Fdef("blobData", PrimitiveType.String, 4422887, false, false));
             return outList;
         }
         

@@ -213,60 +213,60 @@ public class MongoDBCollectionDetail : CSMessageBase {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)5746900) 
+            if (fieldId == 5746900) 
             {
-                fieldValue = (object)this.parentReplicaSet;
+                fieldValue = this.parentReplicaSet;
                 return this.parentReplicaSetFieldSpecified;
             }
             break;
         case 3:
-            if (fieldId == (int)3530753) 
+            if (fieldId == 3530753) 
             {
                 // The long is boxed here, so a caller must unbox it as long, not as int.
-                fieldValue = (object)this.size;
+                fieldValue = this.size;
                 return this.sizeFieldSpecified;
             }
-            if (fieldId == (int)10685303) 
+            if (fieldId == 10685303) 
             {
-                fieldValue = (object)this.isSystemCollection;
+                fieldValue = this.isSystemCollection;
                 return this.isSystemCollectionFieldSpecified;
             }
-            if (fieldId == (int)11166113) 
+            if (fieldId == 11166113) 
             {
-                fieldValue = (object)this.shardKey;
+                fieldValue = this.shardKey;
                 return this.shardKeyFieldSpecified;
             }
             break;
         case 4:
-            if (fieldId == (int)11264284) 
+            if (fieldId == 11264284) 
             {
-                fieldValue = (object)this.storageSize;
+                fieldValue = this.storageSize;
                 return this.storageSizeFieldSpecified;
             }
             break;
         case 5:
-            if (fieldId == (int)1586245) 
+            if (fieldId == 1586245) 
             {
-                fieldValue = (object)this.parentDatabase;
+                fieldValue = this.parentDatabase;
                 return this.parentDatabaseFieldSpecified;
             }
             break;
         case 7:
-            if (fieldId == (int)14820467) 
+            if (fieldId == 14820467) 
             {
-                fieldValue = (object)this.isSharded;
+                fieldValue = this.isSharded;
                 return this.isShardedFieldSpecified;
             }
-            if (fieldId == (int)8789577) 
+            if (fieldId == 8789577) 
             {
-                fieldValue = (object)this.collectionName;
+                fieldValue = this.collectionName;
                 return this.collectionNameFieldSpecified;
             }
             break;
         case 9:
-            if (fieldId == (int)7468359) 
+            if (fieldId == 7468359) 
             {
-                fieldValue = (object)this.isCreatedOnReplicaSet;
+                fieldValue = this.isCreatedOnReplicaSet;
                 return this.isCreatedOnReplicaSetFieldSpecified;
             }
             break;
@@ -281,50 +281,50 @@ public class MongoDBCollectionDetail : CSMessageBase {
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)5746900) 
+            if (fieldId == 5746900) 
             {
                 this.parentReplicaSet = (string)fieldValue;
             }
             break;
         case 3:
             // The else-if chain means at most one field is written per call.
-            if (fieldId == (int)3530753) 
+            if (fieldId == 3530753) 
             {
                 this.size = (long)fieldValue;
             }
-            else if (fieldId == (int)10685303) 
+            else if (fieldId == 10685303) 
             {
                 this.isSystemCollection = (bool)fieldValue;
             }
-            else if (fieldId == (int)11166113) 
+            else if (fieldId == 11166113) 
             {
                 this.shardKey = (string)fieldValue;
             }
             break;
         case 4:
-            if (fieldId == (int)11264284) 
+            if (fieldId == 11264284) 
             {
                 this.storageSize = (long)fieldValue;
             }
             break;
         case 5:
-            if (fieldId == (int)1586245) 
+            if (fieldId == 1586245) 
             {
                 this.parentDatabase = (string)fieldValue;
             }
             break;
         case 7:
-            if (fieldId == (int)14820467) 
+            if (fieldId == 14820467) 
             {
                 this.isSharded = (bool)fieldValue;
             }
-            else if (fieldId == (int)8789577) 
+            else if (fieldId == 8789577) 
             {
                 this.collectionName = (string)fieldValue;
             }
             break;
         case 9:
-            if (fieldId == (int)7468359) 
+            if (fieldId == 7468359) 
             {
                 this.isCreatedOnReplicaSet = (bool)fieldValue;
             }
@@ -372,49 +372,49 @@ public class MongoDBCollectionDetail : CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)5746900) 
+            if (fieldId == 5746900) 
             {
                 return new XmlManagedMsg.Fdef("parentReplicaSet",XmlManagedMsg.PrimitiveType.STRING,5746900,false,false);
             }
             break;
         case 3:
-            if (fieldId == (int)3530753) 
+            if (fieldId == 3530753) 
             {
                 return new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.LONG,3530753,false,false);
             }
-            if (fieldId == (int)10685303) 
+            if (fieldId == 10685303) 
             {
                 return new XmlManagedMsg.Fdef("isSystemCollection",XmlManagedMsg.PrimitiveType.BOOL,10685303,false,false);
             }
-            if (fieldId == (int)11166113) 
+            if (fieldId == 11166113) 
             {
                 return new XmlManagedMsg.Fdef("shardKey",XmlManagedMsg.PrimitiveType.STRING,11166113,false,false);
             }
             break;
         case 4:
-            if (fieldId == (int)11264284) 
+            if (fieldId == 11264284) 
             {
                 return new XmlManagedMsg.Fdef("storageSize",XmlManagedMsg.PrimitiveType.LONG,11264284,false,false);
             }
             break;
         case 5:
-            if (fieldId == (int)1586245) 
+            if (fieldId == 1586245) 
             {
                 return new XmlManagedMsg.Fdef("parentDatabase",XmlManagedMsg.PrimitiveType.STRING,1586245,false,false);
             }
             break;
         case 7:
-            if (fieldId == (int)14820467) 
+            if (fieldId == 14820467) 
             {
                 return new XmlManagedMsg.Fdef("isSharded",XmlManagedMsg.PrimitiveType.BOOL,14820467,false,false);
             }
-            if (fieldId == (int)8789577) 
+            if (fieldId == 8789577) 
             {
                 return new XmlManagedMsg.Fdef("collectionName",XmlManagedMsg.PrimitiveType.STRING,8789577,false,false);
             }
             break;
         case 9:
-            if (fieldId == (int)7468359) 
+            if (fieldId == 7468359) 
             {
                 return new XmlManagedMsg.Fdef("isCreatedOnReplicaSet",XmlManagedMsg.PrimitiveType.BOOL,7468359,false,false);
             }
@@ -446,7 +446,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)5746900) 
+            if (fieldId == 5746900) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -458,7 +458,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
             }
             break;
         case 3:
-            if (fieldId == (int)3530753) 
+            if (fieldId == 3530753) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -468,7 +468,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
                 }
                 return null;
             }
-            if (fieldId == (int)10685303) 
+            if (fieldId == 10685303) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -478,7 +478,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
                 }
                 return null;
             }
-            if (fieldId == (int)11166113) 
+            if (fieldId == 11166113) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -490,7 +490,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
             }
             break;
         case 4:
-            if (fieldId == (int)11264284) 
+            if (fieldId == 11264284) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -502,7 +502,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
             }
             break;
         case 5:
-            if (fieldId == (int)1586245) 
+            if (fieldId == 1586245) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -514,7 +514,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
             }
             break;
         case 7:
-            if (fieldId == (int)14820467) 
+            if (fieldId == 14820467) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -524,7 +524,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
                 }
                 return null;
             }
-            if (fieldId == (int)8789577) 
+            if (fieldId == 8789577) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -536,7 +536,7 @@ public class MongoDBCollectionDetail : CSMessageBase {
             }
             break;
         case 9:
-            if (fieldId == (int)7468359) 
+            if (fieldId == 7468359) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:

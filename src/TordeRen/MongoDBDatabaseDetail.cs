@@ -350,14 +350,14 @@ namespace TordeRen
 				case 4:
 					if (fieldId == 4837524)
 					{
-						fieldValue = (object)(this.isSystemDatabase);
+						fieldValue = this.isSystemDatabase;
 						return this.isSystemDatabaseFieldSpecified;
 					}						
 				break;
 				case 7:
 					if (fieldId == 14820467)
 					{
-						fieldValue = (object)(this.isSharded);
+						fieldValue = this.isSharded;
 						return this.isShardedFieldSpecified;
 					}						
 					if (fieldId == 3050537)
@@ -367,7 +367,7 @@ namespace TordeRen
 					}						
 					if (fieldId == 3247997)
 					{
-						fieldValue = (object)(this.sizeOnDisk);
+						fieldValue = this.sizeOnDisk;
 						return this.sizeOnDiskFieldSpecified;
 					}						
 					if (fieldId == 19807)
@@ -383,7 +383,7 @@ namespace TordeRen
 				case 9:
 					if (fieldId == 7468359)
 					{
-						fieldValue = (object)(this.isCreatedOnReplicaSet);
+						fieldValue = this.isCreatedOnReplicaSet;
 						return this.isCreatedOnReplicaSetFieldSpecified;
 					}						
 				break;

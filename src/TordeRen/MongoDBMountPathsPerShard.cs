@@ -92,25 +92,25 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
         // the case matching its own last digit.
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)12455600) 
+            if (fieldId == 12455600) 
             {
-                fieldValue = (object)this.repSetName;
+                fieldValue = this.repSetName;
                 // Returns whether the field was ever assigned, not whether it is non-null. The
                 // value is copied out either way.
                 return this.repSetNameFieldSpecified;
             }
             break;
         case 2:
-            if (fieldId == (int)3956702) 
+            if (fieldId == 3956702) 
             {
-                fieldValue = (object)this.mountPath;
+                fieldValue = this.mountPath;
                 return this.mountPathFieldSpecified;
             }
             break;
         case 6:
-            if (fieldId == (int)2791106) 
+            if (fieldId == 2791106) 
             {
-                fieldValue = (object)this.snapshotAFileNumber;
+                fieldValue = this.snapshotAFileNumber;
                 return this.snapshotAFileNumberFieldSpecified;
             }
             break;
@@ -126,19 +126,19 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)12455600) 
+            if (fieldId == 12455600) 
             {
                 this.repSetName = (string)fieldValue;
             }
             break;
         case 2:
-            if (fieldId == (int)3956702) 
+            if (fieldId == 3956702) 
             {
                 this.mountPath = (string)fieldValue;
             }
             break;
         case 6:
-            if (fieldId == (int)2791106) 
+            if (fieldId == 2791106) 
             {
                 this.snapshotAFileNumber = (uint)fieldValue;
             }
@@ -171,7 +171,7 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)12455600) 
+            if (fieldId == 12455600) 
             {
                 // The trailing false flags are the same as in getAllFields, and the two places
                 // must stay in step.
@@ -179,13 +179,13 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
             }
             break;
         case 2:
-            if (fieldId == (int)3956702) 
+            if (fieldId == 3956702) 
             {
                 return new XmlManagedMsg.Fdef("mountPath",XmlManagedMsg.PrimitiveType.STRING,3956702,false,false);
             }
             break;
         case 6:
-            if (fieldId == (int)2791106) 
+            if (fieldId == 2791106) 
             {
                 return new XmlManagedMsg.Fdef("snapshotAFileNumber",XmlManagedMsg.PrimitiveType.UINT,2791106,false,false);
             }
@@ -207,7 +207,7 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)12455600) 
+            if (fieldId == 12455600) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -219,7 +219,7 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
             }
             break;
         case 2:
-            if (fieldId == (int)3956702) 
+            if (fieldId == 3956702) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -231,7 +231,7 @@ public class MongoDBMountPathsPerShard : CSMessageBase {
             }
             break;
         case 6:
-            if (fieldId == (int)2791106) 
+            if (fieldId == 2791106) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:

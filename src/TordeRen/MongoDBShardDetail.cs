@@ -158,14 +158,14 @@ namespace TordeRen
 				case 3:
 					if (fieldId == 3530753)
 					{
-						fieldValue = (object)(this.size);
+						fieldValue = this.size;
 						return this.sizeFieldSpecified;
 					}						
 				break;
 				case 4:
 					if (fieldId == 11264284)
 					{
-						fieldValue = (object)(this.storageSize);
+						fieldValue = this.storageSize;
 						return this.storageSizeFieldSpecified;
 					}						
 				break;

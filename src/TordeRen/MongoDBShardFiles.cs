@@ -113,14 +113,14 @@ public class MongoDBShardFiles : CSMessageBase {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)9015070) 
+            if (fieldId == 9015070) 
             {
-                fieldValue = (object)this.dataPathDir;
+                fieldValue = this.dataPathDir;
                 return this.dataPathDirFieldSpecified;
             }
             break;
         case 1:
-            if (fieldId == (int)2535361) 
+            if (fieldId == 2535361) 
             {
                 // A null list is handed back as a fresh empty list reported as unset, so callers
                 // never receive null. Adding to that list does not reach this object.
@@ -129,19 +129,19 @@ public class MongoDBShardFiles : CSMessageBase {
                     fieldValue = new System.Collections.Generic.List<string>();
                     return false;
                 }
-                fieldValue = (object)this.filePath;
+                fieldValue = this.filePath;
                 return this.filePathFieldSpecified;
             }
-            if (fieldId == (int)10690441) 
+            if (fieldId == 10690441) 
             {
-                fieldValue = (object)this.shardName;
+                fieldValue = this.shardName;
                 return this.shardNameFieldSpecified;
             }
             break;
         case 5:
-            if (fieldId == (int)11704175) 
+            if (fieldId == 11704175) 
             {
-                fieldValue = (object)this.isConfigServer;
+                fieldValue = this.isConfigServer;
                 return this.isConfigServerFieldSpecified;
             }
             break;
@@ -151,25 +151,25 @@ public class MongoDBShardFiles : CSMessageBase {
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)9015070) 
+            if (fieldId == 9015070) 
             {
                 this.dataPathDir = (string)fieldValue;
             }
             break;
         case 1:
-            if (fieldId == (int)2535361) 
+            if (fieldId == 2535361) 
             {
                 // The list is stored by reference, with no copy, so later changes by the caller
                 // show through here.
                 this.filePath = (System.Collections.Generic.List<string>)fieldValue;
             }
-            else if (fieldId == (int)10690441) 
+            else if (fieldId == 10690441) 
             {
                 this.shardName = (string)fieldValue;
             }
             break;
         case 5:
-            if (fieldId == (int)11704175) 
+            if (fieldId == 11704175) 
             {
                 this.isConfigServer = (bool)fieldValue;
             }
@@ -197,24 +197,24 @@ public class MongoDBShardFiles : CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)9015070) 
+            if (fieldId == 9015070) 
             {
                 return new XmlManagedMsg.Fdef("dataPathDir",XmlManagedMsg.PrimitiveType.STRING,9015070,false,false);
             }
             break;
         case 1:
-            if (fieldId == (int)2535361) 
+            if (fieldId == 2535361) 
             {
                 // The fourth argument is true only for filePath, which marks the list field.
                 return new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType.STRING,2535361,true,false);
             }
-            if (fieldId == (int)10690441) 
+            if (fieldId == 10690441) 
             {
                 return new XmlManagedMsg.Fdef("shardName",XmlManagedMsg.PrimitiveType.STRING,10690441,false,false);
             }
             break;
         case 5:
-            if (fieldId == (int)11704175) 
+            if (fieldId == 11704175) 
             {
                 return new XmlManagedMsg.Fdef("isConfigServer",XmlManagedMsg.PrimitiveType.BOOL,11704175,false,false);
             }
@@ -237,7 +237,7 @@ public class MongoDBShardFiles : CSMessageBase {
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
         case 0:
-            if (fieldId == (int)9015070) 
+            if (fieldId == 9015070) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -249,7 +249,7 @@ public class MongoDBShardFiles : CSMessageBase {
             }
             break;
         case 1:
-            if (fieldId == (int)2535361) 
+            if (fieldId == 2535361) 
             {
                 switch (attributeName) {
                 // The list field answers to XmlElement and ListPrimitive instead of XmlAttribute.
@@ -263,7 +263,7 @@ public class MongoDBShardFiles : CSMessageBase {
                 }
                 return null;
             }
-            if (fieldId == (int)10690441) 
+            if (fieldId == 10690441) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -275,7 +275,7 @@ public class MongoDBShardFiles : CSMessageBase {
             }
             break;
         case 5:
-            if (fieldId == (int)11704175) 
+            if (fieldId == 11704175) 
             {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlAttribute:

@@ -100,10 +100,10 @@ namespace TordeRen
             switch (fieldId)
             {
                 case 9927743:
-                    fieldValue = (object)signOnMode;
+                    fieldValue = signOnMode;
                     return signOnModeFieldSpecified;
                 case 110315:
-                    fieldValue = (object)orn;
+                    fieldValue = orn;
                     return ornFieldSpecified;
                 default:
                     return false;

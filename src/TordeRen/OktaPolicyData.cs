@@ -131,13 +131,13 @@ namespace TordeRen
             switch (fieldId)
             {
                 case 16498572:
-                    fieldValue = (object)policyType;
+                    fieldValue = policyType;
                     return policyTypeFieldSpecified;
                 case 8944036:
-                    fieldValue = (object)priority;
+                    fieldValue = priority;
                     return priorityFieldSpecified;
                 case 1864239:
-                    fieldValue = (object)system;
+                    fieldValue = system;
                     return systemFieldSpecified;
                 default:
                     return false;

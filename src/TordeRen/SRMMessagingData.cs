@@ -825,78 +825,78 @@ namespace TordeRen {
             switch((fieldId % 10)) {
                 case 0:
                     if((fieldId == 2606190)) {
-                        return new XmlManagedMsg.Fdef(@"serverName", XmlManagedMsg.PrimitiveType.String, (2606190), false, false);
+                        return new XmlManagedMsg.Fdef(@"serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
                     }
                     if((fieldId == 3430650)) {
-                        return new XmlManagedMsg.Fdef(@"msgNumAttachements", XmlManagedMsg.PrimitiveType.Int, (3430650), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgNumAttachements", XmlManagedMsg.PrimitiveType.Int, 3430650, false, false);
                     }
                     if((fieldId == 3574530)) {
-                        return new XmlManagedMsg.Fdef(@"msgDeliveryTime", XmlManagedMsg.PrimitiveType.Long, (3574530), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgDeliveryTime", XmlManagedMsg.PrimitiveType.Long, 3574530, false, false);
                     }
                     if((fieldId == 1528610)) {
-                        return new XmlManagedMsg.Fdef(@"msgSize", XmlManagedMsg.PrimitiveType.Long, (1528610), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgSize", XmlManagedMsg.PrimitiveType.Long, 1528610, false, false);
                     }
                     // An id ending in 0 that is not one of the four fields returns null rather
                     // than throwing.
                     return null;
                 case 1:
                     if((fieldId == 7110831)) {
-                        return new XmlManagedMsg.Fdef(@"msgStartDate", XmlManagedMsg.PrimitiveType.Long, (7110831), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgStartDate", XmlManagedMsg.PrimitiveType.Long, 7110831, false, false);
                     }
                     if((fieldId == 5429911)) {
-                        return new XmlManagedMsg.Fdef(@"msgHasAttachments", XmlManagedMsg.PrimitiveType.Int, (5429911), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgHasAttachments", XmlManagedMsg.PrimitiveType.Int, 5429911, false, false);
                     }
                     if((fieldId == 8323691)) {
-                        return new XmlManagedMsg.Fdef(@"msgSubject", XmlManagedMsg.PrimitiveType.String, (8323691), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgSubject", XmlManagedMsg.PrimitiveType.String, 8323691, false, false);
                     }
                     if((fieldId == 13021501)) {
-                        return new XmlManagedMsg.Fdef(@"mailBoxGuid", XmlManagedMsg.PrimitiveType.String, (13021501), false, false);
+                        return new XmlManagedMsg.Fdef(@"mailBoxGuid", XmlManagedMsg.PrimitiveType.String, 13021501, false, false);
                     }
                     if((fieldId == 3399501)) {
-                        return new XmlManagedMsg.Fdef(@"msgUniqueID", XmlManagedMsg.PrimitiveType.String, (3399501), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgUniqueID", XmlManagedMsg.PrimitiveType.String, 3399501, false, false);
                     }
                     return null;
                 case 2:
                     if((fieldId == 10686822)) {
-                        return new XmlManagedMsg.Fdef(@"msgSubmitTime", XmlManagedMsg.PrimitiveType.Long, (10686822), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgSubmitTime", XmlManagedMsg.PrimitiveType.Long, 10686822, false, false);
                     }
                     return null;
                 case 4:
                     if((fieldId == 15070194)) {
-                        return new XmlManagedMsg.Fdef(@"isMailBoxTypeFolder", XmlManagedMsg.PrimitiveType.Boolean, (15070194), false, false);
+                        return new XmlManagedMsg.Fdef(@"isMailBoxTypeFolder", XmlManagedMsg.PrimitiveType.Boolean, 15070194, false, false);
                     }
                     if((fieldId == 14061324)) {
-                        return new XmlManagedMsg.Fdef(@"storeName", XmlManagedMsg.PrimitiveType.String, (14061324), false, false);
+                        return new XmlManagedMsg.Fdef(@"storeName", XmlManagedMsg.PrimitiveType.String, 14061324, false, false);
                     }
                     return null;
                 case 5:
                     if((fieldId == 8681095)) {
-                        return new XmlManagedMsg.Fdef(@"msgToName", XmlManagedMsg.PrimitiveType.String, (8681095), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgToName", XmlManagedMsg.PrimitiveType.String, 8681095, false, false);
                     }
                     if((fieldId == 15899255)) {
-                        return new XmlManagedMsg.Fdef(@"msgClass", XmlManagedMsg.PrimitiveType.String, (15899255), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgClass", XmlManagedMsg.PrimitiveType.String, 15899255, false, false);
                     }
                     if((fieldId == 2076885)) {
-                        return new XmlManagedMsg.Fdef(@"msgImportance", XmlManagedMsg.PrimitiveType.Long, (2076885), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgImportance", XmlManagedMsg.PrimitiveType.Long, 2076885, false, false);
                     }
                     if((fieldId == 10685875)) {
-                        return new XmlManagedMsg.Fdef(@"folderPath", XmlManagedMsg.PrimitiveType.String, (10685875), false, false);
+                        return new XmlManagedMsg.Fdef(@"folderPath", XmlManagedMsg.PrimitiveType.String, 10685875, false, false);
                     }
                     return null;
                 case 6:
                     if((fieldId == 15649326)) {
-                        return new XmlManagedMsg.Fdef(@"msgModTime", XmlManagedMsg.PrimitiveType.Long, (15649326), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgModTime", XmlManagedMsg.PrimitiveType.Long, 15649326, false, false);
                     }
                     if((fieldId == 11319276)) {
-                        return new XmlManagedMsg.Fdef(@"msgAttachementInfoXML", XmlManagedMsg.PrimitiveType.String, (11319276), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgAttachementInfoXML", XmlManagedMsg.PrimitiveType.String, 11319276, false, false);
                     }
                     return null;
                 case 9:
                     if((fieldId == 12855829)) {
-                        return new XmlManagedMsg.Fdef(@"storageGrpName", XmlManagedMsg.PrimitiveType.String, (12855829), false, false);
+                        return new XmlManagedMsg.Fdef(@"storageGrpName", XmlManagedMsg.PrimitiveType.String, 12855829, false, false);
                     }
                     if((fieldId == 14662849)) {
-                        return new XmlManagedMsg.Fdef(@"msgSenderName", XmlManagedMsg.PrimitiveType.String, (14662849), false, false);
+                        return new XmlManagedMsg.Fdef(@"msgSenderName", XmlManagedMsg.PrimitiveType.String, 14662849, false, false);
                     }
                     return null;
             }
@@ -912,26 +912,26 @@ namespace TordeRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()  {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef(@"msgModTime", XmlManagedMsg.PrimitiveType.Long, (15649326), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgAttachementInfoXML", XmlManagedMsg.PrimitiveType.String, (11319276), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgToName", XmlManagedMsg.PrimitiveType.String, (8681095), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgStartDate", XmlManagedMsg.PrimitiveType.Long, (7110831), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgClass", XmlManagedMsg.PrimitiveType.String, (15899255), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgSubmitTime", XmlManagedMsg.PrimitiveType.Long, (10686822), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgHasAttachments", XmlManagedMsg.PrimitiveType.Int, (5429911), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"serverName", XmlManagedMsg.PrimitiveType.String, (2606190), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgImportance", XmlManagedMsg.PrimitiveType.Long, (2076885), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgNumAttachements", XmlManagedMsg.PrimitiveType.Int, (3430650), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"folderPath", XmlManagedMsg.PrimitiveType.String, (10685875), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"storageGrpName", XmlManagedMsg.PrimitiveType.String, (12855829), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgSubject", XmlManagedMsg.PrimitiveType.String, (8323691), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgDeliveryTime", XmlManagedMsg.PrimitiveType.Long, (3574530), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgSize", XmlManagedMsg.PrimitiveType.Long, (1528610), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"isMailBoxTypeFolder", XmlManagedMsg.PrimitiveType.Boolean, (15070194), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"storeName", XmlManagedMsg.PrimitiveType.String, (14061324), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"mailBoxGuid", XmlManagedMsg.PrimitiveType.String, (13021501), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgUniqueID", XmlManagedMsg.PrimitiveType.String, (3399501), false, false));
-            list.Add(new XmlManagedMsg.Fdef(@"msgSenderName", XmlManagedMsg.PrimitiveType.String, (14662849), false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgModTime", XmlManagedMsg.PrimitiveType.Long, 15649326, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgAttachementInfoXML", XmlManagedMsg.PrimitiveType.String, 11319276, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgToName", XmlManagedMsg.PrimitiveType.String, 8681095, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgStartDate", XmlManagedMsg.PrimitiveType.Long, 7110831, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgClass", XmlManagedMsg.PrimitiveType.String, 15899255, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgSubmitTime", XmlManagedMsg.PrimitiveType.Long, 10686822, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgHasAttachments", XmlManagedMsg.PrimitiveType.Int, 5429911, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgImportance", XmlManagedMsg.PrimitiveType.Long, 2076885, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgNumAttachements", XmlManagedMsg.PrimitiveType.Int, 3430650, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"folderPath", XmlManagedMsg.PrimitiveType.String, 10685875, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"storageGrpName", XmlManagedMsg.PrimitiveType.String, 12855829, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgSubject", XmlManagedMsg.PrimitiveType.String, 8323691, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgDeliveryTime", XmlManagedMsg.PrimitiveType.Long, 3574530, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgSize", XmlManagedMsg.PrimitiveType.Long, 1528610, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"isMailBoxTypeFolder", XmlManagedMsg.PrimitiveType.Boolean, 15070194, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"storeName", XmlManagedMsg.PrimitiveType.String, 14061324, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"mailBoxGuid", XmlManagedMsg.PrimitiveType.String, 13021501, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgUniqueID", XmlManagedMsg.PrimitiveType.String, 3399501, false, false));
+            list.Add(new XmlManagedMsg.Fdef(@"msgSenderName", XmlManagedMsg.PrimitiveType.String, 14662849, false, false));
             return list;
         }
         

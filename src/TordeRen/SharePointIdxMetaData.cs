@@ -1414,147 +1414,147 @@ namespace TordeRen
                     {
                         // The two trailing false arguments are the same for every field in this
                         // class.
-                        return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, (9209480), false, false);
+                        return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480, false, false);
                     }
                     else if (fieldId == 4730880)
                     {
-                        return new XmlManagedMsg.Fdef("spServer", XmlManagedMsg.PrimitiveType.STRING, (4730880), false, false);
+                        return new XmlManagedMsg.Fdef("spServer", XmlManagedMsg.PrimitiveType.STRING, 4730880, false, false);
                     }
                     else if (fieldId == 9708120)
                     {
-                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, (9708120), false, false);
+                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, 9708120, false, false);
                     }
                     else if (fieldId == 1598770)
                     {
-                        return new XmlManagedMsg.Fdef("spLocation", XmlManagedMsg.PrimitiveType.STRING, (1598770), false, false);
+                        return new XmlManagedMsg.Fdef("spLocation", XmlManagedMsg.PrimitiveType.STRING, 1598770, false, false);
                     }
                     else if (fieldId == 3891220)
                     {
-                        return new XmlManagedMsg.Fdef("spWebApplicationId", XmlManagedMsg.PrimitiveType.STRING, (3891220), false, false);
+                        return new XmlManagedMsg.Fdef("spWebApplicationId", XmlManagedMsg.PrimitiveType.STRING, 3891220, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 2872941)
                     {
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (2872941), false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
                     }
                     else if (fieldId == 14926451)
                     {
-                        return new XmlManagedMsg.Fdef("spUserName", XmlManagedMsg.PrimitiveType.STRING, (14926451), false, false);
+                        return new XmlManagedMsg.Fdef("spUserName", XmlManagedMsg.PrimitiveType.STRING, 14926451, false, false);
                     }
                     else if (fieldId == 6571591)
                     {
-                        return new XmlManagedMsg.Fdef("isLatestVersion", XmlManagedMsg.PrimitiveType.BOOL, (6571591), false, false);
+                        return new XmlManagedMsg.Fdef("isLatestVersion", XmlManagedMsg.PrimitiveType.BOOL, 6571591, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 11017582)
                     {
-                        return new XmlManagedMsg.Fdef("siteCollectionGuid", XmlManagedMsg.PrimitiveType.STRING, (11017582), false, false);
+                        return new XmlManagedMsg.Fdef("siteCollectionGuid", XmlManagedMsg.PrimitiveType.STRING, 11017582, false, false);
                     }
                     else if (fieldId == 6609082)
                     {
-                        return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, (6609082), false, false);
+                        return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082, false, false);
                     }
                     else if (fieldId == 1806392)
                     {
-                        return new XmlManagedMsg.Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.INT, (1806392), false, false);
+                        return new XmlManagedMsg.Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.INT, 1806392, false, false);
                     }
                     else if (fieldId == 1508202)
                     {
-                        return new XmlManagedMsg.Fdef("parentBackupItemName", XmlManagedMsg.PrimitiveType.STRING, (1508202), false, false);
+                        return new XmlManagedMsg.Fdef("parentBackupItemName", XmlManagedMsg.PrimitiveType.STRING, 1508202, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 4512134)
                     {
-                        return new XmlManagedMsg.Fdef("reserved_SP_1", XmlManagedMsg.PrimitiveType.STRING, (4512134), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_SP_1", XmlManagedMsg.PrimitiveType.STRING, 4512134, false, false);
                     }
                     else if (fieldId == 3567024)
                     {
-                        return new XmlManagedMsg.Fdef("objectUrl", XmlManagedMsg.PrimitiveType.STRING, (3567024), false, false);
+                        return new XmlManagedMsg.Fdef("objectUrl", XmlManagedMsg.PrimitiveType.STRING, 3567024, false, false);
                     }
                     else if (fieldId == 5406744)
                     {
-                        return new XmlManagedMsg.Fdef("spPassword", XmlManagedMsg.PrimitiveType.STRING, (5406744), false, false);
+                        return new XmlManagedMsg.Fdef("spPassword", XmlManagedMsg.PrimitiveType.STRING, 5406744, false, false);
                     }
                     else if (fieldId == 16063704)
                     {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, (16063704), false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false);
                     }
                     else if (fieldId == 2829894)
                     {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, (2829894), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 4512135)
                     {
-                        return new XmlManagedMsg.Fdef("reserved_SP_2", XmlManagedMsg.PrimitiveType.STRING, (4512135), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_SP_2", XmlManagedMsg.PrimitiveType.STRING, 4512135, false, false);
                     }
                     else if (fieldId == 15309805)
                     {
-                        return new XmlManagedMsg.Fdef("shardingGuid", XmlManagedMsg.PrimitiveType.STRING, (15309805), false, false);
+                        return new XmlManagedMsg.Fdef("shardingGuid", XmlManagedMsg.PrimitiveType.STRING, 15309805, false, false);
                     }
                     else if (fieldId == 9466455)
                     {
-                        return new XmlManagedMsg.Fdef("lookupStr", XmlManagedMsg.PrimitiveType.STRING, (9466455), false, false);
+                        return new XmlManagedMsg.Fdef("lookupStr", XmlManagedMsg.PrimitiveType.STRING, 9466455, false, false);
                     }
                     else if (fieldId == 12944425)
                     {
-                        return new XmlManagedMsg.Fdef("changeToken", XmlManagedMsg.PrimitiveType.STRING, (12944425), false, false);
+                        return new XmlManagedMsg.Fdef("changeToken", XmlManagedMsg.PrimitiveType.STRING, 12944425, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6230676)
                     {
-                        return new XmlManagedMsg.Fdef("isStubFile", XmlManagedMsg.PrimitiveType.BOOL, (6230676), false, false);
+                        return new XmlManagedMsg.Fdef("isStubFile", XmlManagedMsg.PrimitiveType.BOOL, 6230676, false, false);
                     }
                     else if (fieldId == 4512136)
                     {
-                        return new XmlManagedMsg.Fdef("reserved_SP_3", XmlManagedMsg.PrimitiveType.INT, (4512136), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_SP_3", XmlManagedMsg.PrimitiveType.INT, 4512136, false, false);
                     }
                     else if (fieldId == 8932946)
                     {
-                        return new XmlManagedMsg.Fdef("dirPath", XmlManagedMsg.PrimitiveType.STRING, (8932946), false, false);
+                        return new XmlManagedMsg.Fdef("dirPath", XmlManagedMsg.PrimitiveType.STRING, 8932946, false, false);
                     }
                     else if (fieldId == 11184266)
                     {
-                        return new XmlManagedMsg.Fdef("hasLookupListMap", XmlManagedMsg.PrimitiveType.BOOL, (11184266), false, false);
+                        return new XmlManagedMsg.Fdef("hasLookupListMap", XmlManagedMsg.PrimitiveType.BOOL, 11184266, false, false);
                     }
                     else if (fieldId == 13621156)
                     {
-                        return new XmlManagedMsg.Fdef("uiVersion", XmlManagedMsg.PrimitiveType.STRING, (13621156), false, false);
+                        return new XmlManagedMsg.Fdef("uiVersion", XmlManagedMsg.PrimitiveType.STRING, 13621156, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 4512137)
                     {
-                        return new XmlManagedMsg.Fdef("reserved_SP_4", XmlManagedMsg.PrimitiveType.INT, (4512137), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_SP_4", XmlManagedMsg.PrimitiveType.INT, 4512137, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 7738978)
                     {
-                        return new XmlManagedMsg.Fdef("spTypeName", XmlManagedMsg.PrimitiveType.STRING, (7738978), false, false);
+                        return new XmlManagedMsg.Fdef("spTypeName", XmlManagedMsg.PrimitiveType.STRING, 7738978, false, false);
                     }
                     else if (fieldId == 807648)
                     {
-                        return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, (807648), false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, 807648, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 9891609)
                     {
-                        return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, (9891609), false, false);
+                        return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false);
                     }
                     else if (fieldId == 5501619)
                     {
-                        return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.STRING, (5501619), false, false);
+                        return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.STRING, 5501619, false, false);
                     }
                     else if (fieldId == 3371359)
                     {
-                        return new XmlManagedMsg.Fdef("spDescription", XmlManagedMsg.PrimitiveType.STRING, (3371359), false, false);
+                        return new XmlManagedMsg.Fdef("spDescription", XmlManagedMsg.PrimitiveType.STRING, 3371359, false, false);
                     }
                     return null;
             }
@@ -1569,38 +1569,38 @@ namespace TordeRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_1", XmlManagedMsg.PrimitiveType.STRING, (4512134), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_2", XmlManagedMsg.PrimitiveType.STRING, (4512135), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, (9209480), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("shardingGuid", XmlManagedMsg.PrimitiveType.STRING, (15309805), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (2872941), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("siteCollectionGuid", XmlManagedMsg.PrimitiveType.STRING, (11017582), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("objectUrl", XmlManagedMsg.PrimitiveType.STRING, (3567024), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("lookupStr", XmlManagedMsg.PrimitiveType.STRING, (9466455), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spServer", XmlManagedMsg.PrimitiveType.STRING, (4730880), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spPassword", XmlManagedMsg.PrimitiveType.STRING, (5406744), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("isStubFile", XmlManagedMsg.PrimitiveType.BOOL, (6230676), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, (9708120), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_3", XmlManagedMsg.PrimitiveType.INT, (4512136), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_4", XmlManagedMsg.PrimitiveType.INT, (4512137), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, (9891609), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spUserName", XmlManagedMsg.PrimitiveType.STRING, (14926451), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spTypeName", XmlManagedMsg.PrimitiveType.STRING, (7738978), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("dirPath", XmlManagedMsg.PrimitiveType.STRING, (8932946), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, (6609082), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.STRING, (5501619), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("hasLookupListMap", XmlManagedMsg.PrimitiveType.BOOL, (11184266), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.INT, (1806392), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("isLatestVersion", XmlManagedMsg.PrimitiveType.BOOL, (6571591), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spLocation", XmlManagedMsg.PrimitiveType.STRING, (1598770), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("uiVersion", XmlManagedMsg.PrimitiveType.STRING, (13621156), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("changeToken", XmlManagedMsg.PrimitiveType.STRING, (12944425), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, (807648), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spDescription", XmlManagedMsg.PrimitiveType.STRING, (3371359), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, (16063704), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, (2829894), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spWebApplicationId", XmlManagedMsg.PrimitiveType.STRING, (3891220), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("parentBackupItemName", XmlManagedMsg.PrimitiveType.STRING, (1508202), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_1", XmlManagedMsg.PrimitiveType.STRING, 4512134, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_2", XmlManagedMsg.PrimitiveType.STRING, 4512135, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("shardingGuid", XmlManagedMsg.PrimitiveType.STRING, 15309805, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("siteCollectionGuid", XmlManagedMsg.PrimitiveType.STRING, 11017582, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("objectUrl", XmlManagedMsg.PrimitiveType.STRING, 3567024, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("lookupStr", XmlManagedMsg.PrimitiveType.STRING, 9466455, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spServer", XmlManagedMsg.PrimitiveType.STRING, 4730880, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spPassword", XmlManagedMsg.PrimitiveType.STRING, 5406744, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("isStubFile", XmlManagedMsg.PrimitiveType.BOOL, 6230676, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, 9708120, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_3", XmlManagedMsg.PrimitiveType.INT, 4512136, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved_SP_4", XmlManagedMsg.PrimitiveType.INT, 4512137, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spUserName", XmlManagedMsg.PrimitiveType.STRING, 14926451, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spTypeName", XmlManagedMsg.PrimitiveType.STRING, 7738978, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dirPath", XmlManagedMsg.PrimitiveType.STRING, 8932946, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.STRING, 5501619, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("hasLookupListMap", XmlManagedMsg.PrimitiveType.BOOL, 11184266, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.INT, 1806392, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("isLatestVersion", XmlManagedMsg.PrimitiveType.BOOL, 6571591, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spLocation", XmlManagedMsg.PrimitiveType.STRING, 1598770, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("uiVersion", XmlManagedMsg.PrimitiveType.STRING, 13621156, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("changeToken", XmlManagedMsg.PrimitiveType.STRING, 12944425, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, 807648, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spDescription", XmlManagedMsg.PrimitiveType.STRING, 3371359, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spWebApplicationId", XmlManagedMsg.PrimitiveType.STRING, 3891220, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("parentBackupItemName", XmlManagedMsg.PrimitiveType.STRING, 1508202, false, false));
             return flist;
         }
 

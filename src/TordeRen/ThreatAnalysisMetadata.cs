@@ -286,7 +286,7 @@ namespace TordeRen
                 {
                     if (fieldId == 7812440)
                     {
-                        return new XmlManagedMsg.Fdef("failureInfo", XmlManagedMsg.PrimitiveType.CLASS, (7812440), false, false);
+                        return new XmlManagedMsg.Fdef("failureInfo", XmlManagedMsg.PrimitiveType.CLASS, 7812440, false, false);
                     }
                     return null;
                 }
@@ -294,7 +294,7 @@ namespace TordeRen
                 {
                     if (fieldId == 3519011)
                     {
-                        return new XmlManagedMsg.Fdef("malwareInfo", XmlManagedMsg.PrimitiveType.CLASS, (3519011), false, false);
+                        return new XmlManagedMsg.Fdef("malwareInfo", XmlManagedMsg.PrimitiveType.CLASS, 3519011, false, false);
                     }
                     return null;
                 }
@@ -302,7 +302,7 @@ namespace TordeRen
                 {
                     if (fieldId == 1076945)
                     {
-                        return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.CLASS, (1076945), false, false);
+                        return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.CLASS, 1076945, false, false);
                     }
                     return null;
                 }

@@ -378,7 +378,7 @@ namespace TordeRen
                 {
                     if (fieldId == 3519011)
                     {
-                        return new XmlManagedMsg.Fdef("malwareInfo", XmlManagedMsg.PrimitiveType.CLASS, (3519011), true, false);
+                        return new XmlManagedMsg.Fdef("malwareInfo", XmlManagedMsg.PrimitiveType.CLASS, 3519011, true, false);
                     }
                     return null;
                 }
@@ -386,7 +386,7 @@ namespace TordeRen
                 {
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, (12898824), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false);
                     }
                     return null;
                 }
@@ -394,7 +394,7 @@ namespace TordeRen
                 {
                     if (fieldId == 1076945)
                     {
-                        return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.CLASS, (1076945), true, false);
+                        return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.CLASS, 1076945, true, false);
                     }
                     return null;
                 }
@@ -402,7 +402,7 @@ namespace TordeRen
                 {
                     if (fieldId == 427628)
                     {
-                        return new XmlManagedMsg.Fdef("yaraMalwareInfo", XmlManagedMsg.PrimitiveType.CLASS, (427628), true, false);
+                        return new XmlManagedMsg.Fdef("yaraMalwareInfo", XmlManagedMsg.PrimitiveType.CLASS, 427628, true, false);
                     }
                     return null;
                 }

@@ -122,21 +122,21 @@ public bool isIdxedDiffSnapshotNameSet {
     switch (fieldId % 10) {
 
     case 0 :
-        if(fieldId == (int)3114800) {
+        if(fieldId == 3114800) {
         fieldValue = IdxedDiffSnapshotName;
         return IdxedDiffSnapshotNameFieldSpecified;
         }
         return false;
 
     case 6 :
-        if(fieldId == (int)14753466) {
+        if(fieldId == 14753466) {
         fieldValue = IdxedFullSnapshotName;
         return IdxedFullSnapshotNameFieldSpecified;
         }
         return false;
 
     case 9 :
-        if(fieldId == (int)14475519) {
+        if(fieldId == 14475519) {
         fieldValue = IdxedIncrSnapshotName;
         return IdxedIncrSnapshotNameFieldSpecified;
         }
@@ -158,19 +158,19 @@ public bool isIdxedDiffSnapshotNameSet {
     switch (fieldId % 10) {
 
     case 0 :
-        if(fieldId == (int)3114800) {
+        if(fieldId == 3114800) {
         IdxedDiffSnapshotName = (string)fieldValue;
         };
         break;
 
     case 6 :
-        if(fieldId == (int)14753466) {
+        if(fieldId == 14753466) {
         IdxedFullSnapshotName = (string)fieldValue;
         };
         break;
 
     case 9 :
-        if(fieldId == (int)14475519) {
+        if(fieldId == 14475519) {
         IdxedIncrSnapshotName = (string)fieldValue;
         };
         break;
@@ -214,19 +214,19 @@ public bool isIdxedDiffSnapshotNameSet {
     switch (fieldId % 10) {
 
     case 0 :
-        if(fieldId == (int)3114800) {
+        if(fieldId == 3114800) {
         return new Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 3114800, false, false);
         }
         return null;
 
     case 6 :
-        if(fieldId == (int)14753466) {
+        if(fieldId == 14753466) {
         return new Fdef("IdxedFullSnapshotName", (PrimitiveType)8, 14753466, false, false);
         }
         return null;
 
     case 9 :
-        if(fieldId == (int)14475519) {
+        if(fieldId == 14475519) {
         return new Fdef("IdxedIncrSnapshotName", (PrimitiveType)8, 14475519, false, false);
         }
         return null;
@@ -257,7 +257,7 @@ allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 31148
         switch (fieldId % 10) {
 
     case 0 :
-        if(fieldId == (int)3114800) {
+        if(fieldId == 3114800) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -273,7 +273,7 @@ allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 31148
         break;
 
     case 6 :
-        if(fieldId == (int)14753466) {
+        if(fieldId == 14753466) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -289,7 +289,7 @@ allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 31148
         break;
 
     case 9 :
-        if(fieldId == (int)14475519) {
+        if(fieldId == 14475519) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -504,36 +504,36 @@ public bool isaGroupIDSet {
     switch (fieldId % 10) {
 
     case 3 :
-        if(fieldId == (int)11270153) {
+        if(fieldId == 11270153) {
         fieldValue = commcellID;
         return commcellIDFieldSpecified;
         }
-        if(fieldId == (int)521273) {
+        if(fieldId == 521273) {
         fieldValue = aGroupID;
         return aGroupIDFieldSpecified;
         }
         return false;
 
     case 4 :
-        if(fieldId == (int)8500074) {
+        if(fieldId == 8500074) {
         fieldValue = isSecondary;
         return isSecondaryFieldSpecified;
         }
         return false;
 
     case 5 :
-        if(fieldId == (int)5348615) {
+        if(fieldId == 5348615) {
         fieldValue = backupPath;
         return backupPathFieldSpecified;
         }
-        if(fieldId == (int)5351055) {
+        if(fieldId == 5351055) {
         fieldValue = snapShotName;
         return snapShotNameFieldSpecified;
         }
         return false;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         fieldValue = afileID;
         return afileIDFieldSpecified;
         }
@@ -553,29 +553,29 @@ public bool isaGroupIDSet {
     switch (fieldId % 10) {
 
     case 3 :
-        if(fieldId == (int)11270153) {
+        if(fieldId == 11270153) {
         commcellID = (int)fieldValue;
-        } else if(fieldId == (int)521273) {
+        } else if(fieldId == 521273) {
         aGroupID = (int)fieldValue;
         };
         break;
 
     case 4 :
-        if(fieldId == (int)8500074) {
+        if(fieldId == 8500074) {
         isSecondary = (bool)fieldValue;
         };
         break;
 
     case 5 :
-        if(fieldId == (int)5348615) {
+        if(fieldId == 5348615) {
         backupPath = (string)fieldValue;
-        } else if(fieldId == (int)5351055) {
+        } else if(fieldId == 5351055) {
         snapShotName = (string)fieldValue;
         };
         break;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         afileID = (int)fieldValue;
         };
         break;
@@ -621,31 +621,31 @@ public bool isaGroupIDSet {
     switch (fieldId % 10) {
 
     case 3 :
-        if(fieldId == (int)11270153) {
+        if(fieldId == 11270153) {
         return new Fdef("commcellID", (PrimitiveType)1, 11270153, false, false);
         }
-        if(fieldId == (int)521273) {
+        if(fieldId == 521273) {
         return new Fdef("aGroupID", (PrimitiveType)1, 521273, false, false);
         }
         return null;
 
     case 4 :
-        if(fieldId == (int)8500074) {
+        if(fieldId == 8500074) {
         return new Fdef("isSecondary", (PrimitiveType)11, 8500074, false, false);
         }
         return null;
 
     case 5 :
-        if(fieldId == (int)5348615) {
+        if(fieldId == 5348615) {
         return new Fdef("backupPath", (PrimitiveType)8, 5348615, false, false);
         }
-        if(fieldId == (int)5351055) {
+        if(fieldId == 5351055) {
         return new Fdef("snapShotName", (PrimitiveType)8, 5351055, false, false);
         }
         return null;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         return new Fdef("afileID", (PrimitiveType)1, 4522808, false, false);
         }
         return null;
@@ -674,7 +674,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         switch (fieldId % 10) {
 
     case 3 :
-        if(fieldId == (int)11270153) {
+        if(fieldId == 11270153) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -687,7 +687,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         }
         return null;
         }
-        if(fieldId == (int)521273) {
+        if(fieldId == 521273) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -703,7 +703,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         break;
 
     case 4 :
-        if(fieldId == (int)8500074) {
+        if(fieldId == 8500074) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -719,7 +719,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         break;
 
     case 5 :
-        if(fieldId == (int)5348615) {
+        if(fieldId == 5348615) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -732,7 +732,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         }
         return null;
         }
-        if(fieldId == (int)5351055) {
+        if(fieldId == 5351055) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -748,7 +748,7 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, fal
         break;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -943,7 +943,7 @@ public bool isfilterPathsSet {
     switch (fieldId % 10) {
 
     case 1 :
-        if(fieldId == (int)12622421) {
+        if(fieldId == 12622421) {
         if(backupPathInfo == null) {
         fieldValue = new List<System.String>(); return false;
         } else {
@@ -954,14 +954,14 @@ public bool isfilterPathsSet {
         return false;
 
     case 5 :
-        if(fieldId == (int)7518405) {
+        if(fieldId == 7518405) {
         fieldValue = volumeName;
         return volumeNameFieldSpecified;
         }
         return false;
 
     case 7 :
-        if(fieldId == (int)1099097) {
+        if(fieldId == 1099097) {
         fieldValue = secondaryVolumeName;
         return secondaryVolumeNameFieldSpecified;
         }
@@ -969,11 +969,11 @@ public bool isfilterPathsSet {
 
     // afileID (4522808) and filterPaths (1626198) both end in 8 and share this bucket.
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         fieldValue = afileID;
         return afileIDFieldSpecified;
         }
-        if(fieldId == (int)1626198) {
+        if(fieldId == 1626198) {
         if(filterPaths == null) {
         fieldValue = new List<System.String>(); return false;
         } else {
@@ -997,27 +997,27 @@ public bool isfilterPathsSet {
     switch (fieldId % 10) {
 
     case 1 :
-        if(fieldId == (int)12622421) {
+        if(fieldId == 12622421) {
         backupPathInfo = (System.Collections.Generic.List<string>)fieldValue;
         };
         break;
 
     case 5 :
-        if(fieldId == (int)7518405) {
+        if(fieldId == 7518405) {
         volumeName = (string)fieldValue;
         };
         break;
 
     case 7 :
-        if(fieldId == (int)1099097) {
+        if(fieldId == 1099097) {
         secondaryVolumeName = (string)fieldValue;
         };
         break;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         afileID = (int)fieldValue;
-        } else if(fieldId == (int)1626198) {
+        } else if(fieldId == 1626198) {
         filterPaths = (System.Collections.Generic.List<string>)fieldValue;
         };
         break;
@@ -1057,28 +1057,28 @@ public bool isfilterPathsSet {
     switch (fieldId % 10) {
 
     case 1 :
-        if(fieldId == (int)12622421) {
+        if(fieldId == 12622421) {
         return new Fdef("backupPathInfo", (PrimitiveType)8, 12622421, true, false);
         }
         return null;
 
     case 5 :
-        if(fieldId == (int)7518405) {
+        if(fieldId == 7518405) {
         return new Fdef("volumeName", (PrimitiveType)8, 7518405, false, false);
         }
         return null;
 
     case 7 :
-        if(fieldId == (int)1099097) {
+        if(fieldId == 1099097) {
         return new Fdef("secondaryVolumeName", (PrimitiveType)8, 1099097, false, false);
         }
         return null;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         return new Fdef("afileID", (PrimitiveType)1, 4522808, false, false);
         }
-        if(fieldId == (int)1626198) {
+        if(fieldId == 1626198) {
         return new Fdef("filterPaths", (PrimitiveType)8, 1626198, true, false);
         }
         return null;
@@ -1111,7 +1111,7 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, 
         switch (fieldId % 10) {
 
     case 1 :
-        if(fieldId == (int)12622421) {
+        if(fieldId == 12622421) {
         switch(attributeName) {
             case AttributeEnum.XmlElement :
                 
@@ -1131,7 +1131,7 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, 
         break;
 
     case 5 :
-        if(fieldId == (int)7518405) {
+        if(fieldId == 7518405) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -1147,7 +1147,7 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, 
         break;
 
     case 7 :
-        if(fieldId == (int)1099097) {
+        if(fieldId == 1099097) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -1163,7 +1163,7 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, 
         break;
 
     case 8 :
-        if(fieldId == (int)4522808) {
+        if(fieldId == 4522808) {
         switch(attributeName) {
             case AttributeEnum.XmlAttribute :
                 
@@ -1176,7 +1176,7 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, 
         }
         return null;
         }
-        if(fieldId == (int)1626198) {
+        if(fieldId == 1626198) {
         switch(attributeName) {
             case AttributeEnum.XmlElement :
                 

@@ -55,7 +55,7 @@ namespace TordeRen
 // = 9, so this field's id must stay under case 9 or it will never be found.
 switch (fieldId % 10) // last digit of field Id
 {
-  case (9):
+  case 9:
     if (fieldId == 16678089)
     {
       // When the list is null an empty list is handed back instead of null, and false is returned
@@ -65,7 +65,7 @@ switch (fieldId % 10) // last digit of field Id
         fieldValue = (object) new List<SAFile>();
         return false;
       }
-      fieldValue = (object) this.saFiles;
+      fieldValue = this.saFiles;
       // The return value is the "specified" flag, not whether a value exists: a list assigned
       // through the property reports true even when it is empty.
       return this.saFilesFieldSpecified;
@@ -80,7 +80,7 @@ switch (fieldId % 10) // last digit of field Id
         {
 switch (fieldId % 10) // last digit of field Id
 {
-  case (9):
+  case 9:
     if (fieldId != 16678089)
       break;
     // Assigning through the property also sets saFilesFieldSpecified, so any value written here,
@@ -98,12 +98,12 @@ switch (fieldId % 10) // last digit of field Id
         {
 switch (fieldId % 10)
 {
-  case (9):
+  case 9:
     if (fieldId == 16678089)
       return (object) new SAFile();
-    return (object) null;
+    return null;
   default:
-    return (object) null;
+    return null;
 }
         }
 
@@ -530,7 +530,7 @@ switch (fieldId % 10)
   case 2:
     if (fieldId == 4871282)
     {
-      fieldValue = (object) this.objId;
+      fieldValue = this.objId;
       return this.objIdFieldSpecified;
     }
     return false;
@@ -538,21 +538,21 @@ switch (fieldId % 10)
     if (fieldId == 3530753)
     {
       // size is boxed as a long; readers must unbox it as long, not int.
-      fieldValue = (object) this.size;
+      fieldValue = this.size;
       return this.sizeFieldSpecified;
     }
     return false;
   case 4:
     if (fieldId == 16063704)
     {
-      fieldValue = (object) this.version;
+      fieldValue = this.version;
       return this.versionFieldSpecified;
     }
     return false;
   case 5:
     if (fieldId == 6827385)
     {
-      fieldValue = (object) this.lastModTime;
+      fieldValue = this.lastModTime;
       return this.lastModTimeFieldSpecified;
     }
     return false;
@@ -566,28 +566,28 @@ switch (fieldId % 10)
         fieldValue = (object) new List<int>();
         return false;
       }
-      fieldValue = (object) this.renditionList;
+      fieldValue = this.renditionList;
       return this.renditionListFieldSpecified;
     }
     return false;
   case 8:
     if (fieldId == 1936168)
     {
-      fieldValue = (object) this.reserved;
+      fieldValue = this.reserved;
       return this.reservedFieldSpecified;
     }
     // Two ids share last digit 8, so each is tested in turn and anything else falls through to
     // false.
     if (fieldId == 9266338)
     {
-      fieldValue = (object) this.attrs;
+      fieldValue = this.attrs;
       return this.attrsFieldSpecified;
     }
     return false;
   case 9:
     if (fieldId == 5501619)
     {
-      fieldValue = (object) this.owner;
+      fieldValue = this.owner;
       return this.ownerFieldSpecified;
     }
     // Three ids share last digit 9; the order of the tests does not matter because each compares
@@ -599,12 +599,12 @@ switch (fieldId % 10)
         fieldValue = (object) new List<string>();
         return false;
       }
-      fieldValue = (object) this.saFiles;
+      fieldValue = this.saFiles;
       return this.saFilesFieldSpecified;
     }
     if (fieldId == 6289399)
     {
-      fieldValue = (object) this.format;
+      fieldValue = this.format;
       return this.formatFieldSpecified;
     }
     return false;
@@ -682,7 +682,7 @@ switch (fieldId % 10) // last digit of field Id
 switch (fieldId % 10)
 {
   default:
-    return (object) null;
+    return null;
 }
         }
 
@@ -990,7 +990,7 @@ switch (fieldId % 10) // last digit of field Id
         fieldValue = (object) new List<DocumentAttributes>();
         return false;
       }
-      fieldValue = (object) this.docVersions;
+      fieldValue = this.docVersions;
       return this.docVersionsFieldSpecified;
     }
     return false;
@@ -1020,9 +1020,9 @@ switch (fieldId % 10)
     // then fills by field id.
     if (fieldId == 2994163)
       return (object) new DocumentAttributes();
-    return (object) null;
+    return null;
   default:
-    return (object) null;
+    return null;
 }
         }
 
@@ -1158,7 +1158,7 @@ switch (fieldId % 10) // last digit of field Id
         fieldValue = (object) new ListAllVersions();
         return false;
       }
-      fieldValue = (object) this.docVersionList;
+      fieldValue = this.docVersionList;
       return this.docVersionListFieldSpecified;
     }
     return false;
@@ -1187,7 +1187,7 @@ switch (fieldId % 10) // last digit of field Id
 switch (fieldId % 10)
 {
   default:
-    return (object) null;
+    return null;
 }
         }
 
