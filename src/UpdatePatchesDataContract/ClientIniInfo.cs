@@ -135,7 +135,7 @@ namespace UpdatePatchesDataContract
         /// A new Cdef is built on every call, carrying the class name, its namespace and the class
         /// number.
         /// </summary>
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("ClientIniInfo", "UpdatePatchesDataContract", (int)398059591);    }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("ClientIniInfo", "UpdatePatchesDataContract", 398059591);    }
         /// <summary>
         /// Returns true only when the field is both known and marked set. For an unknown id it
         /// leaves fieldValue unchanged and returns false.
@@ -151,7 +151,7 @@ namespace UpdatePatchesDataContract
                 case 0:
                     switch(fieldId)
                     {
-                        case (int)8054060:
+                        case 8054060:
                             fieldValue = svEntryPointName;
                             return svEntryPointNameFieldSpecified;
                         default:
@@ -160,7 +160,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)5735703:
+                        case 5735703:
                             // A missing nested message is handed back as a fresh empty instance,
                             // so callers never receive null for this field. The false result still
                             // reports it as unset.
@@ -171,7 +171,7 @@ namespace UpdatePatchesDataContract
                             }
                             fieldValue = updateInfo;
                             return updateInfoFieldSpecified;
-                        case (int)13503363:
+                        case 13503363:
                             fieldValue = svLibraryName;
                             return svLibraryNameFieldSpecified;
                         default:
@@ -180,7 +180,7 @@ namespace UpdatePatchesDataContract
                 case 8:
                     switch(fieldId)
                     {
-                        case (int)908978:
+                        case 908978:
                             if(iniInfo == null)
                                 {
                                 // As with updateInfo, callers get an empty updateINIInfo rather
@@ -208,7 +208,7 @@ namespace UpdatePatchesDataContract
                 case 0:
                     switch(fieldId)
                     {
-                        case (int)8054060:
+                        case 8054060:
                             svEntryPointName = (string)fieldValue;
                             break;
                     }
@@ -216,10 +216,10 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)5735703:
+                        case 5735703:
                             updateInfo = (RemoteSPUpdateReq80)fieldValue;
                             break;
-                        case (int)13503363:
+                        case 13503363:
                             svLibraryName = (string)fieldValue;
                             break;
                     }
@@ -227,7 +227,7 @@ namespace UpdatePatchesDataContract
                 case 8:
                     switch(fieldId)
                     {
-                        case (int)908978:
+                        case 908978:
                             iniInfo = (updateINIInfo)fieldValue;
                             break;
                     }
@@ -255,13 +255,13 @@ namespace UpdatePatchesDataContract
             switch(fieldName)
             {
                 case ("updateInfo"):
-                    return (int)5735703;
+                    return 5735703;
                 case ("svEntryPointName"):
-                    return (int)8054060;
+                    return 8054060;
                 case ("svLibraryName"):
-                    return (int)13503363;
+                    return 13503363;
                 case ("iniInfo"):
-                    return (int)908978;
+                    return 908978;
                 default:
                     return 0;
             }
@@ -277,7 +277,7 @@ namespace UpdatePatchesDataContract
                 case 0:
                     switch(fieldId)
                     {
-                        case (int)8054060:
+                        case 8054060:
                             return new XmlManagedMsg.Fdef("svEntryPointName", XmlManagedMsg.PrimitiveType.TypeString, 8054060, false, false);
                         default:
                             return null;
@@ -285,9 +285,9 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)5735703:
+                        case 5735703:
                             return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.TypeClass, 5735703, false, false);
-                        case (int)13503363:
+                        case 13503363:
                             return new XmlManagedMsg.Fdef("svLibraryName", XmlManagedMsg.PrimitiveType.TypeString, 13503363, false, false);
                         default:
                             return null;
@@ -295,7 +295,7 @@ namespace UpdatePatchesDataContract
                 case 8:
                     switch(fieldId)
                     {
-                        case (int)908978:
+                        case 908978:
                             return new XmlManagedMsg.Fdef("iniInfo", XmlManagedMsg.PrimitiveType.TypeClass, 908978, false, false);
                         default:
                             return null;
@@ -327,7 +327,7 @@ namespace UpdatePatchesDataContract
                 case 0:
                     switch(fieldId)
                     {
-                        case (int)8054060:
+                        case 8054060:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -343,7 +343,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)5735703:
+                        case 5735703:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -353,7 +353,7 @@ namespace UpdatePatchesDataContract
                                 default:
                                     return null;
                             }
-                        case (int)13503363:
+                        case 13503363:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -369,7 +369,7 @@ namespace UpdatePatchesDataContract
                 case 8:
                     switch(fieldId)
                     {
-                        case (int)908978:
+                        case 908978:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:

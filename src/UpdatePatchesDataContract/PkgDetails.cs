@@ -428,7 +428,7 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 2: 
-        if (fieldId == (11144862)) {
+        if (fieldId == 11144862) {
         // Value fields are boxed into fieldValue even when their flag is false, so a false return
         // can still come with a default value.
         fieldValue = (Object) this.DummyPackage;
@@ -438,11 +438,11 @@ namespace UpdatePatchesDataContract
         return false;
         }
         case 5: 
-        if (fieldId == (8798675)) {
+        if (fieldId == 8798675) {
         fieldValue = (Object) this.Deprecated;
         return DeprecatedFieldSpecified;
         }
-        else if (fieldId == (6158695)) {
+        else if (fieldId == 6158695) {
         // A null list is replaced by a new empty list and reported as unset, even when
         // ThirdPartyPackageFieldSpecified is true after an explicit null assignment.
         if( this.ThirdPartyPackage == null ) {
@@ -454,7 +454,7 @@ namespace UpdatePatchesDataContract
         return ThirdPartyPackageFieldSpecified;
         }
         }
-        else if (fieldId == (8728025)) {
+        else if (fieldId == 8728025) {
         if( this.RequiresHard == null ) {
             fieldValue =  new System.Collections.Generic.List<PackageV11>();
             return false;
@@ -468,7 +468,7 @@ namespace UpdatePatchesDataContract
         return false;
         }
         case 6: 
-        if (fieldId == (9825676)) {
+        if (fieldId == 9825676) {
         fieldValue = (Object) this.SpaceReqd;
         return SpaceReqdFieldSpecified;
         }
@@ -476,23 +476,23 @@ namespace UpdatePatchesDataContract
         return false;
         }
         case 7: 
-        if (fieldId == (8316027)) {
+        if (fieldId == 8316027) {
         fieldValue = (Object) this.Restricted;
         return RestrictedFieldSpecified;
         }
-        else if (fieldId == (2694177)) {
+        else if (fieldId == 2694177) {
         fieldValue = (Object) this.License;
         return LicenseFieldSpecified;
         }
-        else if (fieldId == (2275027)) {
+        else if (fieldId == 2275027) {
         fieldValue = (Object) this.Allowupgrade;
         return AllowupgradeFieldSpecified;
         }
-        else if (fieldId == (4176997)) {
+        else if (fieldId == 4176997) {
         fieldValue = (Object) this.Standalone;
         return StandaloneFieldSpecified;
         }
-        else if (fieldId == (6060007)) {
+        else if (fieldId == 6060007) {
         fieldValue = (Object) this.pkgID;
         return pkgIDFieldSpecified;
         }
@@ -500,7 +500,7 @@ namespace UpdatePatchesDataContract
         return false;
         }
         case 8: 
-        if (fieldId == (9726758)) {
+        if (fieldId == 9726758) {
         fieldValue = (Object) this.Active;
         return ActiveFieldSpecified;
         }
@@ -508,7 +508,7 @@ namespace UpdatePatchesDataContract
         return false;
         }
         case 9: 
-        if (fieldId == (11199429)) {
+        if (fieldId == 11199429) {
         fieldValue = (Object) this.Reboot;
         return RebootFieldSpecified;
         }
@@ -517,7 +517,7 @@ namespace UpdatePatchesDataContract
         }
         // 2593180 ends in 0, so binarySetId sits under case 0 though it is checked last.
         case 0: 
-        if (fieldId == (2593180)) {
+        if (fieldId == 2593180) {
         fieldValue = (Object) this.binarySetId;
         return binarySetIdFieldSpecified;
         }
@@ -538,7 +538,7 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 2: 
-        if (fieldId == (11144862)) {
+        if (fieldId == 11144862) {
         // Unboxing needs the exact type: bool fields take a boxed bool, ulong fields a boxed
         // ulong, and null throws for both.
         DummyPackage = (bool) fieldValue;
@@ -547,62 +547,62 @@ namespace UpdatePatchesDataContract
         }
           break;
         case 5: 
-        if (fieldId == (8798675)) {
+        if (fieldId == 8798675) {
         Deprecated = (bool) fieldValue;
         }
-        else if (fieldId == (6158695)) {
+        else if (fieldId == 6158695) {
         // List fields accept null here; that still marks them specified, though getFieldValue will
         // report them unset while null.
         ThirdPartyPackage = (System.Collections.Generic.List<ThirdPartyPkgID>) fieldValue;
         }
-        else if (fieldId == (8728025)) {
+        else if (fieldId == 8728025) {
         RequiresHard = (System.Collections.Generic.List<PackageV11>) fieldValue;
         }
         else {
         }
           break;
         case 6: 
-        if (fieldId == (9825676)) {
+        if (fieldId == 9825676) {
         SpaceReqd = (ulong) fieldValue;
         }
         else {
         }
           break;
         case 7: 
-        if (fieldId == (8316027)) {
+        if (fieldId == 8316027) {
         Restricted = (bool) fieldValue;
         }
-        else if (fieldId == (2694177)) {
+        else if (fieldId == 2694177) {
         License = (bool) fieldValue;
         }
-        else if (fieldId == (2275027)) {
+        else if (fieldId == 2275027) {
         Allowupgrade = (bool) fieldValue;
         }
-        else if (fieldId == (4176997)) {
+        else if (fieldId == 4176997) {
         Standalone = (bool) fieldValue;
         }
-        else if (fieldId == (6060007)) {
+        else if (fieldId == 6060007) {
         pkgID = (ulong) fieldValue;
         }
         else {
         }
           break;
         case 8: 
-        if (fieldId == (9726758)) {
+        if (fieldId == 9726758) {
         Active = (bool) fieldValue;
         }
         else {
         }
           break;
         case 9: 
-        if (fieldId == (11199429)) {
+        if (fieldId == 11199429) {
         Reboot = (bool) fieldValue;
         }
         else {
         }
           break;
         case 0: 
-        if (fieldId == (2593180)) {
+        if (fieldId == 2593180) {
         binarySetId = (ulong) fieldValue;
         }
         else {
@@ -619,10 +619,10 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 5: 
-        if (fieldId == (6158695)) {
+        if (fieldId == 6158695) {
         return new ThirdPartyPkgID();
         }
-        else if (fieldId == (8728025)) {
+        else if (fieldId == 8728025) {
         return new PackageV11();
         }
         else {
@@ -679,67 +679,67 @@ public override int getNameToFieldId (String fieldName)
     switch (fieldId % 10)
       {
         case 2: 
-        if (fieldId == (11144862)) {
+        if (fieldId == 11144862) {
 	    return new Fdef("DummyPackage", PrimitiveType.BOOLEAN, 11144862, false, false);
         }
         else {
         return null;
         }
         case 5: 
-        if (fieldId == (8798675)) {
+        if (fieldId == 8798675) {
 	    return new Fdef("Deprecated", PrimitiveType.BOOLEAN, 8798675, false, false);
         }
-        else if (fieldId == (6158695)) {
+        else if (fieldId == 6158695) {
 	    return new Fdef("ThirdPartyPackage", PrimitiveType.CLASS, 6158695, true, false);
         }
-        else if (fieldId == (8728025)) {
+        else if (fieldId == 8728025) {
 	    return new Fdef("RequiresHard", PrimitiveType.CLASS, 8728025, true, false);
         }
         else {
         return null;
         }
         case 6: 
-        if (fieldId == (9825676)) {
+        if (fieldId == 9825676) {
 	    return new Fdef("SpaceReqd", PrimitiveType.UINT64, 9825676, false, false);
         }
         else {
         return null;
         }
         case 7: 
-        if (fieldId == (8316027)) {
+        if (fieldId == 8316027) {
 	    return new Fdef("Restricted", PrimitiveType.BOOLEAN, 8316027, false, false);
         }
-        else if (fieldId == (2694177)) {
+        else if (fieldId == 2694177) {
 	    return new Fdef("License", PrimitiveType.BOOLEAN, 2694177, false, false);
         }
-        else if (fieldId == (2275027)) {
+        else if (fieldId == 2275027) {
 	    return new Fdef("Allowupgrade", PrimitiveType.BOOLEAN, 2275027, false, false);
         }
-        else if (fieldId == (4176997)) {
+        else if (fieldId == 4176997) {
 	    return new Fdef("Standalone", PrimitiveType.BOOLEAN, 4176997, false, false);
         }
-        else if (fieldId == (6060007)) {
+        else if (fieldId == 6060007) {
 	    return new Fdef("pkgID", PrimitiveType.UINT64, 6060007, false, false);
         }
         else {
         return null;
         }
         case 8: 
-        if (fieldId == (9726758)) {
+        if (fieldId == 9726758) {
 	    return new Fdef("Active", PrimitiveType.BOOLEAN, 9726758, false, false);
         }
         else {
         return null;
         }
         case 9: 
-        if (fieldId == (11199429)) {
+        if (fieldId == 11199429) {
 	    return new Fdef("Reboot", PrimitiveType.BOOLEAN, 11199429, false, false);
         }
         else {
         return null;
         }
         case 0: 
-        if (fieldId == (2593180)) {
+        if (fieldId == 2593180) {
 	    return new Fdef("binarySetId", PrimitiveType.UINT64, 2593180, false, false);
         }
         else {
@@ -784,7 +784,7 @@ List<Fdef> result = new List<Fdef>();
     switch (fieldId % 10)
       {
         case 0: 
-        if (fieldId == (2593180)) {
+        if (fieldId == 2593180) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -798,7 +798,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 2: 
-        if (fieldId == (11144862)) {
+        if (fieldId == 11144862) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -812,7 +812,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 5: 
-        if (fieldId == (8798675)) {
+        if (fieldId == 8798675) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -822,7 +822,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (6158695)) {
+        else if (fieldId == 6158695) {
      switch(attributeName)
      {
      case AttributeEnum.XmlElement:
@@ -836,7 +836,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (8728025)) {
+        else if (fieldId == 8728025) {
      switch(attributeName)
      {
      case AttributeEnum.XmlElement:
@@ -852,7 +852,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 6: 
-        if (fieldId == (9825676)) {
+        if (fieldId == 9825676) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -866,7 +866,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 7: 
-        if (fieldId == (8316027)) {
+        if (fieldId == 8316027) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -876,7 +876,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (2694177)) {
+        else if (fieldId == 2694177) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -886,7 +886,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (2275027)) {
+        else if (fieldId == 2275027) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -896,7 +896,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (4176997)) {
+        else if (fieldId == 4176997) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -906,7 +906,7 @@ List<Fdef> result = new List<Fdef>();
      default: return null;
      }
         }
-        else if (fieldId == (6060007)) {
+        else if (fieldId == 6060007) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -920,7 +920,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 8: 
-        if (fieldId == (9726758)) {
+        if (fieldId == 9726758) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:
@@ -934,7 +934,7 @@ List<Fdef> result = new List<Fdef>();
         return null;
         }
         case 9: 
-        if (fieldId == (11199429)) {
+        if (fieldId == 11199429) {
      switch(attributeName)
      {
      case AttributeEnum.XmlAttribute:

@@ -291,17 +291,17 @@ namespace UpdatePatchesDataContract {
       switch (fieldName)
       {
         case "nJobId":
-          return(16502250);
+          return 16502250;
         case "updateOption":
-          return(15348382);
+          return 15348382;
         case "bvRemoveAllDiags":
-          return(15016799);
+          return 15016799;
         case "bvRestartIISIfRequired":
-          return(8963124);
+          return 8963124;
         case "retractUTCTime":
-          return(12562512);
+          return 12562512;
       }
-      return(0);
+      return 0;
     }
     // Get field XML definition
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -190,13 +190,13 @@ namespace UpdatePatchesDataContract {
       switch (fieldName)
       {
         case "nJobId":
-          return(16502250);
+          return 16502250;
         case "clientCacheSPDir":
-          return(7112921);
+          return 7112921;
         case "newSPName":
-          return(7500840);
+          return 7500840;
       }
-      return(0);
+      return 0;
     }
     // Get field XML definition
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

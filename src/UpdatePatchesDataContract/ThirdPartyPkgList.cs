@@ -76,7 +76,7 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 9: 
-        if (fieldId == (8898229)) {
+        if (fieldId == 8898229) {
         // A null list comes back as a fresh empty list with false, so callers can iterate without
         // checking for null.
         if( this.ThirdPartyPackageInfo == null ) {
@@ -105,7 +105,7 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 9: 
-        if (fieldId == (8898229)) {
+        if (fieldId == 8898229) {
         ThirdPartyPackageInfo = (System.Collections.Generic.List<ThirdPartyPkg>) fieldValue;
         }
         else {
@@ -123,7 +123,7 @@ namespace UpdatePatchesDataContract
     switch (fieldId % 10)
       {
         case 9: 
-        if (fieldId == (8898229)) {
+        if (fieldId == 8898229) {
         return new ThirdPartyPkg();
         }
         else {
@@ -155,7 +155,7 @@ public override int getNameToFieldId (String fieldName)
     switch (fieldId % 10)
       {
         case 9: 
-        if (fieldId == (8898229)) {
+        if (fieldId == 8898229) {
 	    return new Fdef("ThirdPartyPackageInfo", PrimitiveType.CLASS, 8898229, true, false);
         }
         else {
@@ -178,7 +178,7 @@ List<Fdef> result = new List<Fdef>();
     switch (fieldId % 10)
       {
         case 9: 
-        if (fieldId == (8898229)) {
+        if (fieldId == 8898229) {
      switch(attributeName)
      {
      case AttributeEnum.XmlElement:

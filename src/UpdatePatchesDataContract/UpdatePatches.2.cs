@@ -78,7 +78,7 @@ namespace UpdatePatchesDataContract {
                                 fieldValue = new System.Collections.Generic.List< File>();
                                 return false;                                                       
                            }
-                           fieldValue = (object)this.SPConfigFile;
+                           fieldValue = this.SPConfigFile;
                            // A non-null list can still report false if the Specified field was
                            // cleared directly.
                            return SPConfigFileFieldSpecified;
@@ -270,7 +270,7 @@ namespace UpdatePatchesDataContract {
                                 fieldValue = new System.Collections.Generic.List< File>();
                                 return false;                                                       
                            }
-                           fieldValue = (object)this.UPConfigFile;
+                           fieldValue = this.UPConfigFile;
                            return UPConfigFileFieldSpecified;
                    }                                 
                    break;
@@ -634,7 +634,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 9475840: // "UpdatePatchesMsg.Binary" "SourcePath"
-                           fieldValue = (object) this.SourcePath;
+                           fieldValue = this.SourcePath;
                            return SourcePathFieldSpecified;
                    }                                 
                    break;
@@ -642,10 +642,10 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 7686211: // "UpdatePatchesMsg.Binary" "CheckSum"
-                           fieldValue = (object) this.CheckSum;
+                           fieldValue = this.CheckSum;
                            return CheckSumFieldSpecified;
                        case 5688441: // "UpdatePatchesMsg.Binary" "TransactionId"
-                           fieldValue = (object) this.TransactionId;
+                           fieldValue = this.TransactionId;
                            return TransactionIdFieldSpecified;
                    }                                 
                    break;
@@ -653,11 +653,11 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 6066843: // "UpdatePatchesMsg.Binary" "InstallToPath"
-                           fieldValue = (object) this.InstallToPath;
+                           fieldValue = this.InstallToPath;
                            return InstallToPathFieldSpecified;
                        case 15711973: // "UpdatePatchesMsg.Binary" "SizeInBytes"
                            // This is boxed as ulong, so callers must unbox it as ulong.
-                           fieldValue = (object) this.SizeInBytes;
+                           fieldValue = this.SizeInBytes;
                            return SizeInBytesFieldSpecified;
                    }                                 
                    break;
@@ -665,7 +665,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 2420395: // "UpdatePatchesMsg.Binary" "Name"
-                           fieldValue = (object) this.Name;
+                           fieldValue = this.Name;
                            return NameFieldSpecified;
                    }                                 
                    break;
@@ -673,7 +673,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 3391567: // "UpdatePatchesMsg.Binary" "CheckSum2"
-                           fieldValue = (object) this.CheckSum2;
+                           fieldValue = this.CheckSum2;
                            return CheckSum2FieldSpecified;
                    }                                 
                    break;
@@ -681,10 +681,10 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 2554759: // "UpdatePatchesMsg.Binary" "InstallFlag"
-                           fieldValue = (object) this.InstallFlag;
+                           fieldValue = this.InstallFlag;
                            return InstallFlagFieldSpecified;
                        case 3804819: // "UpdatePatchesMsg.Binary" "InstallOrder"
-                           fieldValue = (object) this.InstallOrder;
+                           fieldValue = this.InstallOrder;
                            return InstallOrderFieldSpecified;
                    }                                 
                    break;
@@ -1092,7 +1092,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 2331: // "UpdatePatchesMsg.Package" "ID"
-                           fieldValue = (object) this.ID;
+                           fieldValue = this.ID;
                            return IDFieldSpecified;
                    }                                 
                    break;
@@ -1107,7 +1107,7 @@ namespace UpdatePatchesDataContract {
                                 fieldValue = new System.Collections.Generic.List< Binary>();
                                 return false;                                                       
                            }
-                           fieldValue = (object)this.UpdBinary;
+                           fieldValue = this.UpdBinary;
                            return UpdBinaryFieldSpecified;
                    }                                 
                    break;

@@ -244,7 +244,7 @@ namespace UpdatePatchesDataContract {
         /// peer that matches messages by this id.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("CacheSyncRsp", "UpdatePatchesDataContract", (int)395084786);
+            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("CacheSyncRsp", "UpdatePatchesDataContract", 395084786);
             return classDef_res;
         }
         
@@ -261,7 +261,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)0:
+                case 0:
                     if ((fieldId == 16502250)) {
                         fieldValue = nJobId;
                         return nJobIdFieldSpecified;
@@ -273,7 +273,7 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((fieldId == 8792643)) {
                         // A missing object is never handed out as null. The caller gets a fresh
                         // empty CVApplianceOSInfoList plus false, so it can read the result
@@ -297,14 +297,14 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if ((fieldId == 8024744)) {
                         fieldValue = nSendFilesCnt;
                         return nSendFilesCntFieldSpecified;
                         break;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if ((fieldId == 8819035)) {
                         // A null list becomes a new empty list with a false return. An empty list
                         // that was actually assigned returns true instead.
@@ -322,7 +322,7 @@ namespace UpdatePatchesDataContract {
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if ((fieldId == 6963817)) {
                         fieldValue = IsAdditionalMediaValid;
                         return IsAdditionalMediaValidFieldSpecified;
@@ -352,7 +352,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)0:
+                case 0:
                     if ((fieldId == 16502250)) {
                         this.nJobId = ((ulong)(fieldValue));
                         break;
@@ -362,7 +362,7 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((fieldId == 8792643)) {
                         this.ValidApplianceOSes = ((CVApplianceOSInfoList)(fieldValue));
                         break;
@@ -372,19 +372,19 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if ((fieldId == 8024744)) {
                         this.nSendFilesCnt = ((ulong)(fieldValue));
                         break;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if ((fieldId == 8819035)) {
                         this.ValidRelList = ((System.Collections.Generic.List<UpdatePatchesDataContract.FilesForRel>)(fieldValue));
                         break;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if ((fieldId == 6963817)) {
                         this.IsAdditionalMediaValid = ((bool)(fieldValue));
                         break;
@@ -409,7 +409,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)5:
+                case 5:
                     if ((fieldId == 8819035)) {
                         UpdatePatchesDataContract.FilesForRel objRef = new UpdatePatchesDataContract.FilesForRel();
                         return objRef;
@@ -466,7 +466,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)0:
+                case 0:
                     if ((fieldId == 16502250)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 16502250, false, false);
                         return fieldDef_res;
@@ -478,7 +478,7 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((fieldId == 8792643)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ValidApplianceOSes", XmlManagedMsg.PrimitiveType.PrimTypeObject, 8792643, false, false);
                         return fieldDef_res;
@@ -490,14 +490,14 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if ((fieldId == 8024744)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nSendFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 8024744, false, false);
                         return fieldDef_res;
                         break;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if ((fieldId == 8819035)) {
                         // The fourth argument is true only for the list field here. Scalar fields
                         // and the single ValidApplianceOSes object pass false.
@@ -506,7 +506,7 @@ namespace UpdatePatchesDataContract {
                         break;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if ((fieldId == 6963817)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("IsAdditionalMediaValid", XmlManagedMsg.PrimitiveType.PrimTypeBool, 6963817, false, false);
                         return fieldDef_res;
@@ -553,7 +553,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)0:
+                case 0:
                     if ((fieldId == 16502250)) {
                         switch (attributeName ) { 
                         	
@@ -579,7 +579,7 @@ namespace UpdatePatchesDataContract {
                         return null;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((fieldId == 8792643)) {
                         switch (attributeName ) { 
                         	
@@ -605,7 +605,7 @@ namespace UpdatePatchesDataContract {
                         return null;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if ((fieldId == 8024744)) {
                         switch (attributeName ) { 
                         	
@@ -619,7 +619,7 @@ namespace UpdatePatchesDataContract {
                         return null;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if ((fieldId == 8819035)) {
                         switch (attributeName ) { 
                         	
@@ -636,7 +636,7 @@ namespace UpdatePatchesDataContract {
                         return null;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if ((fieldId == 6963817)) {
                         switch (attributeName ) { 
                         	
@@ -705,7 +705,7 @@ namespace UpdatePatchesDataContract {
     public class ReleasesSupportedReq : CSMessageBase {
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleasesSupportedReq", "UpdatePatchesDataContract", (int)400217244);
+            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleasesSupportedReq", "UpdatePatchesDataContract", 400217244);
             return classDef_res;
         }
         
@@ -835,7 +835,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleaseInfo", "UpdatePatchesDataContract", (int)387730741);
+            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleaseInfo", "UpdatePatchesDataContract", 387730741);
             return classDef_res;
         }
         
@@ -846,7 +846,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)2:
+                case 2:
                     if ((fieldId == 5720962)) {
                         fieldValue = releaseId;
                         return releaseIdFieldSpecified;
@@ -866,7 +866,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)2:
+                case 2:
                     if ((fieldId == 5720962)) {
                         this.releaseId = ((int)(fieldValue));
                         break;
@@ -908,7 +908,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)2:
+                case 2:
                     if ((fieldId == 5720962)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.PrimTypeInt, 5720962, false, false);
                         return fieldDef_res;
@@ -935,7 +935,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)2:
+                case 2:
                     if ((fieldId == 5720962)) {
                         switch (attributeName ) { 
                         	
@@ -1013,7 +1013,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleasesSupportedResp", "UpdatePatchesDataContract", (int)394248082);
+            XmlManagedMsg.Cdef classDef_res = new XmlManagedMsg.Cdef("ReleasesSupportedResp", "UpdatePatchesDataContract", 394248082);
             return classDef_res;
         }
         
@@ -1026,7 +1026,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)4:
+                case 4:
                     // 16126114 % 10 = 4, which places it in this case.
                     if ((fieldId == 16126114)) {
                         if (((System.Collections.Generic.List<UpdatePatchesDataContract.ReleaseInfo>)(ReleasesSupported)) == null)
@@ -1051,7 +1051,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)4:
+                case 4:
                     if ((fieldId == 16126114)) {
                         // Casting a list of any other element type throws InvalidCastException. A
                         // null value is stored and marked as set.
@@ -1070,7 +1070,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)4:
+                case 4:
                     if ((fieldId == 16126114)) {
                         UpdatePatchesDataContract.ReleaseInfo objRef = new UpdatePatchesDataContract.ReleaseInfo();
                         return objRef;
@@ -1095,7 +1095,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)4:
+                case 4:
                     if ((fieldId == 16126114)) {
                         XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ReleasesSupported", XmlManagedMsg.PrimitiveType.PrimTypeObject, 16126114, true, false);
                         return fieldDef_res;
@@ -1116,7 +1116,7 @@ namespace UpdatePatchesDataContract {
             int swcdt = (fieldId % 10);
             switch ( swcdt) { 
             	
-                case (int)4:
+                case 4:
                     if ((fieldId == 16126114)) {
                         switch (attributeName ) { 
                         	

@@ -202,7 +202,7 @@ namespace UpdatePatchesDataContract {
         /// serializer. They are rebuilt on every call.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("HotfixListEntry", "UpdatePatchesDataContract",  (int)390903436);
+            return new Cdef("HotfixListEntry", "UpdatePatchesDataContract",  390903436);
         }
         
         /// <summary>
@@ -581,7 +581,7 @@ namespace UpdatePatchesDataContract {
 
         #region XmlManagedMsg
         public override Cdef getClassDef() {
-            return new Cdef("HotfixList", "UpdatePatchesDataContract",  (int)386131334);
+            return new Cdef("HotfixList", "UpdatePatchesDataContract",  386131334);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -883,7 +883,7 @@ namespace UpdatePatchesDataContract {
 
         #region XmlManagedMsg
         public override Cdef getClassDef() {
-            return new Cdef("LaunchInstallRequest", "UpdatePatchesDataContract",  (int)386080551);
+            return new Cdef("LaunchInstallRequest", "UpdatePatchesDataContract",  386080551);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -1202,7 +1202,7 @@ namespace UpdatePatchesDataContract {
 
         #region XmlManagedMsg
         public override Cdef getClassDef() {
-            return new Cdef("LaunchInstallResponse", "UpdatePatchesDataContract",  (int)394820265);
+            return new Cdef("LaunchInstallResponse", "UpdatePatchesDataContract",  394820265);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

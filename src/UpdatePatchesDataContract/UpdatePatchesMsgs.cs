@@ -140,13 +140,13 @@ namespace UpdatePatchesDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "jobRetCode":
-                    return (14901169); //9
+                    return 14901169; //9
                 case "rspMsg":
                     // The same name maps to the same id, 1121970, in UpgradeClientJobRsp, so
                     // generic code can read rspMsg from either response by one id.
-                    return (1121970); //0
+                    return 1121970; //0
                 default:
-                    return (0);
+                    return 0;
             }
         }
         /// <summary>
@@ -362,11 +362,11 @@ namespace UpdatePatchesDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "bShutDownOracleDB":
-                    return (4515732); //2
+                    return 4515732; //2
                 case "bShutDownInetBrowser":
-                    return (15060956); //6
+                    return 15060956; //6
                 default:
-                    return (0);
+                    return 0;
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -562,11 +562,11 @@ namespace UpdatePatchesDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "rspMsg":
-                    return (1121970); //0
+                    return 1121970; //0
                 case "retCode":
-                    return (6464046); //6
+                    return 6464046; //6
                 default:
-                    return (0);
+                    return 0;
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

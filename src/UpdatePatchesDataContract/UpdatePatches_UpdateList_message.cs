@@ -218,7 +218,7 @@ namespace UpdatePatchesDataContract{
 			switch(fieldId % 10){
 			case 0:		// IsContainerClient
 				if(fieldId == 6142210){
-					fieldValue = (object)IsContainerClient;
+					fieldValue = IsContainerClient;
 					return IsContainerClientFieldSpecified;
 				}
 				// An id that lands in a known bucket but matches no field reports not set, just
@@ -232,7 +232,7 @@ namespace UpdatePatchesDataContract{
 				return false;
 			case 2:		// LooseUpdatesOnly
 				if(fieldId == 13774392){
-					fieldValue = (object)LooseUpdatesOnly;
+					fieldValue = LooseUpdatesOnly;
 					return LooseUpdatesOnlyFieldSpecified;
 				}
 				return false;
@@ -256,13 +256,13 @@ namespace UpdatePatchesDataContract{
 			// tested in turn before the case returns false.
 			case 6:		// UseAkamaiToken
 				if(fieldId == 6621236){
-					fieldValue = (object)UseAkamaiToken;
+					fieldValue = UseAkamaiToken;
 					return UseAkamaiTokenFieldSpecified;
 				}
 
 				// SkipSigCheck
 				if(fieldId == 5456246){
-					fieldValue = (object)SkipSigCheck;
+					fieldValue = SkipSigCheck;
 					return SkipSigCheckFieldSpecified;
 				}
 				return false;
@@ -270,7 +270,7 @@ namespace UpdatePatchesDataContract{
 			// here.
 			case 9:		// CallerType
 				if(fieldId == 952709){
-					fieldValue = (object)CallerType;
+					fieldValue = CallerType;
 					return CallerTypeFieldSpecified;
 				}
 
@@ -743,7 +743,7 @@ namespace UpdatePatchesDataContract{
 
 				// RelId
 				if(fieldId == 11734900){
-					fieldValue = (object)RelId;
+					fieldValue = RelId;
 					return RelIdFieldSpecified;
 				}
 				return false;
@@ -764,7 +764,7 @@ namespace UpdatePatchesDataContract{
 				return false;
 			case 7:		// IsCSLevelSP
 				if(fieldId == 8441927){
-					fieldValue = (object)IsCSLevelSP;
+					fieldValue = IsCSLevelSP;
 					return IsCSLevelSPFieldSpecified;
 				}
 

@@ -104,7 +104,7 @@ namespace UpdatePatchesDataContract
         public bool portFieldSpecified = false;
 
         public bool httpProxyNameFieldSpecified = false;
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("cvsHTTPProxyInfo", "UpdatePatchesDataContract", (int)391990836);    }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("cvsHTTPProxyInfo", "UpdatePatchesDataContract", 391990836);    }
         /// <summary>
         /// Returns true only for a known id whose field is marked set. Unknown ids leave fieldValue
         /// untouched.
@@ -118,7 +118,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)3446913:
+                        case 3446913:
                             // The port is boxed as an int and returned even when unset, so the
                             // result is 0 together with false.
                             fieldValue = port;
@@ -129,7 +129,7 @@ namespace UpdatePatchesDataContract
                 case 5:
                     switch(fieldId)
                     {
-                        case (int)9175665:
+                        case 9175665:
                             fieldValue = httpProxyName;
                             return httpProxyNameFieldSpecified;
                         default:
@@ -138,7 +138,7 @@ namespace UpdatePatchesDataContract
                 case 6:
                     switch(fieldId)
                     {
-                        case (int)10361966:
+                        case 10361966:
                             fieldValue = httpByPassList;
                             return httpByPassListFieldSpecified;
                         default:
@@ -158,7 +158,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)3446913:
+                        case 3446913:
                             // Unboxing requires a boxed int. Null throws NullReferenceException,
                             // and a boxed long or string throws InvalidCastException.
                             port = (int)fieldValue;
@@ -168,7 +168,7 @@ namespace UpdatePatchesDataContract
                 case 5:
                     switch(fieldId)
                     {
-                        case (int)9175665:
+                        case 9175665:
                             httpProxyName = (string)fieldValue;
                             break;
                     }
@@ -176,7 +176,7 @@ namespace UpdatePatchesDataContract
                 case 6:
                     switch(fieldId)
                     {
-                        case (int)10361966:
+                        case 10361966:
                             httpByPassList = (string)fieldValue;
                             break;
                     }
@@ -203,11 +203,11 @@ namespace UpdatePatchesDataContract
             switch(fieldName)
             {
                 case ("httpByPassList"):
-                    return (int)10361966;
+                    return 10361966;
                 case ("port"):
-                    return (int)3446913;
+                    return 3446913;
                 case ("httpProxyName"):
-                    return (int)9175665;
+                    return 9175665;
                 default:
                     return 0;
             }
@@ -222,7 +222,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)3446913:
+                        case 3446913:
                             return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TypeI4, 3446913, false, false);
                         default:
                             return null;
@@ -230,7 +230,7 @@ namespace UpdatePatchesDataContract
                 case 5:
                     switch(fieldId)
                     {
-                        case (int)9175665:
+                        case 9175665:
                             return new XmlManagedMsg.Fdef("httpProxyName", XmlManagedMsg.PrimitiveType.TypeString, 9175665, false, false);
                         default:
                             return null;
@@ -238,7 +238,7 @@ namespace UpdatePatchesDataContract
                 case 6:
                     switch(fieldId)
                     {
-                        case (int)10361966:
+                        case 10361966:
                             return new XmlManagedMsg.Fdef("httpByPassList", XmlManagedMsg.PrimitiveType.TypeString, 10361966, false, false);
                         default:
                             return null;
@@ -268,7 +268,7 @@ namespace UpdatePatchesDataContract
                 case 3:
                     switch(fieldId)
                     {
-                        case (int)3446913:
+                        case 3446913:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -284,7 +284,7 @@ namespace UpdatePatchesDataContract
                 case 5:
                     switch(fieldId)
                     {
-                        case (int)9175665:
+                        case 9175665:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -300,7 +300,7 @@ namespace UpdatePatchesDataContract
                 case 6:
                     switch(fieldId)
                     {
-                        case (int)10361966:
+                        case 10361966:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
