@@ -354,7 +354,7 @@ namespace VSSSWProviderDataContract
         {
             // The class name, namespace string and numeric class id identify this message type to
             // the messaging layer. Changing any of them alters how the type is looked up.
-            return new XmlManagedMsg.Cdef("SMCONTROLHOSTINFO", "VSSSWProviderDataContract", (int)318767107);
+            return new XmlManagedMsg.Cdef("SMCONTROLHOSTINFO", "VSSSWProviderDataContract", 318767107);
         }
 
         /// <summary>
@@ -597,38 +597,38 @@ namespace VSSSWProviderDataContract
 
                 case 0:
             
-                    if ((fieldId == 9838290)) return new XmlManagedMsg.Fdef("nControlHostId", XmlManagedMsg.PrimitiveType.INT32, (int)9838290, false, false);
-                    if ((fieldId == 10207010)) return new XmlManagedMsg.Fdef("sHostIP", XmlManagedMsg.PrimitiveType.STRING, (int)10207010, false, false);
-                    if ((fieldId == 4554440)) return new XmlManagedMsg.Fdef("nHostStatus", XmlManagedMsg.PrimitiveType.INT32, (int)4554440, false, false);
+                    if ((fieldId == 9838290)) return new XmlManagedMsg.Fdef("nControlHostId", XmlManagedMsg.PrimitiveType.INT32, 9838290, false, false);
+                    if ((fieldId == 10207010)) return new XmlManagedMsg.Fdef("sHostIP", XmlManagedMsg.PrimitiveType.STRING, 10207010, false, false);
+                    if ((fieldId == 4554440)) return new XmlManagedMsg.Fdef("nHostStatus", XmlManagedMsg.PrimitiveType.INT32, 4554440, false, false);
                 break;
 
                 case 1:
             
-                    if ((fieldId == 10100471)) return new XmlManagedMsg.Fdef("nPortNum", XmlManagedMsg.PrimitiveType.INT32, (int)10100471, false, false);
+                    if ((fieldId == 10100471)) return new XmlManagedMsg.Fdef("nPortNum", XmlManagedMsg.PrimitiveType.INT32, 10100471, false, false);
                 break;
 
                 case 3:
             
-                    if ((fieldId == 11746953)) return new XmlManagedMsg.Fdef("sUserName", XmlManagedMsg.PrimitiveType.STRING, (int)11746953, false, false);
-                    if ((fieldId == 14421233)) return new XmlManagedMsg.Fdef("nHostFlags", XmlManagedMsg.PrimitiveType.INT32, (int)14421233, false, false);
+                    if ((fieldId == 11746953)) return new XmlManagedMsg.Fdef("sUserName", XmlManagedMsg.PrimitiveType.STRING, 11746953, false, false);
+                    if ((fieldId == 14421233)) return new XmlManagedMsg.Fdef("nHostFlags", XmlManagedMsg.PrimitiveType.INT32, 14421233, false, false);
                 break;
 
                 case 5:
             
-                    if ((fieldId == 9751685)) return new XmlManagedMsg.Fdef("nReserveField1", XmlManagedMsg.PrimitiveType.INT32, (int)9751685, false, false);
-                    if ((fieldId == 10792335)) return new XmlManagedMsg.Fdef("nSnapShotEngineId", XmlManagedMsg.PrimitiveType.INT32, (int)10792335, false, false);
+                    if ((fieldId == 9751685)) return new XmlManagedMsg.Fdef("nReserveField1", XmlManagedMsg.PrimitiveType.INT32, 9751685, false, false);
+                    if ((fieldId == 10792335)) return new XmlManagedMsg.Fdef("nSnapShotEngineId", XmlManagedMsg.PrimitiveType.INT32, 10792335, false, false);
                 break;
 
                 case 6:
             
-                    if ((fieldId == 9751686)) return new XmlManagedMsg.Fdef("nReserveField2", XmlManagedMsg.PrimitiveType.INT32, (int)9751686, false, false);
-                    if ((fieldId == 2227246)) return new XmlManagedMsg.Fdef("sPassword", XmlManagedMsg.PrimitiveType.STRING, (int)2227246, false, false);
+                    if ((fieldId == 9751686)) return new XmlManagedMsg.Fdef("nReserveField2", XmlManagedMsg.PrimitiveType.INT32, 9751686, false, false);
+                    if ((fieldId == 2227246)) return new XmlManagedMsg.Fdef("sPassword", XmlManagedMsg.PrimitiveType.STRING, 2227246, false, false);
                 break;
 
                 case 8:
             
-                    if ((fieldId == 7073148)) return new XmlManagedMsg.Fdef("sStrReserveField", XmlManagedMsg.PrimitiveType.STRING, (int)7073148, false, false);
-                    if ((fieldId == 11211238)) return new XmlManagedMsg.Fdef("sHostName", XmlManagedMsg.PrimitiveType.STRING, (int)11211238, false, false);
+                    if ((fieldId == 7073148)) return new XmlManagedMsg.Fdef("sStrReserveField", XmlManagedMsg.PrimitiveType.STRING, 7073148, false, false);
+                    if ((fieldId == 11211238)) return new XmlManagedMsg.Fdef("sHostName", XmlManagedMsg.PrimitiveType.STRING, 11211238, false, false);
                 break;
             }
             // This is reached for an unknown id or an empty bucket.
@@ -644,18 +644,18 @@ namespace VSSSWProviderDataContract
         {
 
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nReserveField1", XmlManagedMsg.PrimitiveType.INT32, (int)9751685, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nReserveField2", XmlManagedMsg.PrimitiveType.INT32, (int)9751686, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nControlHostId", XmlManagedMsg.PrimitiveType.INT32, (int)9838290, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sStrReserveField", XmlManagedMsg.PrimitiveType.STRING, (int)7073148, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sHostIP", XmlManagedMsg.PrimitiveType.STRING, (int)10207010, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sUserName", XmlManagedMsg.PrimitiveType.STRING, (int)11746953, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nSnapShotEngineId", XmlManagedMsg.PrimitiveType.INT32, (int)10792335, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sHostName", XmlManagedMsg.PrimitiveType.STRING, (int)11211238, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nPortNum", XmlManagedMsg.PrimitiveType.INT32, (int)10100471, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nHostFlags", XmlManagedMsg.PrimitiveType.INT32, (int)14421233, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nHostStatus", XmlManagedMsg.PrimitiveType.INT32, (int)4554440, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sPassword", XmlManagedMsg.PrimitiveType.STRING, (int)2227246, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nReserveField1", XmlManagedMsg.PrimitiveType.INT32, 9751685, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nReserveField2", XmlManagedMsg.PrimitiveType.INT32, 9751686, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nControlHostId", XmlManagedMsg.PrimitiveType.INT32, 9838290, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sStrReserveField", XmlManagedMsg.PrimitiveType.STRING, 7073148, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sHostIP", XmlManagedMsg.PrimitiveType.STRING, 10207010, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sUserName", XmlManagedMsg.PrimitiveType.STRING, 11746953, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nSnapShotEngineId", XmlManagedMsg.PrimitiveType.INT32, 10792335, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sHostName", XmlManagedMsg.PrimitiveType.STRING, 11211238, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nPortNum", XmlManagedMsg.PrimitiveType.INT32, 10100471, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nHostFlags", XmlManagedMsg.PrimitiveType.INT32, 14421233, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nHostStatus", XmlManagedMsg.PrimitiveType.INT32, 4554440, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sPassword", XmlManagedMsg.PrimitiveType.STRING, 2227246, false, false));
 
             return fieldDefs;
 

@@ -509,41 +509,41 @@ namespace VSSSWProviderDataContract
             switch((fieldId % 10))
             {
             case 0:
-                if (fieldId == (0x868788))
+                if (fieldId == 0x868788)
                 {
                     fieldValue = this.ReservedStr1;
                     return this.ReservedStr1FieldSpecified;
                 }
                 break;
             case 1:
-                if (fieldId == (0x290FCD))
+                if (fieldId == 0x290FCD)
                 {
                     fieldValue = this.ArchFileId;
                     return this.ArchFileIdFieldSpecified;
                 }
-                else if (fieldId == (0x868789))
+                else if (fieldId == 0x868789)
                 {
                     fieldValue = this.ReservedStr2;
                     return this.ReservedStr2FieldSpecified;
                 }
-                else if (fieldId == (0x397FA7))
+                else if (fieldId == 0x397FA7)
                 {
                     fieldValue = this.SnapActionFlags;
                     return this.SnapActionFlagsFieldSpecified;
                 }
                 break;
             case 2:
-                if (fieldId == (0xD25B56))
+                if (fieldId == 0xD25B56)
                 {
                     fieldValue = this.AppTypeId;
                     return this.AppTypeIdFieldSpecified;
                 }
-                else if (fieldId == (0xFF4152))
+                else if (fieldId == 0xFF4152)
                 {
                     fieldValue = this.CopyParamType;
                     return this.CopyParamTypeFieldSpecified;
                 }
-                else if (fieldId == (0x43CAF8))
+                else if (fieldId == 0x43CAF8)
                 {
                     if (VolumeList == null)
                     {
@@ -556,79 +556,79 @@ namespace VSSSWProviderDataContract
                         return this.VolumeListFieldSpecified;
                     }
                 }
-                else if (fieldId == (0x46B998))
+                else if (fieldId == 0x46B998)
                 {
                     fieldValue = this.JobId;
                     return this.JobIdFieldSpecified;
                 }
                 break;
             case 3:
-                if (fieldId == (0xA74921))
+                if (fieldId == 0xA74921)
                 {
                     fieldValue = this.SnapShotEngineId;
                     return this.SnapShotEngineIdFieldSpecified;
                 }
-                else if (fieldId == (0xE2C069))
+                else if (fieldId == 0xE2C069)
                 {
                     fieldValue = this.CommCellId;
                     return this.CommCellIdFieldSpecified;
                 }
                 break;
             case 4:
-                if (fieldId == (0x2BCE3C))
+                if (fieldId == 0x2BCE3C)
                 {
                     fieldValue = this.MountHostId;
                     return this.MountHostIdFieldSpecified;
                 }
-                else if (fieldId == (0x1DCF44))
+                else if (fieldId == 0x1DCF44)
                 {
                     fieldValue = this.OpMode;
                     return this.OpModeFieldSpecified;
                 }
                 break;
             case 5:
-                if (fieldId == (0xCD064F))
+                if (fieldId == 0xCD064F)
                 {
                     fieldValue = this.SMVolumeId;
                     return this.SMVolumeIdFieldSpecified;
                 }
-                else if (fieldId == (0x2683A1))
+                else if (fieldId == 0x2683A1)
                 {
                     fieldValue = this.SourceClientId;
                     return this.SourceClientIdFieldSpecified;
                 }
                 break;
             case 6:
-                if (fieldId == (0x81E58A))
+                if (fieldId == 0x81E58A)
                 {
                     fieldValue = this.ReservedInt1;
                     return this.ReservedInt1FieldSpecified;
                 }
-                else if (fieldId == (0x54F9F8))
+                else if (fieldId == 0x54F9F8)
                 {
                     fieldValue = this.CopyParam;
                     return this.CopyParamFieldSpecified;
                 }
                 break;
             case 7:
-                if (fieldId == (0x647145))
+                if (fieldId == 0x647145)
                 {
                     fieldValue = this.SnapOpType;
                     return this.SnapOpTypeFieldSpecified;
                 }
-                else if (fieldId == (0x81E58B))
+                else if (fieldId == 0x81E58B)
                 {
                     fieldValue = this.ReservedInt2;
                     return this.ReservedInt2FieldSpecified;
                 }
                 break;
             case 8:
-                if (fieldId == (0x2C197C))
+                if (fieldId == 0x2C197C)
                 {
                     fieldValue = this.OpSource;
                     return this.OpSourceFieldSpecified;
                 }
-                else if (fieldId == (0x6881F0))
+                else if (fieldId == 0x6881F0)
                 {
                     fieldValue = this.MountProxyId;
                     return this.MountProxyIdFieldSpecified;
@@ -644,99 +644,99 @@ namespace VSSSWProviderDataContract
             switch((fieldId % 10))
             {
             case 0:
-                if (fieldId == (0x868788))
+                if (fieldId == 0x868788)
                 {
                     this.ReservedStr1 = (string)fieldValue;
                 }
                 break;
             case 1:
-                if (fieldId == (0x290FCD))
+                if (fieldId == 0x290FCD)
                 {
                     this.ArchFileId = (int)fieldValue;
                 } 
-                else if (fieldId == (0x868789))
+                else if (fieldId == 0x868789)
                 {
                     this.ReservedStr2 = (string)fieldValue;
                 } 
-                else if (fieldId == (0x397FA7))
+                else if (fieldId == 0x397FA7)
                 {
                     this.SnapActionFlags = (int)fieldValue;
                 }
                 break;
             case 2:
-                if (fieldId == (0xD25B56))
+                if (fieldId == 0xD25B56)
                 {
                     this.AppTypeId = (int)fieldValue;
                 } 
-                else if (fieldId == (0xFF4152))
+                else if (fieldId == 0xFF4152)
                 {
                     this.CopyParamType = (int)fieldValue;
                 } 
-                else if (fieldId == (0x43CAF8))
+                else if (fieldId == 0x43CAF8)
                 {
                     this.VolumeList = (List<SMVOLUMEINFO>)fieldValue;
                 } 
-                else if (fieldId == (0x46B998))
+                else if (fieldId == 0x46B998)
                 {
                     this.JobId = (int)fieldValue;
                 }
                 break;
             case 3:
-                if (fieldId == (0xA74921))
+                if (fieldId == 0xA74921)
                 {
                     this.SnapShotEngineId = (int)fieldValue;
                 } 
-                else if (fieldId == (0xE2C069))
+                else if (fieldId == 0xE2C069)
                 {
                     this.CommCellId = (int)fieldValue;
                 }
                 break;
             case 4:
-                if (fieldId == (0x2BCE3C))
+                if (fieldId == 0x2BCE3C)
                 {
                     this.MountHostId = (int)fieldValue;
                 } 
-                else if (fieldId == (0x1DCF44))
+                else if (fieldId == 0x1DCF44)
                 {
                     this.OpMode = (int)fieldValue;
                 }
                 break;
             case 5:
-                if (fieldId == (0xCD064F))
+                if (fieldId == 0xCD064F)
                 {
                     this.SMVolumeId = (int)fieldValue;
                 } 
-                else if (fieldId == (0x2683A1))
+                else if (fieldId == 0x2683A1)
                 {
                     this.SourceClientId = (int)fieldValue;
                 }
                 break;
             case 6:
-                if (fieldId == (0x81E58A))
+                if (fieldId == 0x81E58A)
                 {
                     this.ReservedInt1 = (int)fieldValue;
                 } 
-                else if (fieldId == (0x54F9F8))
+                else if (fieldId == 0x54F9F8)
                 {
                     this.CopyParam = (int)fieldValue;
                 }
                 break;
             case 7:
-                if (fieldId == (0x647145))
+                if (fieldId == 0x647145)
                 {
                     this.SnapOpType = (int)fieldValue;
                 } 
-                else if (fieldId == (0x81E58B))
+                else if (fieldId == 0x81E58B)
                 {
                     this.ReservedInt2 = (int)fieldValue;
                 }
                 break;
             case 8:
-                if (fieldId == (0x2C197C))
+                if (fieldId == 0x2C197C)
                 {
                     this.OpSource = (int)fieldValue;
                 } 
-                else if (fieldId == (0x6881F0))
+                else if (fieldId == 0x6881F0)
                 {
                     this.MountProxyId = (int)fieldValue;
                 }
@@ -749,7 +749,7 @@ namespace VSSSWProviderDataContract
             switch((fieldId % 10))
             {
             case 2:
-                if (fieldId == (0x43CAF8))
+                if (fieldId == 0x43CAF8)
                     return new SMVOLUMEINFO();
                 break;
             }
@@ -761,45 +761,45 @@ namespace VSSSWProviderDataContract
             switch(fieldName)
             {
             case "SnapOpType":
-                return (0x647145);
+                return 0x647145;
             case "SMVolumeId":
-                return (0xCD064F);
+                return 0xCD064F;
             case "ArchFileId":
-                return (0x290FCD);
+                return 0x290FCD;
             case "AppTypeId":
-                return (0xD25B56);
+                return 0xD25B56;
             case "SnapShotEngineId":
-                return (0xA74921);
+                return 0xA74921;
             case "SourceClientId":
-                return (0x2683A1);
+                return 0x2683A1;
             case "ReservedInt2":
-                return (0x81E58B);
+                return 0x81E58B;
             case "CommCellId":
-                return (0xE2C069);
+                return 0xE2C069;
             case "ReservedInt1":
-                return (0x81E58A);
+                return 0x81E58A;
             case "CopyParam":
-                return (0x54F9F8);
+                return 0x54F9F8;
             case "CopyParamType":
-                return (0xFF4152);
+                return 0xFF4152;
             case "ReservedStr1":
-                return (0x868788);
+                return 0x868788;
             case "ReservedStr2":
-                return (0x868789);
+                return 0x868789;
             case "OpSource":
-                return (0x2C197C);
+                return 0x2C197C;
             case "MountHostId":
-                return (0x2BCE3C);
+                return 0x2BCE3C;
             case "MountProxyId":
-                return (0x6881F0);
+                return 0x6881F0;
             case "OpMode":
-                return (0x1DCF44);
+                return 0x1DCF44;
             case "VolumeList":
-                return (0x43CAF8);
+                return 0x43CAF8;
             case "JobId":
-                return (0x46B998);
+                return 0x46B998;
             case "SnapActionFlags":
-                return (0x397FA7);
+                return 0x397FA7;
             }
             return 0;
         }
@@ -809,99 +809,99 @@ namespace VSSSWProviderDataContract
             switch((fieldId % 10))
             {
             case 0:
-                if (fieldId == (0x868788))
+                if (fieldId == 0x868788)
                 {
                     return new Fdef("ReservedStr1",PrimitiveType.String,0x868788,false,false);
                 }
                 break;
             case 1:
-                if (fieldId == (0x290FCD))
+                if (fieldId == 0x290FCD)
                 {
                     return new Fdef("ArchFileId",PrimitiveType.INT,0x290FCD,false,false);
                 }
-                else if (fieldId == (0x868789))
+                else if (fieldId == 0x868789)
                 {
                     return new Fdef("ReservedStr2",PrimitiveType.String,0x868789,false,false);
                 }
-                else if (fieldId == (0x397FA7))
+                else if (fieldId == 0x397FA7)
                 {
                     return new Fdef("SnapActionFlags",PrimitiveType.INT,0x397FA7,false,false);
                 }
                 break;
             case 2:
-                if (fieldId == (0xD25B56))
+                if (fieldId == 0xD25B56)
                 {
                     return new Fdef("AppTypeId",PrimitiveType.INT,0xD25B56,false,false);
                 }
-                else if (fieldId == (0xFF4152))
+                else if (fieldId == 0xFF4152)
                 {
                     return new Fdef("CopyParamType",PrimitiveType.INT,0xFF4152,false,false);
                 }
-                else if (fieldId == (0x43CAF8))
+                else if (fieldId == 0x43CAF8)
                 {
                     return new Fdef("VolumeList",PrimitiveType.CLASS,0x43CAF8,true,false);
                 }
-                else if (fieldId == (0x46B998))
+                else if (fieldId == 0x46B998)
                 {
                     return new Fdef("JobId",PrimitiveType.INT,0x46B998,false,false);
                 }
                 break;
             case 3:
-                if (fieldId == (0xA74921))
+                if (fieldId == 0xA74921)
                 {
                     return new Fdef("SnapShotEngineId",PrimitiveType.INT,0xA74921,false,false);
                 }
-                else if (fieldId == (0xE2C069))
+                else if (fieldId == 0xE2C069)
                 {
                     return new Fdef("CommCellId",PrimitiveType.INT,0xE2C069,false,false);
                 }
                 break;
             case 4:
-                if (fieldId == (0x2BCE3C))
+                if (fieldId == 0x2BCE3C)
                 {
                     return new Fdef("MountHostId",PrimitiveType.INT,0x2BCE3C,false,false);
                 }
-                else if (fieldId == (0x1DCF44))
+                else if (fieldId == 0x1DCF44)
                 {
                     return new Fdef("OpMode",PrimitiveType.INT,0x1DCF44,false,false);
                 }
                 break;
             case 5:
-                if (fieldId == (0xCD064F))
+                if (fieldId == 0xCD064F)
                 {
                     return new Fdef("SMVolumeId",PrimitiveType.INT,0xCD064F,false,false);
                 }
-                else if (fieldId == (0x2683A1))
+                else if (fieldId == 0x2683A1)
                 {
                     return new Fdef("SourceClientId",PrimitiveType.INT,0x2683A1,false,false);
                 }
                 break;
             case 6:
-                if (fieldId == (0x81E58A))
+                if (fieldId == 0x81E58A)
                 {
                     return new Fdef("ReservedInt1",PrimitiveType.INT,0x81E58A,false,false);
                 }
-                else if (fieldId == (0x54F9F8))
+                else if (fieldId == 0x54F9F8)
                 {
                     return new Fdef("CopyParam",PrimitiveType.INT,0x54F9F8,false,false);
                 }
                 break;
             case 7:
-                if (fieldId == (0x647145))
+                if (fieldId == 0x647145)
                 {
                     return new Fdef("SnapOpType",PrimitiveType.INT,0x647145,false,false);
                 }
-                else if (fieldId == (0x81E58B))
+                else if (fieldId == 0x81E58B)
                 {
                     return new Fdef("ReservedInt2",PrimitiveType.INT,0x81E58B,false,false);
                 }
                 break;
             case 8:
-                if (fieldId == (0x2C197C))
+                if (fieldId == 0x2C197C)
                 {
                     return new Fdef("OpSource",PrimitiveType.INT,0x2C197C,false,false);
                 }
-                else if (fieldId == (0x6881F0))
+                else if (fieldId == 0x6881F0)
                 {
                     return new Fdef("MountProxyId",PrimitiveType.INT,0x6881F0,false,false);
                 }
@@ -941,7 +941,7 @@ namespace VSSSWProviderDataContract
             switch ((fieldId % 10))
             {
             case 0:
-                if (fieldId == (0x868788))
+                if (fieldId == 0x868788)
                 {
                     switch (attributeName)
                     {
@@ -961,7 +961,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 1:
-                if (fieldId == (0x290FCD))
+                if (fieldId == 0x290FCD)
                 {
                     switch (attributeName)
                     {
@@ -979,7 +979,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x868789))
+                else if (fieldId == 0x868789)
                 {
                     switch (attributeName)
                     {
@@ -997,7 +997,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x397FA7))
+                else if (fieldId == 0x397FA7)
                 {
                     switch (attributeName)
                     {
@@ -1017,7 +1017,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 2:
-                if (fieldId == (0xD25B56))
+                if (fieldId == 0xD25B56)
                 {
                     switch (attributeName)
                     {
@@ -1035,7 +1035,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0xFF4152))
+                else if (fieldId == 0xFF4152)
                 {
                     switch (attributeName)
                     {
@@ -1053,7 +1053,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x43CAF8))
+                else if (fieldId == 0x43CAF8)
                 {
                     switch (attributeName)
                     {
@@ -1075,7 +1075,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x46B998))
+                else if (fieldId == 0x46B998)
                 {
                     switch (attributeName)
                     {
@@ -1095,7 +1095,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 3:
-                if (fieldId == (0xA74921))
+                if (fieldId == 0xA74921)
                 {
                     switch (attributeName)
                     {
@@ -1113,7 +1113,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0xE2C069))
+                else if (fieldId == 0xE2C069)
                 {
                     switch (attributeName)
                     {
@@ -1133,7 +1133,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 4:
-                if (fieldId == (0x2BCE3C))
+                if (fieldId == 0x2BCE3C)
                 {
                     switch (attributeName)
                     {
@@ -1151,7 +1151,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x1DCF44))
+                else if (fieldId == 0x1DCF44)
                 {
                     switch (attributeName)
                     {
@@ -1171,7 +1171,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 5:
-                if (fieldId == (0xCD064F))
+                if (fieldId == 0xCD064F)
                 {
                     switch (attributeName)
                     {
@@ -1189,7 +1189,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x2683A1))
+                else if (fieldId == 0x2683A1)
                 {
                     switch (attributeName)
                     {
@@ -1209,7 +1209,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 6:
-                if (fieldId == (0x81E58A))
+                if (fieldId == 0x81E58A)
                 {
                     switch (attributeName)
                     {
@@ -1227,7 +1227,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x54F9F8))
+                else if (fieldId == 0x54F9F8)
                 {
                     switch (attributeName)
                     {
@@ -1247,7 +1247,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 7:
-                if (fieldId == (0x647145))
+                if (fieldId == 0x647145)
                 {
                     switch (attributeName)
                     {
@@ -1265,7 +1265,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x81E58B))
+                else if (fieldId == 0x81E58B)
                 {
                     switch (attributeName)
                     {
@@ -1285,7 +1285,7 @@ namespace VSSSWProviderDataContract
                 }
             break;
             case 8:
-                if (fieldId == (0x2C197C))
+                if (fieldId == 0x2C197C)
                 {
                     switch (attributeName)
                     {
@@ -1303,7 +1303,7 @@ namespace VSSSWProviderDataContract
                             }
                     }
                 }
-                else if (fieldId == (0x6881F0))
+                else if (fieldId == 0x6881F0)
                 {
                     switch (attributeName)
                     {

@@ -395,10 +395,10 @@ namespace VSSSWProviderDataContract {
                     {
 
                         case 2524033:
-                            fieldValue = (object)SourceClientID; 
+                            fieldValue = SourceClientID; 
                             return SourceClientIDFieldSpecified;
                         case 8246313:
-                            fieldValue = (object)CommcellID; 
+                            fieldValue = CommcellID; 
                             return CommcellIDFieldSpecified;
                     }
                     break;
@@ -411,7 +411,7 @@ namespace VSSSWProviderDataContract {
                             fieldValue = UserName; 
                             return UserNameFieldSpecified;
                         case 5505644:
-                            fieldValue = (object)CreationTime; 
+                            fieldValue = CreationTime; 
                             return CreationTimeFieldSpecified;
                     }
                     break;
@@ -420,7 +420,7 @@ namespace VSSSWProviderDataContract {
                     switch (fieldId)
                     {
                         case 8512906:
-                            fieldValue = (object)ReservedInt1; 
+                            fieldValue = ReservedInt1; 
                             return ReservedInt1FieldSpecified;
                     }
                     break;
@@ -432,10 +432,10 @@ namespace VSSSWProviderDataContract {
                         // digit, 6 and 7, so they fall into different buckets. ReservedString1 and
                         // ReservedString2 are split the same way, under 8 and 9.
                         case 8512907:
-                            fieldValue = (object)ReservedInt2;
+                            fieldValue = ReservedInt2;
                             return ReservedInt2FieldSpecified;
                         case 15080667:
-                            fieldValue = (object)AppType;
+                            fieldValue = AppType;
                             return AppTypeFieldSpecified;
                         // 6561467 % 10 is 7, so Password sits under case 7 together with AppType.
                         case 6561467:
@@ -452,7 +452,7 @@ namespace VSSSWProviderDataContract {
                             fieldValue = ReservedString1;
                             return ReservedString1FieldSpecified;
                         case 1386178:
-                            fieldValue = (object)BackupLevel;
+                            fieldValue = BackupLevel;
                             return BackupLevelFieldSpecified;
                     }
                     break;
@@ -465,7 +465,7 @@ namespace VSSSWProviderDataContract {
                             fieldValue = ReservedString2; 
                             return ReservedString2FieldSpecified;
                         case 16693479:
-                            fieldValue = (object)SnapEngineID; 
+                            fieldValue = SnapEngineID; 
                             return SnapEngineIDFieldSpecified;
                         // 4120069 % 10 is 9, so Resources is handled in the case 9 bucket.
                         case 4120069:
