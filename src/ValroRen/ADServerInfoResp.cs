@@ -87,8 +87,8 @@ namespace ValroRen
             // digit.
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if (fieldId == (int) 5869950)
+                case 0:
+                    if (fieldId == 5869950)
                     {
                         // Null is reported as a fresh empty list with false, so readers never get
                         // null.
@@ -105,8 +105,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 3:
-                    if ( fieldId == ( int ) 10427633 )
+                case 3:
+                    if ( fieldId == 10427633 )
                     {
                         // May return null with true if the name was explicitly set to null.
                         fieldValue = this.adServerName;
@@ -123,15 +123,15 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if (fieldId == (int) 5869950)
+                case 0:
+                    if (fieldId == 5869950)
                     {
                         // The cast throws if the value is not a List<MachineInfo>.
                         this.machineInfos = (List<MachineInfo>) fieldValue;
                     }
                     break;
-                case ( int ) 3:
-                    if ( fieldId == ( int ) 10427633 )
+                case 3:
+                    if ( fieldId == 10427633 )
                     {
                         this.adServerName = (string) fieldValue;
                     }
@@ -143,8 +143,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case (int) 0:
-                    if (fieldId == (int) 5869950)
+                case 0:
+                    if (fieldId == 5869950)
                     {
                         // Supplies an empty MachineInfo for each machineInfos element during
                         // generic deserialization.
@@ -178,15 +178,15 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if (fieldId == (int) 5869950)
+                case 0:
+                    if (fieldId == 5869950)
                     {
                         return
                             new Fdef("machineInfos", PrimitiveType.t_none, 5869950, true, false);
                     }
                     break;
-                case ( int ) 3:
-                    if ( fieldId == ( int ) 10427633 )
+                case 3:
+                    if ( fieldId == 10427633 )
                     {
                         return new Fdef("adServerName", PrimitiveType.t_string, 10427633, false, false);
                     }
@@ -212,8 +212,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if (fieldId == (int) 5869950)
+                case 0:
+                    if (fieldId == 5869950)
                     {
                         switch (attributeName)
                         {
@@ -229,8 +229,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 3:
-                    if ( fieldId == ( int ) 10427633 )
+                case 3:
+                    if ( fieldId == 10427633 )
                     {
                         switch ( attributeName )
                         {

@@ -442,7 +442,7 @@ namespace ValroRen
 
 		public override Cdef getClassDef()
 		{
-			return new Cdef("ArchiveCheckOption", "ValroRen", (int) 215828891);
+			return new Cdef("ArchiveCheckOption", "ValroRen", 215828891);
 		}
 
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
@@ -450,7 +450,7 @@ namespace ValroRen
 			switch (fieldId%10)
 			{  
 				case 0:
-					if (fieldId==(int) 8334040)
+					if (fieldId==8334040)
 					{
 						if (null == mediaToVerify) 
 						{	
@@ -463,21 +463,21 @@ namespace ValroRen
 							return (mediaToVerifyFieldSpecified);
 						}
 					}
-					if (fieldId==(int) 1657950)
+					if (fieldId==1657950)
 					{
 						fieldValue = runDefrag;
 						return (runDefragFieldSpecified);
 					}
 					break;
 				case 1:
-					if (fieldId==(int) 8835081)
+					if (fieldId==8835081)
 					{
 						fieldValue = fullOCL;
 						return (fullOCLFieldSpecified);
 					}
 					break;
 				case 3:
-					if (fieldId==(int) 745453)
+					if (fieldId==745453)
 					{
 						if (null == sidbStore) 
 						{	
@@ -492,19 +492,19 @@ namespace ValroRen
 					}
 					break;
 				case 4:
-					if (fieldId==(int) 10043774)
+					if (fieldId==10043774)
 					{
 						fieldValue = defragmentationPercentage;
 						return (defragmentationPercentageFieldSpecified);
 					}
-					if (fieldId==(int) 9813914)
+					if (fieldId==9813914)
 					{
 						fieldValue = ddbAndDataVerification;
 						return (ddbAndDataVerificationFieldSpecified);
 					}
 					break;
 				case 5:
-					if (fieldId==(int) 10789165)
+					if (fieldId==10789165)
 					{
 						if (null == selVerfInput) 
 						{	
@@ -519,41 +519,41 @@ namespace ValroRen
 					}
 					break;
 				case 6:
-					if (fieldId==(int) 13567306)
+					if (fieldId==13567306)
 					{
 						fieldValue = jobsToVerify;
 						return (jobsToVerifyFieldSpecified);
 					}
-					if (fieldId==(int) 11755476)
+					if (fieldId==11755476)
 					{
 						fieldValue = allCopies;
 						return (allCopiesFieldSpecified);
 					}
-					if (fieldId==(int) 16432256)
+					if (fieldId==16432256)
 					{
 						fieldValue = ddbAndCSVerification;
 						return (ddbAndCSVerificationFieldSpecified);
 					}
 					break;
 				case 7:
-					if (fieldId==(int) 8661607)
+					if (fieldId==8661607)
 					{
 						fieldValue = ddbVerificationLevel;
 						return (ddbVerificationLevelFieldSpecified);
 					}
 					break;
 				case 8:
-					if (fieldId==(int) 11239138)
+					if (fieldId==11239138)
 					{
 						fieldValue = backupLevel;
 						return (backupLevelFieldSpecified);
 					}
-					if (fieldId==(int) 11409308)
+					if (fieldId==11409308)
 					{
 						fieldValue = selVerfWorkflowJobId;
 						return (selVerfWorkflowJobIdFieldSpecified);
 					}
-					if (fieldId==(int) 109848)
+					if (fieldId==109848)
 					{
 						fieldValue = ocl;
 						return (oclFieldSpecified);
@@ -568,86 +568,86 @@ namespace ValroRen
 			switch (fieldId%10)
 			{ 
 				case 0:
-					if (fieldId==(int) 8334040)
+					if (fieldId==8334040)
 					{
 						mediaToVerify = ((List<CvEntitiesDataContract.MediaEntity>)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 1657950)
+					if (fieldId==1657950)
 					{
 						runDefrag = ((bool)fieldValue);
 						break;
 					}
 					break;
 				case 1:
-					if (fieldId==(int) 8835081)
+					if (fieldId==8835081)
 					{
 						fullOCL = ((bool)fieldValue);
 						break;
 					}
 					break;
 				case 3:
-					if (fieldId==(int) 745453)
+					if (fieldId==745453)
 					{
 						sidbStore = ((CvEntitiesDataContract.SIDBStoreEntity)fieldValue);
 						break;
 					}
 					break;
 				case 4:
-					if (fieldId==(int) 10043774)
+					if (fieldId==10043774)
 					{
 						defragmentationPercentage = ((int)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 9813914)
+					if (fieldId==9813914)
 					{
 						ddbAndDataVerification = ((bool)fieldValue);
 						break;
 					}
 					break;
 				case 5:
-					if (fieldId==(int) 10789165)
+					if (fieldId==10789165)
 					{
 						selVerfInput = ((AppDataContract.SelectiveDDBVerificationInput)fieldValue);
 						break;
 					}
 					break;
 				case 6:
-					if (fieldId==(int) 13567306)
+					if (fieldId==13567306)
 					{
 						jobsToVerify = ((ValroRen.JobsToVerifyType)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 11755476)
+					if (fieldId==11755476)
 					{
 						allCopies = ((bool)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 16432256)
+					if (fieldId==16432256)
 					{
 						ddbAndCSVerification = ((bool)fieldValue);
 						break;
 					}
 					break;
 				case 7:
-					if (fieldId==(int) 8661607)
+					if (fieldId==8661607)
 					{
 						ddbVerificationLevel = ((ValroRen.DDBVerificationLevel)fieldValue);
 						break;
 					}
 					break;
 				case 8:
-					if (fieldId==(int) 11239138)
+					if (fieldId==11239138)
 					{
 						backupLevel = ((ValroRen.BackupLevel)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 11409308)
+					if (fieldId==11409308)
 					{
 						selVerfWorkflowJobId = ((long)fieldValue);
 						break;
 					}
-					if (fieldId==(int) 109848)
+					if (fieldId==109848)
 					{
 						ocl = ((bool)fieldValue);
 						break;
@@ -661,7 +661,7 @@ namespace ValroRen
 			switch (fieldId%10)
 			{
 				case 0:
-					if (fieldId==(int) 8334040)
+					if (fieldId==8334040)
 					{
 						return new CvEntitiesDataContract.MediaEntity();
 					}
@@ -675,49 +675,49 @@ namespace ValroRen
 			switch (fieldName)
 			{
 				case "ddbVerificationLevel":
-					return((int) 8661607);
+					return 8661607;
 				
 				case "jobsToVerify":
-					return((int) 13567306);
+					return 13567306;
 				
 				case "sidbStore":
-					return((int) 745453);
+					return 745453;
 				
 				case "mediaToVerify":
-					return((int) 8334040);
+					return 8334040;
 				
 				case "allCopies":
-					return((int) 11755476);
+					return 11755476;
 				
 				case "defragmentationPercentage":
-					return((int) 10043774);
+					return 10043774;
 				
 				case "runDefrag":
-					return((int) 1657950);
+					return 1657950;
 				
 				case "backupLevel":
-					return((int) 11239138);
+					return 11239138;
 				
 				case "selVerfInput":
-					return((int) 10789165);
+					return 10789165;
 				
 				case "ddbAndDataVerification":
-					return((int) 9813914);
+					return 9813914;
 				
 				case "fullOCL":
-					return((int) 8835081);
+					return 8835081;
 				
 				case "selVerfWorkflowJobId":
-					return((int) 11409308);
+					return 11409308;
 				
 				case "ocl":
-					return((int) 109848);
+					return 109848;
 				
 				case "ddbAndCSVerification":
-					return((int) 16432256);
+					return 16432256;
 				
 			}
-			return(0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(int fieldId)
@@ -725,73 +725,73 @@ namespace ValroRen
 			switch (fieldId%10)
 			{
 				case 0:
-					if (fieldId==(int) 8334040)
+					if (fieldId==8334040)
 					{
 						return new Fdef("mediaToVerify", PrimitiveType.Message, 8334040, true, false);
 					}
-					if (fieldId==(int) 1657950)
+					if (fieldId==1657950)
 					{
 						return new Fdef("runDefrag", PrimitiveType.Bool, 1657950, false, false);
 					}
 					break;
 				case 1:
-					if (fieldId==(int) 8835081)
+					if (fieldId==8835081)
 					{
 						return new Fdef("fullOCL", PrimitiveType.Bool, 8835081, false, false);
 					}
 					break;
 				case 3:
-					if (fieldId==(int) 745453)
+					if (fieldId==745453)
 					{
 						return new Fdef("sidbStore", PrimitiveType.Message, 745453, false, false);
 					}
 					break;
 				case 4:
-					if (fieldId==(int) 10043774)
+					if (fieldId==10043774)
 					{
 						return new Fdef("defragmentationPercentage", PrimitiveType.Int, 10043774, false, false);
 					}
-					if (fieldId==(int) 9813914)
+					if (fieldId==9813914)
 					{
 						return new Fdef("ddbAndDataVerification", PrimitiveType.Bool, 9813914, false, false);
 					}
 					break;
 				case 5:
-					if (fieldId==(int) 10789165)
+					if (fieldId==10789165)
 					{
 						return new Fdef("selVerfInput", PrimitiveType.Message, 10789165, false, false);
 					}
 					break;
 				case 6:
-					if (fieldId==(int) 13567306)
+					if (fieldId==13567306)
 					{
 						return new Fdef("jobsToVerify", PrimitiveType.Enum, 13567306, false, true);
 					}
-					if (fieldId==(int) 11755476)
+					if (fieldId==11755476)
 					{
 						return new Fdef("allCopies", PrimitiveType.Bool, 11755476, false, false);
 					}
-					if (fieldId==(int) 16432256)
+					if (fieldId==16432256)
 					{
 						return new Fdef("ddbAndCSVerification", PrimitiveType.Bool, 16432256, false, false);
 					}
 					break;
 				case 7:
-					if (fieldId==(int) 8661607)
+					if (fieldId==8661607)
 					{
 						return new Fdef("ddbVerificationLevel", PrimitiveType.Enum, 8661607, false, true);
 					}
 					break;
 				case 8:
-					if (fieldId==(int) 11239138)
+					if (fieldId==11239138)
 					{
 						return new Fdef("backupLevel", PrimitiveType.Enum, 11239138, false, true);
 					}
-					if (fieldId==(int) 11409308)
+					if (fieldId==11409308)
 					{
 						return new Fdef("selVerfWorkflowJobId", PrimitiveType.Long, 11409308, false, false);
 					}
-					if (fieldId==(int) 109848)
+					if (fieldId==109848)
 					{
 						return new Fdef("ocl", PrimitiveType.Bool, 109848, false, false);
 					}
@@ -825,7 +825,7 @@ namespace ValroRen
 			switch (fieldId%10)
 			{
 				case 0:
-					if (fieldId==(int) 8334040)
+					if (fieldId==8334040)
 					{
 						switch (attributeName)
 						{
@@ -838,7 +838,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 1657950)
+					if (fieldId==1657950)
 					{
 						switch (attributeName)
 						{
@@ -851,7 +851,7 @@ namespace ValroRen
 					}
 					break;
 				case 1:
-					if (fieldId==(int) 8835081)
+					if (fieldId==8835081)
 					{
 						switch (attributeName)
 						{
@@ -864,7 +864,7 @@ namespace ValroRen
 					}
 					break;
 				case 3:
-					if (fieldId==(int) 745453)
+					if (fieldId==745453)
 					{
 						switch (attributeName)
 						{
@@ -877,7 +877,7 @@ namespace ValroRen
 					}
 					break;
 				case 4:
-					if (fieldId==(int) 10043774)
+					if (fieldId==10043774)
 					{
 						switch (attributeName)
 						{
@@ -888,7 +888,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 9813914)
+					if (fieldId==9813914)
 					{
 						switch (attributeName)
 						{
@@ -901,7 +901,7 @@ namespace ValroRen
 					}
 					break;
 				case 5:
-					if (fieldId==(int) 10789165)
+					if (fieldId==10789165)
 					{
 						switch (attributeName)
 						{
@@ -914,7 +914,7 @@ namespace ValroRen
 					}
 					break;
 				case 6:
-					if (fieldId==(int) 13567306)
+					if (fieldId==13567306)
 					{
 						switch (attributeName)
 						{
@@ -925,7 +925,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 11755476)
+					if (fieldId==11755476)
 					{
 						switch (attributeName)
 						{
@@ -936,7 +936,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 16432256)
+					if (fieldId==16432256)
 					{
 						switch (attributeName)
 						{
@@ -949,7 +949,7 @@ namespace ValroRen
 					}
 					break;
 				case 7:
-					if (fieldId==(int) 8661607)
+					if (fieldId==8661607)
 					{
 						switch (attributeName)
 						{
@@ -962,7 +962,7 @@ namespace ValroRen
 					}
 					break;
 				case 8:
-					if (fieldId==(int) 11239138)
+					if (fieldId==11239138)
 					{
 						switch (attributeName)
 						{
@@ -973,7 +973,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 11409308)
+					if (fieldId==11409308)
 					{
 						switch (attributeName)
 						{
@@ -984,7 +984,7 @@ namespace ValroRen
 						}
 						break;
 					}
-					if (fieldId==(int) 109848)
+					if (fieldId==109848)
 					{
 						switch (attributeName)
 						{

@@ -731,7 +731,7 @@ namespace ValroRen {
         /// identifies this message class and must not change once messages have been exchanged.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef("AutomaticSchedulePattern","ValroRen", (int)(210294638)); 
+          return new XmlManagedMsg.Cdef("AutomaticSchedulePattern","ValroRen", 210294638); 
         }
         /// <summary>
         /// Looks up a setting by field id, writes its current value into fieldValue and returns

@@ -149,9 +149,9 @@ namespace ValroRen{
 
             switch (fieldName) 
             { 
-                case ("databaseName"): return (10668710); 
-                case ("storageAccountName"): return (5518557); 
-                case ("tableName"): return (7771001); 
+                case ("databaseName"): return 10668710; 
+                case ("storageAccountName"): return 5518557; 
+                case ("tableName"): return 7771001; 
                 default: 
                 return 0; 
             } 

@@ -128,8 +128,8 @@ namespace ValroRen{
 
             switch (fieldName) 
             { 
-                case ("srcEntity"): return (1020647); 
-                case ("destEntity"): return (2936101); 
+                case ("srcEntity"): return 1020647; 
+                case ("destEntity"): return 2936101; 
                 default: 
                 return 0; 
             } 

@@ -236,11 +236,11 @@ namespace ValroRen{
 
             switch (fieldName) 
             { 
-                case ("appendToExisting"): return (12718048); 
-                case ("tempWriteThroughput"): return (3567861); 
-                case ("directMode"): return (5516588); 
-                case ("restoreEntity"): return (3997713); 
-                case ("overwrite"): return (9895819); 
+                case ("appendToExisting"): return 12718048; 
+                case ("tempWriteThroughput"): return 3567861; 
+                case ("directMode"): return 5516588; 
+                case ("restoreEntity"): return 3997713; 
+                case ("overwrite"): return 9895819; 
                 default: 
                 return 0; 
             } 

@@ -96,7 +96,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 16675810)
                         {
@@ -108,7 +108,7 @@ namespace ValroRen {
 
                         return false;
                     }
-                case (3):
+                case 3:
                     {
                         if (fieldId == 11544773)
                         {
@@ -118,7 +118,7 @@ namespace ValroRen {
 
                         return false;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 4390974)
                         {
@@ -146,7 +146,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 16675810)
                         {
@@ -158,7 +158,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (3):
+                case 3:
                     {
                         if (fieldId == 11544773)
                         {
@@ -168,7 +168,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 4390974)
                         {
@@ -229,7 +229,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 16675810)
                         {
@@ -238,7 +238,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (3):
+                case 3:
                     {
                         if (fieldId == 11544773)
                         {
@@ -247,7 +247,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 4390974)
                         {
@@ -283,7 +283,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 16675810)
                         {
@@ -306,7 +306,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (3):
+                case 3:
                     {
                         if (fieldId == 11544773)
                         {
@@ -329,7 +329,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 4390974)
                         {

@@ -208,7 +208,7 @@ namespace ValroRen {
             // 9759964. A new field id must go under the case that matches its last digit.
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 10374280)
                         {
@@ -221,7 +221,7 @@ namespace ValroRen {
                         return false;
                     }
                 // Two fields share last digit 4, so both ids are compared here.
-                case (4):
+                case 4:
                     {
                         if (fieldId == 7972904)
                         {
@@ -237,7 +237,7 @@ namespace ValroRen {
 
                         return false;
                     }
-                case (5):
+                case 5:
                     {
                         if (fieldId == 10139975)
                         {
@@ -248,7 +248,7 @@ namespace ValroRen {
                         return false;
                     }
                 // Two fields share last digit 6, so both ids are compared here.
-                case (6):
+                case 6:
                     {
                         if (fieldId == 4958826)
                         {
@@ -264,7 +264,7 @@ namespace ValroRen {
 
                         return false;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 7685858)
                         {
@@ -302,7 +302,7 @@ namespace ValroRen {
             // be readable but not writable.
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 10374280)
                         {
@@ -312,7 +312,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 7972904)
                         {
@@ -331,7 +331,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (5):
+                case 5:
                     {
                         if (fieldId == 10139975)
                         {
@@ -343,7 +343,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 4958826)
                         {
@@ -359,7 +359,7 @@ namespace ValroRen {
 
                         break;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 7685858)
                         {
@@ -383,7 +383,7 @@ namespace ValroRen {
             int calcVar = (fieldId % 10);
             switch (calcVar)
             {
-                case (8):
+                case 8:
                     {
                         if (fieldId == 7685858)
                         {
@@ -449,7 +449,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 10374280)
                         {
@@ -460,7 +460,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 7972904)
                         {
@@ -474,7 +474,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (5):
+                case 5:
                     {
                         if (fieldId == 10139975)
                         {
@@ -483,7 +483,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 4958826)
                         {
@@ -497,7 +497,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 7685858)
                         {
@@ -539,7 +539,7 @@ namespace ValroRen {
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 10374280)
                         {
@@ -562,7 +562,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 7972904)
                         {
@@ -604,7 +604,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (5):
+                case 5:
                     {
                         if (fieldId == 10139975)
                         {
@@ -627,7 +627,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 4958826)
                         {
@@ -669,7 +669,7 @@ namespace ValroRen {
 
                         return null;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 7685858)
                         {

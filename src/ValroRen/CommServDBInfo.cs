@@ -313,7 +313,7 @@ namespace ValroRen
                         // The id, name and primitive type here must stay identical to the entries
                         // in getAllFields and to the switches above. The numbers 5 and 8 are
                         // passed straight through as the messaging layer's PrimitiveType values.
-                        return new XmlManagedMsg.Fdef("csNumber", ((XmlManagedMsg.PrimitiveType)(5)), 4112345, false, false);
+                        return new XmlManagedMsg.Fdef("csNumber", ((XmlManagedMsg.PrimitiveType) 5), 4112345, false, false);
                     }
 
                     return null;
@@ -323,7 +323,7 @@ namespace ValroRen
                 {
                     if (fieldId == 1339577) 
                     {
-                        return new XmlManagedMsg.Fdef("csDbName", ((XmlManagedMsg.PrimitiveType)(8)), 1339577, false, false);
+                        return new XmlManagedMsg.Fdef("csDbName", ((XmlManagedMsg.PrimitiveType) 8), 1339577, false, false);
                     }
 
                     return null;
@@ -333,7 +333,7 @@ namespace ValroRen
                 {
                     if (fieldId == 6898459) 
                     {
-                        return new XmlManagedMsg.Fdef("csName", ((XmlManagedMsg.PrimitiveType)(8)), 6898459, false, false);
+                        return new XmlManagedMsg.Fdef("csName", ((XmlManagedMsg.PrimitiveType) 8), 6898459, false, false);
                     }
 
                     return null;
@@ -352,9 +352,9 @@ namespace ValroRen
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			      // The list is rebuilt on every call, so callers may modify it without affecting
 			      // later results.
-			      fdefs.Add(new XmlManagedMsg.Fdef("csName", ((XmlManagedMsg.PrimitiveType)(8)), 6898459, false, false));
-			      fdefs.Add(new XmlManagedMsg.Fdef("csNumber", ((XmlManagedMsg.PrimitiveType)(5)), 4112345, false, false));
-			      fdefs.Add(new XmlManagedMsg.Fdef("csDbName", ((XmlManagedMsg.PrimitiveType)(8)), 1339577, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("csName", ((XmlManagedMsg.PrimitiveType) 8), 6898459, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("csNumber", ((XmlManagedMsg.PrimitiveType) 5), 4112345, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("csDbName", ((XmlManagedMsg.PrimitiveType) 8), 1339577, false, false));
             return fdefs;
         }
 

@@ -1172,113 +1172,113 @@ namespace ValroRen
                         // The PrimitiveType codes recur by kind throughout: every bool field uses
                         // 11, every int field uses 1, every object field uses 13, and every
                         // enum-typed field uses 17. A new field should take the code of its kind.
-                        return new XmlManagedMsg.Fdef("fileAnalytics", ((PrimitiveType)(11)), 995690, false, false);
+                        return new XmlManagedMsg.Fdef("fileAnalytics", ((PrimitiveType) 11), 995690, false, false);
                     }
                     if ((fieldId == 15001780))
                     {
-                        return new XmlManagedMsg.Fdef("browseOptions", ((PrimitiveType)(13)), 15001780, false, false);
+                        return new XmlManagedMsg.Fdef("browseOptions", ((PrimitiveType) 13), 15001780, false, false);
                     }
                     if ((fieldId == 9557760))
                     {
-                        return new XmlManagedMsg.Fdef("idaType", ((PrimitiveType)(17)), 9557760, false, true);
+                        return new XmlManagedMsg.Fdef("idaType", ((PrimitiveType) 17), 9557760, false, true);
                     }
                     if ((fieldId == 3334240))
                     {
-                        return new XmlManagedMsg.Fdef("dataSourceId", ((PrimitiveType)(1)), 3334240, false, false);
+                        return new XmlManagedMsg.Fdef("dataSourceId", ((PrimitiveType) 1), 3334240, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 866091))
                     {
-                        return new XmlManagedMsg.Fdef("threatAnalysisOption", ((PrimitiveType)(13)), 866091, false, false);
+                        return new XmlManagedMsg.Fdef("threatAnalysisOption", ((PrimitiveType) 13), 866091, false, false);
                     }
                     if ((fieldId == 8933241))
                     {
-                        return new XmlManagedMsg.Fdef("srcCopy", ((PrimitiveType)(13)), 8933241, false, false);
+                        return new XmlManagedMsg.Fdef("srcCopy", ((PrimitiveType) 13), 8933241, false, false);
                     }
                     if ((fieldId == 15937921))
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", ((PrimitiveType)(13)), 15937921, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", ((PrimitiveType) 13), 15937921, false, false);
                     }
                     if ((fieldId == 8327561))
                     {
-                        return new XmlManagedMsg.Fdef("onlineCrawlJob", ((PrimitiveType)(11)), 8327561, false, false);
+                        return new XmlManagedMsg.Fdef("onlineCrawlJob", ((PrimitiveType) 11), 8327561, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 4949512))
                     {
-                        return new XmlManagedMsg.Fdef("clients", ((PrimitiveType)(13)), 4949512, true, false);
+                        return new XmlManagedMsg.Fdef("clients", ((PrimitiveType) 13), 4949512, true, false);
                     }
                     if ((fieldId == 3699742))
                     {
-                        return new XmlManagedMsg.Fdef("subClientBasedAnalytics", ((PrimitiveType)(11)), 3699742, false, false);
+                        return new XmlManagedMsg.Fdef("subClientBasedAnalytics", ((PrimitiveType) 11), 3699742, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 2358273))
                     {
-                        return new XmlManagedMsg.Fdef("crawlType", ((PrimitiveType)(17)), 2358273, false, true);
+                        return new XmlManagedMsg.Fdef("crawlType", ((PrimitiveType) 17), 2358273, false, true);
                     }
                     if ((fieldId == 4843163))
                     {
-                        return new XmlManagedMsg.Fdef("selectInactiveMailboxes", ((PrimitiveType)(11)), 4843163, false, false);
+                        return new XmlManagedMsg.Fdef("selectInactiveMailboxes", ((PrimitiveType) 11), 4843163, false, false);
                     }
                     if ((fieldId == 8113473))
                     {
-                        return new XmlManagedMsg.Fdef("operationType", ((PrimitiveType)(1)), 8113473, false, false);
+                        return new XmlManagedMsg.Fdef("operationType", ((PrimitiveType) 1), 8113473, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 16506024))
                     {
-                        return new XmlManagedMsg.Fdef("dbAnalytics", ((PrimitiveType)(11)), 16506024, false, false);
+                        return new XmlManagedMsg.Fdef("dbAnalytics", ((PrimitiveType) 11), 16506024, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 16360055))
                     {
-                        return new XmlManagedMsg.Fdef("clientGroupEntity", ((PrimitiveType)(13)), 16360055, false, false);
+                        return new XmlManagedMsg.Fdef("clientGroupEntity", ((PrimitiveType) 13), 16360055, false, false);
                     }
                     if ((fieldId == 13336505))
                     {
-                        return new XmlManagedMsg.Fdef("reanalyze", ((PrimitiveType)(11)), 13336505, false, false);
+                        return new XmlManagedMsg.Fdef("reanalyze", ((PrimitiveType) 11), 13336505, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3246696))
                     {
-                        return new XmlManagedMsg.Fdef("threatAnalysisLevelType", ((PrimitiveType)(1)), 3246696, false, false);
+                        return new XmlManagedMsg.Fdef("threatAnalysisLevelType", ((PrimitiveType) 1), 3246696, false, false);
                     }
                     if ((fieldId == 3288236))
                     {
-                        return new XmlManagedMsg.Fdef("pelvevelHashFeedLookup", ((PrimitiveType)(11)), 3288236, false, false);
+                        return new XmlManagedMsg.Fdef("pelvevelHashFeedLookup", ((PrimitiveType) 11), 3288236, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4251317))
                     {
-                        return new XmlManagedMsg.Fdef("indexServer", ((PrimitiveType)(13)), 4251317, false, false);
+                        return new XmlManagedMsg.Fdef("indexServer", ((PrimitiveType) 13), 4251317, false, false);
                     }
                     if ((fieldId == 11712267))
                     {
-                        return new XmlManagedMsg.Fdef("remediationActionAnalytics", ((PrimitiveType)(11)), 11712267, false, false);
+                        return new XmlManagedMsg.Fdef("remediationActionAnalytics", ((PrimitiveType) 11), 11712267, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 3339318))
                     {
-                        return new XmlManagedMsg.Fdef("cdOption", ((PrimitiveType)(13)), 3339318, false, false);
+                        return new XmlManagedMsg.Fdef("cdOption", ((PrimitiveType) 13), 3339318, false, false);
                     }
                     if ((fieldId == 3814728))
                     {
-                        return new XmlManagedMsg.Fdef("dCubeCrawlType", ((PrimitiveType)(17)), 3814728, false, true);
+                        return new XmlManagedMsg.Fdef("dCubeCrawlType", ((PrimitiveType) 17), 3814728, false, true);
                     }
                     break;
                 case 9:
                     if ((fieldId == 11632959))
                     {
-                        return new XmlManagedMsg.Fdef("threatIOCDetails", ((PrimitiveType)(13)), 11632959, false, false);
+                        return new XmlManagedMsg.Fdef("threatIOCDetails", ((PrimitiveType) 13), 11632959, false, false);
                     }
                     break;
             }
@@ -1293,29 +1293,29 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("crawlType", ((PrimitiveType)(17)), 2358273, false, true));
-            result.Add(new XmlManagedMsg.Fdef("fileAnalytics", ((PrimitiveType)(11)), 995690, false, false));
-            result.Add(new XmlManagedMsg.Fdef("subClientBasedAnalytics", ((PrimitiveType)(11)), 3699742, false, false));
-            result.Add(new XmlManagedMsg.Fdef("idaType", ((PrimitiveType)(17)), 9557760, false, true));
-            result.Add(new XmlManagedMsg.Fdef("reanalyze", ((PrimitiveType)(11)), 13336505, false, false));
-            result.Add(new XmlManagedMsg.Fdef("selectInactiveMailboxes", ((PrimitiveType)(11)), 4843163, false, false));
-            result.Add(new XmlManagedMsg.Fdef("dataSourceId", ((PrimitiveType)(1)), 3334240, false, false));
-            result.Add(new XmlManagedMsg.Fdef("dCubeCrawlType", ((PrimitiveType)(17)), 3814728, false, true));
-            result.Add(new XmlManagedMsg.Fdef("dbAnalytics", ((PrimitiveType)(11)), 16506024, false, false));
-            result.Add(new XmlManagedMsg.Fdef("onlineCrawlJob", ((PrimitiveType)(11)), 8327561, false, false));
-            result.Add(new XmlManagedMsg.Fdef("remediationActionAnalytics", ((PrimitiveType)(11)), 11712267, false, false));
-            result.Add(new XmlManagedMsg.Fdef("threatAnalysisLevelType", ((PrimitiveType)(1)), 3246696, false, false));
-            result.Add(new XmlManagedMsg.Fdef("operationType", ((PrimitiveType)(1)), 8113473, false, false));
-            result.Add(new XmlManagedMsg.Fdef("pelvevelHashFeedLookup", ((PrimitiveType)(11)), 3288236, false, false));
-            result.Add(new XmlManagedMsg.Fdef("clients", ((PrimitiveType)(13)), 4949512, true, false));
-            result.Add(new XmlManagedMsg.Fdef("cdOption", ((PrimitiveType)(13)), 3339318, false, false));
-            result.Add(new XmlManagedMsg.Fdef("threatAnalysisOption", ((PrimitiveType)(13)), 866091, false, false));
-            result.Add(new XmlManagedMsg.Fdef("clientGroupEntity", ((PrimitiveType)(13)), 16360055, false, false));
-            result.Add(new XmlManagedMsg.Fdef("threatIOCDetails", ((PrimitiveType)(13)), 11632959, false, false));
-            result.Add(new XmlManagedMsg.Fdef("browseOptions", ((PrimitiveType)(13)), 15001780, false, false));
-            result.Add(new XmlManagedMsg.Fdef("srcCopy", ((PrimitiveType)(13)), 8933241, false, false));
-            result.Add(new XmlManagedMsg.Fdef("mediaAgent", ((PrimitiveType)(13)), 15937921, false, false));
-            result.Add(new XmlManagedMsg.Fdef("indexServer", ((PrimitiveType)(13)), 4251317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("crawlType", ((PrimitiveType) 17), 2358273, false, true));
+            result.Add(new XmlManagedMsg.Fdef("fileAnalytics", ((PrimitiveType) 11), 995690, false, false));
+            result.Add(new XmlManagedMsg.Fdef("subClientBasedAnalytics", ((PrimitiveType) 11), 3699742, false, false));
+            result.Add(new XmlManagedMsg.Fdef("idaType", ((PrimitiveType) 17), 9557760, false, true));
+            result.Add(new XmlManagedMsg.Fdef("reanalyze", ((PrimitiveType) 11), 13336505, false, false));
+            result.Add(new XmlManagedMsg.Fdef("selectInactiveMailboxes", ((PrimitiveType) 11), 4843163, false, false));
+            result.Add(new XmlManagedMsg.Fdef("dataSourceId", ((PrimitiveType) 1), 3334240, false, false));
+            result.Add(new XmlManagedMsg.Fdef("dCubeCrawlType", ((PrimitiveType) 17), 3814728, false, true));
+            result.Add(new XmlManagedMsg.Fdef("dbAnalytics", ((PrimitiveType) 11), 16506024, false, false));
+            result.Add(new XmlManagedMsg.Fdef("onlineCrawlJob", ((PrimitiveType) 11), 8327561, false, false));
+            result.Add(new XmlManagedMsg.Fdef("remediationActionAnalytics", ((PrimitiveType) 11), 11712267, false, false));
+            result.Add(new XmlManagedMsg.Fdef("threatAnalysisLevelType", ((PrimitiveType) 1), 3246696, false, false));
+            result.Add(new XmlManagedMsg.Fdef("operationType", ((PrimitiveType) 1), 8113473, false, false));
+            result.Add(new XmlManagedMsg.Fdef("pelvevelHashFeedLookup", ((PrimitiveType) 11), 3288236, false, false));
+            result.Add(new XmlManagedMsg.Fdef("clients", ((PrimitiveType) 13), 4949512, true, false));
+            result.Add(new XmlManagedMsg.Fdef("cdOption", ((PrimitiveType) 13), 3339318, false, false));
+            result.Add(new XmlManagedMsg.Fdef("threatAnalysisOption", ((PrimitiveType) 13), 866091, false, false));
+            result.Add(new XmlManagedMsg.Fdef("clientGroupEntity", ((PrimitiveType) 13), 16360055, false, false));
+            result.Add(new XmlManagedMsg.Fdef("threatIOCDetails", ((PrimitiveType) 13), 11632959, false, false));
+            result.Add(new XmlManagedMsg.Fdef("browseOptions", ((PrimitiveType) 13), 15001780, false, false));
+            result.Add(new XmlManagedMsg.Fdef("srcCopy", ((PrimitiveType) 13), 8933241, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mediaAgent", ((PrimitiveType) 13), 15937921, false, false));
+            result.Add(new XmlManagedMsg.Fdef("indexServer", ((PrimitiveType) 13), 4251317, false, false));
             return result;
         }
 

@@ -103,19 +103,19 @@ namespace ValroRen {
                 case 3:
                     if (fieldId == 2880493)
                     {  // environmentType
-                        fieldValue = (object) this.environmentType;
+                        fieldValue = this.environmentType;
                         return environmentTypeFieldSpecified;
                     }
                     break;
                 case 8:
                     if (fieldId == 15049458)
                     {  // workloadId
-                        fieldValue = (object) this.workloadId;
+                        fieldValue = this.workloadId;
                         return workloadIdFieldSpecified;
                     }
                     if (fieldId == 14713148)
                     {  // licenseId
-                        fieldValue = (object) this.licenseId;
+                        fieldValue = this.licenseId;
                         return licenseIdFieldSpecified;
                     }
                     break;

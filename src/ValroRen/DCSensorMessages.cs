@@ -258,24 +258,24 @@ namespace ValroRen {
 			switch (fieldId % 10) {
 			case 2:
 				if ((fieldId == 3386882)) {
-					return new Fdef("node", PrimitiveType.T_Object, (3386882), false, false);
+					return new Fdef("node", PrimitiveType.T_Object, 3386882, false, false);
 				}
 				else if ((fieldId == 2013602)) {
-					return new Fdef("redirectionPaths", PrimitiveType.T_String, (2013602), true, false);
+					return new Fdef("redirectionPaths", PrimitiveType.T_String, 2013602, true, false);
 				}
 				else {
 					return null;
 				}
 			case 4:
 				if ((fieldId == 12851324)) {
-					return new Fdef("clusterManagerStartCommand", PrimitiveType.T_String, (12851324), false, false);
+					return new Fdef("clusterManagerStartCommand", PrimitiveType.T_String, 12851324, false, false);
 				}
 				else {
 					return null;
 				}
 			case 5:
 				if ((fieldId == 10641545)) {
-					return new Fdef("startCommand", PrimitiveType.T_String, (10641545), false, false);
+					return new Fdef("startCommand", PrimitiveType.T_String, 10641545, false, false);
 				}
 				else {
 					return null;
@@ -291,10 +291,10 @@ namespace ValroRen {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("clusterManagerStartCommand", PrimitiveType.T_String, (12851324), false, false));
-			fieldList.Add(new Fdef("startCommand", PrimitiveType.T_String, (10641545), false, false));
-			fieldList.Add(new Fdef("node", PrimitiveType.T_Object, (3386882), false, false));
-			fieldList.Add(new Fdef("redirectionPaths", PrimitiveType.T_String, (2013602), true, false));
+			fieldList.Add(new Fdef("clusterManagerStartCommand", PrimitiveType.T_String, 12851324, false, false));
+			fieldList.Add(new Fdef("startCommand", PrimitiveType.T_String, 10641545, false, false));
+			fieldList.Add(new Fdef("node", PrimitiveType.T_Object, 3386882, false, false));
+			fieldList.Add(new Fdef("redirectionPaths", PrimitiveType.T_String, 2013602, true, false));
 			return fieldList;
 		}
 		
@@ -844,36 +844,36 @@ namespace ValroRen {
 			switch (fieldId % 10) {
 			case 0:
 				if ((fieldId == 2606190)) {
-					return new Fdef("serverName", PrimitiveType.T_String, (2606190), false, false);
+					return new Fdef("serverName", PrimitiveType.T_String, 2606190, false, false);
 				}
 				else {
 					return null;
 				}
 			case 1:
 				if ((fieldId == 10202271)) {
-					return new Fdef("skuTier", PrimitiveType.T_String, (10202271), false, false);
+					return new Fdef("skuTier", PrimitiveType.T_String, 10202271, false, false);
 				}
 				else {
 					return null;
 				}
 			case 3:
 				if ((fieldId == 1088273)) {
-					return new Fdef("resourceGroup", PrimitiveType.T_String, (1088273), false, false);
+					return new Fdef("resourceGroup", PrimitiveType.T_String, 1088273, false, false);
 				}
 				else if ((fieldId == 2816983)) {
 					// Type T_Object with the list flag true marks a list of composite elements,
 					// which getElementInstance supplies.
-					return new Fdef("firewallRules", PrimitiveType.T_Object, (2816983), true, false);
+					return new Fdef("firewallRules", PrimitiveType.T_Object, 2816983, true, false);
 				}
 				else {
 					return null;
 				}
 			case 4:
 				if ((fieldId == 11264284)) {
-					return new Fdef("storageSize", PrimitiveType.T_Int32, (11264284), false, false);
+					return new Fdef("storageSize", PrimitiveType.T_Int32, 11264284, false, false);
 				}
 				else if ((fieldId == 4728564)) {
-					return new Fdef("region", PrimitiveType.T_String, (4728564), false, false);
+					return new Fdef("region", PrimitiveType.T_String, 4728564, false, false);
 				}
 				else {
 					return null;
@@ -881,24 +881,24 @@ namespace ValroRen {
 			case 5:
 				if ((fieldId == 10812535)) {
 					// T_Binary is the type descriptor used for the byte[] field.
-					return new Fdef("additionalOptions", PrimitiveType.T_Binary, (10812535), false, false);
+					return new Fdef("additionalOptions", PrimitiveType.T_Binary, 10812535, false, false);
 				}
 				else {
 					return null;
 				}
 			case 6:
 				if ((fieldId == 13804446)) {
-					return new Fdef("dbCredentials", PrimitiveType.T_Object, (13804446), false, false);
+					return new Fdef("dbCredentials", PrimitiveType.T_Object, 13804446, false, false);
 				}
 				else if ((fieldId == 4206046)) {
-					return new Fdef("vCores", PrimitiveType.T_Int32, (4206046), false, false);
+					return new Fdef("vCores", PrimitiveType.T_Int32, 4206046, false, false);
 				}
 				else {
 					return null;
 				}
 			case 9:
 				if ((fieldId == 9091969)) {
-					return new Fdef("computeClass", PrimitiveType.T_String, (9091969), false, false);
+					return new Fdef("computeClass", PrimitiveType.T_String, 9091969, false, false);
 				}
 				else {
 					return null;
@@ -914,16 +914,16 @@ namespace ValroRen {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("resourceGroup", PrimitiveType.T_String, (1088273), false, false));
-			fieldList.Add(new Fdef("additionalOptions", PrimitiveType.T_Binary, (10812535), false, false));
-			fieldList.Add(new Fdef("skuTier", PrimitiveType.T_String, (10202271), false, false));
-			fieldList.Add(new Fdef("storageSize", PrimitiveType.T_Int32, (11264284), false, false));
-			fieldList.Add(new Fdef("serverName", PrimitiveType.T_String, (2606190), false, false));
-			fieldList.Add(new Fdef("computeClass", PrimitiveType.T_String, (9091969), false, false));
-			fieldList.Add(new Fdef("region", PrimitiveType.T_String, (4728564), false, false));
-			fieldList.Add(new Fdef("vCores", PrimitiveType.T_Int32, (4206046), false, false));
-			fieldList.Add(new Fdef("dbCredentials", PrimitiveType.T_Object, (13804446), false, false));
-			fieldList.Add(new Fdef("firewallRules", PrimitiveType.T_Object, (2816983), true, false));
+			fieldList.Add(new Fdef("resourceGroup", PrimitiveType.T_String, 1088273, false, false));
+			fieldList.Add(new Fdef("additionalOptions", PrimitiveType.T_Binary, 10812535, false, false));
+			fieldList.Add(new Fdef("skuTier", PrimitiveType.T_String, 10202271, false, false));
+			fieldList.Add(new Fdef("storageSize", PrimitiveType.T_Int32, 11264284, false, false));
+			fieldList.Add(new Fdef("serverName", PrimitiveType.T_String, 2606190, false, false));
+			fieldList.Add(new Fdef("computeClass", PrimitiveType.T_String, 9091969, false, false));
+			fieldList.Add(new Fdef("region", PrimitiveType.T_String, 4728564, false, false));
+			fieldList.Add(new Fdef("vCores", PrimitiveType.T_Int32, 4206046, false, false));
+			fieldList.Add(new Fdef("dbCredentials", PrimitiveType.T_Object, 13804446, false, false));
+			fieldList.Add(new Fdef("firewallRules", PrimitiveType.T_Object, 2816983, true, false));
 			return fieldList;
 		}
 		

@@ -63,7 +63,7 @@ namespace ValroRen {
             return new Cdef(
                 "PreparationOption",
                 "ValroRen",
-                (int)203705804
+                203705804
             );
         }
 
@@ -73,7 +73,7 @@ namespace ValroRen {
             // The switch on the last decimal digit of the id only picks a bucket; the exact
             // comparison inside the case decides the field. An unknown id, or one that shares the
             // digit but not the value, returns false and leaves fieldValue untouched.
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -107,7 +107,7 @@ namespace ValroRen {
             // Unknown ids are ignored without error. A known id with a value of the wrong type
             // throws InvalidCastException from the cast, because the cast runs before the property
             // setter.
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -127,7 +127,7 @@ namespace ValroRen {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 default:
                 {
@@ -156,7 +156,7 @@ namespace ValroRen {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -202,7 +202,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -359,7 +359,7 @@ namespace ValroRen {
             return new Cdef(
                 "DedupDBSyncOption",
                 "ValroRen",
-                (int)207146700
+                207146700
             );
         }
 
@@ -368,7 +368,7 @@ namespace ValroRen {
             
             // Ids 3877352 (last digit 2) and 3633754 (last digit 4) fall in separate buckets, and
             // each is still compared in full.
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -406,7 +406,7 @@ namespace ValroRen {
         }
         public override void setFieldValue(int  fieldId, object fieldValue)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -433,7 +433,7 @@ namespace ValroRen {
 
         public override object getElementInstance(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 default:
                 {
@@ -456,7 +456,7 @@ namespace ValroRen {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -518,7 +518,7 @@ namespace ValroRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -899,7 +899,7 @@ namespace ValroRen {
             return new Cdef(
                 "ReconstructDedupDBOptions",
                 "ValroRen",
-                (int)217087014
+                217087014
             );
         }
 
@@ -909,7 +909,7 @@ namespace ValroRen {
             // Buckets by last digit: 1 holds mediaAgent, 2 holds mediaAgents and rstJobIds, 5
             // holds allowMaximum, flags and noOfStreams, and 7 holds
             // useScallableResourceManagement.
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 1:
                 {
@@ -993,7 +993,7 @@ namespace ValroRen {
         }
         public override void setFieldValue(int  fieldId, object fieldValue)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 1:
                 {
@@ -1052,7 +1052,7 @@ namespace ValroRen {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -1093,7 +1093,7 @@ namespace ValroRen {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 1:
                 {
@@ -1250,7 +1250,7 @@ namespace ValroRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 1:
                 {
@@ -1502,7 +1502,7 @@ namespace ValroRen {
             return new Cdef(
                 "LMRequestedReIndexTimeInterval",
                 "ValroRen",
-                (int)207683204
+                207683204
             );
         }
 
@@ -1513,7 +1513,7 @@ namespace ValroRen {
         public override bool getFieldValue(int  fieldId, ref object fieldValue)
         {
             
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 6:
                 {
@@ -1542,7 +1542,7 @@ namespace ValroRen {
         }
         public override void setFieldValue(int  fieldId, object fieldValue)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 6:
                 {
@@ -1567,7 +1567,7 @@ namespace ValroRen {
 
         public override object getElementInstance(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 default:
                 {
@@ -1590,7 +1590,7 @@ namespace ValroRen {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 6:
                 {
@@ -1654,7 +1654,7 @@ namespace ValroRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % (int)10)
+            switch (fieldId % 10)
             {
                 case 6:
                 {

@@ -94,8 +94,8 @@ namespace ValroRen
             // own case.
             switch ( fieldId % 10 )
             {
-                case ( int ) 4:
-                    if (fieldId == (int) 4489634)
+                case 4:
+                    if (fieldId == 4489634)
                     {
                         // A null list is returned as an empty list with false, so callers never
                         // receive null.
@@ -112,8 +112,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 9:
-                    if ( fieldId == ( int ) 4713419 )
+                case 9:
+                    if ( fieldId == 4713419 )
                     {
                         // The bool is boxed and returned even when unset (false). The return value
                         // is what distinguishes "not sent" from "sent as false".
@@ -131,15 +131,15 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 4:
-                    if (fieldId == (int) 4489634)
+                case 4:
+                    if (fieldId == 4489634)
                     {
                         // The cast throws on the wrong type.
                         this.adServerNames = (List<ADServerInfo>) fieldValue;
                     }
                     break;
-                case ( int ) 9:
-                    if ( fieldId == ( int ) 4713419 )
+                case 9:
+                    if ( fieldId == 4713419 )
                     {
                         // Unboxing throws if fieldValue is null or not a bool. There is no "unset"
                         // value here; passing anything marks the field specified.
@@ -153,8 +153,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case (int) 4:
-                    if (fieldId == (int) 4489634)
+                case 4:
+                    if (fieldId == 4489634)
                     {
                         // Only the list field has an element type. The bool field gets null from
                         // this method.
@@ -185,15 +185,15 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 4:
-                    if (fieldId == (int) 4489634)
+                case 4:
+                    if (fieldId == 4489634)
                     {
                         return
                             new Fdef("adServerNames", PrimitiveType.t_none, 4489634, true, false);
                     }
                     break;
-                case ( int ) 9:
-                    if ( fieldId == ( int ) 4713419 )
+                case 9:
+                    if ( fieldId == 4713419 )
                     {
                         return new Fdef("excludePhysicalSRMAgents", PrimitiveType.t_bool, 4713419, false, false);
                     }
@@ -220,8 +220,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 4:
-                    if (fieldId == (int) 4489634)
+                case 4:
+                    if (fieldId == 4489634)
                     {
                         switch (attributeName)
                         {
@@ -237,8 +237,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 9:
-                    if ( fieldId == ( int ) 4713419 )
+                case 9:
+                    if ( fieldId == 4713419 )
                     {
                         switch ( attributeName )
                         {

@@ -62,8 +62,8 @@ namespace ValroRen
             // false.
             switch ( fieldId % 10 )
             {
-                case ( int ) 5:
-                    if (fieldId == (int) 252895)
+                case 5:
+                    if (fieldId == 252895)
                     {
                         // Null becomes an empty list with false, so callers can iterate without a
                         // null check yet still see that nothing was sent.
@@ -91,8 +91,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 5:
-                    if (fieldId == (int) 252895)
+                case 5:
+                    if (fieldId == 252895)
                     {
                         // The cast throws unless the value is a List<ADServerInfoResp>.
                         this.adServerInfos = (List<ADServerInfoResp>) fieldValue;
@@ -105,8 +105,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case (int) 5:
-                    if (fieldId == (int) 252895)
+                case 5:
+                    if (fieldId == 252895)
                     {
                         // Generic deserialization uses this to create each nested server entry.
                         return new ADServerInfoResp();
@@ -133,8 +133,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 5:
-                    if (fieldId == (int) 252895)
+                case 5:
+                    if (fieldId == 252895)
                     {
                         return
                             new Fdef("adServerInfos", PrimitiveType.t_none, 252895, true, false);
@@ -159,8 +159,8 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 5:
-                    if (fieldId == (int) 252895)
+                case 5:
+                    if (fieldId == 252895)
                     {
                         switch (attributeName)
                         {

@@ -518,7 +518,7 @@ namespace ValroRen {
         /// it by that number.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DocumentDBRestoreOptions", "ValroRen", (int)213217161);
+            return new XmlManagedMsg.Cdef("DocumentDBRestoreOptions", "ValroRen", 213217161);
         }
 
         /// <summary>
@@ -540,7 +540,7 @@ namespace ValroRen {
                     // gets a freshly constructed empty object instead of null, and the result is
                     // false even if the specified flag is true. That can happen when the property
                     // was assigned null.
-                    if (fieldId == ((int)4453290)) {
+                    if (fieldId == 4453290) {
                         fieldValue = this.accountForCrossRestore;
                         if (this.accountForCrossRestoreField == null) {
                             fieldValue = new AppDataContract.CrossAccountDetails();
@@ -550,76 +550,76 @@ namespace ValroRen {
                     }
                     // Value-type fields are boxed. An unset targetPort still yields 0 with a false
                     // result, so callers must check the return value rather than the value.
-                    if (fieldId == ((int)16731570)) {
+                    if (fieldId == 16731570) {
                         fieldValue = (System.Object)this.targetPort;
                         return this.targetPortFieldSpecified;
                     }
                     return false;
                     
                 case 1:
-                    if (fieldId == ((int)13268071)) {
+                    if (fieldId == 13268071) {
                         fieldValue = (System.Object)this.targetVpcSecurityGroup;
                         return this.targetVpcSecurityGroupFieldSpecified;
                     }
                     return false;
                     
                 case 3:
-                    if (fieldId == ((int)14306193)) {
+                    if (fieldId == 14306193) {
                         // numberOfNodes starts at 1, but its flag starts false. An untouched
                         // message therefore reports 1 with a false result.
                         fieldValue = (System.Object)this.numberOfNodes;
                         return this.numberOfNodesFieldSpecified;
                     }
-                    if (fieldId == ((int)8619343)) {
+                    if (fieldId == 8619343) {
                         // The serverless capacity is read from the backing field directly. This
                         // returns the same value as the property, boxed as a double.
                         fieldValue = serverlessV2ScalingMaxCapacityField;
                         return this.serverlessV2ScalingMaxCapacityFieldSpecified;
                     }
-                    if (fieldId == ((int)3751543)) {
+                    if (fieldId == 3751543) {
                         fieldValue = (System.Object)this.isCrossAccountRestore;
                         return this.isCrossAccountRestoreFieldSpecified;
                     }
-                    if (fieldId == ((int)9054003)) {
+                    if (fieldId == 9054003) {
                         fieldValue = (System.Object)this.targetEngine;
                         return this.targetEngineFieldSpecified;
                     }
-                    if (fieldId == ((int)15701713)) {
+                    if (fieldId == 15701713) {
                         fieldValue = (System.Object)this.targetSubnetGroup;
                         return this.targetSubnetGroupFieldSpecified;
                     }
                     return false;
                     
                 case 5:
-                    if (fieldId == ((int)268545)) {
+                    if (fieldId == 268545) {
                         fieldValue = (System.Object)this.targetInstanceId;
                         return this.targetInstanceIdFieldSpecified;
                     }
-                    if (fieldId == ((int)11174855)) {
+                    if (fieldId == 11174855) {
                         fieldValue = (System.Object)this.restoreTags;
                         return this.restoreTagsFieldSpecified;
                     }
-                    if (fieldId == ((int)4084845)) {
+                    if (fieldId == 4084845) {
                         // waitForComplete starts true while its flag starts false. Until something
                         // assigns it, this returns true with a false result.
                         fieldValue = (System.Object)this.waitForComplete;
                         return this.waitForCompleteFieldSpecified;
                     }
-                    if (fieldId == ((int)3822565)) {
+                    if (fieldId == 3822565) {
                         fieldValue = (System.Object)this.targetRegion;
                         return this.targetRegionFieldSpecified;
                     }
                     return false;
                     
                 case 7:
-                    if (fieldId == ((int)5690827)) {
+                    if (fieldId == 5690827) {
                         fieldValue = (System.Object)this.targetEncryptionKey;
                         return this.targetEncryptionKeyFieldSpecified;
                     }
                     return false;
                     
                 case 8:
-                    if (fieldId == ((int)13702608)) {
+                    if (fieldId == 13702608) {
                         // sourceInstance follows the same rule as accountForCrossRestore: a null
                         // value is replaced by a new empty InstanceEntity and reported as not set.
                         fieldValue = this.sourceInstance;
@@ -629,26 +629,26 @@ namespace ValroRen {
                         }
                         return this.sourceInstanceFieldSpecified;
                     }
-                    if (fieldId == ((int)7510058)) {
+                    if (fieldId == 7510058) {
                         fieldValue = (System.Object)this.enableDeletionProtection;
                         return this.enableDeletionProtectionFieldSpecified;
                     }
-                    if (fieldId == ((int)9063378)) {
+                    if (fieldId == 9063378) {
                         fieldValue = (System.Object)this.targetInstanceClass;
                         return this.targetInstanceClassFieldSpecified;
                     }
                     return false;
                     
                 case 9:
-                    if (fieldId == ((int)2787239)) {
+                    if (fieldId == 2787239) {
                         fieldValue = (System.Object)this.availabilityZone;
                         return this.availabilityZoneFieldSpecified;
                     }
-                    if (fieldId == ((int)14013229)) {
+                    if (fieldId == 14013229) {
                         fieldValue = (System.Object)this.restoreSnapshotId;
                         return this.restoreSnapshotIdFieldSpecified;
                     }
-                    if (fieldId == ((int)2275389)) {
+                    if (fieldId == 2275389) {
                         fieldValue = serverlessV2ScalingMinCapacityField;
                         return this.serverlessV2ScalingMinCapacityFieldSpecified;
                     }
@@ -672,42 +672,42 @@ namespace ValroRen {
             switch (fieldId % 10) {
                     
                 case 0:
-                    if (fieldId == ((int)4453290)) {
+                    if (fieldId == 4453290) {
                         // A cast failure here throws before the property runs, so the set flag is
                         // left unchanged.
                         this.accountForCrossRestore = ((AppDataContract.CrossAccountDetails)(fieldValue));
                     }
                     else {
-                        if (fieldId == ((int)16731570)) {
+                        if (fieldId == 16731570) {
                             this.targetPort = ((int)(fieldValue));
                         }
                     }
                     break;
                     
                 case 1:
-                    if (fieldId == ((int)13268071)) {
+                    if (fieldId == 13268071) {
                         this.targetVpcSecurityGroup = ((string)(fieldValue));
                     }
                     break;
                     
                 case 3:
-                    if (fieldId == ((int)14306193)) {
+                    if (fieldId == 14306193) {
                         this.numberOfNodes = ((int)(fieldValue));
                     }
                     else {
-                        if (fieldId == ((int)8619343)) {
+                        if (fieldId == 8619343) {
                             this.serverlessV2ScalingMaxCapacity = ((double)(fieldValue));
                         }
                         else {
-                            if (fieldId == ((int)3751543)) {
+                            if (fieldId == 3751543) {
                                 this.isCrossAccountRestore = ((bool)(fieldValue));
                             }
                             else {
-                                if (fieldId == ((int)9054003)) {
+                                if (fieldId == 9054003) {
                                     this.targetEngine = ((string)(fieldValue));
                                 }
                                 else {
-                                    if (fieldId == ((int)15701713)) {
+                                    if (fieldId == 15701713) {
                                         this.targetSubnetGroup = ((string)(fieldValue));
                                     }
                                 }
@@ -717,19 +717,19 @@ namespace ValroRen {
                     break;
                     
                 case 5:
-                    if (fieldId == ((int)268545)) {
+                    if (fieldId == 268545) {
                         this.targetInstanceId = ((string)(fieldValue));
                     }
                     else {
-                        if (fieldId == ((int)11174855)) {
+                        if (fieldId == 11174855) {
                             this.restoreTags = ((bool)(fieldValue));
                         }
                         else {
-                            if (fieldId == ((int)4084845)) {
+                            if (fieldId == 4084845) {
                                 this.waitForComplete = ((bool)(fieldValue));
                             }
                             else {
-                                if (fieldId == ((int)3822565)) {
+                                if (fieldId == 3822565) {
                                     this.targetRegion = ((string)(fieldValue));
                                 }
                             }
@@ -738,21 +738,21 @@ namespace ValroRen {
                     break;
                     
                 case 7:
-                    if (fieldId == ((int)5690827)) {
+                    if (fieldId == 5690827) {
                         this.targetEncryptionKey = ((string)(fieldValue));
                     }
                     break;
                     
                 case 8:
-                    if (fieldId == ((int)13702608)) {
+                    if (fieldId == 13702608) {
                         this.sourceInstance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                     }
                     else {
-                        if (fieldId == ((int)7510058)) {
+                        if (fieldId == 7510058) {
                             this.enableDeletionProtection = ((bool)(fieldValue));
                         }
                         else {
-                            if (fieldId == ((int)9063378)) {
+                            if (fieldId == 9063378) {
                                 this.targetInstanceClass = ((string)(fieldValue));
                             }
                         }
@@ -760,15 +760,15 @@ namespace ValroRen {
                     break;
                     
                 case 9:
-                    if (fieldId == ((int)2787239)) {
+                    if (fieldId == 2787239) {
                         this.availabilityZone = ((string)(fieldValue));
                     }
                     else {
-                        if (fieldId == ((int)14013229)) {
+                        if (fieldId == 14013229) {
                             this.restoreSnapshotId = ((string)(fieldValue));
                         }
                         else {
-                            if (fieldId == ((int)2275389)) {
+                            if (fieldId == 2275389) {
                                 // A value boxed as float or int will not unbox as double. Callers
                                 // must box a double.
                                 this.serverlessV2ScalingMinCapacity = (double)(fieldValue);
@@ -850,43 +850,43 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 
                 case 0:
-                    if (fieldId == ((int)4453290)) {
+                    if (fieldId == 4453290) {
                         // TYPE_IMA_REF marks the two nested-object fields, sourceInstance and
                         // accountForCrossRestore. All other fields are primitives or strings.
-                        return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((4453290)), false, false);
+                        return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, 4453290, false, false);
                     }
                     else {
-                        if (fieldId == ((int)16731570)) {
-                            return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, ((16731570)), false, false);
+                        if (fieldId == 16731570) {
+                            return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, 16731570, false, false);
                         }
                     }
                     return null;
                     
                 case 1:
-                    if (fieldId == ((int)13268071)) {
-                        return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13268071)), false, false);
+                    if (fieldId == 13268071) {
+                        return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13268071, false, false);
                     }
                     return null;
                     
                 case 3:
-                    if (fieldId == ((int)14306193)) {
-                        return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, ((14306193)), false, false);
+                    if (fieldId == 14306193) {
+                        return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, 14306193, false, false);
                     }
                     else {
-                        if (fieldId == ((int)8619343)) {
-                            return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((8619343)), false, false);
+                        if (fieldId == 8619343) {
+                            return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, 8619343, false, false);
                         }
                         else {
-                            if (fieldId == ((int)3751543)) {
-                                return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((3751543)), false, false);
+                            if (fieldId == 3751543) {
+                                return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 3751543, false, false);
                             }
                             else {
-                                if (fieldId == ((int)9054003)) {
-                                    return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9054003)), false, false);
+                                if (fieldId == 9054003) {
+                                    return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9054003, false, false);
                                 }
                                 else {
-                                    if (fieldId == ((int)15701713)) {
-                                        return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((15701713)), false, false);
+                                    if (fieldId == 15701713) {
+                                        return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15701713, false, false);
                                     }
                                 }
                             }
@@ -895,20 +895,20 @@ namespace ValroRen {
                     return null;
                     
                 case 5:
-                    if (fieldId == ((int)268545)) {
-                        return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((268545)), false, false);
+                    if (fieldId == 268545) {
+                        return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 268545, false, false);
                     }
                     else {
-                        if (fieldId == ((int)11174855)) {
-                            return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((11174855)), false, false);
+                        if (fieldId == 11174855) {
+                            return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 11174855, false, false);
                         }
                         else {
-                            if (fieldId == ((int)4084845)) {
-                                return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((4084845)), false, false);
+                            if (fieldId == 4084845) {
+                                return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4084845, false, false);
                             }
                             else {
-                                if (fieldId == ((int)3822565)) {
-                                    return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3822565)), false, false);
+                                if (fieldId == 3822565) {
+                                    return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3822565, false, false);
                                 }
                             }
                         }
@@ -916,38 +916,38 @@ namespace ValroRen {
                     return null;
                     
                 case 7:
-                    if (fieldId == ((int)5690827)) {
-                        return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5690827)), false, false);
+                    if (fieldId == 5690827) {
+                        return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5690827, false, false);
                     }
                     return null;
                     
                 case 8:
-                    if (fieldId == ((int)13702608)) {
-                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((13702608)), false, false);
+                    if (fieldId == 13702608) {
+                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, 13702608, false, false);
                     }
                     else {
-                        if (fieldId == ((int)7510058)) {
-                            return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((7510058)), false, false);
+                        if (fieldId == 7510058) {
+                            return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 7510058, false, false);
                         }
                         else {
-                            if (fieldId == ((int)9063378)) {
-                                return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9063378)), false, false);
+                            if (fieldId == 9063378) {
+                                return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9063378, false, false);
                             }
                         }
                     }
                     return null;
                     
                 case 9:
-                    if (fieldId == ((int)2787239)) {
-                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((2787239)), false, false);
+                    if (fieldId == 2787239) {
+                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2787239, false, false);
                     }
                     else {
-                        if (fieldId == ((int)14013229)) {
-                            return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((14013229)), false, false);
+                        if (fieldId == 14013229) {
+                            return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 14013229, false, false);
                         }
                         else {
-                            if (fieldId == ((int)2275389)) {
-                                return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((2275389)), false, false);
+                            if (fieldId == 2275389) {
+                                return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, 2275389, false, false);
                             }
                         }
                     }
@@ -965,25 +965,25 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((268545)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, ((14306193)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((8619343)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((11174855)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((2787239)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, ((16731570)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13268071)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((3751543)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((4084845)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((7510058)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((14013229)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9063378)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9054003)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5690827)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((15701713)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((2275389)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3822565)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((13702608)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((4453290)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 268545, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, 14306193, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, 8619343, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 11174855, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2787239, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, 16731570, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13268071, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 3751543, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4084845, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 7510058, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 14013229, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9063378, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9054003, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5690827, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15701713, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, 2275389, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3822565, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, 13702608, false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, 4453290, false, false));
             return listAllFields;
         }
 
@@ -997,7 +997,7 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 
                 case 0:
-                    if (fieldId == ((int)4453290)) {
+                    if (fieldId == 4453290) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT_DECL:
                                 // Must stay consistent with the XmlElementAttribute on
@@ -1011,7 +1011,7 @@ namespace ValroRen {
                         }
                     }
                     else {
-                        if (fieldId == ((int)16731570)) {
+                        if (fieldId == 16731570) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1025,7 +1025,7 @@ namespace ValroRen {
                     return null;
                     
                 case 1:
-                    if (fieldId == ((int)13268071)) {
+                    if (fieldId == 13268071) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1038,7 +1038,7 @@ namespace ValroRen {
                     return null;
                     
                 case 3:
-                    if (fieldId == ((int)14306193)) {
+                    if (fieldId == 14306193) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1049,7 +1049,7 @@ namespace ValroRen {
                         }
                     }
                     else {
-                        if (fieldId == ((int)8619343)) {
+                        if (fieldId == 8619343) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1060,7 +1060,7 @@ namespace ValroRen {
                             }
                         }
                         else {
-                            if (fieldId == ((int)3751543)) {
+                            if (fieldId == 3751543) {
                                 switch (attributeName) {
                                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1071,7 +1071,7 @@ namespace ValroRen {
                                 }
                             }
                             else {
-                                if (fieldId == ((int)9054003)) {
+                                if (fieldId == 9054003) {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1082,7 +1082,7 @@ namespace ValroRen {
                                     }
                                 }
                                 else {
-                                    if (fieldId == ((int)15701713)) {
+                                    if (fieldId == 15701713) {
                                         switch (attributeName) {
                                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1099,7 +1099,7 @@ namespace ValroRen {
                     return null;
                     
                 case 5:
-                    if (fieldId == ((int)268545)) {
+                    if (fieldId == 268545) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1110,7 +1110,7 @@ namespace ValroRen {
                         }
                     }
                     else {
-                        if (fieldId == ((int)11174855)) {
+                        if (fieldId == 11174855) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1121,7 +1121,7 @@ namespace ValroRen {
                             }
                         }
                         else {
-                            if (fieldId == ((int)4084845)) {
+                            if (fieldId == 4084845) {
                                 switch (attributeName) {
                                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1132,7 +1132,7 @@ namespace ValroRen {
                                 }
                             }
                             else {
-                                if (fieldId == ((int)3822565)) {
+                                if (fieldId == 3822565) {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1148,7 +1148,7 @@ namespace ValroRen {
                     return null;
                     
                 case 7:
-                    if (fieldId == ((int)5690827)) {
+                    if (fieldId == 5690827) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1161,7 +1161,7 @@ namespace ValroRen {
                     return null;
                     
                 case 8:
-                    if (fieldId == ((int)13702608)) {
+                    if (fieldId == 13702608) {
                         switch (attributeName) {
                             // Matches the XmlElement form on sourceInstance. The other fields in
                             // this case are attributes.
@@ -1174,7 +1174,7 @@ namespace ValroRen {
                         }
                     }
                     else {
-                        if (fieldId == ((int)7510058)) {
+                        if (fieldId == 7510058) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1185,7 +1185,7 @@ namespace ValroRen {
                             }
                         }
                         else {
-                            if (fieldId == ((int)9063378)) {
+                            if (fieldId == 9063378) {
                                 switch (attributeName) {
                                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1200,7 +1200,7 @@ namespace ValroRen {
                     return null;
                     
                 case 9:
-                    if (fieldId == ((int)2787239)) {
+                    if (fieldId == 2787239) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1211,7 +1211,7 @@ namespace ValroRen {
                         }
                     }
                     else {
-                        if (fieldId == ((int)14013229)) {
+                        if (fieldId == 14013229) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1222,7 +1222,7 @@ namespace ValroRen {
                             }
                         }
                         else {
-                            if (fieldId == ((int)2275389)) {
+                            if (fieldId == 2275389) {
                                 switch (attributeName) {
                                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_DECL:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();

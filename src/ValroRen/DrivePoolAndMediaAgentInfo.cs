@@ -196,17 +196,17 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15937921)) {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.D_IrComplex, ((15937921)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.D_IrComplex, 15937921, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 8442054)) {
-                        return new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.D_IrComplex, ((8442054)), false, false);
+                        return new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.D_IrComplex, 8442054, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 6020868)) {
-                        return new XmlManagedMsg.Fdef("ndmpClient", XmlManagedMsg.PrimitiveType.D_IrComplex, ((6020868)), false, false);
+                        return new XmlManagedMsg.Fdef("ndmpClient", XmlManagedMsg.PrimitiveType.D_IrComplex, 6020868, false, false);
                     }
                     return null;
                 default:
@@ -216,9 +216,9 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.D_IrComplex, ((15937921)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.D_IrComplex, ((8442054)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ndmpClient", XmlManagedMsg.PrimitiveType.D_IrComplex, ((6020868)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.D_IrComplex, 15937921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.D_IrComplex, 8442054, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ndmpClient", XmlManagedMsg.PrimitiveType.D_IrComplex, 6020868, false, false));
             return fields;
         }
         

@@ -234,7 +234,7 @@ namespace ValroRen {
                 case 1:
                     if (fieldId == 4359671)
                     {  // subscriptionType
-                        fieldValue = (object) this.subscriptionType;
+                        fieldValue = this.subscriptionType;
                         return subscriptionTypeFieldSpecified;
                     }
                     // Ids 4359671 and 13548481 both end in 1, so case 1 must compare the full id.
@@ -251,7 +251,7 @@ namespace ValroRen {
                         }
                         else
                         {
-                            fieldValue = (object) this.workloadIds;
+                            fieldValue = this.workloadIds;
                             return workloadIdsFieldSpecified;
                         }
                     }
@@ -259,40 +259,40 @@ namespace ValroRen {
                 case 2:
                     if (fieldId == 6058192)
                     {  // isActive
-                        fieldValue = (object) this.isActive;
+                        fieldValue = this.isActive;
                         return isActiveFieldSpecified;
                     }
                     break;
                 case 3:
                     if (fieldId == 2880493)
                     {  // environmentType
-                        fieldValue = (object) this.environmentType;
+                        fieldValue = this.environmentType;
                         return environmentTypeFieldSpecified;
                     }
                     break;
                 case 6:
                     if (fieldId == 2425086)
                     {  // daysLeft
-                        fieldValue = (object) this.daysLeft;
+                        fieldValue = this.daysLeft;
                         return daysLeftFieldSpecified;
                     }
                     if (fieldId == 927536)
                     {  // startDate
-                        fieldValue = (object) this.startDate;
+                        fieldValue = this.startDate;
                         return startDateFieldSpecified;
                     }
                     break;
                 case 7:
                     if (fieldId == 2885417)
                     {  // endDate
-                        fieldValue = (object) this.endDate;
+                        fieldValue = this.endDate;
                         return endDateFieldSpecified;
                     }
                     break;
                 case 8:
                     if (fieldId == 14713148)
                     {  // licenseId
-                        fieldValue = (object) this.licenseId;
+                        fieldValue = this.licenseId;
                         return licenseIdFieldSpecified;
                     }
                     break;

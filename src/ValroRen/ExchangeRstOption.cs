@@ -1139,7 +1139,7 @@ namespace ValroRen {
                 case "option":
                     return 13273205;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
 

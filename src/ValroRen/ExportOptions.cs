@@ -371,32 +371,32 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1461770)) {
-                        return new XmlManagedMsg.Fdef("exportLocations", XmlManagedMsg.PrimitiveType.D_IrComplex, ((1461770)), true, false);
+                        return new XmlManagedMsg.Fdef("exportLocations", XmlManagedMsg.PrimitiveType.D_IrComplex, 1461770, true, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 11412361)) {
-                        return new XmlManagedMsg.Fdef("exportLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, ((11412361)), false, false);
+                        return new XmlManagedMsg.Fdef("exportLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, 11412361, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 209342)) {
-                        return new XmlManagedMsg.Fdef("mediaDetails", XmlManagedMsg.PrimitiveType.D_IrComplex, ((209342)), true, false);
+                        return new XmlManagedMsg.Fdef("mediaDetails", XmlManagedMsg.PrimitiveType.D_IrComplex, 209342, true, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11027474)) {
-                        return new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.D_IrComplex, ((11027474)), true, false);
+                        return new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.D_IrComplex, 11027474, true, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3307176)) {
-                        return new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, ((3307176)), false, false);
+                        return new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, 3307176, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 8473729)) {
-                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.D_IrComplex, ((8473729)), false, false);
+                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.D_IrComplex, 8473729, false, false);
                     }
                     return null;
                 default:
@@ -410,12 +410,12 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.D_IrComplex, ((8473729)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("exportLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, ((11412361)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.D_IrComplex, ((11027474)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, ((3307176)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("exportLocations", XmlManagedMsg.PrimitiveType.D_IrComplex, ((1461770)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaDetails", XmlManagedMsg.PrimitiveType.D_IrComplex, ((209342)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.D_IrComplex, 8473729, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("exportLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, 11412361, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.D_IrComplex, 11027474, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.D_IrComplex, 3307176, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("exportLocations", XmlManagedMsg.PrimitiveType.D_IrComplex, 1461770, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaDetails", XmlManagedMsg.PrimitiveType.D_IrComplex, 209342, true, false));
             return fields;
         }
         

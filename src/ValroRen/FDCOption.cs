@@ -94,7 +94,7 @@ namespace ValroRen {
 		public bool fromTimeFieldSpecified = false;
 
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("FDCOption", "ValroRen", (int) 217529370);
+			return new XmlManagedMsg.Cdef("FDCOption", "ValroRen", 217529370);
 		}
 		
 

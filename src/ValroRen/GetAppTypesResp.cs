@@ -62,8 +62,8 @@ namespace ValroRen {
             // sits under case 0. A new field must go under the case for its own last digit, or it
             // will never be found.
             switch (fieldId % 10) {
-                case (int) 0:
-                    if (fieldId == (int) 203480) {
+                case 0:
+                    if (fieldId == 203480) {
                         // A null list comes back as a fresh empty list with false. Callers always
                         // receive a non-null list but can still tell that nothing was set.
                         if (this.appTypes == null) {
@@ -84,8 +84,8 @@ namespace ValroRen {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (int) 0:
-                    if (fieldId == (int) 203480) {
+                case 0:
+                    if (fieldId == 203480) {
                         // The cast throws if the caller passes anything other than a List<IdName>.
                         // A null value still counts as specified, because it goes through the
                         // setter.
@@ -97,8 +97,8 @@ namespace ValroRen {
 
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (int) 0:
-                    if (fieldId == (int) 203480) {
+                case 0:
+                    if (fieldId == 203480) {
                         // Gives generic deserialization a blank IdName to fill for each appTypes
                         // element.
                         return new IdName();
@@ -124,8 +124,8 @@ namespace ValroRen {
 
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (int) 0:
-                    if (fieldId == (int) 203480) {
+                case 0:
+                    if (fieldId == 203480) {
                         // Must agree with the entry in getAllFields. The same name, id and flags
                         // appear in both places.
                         return new Fdef("appTypes", PrimitiveType.t_none, 203480, true, false);
@@ -146,8 +146,8 @@ namespace ValroRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (int) 0:
-                    if (fieldId == (int) 203480) {
+                case 0:
+                    if (fieldId == 203480) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {
                                     System.Xml.Serialization.XmlElementAttribute retVal = new System.Xml.Serialization.XmlElementAttribute("appTypes");

@@ -490,21 +490,21 @@ namespace ValroRen
             // under the case that matches its own last digit, or it is never reached.
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     // The 0 bucket also catches the 0 that getNameToFieldId returns for an unknown
                     // name. No id here is 0, so that lookup falls through to false.
                     switch (fieldId)
                     {
-                        case (5091940):
+                        case 5091940:
                             fieldValue = this.isVendorSpecific;
                             return isVendorSpecificFieldSpecified;
 
                     }
                     break;
-                case (1):
+                case 1:
                     switch (fieldId)
                     {
-                        case (11371771):
+                        case 11371771:
                             // A null complex value is swapped for a fresh empty instance and
                             // reported as unset. The caller therefore never receives null from
                             // this method, only an object it should skip.
@@ -520,10 +520,10 @@ namespace ValroRen
                             }
                     }
                     break;
-                case (2):
+                case 2:
                     switch (fieldId)
                     {
-                        case (4949512):
+                        case 4949512:
                             if ((clients == null))
                             {
                                 // A null list comes back as a new empty list with false, never as
@@ -536,13 +536,13 @@ namespace ValroRen
                                 fieldValue = clients;
                                 return clientsFieldSpecified;
                             }
-                        case (2008392):
+                        case 2008392:
                             // The enum is boxed as CommonDataContract.VSVendor, not as int.
                             // setFieldValue expects the same boxed type back.
                             fieldValue = this.vendor;
                             return vendorFieldSpecified;
 
-                        case (2652692):
+                        case 2652692:
                             if ((packageInfo == null))
                             {
                                 fieldValue = new CvEntitiesDataContract.PackageEntity();
@@ -555,10 +555,10 @@ namespace ValroRen
                             }
                     }
                     break;
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (12413043):
+                        case 12413043:
                             // Int fields are returned boxed, so a set-but-zero value and an unset
                             // field both yield 0. Only the returned flag tells them apart.
                             fieldValue = this.platform;
@@ -566,10 +566,10 @@ namespace ValroRen
 
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (4728564):
+                        case 4728564:
                             if ((region == null))
                             {
                                 fieldValue = new CvEntitiesDataContract.RegionEntity();
@@ -582,27 +582,27 @@ namespace ValroRen
                             }
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId)
                     {
-                        case (6172235):
+                        case 6172235:
                             fieldValue = this.isMediaAgent;
                             return isMediaAgentFieldSpecified;
 
-                        case (7407175):
+                        case 7407175:
                             fieldValue = this.includeDeconfigured;
                             return includeDeconfiguredFieldSpecified;
 
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId)
                     {
-                        case (6042836):
+                        case 6042836:
                             fieldValue = this.vendorFlag;
                             return vendorFlagFieldSpecified;
 
-                        case (16312966):
+                        case 16312966:
                             // Until assigned, this yields 1 (the field initialiser) together with
                             // false.
                             fieldValue = this.includeNotMappedPermissions;
@@ -610,10 +610,10 @@ namespace ValroRen
 
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (15093767):
+                        case 15093767:
                             if ((packageEntityList == null))
                             {
                                 // A null list comes back as a new empty list with false, matching
@@ -626,33 +626,33 @@ namespace ValroRen
                                 fieldValue = packageEntityList;
                                 return packageEntityListFieldSpecified;
                             }
-                        case (9569167):
+                        case 9569167:
                             fieldValue = this.isRemoteCacheEnabled;
                             return isRemoteCacheEnabledFieldSpecified;
 
                     }
                     break;
-                case (8):
+                case 8:
                     switch (fieldId)
                     {
-                        case (5932828):
+                        case 5932828:
                             fieldValue = this.includeUnixProxies;
                             return includeUnixProxiesFieldSpecified;
 
-                        case (8376978):
+                        case 8376978:
                             fieldValue = this.hypervisorId;
                             return hypervisorIdFieldSpecified;
 
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId)
                     {
-                        case (8289329):
+                        case 8289329:
                             fieldValue = this.isActivateProxy;
                             return isActivateProxyFieldSpecified;
 
-                        case (15962089):
+                        case 15962089:
                             // A null networkId that was explicitly assigned comes back as null
                             // with true. Unlike the complex fields, it is not replaced.
                             fieldValue = this.networkId;
@@ -672,10 +672,10 @@ namespace ValroRen
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (5091940):
+                        case 5091940:
                             // Direct casts: a value of the wrong boxed type throws
                             // InvalidCastException. A null unboxed to bool or int throws
                             // NullReferenceException.
@@ -683,100 +683,100 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (1):
+                case 1:
                     switch (fieldId)
                     {
-                        case (11371771):
+                        case 11371771:
                             // A null is accepted for reference types and still marks the field as
                             // set.
                             this.appType = ((CvEntitiesDataContract.IDAEntity)fieldValue);
                             break;
                     }
                     break;
-                case (2):
+                case 2:
                     switch (fieldId)
                     {
-                        case (4949512):
+                        case 4949512:
                             // The list is taken by reference and not copied.
                             this.clients = ((System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>)fieldValue);
                             break;
-                        case (2008392):
+                        case 2008392:
                             // Unboxing needs a boxed VSVendor or a boxed value of the enum's
                             // underlying type. Any other type throws.
                             this.vendor = ((CommonDataContract.VSVendor)fieldValue);
                             break;
-                        case (2652692):
+                        case 2652692:
                             this.packageInfo = ((CvEntitiesDataContract.PackageEntity)fieldValue);
                             break;
                     }
                     break;
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (12413043):
+                        case 12413043:
                             this.platform = ((int)fieldValue);
                             break;
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (4728564):
+                        case 4728564:
                             this.region = ((CvEntitiesDataContract.RegionEntity)fieldValue);
                             break;
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId)
                     {
-                        case (6172235):
+                        case 6172235:
                             this.isMediaAgent = ((int)fieldValue);
                             break;
-                        case (7407175):
+                        case 7407175:
                             this.includeDeconfigured = ((int)fieldValue);
                             break;
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId)
                     {
-                        case (6042836):
+                        case 6042836:
                             this.vendorFlag = ((int)fieldValue);
                             break;
-                        case (16312966):
+                        case 16312966:
                             this.includeNotMappedPermissions = ((int)fieldValue);
                             break;
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (15093767):
+                        case 15093767:
                             this.packageEntityList = ((System.Collections.Generic.List<CvEntitiesDataContract.PackageEntity>)fieldValue);
                             break;
-                        case (9569167):
+                        case 9569167:
                             this.isRemoteCacheEnabled = ((int)fieldValue);
                             break;
                     }
                     break;
-                case (8):
+                case 8:
                     switch (fieldId)
                     {
-                        case (5932828):
+                        case 5932828:
                             this.includeUnixProxies = ((int)fieldValue);
                             break;
-                        case (8376978):
+                        case 8376978:
                             this.hypervisorId = ((int)fieldValue);
                             break;
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId)
                     {
-                        case (8289329):
+                        case 8289329:
                             this.isActivateProxy = ((int)fieldValue);
                             break;
-                        case (15962089):
+                        case 15962089:
                             // A null string is accepted and marks networkId as set.
                             this.networkId = ((string)fieldValue);
                             break;
@@ -795,18 +795,18 @@ namespace ValroRen
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     switch (fieldId)
                     {
-                        case (4949512):
+                        case 4949512:
                             // The element type of the clients list, not the list itself.
                             return new CvEntitiesDataContract.ClientEntity();
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (15093767):
+                        case 15093767:
                             return new CvEntitiesDataContract.PackageEntity();
                     }
                     break;
@@ -870,87 +870,87 @@ namespace ValroRen
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (5091940):
+                        case 5091940:
                             return new XmlManagedMsg.Fdef("isVendorSpecific", XmlManagedMsg.PrimitiveType.isbool, 5091940, false, false);
                     }
                     break;
-                case (1):
+                case 1:
                     switch (fieldId)
                     {
-                        case (11371771):
+                        case 11371771:
                             return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.iscomplex, 11371771, false, false);
                     }
                     break;
-                case (2):
+                case 2:
                     switch (fieldId)
                     {
-                        case (4949512):
+                        case 4949512:
                             return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.iscomplex, 4949512, true, false);
-                        case (2008392):
+                        case 2008392:
                             return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.isenum, 2008392, false, true);
-                        case (2652692):
+                        case 2652692:
                             return new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.iscomplex, 2652692, false, false);
                     }
                     break;
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (12413043):
+                        case 12413043:
                             return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.isint, 12413043, false, false);
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (4728564):
+                        case 4728564:
                             return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.iscomplex, 4728564, false, false);
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId)
                     {
-                        case (6172235):
+                        case 6172235:
                             return new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.isint, 6172235, false, false);
-                        case (7407175):
+                        case 7407175:
                             return new XmlManagedMsg.Fdef("includeDeconfigured", XmlManagedMsg.PrimitiveType.isint, 7407175, false, false);
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId)
                     {
-                        case (6042836):
+                        case 6042836:
                             return new XmlManagedMsg.Fdef("vendorFlag", XmlManagedMsg.PrimitiveType.isint, 6042836, false, false);
-                        case (16312966):
+                        case 16312966:
                             return new XmlManagedMsg.Fdef("includeNotMappedPermissions", XmlManagedMsg.PrimitiveType.isint, 16312966, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (15093767):
+                        case 15093767:
                             return new XmlManagedMsg.Fdef("packageEntityList", XmlManagedMsg.PrimitiveType.iscomplex, 15093767, true, false);
-                        case (9569167):
+                        case 9569167:
                             return new XmlManagedMsg.Fdef("isRemoteCacheEnabled", XmlManagedMsg.PrimitiveType.isint, 9569167, false, false);
                     }
                     break;
-                case (8):
+                case 8:
                     switch (fieldId)
                     {
-                        case (5932828):
+                        case 5932828:
                             return new XmlManagedMsg.Fdef("includeUnixProxies", XmlManagedMsg.PrimitiveType.isint, 5932828, false, false);
-                        case (8376978):
+                        case 8376978:
                             return new XmlManagedMsg.Fdef("hypervisorId", XmlManagedMsg.PrimitiveType.isint, 8376978, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId)
                     {
-                        case (8289329):
+                        case 8289329:
                             return new XmlManagedMsg.Fdef("isActivateProxy", XmlManagedMsg.PrimitiveType.isint, 8289329, false, false);
-                        case (15962089):
+                        case 15962089:
                             return new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.isstring, 15962089, false, false);
                     }
                     break;
@@ -998,10 +998,10 @@ namespace ValroRen
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     switch (fieldId)
                     {
-                        case (5091940):
+                        case 5091940:
                             switch (attributeName)
                             {
                                 // Scalar fields report XmlAttribute and never Element, matching
@@ -1015,10 +1015,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (1):
+                case 1:
                     switch (fieldId)
                     {
-                        case (11371771):
+                        case 11371771:
                             switch (attributeName)
                             {
                                 // Single complex fields report an unqualified Element with no
@@ -1032,10 +1032,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (2):
+                case 2:
                     switch (fieldId)
                     {
-                        case (4949512):
+                        case 4949512:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.Element):
@@ -1048,7 +1048,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (2008392):
+                        case 2008392:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1057,7 +1057,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (2652692):
+                        case 2652692:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.Element):
@@ -1068,10 +1068,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (3):
+                case 3:
                     switch (fieldId)
                     {
-                        case (12413043):
+                        case 12413043:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1082,10 +1082,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId)
                     {
-                        case (4728564):
+                        case 4728564:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.Element):
@@ -1096,10 +1096,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId)
                     {
-                        case (6172235):
+                        case 6172235:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1108,7 +1108,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (7407175):
+                        case 7407175:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1119,10 +1119,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId)
                     {
-                        case (6042836):
+                        case 6042836:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1131,7 +1131,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (16312966):
+                        case 16312966:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1142,10 +1142,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId)
                     {
-                        case (15093767):
+                        case 15093767:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.Element):
@@ -1156,7 +1156,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (9569167):
+                        case 9569167:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1167,10 +1167,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (8):
+                case 8:
                     switch (fieldId)
                     {
-                        case (5932828):
+                        case 5932828:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1179,7 +1179,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (8376978):
+                        case 8376978:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1190,10 +1190,10 @@ namespace ValroRen
                             break;
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId)
                     {
-                        case (8289329):
+                        case 8289329:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -1202,7 +1202,7 @@ namespace ValroRen
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
-                        case (15962089):
+                        case 15962089:
                             switch (attributeName)
                             {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):

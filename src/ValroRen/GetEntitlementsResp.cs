@@ -116,7 +116,7 @@ namespace ValroRen {
                         }
                         else
                         {
-                            fieldValue = (object) this.restrictedOperations;
+                            fieldValue = this.restrictedOperations;
                             return restrictedOperationsFieldSpecified;
                         }
                     }
@@ -124,7 +124,7 @@ namespace ValroRen {
                 case 6:
                     if (fieldId == 8685316)
                     {  // tenantType
-                        fieldValue = (object) this.tenantType;
+                        fieldValue = this.tenantType;
                         return tenantTypeFieldSpecified;
                     }
                     break;
@@ -138,7 +138,7 @@ namespace ValroRen {
                         }
                         else
                         {
-                            fieldValue = (object) this.entitlements;
+                            fieldValue = this.entitlements;
                             return entitlementsFieldSpecified;
                         }
                     }

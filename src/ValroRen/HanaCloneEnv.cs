@@ -161,9 +161,9 @@ namespace ValroRen{
 
             switch (fieldName) 
             { 
-                case ("resrvTimePeriod"): return (12604658); 
-                case ("forceCleanup"): return (4019513); 
-                case ("stagingPath"): return (8346368); 
+                case ("resrvTimePeriod"): return 12604658; 
+                case ("forceCleanup"): return 4019513; 
+                case ("stagingPath"): return 8346368; 
                 default: 
                 return 0; 
             } 

@@ -138,7 +138,7 @@ namespace ValroRen {
             // bucket, yields false and leaves fieldValue unchanged.
             int discr = fieldId %10;
             switch(discr) {
-                case (4):
+                case 4:
                     if (fieldId == 6586254)
                     {
                         // A null message field hands back a fresh empty ClientEntity rather than
@@ -160,7 +160,7 @@ namespace ValroRen {
                     }
                     
                     return false;
-                case (5):
+                case 5:
                     if (fieldId == 11392005)
                     {
                         // An unset enum still yields its default value here; only the returned
@@ -170,7 +170,7 @@ namespace ValroRen {
                     }
                     
                     return false;
-                case (8):
+                case 8:
                     // Two ids share the last digit 8 (1236468 and 210628), so both must be tested
                     // inside this one case.
                     if (fieldId == 1236468)
@@ -186,7 +186,7 @@ namespace ValroRen {
                     }
                     
                     return false;
-                case (9):
+                case 9:
                     if (fieldId == 12124519)
                     {
                         // Same rule as clientEntity: a null group yields an empty
@@ -214,7 +214,7 @@ namespace ValroRen {
             // silently and nothing is thrown.
             int discr = fieldId %10;
             switch(discr) {
-                case (4):
+                case 4:
                     if (fieldId == 6586254)
                     {
                         // The cast throws InvalidCastException on a value of another type. A null
@@ -224,7 +224,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 11392005)
                     {
                         // An unboxing cast: the boxed value must be exactly MAType, so a boxed int
@@ -233,7 +233,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 1236468)
                     {
                         this.archGroupName = ((string)(fieldValue));
@@ -250,7 +250,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 12124519)
                     {
                         this.cgEntity = ((CvEntitiesDataContract.ClientGroupEntity)(fieldValue));
@@ -303,14 +303,14 @@ namespace ValroRen {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int discr = fieldId %10;
             switch(discr) {
-                case (4):
+                case 4:
                     if (fieldId == 6586254)
                     {
                         return new XmlManagedMsg.Fdef("clientEntity",XmlManagedMsg.PrimitiveType.Message,6586254,false,false);
                     }
                     
                     return null;
-                case (5):
+                case 5:
                     if (fieldId == 11392005)
                     {
                         // typeOfMA is the only field here whose last flag is true, setting it
@@ -319,7 +319,7 @@ namespace ValroRen {
                     }
                     
                     return null;
-                case (8):
+                case 8:
                     if (fieldId == 1236468)
                     {
                         return new XmlManagedMsg.Fdef("archGroupName",XmlManagedMsg.PrimitiveType.String,1236468,false,false);
@@ -331,7 +331,7 @@ namespace ValroRen {
                     }
                     
                     return null;
-                case (9):
+                case 9:
                     if (fieldId == 12124519)
                     {
                         return new XmlManagedMsg.Fdef("cgEntity",XmlManagedMsg.PrimitiveType.Message,12124519,false,false);
@@ -365,7 +365,7 @@ namespace ValroRen {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int discr = fieldId %10;
             switch(discr) {
-                case (4):
+                case 4:
                     if (fieldId == 6586254)
                     {
                         switch (attributeName) {
@@ -383,7 +383,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 11392005)
                     {
                         switch (attributeName) {
@@ -398,7 +398,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 1236468)
                     {
                         switch (attributeName) {
@@ -429,7 +429,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 12124519)
                     {
                         switch (attributeName) {
@@ -574,7 +574,7 @@ namespace ValroRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int discr = fieldId %10;
             switch(discr) {
-                case (0):
+                case 0:
                     if (fieldId == 14350430)
                     {
                         // A null list is returned as a new empty list with false, so callers can
@@ -593,7 +593,7 @@ namespace ValroRen {
                     }
                     
                     return false;
-                case (2):
+                case 2:
                     if (fieldId == 7536402)
                     {
                         if (this.mediaAgents == null)
@@ -634,7 +634,7 @@ namespace ValroRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int discr = fieldId %10;
             switch(discr) {
-                case (0):
+                case 0:
                     if (fieldId == 14350430)
                     {
                         // Stores the list reference directly after a cast, so later changes made
@@ -644,7 +644,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 7536402)
                     {
                         this.mediaAgents = ((System.Collections.Generic.List<CvEntitiesDataContract.MediaAgentEntity>)(fieldValue));
@@ -671,7 +671,7 @@ namespace ValroRen {
         public override object getElementInstance(int fieldId) {
             int mod_0 = fieldId %10;
             switch(mod_0) {
-                case (0):
+                case 0:
                     if (fieldId == 14350430)
                     {
                         // Both indexServers and clients hold ClientEntity items, so their ids give
@@ -680,7 +680,7 @@ namespace ValroRen {
                     }
                     
                     return null;
-                case (2):
+                case 2:
                     if (fieldId == 7536402)
                     {
                         return new CvEntitiesDataContract.MediaAgentEntity();
@@ -716,7 +716,7 @@ namespace ValroRen {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int discr = fieldId %10;
             switch(discr) {
-                case (0):
+                case 0:
                     if (fieldId == 14350430)
                     {
                         // The fourth argument is true for all three fields, marking them as
@@ -725,7 +725,7 @@ namespace ValroRen {
                     }
                     
                     return null;
-                case (2):
+                case 2:
                     if (fieldId == 7536402)
                     {
                         return new XmlManagedMsg.Fdef("mediaAgents",XmlManagedMsg.PrimitiveType.Message,7536402,true,false);
@@ -756,7 +756,7 @@ namespace ValroRen {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int discr = fieldId %10;
             switch(discr) {
-                case (0):
+                case 0:
                     if (fieldId == 14350430)
                     {
                         switch (attributeName) {
@@ -778,7 +778,7 @@ namespace ValroRen {
                     }
                     
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 7536402)
                     {
                         switch (attributeName) {

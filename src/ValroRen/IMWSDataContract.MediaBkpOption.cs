@@ -60,7 +60,7 @@ namespace ValroRen
 		/// reading the value does not tell whether a caller supplied it; check isnumberofDaysSet
 		/// for that.
 		/// </summary>
-		private uint numberofDaysField = ((uint)(30));
+		private uint numberofDaysField = ((uint) 30);
 		
 		public bool numberofDaysFieldSpecified = false;
 		

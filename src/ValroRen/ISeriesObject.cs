@@ -379,21 +379,21 @@ namespace ValroRen
 				{
                 switch (b) {
                     case 0: {
-                        if (fieldId  == 5779110) {return new XmlManagedMsg.Fdef("restoreObjects",(XmlManagedMsg.PrimitiveType)(8),5779110,false,false);} else { return null; } }
+                        if (fieldId  == 5779110) {return new XmlManagedMsg.Fdef("restoreObjects",(XmlManagedMsg.PrimitiveType) 8,5779110,false,false);} else { return null; } }
                     case 2: {
-                        if (fieldId  == 1346352) {return new XmlManagedMsg.Fdef("setBackupHistory",(XmlManagedMsg.PrimitiveType)(11),1346352,false,false);} else if (fieldId  == 7222502) {return new XmlManagedMsg.Fdef("restoreSpooledFileData",(XmlManagedMsg.PrimitiveType)(11),7222502,false,false);} else { return null; } }
+                        if (fieldId  == 1346352) {return new XmlManagedMsg.Fdef("setBackupHistory",(XmlManagedMsg.PrimitiveType) 11,1346352,false,false);} else if (fieldId  == 7222502) {return new XmlManagedMsg.Fdef("restoreSpooledFileData",(XmlManagedMsg.PrimitiveType) 11,7222502,false,false);} else { return null; } }
                     case 3: {
-                        if (fieldId  == 13210813) {return new XmlManagedMsg.Fdef("forceObjectConversionSelction",(XmlManagedMsg.PrimitiveType)(8),13210813,false,false);} else if (fieldId  == 1415213) {return new XmlManagedMsg.Fdef("deferId",(XmlManagedMsg.PrimitiveType)(8),1415213,false,false);} else { return null; } }
+                        if (fieldId  == 13210813) {return new XmlManagedMsg.Fdef("forceObjectConversionSelction",(XmlManagedMsg.PrimitiveType) 8,13210813,false,false);} else if (fieldId  == 1415213) {return new XmlManagedMsg.Fdef("deferId",(XmlManagedMsg.PrimitiveType) 8,1415213,false,false);} else { return null; } }
                     case 4: {
-                        if (fieldId  == 7914344) {return new XmlManagedMsg.Fdef("fileLevel",(XmlManagedMsg.PrimitiveType)(11),7914344,false,false);} else if (fieldId  == 3745994) {return new XmlManagedMsg.Fdef("databaseMemberOption",(XmlManagedMsg.PrimitiveType)(8),3745994,false,false);} else { return null; } }
+                        if (fieldId  == 7914344) {return new XmlManagedMsg.Fdef("fileLevel",(XmlManagedMsg.PrimitiveType) 11,7914344,false,false);} else if (fieldId  == 3745994) {return new XmlManagedMsg.Fdef("databaseMemberOption",(XmlManagedMsg.PrimitiveType) 8,3745994,false,false);} else { return null; } }
                     case 6: {
-                        if (fieldId  == 12103666) {return new XmlManagedMsg.Fdef("iseriesDifferentObjectType",(XmlManagedMsg.PrimitiveType)(17),12103666,false,true);} else { return null; } }
+                        if (fieldId  == 12103666) {return new XmlManagedMsg.Fdef("iseriesDifferentObjectType",(XmlManagedMsg.PrimitiveType) 17,12103666,false,true);} else { return null; } }
                     case 7: {
-                        if (fieldId  == 6054847) {return new XmlManagedMsg.Fdef("securityDataParameter",(XmlManagedMsg.PrimitiveType)(8),6054847,false,false);} else if (fieldId  == 110937) {return new XmlManagedMsg.Fdef("pgp",(XmlManagedMsg.PrimitiveType)(11),110937,false,false);} else { return null; } }
+                        if (fieldId  == 6054847) {return new XmlManagedMsg.Fdef("securityDataParameter",(XmlManagedMsg.PrimitiveType) 8,6054847,false,false);} else if (fieldId  == 110937) {return new XmlManagedMsg.Fdef("pgp",(XmlManagedMsg.PrimitiveType) 11,110937,false,false);} else { return null; } }
                     case 8: {
-                        if (fieldId  == 3005868) {return new XmlManagedMsg.Fdef("autl",(XmlManagedMsg.PrimitiveType)(11),3005868,false,false);} else if (fieldId  == 12042158) {return new XmlManagedMsg.Fdef("restorePrivateAuthority",(XmlManagedMsg.PrimitiveType)(11),12042158,false,false);} else { return null; } }
+                        if (fieldId  == 3005868) {return new XmlManagedMsg.Fdef("autl",(XmlManagedMsg.PrimitiveType) 11,3005868,false,false);} else if (fieldId  == 12042158) {return new XmlManagedMsg.Fdef("restorePrivateAuthority",(XmlManagedMsg.PrimitiveType) 11,12042158,false,false);} else { return null; } }
                     case 9: {
-                        if (fieldId  == 5501619) {return new XmlManagedMsg.Fdef("owner",(XmlManagedMsg.PrimitiveType)(11),5501619,false,false);} else { return null; } }
+                        if (fieldId  == 5501619) {return new XmlManagedMsg.Fdef("owner",(XmlManagedMsg.PrimitiveType) 11,5501619,false,false);} else { return null; } }
                     default:{
                          return null;
                 }
@@ -409,19 +409,19 @@ namespace ValroRen
 		 public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList =new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("owner",(XmlManagedMsg.PrimitiveType)(11),5501619,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("autl",(XmlManagedMsg.PrimitiveType)(11),3005868,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("securityDataParameter",(XmlManagedMsg.PrimitiveType)(8),6054847,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("setBackupHistory",(XmlManagedMsg.PrimitiveType)(11),1346352,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("restoreSpooledFileData",(XmlManagedMsg.PrimitiveType)(11),7222502,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("iseriesDifferentObjectType",(XmlManagedMsg.PrimitiveType)(17),12103666,false,true));
-				retList.Add(new XmlManagedMsg.Fdef("fileLevel",(XmlManagedMsg.PrimitiveType)(11),7914344,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("databaseMemberOption",(XmlManagedMsg.PrimitiveType)(8),3745994,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("forceObjectConversionSelction",(XmlManagedMsg.PrimitiveType)(8),13210813,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("pgp",(XmlManagedMsg.PrimitiveType)(11),110937,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("deferId",(XmlManagedMsg.PrimitiveType)(8),1415213,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("restorePrivateAuthority",(XmlManagedMsg.PrimitiveType)(11),12042158,false,false));
-				retList.Add(new XmlManagedMsg.Fdef("restoreObjects",(XmlManagedMsg.PrimitiveType)(8),5779110,false,false));
+            retList.Add(new XmlManagedMsg.Fdef("owner",(XmlManagedMsg.PrimitiveType) 11,5501619,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("autl",(XmlManagedMsg.PrimitiveType) 11,3005868,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("securityDataParameter",(XmlManagedMsg.PrimitiveType) 8,6054847,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("setBackupHistory",(XmlManagedMsg.PrimitiveType) 11,1346352,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("restoreSpooledFileData",(XmlManagedMsg.PrimitiveType) 11,7222502,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("iseriesDifferentObjectType",(XmlManagedMsg.PrimitiveType) 17,12103666,false,true));
+				retList.Add(new XmlManagedMsg.Fdef("fileLevel",(XmlManagedMsg.PrimitiveType) 11,7914344,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("databaseMemberOption",(XmlManagedMsg.PrimitiveType) 8,3745994,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("forceObjectConversionSelction",(XmlManagedMsg.PrimitiveType) 8,13210813,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("pgp",(XmlManagedMsg.PrimitiveType) 11,110937,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("deferId",(XmlManagedMsg.PrimitiveType) 8,1415213,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("restorePrivateAuthority",(XmlManagedMsg.PrimitiveType) 11,12042158,false,false));
+				retList.Add(new XmlManagedMsg.Fdef("restoreObjects",(XmlManagedMsg.PrimitiveType) 8,5779110,false,false));
             return retList;
         }
                 	       	/// <summary>

@@ -179,16 +179,16 @@ namespace ValroRen
             // 9726877 → 7. Two fields share case 4, so both exact checks must stay inside it.
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if ( fieldId == ( int ) 9781690 )
+                case 0:
+                    if ( fieldId == 9781690 )
                     {
                         fieldValue = this.machineHostName;
                         
                         return this.machineHostNameFieldSpecified;
                     }
                     break;
-                case ( int ) 1:
-                    if ( fieldId == ( int ) 12425701 )
+                case 1:
+                    if ( fieldId == 12425701 )
                     {
                         // Bools are returned boxed even when unset (false). Check the return value
                         // to know whether a value was given.
@@ -197,8 +197,8 @@ namespace ValroRen
                         return this.isSelectedFieldSpecified;
                     }
                     break;
-                case ( int ) 4:
-                    if ( fieldId == ( int ) 16046944 )
+                case 4:
+                    if ( fieldId == 16046944 )
                     {
                         fieldValue = this.isAgentlessSRMInstalled;
                         
@@ -207,15 +207,15 @@ namespace ValroRen
 
                     // The second id in bucket 4. It is reached only when the first check did not
                     // match.
-                    if ( fieldId == ( int ) 16562034 )
+                    if ( fieldId == 16562034 )
                     {
                         fieldValue = this.machineName;
                         
                         return this.machineNameFieldSpecified;
                     }
                     break;
-                case ( int ) 7:
-                    if ( fieldId == ( int ) 9726877 )
+                case 7:
+                    if ( fieldId == 9726877 )
                     {
                         fieldValue = this.clientStatus;
                         
@@ -231,35 +231,35 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if ( fieldId == ( int ) 9781690 )
+                case 0:
+                    if ( fieldId == 9781690 )
                     {
                         // String casts accept null. Null is stored and still marks the field
                         // specified.
                         this.machineHostName = (string) fieldValue;
                     }
                     break;
-                case ( int ) 1:
-                    if ( fieldId == ( int ) 12425701 )
+                case 1:
+                    if ( fieldId == 12425701 )
                     {
                         // Unboxing throws if fieldValue is null or not a bool.
                         this.isSelected = (bool) fieldValue;
                     }
                     break;
-                case ( int ) 4:
-                    if ( fieldId == ( int ) 16046944 )
+                case 4:
+                    if ( fieldId == 16046944 )
                     {
                         this.isAgentlessSRMInstalled = (bool) fieldValue;
                     }
 
                     // Both checks run, but since the ids differ, at most one assignment happens.
-                    if ( fieldId == ( int ) 16562034 )
+                    if ( fieldId == 16562034 )
                     {
                         this.machineName = (string) fieldValue;
                     }
                     break;
-                case ( int ) 7:
-                    if ( fieldId == ( int ) 9726877 )
+                case 7:
+                    if ( fieldId == 9726877 )
                     {
                         this.clientStatus = (string) fieldValue;
                     }
@@ -305,32 +305,32 @@ namespace ValroRen
         {
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if ( fieldId == ( int ) 9781690 )
+                case 0:
+                    if ( fieldId == 9781690 )
                     {
                         return new Fdef("machineHostName", PrimitiveType.t_string, 9781690, false, false);
                     }
                     break;
-                case ( int ) 1:
-                    if ( fieldId == ( int ) 12425701 )
+                case 1:
+                    if ( fieldId == 12425701 )
                     {
                         return new Fdef("isSelected", PrimitiveType.t_bool, 12425701, false, false);
                     }
                     break;
-                case ( int ) 4:
-                    if ( fieldId == ( int ) 16046944 )
+                case 4:
+                    if ( fieldId == 16046944 )
                     {
                         return
                             new Fdef("isAgentlessSRMInstalled", PrimitiveType.t_bool, 16046944, false, false);
                     }
 
-                    if ( fieldId == ( int ) 16562034 )
+                    if ( fieldId == 16562034 )
                     {
                         return new Fdef("machineName", PrimitiveType.t_string, 16562034, false, false);
                     }
                     break;
-                case ( int ) 7:
-                    if ( fieldId == ( int ) 9726877 )
+                case 7:
+                    if ( fieldId == 9726877 )
                     {
                         return new Fdef("clientStatus", PrimitiveType.t_string, 9726877, false, false);
                     }
@@ -362,8 +362,8 @@ namespace ValroRen
             // comes from the property name, as with the declared attributes.
             switch ( fieldId % 10 )
             {
-                case ( int ) 0:
-                    if ( fieldId == ( int ) 9781690 )
+                case 0:
+                    if ( fieldId == 9781690 )
                     {
                         switch ( attributeName )
                         {
@@ -377,8 +377,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 1:
-                    if ( fieldId == ( int ) 12425701 )
+                case 1:
+                    if ( fieldId == 12425701 )
                     {
                         switch ( attributeName )
                         {
@@ -392,8 +392,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 4:
-                    if ( fieldId == ( int ) 16046944 )
+                case 4:
+                    if ( fieldId == 16046944 )
                     {
                         switch ( attributeName )
                         {
@@ -409,7 +409,7 @@ namespace ValroRen
 
                     // Shares bucket 4 with isAgentlessSRMInstalled and is distinguished only by
                     // the exact id.
-                    if ( fieldId == ( int ) 16562034 )
+                    if ( fieldId == 16562034 )
                     {
                         switch ( attributeName )
                         {
@@ -423,8 +423,8 @@ namespace ValroRen
                         }
                     }
                     break;
-                case ( int ) 7:
-                    if ( fieldId == ( int ) 9726877 )
+                case 7:
+                    if ( fieldId == 9726877 )
                     {
                         switch ( attributeName )
                         {

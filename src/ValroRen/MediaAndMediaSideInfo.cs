@@ -198,17 +198,17 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9711451)) {
-                        return new XmlManagedMsg.Fdef("mediaSide", XmlManagedMsg.PrimitiveType.D_IrComplex, ((9711451)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaSide", XmlManagedMsg.PrimitiveType.D_IrComplex, 9711451, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3108836)) {
-                        return new XmlManagedMsg.Fdef("media", XmlManagedMsg.PrimitiveType.D_IrComplex, ((3108836)), false, false);
+                        return new XmlManagedMsg.Fdef("media", XmlManagedMsg.PrimitiveType.D_IrComplex, 3108836, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 10519439)) {
-                        return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.D_Int, ((10519439)), false, false);
+                        return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.D_Int, 10519439, false, false);
                     }
                     return null;
                 default:
@@ -221,9 +221,9 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.D_Int, ((10519439)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("media", XmlManagedMsg.PrimitiveType.D_IrComplex, ((3108836)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaSide", XmlManagedMsg.PrimitiveType.D_IrComplex, ((9711451)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.D_Int, 10519439, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("media", XmlManagedMsg.PrimitiveType.D_IrComplex, 3108836, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaSide", XmlManagedMsg.PrimitiveType.D_IrComplex, 9711451, false, false));
             return fields;
         }
         

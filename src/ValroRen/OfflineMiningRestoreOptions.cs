@@ -390,7 +390,7 @@ namespace ValroRen {
         /// code should stay unchanged, because it is part of how this message type is described.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef if_ = new XmlManagedMsg.Cdef("OfflineMiningRestoreOptions", "ValroRen", ((211469059)));
+            XmlManagedMsg.Cdef if_ = new XmlManagedMsg.Cdef("OfflineMiningRestoreOptions", "ValroRen", 211469059);
             return if_;
         }
         
@@ -620,61 +620,61 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 364981)) {
-                        return new XmlManagedMsg.Fdef("userAccountOfSQL", XmlManagedMsg.PrimitiveType.DataContract, ((364981)), false, false);
+                        return new XmlManagedMsg.Fdef("userAccountOfSQL", XmlManagedMsg.PrimitiveType.DataContract, 364981, false, false);
                     }
                     if ((fieldId == 16189571)) {
                         // String fields use Str12, except reserved_3 and reserved_4, which are
                         // declared StrAnsi. The primitive type chosen here must match the one in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlInstance", XmlManagedMsg.PrimitiveType.Str12, ((16189571)), false, false);
+                        return new XmlManagedMsg.Fdef("sqlInstance", XmlManagedMsg.PrimitiveType.Str12, 16189571, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 371252)) {
-                        return new XmlManagedMsg.Fdef("sqlClientId", XmlManagedMsg.PrimitiveType.Int32, ((371252)), false, false);
+                        return new XmlManagedMsg.Fdef("sqlClientId", XmlManagedMsg.PrimitiveType.Int32, 371252, false, false);
                     }
                     if ((fieldId == 15166682)) {
-                        return new XmlManagedMsg.Fdef("reserved_1", XmlManagedMsg.PrimitiveType.Int32, ((15166682)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_1", XmlManagedMsg.PrimitiveType.Int32, 15166682, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 3446493)) {
-                        return new XmlManagedMsg.Fdef("configDatabase", XmlManagedMsg.PrimitiveType.Str12, ((3446493)), false, false);
+                        return new XmlManagedMsg.Fdef("configDatabase", XmlManagedMsg.PrimitiveType.Str12, 3446493, false, false);
                     }
                     if ((fieldId == 7692353)) {
-                        return new XmlManagedMsg.Fdef("destinationUncPath", XmlManagedMsg.PrimitiveType.Str12, ((7692353)), false, false);
+                        return new XmlManagedMsg.Fdef("destinationUncPath", XmlManagedMsg.PrimitiveType.Str12, 7692353, false, false);
                     }
                     if ((fieldId == 15166683)) {
-                        return new XmlManagedMsg.Fdef("reserved_2", XmlManagedMsg.PrimitiveType.Int32, ((15166683)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_2", XmlManagedMsg.PrimitiveType.Int32, 15166683, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 11198184)) {
-                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, ((11198184)), false, true);
+                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, 11198184, false, true);
                     }
                     if ((fieldId == 858104)) {
-                        return new XmlManagedMsg.Fdef("isApplicationMiningRestore", XmlManagedMsg.PrimitiveType.Bool, ((858104)), false, false);
+                        return new XmlManagedMsg.Fdef("isApplicationMiningRestore", XmlManagedMsg.PrimitiveType.Bool, 858104, false, false);
                     }
                     if ((fieldId == 15166684)) {
-                        return new XmlManagedMsg.Fdef("reserved_3", XmlManagedMsg.PrimitiveType.StrAnsi, ((15166684)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_3", XmlManagedMsg.PrimitiveType.StrAnsi, 15166684, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 1632025)) {
-                        return new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.DataContract, ((1632025)), false, false);
+                        return new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.DataContract, 1632025, false, false);
                     }
                     if ((fieldId == 15166685)) {
-                        return new XmlManagedMsg.Fdef("reserved_4", XmlManagedMsg.PrimitiveType.StrAnsi, ((15166685)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved_4", XmlManagedMsg.PrimitiveType.StrAnsi, 15166685, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 2168846)) {
-                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.Int64, ((2168846)), false, false);
+                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.Int64, 2168846, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 10901028)) {
-                        return new XmlManagedMsg.Fdef("restoreDocumentTo", XmlManagedMsg.PrimitiveType.Enum, ((10901028)), false, true);
+                        return new XmlManagedMsg.Fdef("restoreDocumentTo", XmlManagedMsg.PrimitiveType.Enum, 10901028, false, true);
                     }
                     break;
             }
@@ -687,20 +687,20 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> f_ = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            f_.Add(new XmlManagedMsg.Fdef("restoreDocumentTo", XmlManagedMsg.PrimitiveType.Enum, ((10901028)), false, true));
-            f_.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, ((11198184)), false, true));
-            f_.Add(new XmlManagedMsg.Fdef("configDatabase", XmlManagedMsg.PrimitiveType.Str12, ((3446493)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.Int64, ((2168846)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("sqlClientId", XmlManagedMsg.PrimitiveType.Int32, ((371252)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("destinationUncPath", XmlManagedMsg.PrimitiveType.Str12, ((7692353)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("sqlInstance", XmlManagedMsg.PrimitiveType.Str12, ((16189571)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("isApplicationMiningRestore", XmlManagedMsg.PrimitiveType.Bool, ((858104)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("reserved_4", XmlManagedMsg.PrimitiveType.StrAnsi, ((15166685)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("reserved_3", XmlManagedMsg.PrimitiveType.StrAnsi, ((15166684)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("reserved_2", XmlManagedMsg.PrimitiveType.Int32, ((15166683)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("reserved_1", XmlManagedMsg.PrimitiveType.Int32, ((15166682)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.DataContract, ((1632025)), false, false));
-            f_.Add(new XmlManagedMsg.Fdef("userAccountOfSQL", XmlManagedMsg.PrimitiveType.DataContract, ((364981)), false, false));
+            f_.Add(new XmlManagedMsg.Fdef("restoreDocumentTo", XmlManagedMsg.PrimitiveType.Enum, 10901028, false, true));
+            f_.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, 11198184, false, true));
+            f_.Add(new XmlManagedMsg.Fdef("configDatabase", XmlManagedMsg.PrimitiveType.Str12, 3446493, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.Int64, 2168846, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("sqlClientId", XmlManagedMsg.PrimitiveType.Int32, 371252, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("destinationUncPath", XmlManagedMsg.PrimitiveType.Str12, 7692353, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("sqlInstance", XmlManagedMsg.PrimitiveType.Str12, 16189571, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("isApplicationMiningRestore", XmlManagedMsg.PrimitiveType.Bool, 858104, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("reserved_4", XmlManagedMsg.PrimitiveType.StrAnsi, 15166685, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("reserved_3", XmlManagedMsg.PrimitiveType.StrAnsi, 15166684, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("reserved_2", XmlManagedMsg.PrimitiveType.Int32, 15166683, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("reserved_1", XmlManagedMsg.PrimitiveType.Int32, 15166682, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.DataContract, 1632025, false, false));
+            f_.Add(new XmlManagedMsg.Fdef("userAccountOfSQL", XmlManagedMsg.PrimitiveType.DataContract, 364981, false, false));
             return f_;
         }
         

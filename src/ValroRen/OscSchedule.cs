@@ -275,7 +275,7 @@ namespace ValroRen {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("OscSchedule", "ValroRen", (int)(206102166));
+            return new Cdef("OscSchedule", "ValroRen", 206102166);
         }
 
         /// <summary>

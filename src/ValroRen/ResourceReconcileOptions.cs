@@ -103,7 +103,7 @@ namespace ValroRen {
             // 8973403 end in 3, and 15675979 and 7987379 both end in 9, so they share a bucket. A
             // new field id must be added under the case for its last digit.
             switch ((fieldId % 10)) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 8973403)) {
                         fieldValue = this.supportUpdation;
                         // Returns whether the value was ever set, not the value itself. An unset
@@ -112,7 +112,7 @@ namespace ValroRen {
                         return supportUpdationFieldSpecified;
                     }
                     return false;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 15675979)) {
                         fieldValue = this.ignoreOrphanResources;
                         return ignoreOrphanResourcesFieldSpecified;
@@ -135,7 +135,7 @@ namespace ValroRen {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch ((fieldId % 10)) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 8973403)) {
                         this.supportUpdation = ((bool)(fieldValue));
                         return ;
@@ -143,7 +143,7 @@ namespace ValroRen {
                     // Reached when the last digit matches but the id is unknown, for example 13.
                     // The call then does nothing.
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 15675979)) {
                         this.ignoreOrphanResources = ((bool)(fieldValue));
                         return ;
@@ -192,18 +192,18 @@ namespace ValroRen {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 8973403)) {
-                        return new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((8973403)),false,false);
+                        return new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,8973403,false,false);
                     }
                     return null;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 15675979)) {
-                        return new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((15675979)),false,false);
+                        return new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,15675979,false,false);
                     }
                     else {
                         if ((fieldId == 7987379)) {
-                            return new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((7987379)),false,false);
+                            return new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,7987379,false,false);
                         }
                         return null;
                     }
@@ -217,9 +217,9 @@ namespace ValroRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retVec = new List<XmlManagedMsg.Fdef>();
-            retVec.Add(new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((8973403)),false,false));
-            retVec.Add(new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((15675979)),false,false));
-            retVec.Add(new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((7987379)),false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,8973403,false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,15675979,false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,7987379,false,false));
             return retVec;
         }
 
@@ -229,7 +229,7 @@ namespace ValroRen {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 8973403)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -241,7 +241,7 @@ namespace ValroRen {
                         }
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 15675979)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:

@@ -340,7 +340,7 @@ namespace ValroRen
             }
                     if (fieldId == 15785453)
                     {
-                        fieldValue = (object) recreateMountPoints;
+                        fieldValue = recreateMountPoints;
                         return recreateMountPointsFieldSpecified;
                     }
                     if (fieldId == 6271353 )

@@ -791,11 +791,11 @@ namespace ValroRen {
 			switch (fieldId % 10) {
 				case 0: {
 					if (fieldId == 1835370) {
-						fieldValue = (object) this.dataInterfacePairs;
+						fieldValue = this.dataInterfacePairs;
 						return (dataInterfacePairsFieldSpecified);
 					}
 					if (fieldId == 8101890) {
-						fieldValue = (object) this.IncludeUpdateCaches;
+						fieldValue = this.IncludeUpdateCaches;
 						return (IncludeUpdateCachesFieldSpecified);
 					}
 					// An id with a matching last digit but no matching field ends here.
@@ -803,135 +803,135 @@ namespace ValroRen {
 				}
 				case 1: {
 					if (fieldId == 4868551) {
-						fieldValue = (object) this.includeIdxCacheContents;
+						fieldValue = this.includeIdxCacheContents;
 						return (includeIdxCacheContentsFieldSpecified);
 					}
 					if (fieldId == 11205361) {
-						fieldValue = (object) this.subclientSchedules;
+						fieldValue = this.subclientSchedules;
 						return (subclientSchedulesFieldSpecified);
 					}
 					if (fieldId == 2819551) {
-						fieldValue = (object) this.includeSPMedia;
+						fieldValue = this.includeSPMedia;
 						return (includeSPMediaFieldSpecified);
 					}
 					return (false);
 				}
 				case 2: {
 					if (fieldId == 1495662) {
-						fieldValue = (object) this.commcell;
+						fieldValue = this.commcell;
 						return (commcellFieldSpecified);
 					}
 					return (false);
 				}
 				case 3: {
 					if (fieldId == 7637393) {
-						fieldValue = (object) this.includeSubclientInfo;
+						fieldValue = this.includeSubclientInfo;
 						return (includeSubclientInfoFieldSpecified);
 					}
 					if (fieldId == 2868313) {
-						fieldValue = (object) this.contentIndexingEngineInfo;
+						fieldValue = this.contentIndexingEngineInfo;
 						return (contentIndexingEngineInfoFieldSpecified);
 					}
 					return (false);
 				}
 				case 4: {
 					if (fieldId == 8032924) {
-						fieldValue = (object) this.includeRecordCenterInfo;
+						fieldValue = this.includeRecordCenterInfo;
 						return (includeRecordCenterInfoFieldSpecified);
 					}
 					return (false);
 				}
 				case 5: {
 					if (fieldId == 1227505) {
-						fieldValue = (object) this.includeDrives;
+						fieldValue = this.includeDrives;
 						return (includeDrivesFieldSpecified);
 					}
 					if (fieldId == 10986135) {
-						fieldValue = (object) this.alerts;
+						fieldValue = this.alerts;
 						return (alertsFieldSpecified);
 					}
 					if (fieldId == 7774275) {
-						fieldValue = (object) this.includeCompliancePolicyInfo;
+						fieldValue = this.includeCompliancePolicyInfo;
 						return (includeCompliancePolicyInfoFieldSpecified);
 					}
 					return (false);
 				}
 				case 6: {
 					if (fieldId == 5636126) {
-						fieldValue = (object) this.includeLegalHoldInfo;
+						fieldValue = this.includeLegalHoldInfo;
 						return (includeLegalHoldInfoFieldSpecified);
 					}
 					if (fieldId == 1305986) {
-						fieldValue = (object) this.includePrePostProcesses;
+						fieldValue = this.includePrePostProcesses;
 						return (includePrePostProcessesFieldSpecified);
 					}
 					return (false);
 				}
 				case 7: {
 					if (fieldId == 7254887) {
-						fieldValue = (object) this.includeOutlookAddinClients;
+						fieldValue = this.includeOutlookAddinClients;
 						return (includeOutlookAddinClientsFieldSpecified);
 					}
 					if (fieldId == 4890397) {
-						fieldValue = (object) this.subclientPolicy;
+						fieldValue = this.subclientPolicy;
 						return (subclientPolicyFieldSpecified);
 					}
 					if (fieldId == 16144537) {
-						fieldValue = (object) this.includeRegistryKeys;
+						fieldValue = this.includeRegistryKeys;
 						return (includeRegistryKeysFieldSpecified);
 					}
 					return (false);
 				}
 				case 8: {
 					if (fieldId == 14099078) {
-						fieldValue = (object) this.includeSPSubclient;
+						fieldValue = this.includeSPSubclient;
 						return (includeSPSubclientFieldSpecified);
 					}
 					if (fieldId == 7960558) {
-						fieldValue = (object) this.subclientContent;
+						fieldValue = this.subclientContent;
 						return (subclientContentFieldSpecified);
 					}
 					if (fieldId == 2450618) {
-						fieldValue = (object) this.subclientContentOnly;
+						fieldValue = this.subclientContentOnly;
 						return (subclientContentOnlyFieldSpecified);
 					}
 					if (fieldId == 13821808) {
-						fieldValue = (object) this.subclientFilters;
+						fieldValue = this.subclientFilters;
 						return (subclientFiltersFieldSpecified);
 					}
 					if (fieldId == 2098258) {
-						fieldValue = (object) this.licenses;
+						fieldValue = this.licenses;
 						return (licensesFieldSpecified);
 					}
 					if (fieldId == 1282848) {
-						fieldValue = (object) this.includeDLP;
+						fieldValue = this.includeDLP;
 						return (includeDLPFieldSpecified);
 					}
 					return (false);
 				}
 				case 9: {
 					if (fieldId == 11788339) {
-						fieldValue = (object) this.updateServicePackInfo;
+						fieldValue = this.updateServicePackInfo;
 						return (updateServicePackInfoFieldSpecified);
 					}
 					if (fieldId == 2745129) {
-						fieldValue = (object) this.copyRetention;
+						fieldValue = this.copyRetention;
 						return (copyRetentionFieldSpecified);
 					}
 					if (fieldId == 7858479) {
-						fieldValue = (object) this.includeTagsInfo;
+						fieldValue = this.includeTagsInfo;
 						return (includeTagsInfoFieldSpecified);
 					}
 					if (fieldId == 7400129) {
-						fieldValue = (object) this.licenseDetails;
+						fieldValue = this.licenseDetails;
 						return (licenseDetailsFieldSpecified);
 					}
 					if (fieldId == 1386029) {
-						fieldValue = (object) this.adminSchedules;
+						fieldValue = this.adminSchedules;
 						return (adminSchedulesFieldSpecified);
 					}
 					if (fieldId == 14163299) {
-						fieldValue = (object) this.usersAndGroups;
+						fieldValue = this.usersAndGroups;
 						return (usersAndGroupsFieldSpecified);
 					}
 					return (false);

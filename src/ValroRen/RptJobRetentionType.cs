@@ -254,28 +254,28 @@ namespace ValroRen {
             switch (localFieldId) {
                 case 1:
                     if ((fieldId == 10510821)) {
-                        return new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.Boolean, ((10510821)), false, false);
+                        return new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.Boolean, 10510821, false, false);
                     }
                     else {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 4259472)) {
-                        return new XmlManagedMsg.Fdef("basicRetention", XmlManagedMsg.PrimitiveType.Boolean, ((4259472)), false, false);
+                        return new XmlManagedMsg.Fdef("basicRetention", XmlManagedMsg.PrimitiveType.Boolean, 4259472, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 4814328)) {
-                        return new XmlManagedMsg.Fdef("manualRetention", XmlManagedMsg.PrimitiveType.Boolean, ((4814328)), false, false);
+                        return new XmlManagedMsg.Fdef("manualRetention", XmlManagedMsg.PrimitiveType.Boolean, 4814328, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 2975139)) {
-                        return new XmlManagedMsg.Fdef("retentionAll", XmlManagedMsg.PrimitiveType.Boolean, ((2975139)), false, false);
+                        return new XmlManagedMsg.Fdef("retentionAll", XmlManagedMsg.PrimitiveType.Boolean, 2975139, false, false);
                     }
                     else {
                         return null;
@@ -291,10 +291,10 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDataList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDataList.Add(new XmlManagedMsg.Fdef("basicRetention", XmlManagedMsg.PrimitiveType.Boolean, ((4259472)), false, false));
-            fieldDataList.Add(new XmlManagedMsg.Fdef("manualRetention", XmlManagedMsg.PrimitiveType.Boolean, ((4814328)), false, false));
-            fieldDataList.Add(new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.Boolean, ((10510821)), false, false));
-            fieldDataList.Add(new XmlManagedMsg.Fdef("retentionAll", XmlManagedMsg.PrimitiveType.Boolean, ((2975139)), false, false));
+            fieldDataList.Add(new XmlManagedMsg.Fdef("basicRetention", XmlManagedMsg.PrimitiveType.Boolean, 4259472, false, false));
+            fieldDataList.Add(new XmlManagedMsg.Fdef("manualRetention", XmlManagedMsg.PrimitiveType.Boolean, 4814328, false, false));
+            fieldDataList.Add(new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.Boolean, 10510821, false, false));
+            fieldDataList.Add(new XmlManagedMsg.Fdef("retentionAll", XmlManagedMsg.PrimitiveType.Boolean, 2975139, false, false));
             return fieldDataList;
         }
         

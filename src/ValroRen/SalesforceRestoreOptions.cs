@@ -849,7 +849,7 @@ namespace ValroRen
             // 10746930 % 10 is 0 and 931589 % 10 is 9. No field id here ends in 8, so that digit
             // falls through to the default case.
             switch ((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if (fieldId == 10746930U) {
                         fieldValue = this.restoreParentType;
                         return this.restoreParentTypeFieldSpecified;
@@ -866,7 +866,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (1): {
+                case 1: {
                     if (fieldId == 16101191U) {
                         fieldValue = this.isSeeding;
                         return this.isSeedingFieldSpecified;
@@ -883,7 +883,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (2): {
+                case 2: {
                     if (fieldId == 8006462U) {
                         fieldValue = this.isPreview;
                         return this.isPreviewFieldSpecified;
@@ -919,7 +919,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (3): {
+                case 3: {
                     if (fieldId == 5409303U) {
                         fieldValue = this.deleteRecords;
                         return this.deleteRecordsFieldSpecified;
@@ -942,7 +942,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (4): {
+                case 4: {
                     if (fieldId == 3214434U) {
                         // A null policy is reported as a fresh default DBDMPolicy with false. That
                         // instance is not kept on this object.
@@ -957,7 +957,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (5): {
+                case 5: {
                     if (fieldId == 10385805U) {
                         // A null list is reported as an empty new list with false, so callers
                         // never receive null for this field.
@@ -980,7 +980,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (6): {
+                case 6: {
                     if (fieldId == 12870726U) {
                         fieldValue = this.restoreCatalogDatabase;
                         return this.restoreCatalogDatabaseFieldSpecified;
@@ -1029,7 +1029,7 @@ namespace ValroRen
                         return false;
                     }
                 }
-                case (7): {
+                case 7: {
                     if (fieldId == 14361017U) {
                         fieldValue = this.excludeObject;
                         return this.excludeObjectFieldSpecified;
@@ -1058,7 +1058,7 @@ namespace ValroRen
                     }
                 }
                 // There is no case for the digit 8, so every id ending in 8 returns false here.
-                case (9): {
+                case 9: {
                     if (fieldId == 931589U) {
                         fieldValue = this.pathToStoreCsv;
                         return this.pathToStoreCsvFieldSpecified;
@@ -1089,7 +1089,7 @@ namespace ValroRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if (fieldId == 10746930U) {
                         // The value must be boxed as this enum type or as its underlying integer
                         // type; any other type fails the cast.
@@ -1103,7 +1103,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (1): {
+                case 1: {
                     if (fieldId == 16101191U) {
                         this.isSeeding = ((bool)(fieldValue));
                     }
@@ -1115,7 +1115,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (2): {
+                case 2: {
                     if (fieldId == 8006462U) {
                         this.isPreview = ((bool)(fieldValue));
                     }
@@ -1136,7 +1136,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (3): {
+                case 3: {
                     if (fieldId == 5409303U) {
                         this.deleteRecords = ((bool)(fieldValue));
                     }
@@ -1148,13 +1148,13 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (4): {
+                case 4: {
                     if (fieldId == 3214434U) {
                         this.userSelectedMaskingPolicy = ((AppDataContract.DBDMPolicy)(fieldValue));
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if (fieldId == 10385805U) {
                         this.seedingOptions = ((List<AppDataContract.SalesforceSeeding>)(fieldValue));
                     }
@@ -1168,7 +1168,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (6): {
+                case 6: {
                     if (fieldId == 12870726U) {
                         this.restoreCatalogDatabase = ((bool)(fieldValue));
                     }
@@ -1195,7 +1195,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if (fieldId == 14361017U) {
                         this.excludeObject = ((bool)(fieldValue));
                     }
@@ -1207,7 +1207,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if (fieldId == 931589U) {
                         this.pathToStoreCsv = ((string)(fieldValue));
                     }
@@ -1230,25 +1230,25 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch ((fieldId % 10)) {/* Non-primitive object instance of the specified field */
-                case (2): {
+                case 2: {
                     if (fieldId == 15041842U) {
                         return new AppDataContract.SalesforceObjectConfig();
                     }
                     break;
                 }
-                case (3): {
+                case 3: {
                     if (fieldId == 14397223U) {
                         return new AppDataContract.SalesforceRecord();
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if (fieldId == 10385805U) {
                         return new AppDataContract.SalesforceSeeding();
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if (fieldId == 12820597U) {
                         return new AppDataContract.RelationshipData();
                     }
@@ -1377,7 +1377,7 @@ namespace ValroRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0): {
+                case 0: {
                     if (fieldId == 10746930U) {
                         return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930, false, true);
                     }
@@ -1389,7 +1389,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (1): {
+                case 1: {
                     if (fieldId == 16101191U) {
                         return new XmlManagedMsg.Fdef("isSeeding", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 16101191, false, false);
                     }
@@ -1401,7 +1401,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (2): {
+                case 2: {
                     if (fieldId == 8006462U) {
                         return new XmlManagedMsg.Fdef("isPreview", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8006462, false, false);
                     }
@@ -1422,7 +1422,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (3): {
+                case 3: {
                     if (fieldId == 5409303U) {
                         return new XmlManagedMsg.Fdef("deleteRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5409303, false, false);
                     }
@@ -1434,13 +1434,13 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (4): {
+                case 4: {
                     if (fieldId == 3214434U) {
                         return new XmlManagedMsg.Fdef("userSelectedMaskingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 3214434, false, false);
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if (fieldId == 10385805U) {
                         return new XmlManagedMsg.Fdef("seedingOptions", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 10385805, true, false);
                     }
@@ -1452,7 +1452,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (6): {
+                case 6: {
                     if (fieldId == 12870726U) {
                         return new XmlManagedMsg.Fdef("restoreCatalogDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12870726, false, false);
                     }
@@ -1479,7 +1479,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if (fieldId == 14361017U) {
                         return new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 14361017, false, false);
                     }
@@ -1491,7 +1491,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if (fieldId == 931589U) {
                         return new XmlManagedMsg.Fdef("pathToStoreCsv", XmlManagedMsg.PrimitiveType.STRING, 931589, false, false);
                     }
@@ -1557,7 +1557,7 @@ namespace ValroRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) { /* Local Identifier with attribute value */
-                case (0): {
+                case 0: {
                     if (fieldId == 10746930U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1584,7 +1584,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (1): {
+                case 1: {
                     if (fieldId == 16101191U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1611,7 +1611,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (2): {
+                case 2: {
                     if (fieldId == 8006462U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1665,7 +1665,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (3): {
+                case 3: {
                     if (fieldId == 5409303U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1695,7 +1695,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (4): {
+                case 4: {
                     if (fieldId == 3214434U) {
                         if ((attributeName == AttributeEnum.XmlElementAttribute)) {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1706,7 +1706,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (5): {
+                case 5: {
                     if (fieldId == 10385805U) {
                         if ((attributeName == AttributeEnum.XmlElementAttribute)) {
                             return new System.Xml.Serialization.XmlElementAttribute("seedingOptions") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1736,7 +1736,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (6): {
+                case 6: {
                     if (fieldId == 12870726U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1806,7 +1806,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (7): {
+                case 7: {
                     if (fieldId == 14361017U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1836,7 +1836,7 @@ namespace ValroRen
                     }
                     break;
                 }
-                case (9): {
+                case 9: {
                     if (fieldId == 931589U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();

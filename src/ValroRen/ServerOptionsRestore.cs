@@ -298,7 +298,7 @@ namespace ValroRen {
             switch (fieldTag) {
                 case 1:
                     if (fieldId == 13237691) {
-                        fieldValue = (object)this.searchRetrieveToFile;
+                        fieldValue = this.searchRetrieveToFile;
                         // The return value reports whether the flag was ever assigned, not the
                         // flag itself. A field left at its default gives fieldValue = false and
                         // returns false, so callers can tell "unset" from "set to false".
@@ -306,22 +306,22 @@ namespace ValroRen {
                     }
                     else {
                         if (fieldId == 10961711) {
-                            fieldValue = (object)this.srRestore;
+                            fieldValue = this.srRestore;
                             return this.srRestoreFieldSpecified;
                         }
                         else {
                             if (fieldId == 6042471) {
-                                fieldValue = (object)this.rltTime;
+                                fieldValue = this.rltTime;
                                 return this.rltTimeFieldSpecified;
                             }
                             else {
                                 if (fieldId == 14218231) {
-                                    fieldValue = (object)this.checkInRestoreDoc;
+                                    fieldValue = this.checkInRestoreDoc;
                                     return this.checkInRestoreDocFieldSpecified;
                                 }
                                 else {
                                     if (fieldId == 16300951) {
-                                        fieldValue = (object)this.oracleRmanJob;
+                                        fieldValue = this.oracleRmanJob;
                                         return this.oracleRmanJobFieldSpecified;
                                     }
                                     else {
@@ -336,12 +336,12 @@ namespace ValroRen {
                     }
                 case 2:
                     if (fieldId == 11328052) {
-                        fieldValue = (object)this.skipRecovery;
+                        fieldValue = this.skipRecovery;
                         return this.skipRecoveryFieldSpecified;
                     }
                     else {
                         if (fieldId == 11347232) {
-                            fieldValue = (object)this.useRecoveryStorageGroup;
+                            fieldValue = this.useRecoveryStorageGroup;
                             return this.useRecoveryStorageGroupFieldSpecified;
                         }
                         else {
@@ -350,7 +350,7 @@ namespace ValroRen {
                     }
                 case 3:
                     if (fieldId == 11159243) {
-                        fieldValue = (object)this.fileSystem;
+                        fieldValue = this.fileSystem;
                         return this.fileSystemFieldSpecified;
                     }
                     else {
@@ -358,7 +358,7 @@ namespace ValroRen {
                     }
                 case 4:
                     if (fieldId == 2607854) {
-                        fieldValue = (object)this.autoCopyPrecedence;
+                        fieldValue = this.autoCopyPrecedence;
                         return this.autoCopyPrecedenceFieldSpecified;
                     }
                     else {
@@ -366,7 +366,7 @@ namespace ValroRen {
                     }
                 case 5:
                     if (fieldId == 12406905) {
-                        fieldValue = (object)this.oneTouch;
+                        fieldValue = this.oneTouch;
                         return this.oneTouchFieldSpecified;
                     }
                     else {
@@ -374,7 +374,7 @@ namespace ValroRen {
                     }
                 case 6:
                     if (fieldId == 2173516) {
-                        fieldValue = (object)this.killJobExceedsRunningTime;
+                        fieldValue = this.killJobExceedsRunningTime;
                         return this.killJobExceedsRunningTimeFieldSpecified;
                     }
                     else {

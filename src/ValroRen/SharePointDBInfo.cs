@@ -209,13 +209,13 @@ namespace ValroRen
             switch (fieldName)
             {
                 case "newDirectoryName":
-                    return(8141016);
+                    return 8141016;
                 case "newDatabaseServerName":
-                    return(11375113);
+                    return 11375113;
                 case "newDatabaseName":
-                    return(1988710);
+                    return 1988710;
             }
-            return(0);
+            return 0;
         }
 
         /// <summary>

@@ -198,13 +198,13 @@ namespace ValroRen
             switch (fieldName)
             {
                 case "newWebApplicationURL":
-                    return(6734003);
+                    return 6734003;
                 case "newWebApplicationName":
-                    return(7234503);
+                    return 7234503;
                 case "sharePointDBInfo":
-                    return(6709885);
+                    return 6709885;
             }
-            return(0);
+            return 0;
         }
 
         /// <summary>

@@ -100,9 +100,9 @@ namespace ValroRen
             switch (fieldName)
             {
                 case "newDirectoryName":
-                    return(8141016);
+                    return 8141016;
             }
-            return(0);
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -150,11 +150,11 @@ namespace ValroRen
             switch (fieldName)
             {
                 case "credentials":
-                    return(3744508);
+                    return 3744508;
                 case "newServiceName":
-                    return(527648);
+                    return 527648;
             }
-            return(0);
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -210,13 +210,13 @@ namespace ValroRen
             switch (fieldName)
             {
                 case "sharePointProfileInfo":
-                    return(7836742);
+                    return 7836742;
                 case "sharePointSyncInfo":
-                    return(8075770);
+                    return 8075770;
                 case "sharePointSocialInfo":
-                    return(7060876);
+                    return 7060876;
             }
-            return(0);
+            return 0;
         }
 
         /// <summary>

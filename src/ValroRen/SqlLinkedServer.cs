@@ -320,7 +320,7 @@ namespace ValroRen
                         // The two string fields use primitive type 9 here, while the string fields
                         // of CommServDBInfo use 8. The values are passed through as given, and
                         // they must match the getAllFields entries.
-                        return new XmlManagedMsg.Fdef("sqlServerName", ((XmlManagedMsg.PrimitiveType)(9)), 12252380, false, false);
+                        return new XmlManagedMsg.Fdef("sqlServerName", ((XmlManagedMsg.PrimitiveType) 9), 12252380, false, false);
                     }
 
                     return null;
@@ -330,7 +330,7 @@ namespace ValroRen
                 {
                     if (fieldId == 16661351) 
                     {
-                        return new XmlManagedMsg.Fdef("linkedServerName", ((XmlManagedMsg.PrimitiveType)(9)), 16661351, false, false);
+                        return new XmlManagedMsg.Fdef("linkedServerName", ((XmlManagedMsg.PrimitiveType) 9), 16661351, false, false);
                     }
 
                     return null;
@@ -342,7 +342,7 @@ namespace ValroRen
                     {
                         // Type 13 marks the nested UserPassword object, and the same value must
                         // appear in getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlUserAccount", ((XmlManagedMsg.PrimitiveType)(13)), 11028788, false, false);
+                        return new XmlManagedMsg.Fdef("sqlUserAccount", ((XmlManagedMsg.PrimitiveType) 13), 11028788, false, false);
                     }
 
                     return null;
@@ -361,9 +361,9 @@ namespace ValroRen
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			      // The entries are listed in declaration order, and each one must match
 			      // getFieldDef and getNameToFieldId for the same id.
-			      fdefs.Add(new XmlManagedMsg.Fdef("sqlServerName", ((XmlManagedMsg.PrimitiveType)(9)), 12252380, false, false));
-			      fdefs.Add(new XmlManagedMsg.Fdef("linkedServerName", ((XmlManagedMsg.PrimitiveType)(9)), 16661351, false, false));
-			      fdefs.Add(new XmlManagedMsg.Fdef("sqlUserAccount", ((XmlManagedMsg.PrimitiveType)(13)), 11028788, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("sqlServerName", ((XmlManagedMsg.PrimitiveType) 9), 12252380, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("linkedServerName", ((XmlManagedMsg.PrimitiveType) 9), 16661351, false, false));
+			      fdefs.Add(new XmlManagedMsg.Fdef("sqlUserAccount", ((XmlManagedMsg.PrimitiveType) 13), 11028788, false, false));
             return fdefs;
         }
 

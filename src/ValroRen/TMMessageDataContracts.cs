@@ -207,7 +207,7 @@ namespace ValroRen
                 case 1:
                     if (16433311 == (fieldId))
                     {
-                        fieldValue = (object)this.dataCenter;
+                        fieldValue = this.dataCenter;
                         // The value is written to fieldValue whether or not it was set. The return
                         // value is the Specified flag, so callers must check it before trusting
                         // fieldValue, which may be null.
@@ -217,14 +217,14 @@ namespace ValroRen
                 case 2:
                     if (14592562 == (fieldId))
                     {
-                        fieldValue = (object)this.esxhost;
+                        fieldValue = this.esxhost;
                         return this.esxhostFieldSpecified;
                     }
                     return false;
                 case 7:
                     if (15889317 == (fieldId))
                     {
-                        fieldValue = (object)this.clusterName;
+                        fieldValue = this.clusterName;
                         return this.clusterNameFieldSpecified;
                     }
                     // clusterName (15889317) and networkName (5341657) both end in 7, so this case
@@ -232,14 +232,14 @@ namespace ValroRen
                     // and in every other switch on fieldId % 10.
                     if (5341657 == (fieldId))
                     {
-                        fieldValue = (object)this.networkName;
+                        fieldValue = this.networkName;
                         return this.networkNameFieldSpecified;
                     }
                     return false;
                 case 9:
                     if (15962089 == (fieldId))
                     {
-                        fieldValue = (object)this.networkId;
+                        fieldValue = this.networkId;
                         return this.networkIdFieldSpecified;
                     }
                     return false;
@@ -624,21 +624,21 @@ namespace ValroRen
                     {
                         // vlanId is a value type, so it boxes to 0 when it was never set. The
                         // returned flag, not the value, tells unset apart from a real 0.
-                        fieldValue = (object)this.vlanId;
+                        fieldValue = this.vlanId;
                         return this.vlanIdFieldSpecified;
                     }
                     return false;
                 case 7:
                     if (5341657 == (fieldId))
                     {
-                        fieldValue = (object)this.networkName;
+                        fieldValue = this.networkName;
                         return this.networkNameFieldSpecified;
                     }
                     return false;
                 case 9:
                     if (15962089 == (fieldId))
                     {
-                        fieldValue = (object)this.networkId;
+                        fieldValue = this.networkId;
                         return this.networkIdFieldSpecified;
                     }
                     return false;
@@ -905,14 +905,14 @@ namespace ValroRen
                 case 5:
                     if (11036425 == (fieldId))
                     {
-                        fieldValue = (object)this.gatewayIPAddress;
+                        fieldValue = this.gatewayIPAddress;
                         return this.gatewayIPAddressFieldSpecified;
                     }
                     return false;
                 case 7:
                     if (15852877 == (fieldId))
                     {
-                        fieldValue = (object)this.gatewaySubnetMask;
+                        fieldValue = this.gatewaySubnetMask;
                         return this.gatewaySubnetMaskFieldSpecified;
                     }
                     return false;

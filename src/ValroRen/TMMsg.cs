@@ -106,7 +106,7 @@ namespace ValroRen {
             // its own last digit, or no lookup will ever find it.
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3014470) //modifyFlag
                     { 
                         // The uint is boxed as uint here, and setFieldValue unboxes with (uint); a
@@ -119,7 +119,7 @@ namespace ValroRen {
                         return this.modifyFlagFieldSpecified;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 8963027) //taskInfo
                     { 
                         // A null child still hands back a fresh empty TaskInfo so callers always
@@ -134,7 +134,7 @@ namespace ValroRen {
                         return this.taskInfoFieldSpecified;
                     }
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 3465869) //header
                     { 
                         if (this.header == null)
@@ -157,15 +157,15 @@ namespace ValroRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3014470) //modifyFlag
                         this.modifyFlag = (uint)fieldValue;
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 8963027) //taskInfo
                         this.taskInfo = (TaskInfo)fieldValue;
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 3465869) //header
                         this.header = (Header)fieldValue;
                     break;
@@ -207,15 +207,15 @@ namespace ValroRen {
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3014470) //modifyFlag
                         return new XmlManagedMsg.Fdef("modifyFlag", XmlManagedMsg.PrimitiveType.UInt /*2*/, /*hashcode*/ 3014470, false, false);
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 8963027) //taskInfo
                         return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8963027, false, false);
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 3465869) //header
                         return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 3465869, false, false);
                     break;
@@ -242,7 +242,7 @@ namespace ValroRen {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3014470) //modifyFlag
                     {
                         switch (attributeName) {
@@ -254,7 +254,7 @@ namespace ValroRen {
                     }
                        
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 8963027) //taskInfo
                     {
                         switch (attributeName) {
@@ -266,7 +266,7 @@ namespace ValroRen {
                     }
                        
                     break;
-                case (int)9:
+                case 9:
                     if (fieldId == 3465869) //header
                     {
                         switch (attributeName) {
@@ -389,7 +389,7 @@ namespace ValroRen {
             // ids in turn; locale alone falls under case 4.
             switch (fieldId % 10)
             {
-                case (int)4:
+                case 4:
                     if (fieldId == 9834074) //locale
                     { 
                         // An absent locale is reported as a new empty LocaleEntity together with
@@ -403,7 +403,7 @@ namespace ValroRen {
                         return this.localeFieldSpecified;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 4629887) //taskModifyReq
                     { 
                         if (this.taskModifyReq == null)
@@ -434,11 +434,11 @@ namespace ValroRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-                case (int)4:
+                case 4:
                     if (fieldId == 9834074) //locale
                         this.locale = (CvEntitiesDataContract.LocaleEntity)fieldValue;
                     break;
-                case (int)7:
+                case 7:
                     // Both checks in this case run one after the other; because the ids differ at
                     // most one assignment happens.
                     if (fieldId == 4629887) //taskModifyReq
@@ -476,11 +476,11 @@ namespace ValroRen {
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10)
             {
-                case (int)4:
+                case 4:
                     if (fieldId == 9834074) //locale
                         return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 9834074, false, false);
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 4629887) //taskModifyReq
                         return new XmlManagedMsg.Fdef("taskModifyReq", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 4629887, false, false);
                     if (fieldId == 3599307) //user
@@ -501,7 +501,7 @@ namespace ValroRen {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-                case (int)4:
+                case 4:
                     if (fieldId == 9834074) //locale
                     {
                         switch (attributeName) {
@@ -513,7 +513,7 @@ namespace ValroRen {
                     }
                        
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 4629887) //taskModifyReq
                     {
                         switch (attributeName) {
@@ -644,7 +644,7 @@ public class OperationEntity : CSMessageBase {
         // while jobId (633272) ends in 2.
         switch (fieldId%10)
         {
-            case (int)0:
+            case 0:
                 if (fieldId == 5420050) //associations
                 { 
                     if (this.associations == null)
@@ -668,7 +668,7 @@ public class OperationEntity : CSMessageBase {
                     return this.subTaskEntityFieldSpecified;
                 }
                 break;
-            case (int)2:
+            case 2:
                 if (fieldId == 633272) //jobId
                 { 
                     // The long is boxed as long; setFieldValue unboxes with (long), so a caller
@@ -684,13 +684,13 @@ public class OperationEntity : CSMessageBase {
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch (fieldId % 10)
         {
-            case (int)0:
+            case 0:
                 if (fieldId == 5420050) //associations
                     this.associations = (System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)fieldValue;
                 if (fieldId == 317480) //subTaskEntity
                     this.subTaskEntity = (CvEntitiesDataContract.SubtaskEntity)fieldValue;
                 break;
-            case (int)2:
+            case 2:
                 if (fieldId == 633272) //jobId
                     this.jobId = (long)fieldValue;
                 break;
@@ -704,7 +704,7 @@ public class OperationEntity : CSMessageBase {
     public override object getElementInstance(int fieldId) {
         switch (fieldId % 10)
         {
-            case (int)0:
+            case 0:
                 if (fieldId == 5420050) //associations
                 {
                     return new CvEntitiesDataContract.GenericEntity();
@@ -730,13 +730,13 @@ public class OperationEntity : CSMessageBase {
     public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10)
         {
-            case (int)0:
+            case 0:
                 if (fieldId == 5420050) //associations
                     return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 5420050, true, false);
                 if (fieldId == 317480) //subTaskEntity
                     return new XmlManagedMsg.Fdef("subTaskEntity", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 317480, false, false);
                 break;
-            case (int)2:
+            case 2:
                 if (fieldId == 633272) //jobId
                     return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long /*5*/, /*hashcode*/ 633272, false, false);
                 break;
@@ -755,7 +755,7 @@ public class OperationEntity : CSMessageBase {
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % 10)
         {
-            case (int)0:
+            case 0:
                 if (fieldId == 5420050) //associations
                 {
                     switch (attributeName) {
@@ -783,7 +783,7 @@ public class OperationEntity : CSMessageBase {
                 }
                    
                 break;
-            case (int)2:
+            case 2:
                 if (fieldId == 633272) //jobId
                 {
                     switch (attributeName) {
@@ -860,7 +860,7 @@ public class RunTaskOptions : CSMessageBase {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
         switch (fieldId%10)
         {
-            case (int)6:
+            case 6:
                 // options is the only field, with id 8816286, which ends in 6 and so is reached
                 // only through case 6.
                 if (fieldId == 8816286) //options
@@ -881,7 +881,7 @@ public class RunTaskOptions : CSMessageBase {
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch (fieldId % 10)
         {
-            case (int)6:
+            case 6:
                 if (fieldId == 8816286) //options
                     this.options = (System.Collections.Generic.List<OptionFilter>)fieldValue;
                 break;
@@ -894,7 +894,7 @@ public class RunTaskOptions : CSMessageBase {
     public override object getElementInstance(int fieldId) {
         switch (fieldId % 10)
         {
-            case (int)6:
+            case 6:
                 if (fieldId == 8816286) //options
                 {
                     return new OptionFilter();
@@ -916,7 +916,7 @@ public class RunTaskOptions : CSMessageBase {
     public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10)
         {
-            case (int)6:
+            case 6:
                 if (fieldId == 8816286) //options
                     return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8816286, true, false);
                 break;
@@ -933,7 +933,7 @@ public class RunTaskOptions : CSMessageBase {
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % 10)
         {
-            case (int)6:
+            case 6:
                 if (fieldId == 8816286) //options
                 {
                     switch (attributeName) {

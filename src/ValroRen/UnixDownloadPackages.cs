@@ -556,7 +556,7 @@ namespace ValroRen
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("UnixDownloadPackages", "ValroRen", (int)217430877);
+        return new XmlManagedMsg.Cdef("UnixDownloadPackages", "ValroRen", 217430877);
     }
     /// <summary>
     /// Looks up a field by its numeric id, stores the boxed value in fieldValue and returns whether
@@ -578,7 +578,7 @@ namespace ValroRen
                     // fieldValue is filled even when the field was never specified. Callers rely
                     // on the return value to decide whether to use it.
                     case 10804220://irixos
-                        fieldValue = (object)this.irixos;
+                        fieldValue = this.irixos;
                         return this.irixosFieldSpecified;
                     default:
                         break;
@@ -588,16 +588,16 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 10945771://freeBSDosX64
-                        fieldValue = (object)this.freeBSDosX64;
+                        fieldValue = this.freeBSDosX64;
                         return this.freeBSDosX64FieldSpecified;
                     case 7914571://darwinos
-                        fieldValue = (object)this.darwinos;
+                        fieldValue = this.darwinos;
                         return this.darwinosFieldSpecified;
                     case 12529001://linuxosPPC64
-                        fieldValue = (object)this.linuxosPPC64;
+                        fieldValue = this.linuxosPPC64;
                         return this.linuxosPPC64FieldSpecified;
                     case 1211721://darwinosx8664
-                        fieldValue = (object)this.darwinosx8664;
+                        fieldValue = this.darwinosx8664;
                         return this.darwinosx8664FieldSpecified;
                     default:
                         break;
@@ -607,10 +607,10 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 2027582://linuxosX64
-                        fieldValue = (object)this.linuxosX64;
+                        fieldValue = this.linuxosX64;
                         return this.linuxosX64FieldSpecified;
                     case 3209452://hpos
-                        fieldValue = (object)this.hpos;
+                        fieldValue = this.hpos;
                         return this.hposFieldSpecified;
                     default:
                         break;
@@ -620,10 +620,10 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 16675663://linuxs390os
-                        fieldValue = (object)this.linuxs390os;
+                        fieldValue = this.linuxs390os;
                         return this.linuxs390osFieldSpecified;
                     case 14978103://aixppcos
-                        fieldValue = (object)this.aixppcos;
+                        fieldValue = this.aixppcos;
                         return this.aixppcosFieldSpecified;
                     default:
                         break;
@@ -633,10 +633,10 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 8955764://solos
-                        fieldValue = (object)this.solos;
+                        fieldValue = this.solos;
                         return this.solosFieldSpecified;
                     case 5865894://linuxarm64
-                        fieldValue = (object)this.linuxarm64;
+                        fieldValue = this.linuxarm64;
                         return this.linuxarm64FieldSpecified;
                     default:
                         break;
@@ -646,7 +646,7 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 2356455://solarisosX64
-                        fieldValue = (object)this.solarisosX64;
+                        fieldValue = this.solarisosX64;
                         return this.solarisosX64FieldSpecified;
                     default:
                         break;
@@ -656,13 +656,13 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 12615657://solsparcos
-                        fieldValue = (object)this.solsparcos;
+                        fieldValue = this.solsparcos;
                         return this.solsparcosFieldSpecified;
                     case 8512587://freeBSDos
-                        fieldValue = (object)this.freeBSDos;
+                        fieldValue = this.freeBSDos;
                         return this.freeBSDosFieldSpecified;
                     case 6646617://tru64os
-                        fieldValue = (object)this.tru64os;
+                        fieldValue = this.tru64os;
                         return this.tru64osFieldSpecified;
                     default:
                         break;
@@ -672,16 +672,16 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 9630168://linuxos
-                        fieldValue = (object)this.linuxos;
+                        fieldValue = this.linuxos;
                         return this.linuxosFieldSpecified;
                     case 11109538://linuxosPPC64le
-                        fieldValue = (object)this.linuxosPPC64le;
+                        fieldValue = this.linuxosPPC64le;
                         return this.linuxosPPC64leFieldSpecified;
                     case 8942388://aixos
-                        fieldValue = (object)this.aixos;
+                        fieldValue = this.aixos;
                         return this.aixosFieldSpecified;
                     case 824048://aixos5232
-                        fieldValue = (object)this.aixos5232;
+                        fieldValue = this.aixos5232;
                         return this.aixos5232FieldSpecified;
                     default:
                         break;
@@ -691,10 +691,10 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 8345039://solarisos
-                        fieldValue = (object)this.solarisos;
+                        fieldValue = this.solarisos;
                         return this.solarisosFieldSpecified;
                     case 12371759://linuxosS390
-                        fieldValue = (object)this.linuxosS390;
+                        fieldValue = this.linuxosS390;
                         return this.linuxosS390FieldSpecified;
                     default:
                         break;
@@ -859,7 +859,7 @@ namespace ValroRen
             default:
                  break;
             }
-        return (object)null;
+        return null;
     }
 
     /// <summary>

@@ -303,27 +303,27 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 15383131)) {
-                        return new XmlManagedMsg.Fdef("shadowId", XmlManagedMsg.PrimitiveType.Int, ((15383131)), false, false);
+                        return new XmlManagedMsg.Fdef("shadowId", XmlManagedMsg.PrimitiveType.Int, 15383131, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 12041062)) {
                         // _type_ is the only field marked ClassType, and the only one whose last
                         // flag is true.
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, ((12041062)), false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                     }
                     break;
                 case 4:
                     if ((fieldId == 1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, ((1768694)), false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
                     }
                     if ((fieldId == 2829894)) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((2829894)), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 1547476)) {
-                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.GUIDType, ((1547476)), false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.GUIDType, 1547476, false, false);
                     }
                     break;
             }
@@ -336,11 +336,11 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("shadowId", XmlManagedMsg.PrimitiveType.Int, ((15383131)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, ((12041062)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.GUIDType, ((1547476)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, ((1768694)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((2829894)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("shadowId", XmlManagedMsg.PrimitiveType.Int, 15383131, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.GUIDType, 1547476, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
             return fields;
         }
         
@@ -537,7 +537,7 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 6:
                     if ((fieldId == 10915336)) {
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ArrayType, ((10915336)), true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ArrayType, 10915336, true, false);
                     }
                     break;
             }
@@ -546,7 +546,7 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ArrayType, ((10915336)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ArrayType, 10915336, true, false));
             return fields;
         }
         
@@ -695,7 +695,7 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 8457901)) {
-                        return new XmlManagedMsg.Fdef("userorGroupReq", XmlManagedMsg.PrimitiveType.ArrayType, ((8457901)), true, false);
+                        return new XmlManagedMsg.Fdef("userorGroupReq", XmlManagedMsg.PrimitiveType.ArrayType, 8457901, true, false);
                     }
                     break;
             }
@@ -704,7 +704,7 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("userorGroupReq", XmlManagedMsg.PrimitiveType.ArrayType, ((8457901)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userorGroupReq", XmlManagedMsg.PrimitiveType.ArrayType, 8457901, true, false));
             return fields;
         }
         
@@ -889,12 +889,12 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 11974323)) {
-                        return new XmlManagedMsg.Fdef("listOption", XmlManagedMsg.PrimitiveType.ArrayType, ((11974323)), true, false);
+                        return new XmlManagedMsg.Fdef("listOption", XmlManagedMsg.PrimitiveType.ArrayType, 11974323, true, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 1280985)) {
-                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Bool, ((1280985)), false, false);
+                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Bool, 1280985, false, false);
                     }
                     break;
             }
@@ -907,8 +907,8 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Bool, ((1280985)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("listOption", XmlManagedMsg.PrimitiveType.ArrayType, ((11974323)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Bool, 1280985, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("listOption", XmlManagedMsg.PrimitiveType.ArrayType, 11974323, true, false));
             return fields;
         }
         
@@ -1057,7 +1057,7 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 3193881)) {
-                        return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.ArrayType, ((3193881)), false, false);
+                        return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.ArrayType, 3193881, false, false);
                     }
                     break;
             }
@@ -1066,7 +1066,7 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.ArrayType, ((3193881)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.ArrayType, 3193881, false, false));
             return fields;
         }
         
