@@ -265,22 +265,22 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
         switch ((fieldId % 10)) {
             case 0: 
                 if ((fieldId == 10063610)) {
-                    return new XmlManagedMsg.Fdef("accessNodeGroups", (XmlManagedMsg.PrimitiveType)(13), 10063610, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodeGroups", (XmlManagedMsg.PrimitiveType) 13, 10063610, true, false);
                 }
                 break;
             case 1: 
                 if ((fieldId == 13158101)) {
-                    return new XmlManagedMsg.Fdef("backupServiceAccountId", (XmlManagedMsg.PrimitiveType)(8), 13158101, false, false);
+                    return new XmlManagedMsg.Fdef("backupServiceAccountId", (XmlManagedMsg.PrimitiveType) 8, 13158101, false, false);
                 }
                 break;
             case 4: 
                 if ((fieldId == 2993484)) {
-                    return new XmlManagedMsg.Fdef("roleNameWithPath", (XmlManagedMsg.PrimitiveType)(8), 2993484, false, false);
+                    return new XmlManagedMsg.Fdef("roleNameWithPath", (XmlManagedMsg.PrimitiveType) 8, 2993484, false, false);
                 }
                 break;
             case 9: 
                 if ((fieldId == 8727469)) {
-                    return new XmlManagedMsg.Fdef("accessNodes", (XmlManagedMsg.PrimitiveType)(13), 8727469, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", (XmlManagedMsg.PrimitiveType) 13, 8727469, true, false);
                 }
                 break;
         }
@@ -293,10 +293,10 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         var listOfFields = new List<XmlManagedMsg.Fdef>();
-        listOfFields.Add(new XmlManagedMsg.Fdef("roleNameWithPath", (XmlManagedMsg.PrimitiveType)(8), 2993484, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("backupServiceAccountId", (XmlManagedMsg.PrimitiveType)(8), 13158101, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("accessNodeGroups", (XmlManagedMsg.PrimitiveType)(13), 10063610, true, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("accessNodes", (XmlManagedMsg.PrimitiveType)(13), 8727469, true, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("roleNameWithPath", (XmlManagedMsg.PrimitiveType) 8, 2993484, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("backupServiceAccountId", (XmlManagedMsg.PrimitiveType) 8, 13158101, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("accessNodeGroups", (XmlManagedMsg.PrimitiveType) 13, 10063610, true, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("accessNodes", (XmlManagedMsg.PrimitiveType) 13, 8727469, true, false));
         return listOfFields;
     }
 

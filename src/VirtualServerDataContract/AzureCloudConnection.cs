@@ -417,40 +417,40 @@ public class AzureCloudConnection : CSMessageBase {
         switch ((fieldId % 10)) {
             case 0: 
                 if ((fieldId == 15723890)) {
-                    return new XmlManagedMsg.Fdef("workloadAppCredentials", (XmlManagedMsg.PrimitiveType)(13), 15723890, true, false);
+                    return new XmlManagedMsg.Fdef("workloadAppCredentials", (XmlManagedMsg.PrimitiveType) 13, 15723890, true, false);
                 }
                 break;
             case 1: 
                 if ((fieldId == 1929061)) {
-                    return new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)(8), 1929061, false, false);
+                    return new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType) 8, 1929061, false, false);
                 }
                 break;
             case 3: 
                 if ((fieldId == 12018203)) {
-                    return new XmlManagedMsg.Fdef("appCredentials", (XmlManagedMsg.PrimitiveType)(13), 12018203, true, false);
+                    return new XmlManagedMsg.Fdef("appCredentials", (XmlManagedMsg.PrimitiveType) 13, 12018203, true, false);
                 }
                 break;
             case 4: 
                 if ((fieldId == 7654134)) {
-                    return new XmlManagedMsg.Fdef("subscriptions", (XmlManagedMsg.PrimitiveType)(13), 7654134, false, false);
+                    return new XmlManagedMsg.Fdef("subscriptions", (XmlManagedMsg.PrimitiveType) 13, 7654134, false, false);
                 }
                 break;
             case 5: 
                 if ((fieldId == 14205295)) {
-                    return new XmlManagedMsg.Fdef("domainName", (XmlManagedMsg.PrimitiveType)(8), 14205295, false, false);
+                    return new XmlManagedMsg.Fdef("domainName", (XmlManagedMsg.PrimitiveType) 8, 14205295, false, false);
                 }
                 break;
             case 9: 
                 if ((fieldId == 14758419)) {
-                    return new XmlManagedMsg.Fdef("environment", (XmlManagedMsg.PrimitiveType)(8), 14758419, false, false);
+                    return new XmlManagedMsg.Fdef("environment", (XmlManagedMsg.PrimitiveType) 8, 14758419, false, false);
                 }
                 else {
                     if ((fieldId == 9273429)) {
-                        return new XmlManagedMsg.Fdef("mtaAppCredentials", (XmlManagedMsg.PrimitiveType)(13), 9273429, false, false);
+                        return new XmlManagedMsg.Fdef("mtaAppCredentials", (XmlManagedMsg.PrimitiveType) 13, 9273429, false, false);
                     }
                     else {
                         if ((fieldId == 8466939)) {
-                            return new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", (XmlManagedMsg.PrimitiveType)(11), 8466939, false, false);
+                            return new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", (XmlManagedMsg.PrimitiveType) 11, 8466939, false, false);
                         }
                     }
                 }
@@ -465,14 +465,14 @@ public class AzureCloudConnection : CSMessageBase {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         var listOfFields = new List<XmlManagedMsg.Fdef>();
-        listOfFields.Add(new XmlManagedMsg.Fdef("environment", (XmlManagedMsg.PrimitiveType)(8), 14758419, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("domainName", (XmlManagedMsg.PrimitiveType)(8), 14205295, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType)(8), 1929061, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", (XmlManagedMsg.PrimitiveType)(11), 8466939, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("subscriptions", (XmlManagedMsg.PrimitiveType)(13), 7654134, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("mtaAppCredentials", (XmlManagedMsg.PrimitiveType)(13), 9273429, false, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("appCredentials", (XmlManagedMsg.PrimitiveType)(13), 12018203, true, false));
-        listOfFields.Add(new XmlManagedMsg.Fdef("workloadAppCredentials", (XmlManagedMsg.PrimitiveType)(13), 15723890, true, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("environment", (XmlManagedMsg.PrimitiveType) 8, 14758419, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("domainName", (XmlManagedMsg.PrimitiveType) 8, 14205295, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("tenantId", (XmlManagedMsg.PrimitiveType) 8, 1929061, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", (XmlManagedMsg.PrimitiveType) 11, 8466939, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("subscriptions", (XmlManagedMsg.PrimitiveType) 13, 7654134, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("mtaAppCredentials", (XmlManagedMsg.PrimitiveType) 13, 9273429, false, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("appCredentials", (XmlManagedMsg.PrimitiveType) 13, 12018203, true, false));
+        listOfFields.Add(new XmlManagedMsg.Fdef("workloadAppCredentials", (XmlManagedMsg.PrimitiveType) 13, 15723890, true, false));
         return listOfFields;
     }
 

@@ -55,7 +55,7 @@ namespace VirtualServerDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ExtentList", "VirtualServerDataContract", (int)(452533000));
+            return new XmlManagedMsg.Cdef("ExtentList", "VirtualServerDataContract", 452533000);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -119,9 +119,9 @@ namespace VirtualServerDataContract
         {
             switch (fieldName) {
             case "extentsInfoList":
-                return (int)(12088341);
+                return 12088341;
             }
-            return (int)(0);
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -329,7 +329,7 @@ namespace VirtualServerDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ExtentsInfo", "VirtualServerDataContract", (int)(440482487));
+            return new XmlManagedMsg.Cdef("ExtentsInfo", "VirtualServerDataContract", 440482487);
         }
 
         /// <summary>
@@ -510,25 +510,25 @@ namespace VirtualServerDataContract
         {
             switch (fieldName) {
             case "strStdInquiry":
-                return (int)(12916533);
+                return 12916533;
             case "strLUNUUID":
-                return (int)(2011599);
+                return 2011599;
             case "strAdapterType":
-                return (int)(6961208);
+                return 6961208;
             case "strTargetIQN":
-                return (int)(16235972);
+                return 16235972;
             case "strLUNName":
-                return (int)(1815743);
+                return 1815743;
             case "strTargetPath":
-                return (int)(223847);
+                return 223847;
             case "strTargetWWPN":
-                return (int)(421632);
+                return 421632;
             case "strTargetHostname":
-                return (int)(10449269);
+                return 10449269;
             case "strLUNVendor":
-                return (int)(14754428);
+                return 14754428;
             }
-            return (int)(0);
+            return 0;
         }
 
         /// <summary>

@@ -459,7 +459,7 @@ namespace VirtualServerDataContract {
 	            if ((fieldId == 3461017))
 	            {
 	                // The long is boxed here. Callers must unbox it as long, not as int.
-	                fieldValue = ((object)(this.createdByJobId));
+	                fieldValue = this.createdByJobId;
 	                return this.createdByJobIdFieldSpecified;
 	            }
 	            return false;

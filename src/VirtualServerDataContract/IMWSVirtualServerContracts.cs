@@ -1365,7 +1365,7 @@ namespace VirtualServerDataContract
          {
             case 5:
             {
-               if (fieldId == (1090555))
+               if (fieldId == 1090555)
                {
                   return new VirtualServerDataContract.VMSubclientDiskFilter();
                }

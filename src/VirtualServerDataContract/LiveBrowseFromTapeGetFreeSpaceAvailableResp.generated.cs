@@ -218,7 +218,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 2 of field diskSpaceAvailable   aId 9290592
 			//-------------------------------------------------------------------------
-			case (int)2:
+			case 2:
 				if(fieldId==9290592)
 				{//if:match field id to fieldId
 					// diskSpaceAvailable shares its type code with aFileId in other messages,
@@ -229,7 +229,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 4 of field errorResp   aId 10706424
 			//-------------------------------------------------------------------------
-			case (int)4:
+			case 4:
 				if(fieldId==10706424)
 				{//if:match field id to fieldId
 					return new XmlManagedMsg.Fdef("errorResp",(XmlManagedMsg.PrimitiveType)13,10706424,false,false);

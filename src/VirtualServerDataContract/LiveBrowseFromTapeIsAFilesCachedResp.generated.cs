@@ -240,7 +240,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 4 of field errorResp   aId 10706424
 			//-------------------------------------------------------------------------
-			case (int)4:
+			case 4:
 				if(fieldId==10706424)
 				{//if:match field id to fieldId
 					return new XmlManagedMsg.Fdef("errorResp",(XmlManagedMsg.PrimitiveType)13,10706424,false,false);
@@ -249,7 +249,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 9 of field listOfAFileIdResults   aId 11295699
 			//-------------------------------------------------------------------------
-			case (int)9:
+			case 9:
 				if(fieldId==11295699)
 				{//if:match field id to fieldId
 					// true as the fourth argument marks this as the repeated field. errorResp

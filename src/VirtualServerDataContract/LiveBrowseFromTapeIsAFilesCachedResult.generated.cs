@@ -288,7 +288,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 4 of field errorResp   aId 10706424
 			//-------------------------------------------------------------------------
-			case (int)4:
+			case 4:
 				if(fieldId==10706424)
 				{//if:match field id to fieldId
 					// The type code and ids repeat those in getAllFields. Both must be changed
@@ -299,7 +299,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 6 of field cached   aId 7684386
 			//-------------------------------------------------------------------------
-			case (int)6:
+			case 6:
 				if(fieldId==7684386)
 				{//if:match field id to fieldId
 					return new XmlManagedMsg.Fdef("cached",(XmlManagedMsg.PrimitiveType)11,7684386,false,false);
@@ -308,7 +308,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 8 of field aFileId   aId 11136888
 			//-------------------------------------------------------------------------
-			case (int)8:
+			case 8:
 				if(fieldId==11136888)
 				{//if:match field id to fieldId
 					return new XmlManagedMsg.Fdef("aFileId",(XmlManagedMsg.PrimitiveType)5,11136888,false,false);

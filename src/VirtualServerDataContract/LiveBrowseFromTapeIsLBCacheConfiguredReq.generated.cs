@@ -209,7 +209,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 6 of field copyId   aId 4239216
 			//-------------------------------------------------------------------------
-			case (int)6:
+			case 6:
 				if(fieldId==4239216)
 				{//if:match field id to fieldId
 					// Type codes and ids must stay in step with getAllFields and getNameToFieldId.
@@ -219,7 +219,7 @@ return null;
 			//-------------------------------------------------------------------------
 			// Instance 8 of field aFileId   aId 11136888
 			//-------------------------------------------------------------------------
-			case (int)8:
+			case 8:
 				if(fieldId==11136888)
 				{//if:match field id to fieldId
 					return new XmlManagedMsg.Fdef("aFileId",(XmlManagedMsg.PrimitiveType)5,11136888,false,false);

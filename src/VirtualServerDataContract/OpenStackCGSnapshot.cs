@@ -379,7 +379,7 @@ namespace VirtualServerDataContract
 					// Callers must check the return value before using it.
 					if (fieldId == 12403981) 
 					{
-						fieldValue = (object)this.cgGuid;
+						fieldValue = this.cgGuid;
 						return this.cgGuidFieldSpecified;
 					}
 					else 
@@ -391,12 +391,12 @@ namespace VirtualServerDataContract
 					{
 						// The int is boxed here, so a caller gets a copy, not a reference to the
 						// field.
-						fieldValue = (object)this.iReserved1;
+						fieldValue = this.iReserved1;
 						return this.iReserved1FieldSpecified;
 					}
 					else if (fieldId == 11856042) 
 					{
-						fieldValue = (object)this.tenant;
+						fieldValue = this.tenant;
 						return this.tenantFieldSpecified;
 					}
 					else 
@@ -404,12 +404,12 @@ namespace VirtualServerDataContract
 				case 3:
 					if (fieldId == 2449313) 
 					{
-						fieldValue = (object)this.iReserved2;
+						fieldValue = this.iReserved2;
 						return this.iReserved2FieldSpecified;
 					}
 					else if (fieldId == 9718793) 
 					{
-						fieldValue = (object)this.cgSnapId;
+						fieldValue = this.cgSnapId;
 						return this.cgSnapIdFieldSpecified;
 					}
 					else 
@@ -417,7 +417,7 @@ namespace VirtualServerDataContract
 				case 4:
 					if (fieldId == 4728564) 
 					{
-						fieldValue = (object)this.region;
+						fieldValue = this.region;
 						return this.regionFieldSpecified;
 					}
 					else 
@@ -425,17 +425,17 @@ namespace VirtualServerDataContract
 				case 6:
 					if (fieldId == 10944966) 
 					{
-						fieldValue = (object)this.diskGuid;
+						fieldValue = this.diskGuid;
 						return this.diskGuidFieldSpecified;
 					}
 					else if (fieldId == 114306) 
 					{
-						fieldValue = (object)this.diskSnapId;
+						fieldValue = this.diskSnapId;
 						return this.diskSnapIdFieldSpecified;
 					}
 					else if (fieldId == 12877586) 
 					{
-						fieldValue = (object)this.sReservedField1;
+						fieldValue = this.sReservedField1;
 						return this.sReservedField1FieldSpecified;
 					}
 					else 
@@ -443,7 +443,7 @@ namespace VirtualServerDataContract
 				case 8:
 					if (fieldId == 8250848) 
 					{
-						fieldValue = (object)this.vmGuid;
+						fieldValue = this.vmGuid;
 						return this.vmGuidFieldSpecified;
 					}
 					else 
@@ -451,7 +451,7 @@ namespace VirtualServerDataContract
 				case 9:
 					if (fieldId == 11777529) 
 					{
-						fieldValue = (object)this.cgSnapName;
+						fieldValue = this.cgSnapName;
 						return this.cgSnapNameFieldSpecified;
 					}
 					else 
@@ -925,7 +925,7 @@ namespace VirtualServerDataContract
 						{
 						    // The stored list itself is returned, not a copy, so changes the
 						    // caller makes show up in this object.
-						    fieldValue = (object)this.cgSnapshotList;
+						    fieldValue = this.cgSnapshotList;
 						    return this.cgSnapshotListFieldSpecified;
 						}
 					}

@@ -533,7 +533,7 @@ namespace VirtualServerDataContract
     /// </summary>
     public override Cdef getClassDef()
     {
-      return new Cdef("VMArchivingData", "VirtualServerDataContract", (int)450766802);
+      return new Cdef("VMArchivingData", "VirtualServerDataContract", 450766802);
     }
 
 

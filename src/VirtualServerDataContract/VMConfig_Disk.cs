@@ -501,44 +501,44 @@ namespace VirtualServerDataContract {
             switch ((fieldId%10)) {
             case 1:
                 if ((fieldId == 3756811)) {
-                    return new XmlManagedMsg.Fdef("strEncyptKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(3756811)),false,false);
+                    return new XmlManagedMsg.Fdef("strEncyptKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,3756811,false,false);
                 }
                 if ((fieldId == 16671511)) {
-                    return new XmlManagedMsg.Fdef("strDiskGuid",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(16671511)),false,false);
+                    return new XmlManagedMsg.Fdef("strDiskGuid",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,16671511,false,false);
                 }
                 if ((fieldId == 3552281)) {
-                    return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRUCT,((int)(3552281)),true,false);
+                    return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRUCT,3552281,true,false);
                 }
                 return null;
             case 2:
                 if ((fieldId == 9213242)) {
-                    return new XmlManagedMsg.Fdef("strVMFSPath",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(9213242)),false,false);
+                    return new XmlManagedMsg.Fdef("strVMFSPath",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,9213242,false,false);
                 }
                 return null;
             case 3:
                 if ((fieldId == 14157583)) {
-                    return new XmlManagedMsg.Fdef("nMaxSizeInBytes",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT64,((int)(14157583)),false,false);
+                    return new XmlManagedMsg.Fdef("nMaxSizeInBytes",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT64,14157583,false,false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 3578247)) {
-                    return new XmlManagedMsg.Fdef("strControllerType",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(3578247)),false,false);
+                    return new XmlManagedMsg.Fdef("strControllerType",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,3578247,false,false);
                 }
                 if ((fieldId == 4783947)) {
-                    return new XmlManagedMsg.Fdef("isOSDisk",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,((int)(4783947)),false,false);
+                    return new XmlManagedMsg.Fdef("isOSDisk",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,4783947,false,false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 2885448)) {
-                    return new XmlManagedMsg.Fdef("strDiskFullName",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(2885448)),false,false);
+                    return new XmlManagedMsg.Fdef("strDiskFullName",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,2885448,false,false);
                 }
                 if ((fieldId == 12560258)) {
-                    return new XmlManagedMsg.Fdef("bEncrypted",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,((int)(12560258)),false,false);
+                    return new XmlManagedMsg.Fdef("bEncrypted",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,12560258,false,false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 2868879)) {
-                    return new XmlManagedMsg.Fdef("strDiskIndexname",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(2868879)),false,false);
+                    return new XmlManagedMsg.Fdef("strDiskIndexname",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,2868879,false,false);
                 }
                 return null;
             default:
@@ -552,16 +552,16 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = ((List<XmlManagedMsg.Fdef>)(new List<XmlManagedMsg.Fdef>()));
-            fields.Add(new XmlManagedMsg.Fdef("strControllerType",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(3578247)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strEncyptKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(3756811)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("isOSDisk",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,((int)(4783947)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strDiskFullName",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(2885448)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strDiskIndexname",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(2868879)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strVMFSPath",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(9213242)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("nMaxSizeInBytes",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT64,((int)(14157583)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strDiskGuid",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(16671511)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("bEncrypted",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,((int)(12560258)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRUCT,((int)(3552281)),true,false));
+            fields.Add(new XmlManagedMsg.Fdef("strControllerType",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,3578247,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strEncyptKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,3756811,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("isOSDisk",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,4783947,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskFullName",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,2885448,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskIndexname",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,2868879,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strVMFSPath",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,9213242,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("nMaxSizeInBytes",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT64,14157583,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskGuid",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,16671511,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("bEncrypted",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_E_BOOLEAN,12560258,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRUCT,3552281,true,false));
             return fields;
         }
         

@@ -192,17 +192,17 @@ namespace VirtualServerDataContract {
             switch ((fieldId%10)) {
             case 0:
                 if ((fieldId == 13954670)) {
-                    return new XmlManagedMsg.Fdef("strKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(13954670)),false,false);
+                    return new XmlManagedMsg.Fdef("strKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,13954670,false,false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 5026555)) {
-                    return new XmlManagedMsg.Fdef("strValueId",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(5026555)),false,false);
+                    return new XmlManagedMsg.Fdef("strValueId",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,5026555,false,false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 15473088)) {
-                    return new XmlManagedMsg.Fdef("strValue",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(15473088)),false,false);
+                    return new XmlManagedMsg.Fdef("strValue",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,15473088,false,false);
                 }
                 return null;
             default:
@@ -216,9 +216,9 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = ((System.Collections.Generic.List<XmlManagedMsg.Fdef>)(new System.Collections.Generic.List<XmlManagedMsg.Fdef>()));
-            fields.Add(new XmlManagedMsg.Fdef("strValueId",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(5026555)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(13954670)),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("strValue",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,((int)(15473088)),false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strValueId",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,5026555,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,13954670,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("strValue",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,15473088,false,false));
             return fields;
         }
         

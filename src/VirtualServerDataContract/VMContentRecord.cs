@@ -323,12 +323,12 @@ namespace VirtualServerDataContract
                     {
                         // Value types are boxed here, and the value is produced even when the
                         // field is unset. Only the return value says whether it was assigned.
-                        fieldValue = (object)diskType;
+                        fieldValue = diskType;
                         return diskTypeFieldSpecified;
                     }
                     else if (fieldId == 1556681)
                     {
-                        fieldValue = (object)productType;
+                        fieldValue = productType;
                         return productTypeFieldSpecified;
                     }
                     return false;
@@ -342,19 +342,19 @@ namespace VirtualServerDataContract
                 case 5:
                     if (fieldId == 2632605)
                     {
-                        fieldValue = (object)fileSize;
+                        fieldValue = fileSize;
                         return fileSizeFieldSpecified;
                     }
                     else if (fieldId == 13627015)
                     {
-                        fieldValue = (object)flags;
+                        fieldValue = flags;
                         return flagsFieldSpecified;
                     }
                     return false;
                 case 7:
                     if (fieldId == 2780747)
                     {
-                        fieldValue = (object)extentSize;
+                        fieldValue = extentSize;
                         return extentSizeFieldSpecified;
                     }
                     else if (fieldId == 10342937)
@@ -366,7 +366,7 @@ namespace VirtualServerDataContract
                 case 8:
                     if (fieldId == 12008758)
                     {
-                        fieldValue = (object)modifiedTime;
+                        fieldValue = modifiedTime;
                         return modifiedTimeFieldSpecified;
                     }
                     else if (fieldId == 11134408)

@@ -54,7 +54,7 @@ namespace VirtualServerDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("VMList", "VirtualServerDataContract", (int)(438434805));
+            return new XmlManagedMsg.Cdef("VMList", "VirtualServerDataContract", 438434805);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -116,9 +116,9 @@ namespace VirtualServerDataContract
         {
             switch (fieldName) {
             case "vmInfoList":
-                return (int)(7294531);
+                return 7294531;
             }
-            return (int)(0);
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -437,39 +437,39 @@ namespace VirtualServerDataContract {
                 case 2:
                     if ((fieldId == 3486422))
                     {
-                        return new XmlManagedMsg.Fdef("bGiveProxyPreference", XmlManagedMsg.PrimitiveType.Bool, ((int)(3486422)), false, false);
+                        return new XmlManagedMsg.Fdef("bGiveProxyPreference", XmlManagedMsg.PrimitiveType.Bool, 3486422, false, false);
                     }
                     if ((fieldId == 6100692))
                     {
-                        return new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.Int, ((int)(6100692)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.Int, 6100692, false, false);
                     }
                     if ((fieldId == 3446792))
                     {
-                        return new XmlManagedMsg.Fdef("bFBRMA", XmlManagedMsg.PrimitiveType.Bool, ((int)(3446792)), false, false);
+                        return new XmlManagedMsg.Fdef("bFBRMA", XmlManagedMsg.PrimitiveType.Bool, 3446792, false, false);
                     } // end if
                     break;
                 case 6:
                     if ((fieldId == 4837256))
                     {
-                        return new XmlManagedMsg.Fdef("bAccessNode", XmlManagedMsg.PrimitiveType.Bool, ((int)(4837256)), false, false);
+                        return new XmlManagedMsg.Fdef("bAccessNode", XmlManagedMsg.PrimitiveType.Bool, 4837256, false, false);
                     }
                     if ((fieldId == 4255926))
                     {
-                        return new XmlManagedMsg.Fdef("numberOfActiveVMs", XmlManagedMsg.PrimitiveType.Int, ((int)(4255926)), false, false);
+                        return new XmlManagedMsg.Fdef("numberOfActiveVMs", XmlManagedMsg.PrimitiveType.Int, 4255926, false, false);
                     }
                     if ((fieldId == 11502976))
                     {
-                        return new XmlManagedMsg.Fdef("clientHostNameMangled", XmlManagedMsg.PrimitiveType.String, ((int)(11502976)), false, false);
+                        return new XmlManagedMsg.Fdef("clientHostNameMangled", XmlManagedMsg.PrimitiveType.String, 11502976, false, false);
                     } // end if
                     break;
                 case 9:
                     if ((fieldId == 7162839))
                     {
-                        return new XmlManagedMsg.Fdef("numberOfActiveDevices", XmlManagedMsg.PrimitiveType.Int, ((int)(7162839)), false, false);
+                        return new XmlManagedMsg.Fdef("numberOfActiveDevices", XmlManagedMsg.PrimitiveType.Int, 7162839, false, false);
                     }
                     if ((fieldId == 3419679))
                     {
-                        return new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.Int, ((int)(3419679)), false, false);
+                        return new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.Int, 3419679, false, false);
                     } // end if
                     break;
             } // end switch
@@ -483,14 +483,14 @@ namespace VirtualServerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("bAccessNode", XmlManagedMsg.PrimitiveType.Bool, ((int)(4837256)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("bGiveProxyPreference", XmlManagedMsg.PrimitiveType.Bool, ((int)(3486422)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("numberOfActiveVMs", XmlManagedMsg.PrimitiveType.Int, ((int)(4255926)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.Int, ((int)(6100692)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("numberOfActiveDevices", XmlManagedMsg.PrimitiveType.Int, ((int)(7162839)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.Int, ((int)(3419679)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("bFBRMA", XmlManagedMsg.PrimitiveType.Bool, ((int)(3446792)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("clientHostNameMangled", XmlManagedMsg.PrimitiveType.String, ((int)(11502976)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("bAccessNode", XmlManagedMsg.PrimitiveType.Bool, 4837256, false, false));
+            result.Add(new XmlManagedMsg.Fdef("bGiveProxyPreference", XmlManagedMsg.PrimitiveType.Bool, 3486422, false, false));
+            result.Add(new XmlManagedMsg.Fdef("numberOfActiveVMs", XmlManagedMsg.PrimitiveType.Int, 4255926, false, false));
+            result.Add(new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.Int, 6100692, false, false));
+            result.Add(new XmlManagedMsg.Fdef("numberOfActiveDevices", XmlManagedMsg.PrimitiveType.Int, 7162839, false, false));
+            result.Add(new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.Int, 3419679, false, false));
+            result.Add(new XmlManagedMsg.Fdef("bFBRMA", XmlManagedMsg.PrimitiveType.Bool, 3446792, false, false));
+            result.Add(new XmlManagedMsg.Fdef("clientHostNameMangled", XmlManagedMsg.PrimitiveType.String, 11502976, false, false));
             return result;
         }
         

@@ -239,23 +239,23 @@ namespace VirtualServerDataContract
             {
                 case 0:
                 {
-                    if (fieldId == 8440290) { return  new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,(int)8440290,false,false); } 
-                    else if (fieldId == 9669910) { return  new XmlManagedMsg.Fdef("backupJobId",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,(int)9669910,false,false); } 
+                    if (fieldId == 8440290) { return  new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,8440290,false,false); } 
+                    else if (fieldId == 9669910) { return  new XmlManagedMsg.Fdef("backupJobId",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,9669910,false,false); } 
                     break;
                 }
                 case 1:
                 {
-                    if (fieldId == 9445731) { return  new XmlManagedMsg.Fdef("securityScanRefTime",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,(int)9445731,false,false); } 
+                    if (fieldId == 9445731) { return  new XmlManagedMsg.Fdef("securityScanRefTime",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,9445731,false,false); } 
                     break;
                 }
                 case 6:
                 {
-                    if (fieldId == 2438726) { return  new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.XMM_PST_INT32,(int)2438726,false,false); } 
+                    if (fieldId == 2438726) { return  new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.XMM_PST_INT32,2438726,false,false); } 
                     break;
                 }
                 case 7:
                 {
-                    if (fieldId == 2199177) { return  new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,(int)2199177,false,false); } 
+                    if (fieldId == 2199177) { return  new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,2199177,false,false); } 
                     break;
                 }
             }
@@ -271,11 +271,11 @@ namespace VirtualServerDataContract
             List<Fdef> fdefList = new List<Fdef>();
             // The Fdef id is cast to int; all ids here are positive, so the cast keeps their
             // value.
-            fdefList.Add(new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,(int)8440290,false,false));
-            fdefList.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.XMM_PST_INT32,(int)2438726,false,false));
-            fdefList.Add(new XmlManagedMsg.Fdef("securityScanRefTime",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,(int)9445731,false,false));
-            fdefList.Add(new XmlManagedMsg.Fdef("backupJobId",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,(int)9669910,false,false));
-            fdefList.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,(int)2199177,false,false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,8440290,false,false));
+            fdefList.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.XMM_PST_INT32,2438726,false,false));
+            fdefList.Add(new XmlManagedMsg.Fdef("securityScanRefTime",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,9445731,false,false));
+            fdefList.Add(new XmlManagedMsg.Fdef("backupJobId",XmlManagedMsg.PrimitiveType.XMM_PST_INT64,9669910,false,false));
+            fdefList.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XMM_PST_CHAR,2199177,false,false));
             return fdefList;
         }
         

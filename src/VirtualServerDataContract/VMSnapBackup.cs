@@ -129,7 +129,7 @@ namespace VirtualServerDataContract {
                             // Must match the entry in getAllFields and the ids used in the
                             // switches above; changing the id in one place alone breaks lookup by
                             // number.
-                            return new XmlManagedMsg.Fdef("backupList",XmlManagedMsg.PrimitiveType.LIST,(int)5237120,true,false);
+                            return new XmlManagedMsg.Fdef("backupList",XmlManagedMsg.PrimitiveType.LIST,5237120,true,false);
                         default:
                             return null;
                     }
@@ -139,7 +139,7 @@ namespace VirtualServerDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> toReturn = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            toReturn.Add(new XmlManagedMsg.Fdef("backupList",XmlManagedMsg.PrimitiveType.LIST,(int)5237120,true,false));
+            toReturn.Add(new XmlManagedMsg.Fdef("backupList",XmlManagedMsg.PrimitiveType.LIST,5237120,true,false));
             return toReturn;
         }
         

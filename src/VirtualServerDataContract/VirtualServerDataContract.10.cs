@@ -64,7 +64,7 @@ namespace VirtualServerDataContract
         {
             // The numeric class id identifies this type to the message framework. Changing it
             // changes the type's identity in anything that stores or matches it.
-            return new XmlManagedMsg.Cdef("ResourceGroup", "VirtualServerDataContract", (int)447728369);
+            return new XmlManagedMsg.Cdef("ResourceGroup", "VirtualServerDataContract", 447728369);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace VirtualServerDataContract
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The class id must stay stable for the framework to recognise this type.
-            return new XmlManagedMsg.Cdef("OCITags", "VirtualServerDataContract", (int)445470382);
+            return new XmlManagedMsg.Cdef("OCITags", "VirtualServerDataContract", 445470382);
         }
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace VirtualServerDataContract
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The class id must stay stable for the framework to recognise this type.
-            return new XmlManagedMsg.Cdef("Compartment", "VirtualServerDataContract", (int)448028722);
+            return new XmlManagedMsg.Cdef("Compartment", "VirtualServerDataContract", 448028722);
         }
 
         /// <summary>
@@ -1138,7 +1138,7 @@ namespace VirtualServerDataContract
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The class id must stay stable for the framework to recognise this type.
-            return new XmlManagedMsg.Cdef("CloudConfigContent", "VirtualServerDataContract", (int)443877058);
+            return new XmlManagedMsg.Cdef("CloudConfigContent", "VirtualServerDataContract", 443877058);
         }
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)

@@ -321,7 +321,7 @@ namespace VirtualServerDataContract {
                 case 4:
                     if ((fieldId == 13322974)){
                         // Enum values are boxed here. setFieldValue unboxes the same enum type.
-                        fieldValue = ((object)(this.installedOS));
+                        fieldValue = this.installedOS;
                         return this.installedOSFieldSpecified;
                     }
                     if ((fieldId == 15105854)){
@@ -347,7 +347,7 @@ namespace VirtualServerDataContract {
                     return false;
                 case 7:
                     if ((fieldId == 3991577)){
-                        fieldValue = ((object)(this.bkpStatus));
+                        fieldValue = this.bkpStatus;
                         return this.bkpStatusFieldSpecified;
                     }
                     if ((fieldId == 3373707)){
@@ -756,7 +756,7 @@ namespace VirtualServerDataContract {
             switch((fieldId % 10)){
                 case 4:
                     if ((fieldId == 634264)){
-                        fieldValue = ((object)(this.jobid));
+                        fieldValue = this.jobid;
                         return this.jobidFieldSpecified;
                     }
                     return false;

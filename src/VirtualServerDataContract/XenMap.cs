@@ -126,7 +126,7 @@ namespace VirtualServerDataContract {
                     switch (fieldId) { // The full fieldID stores the representation of this node and all its descendants
                         case 7212957:
                             // Must match getAllFields and the switch cases above.
-                            return new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,(int)7212957,true,false);
+                            return new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,7212957,true,false);
                         default:
                             return null;
                     }
@@ -136,7 +136,7 @@ namespace VirtualServerDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> toReturn = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            toReturn.Add(new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,(int)7212957,true,false));
+            toReturn.Add(new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,7212957,true,false));
             return toReturn;
         }
         

@@ -128,7 +128,7 @@ namespace VirtualServerDataContract {
                         case 7212957:
                             // Must match getAllFields and the switch cases; the id is repeated in
                             // each method, so every copy must change together.
-                            return new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,(int)7212957,true,false);
+                            return new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,7212957,true,false);
                         default:
                             return null;
                     }
@@ -138,7 +138,7 @@ namespace VirtualServerDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> toReturn = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            toReturn.Add(new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,(int)7212957,true,false));
+            toReturn.Add(new XmlManagedMsg.Fdef("mapcontent",XmlManagedMsg.PrimitiveType.LIST,7212957,true,false));
             return toReturn;
         }
         

@@ -164,14 +164,14 @@ namespace VirtualServerDataContract {
                         case 11309425:
                             // Described with STRING as the element type, although the property
                             // itself is a list of strings.
-                            return new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.STRING,(int)11309425,true,false);
+                            return new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.STRING,11309425,true,false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) { // The full fieldID stores the representation of this node and all its descendants
                         case 106079:
-                            return new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.STRING,(int)106079,false,false);
+                            return new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.STRING,106079,false,false);
                         default:
                             return null;
                     }
@@ -185,8 +185,8 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> toReturn = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            toReturn.Add(new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.STRING,(int)106079,false,false));
-            toReturn.Add(new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.STRING,(int)11309425,true,false));
+            toReturn.Add(new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.STRING,106079,false,false));
+            toReturn.Add(new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.STRING,11309425,true,false));
             return toReturn;
         }
         

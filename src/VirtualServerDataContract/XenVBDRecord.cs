@@ -760,97 +760,97 @@ namespace VirtualServerDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14226170)) {
-                        return new XmlManagedMsg.Fdef("unpluggable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(14226170)), false, false);
+                        return new XmlManagedMsg.Fdef("unpluggable", XmlManagedMsg.PrimitiveType.BOOL, 14226170, false, false);
                     }
                     else {
                         if ((fieldId == 3575610)) {
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((int)(3575610)), false, false);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);
                         }
                         else {
                             if ((fieldId == 12333120)) {
-                                return new XmlManagedMsg.Fdef("qos_algorithm_params", XmlManagedMsg.PrimitiveType.CLASS, ((int)(12333120)), false, false);
+                                return new XmlManagedMsg.Fdef("qos_algorithm_params", XmlManagedMsg.PrimitiveType.CLASS, 12333120, false, false);
                             }
                         }
                     }
                     break;
                 case 1:
                     if ((fieldId == 3357091)) {
-                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.STRING, ((int)(3357091)), false, false);
+                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.STRING, 3357091, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 9621234)) {
-                        return new XmlManagedMsg.Fdef("vmuuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(9621234)), false, false);
+                        return new XmlManagedMsg.Fdef("vmuuid", XmlManagedMsg.PrimitiveType.STRING, 9621234, false, false);
                     }
                     else {
                         if ((fieldId == 67404)) {
-                            return new XmlManagedMsg.Fdef("bootable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(67404)), false, false);
+                            return new XmlManagedMsg.Fdef("bootable", XmlManagedMsg.PrimitiveType.BOOL, 67404, false, false);
                         }
                         else {
                             if ((fieldId == 12748214)) {
-                                return new XmlManagedMsg.Fdef("vdiuuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(12748214)), false, false);
+                                return new XmlManagedMsg.Fdef("vdiuuid", XmlManagedMsg.PrimitiveType.STRING, 12748214, false, false);
                             }
                         }
                     }
                     break;
                 case 5:
                     if ((fieldId == 11984125)) {
-                        return new XmlManagedMsg.Fdef("currently_attached", XmlManagedMsg.PrimitiveType.BOOL, ((int)(11984125)), false, false);
+                        return new XmlManagedMsg.Fdef("currently_attached", XmlManagedMsg.PrimitiveType.BOOL, 11984125, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 12201076)) {
-                        return new XmlManagedMsg.Fdef("qos_algorithm_type", XmlManagedMsg.PrimitiveType.STRING, ((int)(12201076)), false, false);
+                        return new XmlManagedMsg.Fdef("qos_algorithm_type", XmlManagedMsg.PrimitiveType.STRING, 12201076, false, false);
                     }
                     else {
                         if ((fieldId == 9556286)) {
-                            return new XmlManagedMsg.Fdef("status_detail", XmlManagedMsg.PrimitiveType.STRING, ((int)(9556286)), false, false);
+                            return new XmlManagedMsg.Fdef("status_detail", XmlManagedMsg.PrimitiveType.STRING, 9556286, false, false);
                         }
                     }
                     break;
                 case 7:
                     if ((fieldId == 8032367)) {
-                        return new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, ((int)(8032367)), false, false);
+                        return new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, 8032367, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 14269978)) {
                         // status_code is declared as Long here, matching the 64-bit long property.
-                        return new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.Long, ((int)(14269978)), false, false);
+                        return new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.Long, 14269978, false, false);
                     }
                     else {
                         if ((fieldId == 3554298)) {
-                            return new XmlManagedMsg.Fdef("runtime_properties", XmlManagedMsg.PrimitiveType.CLASS, ((int)(3554298)), false, false);
+                            return new XmlManagedMsg.Fdef("runtime_properties", XmlManagedMsg.PrimitiveType.CLASS, 3554298, false, false);
                         }
                         else {
                             if ((fieldId == 7020118)) {
-                                return new XmlManagedMsg.Fdef("device", XmlManagedMsg.PrimitiveType.STRING, ((int)(7020118)), false, false);
+                                return new XmlManagedMsg.Fdef("device", XmlManagedMsg.PrimitiveType.STRING, 7020118, false, false);
                             }
                         }
                     }
                     break;
                 case 9:
                     if ((fieldId == 7532369)) {
-                        return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.CLASS, ((int)(7532369)), false, false);
+                        return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.CLASS, 7532369, false, false);
                     }
                     else {
                         if ((fieldId == 3601339)) {
-                            return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(3601339)), false, false);
+                            return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, 3601339, false, false);
                         }
                         else {
                             if ((fieldId == 12748109)) {
-                                return new XmlManagedMsg.Fdef("empty", XmlManagedMsg.PrimitiveType.BOOL, ((int)(12748109)), false, false);
+                                return new XmlManagedMsg.Fdef("empty", XmlManagedMsg.PrimitiveType.BOOL, 12748109, false, false);
                             }
                             else {
                                 if ((fieldId == 13350399)) {
                                     // qos_supported_algorithms is the only descriptor with the
                                     // fourth argument true, and it is also the only List property.
                                     // The string type refers to the element type.
-                                    return new XmlManagedMsg.Fdef("qos_supported_algorithms", XmlManagedMsg.PrimitiveType.STRING, ((int)(13350399)), true, false);
+                                    return new XmlManagedMsg.Fdef("qos_supported_algorithms", XmlManagedMsg.PrimitiveType.STRING, 13350399, true, false);
                                 }
                                 else {
                                     if ((fieldId == 1492449)) {
-                                        return new XmlManagedMsg.Fdef("userdevice", XmlManagedMsg.PrimitiveType.STRING, ((int)(1492449)), false, false);
+                                        return new XmlManagedMsg.Fdef("userdevice", XmlManagedMsg.PrimitiveType.STRING, 1492449, false, false);
                                     }
                                 }
                             }
@@ -869,25 +869,25 @@ namespace VirtualServerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("vmuuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(9621234)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("unpluggable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(14226170)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.Long, ((int)(14269978)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("currently_attached", XmlManagedMsg.PrimitiveType.BOOL, ((int)(11984125)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((int)(3575610)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(3601339)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("bootable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(67404)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("qos_algorithm_type", XmlManagedMsg.PrimitiveType.STRING, ((int)(12201076)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("empty", XmlManagedMsg.PrimitiveType.BOOL, ((int)(12748109)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status_detail", XmlManagedMsg.PrimitiveType.STRING, ((int)(9556286)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.STRING, ((int)(3357091)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("vdiuuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(12748214)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, ((int)(8032367)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("userdevice", XmlManagedMsg.PrimitiveType.STRING, ((int)(1492449)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("device", XmlManagedMsg.PrimitiveType.STRING, ((int)(7020118)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.CLASS, ((int)(7532369)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("runtime_properties", XmlManagedMsg.PrimitiveType.CLASS, ((int)(3554298)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("qos_supported_algorithms", XmlManagedMsg.PrimitiveType.STRING, ((int)(13350399)), true, false));
-            ret.Add(new XmlManagedMsg.Fdef("qos_algorithm_params", XmlManagedMsg.PrimitiveType.CLASS, ((int)(12333120)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("vmuuid", XmlManagedMsg.PrimitiveType.STRING, 9621234, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("unpluggable", XmlManagedMsg.PrimitiveType.BOOL, 14226170, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.Long, 14269978, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("currently_attached", XmlManagedMsg.PrimitiveType.BOOL, 11984125, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, 3601339, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("bootable", XmlManagedMsg.PrimitiveType.BOOL, 67404, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("qos_algorithm_type", XmlManagedMsg.PrimitiveType.STRING, 12201076, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("empty", XmlManagedMsg.PrimitiveType.BOOL, 12748109, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status_detail", XmlManagedMsg.PrimitiveType.STRING, 9556286, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.STRING, 3357091, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("vdiuuid", XmlManagedMsg.PrimitiveType.STRING, 12748214, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, 8032367, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("userdevice", XmlManagedMsg.PrimitiveType.STRING, 1492449, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("device", XmlManagedMsg.PrimitiveType.STRING, 7020118, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.CLASS, 7532369, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("runtime_properties", XmlManagedMsg.PrimitiveType.CLASS, 3554298, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("qos_supported_algorithms", XmlManagedMsg.PrimitiveType.STRING, 13350399, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("qos_algorithm_params", XmlManagedMsg.PrimitiveType.CLASS, 12333120, false, false));
             return ret;
         }
 

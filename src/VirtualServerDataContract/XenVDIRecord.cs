@@ -976,91 +976,91 @@ namespace VirtualServerDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 7616210)) {
-                        return new XmlManagedMsg.Fdef("vbdguids", XmlManagedMsg.PrimitiveType.STRING, ((int)(7616210)), true, false) ;
+                        return new XmlManagedMsg.Fdef("vbdguids", XmlManagedMsg.PrimitiveType.STRING, 7616210, true, false) ;
                     }
                     if ((fieldId == 11099040)) {
-                        return new XmlManagedMsg.Fdef("sharable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(11099040)), false, false) ;
+                        return new XmlManagedMsg.Fdef("sharable", XmlManagedMsg.PrimitiveType.BOOL, 11099040, false, false) ;
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((int)(3575610)), false, false) ;
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false) ;
                     }
                     break;
                 case 1:
                     if ((fieldId == 6317161)) {
-                        return new XmlManagedMsg.Fdef("sr_guid", XmlManagedMsg.PrimitiveType.STRING, ((int)(6317161)), false, false) ;
+                        return new XmlManagedMsg.Fdef("sr_guid", XmlManagedMsg.PrimitiveType.STRING, 6317161, false, false) ;
                     }
                     if ((fieldId == 10300951)) {
-                        return new XmlManagedMsg.Fdef("is_a_snapshot", XmlManagedMsg.PrimitiveType.BOOL, ((int)(10300951)), false, false) ;
+                        return new XmlManagedMsg.Fdef("is_a_snapshot", XmlManagedMsg.PrimitiveType.BOOL, 10300951, false, false) ;
                     }
                     if ((fieldId == 5077191)) {
-                        return new XmlManagedMsg.Fdef("sm_config", XmlManagedMsg.PrimitiveType.STRING, ((int)(5077191)), true, false) ;
+                        return new XmlManagedMsg.Fdef("sm_config", XmlManagedMsg.PrimitiveType.STRING, 5077191, true, false) ;
                     }
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRING, ((int)(3552281)), true, false) ;
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRING, 3552281, true, false) ;
                     }
                     break;
                 case 2:
                     if ((fieldId == 6893672)) {
-                        return new XmlManagedMsg.Fdef("snapshot_time", XmlManagedMsg.PrimitiveType.STRING, ((int)(6893672)), false, false) ;
+                        return new XmlManagedMsg.Fdef("snapshot_time", XmlManagedMsg.PrimitiveType.STRING, 6893672, false, false) ;
                     }
                     if ((fieldId == 7211072)) {
-                        return new XmlManagedMsg.Fdef("name_label", XmlManagedMsg.PrimitiveType.STRING, ((int)(7211072)), false, false) ;
+                        return new XmlManagedMsg.Fdef("name_label", XmlManagedMsg.PrimitiveType.STRING, 7211072, false, false) ;
                     }
                     break;
                 case 3:
                     if ((fieldId == 10489013)) {
-                        return new XmlManagedMsg.Fdef("read_only", XmlManagedMsg.PrimitiveType.BOOL, ((int)(10489013)), false, false) ;
+                        return new XmlManagedMsg.Fdef("read_only", XmlManagedMsg.PrimitiveType.BOOL, 10489013, false, false) ;
                     }
                     if ((fieldId == 4729013)) {
-                        return new XmlManagedMsg.Fdef("virtual_size", XmlManagedMsg.PrimitiveType.LONG, ((int)(4729013)), false, false) ;
+                        return new XmlManagedMsg.Fdef("virtual_size", XmlManagedMsg.PrimitiveType.LONG, 4729013, false, false) ;
                     }
                     break;
                 case 4:
                     if ((fieldId == 9947254)) {
-                        return new XmlManagedMsg.Fdef("snapshot_of_guid", XmlManagedMsg.PrimitiveType.STRING, ((int)(9947254)), false, false) ;
+                        return new XmlManagedMsg.Fdef("snapshot_of_guid", XmlManagedMsg.PrimitiveType.STRING, 9947254, false, false) ;
                     }
                     if ((fieldId == 10480794)) {
-                        return new XmlManagedMsg.Fdef("parentvdiguid", XmlManagedMsg.PrimitiveType.STRING, ((int)(10480794)), false, false) ;
+                        return new XmlManagedMsg.Fdef("parentvdiguid", XmlManagedMsg.PrimitiveType.STRING, 10480794, false, false) ;
                     }
                     break;
                 case 5:
                     if ((fieldId == 4781665)) {
-                        return new XmlManagedMsg.Fdef("physical_utilisation", XmlManagedMsg.PrimitiveType.LONG, ((int)(4781665)), false, false) ;
+                        return new XmlManagedMsg.Fdef("physical_utilisation", XmlManagedMsg.PrimitiveType.LONG, 4781665, false, false) ;
                     }
                     if ((fieldId == 13176735)) {
-                        return new XmlManagedMsg.Fdef("managed", XmlManagedMsg.PrimitiveType.BOOL, ((int)(13176735)), false, false) ;
+                        return new XmlManagedMsg.Fdef("managed", XmlManagedMsg.PrimitiveType.BOOL, 13176735, false, false) ;
                     }
                     if ((fieldId == 11677225)) {
-                        return new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.STRING, ((int)(11677225)), true, false) ;
+                        return new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.STRING, 11677225, true, false) ;
                     }
                     break;
                 case 6:
                     if ((fieldId == 12484966)) {
-                        return new XmlManagedMsg.Fdef("missing", XmlManagedMsg.PrimitiveType.BOOL, ((int)(12484966)), false, false) ;
+                        return new XmlManagedMsg.Fdef("missing", XmlManagedMsg.PrimitiveType.BOOL, 12484966, false, false) ;
                     }
                     if ((fieldId == 14311366)) {
-                        return new XmlManagedMsg.Fdef("snapshotguids", XmlManagedMsg.PrimitiveType.STRING, ((int)(14311366)), true, false) ;
+                        return new XmlManagedMsg.Fdef("snapshotguids", XmlManagedMsg.PrimitiveType.STRING, 14311366, true, false) ;
                     }
                     break;
                 case 7:
                     if ((fieldId == 8032367)) {
-                        return new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, ((int)(8032367)), false, false) ;
+                        return new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, 8032367, false, false) ;
                     }
                     break;
                 case 8:
                     if ((fieldId == 1238088)) {
-                        return new XmlManagedMsg.Fdef("name_description", XmlManagedMsg.PrimitiveType.STRING, ((int)(1238088)), false, false) ;
+                        return new XmlManagedMsg.Fdef("name_description", XmlManagedMsg.PrimitiveType.STRING, 1238088, false, false) ;
                     }
                     break;
                 case 9:
                     if ((fieldId == 7532369)) {
-                        return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.STRING, ((int)(7532369)), true, false) ;
+                        return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.STRING, 7532369, true, false) ;
                     }
                     if ((fieldId == 3601339)) {
-                        return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(3601339)), false, false) ;
+                        return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, 3601339, false, false) ;
                     }
                     if ((fieldId == 5218229)) {
-                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, ((int)(5218229)), false, false) ;
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false) ;
                     }
                     break;
                 default:
@@ -1076,29 +1076,29 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("snapshot_time", XmlManagedMsg.PrimitiveType.STRING, ((int)(6893672)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("snapshot_of_guid", XmlManagedMsg.PrimitiveType.STRING, ((int)(9947254)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("parentvdiguid", XmlManagedMsg.PrimitiveType.STRING, ((int)(10480794)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("sr_guid", XmlManagedMsg.PrimitiveType.STRING, ((int)(6317161)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("physical_utilisation", XmlManagedMsg.PrimitiveType.LONG, ((int)(4781665)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("sharable", XmlManagedMsg.PrimitiveType.BOOL, ((int)(11099040)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("is_a_snapshot", XmlManagedMsg.PrimitiveType.BOOL, ((int)(10300951)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, ((int)(3575610)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, ((int)(3601339)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("name_label", XmlManagedMsg.PrimitiveType.STRING, ((int)(7211072)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("read_only", XmlManagedMsg.PrimitiveType.BOOL, ((int)(10489013)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, ((int)(8032367)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("managed", XmlManagedMsg.PrimitiveType.BOOL, ((int)(13176735)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("missing", XmlManagedMsg.PrimitiveType.BOOL, ((int)(12484966)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("name_description", XmlManagedMsg.PrimitiveType.STRING, ((int)(1238088)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, ((int)(5218229)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("virtual_size", XmlManagedMsg.PrimitiveType.LONG, ((int)(4729013)), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.STRING, ((int)(7532369)), true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("vbdguids", XmlManagedMsg.PrimitiveType.STRING, ((int)(7616210)), true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("sm_config", XmlManagedMsg.PrimitiveType.STRING, ((int)(5077191)), true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRING, ((int)(3552281)), true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.STRING, ((int)(11677225)), true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("snapshotguids", XmlManagedMsg.PrimitiveType.STRING, ((int)(14311366)), true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("snapshot_time", XmlManagedMsg.PrimitiveType.STRING, 6893672, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("snapshot_of_guid", XmlManagedMsg.PrimitiveType.STRING, 9947254, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("parentvdiguid", XmlManagedMsg.PrimitiveType.STRING, 10480794, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sr_guid", XmlManagedMsg.PrimitiveType.STRING, 6317161, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("physical_utilisation", XmlManagedMsg.PrimitiveType.LONG, 4781665, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sharable", XmlManagedMsg.PrimitiveType.BOOL, 11099040, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("is_a_snapshot", XmlManagedMsg.PrimitiveType.BOOL, 10300951, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.STRING, 3601339, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("name_label", XmlManagedMsg.PrimitiveType.STRING, 7211072, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("read_only", XmlManagedMsg.PrimitiveType.BOOL, 10489013, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("storage_lock", XmlManagedMsg.PrimitiveType.BOOL, 8032367, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("managed", XmlManagedMsg.PrimitiveType.BOOL, 13176735, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("missing", XmlManagedMsg.PrimitiveType.BOOL, 12484966, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("name_description", XmlManagedMsg.PrimitiveType.STRING, 1238088, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("virtual_size", XmlManagedMsg.PrimitiveType.LONG, 4729013, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.STRING, 7532369, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("vbdguids", XmlManagedMsg.PrimitiveType.STRING, 7616210, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sm_config", XmlManagedMsg.PrimitiveType.STRING, 5077191, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRING, 3552281, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.STRING, 11677225, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("snapshotguids", XmlManagedMsg.PrimitiveType.STRING, 14311366, true, false));
             return fieldDef;
         }
         
