@@ -113,7 +113,7 @@ namespace WebReportDataContract {
                   if ((fieldId == 11814849)) {
                     // The fourth argument, true, marks this field as a list. All fields of the
                     // single-record class pass false.
-                    return new global::XmlManagedMsg.Fdef("entities", ((global::XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false);
+                    return new global::XmlManagedMsg.Fdef("entities", ((global::XmlManagedMsg.PrimitiveType) 13), 11814849, true, false);
                   }
                   return null;
                 default: 
@@ -123,7 +123,7 @@ namespace WebReportDataContract {
             
             public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
               global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> collection = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-              collection.Add(new global::XmlManagedMsg.Fdef("entities", ((global::XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("entities", ((global::XmlManagedMsg.PrimitiveType) 13), 11814849, true, false));
               return collection;
             }
             

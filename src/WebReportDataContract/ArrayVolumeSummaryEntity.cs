@@ -424,42 +424,42 @@ namespace WebReportDataContract {
                     // Type code 5 is shared by all long size fields (snapSizeMB, usedSpaceMB,
                     // freeSpaceMB). The count fields use 3 even though they are also long, so the
                     // code reflects the field's role rather than only its CLR type.
-                    return new global::XmlManagedMsg.Fdef("snapSizeMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 1329600, false, false);
+                    return new global::XmlManagedMsg.Fdef("snapSizeMB", ((global::XmlManagedMsg.PrimitiveType) 5), 1329600, false, false);
                   }
                   return null;
                 case 2: 
                   if ((fieldId == 2948942)) {
-                    return new global::XmlManagedMsg.Fdef("arrayVolumeId", ((global::XmlManagedMsg.PrimitiveType)(2)), 2948942, false, false);
+                    return new global::XmlManagedMsg.Fdef("arrayVolumeId", ((global::XmlManagedMsg.PrimitiveType) 2), 2948942, false, false);
                   }
                   if ((fieldId == 5531662)) {
-                    return new global::XmlManagedMsg.Fdef("hostClientId", ((global::XmlManagedMsg.PrimitiveType)(2)), 5531662, false, false);
+                    return new global::XmlManagedMsg.Fdef("hostClientId", ((global::XmlManagedMsg.PrimitiveType) 2), 5531662, false, false);
                   }
                   return null;
                 case 4: 
                   if ((fieldId == 13727754)) {
-                    return new global::XmlManagedMsg.Fdef("lunCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 13727754, false, false);
+                    return new global::XmlManagedMsg.Fdef("lunCount", ((global::XmlManagedMsg.PrimitiveType) 3), 13727754, false, false);
                   }
                   if ((fieldId == 12730014)) {
-                    return new global::XmlManagedMsg.Fdef("usedSpaceMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 12730014, false, false);
+                    return new global::XmlManagedMsg.Fdef("usedSpaceMB", ((global::XmlManagedMsg.PrimitiveType) 5), 12730014, false, false);
                   }
                   if ((fieldId == 3754324)) {
-                    return new global::XmlManagedMsg.Fdef("arrayId", ((global::XmlManagedMsg.PrimitiveType)(2)), 3754324, false, false);
+                    return new global::XmlManagedMsg.Fdef("arrayId", ((global::XmlManagedMsg.PrimitiveType) 2), 3754324, false, false);
                   }
                   return null;
                 case 6: 
                   if ((fieldId == 15510526)) {
-                    return new global::XmlManagedMsg.Fdef("arrayVolumeName", ((global::XmlManagedMsg.PrimitiveType)(9)), 15510526, false, false);
+                    return new global::XmlManagedMsg.Fdef("arrayVolumeName", ((global::XmlManagedMsg.PrimitiveType) 9), 15510526, false, false);
                   }
                   if ((fieldId == 3117906)) {
-                    return new global::XmlManagedMsg.Fdef("jobCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 3117906, false, false);
+                    return new global::XmlManagedMsg.Fdef("jobCount", ((global::XmlManagedMsg.PrimitiveType) 3), 3117906, false, false);
                   }
                   return null;
                 case 7: 
                   if ((fieldId == 12500837)) {
-                    return new global::XmlManagedMsg.Fdef("snapCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 12500837, false, false);
+                    return new global::XmlManagedMsg.Fdef("snapCount", ((global::XmlManagedMsg.PrimitiveType) 3), 12500837, false, false);
                   }
                   if ((fieldId == 15958287)) {
-                    return new global::XmlManagedMsg.Fdef("freeSpaceMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 15958287, false, false);
+                    return new global::XmlManagedMsg.Fdef("freeSpaceMB", ((global::XmlManagedMsg.PrimitiveType) 5), 15958287, false, false);
                   }
                   return null;
                 default: 
@@ -473,16 +473,16 @@ namespace WebReportDataContract {
             /// </summary>
             public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
               global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> collection = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-              collection.Add(new global::XmlManagedMsg.Fdef("arrayVolumeId", ((global::XmlManagedMsg.PrimitiveType)(2)), 2948942, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("arrayVolumeName", ((global::XmlManagedMsg.PrimitiveType)(9)), 15510526, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("snapSizeMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 1329600, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("hostClientId", ((global::XmlManagedMsg.PrimitiveType)(2)), 5531662, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("snapCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 12500837, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("lunCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 13727754, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("usedSpaceMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 12730014, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("freeSpaceMB", ((global::XmlManagedMsg.PrimitiveType)(5)), 15958287, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("arrayId", ((global::XmlManagedMsg.PrimitiveType)(2)), 3754324, false, false));
-              collection.Add(new global::XmlManagedMsg.Fdef("jobCount", ((global::XmlManagedMsg.PrimitiveType)(3)), 3117906, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("arrayVolumeId", ((global::XmlManagedMsg.PrimitiveType) 2), 2948942, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("arrayVolumeName", ((global::XmlManagedMsg.PrimitiveType) 9), 15510526, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("snapSizeMB", ((global::XmlManagedMsg.PrimitiveType) 5), 1329600, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("hostClientId", ((global::XmlManagedMsg.PrimitiveType) 2), 5531662, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("snapCount", ((global::XmlManagedMsg.PrimitiveType) 3), 12500837, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("lunCount", ((global::XmlManagedMsg.PrimitiveType) 3), 13727754, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("usedSpaceMB", ((global::XmlManagedMsg.PrimitiveType) 5), 12730014, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("freeSpaceMB", ((global::XmlManagedMsg.PrimitiveType) 5), 15958287, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("arrayId", ((global::XmlManagedMsg.PrimitiveType) 2), 3754324, false, false));
+              collection.Add(new global::XmlManagedMsg.Fdef("jobCount", ((global::XmlManagedMsg.PrimitiveType) 3), 3117906, false, false));
               return collection;
             }
             

@@ -401,7 +401,7 @@ namespace WebReportDataContract {
 						// A non-null element can still return false here. This happens when it was
 						// never assigned through the property setter, because the Specified flag
 						// then stays false.
-						fieldValue = (object)this.billingGroupSummary;
+						fieldValue = this.billingGroupSummary;
 						return this.billingGroupSummaryFieldSpecified;
 					}
 					if (fieldId == 12448190) {
@@ -409,20 +409,20 @@ namespace WebReportDataContract {
 							fieldValue = new PartnerBillingResp();
 							return false;
 						}
-						fieldValue = (object)this.partnerSummary;
+						fieldValue = this.partnerSummary;
 						return this.partnerSummaryFieldSpecified;
 					}
 					if (fieldId == 3145580) {
 						// Value-type fields have no null check. An unset int or float comes back
 						// as its default, 0, boxed, so only the returned flag tells "unset" apart
 						// from "set to 0".
-						fieldValue = (object)this.flag;
+						fieldValue = this.flag;
 						return this.flagFieldSpecified;
 					}
 					if (fieldId == 2006670) {
 						// String fields are returned as they are, which may be null, along with
 						// their Specified flag.
-						fieldValue = (object)this.reportType;
+						fieldValue = this.reportType;
 						return this.reportTypeFieldSpecified;
 					}
 				break;
@@ -432,39 +432,39 @@ namespace WebReportDataContract {
 							fieldValue = new BillDetailsTable();
 							return false;
 						}
-						fieldValue = (object)this.billingDetails;
+						fieldValue = this.billingDetails;
 						return this.billingDetailsFieldSpecified;
 					}
 				break;
 				case 2:
 					if (fieldId == 4233132) {
-						fieldValue = (object)this.transactionDate;
+						fieldValue = this.transactionDate;
 						return this.transactionDateFieldSpecified;
 					}
 					if (fieldId == 574692) {
-						fieldValue = (object)this.billYear;
+						fieldValue = this.billYear;
 						return this.billYearFieldSpecified;
 					}
 					if (fieldId == 13599032) {
-						fieldValue = (object)this.billCurrency;
+						fieldValue = this.billCurrency;
 						return this.billCurrencyFieldSpecified;
 					}
 				break;
 				case 3:
 					if (fieldId == 14872863) {
-						fieldValue = (object)this.billCycle;
+						fieldValue = this.billCycle;
 						return this.billCycleFieldSpecified;
 					}
 				break;
 				case 4:
 					if (fieldId == 13488114) {
-						fieldValue = (object)this.status;
+						fieldValue = this.status;
 						return this.statusFieldSpecified;
 					}
 				break;
 				case 5:
 					if (fieldId == 9167215) {
-						fieldValue = (object)this.reportId;
+						fieldValue = this.reportId;
 						return this.reportIdFieldSpecified;
 					}
 				break;
@@ -474,21 +474,21 @@ namespace WebReportDataContract {
 							fieldValue = new AggregatorBillingResp();
 							return false;
 						}
-						fieldValue = (object)this.serviceProviderSummary;
+						fieldValue = this.serviceProviderSummary;
 						return this.serviceProviderSummaryFieldSpecified;
 					}
 				break;
 				case 7:
 					if (fieldId == 1804767) {
-						fieldValue = (object)this.reportName;
+						fieldValue = this.reportName;
 						return this.reportNameFieldSpecified;
 					}
 					if (fieldId == 12033177) {
-						fieldValue = (object)this.transactionId;
+						fieldValue = this.transactionId;
 						return this.transactionIdFieldSpecified;
 					}
 					if (fieldId == 7208767) {
-						fieldValue = (object)this.billAmount;
+						fieldValue = this.billAmount;
 						return this.billAmountFieldSpecified;
 					}
 					if (fieldId == 3599307) {
@@ -496,19 +496,19 @@ namespace WebReportDataContract {
 							fieldValue = new CvEntitiesDataContract.UserEntity();
 							return false;
 						}
-						fieldValue = (object)this.user;
+						fieldValue = this.user;
 						return this.userFieldSpecified;
 					}
 				break;
 				case 8:
 					if (fieldId == 1686568) {
-						fieldValue = (object)this.accountId;
+						fieldValue = this.accountId;
 						return this.accountIdFieldSpecified;
 					}
 				break;
 				case 9:
 					if (fieldId == 7043769) {
-						fieldValue = (object)this.billMonth;
+						fieldValue = this.billMonth;
 						return this.billMonthFieldSpecified;
 					}
 				break;

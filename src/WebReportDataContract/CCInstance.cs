@@ -247,7 +247,7 @@ namespace WebReportDataContract {
 					case AttributeEnum.ListAttribute: {
 						// The element type name given here differs from the one in the
 						// ListAttribute on the backupset property.
-						ListAttribute lsta = new ListAttribute((string)"WebReportMsg.CCBackupSet");
+						ListAttribute lsta = new ListAttribute("WebReportMsg.CCBackupSet");
 						return lsta;
 					}
 					case AttributeEnum.DataMember:

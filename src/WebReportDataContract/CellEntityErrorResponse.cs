@@ -58,7 +58,7 @@ public  GenericEntity entity {
                 public bool entityFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CellEntityErrorResponse", "WebReportDataContract", (1935359588));
+            return new XmlManagedMsg.Cdef("CellEntityErrorResponse", "WebReportDataContract", 1935359588);
         }
         
         /// <summary>

@@ -527,49 +527,49 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14217794)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.StrType, ((14217794)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.StrType, 14217794, false, false);
                         return retval;
                     }
                     if ((fieldId == 8251664)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("cloudCommcells", XmlManagedMsg.PrimitiveType.Message, ((8251664)), true, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("cloudCommcells", XmlManagedMsg.PrimitiveType.Message, 8251664, true, false);
                         return retval;
                     }
                     if ((fieldId == 13488114)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.IntType, ((13488114)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.IntType, 13488114, false, false);
                         return retval;
                     }
                     return null;
                 case 5:
                     if ((fieldId == 12811205)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("commcells", XmlManagedMsg.PrimitiveType.Message, ((12811205)), true, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("commcells", XmlManagedMsg.PrimitiveType.Message, 12811205, true, false);
                         return retval;
                     }
                     if ((fieldId == 13627015)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.IntType, ((13627015)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.IntType, 13627015, false, false);
                         return retval;
                     }
                     if ((fieldId == 3115185)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("commcellGroup", XmlManagedMsg.PrimitiveType.Message, ((3115185)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("commcellGroup", XmlManagedMsg.PrimitiveType.Message, 3115185, false, false);
                         return retval;
                     }
                     if ((fieldId == 4032355)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("isMigrated", XmlManagedMsg.PrimitiveType.BoolType, ((4032355)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("isMigrated", XmlManagedMsg.PrimitiveType.BoolType, 4032355, false, false);
                         return retval;
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10249997)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("noOfCommCells", XmlManagedMsg.PrimitiveType.IntType, ((10249997)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("noOfCommCells", XmlManagedMsg.PrimitiveType.IntType, 10249997, false, false);
                         return retval;
                     }
                     if ((fieldId == 10959997)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, ((10959997)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, 10959997, false, false);
                         return retval;
                     }
                     return null;
                 case 8:
                     if ((fieldId == 15716388)) {
-                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("linkedCompany", XmlManagedMsg.PrimitiveType.Message, ((15716388)), false, false);
+                        XmlManagedMsg.Fdef retval = new XmlManagedMsg.Fdef("linkedCompany", XmlManagedMsg.PrimitiveType.Message, 15716388, false, false);
                         return retval;
                     }
                     return null;
@@ -583,16 +583,16 @@ namespace WebReportDataContract {
             // not follow the property order of the class. A new list holds fresh Fdef objects on
             // every call.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("noOfCommCells", XmlManagedMsg.PrimitiveType.IntType, ((10249997)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.IntType, ((13627015)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.StrType, ((14217794)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isMigrated", XmlManagedMsg.PrimitiveType.BoolType, ((4032355)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.IntType, ((13488114)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcells", XmlManagedMsg.PrimitiveType.Message, ((12811205)), true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, ((10959997)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("linkedCompany", XmlManagedMsg.PrimitiveType.Message, ((15716388)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("cloudCommcells", XmlManagedMsg.PrimitiveType.Message, ((8251664)), true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcellGroup", XmlManagedMsg.PrimitiveType.Message, ((3115185)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("noOfCommCells", XmlManagedMsg.PrimitiveType.IntType, 10249997, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.IntType, 13627015, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.StrType, 14217794, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isMigrated", XmlManagedMsg.PrimitiveType.BoolType, 4032355, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.IntType, 13488114, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcells", XmlManagedMsg.PrimitiveType.Message, 12811205, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, 10959997, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("linkedCompany", XmlManagedMsg.PrimitiveType.Message, 15716388, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("cloudCommcells", XmlManagedMsg.PrimitiveType.Message, 8251664, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcellGroup", XmlManagedMsg.PrimitiveType.Message, 3115185, false, false));
             return fieldList;
         }
 

@@ -34,7 +34,7 @@ public  UserEntity user {
                 public bool userFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudMetricsUserReq", "WebReportDataContract", (1930998789));
+            return new XmlManagedMsg.Cdef("CloudMetricsUserReq", "WebReportDataContract", 1930998789);
         }
         
         /// <summary>

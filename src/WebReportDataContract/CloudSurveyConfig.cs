@@ -60,7 +60,7 @@ public  int order {
                 public bool orderFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("Service", "WebReportDataContract", (1937530517));
+            return new XmlManagedMsg.Cdef("Service", "WebReportDataContract", 1937530517);
         }
         
         /// <summary>
@@ -302,7 +302,7 @@ public  System.Collections.Generic.List<Service> availableServices {
                 public bool availableServicesFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudSurveyConfig", "WebReportDataContract", (1935177201));
+            return new XmlManagedMsg.Cdef("CloudSurveyConfig", "WebReportDataContract", 1935177201);
         }
         
         /// <summary>

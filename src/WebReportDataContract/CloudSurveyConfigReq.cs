@@ -37,7 +37,7 @@ public  int privateCloud {
                 public bool privateCloudFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudSurveyConfigReq", "WebReportDataContract", (1933981933));
+            return new XmlManagedMsg.Cdef("CloudSurveyConfigReq", "WebReportDataContract", 1933981933);
         }
         
         /// <summary>

@@ -33,7 +33,7 @@ public  CloudSurveyConfig config {
                 public bool configFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudSurveyConfigResp", "WebReportDataContract", (1937827169));
+            return new XmlManagedMsg.Cdef("CloudSurveyConfigResp", "WebReportDataContract", 1937827169);
         }
         
         /// <summary>

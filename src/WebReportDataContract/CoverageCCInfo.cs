@@ -145,7 +145,7 @@ namespace WebReportDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id is paired with this name and namespace. Changing it alone
             // changes how the message is identified.
-            return new XmlManagedMsg.Cdef("CoverageCCInfo", "WebReportDataContract", (int)1932584246);
+            return new XmlManagedMsg.Cdef("CoverageCCInfo", "WebReportDataContract", 1932584246);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -153,7 +153,7 @@ namespace WebReportDataContract {
             // so each case holds one id. For example 8762670 % 10 = 0 and 1242059 % 10 = 9. A
             // negative id gives a negative remainder, matches no case and returns false.
             switch( fieldId % 10 ) {
-                case (int)0:
+                case 0:
                     if(fieldId == 8762670) {
                         // A null field still hands back a fresh empty instance, so the caller
                         // never gets null here. Returning false tells it the value was not really
@@ -172,7 +172,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)1:
+                case 1:
                     if(fieldId == 11371771) {
                         if(( this.appType == null )) {
                             // return default value but indicate not the actual value is not set
@@ -185,7 +185,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)4:
+                case 4:
                     if(fieldId == 13488114) {
                         if(( this.status == null )) {
                             // return default value but indicate not the actual value is not set
@@ -198,7 +198,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId == 14743167) {
                         if(( this.group == null )) {
                             // return default value but indicate not the actual value is not set
@@ -211,7 +211,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId == 1242059) {
                         if(( this.client == null )) {
                             // return default value but indicate not the actual value is not set
@@ -231,7 +231,7 @@ namespace WebReportDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // An id that matches no field is ignored without error, and nothing changes.
             switch( fieldId % 10 ) {
-                case (int)0:
+                case 0:
                     if(fieldId == 8762670) {
                         // A value of the wrong type throws InvalidCastException from the cast.
                         // Null passes the cast, and going through the property marks the field as
@@ -239,22 +239,22 @@ namespace WebReportDataContract {
                         this.ccInfo = ((CommCell)fieldValue); 
                     }
                     break;
-                case (int)1:
+                case 1:
                     if(fieldId == 11371771) {
                         this.appType = ((System.Collections.Generic.List<CoverageIDAInfo>)fieldValue); 
                     }
                     break;
-                case (int)4:
+                case 4:
                     if(fieldId == 13488114) {
                         this.status = ((System.Collections.Generic.List<CoverageStatus>)fieldValue); 
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId == 14743167) {
                         this.group = ((System.Collections.Generic.List<CoverageGroupInfo>)fieldValue); 
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId == 1242059) {
                         this.client = ((System.Collections.Generic.List<CoverageClientInfo>)fieldValue); 
                     }
@@ -268,22 +268,22 @@ namespace WebReportDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch( fieldId % 10 ) {
-                case (int)1:
+                case 1:
                     if(fieldId == 11371771) {
                         return new CoverageIDAInfo();                    
                     }
                     return null;
-                case (int)4:
+                case 4:
                     if(fieldId == 13488114) {
                         return new CoverageStatus();                    
                     }
                     return null;
-                case (int)7:
+                case 7:
                     if(fieldId == 14743167) {
                         return new CoverageGroupInfo();                    
                     }
                     return null;
-                case (int)9:
+                case 9:
                     if(fieldId == 1242059) {
                         return new CoverageClientInfo();                    
                     }
@@ -316,29 +316,29 @@ namespace WebReportDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch( fieldId % 10 ) {
-                case (int)0:
+                case 0:
                     if(fieldId == 8762670) {
                         // The fourth argument is true for every List-typed field and false for the
                         // single CommCell field ccInfo. Keep it in line with the property's type.
                         return new XmlManagedMsg.Fdef("ccInfo", (XmlManagedMsg.PrimitiveType)13, 8762670, false, false);
                     }
                     break;
-                case (int)1:
+                case 1:
                     if(fieldId == 11371771) {
                         return new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)13, 11371771, true, false);
                     }
                     break;
-                case (int)4:
+                case 4:
                     if(fieldId == 13488114) {
                         return new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)13, 13488114, true, false);
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId == 14743167) {
                         return new XmlManagedMsg.Fdef("group", (XmlManagedMsg.PrimitiveType)13, 14743167, true, false);
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId == 1242059) {
                         return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, true, false);
                     }
@@ -367,7 +367,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch( fieldId % 10 ) {
-                case (int)0:
+                case 0:
                     if(fieldId == 8762670) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.Element:
@@ -377,7 +377,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)1:
+                case 1:
                     if(fieldId == 11371771) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.Element:
@@ -389,7 +389,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)4:
+                case 4:
                     if(fieldId == 13488114) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.Element:
@@ -401,7 +401,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId == 14743167) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.Element:
@@ -413,7 +413,7 @@ namespace WebReportDataContract {
                         }
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId == 1242059) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.Element:

@@ -1078,83 +1078,83 @@ namespace WebReportDataContract
                 case 0:
                     if (fieldId == 3790640)
                     {
-                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int64, ((3790640)), false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int64, 3790640, false, false);
                     }
                     if (fieldId == 8215350)
                     {
-                        return new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, ((8215350)), false, true);
+                        return new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, 8215350, false, true);
                     }
                     if (fieldId == 14230960)
                     {
-                        return new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, ((14230960)), false, true);
+                        return new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, 14230960, false, true);
                     }
                     if (fieldId == 4162370)
                     {
-                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, ((4162370)), false, false);
+                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, 4162370, false, false);
                     }
                     if (fieldId == 9956650)
                     {
-                        return new XmlManagedMsg.Fdef("numOfSteps", XmlManagedMsg.PrimitiveType.UInt32, ((9956650)), false, false);
+                        return new XmlManagedMsg.Fdef("numOfSteps", XmlManagedMsg.PrimitiveType.UInt32, 9956650, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 1287041)
                     {
-                        return new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, ((1287041)), false, true);
+                        return new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041, false, true);
                     }
                     if (fieldId == 8449561)
                     {
-                        return new XmlManagedMsg.Fdef("includeLogDelClients", XmlManagedMsg.PrimitiveType.UInt32, ((8449561)), false, false);
+                        return new XmlManagedMsg.Fdef("includeLogDelClients", XmlManagedMsg.PrimitiveType.UInt32, 8449561, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 15107732)
                     {
-                        return new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, ((15107732)), false, true);
+                        return new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, 15107732, false, true);
                     }
                     if (fieldId == 8770042)
                     {
-                        return new XmlManagedMsg.Fdef("timeFrameType", XmlManagedMsg.PrimitiveType.Enum, ((8770042)), false, true);
+                        return new XmlManagedMsg.Fdef("timeFrameType", XmlManagedMsg.PrimitiveType.Enum, 8770042, false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == 13155973)
                     {
-                        return new XmlManagedMsg.Fdef("doNotIncludeCurrentStep", XmlManagedMsg.PrimitiveType.UInt32, ((13155973)), false, false);
+                        return new XmlManagedMsg.Fdef("doNotIncludeCurrentStep", XmlManagedMsg.PrimitiveType.UInt32, 13155973, false, false);
                     }
                     if (fieldId == 1411663)
                     {
-                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt32, ((1411663)), false, false);
+                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt32, 1411663, false, false);
                     }
                     if (fieldId == 7637393)
                     {
-                        return new XmlManagedMsg.Fdef("includeSubclientInfo", XmlManagedMsg.PrimitiveType.UInt32, ((7637393)), false, false);
+                        return new XmlManagedMsg.Fdef("includeSubclientInfo", XmlManagedMsg.PrimitiveType.UInt32, 7637393, false, false);
                     }
                     if (fieldId == 11534043)
                     {
-                        return new XmlManagedMsg.Fdef("incLogDeletedSubclients", XmlManagedMsg.PrimitiveType.UInt32, ((11534043)), false, false);
+                        return new XmlManagedMsg.Fdef("incLogDeletedSubclients", XmlManagedMsg.PrimitiveType.UInt32, 11534043, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 15294694)
                     {
-                        return new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.Enum, ((15294694)), false, true);
+                        return new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.Enum, 15294694, false, true);
                     }
                     if (fieldId == 13083104)
                     {
-                        return new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, ((13083104)), false, false);
+                        return new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, 13083104, false, false);
                     }
                     if (fieldId == 2829894)
                     {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, ((2829894)), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894, false, false);
                     }
                     if (fieldId == 3369544)
                     {
-                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt32, ((3369544)), false, false);
+                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt32, 3369544, false, false);
                     }
                     if (fieldId == 13835884)
                     {
-                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int64, ((13835884)), false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int64, 13835884, false, false);
                     }
                     break;
                 case 5:
@@ -1162,41 +1162,41 @@ namespace WebReportDataContract
                     {
                         // The list flag is true here. The element type is ReportFilters, created
                         // through getElementInstance.
-                        return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, ((1090555)), true, false);
+                        return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, 1090555, true, false);
                     }
                     if (fieldId == 12824815)
                     {
-                        return new XmlManagedMsg.Fdef("clientsXML", XmlManagedMsg.PrimitiveType.String, ((12824815)), false, false);
+                        return new XmlManagedMsg.Fdef("clientsXML", XmlManagedMsg.PrimitiveType.String, 12824815, false, false);
                     }
                     if (fieldId == 10459885)
                     {
-                        return new XmlManagedMsg.Fdef("treatWeekend", XmlManagedMsg.PrimitiveType.UInt32, ((10459885)), false, false);
+                        return new XmlManagedMsg.Fdef("treatWeekend", XmlManagedMsg.PrimitiveType.UInt32, 10459885, false, false);
                     }
                     if (fieldId == 8285835)
                     {
-                        return new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Int32, ((8285835)), false, false);
+                        return new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Int32, 8285835, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 13862236)
                     {
-                        return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.Enum, ((13862236)), false, true);
+                        return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.Enum, 13862236, false, true);
                     }
                     if (fieldId == 16399526)
                     {
-                        return new XmlManagedMsg.Fdef("requestByGroupDirection", XmlManagedMsg.PrimitiveType.UInt32, ((16399526)), false, false);
+                        return new XmlManagedMsg.Fdef("requestByGroupDirection", XmlManagedMsg.PrimitiveType.UInt32, 16399526, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 6020748)
                     {
-                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int32, ((6020748)), false, false);
+                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int32, 6020748, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 4974869)
                     {
-                        return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Message, ((4974869)), false, false);
+                        return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Message, 4974869, false, false);
                     }
                     break;
             }
@@ -1214,40 +1214,40 @@ namespace WebReportDataContract
             // getFieldDef. A field missing here will not appear to code that enumerates the
             // definitions. The order here differs from the declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int64, ((3790640)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, ((8215350)), false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int64, 3790640, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, 8215350, false, true));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("doNotIncludeCurrentStep", XmlManagedMsg.PrimitiveType.UInt32, ((13155973)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.Enum, ((15294694)), false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.Enum, ((13862236)), false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("doNotIncludeCurrentStep", XmlManagedMsg.PrimitiveType.UInt32, 13155973, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.Enum, 15294694, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.Enum, 13862236, false, true));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, ((1287041)), false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int32, ((6020748)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("includeLogDelClients", XmlManagedMsg.PrimitiveType.UInt32, ((8449561)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int32, 6020748, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("includeLogDelClients", XmlManagedMsg.PrimitiveType.UInt32, 8449561, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt32, ((1411663)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("requestByGroupDirection", XmlManagedMsg.PrimitiveType.UInt32, ((16399526)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("includeSubclientInfo", XmlManagedMsg.PrimitiveType.UInt32, ((7637393)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt32, 1411663, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("requestByGroupDirection", XmlManagedMsg.PrimitiveType.UInt32, 16399526, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("includeSubclientInfo", XmlManagedMsg.PrimitiveType.UInt32, 7637393, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, ((14230960)), false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("clientsXML", XmlManagedMsg.PrimitiveType.String, ((12824815)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, ((2829894)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, 14230960, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("clientsXML", XmlManagedMsg.PrimitiveType.String, 12824815, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, ((15107732)), false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("treatWeekend", XmlManagedMsg.PrimitiveType.UInt32, ((10459885)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("incLogDeletedSubclients", XmlManagedMsg.PrimitiveType.UInt32, ((11534043)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, 15107732, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("treatWeekend", XmlManagedMsg.PrimitiveType.UInt32, 10459885, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("incLogDeletedSubclients", XmlManagedMsg.PrimitiveType.UInt32, 11534043, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Int32, ((8285835)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt32, ((3369544)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("numOfSteps", XmlManagedMsg.PrimitiveType.UInt32, ((9956650)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Int32, 8285835, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt32, 3369544, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("numOfSteps", XmlManagedMsg.PrimitiveType.UInt32, 9956650, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int64, ((13835884)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("timeFrameType", XmlManagedMsg.PrimitiveType.Enum, ((8770042)), false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Message, ((4974869)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int64, 13835884, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("timeFrameType", XmlManagedMsg.PrimitiveType.Enum, 8770042, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Message, 4974869, false, false));
 
-            fdefList.Add(new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, ((13083104)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, ((1090555)), true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, ((4162370)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, 13083104, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, 1090555, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, 4162370, false, false));
             return fdefList;
         }
         

@@ -219,31 +219,31 @@ namespace WebReportDataContract
             // remainder, matches no case and returns false.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     // The value is written even when the field was never set, so callers must
                     // check the return value, not just fieldValue. An unset field yields 0 with a
                     // false return.
                     if (fieldId == 5500771) { fieldValue = this.numFailed; return this.numFailedFieldSpecified; }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12924762) { fieldValue = this.periodEnd; return this.periodEndFieldSpecified; }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 1888033) { fieldValue = this.periodStart; return this.periodStartFieldSpecified; }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13488114) { fieldValue = this.status; return this.statusFieldSpecified; }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 15925605) { fieldValue = this.numCompleted; return this.numCompletedFieldSpecified; }
                     break;
-                case (6):
+                case 6:
                     // Two ids end in 6 (13534046 and 1076246), so this bucket tests both. A new id
                     // ending in 6 must be added here as another test, not as a second case label.
                     if (fieldId == 13534046) { fieldValue = this.numTotal; return this.numTotalFieldSpecified; }
                     if (fieldId == 1076246) { fieldValue = this.numNoActivity; return this.numNoActivityFieldSpecified; }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 11474557) { fieldValue = this.dayNo; return this.dayNoFieldSpecified; }
                     break;
             }
@@ -269,28 +269,28 @@ namespace WebReportDataContract
             // ignored silently and leave every flag unchanged.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 5500771) { this.numFailed = (System.UInt32)fieldValue; } 
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12924762) { this.periodEnd = (System.UInt32)fieldValue; } 
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 1888033) { this.periodStart = (System.UInt32)fieldValue; } 
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13488114) { this.status = (System.UInt32)fieldValue; } 
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 15925605) { this.numCompleted = (System.UInt32)fieldValue; } 
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13534046) { this.numTotal = (System.UInt32)fieldValue; } 
                     // Both tests run in sequence, but at most one can match because the ids
                     // differ.
                     if (fieldId == 1076246) { this.numNoActivity = (System.UInt32)fieldValue; } 
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 11474557) { this.dayNo = (System.UInt32)fieldValue; } 
                     break;
             }
@@ -345,13 +345,13 @@ namespace WebReportDataContract
             {
                 // A lookup that misses returns null, not an exception, so callers must check for
                 // null before reading the definition.
-                case (1): if (fieldId == 5500771) { return new Fdef("numFailed", PrimitiveType.UINT, 5500771, false, false); } break;
-                case (2): if (fieldId == 12924762) { return new Fdef("periodEnd", PrimitiveType.UINT, 12924762, false, false); } break;
-                case (3): if (fieldId == 1888033) { return new Fdef("periodStart", PrimitiveType.UINT, 1888033, false, false); } break;
-                case (4): if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.UINT, 13488114, false, false); } break;
-                case (5): if (fieldId == 15925605) { return new Fdef("numCompleted", PrimitiveType.UINT, 15925605, false, false); } break;
-                case (6): if (fieldId == 13534046) { return new Fdef("numTotal", PrimitiveType.UINT, 13534046, false, false); } if (fieldId == 1076246) { return new Fdef("numNoActivity", PrimitiveType.UINT, 1076246, false, false); } break;
-                case (7): if (fieldId == 11474557) { return new Fdef("dayNo", PrimitiveType.UINT, 11474557, false, false); } break;
+                case 1: if (fieldId == 5500771) { return new Fdef("numFailed", PrimitiveType.UINT, 5500771, false, false); } break;
+                case 2: if (fieldId == 12924762) { return new Fdef("periodEnd", PrimitiveType.UINT, 12924762, false, false); } break;
+                case 3: if (fieldId == 1888033) { return new Fdef("periodStart", PrimitiveType.UINT, 1888033, false, false); } break;
+                case 4: if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.UINT, 13488114, false, false); } break;
+                case 5: if (fieldId == 15925605) { return new Fdef("numCompleted", PrimitiveType.UINT, 15925605, false, false); } break;
+                case 6: if (fieldId == 13534046) { return new Fdef("numTotal", PrimitiveType.UINT, 13534046, false, false); } if (fieldId == 1076246) { return new Fdef("numNoActivity", PrimitiveType.UINT, 1076246, false, false); } break;
+                case 7: if (fieldId == 11474557) { return new Fdef("dayNo", PrimitiveType.UINT, 11474557, false, false); } break;
             }
             return null;
         }
@@ -385,7 +385,7 @@ namespace WebReportDataContract
             // attribute kind, or an unknown id, falls through to null.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 5500771)
                     {
                         switch (attributeName)
@@ -396,7 +396,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12924762)
                     {
                         switch (attributeName)
@@ -407,7 +407,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 1888033)
                     {
                         switch (attributeName)
@@ -418,7 +418,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13488114)
                     {
                         switch (attributeName)
@@ -429,7 +429,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 15925605)
                     {
                         switch (attributeName)
@@ -440,7 +440,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13534046)
                     {
                         switch (attributeName)
@@ -460,7 +460,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 11474557)
                     {
                         switch (attributeName)

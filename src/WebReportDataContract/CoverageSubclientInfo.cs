@@ -151,19 +151,19 @@ namespace WebReportDataContract
             // used.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 14921781) { fieldValue = this.logDeleted; return this.logDeletedFieldSpecified; }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 4977462) { fieldValue = this.subclientName; return this.subclientNameFieldSpecified; }
                     break;
-                case (4):
+                case 4:
                     // A null list is replaced by a fresh empty list in the out value, and the
                     // method returns false. It does so even if the list was explicitly set to
                     // null, so that readers never receive null. The empty list is not stored back.
                     if (fieldId == 13488114) { if (null == this.status) { fieldValue = new List<CoverageStatus>(); return false; } fieldValue = this.status; return this.statusFieldSpecified; }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 10794118) { fieldValue = this.subclientId; return this.subclientIdFieldSpecified; }
                     break;
             }
@@ -188,18 +188,18 @@ namespace WebReportDataContract
             // accepted for the name and the list, and still marks them as set.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 14921781) { this.logDeleted = (System.UInt32)fieldValue; } 
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 4977462) { this.subclientName = (System.String)fieldValue; } 
                     break;
-                case (4):
+                case 4:
                     // The list reference is stored as given, so later changes by the caller show
                     // through this object.
                     if (fieldId == 13488114) { this.status = (List<CoverageStatus>)fieldValue; } 
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 10794118) { this.subclientId = (System.UInt32)fieldValue; } 
                     break;
             }
@@ -214,7 +214,7 @@ namespace WebReportDataContract
             // here to fill each list entry.
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 13488114) { return new CoverageStatus(); }
                     break;
             }
@@ -248,12 +248,12 @@ namespace WebReportDataContract
         {
             switch (fieldId % 10)
             {
-                case (1): if (fieldId == 14921781) { return new Fdef("logDeleted", PrimitiveType.UINT, 14921781, false, false); } break;
-                case (2): if (fieldId == 4977462) { return new Fdef("subclientName", PrimitiveType.STRING, 4977462, false, false); } break;
+                case 1: if (fieldId == 14921781) { return new Fdef("logDeleted", PrimitiveType.UINT, 14921781, false, false); } break;
+                case 2: if (fieldId == 4977462) { return new Fdef("subclientName", PrimitiveType.STRING, 4977462, false, false); } break;
                 // The list member is the only one that passes true as the fourth Fdef argument,
                 // and it is typed COMPLEX, not a primitive.
-                case (4): if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.COMPLEX, 13488114, true, false); } break;
-                case (8): if (fieldId == 10794118) { return new Fdef("subclientId", PrimitiveType.UINT, 10794118, false, false); } break;
+                case 4: if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.COMPLEX, 13488114, true, false); } break;
+                case 8: if (fieldId == 10794118) { return new Fdef("subclientId", PrimitiveType.UINT, 10794118, false, false); } break;
             }
             return null;
         }
@@ -281,7 +281,7 @@ namespace WebReportDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 14921781)
                     {
                         switch (attributeName)
@@ -292,7 +292,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 4977462)
                     {
                         switch (attributeName)
@@ -303,7 +303,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13488114)
                     {
                         switch (attributeName)
@@ -319,7 +319,7 @@ namespace WebReportDataContract
                         break;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 10794118)
                     {
                         switch (attributeName)

@@ -763,16 +763,16 @@ namespace WebReportDataContract {
                 case 0: //elementID or attributeId for field
                     {
                         if (fieldId == 7078440) { 
-                                fieldValue = (object)this.EndTime;
+                                fieldValue = this.EndTime;
                                 return this.EndTimeFieldSpecified;
                         } else if (fieldId == 3790640) { 
-                                fieldValue = (object)this.pageSize;
+                                fieldValue = this.pageSize;
                                 return this.pageSizeFieldSpecified;
                         } else if (fieldId == 6932810) { 
-                                fieldValue = (object)this.NumOfSteps;
+                                fieldValue = this.NumOfSteps;
                                 return this.NumOfStepsFieldSpecified;
                         } else if (fieldId == 14230960) { 
-                                fieldValue = (object)this.reportNodeType;
+                                fieldValue = this.reportNodeType;
                                 return this.reportNodeTypeFieldSpecified;
                         } else if (fieldId == 4162370) { 
                             // A null config is replaced by a fresh ReportsCSConfigResp so the
@@ -793,10 +793,10 @@ namespace WebReportDataContract {
                 case 1: //elementID or attributeId for field
                     {
                         if (fieldId == 1287041) { 
-                                fieldValue = (object)this.sortDirection;
+                                fieldValue = this.sortDirection;
                                 return this.sortDirectionFieldSpecified;
                         } else if (fieldId == 13238071) { 
-                                fieldValue = (object)this.IncludeFull;
+                                fieldValue = this.IncludeFull;
                                 return this.IncludeFullFieldSpecified;
                         }
 
@@ -805,10 +805,10 @@ namespace WebReportDataContract {
                 case 2: //elementID or attributeId for field
                     {
                         if (fieldId == 10973372) { 
-                                fieldValue = (object)this.ShowGridLines;
+                                fieldValue = this.ShowGridLines;
                                 return this.ShowGridLinesFieldSpecified;
                         } else if (fieldId == 15107732) { 
-                                fieldValue = (object)this.sortColumn;
+                                fieldValue = this.sortColumn;
                                 return this.sortColumnFieldSpecified;
                         }
 
@@ -817,7 +817,7 @@ namespace WebReportDataContract {
                 case 3: //elementID or attributeId for field
                     {
                         if (fieldId == 7008013) { 
-                                fieldValue = (object)this.TreatWeekend;
+                                fieldValue = this.TreatWeekend;
                                 return this.TreatWeekendFieldSpecified;
                         }
 
@@ -826,7 +826,7 @@ namespace WebReportDataContract {
                 case 4: //elementID or attributeId for field
                     {
                         if (fieldId == 15294694) { 
-                                fieldValue = (object)this.tableFilter;
+                                fieldValue = this.tableFilter;
                                 return this.tableFilterFieldSpecified;
                         } else if (fieldId == 13083104) { 
                             // As with config, a null reportPaging yields an empty ReportPagingNode
@@ -838,13 +838,13 @@ namespace WebReportDataContract {
                                 fieldValue = this.reportPaging;
                                 return this.reportPagingFieldSpecified;
                         } else if (fieldId == 4564284) { 
-                                fieldValue = (object)this.Frequency;
+                                fieldValue = this.Frequency;
                                 return this.FrequencyFieldSpecified;
                         } else if (fieldId == 13835884) { 
-                                fieldValue = (object)this.lastUpdateTime;
+                                fieldValue = this.lastUpdateTime;
                                 return this.lastUpdateTimeFieldSpecified;
                         } else if (fieldId == 5082674) { 
-                                fieldValue = (object)this.IncludeIncremental;
+                                fieldValue = this.IncludeIncremental;
                                 return this.IncludeIncrementalFieldSpecified;
                         }
 
@@ -853,7 +853,7 @@ namespace WebReportDataContract {
                 case 5: //elementID or attributeId for field
                     {
                         if (fieldId == 10114755) { 
-                                fieldValue = (object)this.IncLogDelClients;
+                                fieldValue = this.IncLogDelClients;
                                 return this.IncLogDelClientsFieldSpecified;
                         } else if (fieldId == 9800975) { 
                                 fieldValue = this.ClientsXML;
@@ -873,10 +873,10 @@ namespace WebReportDataContract {
                                 fieldValue = this.filters;
                                 return this.filtersFieldSpecified;
                         } else if (fieldId == 9803365) { 
-                                fieldValue = (object)this.DoNotIncludeCurrentStep;
+                                fieldValue = this.DoNotIncludeCurrentStep;
                                 return this.DoNotIncludeCurrentStepFieldSpecified;
                         } else if (fieldId == 8285835) { 
-                                fieldValue = (object)this.pagingOn;
+                                fieldValue = this.pagingOn;
                                 return this.pagingOnFieldSpecified;
                         }
 
@@ -885,10 +885,10 @@ namespace WebReportDataContract {
                 case 7: //elementID or attributeId for field
                     {
                         if (fieldId == 16751257) { 
-                                fieldValue = (object)this.GroupByEntity;
+                                fieldValue = this.GroupByEntity;
                                 return this.GroupByEntityFieldSpecified;
                         } else if (fieldId == 8890927) { 
-                                fieldValue = (object)this.StartTime;
+                                fieldValue = this.StartTime;
                                 return this.StartTimeFieldSpecified;
                         }
 
@@ -897,10 +897,10 @@ namespace WebReportDataContract {
                 case 8: //elementID or attributeId for field
                     {
                         if (fieldId == 6020748) { 
-                                fieldValue = (object)this.maxPageRows;
+                                fieldValue = this.maxPageRows;
                                 return this.maxPageRowsFieldSpecified;
                         } else if (fieldId == 5084088) { 
-                                fieldValue = (object)this.PredictionSteps;
+                                fieldValue = this.PredictionSteps;
                                 return this.PredictionStepsFieldSpecified;
                         }
 
@@ -909,7 +909,7 @@ namespace WebReportDataContract {
                 case 9: //elementID or attributeId for field
                     {
                         if (fieldId == 1767129) { 
-                                fieldValue = (object)this.PatternNumber;
+                                fieldValue = this.PatternNumber;
                                 return this.PatternNumberFieldSpecified;
                         } else if (fieldId == 4974869) { 
                                 // A null localeId yields a new LocaleEntity and false. The new
@@ -921,10 +921,10 @@ namespace WebReportDataContract {
                                 fieldValue = this.localeId;
                                 return this.localeIdFieldSpecified;
                         } else if (fieldId == 6510789) { 
-                                fieldValue = (object)this.DataSizeType;
+                                fieldValue = this.DataSizeType;
                                 return this.DataSizeTypeFieldSpecified;
                         } else if (fieldId == 16170569) { 
-                                fieldValue = (object)this.RequestType;
+                                fieldValue = this.RequestType;
                                 return this.RequestTypeFieldSpecified;
                         }
 

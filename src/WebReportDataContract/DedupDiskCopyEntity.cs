@@ -231,53 +231,53 @@ namespace WebReportDataContract {
             switch (fieldId%10) {
                 case 0: {
                     if (fieldId == 14589560) {
-                        fieldValue = (object)dedupSaving;
+                        fieldValue = dedupSaving;
                         return dedupSavingFieldSpecified;
                     }
                     return false;
                 }
                 case 1: {
                     if (fieldId == 10954751) {
-                        fieldValue = (object)dataToBeMovedToSilo;
+                        fieldValue = dataToBeMovedToSilo;
                         return dataToBeMovedToSiloFieldSpecified;
                     }
                     else if (fieldId == 4371981) {
-                        fieldValue = (object)dataWritten;
+                        fieldValue = dataWritten;
                         return dataWrittenFieldSpecified;
                     }
                     return false;
                 }
                 case 2: {
                     if (fieldId == 561892) {
-                        fieldValue = (object)toBeFreedAppBytes;
+                        fieldValue = toBeFreedAppBytes;
                         return toBeFreedAppBytesFieldSpecified;
                     }
                     return false;
                 }
                 case 4: {
                     if (fieldId == 10749264) {
-                        fieldValue = (object)application;
+                        fieldValue = application;
                         return applicationFieldSpecified;
                     }
                     return false;
                 }
                 case 5: {
                     if (fieldId == 16444925) {
-                        fieldValue = (object)dataMovedToSilo;
+                        fieldValue = dataMovedToSilo;
                         return dataMovedToSiloFieldSpecified;
                     }
                     return false;
                 }
                 case 6: {
                     if (fieldId == 13949856) {
-                        fieldValue = (object)copyName;
+                        fieldValue = copyName;
                         return copyNameFieldSpecified;
                     }
                     return false;
                 }
                 case 9: {
                     if (fieldId == 16296669) {
-                        fieldValue = (object)policyName;
+                        fieldValue = policyName;
                         return policyNameFieldSpecified;
                     }
                     return false;

@@ -183,14 +183,14 @@ namespace WebReportDataContract {
             switch (fieldId%10) {
                 case 0: {
                     if (fieldId == 14589560) {
-                        fieldValue = (object)dedupSaving;
+                        fieldValue = dedupSaving;
                         return dedupSavingFieldSpecified;
                     }
                     return false;
                 }
                 case 1: {
                     if (fieldId == 4371981) {
-                        fieldValue = (object)dataWritten;
+                        fieldValue = dataWritten;
                         return dataWrittenFieldSpecified;
                     }
                     return false;
@@ -203,25 +203,25 @@ namespace WebReportDataContract {
                             fieldValue = (System.Collections.Generic.List<WebReportDataContract.DedupCopyEntity>)(new System.Collections.Generic.List<WebReportDataContract.DedupCopyEntity>());
                             return false;
                         }
-                        fieldValue = (object)copyEntities;
+                        fieldValue = copyEntities;
                         return copyEntitiesFieldSpecified;
                     }
                     else if (fieldId == 561892) {
-                        fieldValue = (object)toBeFreedAppBytes;
+                        fieldValue = toBeFreedAppBytes;
                         return toBeFreedAppBytesFieldSpecified;
                     }
                     return false;
                 }
                 case 4: {
                     if (fieldId == 10749264) {
-                        fieldValue = (object)application;
+                        fieldValue = application;
                         return applicationFieldSpecified;
                     }
                     return false;
                 }
                 case 9: {
                     if (fieldId == 16296669) {
-                        fieldValue = (object)policyName;
+                        fieldValue = policyName;
                         return policyNameFieldSpecified;
                     }
                     return false;

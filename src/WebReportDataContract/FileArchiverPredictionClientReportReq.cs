@@ -929,7 +929,7 @@ namespace WebReportDataContract {
         /// passed here.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("FileArchiverPredictionClientReportReq", "WebReportDataContract", ((int)(1931738724)));
+            return new XmlManagedMsg.Cdef("FileArchiverPredictionClientReportReq", "WebReportDataContract", 1931738724);
         }
         
         /// <summary>

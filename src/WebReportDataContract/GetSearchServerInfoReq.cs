@@ -53,7 +53,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)1280985) {
                         fieldValue = includeAll;
                         return includeAllFieldSpecified;
@@ -68,7 +68,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)1280985) {
                         includeAll = (bool)fieldValue;
                     }
@@ -98,7 +98,7 @@ namespace WebReportDataContract {
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)1280985) {
                         return new Fdef("includeAll", PrimitiveType.BOOL, 1280985, false, false);
                     } else return null;
@@ -114,7 +114,7 @@ namespace WebReportDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10) {
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)1280985) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute): {

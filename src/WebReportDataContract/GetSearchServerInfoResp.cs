@@ -79,7 +79,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if (fieldId == (UInt32)108417) {
                         // Null members come back as fresh empty objects with false, so callers
                         // need no null check.
@@ -106,7 +106,7 @@ namespace WebReportDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if (fieldId == (UInt32)108417) {
                         msg = (GenericResp)fieldValue;
                     } else if (fieldId == (UInt32)5808907) {
@@ -122,7 +122,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if (fieldId == (UInt32)5808907)
                         return new SearchServerInfo();
                     else return null;
@@ -140,7 +140,7 @@ namespace WebReportDataContract {
 
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if (fieldId == (UInt32)108417) {
                         return new Fdef("msg", PrimitiveType.CLASS, 108417, false, false);
                     } else if (fieldId == (UInt32)5808907) {
@@ -160,7 +160,7 @@ namespace WebReportDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if (fieldId == (UInt32)108417) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {

@@ -186,7 +186,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
-                case (2):
+                case 2:
                     if (fieldId == (UInt32)1495662) {
                         // When commcell is null, an empty instance is handed back with false so
                         // callers never get null; false means the field is absent.
@@ -201,25 +201,25 @@ namespace WebReportDataContract {
                         return commcellFieldSpecified;
                     }
                     else return false;
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)3178685) {
                         fieldValue = good;
                         return goodFieldSpecified;
                     }
                     else return false;
-                case (6):
+                case 6:
                     if (fieldId == (UInt32)372636) {
                         fieldValue = warning;
                         return warningFieldSpecified;
                     }
                     else return false;
-                case (8):
+                case 8:
                     if (fieldId == (UInt32)3237038) {
                         fieldValue = info;
                         return infoFieldSpecified;
                     }
                     else return false;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)9700229) {
                         // Same rule as commcell: a null list becomes a new empty list and the
                         // method returns false.
@@ -244,27 +244,27 @@ namespace WebReportDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
-                case (2):
+                case 2:
                     if (fieldId == (UInt32)1495662) {
                         commcell = (CommCellEntity)fieldValue;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)3178685) {
                         good = (int)fieldValue;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == (UInt32)372636) {
                         warning = (int)fieldValue;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == (UInt32)3237038) {
                         info = (int)fieldValue;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)9700229) {
                         tiles = (System.Collections.Generic.List<TileInfo>)fieldValue;
                     }
@@ -279,7 +279,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch(fieldId%10) {
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)9700229)
                         return new TileInfo();
                     else return null;
@@ -303,27 +303,27 @@ namespace WebReportDataContract {
         }
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-                case (2):
+                case 2:
                     if (fieldId == (UInt32)1495662) {
                         return new Fdef("commcell", PrimitiveType.CLASS, 1495662, false, false);
                     }
                     else return null;
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)3178685) {
                         return new Fdef("good", PrimitiveType.INT, 3178685, false, false);
                     }
                     else return null;
-                case (6):
+                case 6:
                     if (fieldId == (UInt32)372636) {
                         return new Fdef("warning", PrimitiveType.INT, 372636, false, false);
                     }
                     else return null;
-                case (8):
+                case 8:
                     if (fieldId == (UInt32)3237038) {
                         return new Fdef("info", PrimitiveType.INT, 3237038, false, false);
                     }
                     else return null;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)9700229) {
                         // The fourth argument is true only for the list field, tiles.
                         return new Fdef("tiles", PrimitiveType.CLASS, 9700229, true, false);
@@ -351,7 +351,7 @@ namespace WebReportDataContract {
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10) {
-                case (2):
+                case 2:
                     if (fieldId == (UInt32)1495662) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {
@@ -364,7 +364,7 @@ namespace WebReportDataContract {
                         }//switch
                     }//if (fieldId
                     else return null;
-                case (5):
+                case 5:
                     if (fieldId == (UInt32)3178685) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute): {
@@ -377,7 +377,7 @@ namespace WebReportDataContract {
                         }//switch
                     }//if (fieldId
                     else return null;
-                case (6):
+                case 6:
                     if (fieldId == (UInt32)372636) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute): {
@@ -390,7 +390,7 @@ namespace WebReportDataContract {
                         }//switch
                     }//if (fieldId
                     else return null;
-                case (8):
+                case 8:
                     if (fieldId == (UInt32)3237038) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute): {
@@ -403,7 +403,7 @@ namespace WebReportDataContract {
                         }//switch
                     }//if (fieldId
                     else return null;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)9700229) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {

@@ -221,11 +221,11 @@ namespace WebReportDataContract {
             int qq = fieldId % 10;
             switch (qq)
             {
-                case (0):
+                case 0:
                 {
                     switch (fieldId)
                     {
-                        case (6712610):
+                        case 6712610:
                         {
                             fieldValue = this.loanedValue;
                             return loanedValueFieldSpecified;
@@ -235,16 +235,16 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (2):
+                case 2:
                 {
                     switch (fieldId)
                     {
-                        case (14072022):
+                        case 14072022:
                         {
                             fieldValue = this.currentUsed;
                             return currentUsedFieldSpecified;
                         }
-                        case (10563402):
+                        case 10563402:
                         {
                             fieldValue = this.maxEntityValue;
                             return maxEntityValueFieldSpecified;
@@ -254,11 +254,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (4):
+                case 4:
                 {
                     switch (fieldId)
                     {
-                        case (14217794):
+                        case 14217794:
                         {
                             // A null list is reported as a new empty list with a false result, so
                             // callers never receive null for details even when the specified flag
@@ -279,11 +279,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (5):
+                case 5:
                 {
                     switch (fieldId)
                     {
-                        case (10173885):
+                        case 10173885:
                         {
                             fieldValue = this.entityType;
                             return entityTypeFieldSpecified;
@@ -293,11 +293,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (7):
+                case 7:
                 {
                     switch (fieldId)
                     {
-                        case (8415047):
+                        case 8415047:
                         {
                             fieldValue = this.growthRate;
                             return growthRateFieldSpecified;
@@ -317,11 +317,11 @@ namespace WebReportDataContract {
             int qq = fieldId % 10;
             switch (qq)
             {
-                case (0):
+                case 0:
                 {
                     switch (fieldId)
                     {
-                        case (6712610):
+                        case 6712610:
                         {
                             // Each cast unboxes exactly, so the value must already be boxed as the
                             // field's own type. An int passed for loanedValue or a double passed
@@ -334,17 +334,17 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (2):
+                case 2:
                 {
                     switch (fieldId)
                     {
-                        case (14072022):
+                        case 14072022:
                         {
                             this.currentUsed = (float)fieldValue;
                             break;
                         }
                          
-                        case (10563402):
+                        case 10563402:
                         {
                             this.maxEntityValue = (long)fieldValue;
                             break;
@@ -354,11 +354,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (4):
+                case 4:
                 {
                     switch (fieldId)
                     {
-                        case (14217794):
+                        case 14217794:
                         {
                             // The list is stored as given, with no copy, so later changes to the
                             // caller's list show up here. A null value is stored and still marks
@@ -371,11 +371,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (5):
+                case 5:
                 {
                     switch (fieldId)
                     {
-                        case (10173885):
+                        case 10173885:
                         {
                             this.entityType = (GrowthPredictionType)fieldValue;
                             break;
@@ -385,11 +385,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (7):
+                case 7:
                 {
                     switch (fieldId)
                     {
-                        case (8415047):
+                        case 8415047:
                         {
                             this.growthRate = (float)fieldValue;
                             break;
@@ -407,7 +407,7 @@ namespace WebReportDataContract {
             Int32 qq = fieldId % 10;
             switch (qq)
             {
-                case (4):
+                case 4:
                 {
                     // Only details holds elements, so only its id yields a new element instance.
                     // Every other id returns null.
@@ -470,11 +470,11 @@ namespace WebReportDataContract {
             int qq = fieldId % 10;
             switch (qq)
             {
-                case (0):
+                case 0:
                 {
                     switch (fieldId)
                     {
-                        case (6712610):
+                        case 6712610:
                         {
                             // These definitions must stay identical to the entries in
                             // getAllFields.
@@ -485,15 +485,15 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (2):
+                case 2:
                 {
                     switch (fieldId)
                     {
-                        case (14072022):
+                        case 14072022:
                         {
                             return new XmlManagedMsg.Fdef("currentUsed", XmlManagedMsg.PrimitiveType.cTypeFloat, 14072022, false, false);
                         }
-                        case (10563402):
+                        case 10563402:
                         {
                             return new XmlManagedMsg.Fdef("maxEntityValue", XmlManagedMsg.PrimitiveType.cTypeLong, 10563402, false, false);
                         }
@@ -502,11 +502,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (4):
+                case 4:
                 {
                     switch (fieldId)
                     {
-                        case (14217794):
+                        case 14217794:
                         {
                             // details is the only definition with the fourth argument set to true,
                             // and it is the only list field.
@@ -517,11 +517,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (5):
+                case 5:
                 {
                     switch (fieldId)
                     {
-                        case (10173885):
+                        case 10173885:
                         {
                             // entityType is the only definition with the fifth argument set to
                             // true, and it is the only enum field.
@@ -532,11 +532,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (7):
+                case 7:
                 {
                     switch (fieldId)
                     {
-                        case (8415047):
+                        case 8415047:
                         {
                             return new XmlManagedMsg.Fdef("growthRate", XmlManagedMsg.PrimitiveType.cTypeFloat, 8415047, false, false);
                         }
@@ -575,11 +575,11 @@ namespace WebReportDataContract {
             int qq = fieldId % 10;
             switch (qq)
             {
-                case (0):
+                case 0:
                 {
                     switch (fieldId)
                     {
-                        case (6712610):
+                        case 6712610:
                         {
                             switch (attributeName)
                             {
@@ -600,11 +600,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (2):
+                case 2:
                 {
                     switch (fieldId)
                     {
-                        case (14072022):
+                        case 14072022:
                         {
                             switch (attributeName)
                             {
@@ -620,7 +620,7 @@ namespace WebReportDataContract {
 
                             break;
                         }
-                        case (10563402):
+                        case 10563402:
                         {
                             switch (attributeName)
                             {
@@ -641,11 +641,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (4):
+                case 4:
                 {
                     switch (fieldId)
                     {
-                        case (14217794):
+                        case 14217794:
                         {
                             switch (attributeName)
                             {
@@ -675,11 +675,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (5):
+                case 5:
                 {
                     switch (fieldId)
                     {
-                        case (10173885):
+                        case 10173885:
                         {
                             switch (attributeName)
                             {
@@ -700,11 +700,11 @@ namespace WebReportDataContract {
                     break;
                 }
                  
-                case (7):
+                case 7:
                 {
                     switch (fieldId)
                     {
-                        case (8415047):
+                        case 8415047:
                         {
                             switch (attributeName)
                             {

@@ -120,7 +120,7 @@ namespace WebReportDataContract
             // for its own last digit, or it is never found.
             switch( (fieldId % 10))
             {
-            case ( 6 ):
+            case 6:
                 switch(fieldId)
                 {
                     case 3648106:
@@ -133,7 +133,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 9 ):
+            case 9:
                 switch(fieldId)
                 {
                     case 15427259:
@@ -162,7 +162,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 6 ):
+            case 6:
                 switch(fieldId)
                 {
                     case 3648106:
@@ -175,7 +175,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 9 ):
+            case 9:
                 switch(fieldId)
                 {
                     case 15427259:
@@ -226,7 +226,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 6 ):
+            case 6:
                 switch(fieldId)
                 {
                     case 3648106:
@@ -235,7 +235,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 9 ):
+            case 9:
                 switch(fieldId)
                 {
                     case 15427259:
@@ -273,7 +273,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 6 ):
+            case 6:
                 switch(fieldId)
                 {
                     case 3648106:
@@ -297,7 +297,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 9 ):
+            case 9:
                 switch(fieldId)
                 {
                     case 15427259:
@@ -492,7 +492,7 @@ namespace WebReportDataContract
             // digit.
             switch( (fieldId % 10))
             {
-            case ( 0 ):
+            case 0:
                 switch(fieldId)
                 {
                     case 2006670:
@@ -502,7 +502,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 1 ):
+            case 1:
                 switch(fieldId)
                 {
                     case 12694211:
@@ -521,7 +521,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 5 ):
+            case 5:
                 switch(fieldId)
                 {
                     case 9167215:
@@ -539,7 +539,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 0 ):
+            case 0:
                 switch(fieldId)
                 {
                     case 2006670:
@@ -551,7 +551,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 1 ):
+            case 1:
                 switch(fieldId)
                 {
                     case 12694211:
@@ -563,7 +563,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 5 ):
+            case 5:
                 switch(fieldId)
                 {
                     case 9167215:
@@ -584,7 +584,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 1 ):
+            case 1:
                 switch(fieldId)
                 {
                     case 12694211:
@@ -616,7 +616,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 0 ):
+            case 0:
                 switch(fieldId)
                 {
                     case 2006670:
@@ -625,7 +625,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 1 ):
+            case 1:
                 switch(fieldId)
                 {
                     case 12694211:
@@ -636,7 +636,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 5 ):
+            case 5:
                 switch(fieldId)
                 {
                     case 9167215:
@@ -666,7 +666,7 @@ namespace WebReportDataContract
         {
             switch( (fieldId % 10))
             {
-            case ( 0 ):
+            case 0:
                 switch(fieldId)
                 {
                     case 2006670:
@@ -690,7 +690,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 1 ):
+            case 1:
                 switch(fieldId)
                 {
                     case 12694211:
@@ -724,7 +724,7 @@ namespace WebReportDataContract
                     }
                 }
                 break;
-            case ( 5 ):
+            case 5:
                 switch(fieldId)
                 {
                     case 9167215:

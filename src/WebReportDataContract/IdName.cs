@@ -91,12 +91,12 @@ namespace WebReportDataContract
             {
                 case 3355:
                 {
-                    fieldValue = (object)(id);
+                    fieldValue = id;
                     return idFieldSpecified;
                 }
                 case 3373707:
                 {
-                    fieldValue = (object)(name);
+                    fieldValue = name;
                     return nameFieldSpecified;
                 }
                 default: return false;

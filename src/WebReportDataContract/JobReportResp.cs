@@ -346,11 +346,11 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 0 :
                     if (fieldId == 14230960) { //reportNodeType
-                        fieldValue = (object)reportNodeType;
+                        fieldValue = reportNodeType;
                         return reportNodeTypeFieldSpecified;
                     }
                     if (fieldId == 3790640) { //pageSize
-                        fieldValue = (object)pageSize;
+                        fieldValue = pageSize;
                         return pageSizeFieldSpecified;
                     }
                     if (fieldId == 8762670) { //ccInfo
@@ -378,14 +378,14 @@ namespace WebReportDataContract {
     
                 case 1 :
                     if (fieldId == 1287041) { //sortDirection
-                        fieldValue = (object)sortDirection;
+                        fieldValue = sortDirection;
                         return sortDirectionFieldSpecified;
                     }
                     break;
     
                 case 2 :
                     if (fieldId == 15107732) { //sortColumn
-                        fieldValue = (object)sortColumn;
+                        fieldValue = sortColumn;
                         return sortColumnFieldSpecified;
                     }
                     break;
@@ -400,11 +400,11 @@ namespace WebReportDataContract {
                         return reportPagingFieldSpecified;
                     }
                     if (fieldId == 15294694) { //tableFilter
-                        fieldValue = (object)tableFilter;
+                        fieldValue = tableFilter;
                         return tableFilterFieldSpecified;
                     }
                     if (fieldId == 13835884) { //lastUpdateTime
-                        fieldValue = (object)lastUpdateTime;
+                        fieldValue = lastUpdateTime;
                         return lastUpdateTimeFieldSpecified;
                     }
                     break;
@@ -422,7 +422,7 @@ namespace WebReportDataContract {
                         return filtersFieldSpecified;
                     }
                     if (fieldId == 8285835) { //pagingOn
-                        fieldValue = (object)pagingOn;
+                        fieldValue = pagingOn;
                         return pagingOnFieldSpecified;
                     }
                     break;
@@ -451,7 +451,7 @@ namespace WebReportDataContract {
     
                 case 8 :
                     if (fieldId == 6020748) { //maxPageRows
-                        fieldValue = (object)maxPageRows;
+                        fieldValue = maxPageRows;
                         return maxPageRowsFieldSpecified;
                     }
                     break;
@@ -611,7 +611,7 @@ namespace WebReportDataContract {
             }
             // Unknown names give 0. No field here has id 0, so the other lookups treat it as
             // missing: no value, no definition and no attributes.
-            return (int)0;
+            return 0;
         }
 
         //get fieldId definition

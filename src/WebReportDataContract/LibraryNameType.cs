@@ -204,7 +204,7 @@ namespace WebReportDataContract
                     return (LibraryNameType.libraryTypeFieldId);
 
             }
-            return(0);
+            return 0;
         }
     
         /// <summary>

@@ -263,35 +263,35 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13558800)) {
-                        fieldValue = (object) this.fixId;
+                        fieldValue = this.fixId;
                         return this.fixIdFieldSpecified;
                     }
                     break;
                 case 1:
                     if ((fieldId == 12611181)) {
-                        fieldValue = (object) this.fixWfGuid;
+                        fieldValue = this.fixWfGuid;
                         return this.fixWfGuidFieldSpecified;
                     }
                     break;
                 case 4:
                     if ((fieldId == 16188184)) {
-                        fieldValue = (object) this.fixDisplayName;
+                        fieldValue = this.fixDisplayName;
                         return this.fixDisplayNameFieldSpecified;
                     }
                     break;
                 case 5:
                     if ((fieldId == 11309425)) {
-                        fieldValue = (object) this.value;
+                        fieldValue = this.value;
                         return this.valueFieldSpecified;
                     }
                     break;
                 case 6:
                     if ((fieldId == 6033836)) {
-                        fieldValue = (object) this.outcomeType;
+                        fieldValue = this.outcomeType;
                         return this.outcomeTypeFieldSpecified;
                     }
                     if ((fieldId == 11036736)) {
-                        fieldValue = (object) this.fixName;
+                        fieldValue = this.fixName;
                         return this.fixNameFieldSpecified;
                     }
                     break;
@@ -305,16 +305,16 @@ namespace WebReportDataContract {
                             return false;
                         }
                         else {
-                            fieldValue = (object) this.property;
+                            fieldValue = this.property;
                             return this.propertyFieldSpecified;
                         }
                     }
                     if ((fieldId == 106079)) {
-                        fieldValue = (object) this.key;
+                        fieldValue = this.key;
                         return this.keyFieldSpecified;
                     }
                     if ((fieldId == 14194999)) {
-                        fieldValue = (object) this.drillDownLink;
+                        fieldValue = this.drillDownLink;
                         return this.drillDownLinkFieldSpecified;
                     }
                     break;
@@ -706,13 +706,13 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1333421)) {
-                        fieldValue = (object) this.thresholdTitle;
+                        fieldValue = this.thresholdTitle;
                         return this.thresholdTitleFieldSpecified;
                     }
                     break;
                 case 4:
                     if ((fieldId == 13488114)) {
-                        fieldValue = (object) this.status;
+                        fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                     break;
@@ -725,7 +725,7 @@ namespace WebReportDataContract {
                             return false;
                         }
                         else {
-                            fieldValue = (object) this.thresholds;
+                            fieldValue = this.thresholds;
                             return this.thresholdsFieldSpecified;
                         }
                     }

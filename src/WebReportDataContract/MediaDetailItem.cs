@@ -796,7 +796,7 @@ namespace WebReportDataContract {
                 default:
                     break;
             }
-            return (0);
+            return 0;
         }
         /// <summary>
         /// Returns the name, primitive type and id of one field, or null for an unknown id.

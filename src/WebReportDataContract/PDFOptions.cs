@@ -112,7 +112,7 @@ namespace WebReportDataContract {
         
         public override XmlManagedMsg.Cdef getClassDef()   
         {
-            return new XmlManagedMsg.Cdef("PDFOptions", "WebReportDataContract", (int)1936865644);
+            return new XmlManagedMsg.Cdef("PDFOptions", "WebReportDataContract", 1936865644);
         }
         public override Boolean getFieldValue(Int32 fieldId, ref object fieldValue )      
         {

@@ -148,7 +148,7 @@ namespace WebReportDataContract {
 						xmlelement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 						return xmlelement;
 					case AttributeEnum.ListAttribute: {
-						ListAttribute lsta = new ListAttribute((string)"CvEntitiesMsg.GenericEntity");
+						ListAttribute lsta = new ListAttribute("CvEntitiesMsg.GenericEntity");
 						return lsta;
 					}
 					case AttributeEnum.DataMember:

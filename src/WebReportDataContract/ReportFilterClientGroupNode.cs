@@ -229,7 +229,7 @@ namespace WebReportDataContract
                 
                 
             }
-            return(0);
+            return 0;
         }
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

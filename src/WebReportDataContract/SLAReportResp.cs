@@ -1461,7 +1461,7 @@ namespace WebReportDataContract {
 			}
 			// Zero is the "no such field" result. No real field uses id 0, and 0 % 10 = 0 would
 			// fall into case 0 of the other methods and match nothing there.
-			return (int)0;
+			return 0;
 		}
 
 		/// <summary>

@@ -80,13 +80,13 @@ namespace WebReportDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
-                case (1):
+                case 1:
                     if (fieldId == (UInt32)12425701) {
                         fieldValue = isSelected;
                         return isSelectedFieldSpecified;
                     }
                     else return false;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         // A null client is returned as a new empty ClientEntity with false, never
                         // as null.
@@ -106,12 +106,12 @@ namespace WebReportDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
-                case (1):
+                case 1:
                     if (fieldId == (UInt32)12425701) {
                         isSelected = (bool)fieldValue;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         client = (ClientEntity)fieldValue;
                     }
@@ -138,12 +138,12 @@ namespace WebReportDataContract {
         }
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-                case (1):
+                case 1:
                     if (fieldId == (UInt32)12425701) {
                         return new Fdef("isSelected", PrimitiveType.BOOL, 12425701, false, false);
                     }
                     else return null;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         return new Fdef("client", PrimitiveType.CLASS, 1242059, false, false);
                     }
@@ -159,7 +159,7 @@ namespace WebReportDataContract {
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10) {
-                case (1):
+                case 1:
                     if (fieldId == (UInt32)12425701) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute): {
@@ -172,7 +172,7 @@ namespace WebReportDataContract {
                         }//switch
                     }//if (fieldId
                     else return null;
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {

@@ -53,7 +53,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         if (client == null) {
                             fieldValue = new ClientEntity();
@@ -73,7 +73,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         client = (ClientEntity)fieldValue;
                     }
@@ -103,7 +103,7 @@ namespace WebReportDataContract {
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         return new Fdef("client", PrimitiveType.CLASS, 1242059, false, false);
                     }
@@ -120,7 +120,7 @@ namespace WebReportDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10) {
-                case (9):
+                case 9:
                     if (fieldId == (UInt32)1242059) {
                         switch(attributeName) {
                             case (AttributeEnum.XmlElementAttribute): {

@@ -226,20 +226,20 @@ namespace WebReportDataContract {
             switch( (fieldId%10)) {
                 case 1:
                     if ((fieldId==10037741)) {
-                        return new XmlManagedMsg.Fdef("policyId", ((XmlManagedMsg.PrimitiveType)(1)), 10037741, false, false);
+                        return new XmlManagedMsg.Fdef("policyId", ((XmlManagedMsg.PrimitiveType) 1), 10037741, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId==4239216)) {
-                        return new XmlManagedMsg.Fdef("copyId", ((XmlManagedMsg.PrimitiveType)(1)), 4239216, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", ((XmlManagedMsg.PrimitiveType) 1), 4239216, false, false);
                     }
                     if ((fieldId==13949856)) {
-                        return new XmlManagedMsg.Fdef("copyName", ((XmlManagedMsg.PrimitiveType)(9)), 13949856, false, false);
+                        return new XmlManagedMsg.Fdef("copyName", ((XmlManagedMsg.PrimitiveType) 9), 13949856, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId==16296669)) {
-                        return new XmlManagedMsg.Fdef("policyName", ((XmlManagedMsg.PrimitiveType)(9)), 16296669, false, false);
+                        return new XmlManagedMsg.Fdef("policyName", ((XmlManagedMsg.PrimitiveType) 9), 16296669, false, false);
                     }
                     return null;
                 default:
@@ -253,10 +253,10 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("copyId", ((XmlManagedMsg.PrimitiveType)(1)), 4239216, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("policyId", ((XmlManagedMsg.PrimitiveType)(1)), 10037741, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("copyName", ((XmlManagedMsg.PrimitiveType)(9)), 13949856, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("policyName", ((XmlManagedMsg.PrimitiveType)(9)), 16296669, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyId", ((XmlManagedMsg.PrimitiveType) 1), 4239216, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("policyId", ((XmlManagedMsg.PrimitiveType) 1), 10037741, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyName", ((XmlManagedMsg.PrimitiveType) 9), 13949856, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("policyName", ((XmlManagedMsg.PrimitiveType) 9), 16296669, false, false));
             return fields;
         }
         
@@ -269,9 +269,9 @@ namespace WebReportDataContract {
                 case 1:
                     if ((fieldId==10037741)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -281,9 +281,9 @@ namespace WebReportDataContract {
                 case 6:
                     if ((fieldId==4239216)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -292,9 +292,9 @@ namespace WebReportDataContract {
                     else {
                         if ((fieldId==13949856)) {
                             switch (attributeName) {
-                                case ((XmlManagedMsg.AttributeEnum)(36)):
+                                case ((XmlManagedMsg.AttributeEnum) 36):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case ((XmlManagedMsg.AttributeEnum)(40)):
+                                case ((XmlManagedMsg.AttributeEnum) 40):
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -305,9 +305,9 @@ namespace WebReportDataContract {
                 case 9:
                     if ((fieldId==16296669)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -324,11 +324,11 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case ((XmlManagedMsg.AttributeEnum)(39)):
+                case ((XmlManagedMsg.AttributeEnum) 39):
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(34)):
+                case ((XmlManagedMsg.AttributeEnum) 34):
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(35)):
+                case ((XmlManagedMsg.AttributeEnum) 35):
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_StoragePolicyCopy") {
                         Namespace = "",
                         IsNullable = false,

@@ -147,12 +147,12 @@ namespace WebReportDataContract {
             switch( (fieldId%10)) {
                 case 5:
                     if ((fieldId==1280985)) {
-                        return new XmlManagedMsg.Fdef("includeAll", ((XmlManagedMsg.PrimitiveType)(11)), 1280985, false, false);
+                        return new XmlManagedMsg.Fdef("includeAll", ((XmlManagedMsg.PrimitiveType) 11), 1280985, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId==11814849)) {
-                        return new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false);
+                        return new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType) 13), 11814849, true, false);
                     }
                     return null;
                 default:
@@ -162,8 +162,8 @@ namespace WebReportDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("includeAll", ((XmlManagedMsg.PrimitiveType)(11)), 1280985, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeAll", ((XmlManagedMsg.PrimitiveType) 11), 1280985, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType) 13), 11814849, true, false));
             return fields;
         }
         
@@ -176,9 +176,9 @@ namespace WebReportDataContract {
                 case 5:
                     if ((fieldId==1280985)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(36)):
+                            case ((XmlManagedMsg.AttributeEnum) 36):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -188,16 +188,16 @@ namespace WebReportDataContract {
                 case 9:
                     if ((fieldId==11814849)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(37)):
+                            case ((XmlManagedMsg.AttributeEnum) 37):
                                 return new System.Xml.Serialization.XmlElementAttribute("entities") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case ((XmlManagedMsg.AttributeEnum)(25)):
+                            case ((XmlManagedMsg.AttributeEnum) 25):
                                 // This type name differs from the one in the ListAttribute
                                 // declared on the entities property, so the attribute read here
                                 // and the one found by reflection are not the same.
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.StoragePolicyCopy");
-                            case ((XmlManagedMsg.AttributeEnum)(40)):
+                            case ((XmlManagedMsg.AttributeEnum) 40):
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -210,11 +210,11 @@ namespace WebReportDataContract {
         
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case ((XmlManagedMsg.AttributeEnum)(39)):
+                case ((XmlManagedMsg.AttributeEnum) 39):
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(34)):
+                case ((XmlManagedMsg.AttributeEnum) 34):
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(35)):
+                case ((XmlManagedMsg.AttributeEnum) 35):
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_StoragePolicyCopyFilter") {
                         Namespace = "",
                         IsNullable = false,

@@ -807,59 +807,59 @@ namespace WebReportDataContract
         // These ids must match the ones used in getFieldValue, setFieldValue, getFieldDef,
         // getAllFields and getFieldAttribute.
         case "plotType": {
-            return ( 10041275 );
+            return 10041275;
           }
 
         case "surveyId": {
-            return ( 9912853 );
+            return 9912853;
           }
 
         case "tileId": {
-            return ( 15493225 );
+            return 15493225;
           }
 
         case "detailReportName": {
-            return ( 16125200 );
+            return 16125200;
           }
 
         case "alertCriteria": {
-            return ( 12366043 );
+            return 12366043;
           }
 
         case "recommendations": {
-            return ( 5748698 );
+            return 5748698;
           }
 
         case "tileName": {
-            return ( 7748185 );
+            return 7748185;
           }
 
         case "tileProperty": {
-            return ( 15730339 );
+            return 15730339;
           }
 
         case "outcomes": {
-            return ( 7660385 );
+            return 7660385;
           }
 
         case "category": {
-            return ( 179454 );
+            return 179454;
           }
 
         case "detailReportGuid": {
-            return ( 15935758 );
+            return 15935758;
           }
 
         case "status": {
-            return ( 13488114 );
+            return 13488114;
           }
 
         case "detailReportId": {
-            return ( 14646496 );
+            return 14646496;
           }
 
         default: {
-            return ( 0 );
+            return 0;
           }
       }
     }

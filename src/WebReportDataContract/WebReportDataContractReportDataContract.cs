@@ -302,26 +302,26 @@ namespace WebReportDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName", ((PrimitiveType)(8)), 2606190, false, false);
+                        return new Fdef("serverName", ((PrimitiveType) 8), 2606190, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12345684)) {
-                        return new Fdef("ClientGroup", ((PrimitiveType)(13)), 12345684, true, false);
+                        return new Fdef("ClientGroup", ((PrimitiveType) 13), 12345684, true, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3371966)) {
-                        return new Fdef("serverId", ((PrimitiveType)(1)), 3371966, false, false);
+                        return new Fdef("serverId", ((PrimitiveType) 1), 3371966, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new Fdef("commCellId", ((PrimitiveType)(1)), 1107017, false, false);
+                        return new Fdef("commCellId", ((PrimitiveType) 1), 1107017, false, false);
                     }
                     else {
                         if ((fieldId == 7856107)) {
-                            return new Fdef("Client", ((PrimitiveType)(13)), 7856107, true, false);
+                            return new Fdef("Client", ((PrimitiveType) 13), 7856107, true, false);
                         }
                     }
                     break;
@@ -335,11 +335,11 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("serverName", ((PrimitiveType)(8)), 2606190, false, false));
-            fields.Add(new Fdef("commCellId", ((PrimitiveType)(1)), 1107017, false, false));
-            fields.Add(new Fdef("serverId", ((PrimitiveType)(1)), 3371966, false, false));
-            fields.Add(new Fdef("ClientGroup", ((PrimitiveType)(13)), 12345684, true, false));
-            fields.Add(new Fdef("Client", ((PrimitiveType)(13)), 7856107, true, false));
+            fields.Add(new Fdef("serverName", ((PrimitiveType) 8), 2606190, false, false));
+            fields.Add(new Fdef("commCellId", ((PrimitiveType) 1), 1107017, false, false));
+            fields.Add(new Fdef("serverId", ((PrimitiveType) 1), 3371966, false, false));
+            fields.Add(new Fdef("ClientGroup", ((PrimitiveType) 13), 12345684, true, false));
+            fields.Add(new Fdef("Client", ((PrimitiveType) 13), 7856107, true, false));
             return fields;
         }
         
@@ -631,21 +631,21 @@ namespace WebReportDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 8978431)) {
-                        return new Fdef("enumeratorId", ((PrimitiveType)(1)), 8978431, false, false);
+                        return new Fdef("enumeratorId", ((PrimitiveType) 1), 8978431, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 6609082)) {
-                        return new Fdef("objectId", ((PrimitiveType)(1)), 6609082, false, false);
+                        return new Fdef("objectId", ((PrimitiveType) 1), 6609082, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 9607465)) {
-                        return new Fdef("position", ((PrimitiveType)(1)), 9607465, false, false);
+                        return new Fdef("position", ((PrimitiveType) 1), 9607465, false, false);
                     }
                     else {
                         if ((fieldId == 11309425)) {
-                            return new Fdef("value", ((PrimitiveType)(8)), 11309425, false, false);
+                            return new Fdef("value", ((PrimitiveType) 8), 11309425, false, false);
                         }
                     }
                     break;
@@ -655,10 +655,10 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("enumeratorId", ((PrimitiveType)(1)), 8978431, false, false));
-            fields.Add(new Fdef("position", ((PrimitiveType)(1)), 9607465, false, false));
-            fields.Add(new Fdef("value", ((PrimitiveType)(8)), 11309425, false, false));
-            fields.Add(new Fdef("objectId", ((PrimitiveType)(1)), 6609082, false, false));
+            fields.Add(new Fdef("enumeratorId", ((PrimitiveType) 1), 8978431, false, false));
+            fields.Add(new Fdef("position", ((PrimitiveType) 1), 9607465, false, false));
+            fields.Add(new Fdef("value", ((PrimitiveType) 8), 11309425, false, false));
+            fields.Add(new Fdef("objectId", ((PrimitiveType) 1), 6609082, false, false));
             return fields;
         }
         
@@ -847,12 +847,12 @@ namespace WebReportDataContract {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new Fdef("id", ((PrimitiveType)(1)), 3355, false, false);
+                        return new Fdef("id", ((PrimitiveType) 1), 3355, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", ((PrimitiveType)(8)), 3373707, false, false);
+                        return new Fdef("name", ((PrimitiveType) 8), 3373707, false, false);
                     }
                     break;
             }
@@ -861,8 +861,8 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("name", ((PrimitiveType)(8)), 3373707, false, false));
-            fields.Add(new Fdef("id", ((PrimitiveType)(1)), 3355, false, false));
+            fields.Add(new Fdef("name", ((PrimitiveType) 8), 3373707, false, false));
+            fields.Add(new Fdef("id", ((PrimitiveType) 1), 3355, false, false));
             return fields;
         }
         
@@ -1069,17 +1069,17 @@ namespace WebReportDataContract {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new Fdef("flags", ((PrimitiveType)(1)), 13627015, false, false);
+                        return new Fdef("flags", ((PrimitiveType) 1), 13627015, false, false);
                     }
                     else {
                         if ((fieldId == 3355)) {
-                            return new Fdef("id", ((PrimitiveType)(1)), 3355, false, false);
+                            return new Fdef("id", ((PrimitiveType) 1), 3355, false, false);
                         }
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", ((PrimitiveType)(8)), 3373707, false, false);
+                        return new Fdef("name", ((PrimitiveType) 8), 3373707, false, false);
                     }
                     break;
             }
@@ -1092,9 +1092,9 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("name", ((PrimitiveType)(8)), 3373707, false, false));
-            fields.Add(new Fdef("flags", ((PrimitiveType)(1)), 13627015, false, false));
-            fields.Add(new Fdef("id", ((PrimitiveType)(1)), 3355, false, false));
+            fields.Add(new Fdef("name", ((PrimitiveType) 8), 3373707, false, false));
+            fields.Add(new Fdef("flags", ((PrimitiveType) 1), 13627015, false, false));
+            fields.Add(new Fdef("id", ((PrimitiveType) 1), 3355, false, false));
             return fields;
         }
         

@@ -170,11 +170,11 @@ namespace WebReportDataContract
             switch( fieldName )
             {
                 case "msg":
-                    return(108417);
+                    return 108417;
                 case "items":
-                    return(16639936);
+                    return 16639936;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 
@@ -425,11 +425,11 @@ namespace WebReportDataContract
             switch( fieldName )
             {
                 case "item":
-                    return(3242771);
+                    return 3242771;
                 case "msg":
-                    return(108417);
+                    return 108417;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 
@@ -760,17 +760,17 @@ namespace WebReportDataContract
             switch( fieldName )
             {
                 case "serviceProviderId":
-                    return(8575873);
+                    return 8575873;
                 case "name":
-                    return(3373707);
+                    return 3373707;
                 case "serviceProvider":
-                    return(8301510);
+                    return 8301510;
                 case "description":
-                    return(3507196);
+                    return 3507196;
                 case "id":
-                    return(3355);
+                    return 3355;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 
@@ -1183,19 +1183,19 @@ namespace WebReportDataContract
             switch( fieldName )
             {
                 case "minimumFee":
-                    return(2744472);
+                    return 2744472;
                 case "billingCycle":
-                    return(10345259);
+                    return 10345259;
                 case "groupId":
-                    return(8215546);
+                    return 8215546;
                 case "serviceProvider":
-                    return(8301510);
+                    return 8301510;
                 case "currency":
-                    return(4976657);
+                    return 4976657;
                 case "useAsPO":
-                    return(2420696);
+                    return 2420696;
                 default:
-                    return(0);
+                    return 0;
             }
         }
 

@@ -140,7 +140,7 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 7:
                 if ((fieldId == 108417)) {
-                    return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, ((108417)), false, false);
+                    return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false);
                 }
                 return null;
             default:
@@ -153,7 +153,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, ((108417)), false, false));
+            AllFields.Add(new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false));
             return AllFields;
         }
         
@@ -343,12 +343,12 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 3:
                 if ((fieldId == 15558143)) {
-                    return new Fdef("ReportName", XmlManagedMsg.PrimitiveType.STRING, ((15558143)), false, false);
+                    return new Fdef("ReportName", XmlManagedMsg.PrimitiveType.STRING, 15558143, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 6702479)) {
-                    return new Fdef("ReportId", XmlManagedMsg.PrimitiveType.INT, ((6702479)), false, false);
+                    return new Fdef("ReportId", XmlManagedMsg.PrimitiveType.INT, 6702479, false, false);
                 }
                 return null;
             default:
@@ -358,8 +358,8 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("ReportName", XmlManagedMsg.PrimitiveType.STRING, ((15558143)), false, false));
-            AllFields.Add(new Fdef("ReportId", XmlManagedMsg.PrimitiveType.INT, ((6702479)), false, false));
+            AllFields.Add(new Fdef("ReportName", XmlManagedMsg.PrimitiveType.STRING, 15558143, false, false));
+            AllFields.Add(new Fdef("ReportId", XmlManagedMsg.PrimitiveType.INT, 6702479, false, false));
             return AllFields;
         }
         
@@ -583,12 +583,12 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 0:
                 if ((fieldId == 14863630)) {
-                    return new Fdef("customReports", XmlManagedMsg.PrimitiveType.MSG, ((14863630)), true, false);
+                    return new Fdef("customReports", XmlManagedMsg.PrimitiveType.MSG, 14863630, true, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 13774319)) {
-                    return new Fdef("metricReports", XmlManagedMsg.PrimitiveType.MSG, ((13774319)), true, false);
+                    return new Fdef("metricReports", XmlManagedMsg.PrimitiveType.MSG, 13774319, true, false);
                 }
                 return null;
             default:
@@ -598,8 +598,8 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("customReports", XmlManagedMsg.PrimitiveType.MSG, ((14863630)), true, false));
-            AllFields.Add(new Fdef("metricReports", XmlManagedMsg.PrimitiveType.MSG, ((13774319)), true, false));
+            AllFields.Add(new Fdef("customReports", XmlManagedMsg.PrimitiveType.MSG, 14863630, true, false));
+            AllFields.Add(new Fdef("metricReports", XmlManagedMsg.PrimitiveType.MSG, 13774319, true, false));
             return AllFields;
         }
         
@@ -759,7 +759,7 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 8:
                 if ((fieldId == 4251098)) {
-                    return new Fdef("exclude", XmlManagedMsg.PrimitiveType.MSG, ((4251098)), false, false);
+                    return new Fdef("exclude", XmlManagedMsg.PrimitiveType.MSG, 4251098, false, false);
                 }
                 return null;
             default:
@@ -769,7 +769,7 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("exclude", XmlManagedMsg.PrimitiveType.MSG, ((4251098)), false, false));
+            AllFields.Add(new Fdef("exclude", XmlManagedMsg.PrimitiveType.MSG, 4251098, false, false));
             return AllFields;
         }
         
@@ -905,7 +905,7 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 7:
                 if ((fieldId == 108417)) {
-                    return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, ((108417)), false, false);
+                    return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false);
                 }
                 return null;
             default:
@@ -915,7 +915,7 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, ((108417)), false, false));
+            AllFields.Add(new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false));
             return AllFields;
         }
         
@@ -1062,7 +1062,7 @@ namespace WebReportDataContract {
             switch (((int)(fieldId % 10))) {
             case 5:
                 if ((fieldId == 1280985)) {
-                    return new Fdef("includeAll", XmlManagedMsg.PrimitiveType.BOOLEAN, ((1280985)), false, false);
+                    return new Fdef("includeAll", XmlManagedMsg.PrimitiveType.BOOLEAN, 1280985, false, false);
                 }
                 return null;
             default:
@@ -1072,7 +1072,7 @@ namespace WebReportDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> AllFields = new List<Fdef>();
-            AllFields.Add(new Fdef("includeAll", XmlManagedMsg.PrimitiveType.BOOLEAN, ((1280985)), false, false));
+            AllFields.Add(new Fdef("includeAll", XmlManagedMsg.PrimitiveType.BOOLEAN, 1280985, false, false));
             return AllFields;
         }
         
