@@ -132,10 +132,10 @@ namespace WeldaBex
                 case 5:
                     switch (fieldId)
                     {
-                        case (5183815):
+                        case 5183815:
                             fieldValue = this.adminConsoleURL;
                             return this.adminConsoleURLFieldSpecified;
-                        case (1313565):
+                        case 1313565:
                             fieldValue = this.webServerClientId;
                             return this.webServerClientIdFieldSpecified;
                     }
@@ -165,10 +165,10 @@ namespace WeldaBex
                 case 5:
                     switch (fieldId)
                     {
-                        case (5183815):
+                        case 5183815:
                             this.adminConsoleURL = ((string)(fieldValue));
                             break;
-                        case (1313565):
+                        case 1313565:
                             this.webServerClientId = ((string)(fieldValue));
                             break;
                     }
@@ -227,9 +227,9 @@ namespace WeldaBex
                 case 5:
                     switch (fieldId)
                     {
-                        case (5183815):
+                        case 5183815:
                             return new Fdef("adminConsoleURL", PrimitiveType.dtstring, 5183815, false, false);
-                        case (1313565):
+                        case 1313565:
                             return new Fdef("webServerClientId", PrimitiveType.dtstring, 1313565, false, false);
                     }
 
@@ -265,7 +265,7 @@ namespace WeldaBex
                 case 5:
                     switch (fieldId)
                     {
-                        case (5183815):
+                        case 5183815:
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlAttribute:
@@ -275,7 +275,7 @@ namespace WeldaBex
                             }
 
                             break;
-                        case (1313565):
+                        case 1313565:
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlAttribute:

@@ -344,7 +344,7 @@ namespace WeldaBex {
         /// not change while peers exchange these messages.
         /// </summary>
         public override Cdef getClassDef() {
-             return new Cdef((string)"ClientAuthentication", (string)"WeldaBex", 136238915);     
+             return new Cdef("ClientAuthentication", "WeldaBex", 136238915);     
         }
 
         /// <summary>
@@ -508,34 +508,34 @@ namespace WeldaBex {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "ProviderID":    
-                    return ((int) 799468);
+                    return 799468;
 
                 case "userAccountToLogin":    
-                    return ((int) 7221100);
+                    return 7221100;
 
                 case "AuthenticationEnabled":    
-                    return ((int) 13392265);
+                    return 13392265;
 
                 case "AuthCodeFor2FAUser":    
-                    return ((int) 9534116);
+                    return 9534116;
 
                 case "SSOEnabled":    
-                    return ((int) 12887634);
+                    return 12887634;
 
                 case "ServerCredentials":    
-                    return ((int) 16761753);
+                    return 16761753;
 
                 case "CheckRightsAtCSLevel":    
-                    return ((int) 3531586);
+                    return 3531586;
 
                 case "ServerName":    
-                    return ((int) 16359566);
+                    return 16359566;
 
                 case "DomainConfigured":    
-                    return ((int) 8964674);
+                    return 8964674;
 
                 case "PrincipalName":    
-                    return ((int) 9619385);
+                    return 9619385;
 
             }
             return 0;
@@ -549,44 +549,44 @@ namespace WeldaBex {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 7221100) {
-                        return new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false );
+                        return new Fdef("userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false );
                     }
                     break;
                 case 3:
                     if (fieldId == 16761753) {
-                        return new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, 16761753, false, false );
+                        return new Fdef("ServerCredentials", PrimitiveType.CLASS, 16761753, false, false );
                     }
                     break;
                 case 4:
                     if (fieldId == 12887634) {
-                        return new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false );
+                        return new Fdef("SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false );
                     }
                     if (fieldId == 8964674) {
-                        return new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false );
+                        return new Fdef("DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false );
                     }
                     break;
                 case 5:
                     if (fieldId == 13392265) {
-                        return new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false );
+                        return new Fdef("AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false );
                     }
                     if (fieldId == 9619385) {
-                        return new Fdef((string)"PrincipalName", PrimitiveType.STRING, 9619385, false, false );
+                        return new Fdef("PrincipalName", PrimitiveType.STRING, 9619385, false, false );
                     }
                     break;
                 case 6:
                     if (fieldId == 9534116) {
-                        return new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false );
+                        return new Fdef("AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false );
                     }
                     if (fieldId == 3531586) {
-                        return new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false );
+                        return new Fdef("CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false );
                     }
                     if (fieldId == 16359566) {
-                        return new Fdef((string)"ServerName", PrimitiveType.STRING, 16359566, false, false );
+                        return new Fdef("ServerName", PrimitiveType.STRING, 16359566, false, false );
                     }
                     break;
                 case 8:
                     if (fieldId == 799468) {
-                        return new Fdef((string)"ProviderID", PrimitiveType.INT, 799468, false, false );
+                        return new Fdef("ProviderID", PrimitiveType.INT, 799468, false, false );
                     }
                     break;
             }
@@ -599,16 +599,16 @@ namespace WeldaBex {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef((string)"ProviderID", PrimitiveType.INT, 799468, false, false ));
-            fields.Add(new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false ));
-            fields.Add(new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false ));
-            fields.Add(new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false ));
-            fields.Add(new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false ));
-            fields.Add(new Fdef((string)"ServerName", PrimitiveType.STRING, 16359566, false, false ));
-            fields.Add(new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false ));
-            fields.Add(new Fdef((string)"PrincipalName", PrimitiveType.STRING, 9619385, false, false ));
-            fields.Add(new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false ));
-            fields.Add(new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, 16761753, false, false ));
+            fields.Add(new Fdef("ProviderID", PrimitiveType.INT, 799468, false, false ));
+            fields.Add(new Fdef("AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false ));
+            fields.Add(new Fdef("AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false ));
+            fields.Add(new Fdef("SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false ));
+            fields.Add(new Fdef("CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false ));
+            fields.Add(new Fdef("ServerName", PrimitiveType.STRING, 16359566, false, false ));
+            fields.Add(new Fdef("DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false ));
+            fields.Add(new Fdef("PrincipalName", PrimitiveType.STRING, 9619385, false, false ));
+            fields.Add(new Fdef("userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false ));
+            fields.Add(new Fdef("ServerCredentials", PrimitiveType.CLASS, 16761753, false, false ));
             return fields;
         }
 

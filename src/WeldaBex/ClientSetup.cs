@@ -1177,62 +1177,62 @@ namespace WeldaBex {
         	// for example "Operationtype" and "installFlags".
         	switch (fieldName) {
          		case "CommServeInfo":
-         			 return(9550481);
+         			 return 9550481;
          		case "installFlags":
-         			 return(15540652);
+         			 return 15540652;
          		case "User":
-         			 return(2645995);
+         			 return 2645995;
          		case "RequestID":
-         			 return(13546442);
+         			 return 13546442;
          		case "XMLRequestID":
-         			 return(7792051);
+         			 return 7792051;
          		case "requestFlags2":
-         			 return(16734714);
+         			 return 16734714;
          		case "CommServeHostName":
-         			 return(12549302);
+         			 return 12549302;
          		case "ReleaseID":
-         			 return(13200194);
+         			 return 13200194;
          		case "vsaSubClientId":
-         			 return(5194946);
+         			 return 5194946;
          		case "Dialogs":
-         			 return(14566411);
+         			 return 14566411;
          		case "ForceSyncClusterGroup":
-         			 return(1206219);
+         			 return 1206219;
          		case "subscriptionID":
-         			 return(2395896);
+         			 return 2395896;
          		case "ClientAuthentication":
-         			 return(2021187);
+         			 return 2021187;
          		case "AllClientsOnSameHost":
-         			 return(9138900);
+         			 return 9138900;
          		case "SimError":
-         			 return(7468945);
+         			 return 7468945;
          		case "requestType":
-         			 return(9246313);
+         			 return 9246313;
          		case "Operationtype":
-         			 return(2722049);
+         			 return 2722049;
          		case "organizationProperties":
-         			 return(15708870);
+         			 return 15708870;
          		case "OEMID":
-         			 return(7981202);
+         			 return 7981202;
          		case "commonInfoForClients":
-         			 return(7719704);
+         			 return 7719704;
          		case "clientComposition":
-         			 return(15597791);
+         			 return 15597791;
          		case "requestFlags":
-         			 return(4869432);
+         			 return 4869432;
          		case "LocaleID":
-         			 return(2510101);
+         			 return 2510101;
          		case "Focus":
-         			 return(943288);
+         			 return 943288;
          		case "RemoteClient":
-         			 return(6840273);
+         			 return 6840273;
          		case "RemoteClientName":
-         			 return(13041148);
+         			 return 13041148;
          		case "JobID":
-         			 return(4635000);
+         			 return 4635000;
          	}
          	// 0 is the not-found result. No field of this class uses id 0, so it cannot collide.
-         	return(0);
+         	return 0;
         }
         
         /// <summary>

@@ -226,11 +226,11 @@ namespace WeldaBex
                 case 1:
                     switch (fieldId)
                     {
-                        case (2169301):
+                        case 2169301:
                             fieldValue = this.dumpFilePath;
                             return this.dumpFilePathFieldSpecified;
                         // The bool is boxed, and callers must unbox it as bool.
-                        case (1018841):
+                        case 1018841:
                             fieldValue = this.useDBDump;
                             return this.useDBDumpFieldSpecified;
                     }
@@ -294,10 +294,10 @@ namespace WeldaBex
                 case 1:
                     switch (fieldId)
                     {
-                        case (2169301):
+                        case 2169301:
                             this.dumpFilePath = ((string)(fieldValue));
                             break;
-                        case (1018841):
+                        case 1018841:
                             this.useDBDump = ((bool)(fieldValue));
                             break;
                     }
@@ -387,9 +387,9 @@ namespace WeldaBex
                 case 1:
                     switch (fieldId)
                     {
-                        case (2169301):
+                        case 2169301:
                             return new Fdef("dumpFilePath", PrimitiveType.dtstring, 2169301, false, false);
-                        case (1018841):
+                        case 1018841:
                             return new Fdef("useDBDump", PrimitiveType.dttruth, 1018841, false, false);
                     }
 
@@ -454,7 +454,7 @@ namespace WeldaBex
                 case 1:
                     switch (fieldId)
                     {
-                        case (2169301):
+                        case 2169301:
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlAttribute:
@@ -464,7 +464,7 @@ namespace WeldaBex
                             }
 
                             break;
-                        case (1018841):
+                        case 1018841:
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlAttribute:

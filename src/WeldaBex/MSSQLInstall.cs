@@ -143,7 +143,7 @@ namespace WeldaBex {
         /// Type descriptor for the messaging layer. The numeric id must stay stable across peers.
         /// </summary>
         public override Cdef getClassDef() {
-             return new Cdef((string)"MSSQLInstall", (string)"WeldaBex", 147557939);     
+             return new Cdef("MSSQLInstall", "WeldaBex", 147557939);     
         }
 
         /// <summary>
@@ -228,16 +228,16 @@ namespace WeldaBex {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "sqlDataFilePath":    
-                    return ((int) 13338233);
+                    return 13338233;
 
                 case "sqlInstancePath":    
-                    return ((int) 9365320);
+                    return 9365320;
 
                 case "sqlSaUserAccount":    
-                    return ((int) 16480646);
+                    return 16480646;
 
                 case "sqlInstanceDataPath":    
-                    return ((int) 15670418);
+                    return 15670418;
 
             }
             return 0;
@@ -247,22 +247,22 @@ namespace WeldaBex {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 9365320) {
-                        return new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, 9365320, false, false );
+                        return new Fdef("sqlInstancePath", PrimitiveType.STRING, 9365320, false, false );
                     }
                     break;
                 case 3:
                     if (fieldId == 13338233) {
-                        return new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false );
+                        return new Fdef("sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false );
                     }
                     break;
                 case 6:
                     if (fieldId == 16480646) {
-                        return new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false );
+                        return new Fdef("sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false );
                     }
                     break;
                 case 8:
                     if (fieldId == 15670418) {
-                        return new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false );
+                        return new Fdef("sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false );
                     }
                     break;
             }
@@ -275,10 +275,10 @@ namespace WeldaBex {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false ));
-            fields.Add(new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, 9365320, false, false ));
-            fields.Add(new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false ));
-            fields.Add(new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false ));
+            fields.Add(new Fdef("sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false ));
+            fields.Add(new Fdef("sqlInstancePath", PrimitiveType.STRING, 9365320, false, false ));
+            fields.Add(new Fdef("sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false ));
+            fields.Add(new Fdef("sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false ));
             return fields;
         }
 

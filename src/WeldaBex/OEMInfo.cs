@@ -116,9 +116,9 @@ namespace WeldaBex {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (3):
+                case 3:
                     switch (fieldId) {
-                        case (13436903): // ExpressOEM
+                        case 13436903: // ExpressOEM
                             // Returns false, unboxed as a bool, when the field was never set. The
                             // boolean result carries that distinction.
                             fieldValue = this.ExpressOEM;
@@ -126,12 +126,12 @@ namespace WeldaBex {
                         default:
                             return false;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (7981234): // OEMId
+                        case 7981234: // OEMId
                             fieldValue = this.OEMId;
                             return this.OEMIdFieldSpecified;
-                        case (2927714): // OEMName
+                        case 2927714: // OEMName
                             // May return null with true if null was assigned explicitly.
                             fieldValue = this.OEMName;
                             return this.OEMNameFieldSpecified;
@@ -150,19 +150,19 @@ namespace WeldaBex {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (3):
+                case 3:
                     switch (fieldId) {
-                        case (13436903): // ExpressOEM
+                        case 13436903: // ExpressOEM
                             this.ExpressOEM = ((bool)(fieldValue));
                             break;
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (7981234): // OEMId
+                        case 7981234: // OEMId
                             this.OEMId = ((int)(fieldValue));
                             break;
-                        case (2927714): // OEMName
+                        case 2927714: // OEMName
                             this.OEMName = ((string)(fieldValue));
                             break;
                     }
@@ -206,18 +206,18 @@ namespace WeldaBex {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (3):
+                case 3:
                     switch (fieldId) {
-                        case (13436903):
+                        case 13436903:
                             return new XmlManagedMsg.Fdef("ExpressOEM", XmlManagedMsg.PrimitiveType.Bool, 13436903, false, false);
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (7981234):
+                        case 7981234:
                             return new XmlManagedMsg.Fdef("OEMId", XmlManagedMsg.PrimitiveType.Int, 7981234, false, false);
-                        case (2927714):
+                        case 2927714:
                             return new XmlManagedMsg.Fdef("OEMName", XmlManagedMsg.PrimitiveType.String, 2927714, false, false);
                         default:
                             return null;
@@ -246,9 +246,9 @@ namespace WeldaBex {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (3):
+                case 3:
                     switch (fieldId) {
-                        case (13436903):
+                        case 13436903:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -260,9 +260,9 @@ namespace WeldaBex {
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (7981234):
+                        case 7981234:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -271,7 +271,7 @@ namespace WeldaBex {
                                 default:
                                     return null;
                             }
-                        case (2927714):
+                        case 2927714:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

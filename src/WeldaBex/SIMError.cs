@@ -174,9 +174,9 @@ namespace WeldaBex {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (970741): // ErrorCode
+                        case 970741: // ErrorCode
                             // The ulong is boxed here. setFieldValue expects a boxed ulong back,
                             // not a long or an int.
                             fieldValue = this.ErrorCode;
@@ -184,9 +184,9 @@ namespace WeldaBex {
                         default:
                             return false;
                     }
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (702862): // ErrorParams
+                        case 702862: // ErrorParams
                             // A null list comes back as an empty list with false. Callers
                             // therefore never receive a null list from this method.
                             if ((this.ErrorParams == null)) {
@@ -200,15 +200,15 @@ namespace WeldaBex {
                         default:
                             return false;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (914074): // percentage
+                        case 914074: // percentage
                             // Always returns the current value, even when it was never set, in
                             // which case it is 0. The boolean result is the only way to tell a
                             // real 0 from an unset one.
                             fieldValue = this.percentage;
                             return this.percentageFieldSpecified;
-                        case (7593564): // errorLevel
+                        case 7593564: // errorLevel
                             // An unset level yields the enum's default, which is 0. The returned
                             // flag is false in that case.
                             fieldValue = this.errorLevel;
@@ -216,11 +216,11 @@ namespace WeldaBex {
                         default:
                             return false;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
                         // Can return a null string along with true, if null was explicitly
                         // assigned.
-                        case (3481625): // ErrorString
+                        case 3481625: // ErrorString
                             fieldValue = this.ErrorString;
                             return this.ErrorStringFieldSpecified;
                         default:
@@ -238,39 +238,39 @@ namespace WeldaBex {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (970741): // ErrorCode
+                        case 970741: // ErrorCode
                             // This must be a boxed ulong. Unboxing a boxed uint or long throws
                             // InvalidCastException.
                             this.ErrorCode = ((ulong)(fieldValue));
                             break;
                     }
                     break;
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (702862): // ErrorParams
+                        case 702862: // ErrorParams
                             this.ErrorParams = ((System.Collections.Generic.List<string>)(fieldValue));
                             break;
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (914074): // percentage
+                        case 914074: // percentage
                             // This must be a boxed int. A null here throws NullReferenceException
                             // during the unbox.
                             this.percentage = ((int)(fieldValue));
                             break;
-                        case (7593564): // errorLevel
+                        case 7593564: // errorLevel
                             // An integer boxed as int does not unbox to the enum type, so the
                             // value must already be an ErrorLevel.
                             this.errorLevel = ((WeldaBex.ErrorLevel)(fieldValue));
                             break;
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (3481625): // ErrorString
+                        case 3481625: // ErrorString
                             this.ErrorString = ((string)(fieldValue));
                             break;
                     }
@@ -319,35 +319,35 @@ namespace WeldaBex {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (970741):
+                        case 970741:
                             return new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.ULong, 970741, false, false);
                         default:
                             return null;
                     }
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (702862):
+                        case 702862:
                             // The fourth argument is true because ErrorParams is a list. Its
                             // element type is String.
                             return new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.String, 702862, true, false);
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (914074):
+                        case 914074:
                             return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, 914074, false, false);
-                        case (7593564):
+                        case 7593564:
                             // The fifth argument is true only for this enum field in these files.
                             return new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.Enum, 7593564, false, true);
                         default:
                             return null;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (3481625):
+                        case 3481625:
                             return new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.String, 3481625, false, false);
                         default:
                             return null;
@@ -379,9 +379,9 @@ namespace WeldaBex {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (970741):
+                        case 970741:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -393,9 +393,9 @@ namespace WeldaBex {
                         default:
                             return null;
                     }
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (702862):
+                        case 702862:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     // Unqualified form matches the Form given on the ErrorParams
@@ -411,9 +411,9 @@ namespace WeldaBex {
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (914074):
+                        case 914074:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -422,7 +422,7 @@ namespace WeldaBex {
                                 default:
                                     return null;
                             }
-                        case (7593564):
+                        case 7593564:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -434,9 +434,9 @@ namespace WeldaBex {
                         default:
                             return null;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (3481625):
+                        case 3481625:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

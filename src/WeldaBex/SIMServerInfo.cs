@@ -85,17 +85,17 @@ namespace WeldaBex {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (2606190): // serverName
+                        case 2606190: // serverName
                             fieldValue = this.serverName;
                             return this.serverNameFieldSpecified;
                         default:
                             return false;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (16063704): // version
+                        case 16063704: // version
                             // Boxes the int, which is 0 when the field was never set. The returned
                             // flag is what tells the two cases apart.
                             fieldValue = this.version;
@@ -115,16 +115,16 @@ namespace WeldaBex {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (2606190): // serverName
+                        case 2606190: // serverName
                             this.serverName = ((string)(fieldValue));
                             break;
                     }
                     break;
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (16063704): // version
+                        case 16063704: // version
                             this.version = ((int)(fieldValue));
                             break;
                     }
@@ -165,16 +165,16 @@ namespace WeldaBex {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (2606190):
+                        case 2606190:
                             return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (16063704):
+                        case 16063704:
                             return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, 16063704, false, false);
                         default:
                             return null;
@@ -201,9 +201,9 @@ namespace WeldaBex {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (2606190):
+                        case 2606190:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -215,9 +215,9 @@ namespace WeldaBex {
                         default:
                             return null;
                     }
-                case (4):
+                case 4:
                     switch (fieldId) {
-                        case (16063704):
+                        case 16063704:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

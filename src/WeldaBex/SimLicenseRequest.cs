@@ -461,7 +461,7 @@ namespace WeldaBex
 			}
 			// Zero is the "no such field" answer. It is case-sensitive, so "clientname" or
 			// "LocaleId" also returns 0.
-			return(0);
+			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
