@@ -242,7 +242,7 @@ namespace TordeRen
         /// <summary>
         /// Get the field definition including name, type, flags
         /// </summary>
-        /// <remarks>Returns a FDEF, see Jira AR-925, for more information</remarks>
+        /// <remarks>Returns a FDEF</remarks>
         /// <param name="fieldId">FieldId of field to get</param>
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -269,7 +269,7 @@ namespace TordeRen
         /// <summary>
         /// Get all the objects field definition value
         /// </summary>
-        /// <remarks>Returns a FDEF, see Jira AR-925, for more information</remarks>
+        /// <remarks>Returns a FDEF</remarks>
         /// <returns>List of Field Definition (Fdef)</returns>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
