@@ -92,7 +92,7 @@ namespace ActiveDirectoryDataContract
 		{
 			// Each id must sit under the case for its last digit: 2438726 -> 6, 2458637 and 569907
 			// -> 7, 13245048 -> 8.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					if (fieldId == 2438726) {fieldValue = this.clientId; return this.clientIdFieldSpecified;}
@@ -114,7 +114,7 @@ namespace ActiveDirectoryDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					if (fieldId == 2438726) {this.clientId = (System.Int32) fieldValue;}
@@ -133,7 +133,7 @@ namespace ActiveDirectoryDataContract
 
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 7:
 					// Gives the deserializer a new element for each domainConfigs entry.
@@ -157,7 +157,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					if (fieldId == 2438726) {return new Fdef("clientId", PrimitiveType.cdInt, 2438726, false, false);}
@@ -188,7 +188,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					if (fieldId == 2438726)

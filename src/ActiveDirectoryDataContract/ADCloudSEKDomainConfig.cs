@@ -45,7 +45,7 @@ namespace ActiveDirectoryDataContract
 		{
 			// Ids are bucketed by their last digit before the exact compare; 14205295 % 10 is 5,
 			// so it must sit under case 5.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					// Returns false for a field never assigned, so callers can tell it apart from
@@ -58,7 +58,7 @@ namespace ActiveDirectoryDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					// A non-string value makes this cast throw; an unknown id is silently ignored.
@@ -70,7 +70,7 @@ namespace ActiveDirectoryDataContract
 		public override object getElementInstance(int fieldId)
 		{
 			// No list fields, so there is never an element type to create.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -88,7 +88,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if (fieldId == 14205295) {return new Fdef("domainName", PrimitiveType.cdString, 14205295, false, false);}
@@ -106,7 +106,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if (fieldId == 14205295)

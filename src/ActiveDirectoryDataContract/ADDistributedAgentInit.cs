@@ -40,7 +40,7 @@ namespace ActiveDirectoryDataContract
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// 1827214 % 10 is 4, so payload is the only id under case 4.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					// The return value tells whether the payload was ever assigned, not whether it
@@ -53,7 +53,7 @@ namespace ActiveDirectoryDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					// Any id other than 1827214 is ignored with no error.
@@ -65,7 +65,7 @@ namespace ActiveDirectoryDataContract
 		public override object getElementInstance(int fieldId)
 		{
 			// No list fields, so no element instance is ever needed.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -83,7 +83,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if (fieldId == 1827214) {return new Fdef("payload", PrimitiveType.cdString, 1827214, false, false);}
@@ -101,7 +101,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if (fieldId == 1827214)

@@ -86,7 +86,7 @@ namespace ActiveDirectoryDataContract
 		{
 			// Buckets by last digit: 6642893 -> 3, 14205295 -> 5, 3920498 -> 8, 1232979 -> 9; each
 			// id has its bucket to itself.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 3:
 					if (fieldId == 6642893) {fieldValue = this.ipAddress; return this.ipAddressFieldSpecified;}
@@ -108,7 +108,7 @@ namespace ActiveDirectoryDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 3:
 					// Casting throws InvalidCastException if the value is not a string; any other
@@ -130,7 +130,7 @@ namespace ActiveDirectoryDataContract
 		public override object getElementInstance(int fieldId)
 		{
 			// Every field is a scalar string, so this always returns null.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -150,7 +150,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 3:
 					if (fieldId == 6642893) {return new Fdef("ipAddress", PrimitiveType.cdString, 6642893, false, false);}
@@ -181,7 +181,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 3:
 					if (fieldId == 6642893)

@@ -57,7 +57,7 @@ namespace ActiveDirectoryDataContract
 		{
 			// 8319360 % 10 is 0 and 1827214 % 10 is 4, which fixes their case labels; a new id
 			// must go under its own last digit.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					// Boxes the int; the return value, not the value, says whether it was ever
@@ -73,7 +73,7 @@ namespace ActiveDirectoryDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					// Unboxing casts need an exact Int32; a boxed long or short throws here.
@@ -90,7 +90,7 @@ namespace ActiveDirectoryDataContract
 		public override object getElementInstance(int fieldId)
 		{
 			// Neither field is a list, so this always returns null.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -108,7 +108,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if (fieldId == 8319360) {return new Fdef("taskId", PrimitiveType.cdInt, 8319360, false, false);}
@@ -131,7 +131,7 @@ namespace ActiveDirectoryDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if (fieldId == 8319360)

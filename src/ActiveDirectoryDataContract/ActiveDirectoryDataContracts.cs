@@ -132,7 +132,7 @@ namespace ActiveDirectoryDataContract
             // Ids are first split by their last decimal digit and then matched exactly. For
             // example, 1018242 % 10 = 2, so it reaches case 2 and then the equality check. A new
             // id must go under the case for its own last digit, or it is never found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1018242))
@@ -167,7 +167,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1018242))
@@ -194,7 +194,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -223,7 +223,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1018242))
@@ -265,7 +265,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1018242))
@@ -423,7 +423,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // 3686090 % 10 = 0, so it is reached through case 0.
@@ -455,7 +455,7 @@ namespace ActiveDirectoryDataContract
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3686090))
@@ -479,7 +479,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if ((fieldId == 9218696))
@@ -503,7 +503,7 @@ namespace ActiveDirectoryDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3686090))
@@ -531,7 +531,7 @@ namespace ActiveDirectoryDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3686090))
@@ -668,7 +668,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9708120))
@@ -692,7 +692,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9708120))
@@ -713,7 +713,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -734,7 +734,7 @@ namespace ActiveDirectoryDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9708120))
@@ -760,7 +760,7 @@ namespace ActiveDirectoryDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9708120))
@@ -895,7 +895,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10249822))
@@ -925,7 +925,7 @@ namespace ActiveDirectoryDataContract
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10249822))
@@ -950,7 +950,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if ((fieldId == 13008896))
@@ -974,7 +974,7 @@ namespace ActiveDirectoryDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10249822))
@@ -1002,7 +1002,7 @@ namespace ActiveDirectoryDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10249822))
@@ -1165,7 +1165,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1197,7 +1197,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1224,7 +1224,7 @@ namespace ActiveDirectoryDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1247,7 +1247,7 @@ namespace ActiveDirectoryDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1284,7 +1284,7 @@ namespace ActiveDirectoryDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))

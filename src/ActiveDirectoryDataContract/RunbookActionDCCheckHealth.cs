@@ -79,7 +79,7 @@ namespace ActiveDirectoryDataContract {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

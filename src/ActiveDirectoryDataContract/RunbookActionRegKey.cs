@@ -146,7 +146,7 @@ namespace ActiveDirectoryDataContract {
         /// No field here is a nested contract, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

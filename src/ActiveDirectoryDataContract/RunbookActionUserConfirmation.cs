@@ -48,7 +48,7 @@ namespace ActiveDirectoryDataContract {
         /// returned.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10049892)) {
                         fieldValue = this.prompt;
@@ -62,7 +62,7 @@ namespace ActiveDirectoryDataContract {
         /// A cast failure throws, and an id that does not match is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10049892)) {
                         this.prompt = ((string)(fieldValue));
@@ -71,7 +71,7 @@ namespace ActiveDirectoryDataContract {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -87,7 +87,7 @@ namespace ActiveDirectoryDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10049892)) {
                         return new XmlManagedMsg.Fdef("prompt", XmlManagedMsg.PrimitiveType.String, 10049892, false, false);
@@ -102,7 +102,7 @@ namespace ActiveDirectoryDataContract {
             return allFields;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10049892)) {
                         switch (attributeName) {
