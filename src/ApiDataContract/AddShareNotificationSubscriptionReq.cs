@@ -56,7 +56,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -85,7 +85,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -101,7 +101,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 2403444)
@@ -125,7 +125,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -148,7 +148,7 @@ namespace ApiDataContract
        
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )

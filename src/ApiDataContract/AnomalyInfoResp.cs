@@ -91,7 +91,7 @@ namespace ApiDataContract {
         /// bucket returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:
@@ -130,7 +130,7 @@ namespace ApiDataContract {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:
@@ -153,7 +153,7 @@ namespace ApiDataContract {
         /// Scalar and unknown ids return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 11595545:
@@ -179,7 +179,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:
@@ -214,7 +214,7 @@ namespace ApiDataContract {
         /// properties. It returns null when the field or the attribute kind does not apply.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:

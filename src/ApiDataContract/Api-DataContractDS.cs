@@ -350,7 +350,7 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824))
@@ -403,7 +403,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824))
@@ -466,7 +466,7 @@ namespace ApiDataContract {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824))
@@ -509,7 +509,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824))
@@ -704,7 +704,7 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 14187131))
@@ -742,7 +742,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 14187131))
@@ -801,7 +801,7 @@ namespace ApiDataContract {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 14187131))
@@ -846,7 +846,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 14187131))

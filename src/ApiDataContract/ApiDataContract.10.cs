@@ -72,7 +72,7 @@ namespace ApiDataContract {
         /// new field id must go under the case for its own last digit, or it is never reached.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         // When ruleInfo is null, the caller gets a fresh empty PlanRuleInfo rather
@@ -108,7 +108,7 @@ namespace ApiDataContract {
         /// specified, even when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         this.ruleInfo = ((PlanRuleInfo)(fieldValue));
@@ -152,7 +152,7 @@ namespace ApiDataContract {
         /// PrimitiveType appear in all three.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         return new XmlManagedMsg.Fdef("ruleInfo", XmlManagedMsg.PrimitiveType.Class, 8163786, false, false);
@@ -184,7 +184,7 @@ namespace ApiDataContract {
         /// will disagree.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         switch (attributeName) {
@@ -298,7 +298,7 @@ namespace ApiDataContract {
         /// returned flag tells unset from a real zero.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 179197)) {
                         fieldValue = this.executionInterval;
@@ -320,7 +320,7 @@ namespace ApiDataContract {
         /// instead of converting.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 179197)) {
                         // The cast throws on null or on a non-int box. Any int is stored as is,
@@ -357,7 +357,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 179197)) {
                         return new XmlManagedMsg.Fdef("executionInterval", XmlManagedMsg.PrimitiveType.Int32, 179197, false, false);
@@ -382,7 +382,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 179197)) {
                         switch (attributeName) {
@@ -642,7 +642,7 @@ namespace ApiDataContract {
         /// 3443497 to case 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         // When ruleInfo is null, an empty PlanEntityRuleInfo and false are
@@ -670,7 +670,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         // Casting to PlanEntityRuleInfo throws when the value is a PlanRuleInfo,
@@ -707,7 +707,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         return new XmlManagedMsg.Fdef("ruleInfo", XmlManagedMsg.PrimitiveType.Class, 8163786, false, false);
@@ -730,7 +730,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 8163786)) {
                         switch (attributeName) {
@@ -877,7 +877,7 @@ namespace ApiDataContract {
         /// to case 2, and 11184086 to case 6.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         // A null databaseName is returned as null, not as an empty string. Unlike
@@ -912,7 +912,7 @@ namespace ApiDataContract {
         /// assigned.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         this.databaseName = ((string)(fieldValue));
@@ -969,7 +969,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false);
@@ -1006,7 +1006,7 @@ namespace ApiDataContract {
         /// answered. Any other attribute kind gets null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         switch (attributeName) {

@@ -95,7 +95,7 @@ namespace ApiDataContract {
         /// fieldValue untouched and returns false.
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13987691)) {
                         // A null field is reported as unset, and the caller receives a new empty
@@ -132,7 +132,7 @@ namespace ApiDataContract {
         /// InvalidCastException at the cast.
         /// </summary>
         public override  void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13987691)) {
                         this.errors = ((System.Collections.Generic.List<PlanComponentError>)(fieldValue));
@@ -153,7 +153,7 @@ namespace ApiDataContract {
         /// every other id returns null.
         /// </summary>
         public override  object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13987691)) {
                         return new PlanComponentError();
@@ -183,7 +183,7 @@ namespace ApiDataContract {
         /// must match getAllFields.
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13987691)) {
                         return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.Complex, 13987691, true, false);
@@ -213,7 +213,7 @@ namespace ApiDataContract {
         /// field does not carry, and any unknown id, returns null.
         /// </summary>
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13987691)) {
                         switch (attributeName) {
@@ -450,7 +450,7 @@ namespace ApiDataContract {
         /// example, 10553873, 8992083 and 12828623 all have 3 as their last digit.
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10553873)) {
                         // Enum and bool values are returned even when unset, so the return value,
@@ -506,7 +506,7 @@ namespace ApiDataContract {
         /// fields.
         /// </summary>
         public override  void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10553873)) {
                         this.planSubtype = ((ApiDataContract.PlanSubtype)(fieldValue));
@@ -550,7 +550,7 @@ namespace ApiDataContract {
         /// No field of this message is a list, so every id returns null.
         /// </summary>
         public override  object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -581,7 +581,7 @@ namespace ApiDataContract {
         /// fields.
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10553873)) {
                         return new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.Enum, 10553873, false, true);
@@ -636,7 +636,7 @@ namespace ApiDataContract {
         /// Asking for the other kind returns null.
         /// </summary>
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10553873)) {
                         switch (attributeName) {
@@ -783,7 +783,7 @@ namespace ApiDataContract {
         /// 12898824 % 10 = 4 selects the error case, and 3443497 % 10 = 7 selects plan.
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         // A null error is reported as unset, and the caller receives a new
@@ -811,7 +811,7 @@ namespace ApiDataContract {
         }
         
         public override  void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((GenericResp)(fieldValue));
@@ -831,7 +831,7 @@ namespace ApiDataContract {
         /// This message has no list fields, so there is never an element instance to create.
         /// </summary>
         public override  object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -848,7 +848,7 @@ namespace ApiDataContract {
         }
         
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Complex, 12898824, false, false);
@@ -871,7 +871,7 @@ namespace ApiDataContract {
         }
         
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
@@ -975,7 +975,7 @@ namespace ApiDataContract {
         /// 4949512 % 10 = 2 selects clients, and 12898824 % 10 = 4 selects error.
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         // A null client list is reported as unset, and the caller receives a new
@@ -1003,7 +1003,7 @@ namespace ApiDataContract {
         }
         
         public override  void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         this.clients = ((System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>)(fieldValue));
@@ -1024,7 +1024,7 @@ namespace ApiDataContract {
         /// returns null.
         /// </summary>
         public override  object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         return new CvEntitiesDataContract.ClientEntity();
@@ -1049,7 +1049,7 @@ namespace ApiDataContract {
         /// The fourth Fdef argument marks clients as repeated, and error is a single complex value.
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Complex, 4949512, true, false);
@@ -1072,7 +1072,7 @@ namespace ApiDataContract {
         }
         
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         switch (attributeName) {

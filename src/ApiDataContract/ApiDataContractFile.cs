@@ -99,7 +99,7 @@ namespace ApiDataContract {
             // exactly. For example 3575610 % 10 is 0, 3288564 % 10 is 4 and 1242059 % 10 is 9, so
             // each case here holds one field. A new field id must go under the case for its own
             // last digit, or lookups will never reach it.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // An enum cannot be null, so type always returns its current value. Only
@@ -140,7 +140,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // Ids that share a last digit but do not match are ignored silently. The cast
                     // throws InvalidCastException if the value does not have the field's declared
@@ -195,7 +195,7 @@ namespace ApiDataContract {
         /// Client has false in both.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
@@ -233,7 +233,7 @@ namespace ApiDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch(attributeName) {
@@ -383,7 +383,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Syncwebfolder (10796167) and user (3599307) both end in 7, so case 7 has to test
             // both exact ids before giving up. Subclient (14483979) is alone under 9.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10796167)) {
                         // Null entities come back as new empty instances with false, as in the
@@ -419,7 +419,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10796167)) {
                         this.syncwebfolder = ((CvEntitiesDataContract.SyncWebFolderEntity)(fieldValue));
@@ -459,7 +459,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10796167)) {
                         return new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, 10796167, false, false);
@@ -486,7 +486,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10796167)) {
                         switch(attributeName) {
@@ -672,7 +672,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Five fields with last digits 1, 2, 4, 5 and 7 each take their own case. For example
             // 511595 % 10 is 5 for rootGUID and 12898824 % 10 is 4 for error.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         if ((this.entity == null)) {
@@ -725,7 +725,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
@@ -779,7 +779,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MessageObject, 10347491, false, false);
@@ -824,7 +824,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch(attributeName) {

@@ -53,7 +53,7 @@ public class FailbackInfo : CSMessageBase {
     /// matches no case and returns false with fieldValue unchanged.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 8:
             if ((fieldId == 10261018)) {
                 // When the field is null, the caller still receives a fresh empty instance to work
@@ -78,7 +78,7 @@ public class FailbackInfo : CSMessageBase {
     /// throws InvalidCastException. An id that matches no case is silently ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 8:
             if ((fieldId == 10261018)) {
                 this.virtualServerRstOption = ((ValroRen.VirtualServerRestoreOption)(fieldValue));
@@ -91,7 +91,7 @@ public class FailbackInfo : CSMessageBase {
     /// No field here needs a prebuilt element, so every id yields null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                     }
         return null;
     }
@@ -112,7 +112,7 @@ public class FailbackInfo : CSMessageBase {
     /// fields.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 8:
             if ((fieldId == 10261018)) {
                 return new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.Message, 10261018, false, false);
@@ -139,7 +139,7 @@ public class FailbackInfo : CSMessageBase {
     /// null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 8:
             if ((fieldId == 10261018)) {
                 switch (attributeName) {
@@ -324,7 +324,7 @@ public class VSFailoverInputs : CSMessageBase {
     /// sharing a digit must be distinguished inside that case.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 633272)) {
                     // A null list yields a new empty list and false, so callers can iterate
@@ -408,7 +408,7 @@ public class VSFailoverInputs : CSMessageBase {
     /// specified.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 633272)) {
                     this.jobId = ((System.Collections.Generic.List<long>)(fieldValue));
@@ -443,7 +443,7 @@ public class VSFailoverInputs : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                     }
         return null;
     }
@@ -470,7 +470,7 @@ public class VSFailoverInputs : CSMessageBase {
     /// carries false.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 2:
             if ((fieldId == 633272)) {
                 return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.i64, 633272, true, false);
@@ -524,7 +524,7 @@ public class VSFailoverInputs : CSMessageBase {
     /// for it.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 2:
             if ((fieldId == 633272)) {
                 switch (attributeName) {
@@ -777,7 +777,7 @@ public class DeviceProps : CSMessageBase {
     /// are boxed on the way out.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 // Each id's last digit selects its case. For example, 2186291 % 10 = 1 for
                 // hostname, and 1894929 % 10 = 9 for deviceId. Digits 0, 5 and 8 have no field
                 // here.
@@ -832,7 +832,7 @@ public class DeviceProps : CSMessageBase {
     /// deviceType needs a DM2ClientType or its exact underlying boxed type.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 1:
             if ((fieldId == 2186291)) {
                 this.hostname = ((string)(fieldValue));
@@ -873,7 +873,7 @@ public class DeviceProps : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                     }
         return null;
     }
@@ -898,7 +898,7 @@ public class DeviceProps : CSMessageBase {
     /// deviceType is the only field typed as Enum, and the only one whose fifth argument is true.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 1:
             if ((fieldId == 2186291)) {
                 return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291, false, false);
@@ -959,7 +959,7 @@ public class DeviceProps : CSMessageBase {
     /// properties are declared. Asking for an element attribute yields null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
                 case 1:
             if ((fieldId == 2186291)) {
                 switch (attributeName) {

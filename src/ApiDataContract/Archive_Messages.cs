@@ -222,7 +222,7 @@ namespace ApiDataContract
             // exact comparison. For example, 0x361fe8 is 3547112, which falls under case 2, and so
             // does 0xb4ad36 (11840822). A new field id must be placed under the case for its own
             // last digit, or it will never be matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0xb4ad36))
@@ -267,7 +267,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0xb4ad36))
@@ -311,7 +311,7 @@ namespace ApiDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -343,7 +343,7 @@ namespace ApiDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0xb4ad36))
@@ -396,7 +396,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0xb4ad36))
@@ -562,7 +562,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0x337a8b))
@@ -588,7 +588,7 @@ namespace ApiDataContract
         }
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0x337a8b))
@@ -609,7 +609,7 @@ namespace ApiDataContract
         }
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -627,7 +627,7 @@ namespace ApiDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0x337a8b))
@@ -653,7 +653,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0x337a8b))
@@ -750,7 +750,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x302528))
@@ -769,7 +769,7 @@ namespace ApiDataContract
         }
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x302528))
@@ -785,7 +785,7 @@ namespace ApiDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x302528))
@@ -807,7 +807,7 @@ namespace ApiDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x302528))
@@ -828,7 +828,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x302528))
@@ -981,7 +981,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x6da532))
@@ -1021,7 +1021,7 @@ namespace ApiDataContract
         }
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x6da532))
@@ -1050,7 +1050,7 @@ namespace ApiDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1070,7 +1070,7 @@ namespace ApiDataContract
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x6da532))
@@ -1107,7 +1107,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x6da532))

@@ -261,7 +261,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))
@@ -342,7 +342,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))
@@ -407,7 +407,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 4949512))
@@ -467,7 +467,7 @@ namespace ApiDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))
@@ -532,7 +532,7 @@ namespace ApiDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))

@@ -245,7 +245,7 @@ namespace ApiDataContract
 	   /// leave fieldValue unchanged.
 	   /// </summary>
 	   public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -357,7 +357,7 @@ namespace ApiDataContract
 	   /// cannot unbox, and a value of the wrong type throws at the cast.
 	   /// </summary>
 	   public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -425,7 +425,7 @@ namespace ApiDataContract
 	   /// while reading. Every other id returns null.
 	   /// </summary>
 	   public override object getElementInstance(int fieldId) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 3:
 		    {
@@ -487,7 +487,7 @@ namespace ApiDataContract
 	   /// reached.
 	   /// </summary>
 	   public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -595,7 +595,7 @@ namespace ApiDataContract
 	   /// return null.
 	   /// </summary>
 	   public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {

@@ -141,7 +141,7 @@ namespace ApiDataContract {
 		/// field was set, not whether the lookup succeeded.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1: 
 					if ((fieldId == 16306511)) {
 						fieldValue = timeThresholdBeforeFailover;
@@ -182,7 +182,7 @@ namespace ApiDataContract {
 		/// unknown id is ignored. The cast throws if the value has the wrong runtime type.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1: 
 					if ((fieldId == 16306511)) {
 						timeThresholdBeforeFailover = ((int)(fieldValue));
@@ -211,7 +211,7 @@ namespace ApiDataContract {
 		/// item as it reads.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 3228743)) {
 						return new AutoFailOverMachine();
@@ -245,7 +245,7 @@ namespace ApiDataContract {
 		/// the fields use them here: only machine is a list and only status is an enum.
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1: 
 					if ((fieldId == 16306511)) {
 						return new Fdef("timeThresholdBeforeFailover", PrimitiveType.XMLMSG_INT, 16306511, false, false);
@@ -284,7 +284,7 @@ namespace ApiDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1: 
 					if ((fieldId == 16306511)) {
 						switch (attributeName) {

@@ -100,7 +100,7 @@ namespace ApiDataContract
 	   /// id returns false and leaves fieldValue untouched.
 	   /// </summary>
 	   public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -144,7 +144,7 @@ namespace ApiDataContract
 	   /// cast.
 	   /// </summary>
 	   public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -200,7 +200,7 @@ namespace ApiDataContract
 	   /// When a field is added, all four switches have to be updated together.
 	   /// </summary>
 	   public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -244,7 +244,7 @@ namespace ApiDataContract
 	   /// attribute kind the field does not carry returns null.
 	   /// </summary>
 	   public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {

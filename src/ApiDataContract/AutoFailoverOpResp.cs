@@ -59,7 +59,7 @@ namespace ApiDataContract
 	   /// fieldValue unchanged.
 	   /// </summary>
 	   public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -90,7 +90,7 @@ namespace ApiDataContract
 	   /// An unknown id does nothing. A non-GenericResp value throws at the cast.
 	   /// </summary>
 	   public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -128,7 +128,7 @@ namespace ApiDataContract
 	   /// The name, type and id must agree with getAllFields and the other switches.
 	   /// </summary>
 	   public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {
@@ -154,7 +154,7 @@ namespace ApiDataContract
 
 
 	   public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 2:
 		    {

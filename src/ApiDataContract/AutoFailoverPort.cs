@@ -97,7 +97,7 @@ namespace ApiDataContract
 	   /// "portType". Any other id returns false and leaves fieldValue as it was.
 	   /// </summary>
 	   public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 3:
 		    {
@@ -132,7 +132,7 @@ namespace ApiDataContract
 	   /// A null value throws, because neither field can unbox null. An unknown id is ignored.
 	   /// </summary>
 	   public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 3:
 		    {
@@ -183,7 +183,7 @@ namespace ApiDataContract
 	   /// enum field.
 	   /// </summary>
 	   public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 3:
 		    {
@@ -226,7 +226,7 @@ namespace ApiDataContract
 	   /// Both fields are XML attributes. Asking for XML_ELEMENT or any other kind returns null.
 	   /// </summary>
 	   public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch ((fieldId%10))
+		switch (fieldId%10)
 		{
 		case 3:
 		    {

@@ -108,7 +108,7 @@ namespace ApiDataContract {
 		/// one case.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 15161446))
                     {
@@ -139,7 +139,7 @@ namespace ApiDataContract {
 		/// unknown id is ignored, and a value of the wrong type throws when cast.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 15161446)) {
 						vappId = ((int)(fieldValue));
@@ -181,7 +181,7 @@ namespace ApiDataContract {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 15161446))
                     {
@@ -212,7 +212,7 @@ namespace ApiDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 15161446))
                     {

@@ -172,7 +172,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, which matches no case, so the method
             // returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13995973)) {
                         fieldValue = this.indexingStatusMessage;
@@ -225,7 +225,7 @@ namespace ApiDataContract {
         /// unboxing null into bool or the enum throws as well. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13995973)) {
                         this.indexingStatusMessage = ((string) (fieldValue));
@@ -288,7 +288,7 @@ namespace ApiDataContract {
         /// in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13995973)) {
                         return new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), 13995973, false, false);
@@ -339,7 +339,7 @@ namespace ApiDataContract {
         /// for FIELD_XML_ELEMENT on an attribute-form field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13995973)) {
                         switch (attributeName) {

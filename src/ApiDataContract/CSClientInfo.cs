@@ -171,7 +171,7 @@ namespace ApiDataContract
             // The switch on the last decimal digit only narrows the search; every branch still
             // compares the full ID, so an ID must be added under the case matching its own last
             // digit (for example 6677241 goes under 1).
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 11718640))
                     {
@@ -223,7 +223,7 @@ namespace ApiDataContract
         /// when fieldValue is null; a value that is not a string makes the cast throw.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 11718640))
                     {

@@ -73,7 +73,7 @@ namespace ApiDataContract
 	    public override bool getFieldValue(int fieldId, ref object fieldValue) {
 		    // clientGroupId 9057711 ends in 1 and clientId 2438726 ends in 6, so each case
 		    // compares the full id afterwards.
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 1:
 				    if ((fieldId == 9057711)) {
 					    // The value is boxed and returned even when unset, giving zero with a
@@ -93,7 +93,7 @@ namespace ApiDataContract
 		}
 
 	    public override void setFieldValue(int fieldId, object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 1:
 				    if ((fieldId == 9057711)) {
 					    // Unboxing throws unless fieldValue is a boxed int; a long or null fails
@@ -113,7 +113,7 @@ namespace ApiDataContract
 	    /// Neither field is a list, so there is never an element instance to create.
 	    /// </summary>
 	    public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 1:
 			    case 6:
 			    default:
@@ -133,7 +133,7 @@ namespace ApiDataContract
 		}
 
 	    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 1:
 				    if ((fieldId == 9057711)) {
 					    return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.integer, 9057711, false, false);
@@ -158,7 +158,7 @@ namespace ApiDataContract
 		}
 
 	    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 1:
 				    if ((fieldId == 9057711)) {
 					    switch (attributeName) {

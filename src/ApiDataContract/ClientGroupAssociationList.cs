@@ -50,7 +50,7 @@ namespace ApiDataContract
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
 	    // Id 13163649 ends in 9, so only case 9 can match and the full id is then checked.
-	    switch ((fieldId % 10)) {
+	    switch (fieldId % 10) {
 		    case 9:
 			    if ((fieldId == 13163649)) {
 				    // A null list yields a fresh empty list and false, so callers always get a
@@ -68,7 +68,7 @@ namespace ApiDataContract
 	}
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-	    switch ((fieldId % 10)) {
+	    switch (fieldId % 10) {
 		    case 9:
 			    if ((fieldId == 13163649)) {
 				    // The cast throws if fieldValue is not a list of associations; other ids are
@@ -80,7 +80,7 @@ namespace ApiDataContract
     }
 
     public override object getElementInstance(int fieldId) {
-	    switch ((fieldId % 10)) {
+	    switch (fieldId % 10) {
 		    case 9:
 			    if ((fieldId == 13163649)) {
 				    // Gives a blank association for each list element to be filled.
@@ -100,7 +100,7 @@ namespace ApiDataContract
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-	    switch ((fieldId % 10)) {
+	    switch (fieldId % 10) {
 		    case 9:
 			    if ((fieldId == 13163649)) {
 				    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.message_t, 13163649, true, false);
@@ -117,7 +117,7 @@ namespace ApiDataContract
 	}
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-	    switch ((fieldId % 10)) {
+	    switch (fieldId % 10) {
 		    case 9:
 			    if ((fieldId == 13163649)) {
 				    switch (attributeName) {

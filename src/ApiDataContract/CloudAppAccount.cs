@@ -460,7 +460,7 @@ namespace ApiDataContract {
             // field must go under the case for its own id's last digit, or it will never be found.
             // The same bucketing is repeated in setFieldValue, getFieldDef and getFieldAttribute,
             // and all four must stay in step.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3562740) {
                         fieldValue = this.notReadyReason;
@@ -633,7 +633,7 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // Unknown ids, and known ids whose last digit falls in a case that does not list them,
             // fall through without any change and without an error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3562740) {
                         // Going through the property rather than the field also sets the matching
@@ -796,7 +796,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3562740) {
                         XmlManagedMsg.Fdef field_def_obj = new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.xst_string, 3562740, false, false);
@@ -971,7 +971,7 @@ namespace ApiDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3562740) {
                         switch (attributeName) {

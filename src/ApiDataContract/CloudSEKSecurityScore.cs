@@ -162,7 +162,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -223,7 +223,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -262,7 +262,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				default:
 				{
@@ -301,7 +301,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -366,7 +366,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{

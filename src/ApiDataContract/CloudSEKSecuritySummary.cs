@@ -199,7 +199,7 @@ namespace ApiDataContract
 		{
 			// A new field whose id shares a last digit with an existing one must be added as an
 			// extra comparison inside that case, not as a second case label.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -322,7 +322,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -374,7 +374,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -444,7 +444,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -529,7 +529,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{

@@ -99,7 +99,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -150,7 +150,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -177,7 +177,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				default:
 				{
@@ -207,7 +207,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{
@@ -256,7 +256,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 2:
 				{

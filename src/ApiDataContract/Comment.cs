@@ -295,7 +295,7 @@ namespace ApiDataContract {
             // example, 12006521 % 10 = 1 picks case 1. A new field id must go under the case for
             // its own last digit, or it will never be matched. No id here ends in 0 or 5, so those
             // buckets fall straight through to false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12006521))
@@ -397,7 +397,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12006521))
@@ -521,7 +521,7 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12006521))
@@ -613,7 +613,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12006521))

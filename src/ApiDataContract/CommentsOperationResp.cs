@@ -186,7 +186,7 @@ namespace ApiDataContract
         public override object getElementInstance(int fieldId)
         {
             // Only comments has an element type, and each call returns a new Comment.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 1564148)) 
@@ -273,7 +273,7 @@ namespace ApiDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // A recognised remainder with a non-matching id breaks to the final null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824)) 

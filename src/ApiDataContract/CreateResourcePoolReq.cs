@@ -65,7 +65,7 @@ namespace ApiDataContract {
         /// the other pool messages here, but with a different value type.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         // A missing pool yields an empty ResourcePoolInfo with false, and a
@@ -98,7 +98,7 @@ namespace ApiDataContract {
         /// cast throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         this.resourcePool = ((ResourcePoolInfo)(fieldValue));
@@ -116,7 +116,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -134,7 +134,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.COMPOSITE, 1382730, false, false);
@@ -161,7 +161,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         switch (attributeName) {

@@ -65,7 +65,7 @@ namespace ApiDataContract {
         /// only.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         if ((this.resourcePool == null)) {
@@ -97,7 +97,7 @@ namespace ApiDataContract {
         /// mismatched object type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         this.resourcePool = ((ResourcePoolInfo)(fieldValue));
@@ -115,7 +115,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -133,7 +133,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.COMPOSITE, 1382730, false, false);
@@ -160,7 +160,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         switch (attributeName) {

@@ -262,7 +262,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -349,7 +349,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -444,7 +444,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -518,7 +518,7 @@ namespace ApiDataContract
 
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

@@ -85,7 +85,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override bool getFieldValue( int fieldId, ref object fieldValue )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 0:
 				if( fieldId == 2338890 )
@@ -122,7 +122,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 0:
 				if( fieldId == 2338890 )
@@ -144,7 +144,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 		}
 		return null;
@@ -165,7 +165,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 0:
 				if( fieldId == 2338890 )
@@ -200,7 +200,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 0:
 				if( fieldId == 2338890 )

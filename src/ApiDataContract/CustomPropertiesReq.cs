@@ -87,7 +87,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override bool getFieldValue( int fieldId, ref object fieldValue )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -124,7 +124,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -146,7 +146,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -173,7 +173,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -205,7 +205,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )

@@ -70,7 +70,7 @@ namespace ApiDataContract
         /// digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 1:
                     if ((fieldId == 12914081))
                     {
@@ -101,7 +101,7 @@ namespace ApiDataContract
         /// throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 1:
                     if ((fieldId == 12914081))
                     {

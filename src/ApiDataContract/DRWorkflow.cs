@@ -90,7 +90,7 @@ namespace ApiDataContract {
         /// last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -118,7 +118,7 @@ namespace ApiDataContract {
         /// throw.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         this.type = ((ApiDataContract.FailoverType)(fieldValue));
@@ -136,7 +136,7 @@ namespace ApiDataContract {
         /// No field in this class needs a created element instance, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -159,7 +159,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enumType, 3575610, false, true);
@@ -190,7 +190,7 @@ namespace ApiDataContract {
         /// for any other kind. Keep these answers in line with the attributes on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

@@ -188,14 +188,14 @@ namespace ApiDataContract {
                     {
                         // The int is boxed here, so setFieldValue must get back a boxed int of the
                         // same type to unbox it.
-                        fieldValue = (Object)this.defaultHandlerId;
+                        fieldValue = this.defaultHandlerId;
                         return defaultHandlerIdFieldSpecified;
                     }
                     break;
                 case 1:
                     if(fieldId == 5192181)
                     {
-                        fieldValue = (Object)this.createUTCTime;
+                        fieldValue = this.createUTCTime;
                         return createUTCTimeFieldSpecified;
                     }
                     break;
@@ -209,14 +209,14 @@ namespace ApiDataContract {
                 case 4:
                     if(fieldId == 12306304)
                     {
-                        fieldValue = (Object)this.dataroomId;
+                        fieldValue = this.dataroomId;
                         return dataroomIdFieldSpecified;
                     }
                     break;
                 case 6:
                     if(fieldId == 7776136)
                     {
-                        fieldValue = (Object)this.modifiedUTCTime;
+                        fieldValue = this.modifiedUTCTime;
                         return modifiedUTCTimeFieldSpecified;
                     }
                     break;

@@ -124,7 +124,7 @@ namespace ApiDataContract {
                 case 0:
                     if(fieldId == 3334240)
                     {
-                        fieldValue = (Object)this.dataSourceId;
+                        fieldValue = this.dataSourceId;
                         return dataSourceIdFieldSpecified;
                     }
                     break;
@@ -133,7 +133,7 @@ namespace ApiDataContract {
                     {
                         // A bool that was never set is returned as false together with a false
                         // result, so check the result to tell "unset" from "false".
-                        fieldValue = (Object)this.isBulkOperation;
+                        fieldValue = this.isBulkOperation;
                         return isBulkOperationFieldSpecified;
                     }
                     break;

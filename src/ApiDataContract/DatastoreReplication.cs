@@ -220,7 +220,7 @@ namespace ApiDataContract {
         /// so a new id must go under the case for its last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4678690)) {
                         fieldValue = this.replicaGroupId;
@@ -280,7 +280,7 @@ namespace ApiDataContract {
         /// nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4678690)) {
                         // Unboxing a null or a non-int value here throws. int fields accept only a
@@ -325,7 +325,7 @@ namespace ApiDataContract {
         /// None of these fields needs a created element instance, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -362,7 +362,7 @@ namespace ApiDataContract {
         /// whose full value does not.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4678690)) {
                         return new XmlManagedMsg.Fdef("replicaGroupId", XmlManagedMsg.PrimitiveType.integral_i32, 4678690, false, false);
@@ -416,7 +416,7 @@ namespace ApiDataContract {
         /// Unqualified form, matching their property declarations. Every other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4678690)) {
                         switch (attributeName) {

@@ -418,7 +418,7 @@ namespace ApiDataContract
         {
             // This class has no list or nested-message fields, so no id produces an element
             // instance, and the result is always null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;

@@ -362,7 +362,7 @@ namespace ApiDataContract
         {
             // Only the list field has an element type. It yields a new DiffChanges for the caller
             // to fill, and every other id returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 746179)

@@ -107,7 +107,7 @@ namespace ApiDataContract {
         /// gives 7. Each bucket holds exactly one field here.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14423632)) {
                         fieldValue = this.updatePlanDetails;
@@ -141,7 +141,7 @@ namespace ApiDataContract {
         /// for a bool, throws during the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14423632)) {
                         this.updatePlanDetails = ((bool) (fieldValue));
@@ -184,7 +184,7 @@ namespace ApiDataContract {
         /// Returns null for an id that is not defined here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14423632)) {
                         return new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), 14423632, false, false);
@@ -220,7 +220,7 @@ namespace ApiDataContract {
         /// unqualified XmlElement and DataMember. Any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14423632)) {
                         switch (attributeName) {

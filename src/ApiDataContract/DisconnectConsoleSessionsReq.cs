@@ -140,7 +140,7 @@ namespace ApiDataContract
       {
          // The serializer calls this to create each UserEntity while it reads the repeated list
          // elements.
-         switch((fieldId%10))
+         switch(fieldId%10)
          {
             case 9:
                if(fieldId == 9140229)

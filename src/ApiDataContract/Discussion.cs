@@ -528,7 +528,7 @@ namespace ApiDataContract
         {
             // Only the comments list has an element type. Every other id, including owner, returns
             // null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 1564148)) 
@@ -699,7 +699,7 @@ namespace ApiDataContract
         {
             // Unlike getFieldDef, a recognised case with an unmatched id breaks to the final
             // return null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 11754440)) 

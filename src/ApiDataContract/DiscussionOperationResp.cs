@@ -216,7 +216,7 @@ namespace ApiDataContract
         public override object getElementInstance(int fieldId)
         {
             // Neither field is a list, so there is no element type and the result is always null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
 
@@ -297,7 +297,7 @@ namespace ApiDataContract
         {
             // Both fields are elements, so only XML_ELEMENT and the data member attribute return a
             // value. An unmatched id falls through to null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12898824)) 

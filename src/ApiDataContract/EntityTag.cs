@@ -173,7 +173,7 @@ namespace ApiDataContract {
         /// by the exact id. A new id must go into the case for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 9782540:
@@ -228,7 +228,7 @@ namespace ApiDataContract {
         /// another type. An unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 9782540:
@@ -267,7 +267,7 @@ namespace ApiDataContract {
         /// Only the tag list has an element type. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 114586:
@@ -299,7 +299,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 9782540:
@@ -352,7 +352,7 @@ namespace ApiDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 9782540:

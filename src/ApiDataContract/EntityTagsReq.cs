@@ -113,7 +113,7 @@ namespace ApiDataContract {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 2829894:
@@ -154,7 +154,7 @@ namespace ApiDataContract {
         /// int casts throw InvalidCastException on null or on non-int values.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 2829894:
@@ -183,7 +183,7 @@ namespace ApiDataContract {
         /// This creates one EntityTag for the entityTag list. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 14398647:
@@ -211,7 +211,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 2829894:
@@ -251,7 +251,7 @@ namespace ApiDataContract {
         /// the only one that reports an element and a list attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 2829894:

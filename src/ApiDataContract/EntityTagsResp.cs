@@ -86,7 +86,7 @@ namespace ApiDataContract {
         /// leaving fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -123,7 +123,7 @@ namespace ApiDataContract {
         /// type throws, and an unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -145,7 +145,7 @@ namespace ApiDataContract {
         /// Only the tags list needs an element factory. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -170,7 +170,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -202,7 +202,7 @@ namespace ApiDataContract {
         /// property, while tags is named explicitly.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:

@@ -57,7 +57,7 @@ namespace ApiDataContract {
         /// Null fields return false with a blank instance of the field type.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 16333190: 	// registerCompanyAsIdPRequest
@@ -101,7 +101,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 16333190: 	// registerCompanyAsIdPRequest
@@ -127,7 +127,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -150,7 +150,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 16333190:  // registerCompanyAsIdPRequest
@@ -185,7 +185,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 16333190:  // registerCompanyAsIdPRequest

@@ -289,7 +289,7 @@ namespace ApiDataContract {
             // for example 12336991 % 10 is 1 and 633272 % 10 is 2. A new id must be added under
             // the case for its last digit or it will never be found. Ids with no matching case
             // fall through to the final return false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 # region 0..9
                 case 0: {
                     // Only exact ids count; any other id with last digit 0 is unknown.
@@ -402,7 +402,7 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit dispatch as getFieldValue; both switches and getFieldDef,
             // getFieldAttribute and getNameToFieldId must agree on every id.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 # region 0..9
                 case 0: {
                     // Each branch assigns through the property setter, which marks the field as
@@ -525,7 +525,7 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Each Fdef gives the name, wire type and id; the fourth argument is true only for the
             // two string lists, sourcePath and destPath, so it appears to mark a repeated field.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 # region 0..9
                 case 0: {
                     if(fieldId == 12499680) {
@@ -631,7 +631,7 @@ namespace ApiDataContract {
         /// <returns>the attribute instance, null if the attribute
         /// does not exist</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 # region 0..9
                 case 0: {
                     if(fieldId == 12499680) {

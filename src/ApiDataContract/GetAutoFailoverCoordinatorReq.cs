@@ -52,7 +52,7 @@ namespace ApiDataContract {
 		/// false, so the element is skipped while callers still get a non-null object.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6: 
 					if ((fieldId == 8040846)) {
 						if ((vAppEntity == null)) {
@@ -73,7 +73,7 @@ namespace ApiDataContract {
 		/// null.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6: 
 					if ((fieldId == 8040846)) {
 						vAppEntity = ((CvEntitiesDataContract.VirtualAppEntity)(fieldValue));
@@ -98,7 +98,7 @@ namespace ApiDataContract {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6: 
 					if ((fieldId == 8040846)) {
 						return new Fdef("vAppEntity", PrimitiveType.XMLMSG_USER, 8040846, false, false);
@@ -115,7 +115,7 @@ namespace ApiDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6: 
 					if ((fieldId == 8040846)) {
 						switch (attributeName) {

@@ -76,7 +76,7 @@ namespace ApiDataContract {
 		/// member yields a new empty object and false, so that element is left out of the output.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2: 
 					if ((fieldId == 3496912)) {
 						if ((resp == null)) {
@@ -107,7 +107,7 @@ namespace ApiDataContract {
 		/// of the wrong type throws when cast.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2: 
 					if ((fieldId == 3496912)) {
 						resp = ((GenericResp)(fieldValue));
@@ -139,7 +139,7 @@ namespace ApiDataContract {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2: 
 					if ((fieldId == 3496912)) {
 						return new Fdef("resp", PrimitiveType.XMLMSG_USER, 3496912, false, false);
@@ -165,7 +165,7 @@ namespace ApiDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2: 
 					if ((fieldId == 3496912)) {
 						switch (attributeName) {

@@ -175,7 +175,7 @@ namespace ApiDataContract
       public override object getElementInstance(int fieldId) 
       {
          // No field of this class is a list, so there is never an element instance to create.
-         switch((fieldId%10))
+         switch(fieldId%10)
          {
          }
          return null;

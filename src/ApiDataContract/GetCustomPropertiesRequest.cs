@@ -58,7 +58,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override bool getFieldValue( int fieldId, ref object fieldValue )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -83,7 +83,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -99,7 +99,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -126,7 +126,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )
@@ -151,7 +151,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12203224 )

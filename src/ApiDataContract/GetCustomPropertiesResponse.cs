@@ -86,7 +86,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override bool getFieldValue( int fieldId, ref object fieldValue )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12898824 )
@@ -123,7 +123,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12898824 )
@@ -146,7 +146,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 7:
 				if( fieldId == 13471027 )
@@ -173,7 +173,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12898824 )
@@ -207,7 +207,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 4:
 				if( fieldId == 12898824 )

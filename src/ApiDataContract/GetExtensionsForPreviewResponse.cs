@@ -90,7 +90,7 @@ namespace ApiDataContract
             // Ids are grouped by their last digit before the exact match: 8199231 % 10 gives 1 and
             // 12898824 % 10 gives 4. An id that is moved must also move to the case for its new
             // last digit.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -117,7 +117,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -143,7 +143,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -164,7 +164,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -201,7 +201,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)

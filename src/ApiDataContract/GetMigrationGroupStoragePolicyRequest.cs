@@ -140,7 +140,7 @@ namespace ApiDataContract
 			// both share case 4. A new field must go under the case for its own last digit or it
 			// is never found. A negative id gives a negative remainder, matches no case and
 			// returns false.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 3:
                     if (fieldId == 6907243)
@@ -189,7 +189,7 @@ namespace ApiDataContract
 		{
 			// This uses the same last-digit buckets as getFieldValue, so both switches must stay
 			// in step. An unknown id is ignored without error.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 3:
                     if (fieldId == 6907243)
@@ -276,7 +276,7 @@ namespace ApiDataContract
 		{
 			// The fourth argument is true only for the two list fields. The element type given
 			// here is INT32_T rather than the list type.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 3:
                     if (fieldId == 6907243)
@@ -342,7 +342,7 @@ namespace ApiDataContract
 			// List fields report XMLELEMENT and LISTATTRIBUTE, while scalar fields report
 			// XMLATTRIBUTE. Any other attribute request returns null. These results must match the
 			// attributes declared on the properties above.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 3:
                     if (fieldId == 6907243)

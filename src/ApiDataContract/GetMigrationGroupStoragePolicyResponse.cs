@@ -105,7 +105,7 @@ namespace ApiDataContract
 		{
 			// Response fields are bucketed by the last digit of their id, just as in the request.
 			// Here each bucket holds exactly one field.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 1:
                     if (fieldId == 4128121)
@@ -143,7 +143,7 @@ namespace ApiDataContract
 		///</param>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 1:
                     if (fieldId == 4128121)
@@ -217,7 +217,7 @@ namespace ApiDataContract
 		///</returns>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 1:
                     if (fieldId == 4128121)
@@ -271,7 +271,7 @@ namespace ApiDataContract
 		///</returns>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
                 case 1:
                     if (fieldId == 4128121)

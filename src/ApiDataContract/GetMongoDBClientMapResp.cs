@@ -94,7 +94,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatches on the last decimal digit of the id first and then on the full id. For
             // example, 12898824 % 10 = 4, so error is found under case 4.
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824: 	// error
@@ -142,7 +142,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824: 	// error
@@ -180,7 +180,7 @@ namespace ApiDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -206,7 +206,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:  // error
@@ -256,7 +256,7 @@ namespace ApiDataContract {
         /// not carry and for unknown ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 4:
                     switch (fieldId) {
                         case 12898824:  // error

@@ -17,7 +17,7 @@ namespace ApiDataContract {
         /// There are no fields, so the result is always false and fieldValue is left unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     break;
             }
@@ -29,7 +29,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     break;
             }
@@ -37,7 +37,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -53,7 +53,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     break;
             }
@@ -69,7 +69,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     break;
             }

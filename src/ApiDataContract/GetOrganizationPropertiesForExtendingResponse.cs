@@ -79,7 +79,7 @@ namespace ApiDataContract {
         /// then checks the full id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 16249985: 	// organizationInfo
@@ -140,7 +140,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 16249985: 	// organizationInfo
@@ -175,7 +175,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -197,7 +197,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 16249985:  // organizationInfo
@@ -245,7 +245,7 @@ namespace ApiDataContract {
         /// attribute kinds give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 16249985:  // organizationInfo

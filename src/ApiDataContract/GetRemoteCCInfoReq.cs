@@ -118,7 +118,7 @@ namespace ApiDataContract
         /// place fieldValue is still filled.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 3948910))
                     {
@@ -164,7 +164,7 @@ namespace ApiDataContract
         /// throw, and an unknown ID is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 3948910))
                     {

@@ -68,7 +68,7 @@ namespace ApiDataContract
         /// 3287870 ends in 0 and 6464046 in 6, which fixes the case each sits under.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 3287870))
                     {
@@ -99,7 +99,7 @@ namespace ApiDataContract
         /// another numeric type throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 3287870))
                     {

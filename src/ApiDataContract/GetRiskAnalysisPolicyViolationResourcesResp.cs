@@ -136,7 +136,7 @@ namespace ApiDataContract
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 1 :
 			            if (fieldId == 13418021)
@@ -189,7 +189,7 @@ namespace ApiDataContract
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 1 :
 			            if (fieldId == 13418021)
@@ -222,7 +222,7 @@ namespace ApiDataContract
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 1 :
 			            if (fieldId == 13418021)
@@ -261,7 +261,7 @@ namespace ApiDataContract
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 1 :
 			            if (fieldId == 13418021)
@@ -310,7 +310,7 @@ namespace ApiDataContract
             /// </summary>
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 	        {
-		        switch ((fieldId % 10))
+		        switch (fieldId % 10)
 		        {
 			        case 1 :
 			        if (fieldId == 13418021)

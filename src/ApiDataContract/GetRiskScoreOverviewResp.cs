@@ -182,7 +182,7 @@ namespace ApiDataContract
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 0 :
 			            if (fieldId == 6010450)
@@ -250,7 +250,7 @@ namespace ApiDataContract
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 0 :
 			            if (fieldId == 6010450)
@@ -295,7 +295,7 @@ namespace ApiDataContract
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 7 :
 			            if (fieldId == 7554537)
@@ -338,7 +338,7 @@ namespace ApiDataContract
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-	            switch ((fieldId % 10))
+	            switch (fieldId % 10)
 	            {
 		            case 0 :
 			            if (fieldId == 6010450)
@@ -401,7 +401,7 @@ namespace ApiDataContract
             /// </summary>
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 	        {
-		        switch ((fieldId % 10))
+		        switch (fieldId % 10)
 		        {
 			        case 0 :
 			        if (fieldId == 6010450)

@@ -163,7 +163,7 @@ namespace ApiDataContract {
 				{
 				    bool retVal = false;
 				
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 1:
 							if(fieldId == 10347491)
@@ -220,7 +220,7 @@ namespace ApiDataContract {
 				/// </summary>
 				public override void setFieldValue(int fieldId , object fieldValue)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 1:
 							if(fieldId == 10347491)
@@ -252,7 +252,7 @@ namespace ApiDataContract {
 				/// </summary>
 				public override object getElementInstance(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        default:
 				            return (null);
@@ -291,7 +291,7 @@ namespace ApiDataContract {
 				
 				public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 1:
 							if(fieldId == 10347491)
@@ -358,7 +358,7 @@ namespace ApiDataContract {
 				
 				public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 1:
                             if (fieldId == 10347491)

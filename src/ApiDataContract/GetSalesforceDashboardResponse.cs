@@ -85,7 +85,7 @@ namespace ApiDataContract
 				
 				    // data (3076010) ends in 0 and commcellName (9493017) ends in 7, so each id
 				    // gets its own case.
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -117,7 +117,7 @@ namespace ApiDataContract
 
 				public override void setFieldValue(int fieldId , object fieldValue)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -138,7 +138,7 @@ namespace ApiDataContract
 				/// </summary>
 				public override object getElementInstance(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -169,7 +169,7 @@ namespace ApiDataContract
 				
 				public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -207,7 +207,7 @@ namespace ApiDataContract
 				
 				public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
                             if (fieldId == 3076010)

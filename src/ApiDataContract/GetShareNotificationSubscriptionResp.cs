@@ -83,7 +83,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -127,7 +127,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -144,7 +144,7 @@ namespace ApiDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 2403444)
@@ -170,7 +170,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )
@@ -197,7 +197,7 @@ namespace ApiDataContract
        
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ( fieldId == 2403444 )

@@ -69,7 +69,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -100,7 +100,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -116,7 +116,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -138,7 +138,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -164,7 +164,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )

@@ -113,7 +113,7 @@ namespace ApiDataContract
         {
             // Ids end in 3 (shareInfo) or 4 (subscriptions and error). Both 7654134 and 12898824
             // end in 4, which is why they share a case and are told apart by an exact comparison.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -176,7 +176,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -203,7 +203,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 7654134)
@@ -231,7 +231,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )
@@ -270,7 +270,7 @@ namespace ApiDataContract
        
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ( fieldId == 11477293 )

@@ -103,7 +103,7 @@ namespace ApiDataContract {
                 // Fields are dispatched on the last decimal digit of their id and then matched
                 // exactly, e.g. 12336991 % 10 = 1, 633272 % 10 = 2, 14483979 % 10 = 9. A new field
                 // id must land in the case for its last digit.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12336991)) {
                             fieldValue = copyPrecedence;
@@ -135,7 +135,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12336991)) {
                             // The unboxing cast requires exactly an int; a boxed long or other
@@ -161,7 +161,7 @@ namespace ApiDataContract {
         /// No list fields here, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 return null;
         }
@@ -175,7 +175,7 @@ namespace ApiDataContract {
                 }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12336991)) {
                             return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT32, 12336991, false, false);
@@ -208,7 +208,7 @@ namespace ApiDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12336991)) {
                             switch (attributeName) {

@@ -94,7 +94,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
                 // Ids 7732497 and 6802317 both end in 7 and share a case, so each is matched
                 // exactly in turn; the copy id 3059573 is alone under 3.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3: 
                         if ((fieldId == 3059573)) {
                             // A null copy yields an empty entity plus false rather than null.
@@ -124,7 +124,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3: 
                         if ((fieldId == 3059573)) {
                             copy = ((CvEntitiesDataContract.StoragePolicyCopyEntity)(fieldValue) );
@@ -144,7 +144,7 @@ namespace ApiDataContract {
                 }
         }
         public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 // No list fields, so no element instance is ever created.
                 return null;
@@ -159,7 +159,7 @@ namespace ApiDataContract {
                 }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3: 
                         if ((fieldId == 3059573)) {
                             return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CLASS, 3059573, false, false);
@@ -188,7 +188,7 @@ namespace ApiDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3: 
                         if ((fieldId == 3059573)) {
                             switch (attributeName) {

@@ -46,7 +46,7 @@ namespace ApiDataContract {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
                 // 633272 % 10 = 2, so jobId sits under case 2; any other id returns false.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2: 
                         if ((fieldId == 633272)) {
                             fieldValue = jobId;
@@ -58,7 +58,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2: 
                         if ((fieldId == 633272)) {
                             // The value must be a boxed long; an int throws InvalidCastException.
@@ -68,7 +68,7 @@ namespace ApiDataContract {
                 }
         }
         public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 return null;
         }
@@ -79,7 +79,7 @@ namespace ApiDataContract {
                 }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2: 
                         if ((fieldId == 633272)) {
                             return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272, false, false);
@@ -96,7 +96,7 @@ namespace ApiDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2: 
                         if ((fieldId == 633272)) {
                             switch (attributeName) {

@@ -48,7 +48,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             // A null list yields a new empty list plus false, so callers can
@@ -65,7 +65,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             vmStatusInfo = ((System.Collections.Generic.List<AppDataContract.VMStatusInfo>)(fieldValue) );
@@ -78,7 +78,7 @@ namespace ApiDataContract {
         /// layer builds while reading.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             return new AppDataContract.VMStatusInfo();
@@ -94,7 +94,7 @@ namespace ApiDataContract {
                 }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             // The true flag here marks vmStatusInfo as a repeated field; it must
@@ -113,7 +113,7 @@ namespace ApiDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             switch (attributeName) {

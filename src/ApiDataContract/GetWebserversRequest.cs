@@ -48,7 +48,7 @@ namespace ApiDataContract
         public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("GetWebserversRequest", "ApiDataContract", 1987449501);}
         public override bool getFieldValue(int fieldId, ref object fieldValue){
             // 1242059 % 10 gives 9, so the id sits in bucket 9. Every other id returns false.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)
@@ -65,7 +65,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)
@@ -83,7 +83,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -102,7 +102,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)
@@ -125,7 +125,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)

@@ -101,7 +101,7 @@ namespace ApiDataContract {
 				{
 				    bool retVal = false;
 				
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        // Both list ids, 3076010 and 10591620, end in 0, so they share this case
 				        // and must each be compared against the full id.
@@ -148,7 +148,7 @@ namespace ApiDataContract {
 
 				public override void setFieldValue(int fieldId , object fieldValue)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							// The else-if keeps the two ids ending in 0 from both being tested. A
@@ -174,7 +174,7 @@ namespace ApiDataContract {
 				/// </summary>
 				public override object getElementInstance(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -210,7 +210,7 @@ namespace ApiDataContract {
 				
 				public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
 							if(fieldId == 3076010)
@@ -253,7 +253,7 @@ namespace ApiDataContract {
 				
 				public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 				{
-				    switch((fieldId % 10))
+				    switch(fieldId % 10)
 				    {
 				        case 0:
                             if (fieldId == 3076010)

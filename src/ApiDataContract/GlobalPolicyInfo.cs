@@ -251,7 +251,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The remainder of a positive id is in the range 0 to 9. Buckets 1, 4 and 6 have no
             // fields, so ids ending in those digits always return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16316840:
@@ -402,7 +402,7 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The bucketing here must match getFieldValue exactly. A field found on read but
             // missing here would be readable yet never settable by id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16316840:
@@ -533,7 +533,7 @@ namespace ApiDataContract {
         /// trailing flags are false ((0 != 0) evaluates to false).
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16316840:
@@ -623,7 +623,7 @@ namespace ApiDataContract {
         /// property's attributes needs the same change here.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16316840:

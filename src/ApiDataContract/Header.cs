@@ -134,7 +134,7 @@ namespace ApiDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         // The type is uInteger, matching the uint property; changing either one
@@ -159,7 +159,7 @@ namespace ApiDataContract {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {

@@ -79,7 +79,7 @@ namespace ApiDataContract {
         /// its own last digit, or it will never be reached.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     // An id that shares the last digit but is not an exact match falls through to
                     // return false and leaves fieldValue untouched.
@@ -121,7 +121,7 @@ namespace ApiDataContract {
         /// fieldValue is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         this.error = ((GenericResp)(fieldValue));
@@ -141,7 +141,7 @@ namespace ApiDataContract {
         /// gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if (fieldId == 16364599) {
                         return new OperationWindow();
@@ -172,7 +172,7 @@ namespace ApiDataContract {
         /// class. A new list field should follow the same pattern.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
@@ -204,7 +204,7 @@ namespace ApiDataContract {
         /// for on a known field falls out of the inner switch and gets null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         switch (attributeName) {
@@ -320,7 +320,7 @@ namespace ApiDataContract {
         /// The ids 10347491 and 785874 end in 1 and 4, which gives one field per case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
                         if ((this.entity == null)) {
@@ -350,7 +350,7 @@ namespace ApiDataContract {
         /// and that still marks entity as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
                         this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
@@ -368,7 +368,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so every id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -389,7 +389,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false);
@@ -413,7 +413,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
                         switch (attributeName) {
@@ -492,7 +492,7 @@ namespace ApiDataContract {
         /// A null error gives a new GenericResp and false, so the caller always receives an object.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         if ((this.error == null)) {
@@ -512,7 +512,7 @@ namespace ApiDataContract {
         /// Any other id is ignored. A non-GenericResp value throws at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         this.error = ((GenericResp)(fieldValue));
@@ -525,7 +525,7 @@ namespace ApiDataContract {
         /// There is no list field, so every id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -541,7 +541,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
@@ -559,7 +559,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         switch (attributeName) {
@@ -731,7 +731,7 @@ namespace ApiDataContract {
         /// that case, so a new id ending in 4 must be added there as well.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 6575410) {
                         // dummyField is an int, so an unset field still returns 0 together with a
@@ -787,7 +787,7 @@ namespace ApiDataContract {
         /// accept null, and that still marks them as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 6575410) {
                         this.dummyField = ((int)(fieldValue));
@@ -815,7 +815,7 @@ namespace ApiDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -847,7 +847,7 @@ namespace ApiDataContract {
         /// exact comparison picks unixGlobalFilters over nasGlobalFilters.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 6575410) {
                         return new XmlManagedMsg.Fdef("dummyField", XmlManagedMsg.PrimitiveType.Int32, 6575410, false, false);
@@ -897,7 +897,7 @@ namespace ApiDataContract {
         /// the property attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 6575410) {
                         switch (attributeName) {
@@ -1009,7 +1009,7 @@ namespace ApiDataContract {
         /// A null error yields a new GenericResp with false, and any other id yields false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         if ((this.error == null)) {
@@ -1029,7 +1029,7 @@ namespace ApiDataContract {
         /// Ids other than 12898824 are ignored. A wrong type throws at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         this.error = ((GenericResp)(fieldValue));
@@ -1042,7 +1042,7 @@ namespace ApiDataContract {
         /// There is no list field, so every id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -1058,7 +1058,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
@@ -1076,7 +1076,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
                         switch (attributeName) {

@@ -270,10 +270,10 @@ namespace ApiDataContract
 		    // example 12733340 % 10 = 0 and 2199177 % 10 = 7. A new field id must be added under
 		    // the case for its own last digit, or lookups fall through to the default and the
 		    // field is treated as unknown.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 12733340:
         					/// public var email:String
@@ -282,7 +282,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 84243:
         					/// public var UPN:String
@@ -291,7 +291,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 1768694:
         					/// public var userName:String
@@ -303,7 +303,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3932765:
         					/// public var resellerUser:UserEntity
@@ -312,7 +312,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 2199177:
         					/// public var GUID:String
@@ -326,7 +326,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 5452218:
         					/// public var fullName:String
@@ -348,10 +348,10 @@ namespace ApiDataContract
 		    // The getter, setter, definition and attribute lookups must all use the same digit
 		    // buckets; an id put in the wrong bucket in just one of them is readable but not
 		    // writable, or the other way round.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 12733340:
         					/// public var email:String
@@ -364,7 +364,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 84243:
         					/// public var UPN:String
@@ -374,7 +374,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 1768694:
         					/// public var userName:String
@@ -390,7 +390,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				// When resellerUser is null, the caller gets a fresh empty UserEntity
         				// instead of null and false is returned, so a non-null fieldValue never
@@ -408,7 +408,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 2199177:
         					/// public var GUID:String
@@ -427,7 +427,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 5452218:
         					/// public var fullName:String
@@ -449,10 +449,10 @@ namespace ApiDataContract
 		    // Assigning through the properties also raises the matching specified flag, so every
 		    // field written here counts as set afterwards, including a null value. Unknown ids are
 		    // ignored without error.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 12733340:
         					/// public var email:String
@@ -461,7 +461,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 84243:
         					/// public var UPN:String
@@ -470,7 +470,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 1768694:
         					/// public var userName:String
@@ -483,7 +483,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3932765:
         					/// public var resellerUser:UserEntity
@@ -492,7 +492,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 2199177:
         					/// public var GUID:String
@@ -505,7 +505,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 5452218:
         					/// public var fullName:String
@@ -526,7 +526,7 @@ namespace ApiDataContract
 		{
 		    // No field of this class is a list, so there is never an element type to create and
 		    // every id yields null.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 			    default:
 		            return null;
@@ -571,11 +571,11 @@ namespace ApiDataContract
 		    // The attribute returned has to match the attribute on the property itself:
 		    // XmlAttributeAttribute for simple fields and an unqualified XmlElementAttribute for
 		    // complex ones. Asking for the other kind returns null.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 12733340:
         					switch(attributeName)
@@ -591,7 +591,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 84243:
         					switch(attributeName)
@@ -607,7 +607,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 1768694:
         					switch(attributeName)
@@ -633,7 +633,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3932765:
         					switch(attributeName)
@@ -649,7 +649,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 2199177:
         					switch(attributeName)
@@ -675,7 +675,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 5452218:
         					switch(attributeName)
@@ -830,10 +830,10 @@ namespace ApiDataContract
 		{
 		    // The same last-digit bucketing is used here: 16674862 ends in 2, 9026203 in 3 and
 		    // 15979716 in 6, so each bucket holds one id.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 2:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 16674862:
         					/// public var principal:String
@@ -842,7 +842,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 9026203:
         					/// public var password:String
@@ -851,7 +851,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15979716:
         					/// public var domain:String
@@ -870,10 +870,10 @@ namespace ApiDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 2:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 16674862:
         					/// public var principal:String
@@ -883,7 +883,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 9026203:
         					/// public var password:String
@@ -893,7 +893,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15979716:
         					/// public var domain:String
@@ -912,10 +912,10 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 2:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 16674862:
         					/// public var principal:String
@@ -924,7 +924,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 9026203:
         					/// public var password:String
@@ -933,7 +933,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15979716:
         					/// public var domain:String
@@ -953,7 +953,7 @@ namespace ApiDataContract
 		public override Object getElementInstance(int fieldId)
 		{
 		    // DomainCreds has no list fields, so there is never an element type to return.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 			    default:
 		            return null;
@@ -984,11 +984,11 @@ namespace ApiDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
         {
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 
 		        case 2:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 16674862:
         					switch(attributeName)
@@ -1004,7 +1004,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 3:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 9026203:
         					switch(attributeName)
@@ -1020,7 +1020,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15979716:
         					switch(attributeName)
@@ -1249,10 +1249,10 @@ namespace ApiDataContract
 		{
 		    // Buckets: 8585620→0, 15057484→4, 11578445→5, 7515366→6, 15903887→7 and 3744508→8; no
 		    // two fields of this class share a last digit.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 8585620:
         					/// public var loginName:String
@@ -1261,7 +1261,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15057484:
         					/// public var ssoBlob:String
@@ -1270,7 +1270,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 11578445:
         					/// public var ssoblobSize:int
@@ -1279,7 +1279,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 7515366:
         					/// public var securityPackage:String
@@ -1288,7 +1288,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15903887:
         					/// public var phCredMem:String
@@ -1297,7 +1297,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3744508:
         					/// public var credentials:DomainCreds
@@ -1316,10 +1316,10 @@ namespace ApiDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 8585620:
         					/// public var loginName:String
@@ -1329,7 +1329,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15057484:
         					/// public var ssoBlob:String
@@ -1339,7 +1339,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 11578445:
         					/// public var ssoblobSize:int
@@ -1349,7 +1349,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 7515366:
         					/// public var securityPackage:String
@@ -1359,7 +1359,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15903887:
         					/// public var phCredMem:String
@@ -1369,7 +1369,7 @@ namespace ApiDataContract
         					return false;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3744508:
         					/// public var credentials:DomainCreds
@@ -1393,10 +1393,10 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 8585620:
         					/// public var loginName:String
@@ -1405,7 +1405,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15057484:
         					/// public var ssoBlob:String
@@ -1414,7 +1414,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 11578445:
         					/// public var ssoblobSize:int
@@ -1423,7 +1423,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 7515366:
         					/// public var securityPackage:String
@@ -1432,7 +1432,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15903887:
         					/// public var phCredMem:String
@@ -1441,7 +1441,7 @@ namespace ApiDataContract
         			}
         			break;
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3744508:
         					/// public var credentials:DomainCreds
@@ -1461,7 +1461,7 @@ namespace ApiDataContract
 		public override Object getElementInstance(int fieldId)
 		{
 		    // No list fields here either, so null is always returned.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 			    default:
 		            return null;
@@ -1499,11 +1499,11 @@ namespace ApiDataContract
         {
 		    // credentials (bucket 8) is the only id here that answers to XmlElementAttribute; the
 		    // others answer only to XmlAttributeAttribute and IMWSDataMember.
-		    switch((int)(fieldId%10))
+		    switch(fieldId%10)
 		    {
 
 		        case 0:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 8585620:
         					switch(attributeName)
@@ -1519,7 +1519,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 4:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15057484:
         					switch(attributeName)
@@ -1535,7 +1535,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 5:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 11578445:
         					switch(attributeName)
@@ -1551,7 +1551,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 6:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 7515366:
         					switch(attributeName)
@@ -1567,7 +1567,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 7:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 15903887:
         					switch(attributeName)
@@ -1583,7 +1583,7 @@ namespace ApiDataContract
         					return null;
         			}
 		        case 8:
-        		    switch((int)(fieldId))
+        		    switch(fieldId)
         		    {
         				case 3744508:
         					switch(attributeName)

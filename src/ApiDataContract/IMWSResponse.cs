@@ -83,7 +83,7 @@ namespace ApiDataContract {
         /// 4. An id placed under the wrong case is never found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     // When the list is null, a new empty list goes out and the result is false.
                     // When it is non-null, the result is the specified flag, so a list that was
@@ -125,7 +125,7 @@ namespace ApiDataContract {
         /// that does not match is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 9296887)) {
                         this.spObjects = ((List<SharePointObjectInfo>)(fieldValue));
@@ -144,7 +144,7 @@ namespace ApiDataContract {
         /// single-valued policy field returns null here.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 9296887)) {
                         return new SharePointObjectInfo();
@@ -173,7 +173,7 @@ namespace ApiDataContract {
         /// same values are repeated in getAllFields and must stay in step with it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 9296887)) {
                         return new XmlManagedMsg.Fdef("spObjects", XmlManagedMsg.PrimitiveType.SArray, 9296887, true, false);
@@ -204,7 +204,7 @@ namespace ApiDataContract {
         /// WCFMemebr. Any other attribute request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 9296887)) {
                         switch (attributeName) {
@@ -376,7 +376,7 @@ namespace ApiDataContract {
         /// As above, a null value yields a fresh default instance and false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5417992)) {
                         if ((this.spSiteRetentionInfo == null)) {
@@ -422,7 +422,7 @@ namespace ApiDataContract {
         /// The cast throws on a wrong type. Null is accepted and marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5417992)) {
                         this.spSiteRetentionInfo = ((List<SharePointIdxRetentionInfo>)(fieldValue));
@@ -446,7 +446,7 @@ namespace ApiDataContract {
         /// instance.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5417992)) {
                         return new SharePointIdxRetentionInfo();
@@ -480,7 +480,7 @@ namespace ApiDataContract {
         /// Only the two list fields pass true as the fourth argument.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5417992)) {
                         return new XmlManagedMsg.Fdef("spSiteRetentionInfo", XmlManagedMsg.PrimitiveType.SArray, 5417992, true, false);
@@ -516,7 +516,7 @@ namespace ApiDataContract {
         /// only XmlElement and WCFMemebr.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5417992)) {
                         switch (attributeName) {
@@ -675,7 +675,7 @@ namespace ApiDataContract {
         /// otherwise the specified flag is returned.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8880522)) {
                         if ((this.retentionUsers == null)) {
@@ -708,7 +708,7 @@ namespace ApiDataContract {
         /// The cast throws on a wrong type. Null still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8880522)) {
                         this.retentionUsers = ((List<RetentionEntity>)(fieldValue));
@@ -726,7 +726,7 @@ namespace ApiDataContract {
         /// Only retentionUsers has element instances, and they are RetentionEntity.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8880522)) {
                         return new RetentionEntity();
@@ -754,7 +754,7 @@ namespace ApiDataContract {
         /// false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8880522)) {
                         return new XmlManagedMsg.Fdef("retentionUsers", XmlManagedMsg.PrimitiveType.SArray, 8880522, true, false);
@@ -783,7 +783,7 @@ namespace ApiDataContract {
         /// The MsgList answer exists only for the list field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8880522)) {
                         switch (attributeName) {
@@ -920,7 +920,7 @@ namespace ApiDataContract {
         /// false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13565846)) {
                         if ((this.objectLists == null)) {
@@ -953,7 +953,7 @@ namespace ApiDataContract {
         /// The cast throws on a wrong type. Null is stored and marked as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13565846)) {
                         this.objectLists = ((List<OneDriveIdxRetentionInfo>)(fieldValue));
@@ -971,7 +971,7 @@ namespace ApiDataContract {
         /// Only objectLists needs element instances, which are OneDriveIdxRetentionInfo.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13565846)) {
                         return new OneDriveIdxRetentionInfo();
@@ -995,7 +995,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13565846)) {
                         return new XmlManagedMsg.Fdef("objectLists", XmlManagedMsg.PrimitiveType.SArray, 13565846, true, false);
@@ -1025,7 +1025,7 @@ namespace ApiDataContract {
         /// and WCFMemebr.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13565846)) {
                         switch (attributeName) {

@@ -148,7 +148,7 @@ namespace ApiDataContract {
             // The field id's last decimal digit picks the case and the full id is then compared,
             // so an id sharing that digit with a known one still falls through to false. Example:
             // 533182 % 10 is 2, but 12 also lands in case 2 and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 533182)) {
                         fieldValue = updatedProp;
@@ -226,7 +226,7 @@ namespace ApiDataContract {
         /// An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 533182)) {
                         // Goes through the property rather than the backing field so the supplied
@@ -302,7 +302,7 @@ namespace ApiDataContract {
         /// disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 533182)) {
                         return new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 533182, false, false);
@@ -372,7 +372,7 @@ namespace ApiDataContract {
         /// element. Asking a field for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 533182)) {
                         switch (attributeName) {
@@ -627,7 +627,7 @@ namespace ApiDataContract {
         /// fileAccessTimeOlderThan, and any other id ending in 4 returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14407711)) {
                         // afterArchivingRule is a value type, so it is boxed into fieldValue even
@@ -669,7 +669,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14407711)) {
                         // The unboxing cast needs a boxed AfterArchivingRule or a boxed value of
@@ -720,7 +720,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14407711)) {
                         // afterArchivingRule is the only field here sent as a 16-bit word, and the
@@ -770,7 +770,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14407711)) {
                         switch (attributeName) {

@@ -77,7 +77,7 @@ namespace ApiDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue){
             // entity (10347491) falls in bucket 1 and activityType (1431273) in bucket 3, by the
             // last digit.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -104,7 +104,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -130,7 +130,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -151,7 +151,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -186,7 +186,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)

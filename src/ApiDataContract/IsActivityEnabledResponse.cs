@@ -80,7 +80,7 @@ namespace ApiDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue){
             // isEnabled (8442551) falls in bucket 1 and error (12898824) in bucket 4, by the last
             // digit.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -107,7 +107,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -132,7 +132,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -153,7 +153,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)
@@ -185,7 +185,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 1:
                     switch(fieldId)

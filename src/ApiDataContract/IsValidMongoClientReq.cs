@@ -43,7 +43,7 @@ namespace ApiDataContract {
         /// set, and false for any other id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 6:
                     switch (fieldId) {
                         case 2438726: 	// clientId
@@ -65,7 +65,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 6:
                     switch (fieldId) {
                         case 2438726: 	// clientId
@@ -82,7 +82,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -103,7 +103,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 6:
                     switch (fieldId) {
                         case 2438726:  // clientId
@@ -127,7 +127,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 6:
                     switch (fieldId) {
                         case 2438726:  // clientId

@@ -137,7 +137,7 @@ namespace ApiDataContract {
 		/// Every other id gets null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12570781)) {
                         return new SessionAudit();
@@ -162,7 +162,7 @@ namespace ApiDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12570781)) {
                         // The fourth argument is true only for sessions, which is the list-valued
@@ -187,7 +187,7 @@ namespace ApiDataContract {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12570781)) {
                         switch (attributeName) {

@@ -407,7 +407,7 @@ namespace ApiDataContract {
         /// (whose remainder is negative) returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
                         case 6067210: {
@@ -598,7 +598,7 @@ namespace ApiDataContract {
         /// answer XmlElement, List and DataMember. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
                         case 6067210: {
@@ -863,7 +863,7 @@ namespace ApiDataContract {
         /// exact type; a mismatch throws InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
                         case 6067210: {
@@ -975,7 +975,7 @@ namespace ApiDataContract {
         /// their defaults (null, false, 0).
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
                         case 6067210: {
@@ -1119,7 +1119,7 @@ namespace ApiDataContract {
         /// Only the two list ids return an instance; every scalar or unknown id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     switch (fieldId) {
                         case 7119042: {

@@ -50,7 +50,7 @@ namespace ApiDataContract {
         /// together with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11752830)) {
                         fieldValue = this.clusterVersion;
@@ -66,7 +66,7 @@ namespace ApiDataContract {
         /// field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11752830)) {
                         this.clusterVersion = ((string)(fieldValue));
@@ -96,7 +96,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11752830)) {
                         return new XmlManagedMsg.Fdef("clusterVersion", XmlManagedMsg.PrimitiveType.STRING, 11752830, false, false);
@@ -118,7 +118,7 @@ namespace ApiDataContract {
         /// Any other kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11752830)) {
                         switch (attributeName) {

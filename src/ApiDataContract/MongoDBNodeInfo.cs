@@ -78,7 +78,7 @@ namespace ApiDataContract {
         /// field is specified, not whether a value was written.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // When the field is null, the caller still receives a fresh empty
@@ -114,7 +114,7 @@ namespace ApiDataContract {
         /// through the property, so it also sets the Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -159,7 +159,7 @@ namespace ApiDataContract {
         /// getFieldValue. A field added in one place must be added in all of them.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CLASS, 10347491, false, false);
@@ -191,7 +191,7 @@ namespace ApiDataContract {
         /// element plus the data-member marker. Any other attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
@@ -416,7 +416,7 @@ namespace ApiDataContract {
         /// still differ as whole numbers.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8231210)) {
                         // A null list yields a new empty list and false, so a caller cannot tell a
@@ -484,7 +484,7 @@ namespace ApiDataContract {
         /// another type, such as an int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8231210)) {
                         this.causes = ((System.Collections.Generic.List<string>)(fieldValue));
@@ -556,7 +556,7 @@ namespace ApiDataContract {
         /// fifth argument, and it is also the only ENUM field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8231210)) {
                         return new XmlManagedMsg.Fdef("causes", XmlManagedMsg.PrimitiveType.STRING, 8231210, true, false);
@@ -616,7 +616,7 @@ namespace ApiDataContract {
         /// report ListAttribute with the same element name used in the declaration.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8231210)) {
                         switch (attributeName) {

@@ -92,7 +92,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 0x70b271)) {
@@ -120,7 +120,7 @@ namespace ApiDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 0x70b271)) {
@@ -143,7 +143,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
             {
             }
             return null;
@@ -163,7 +163,7 @@ switch ((fieldId % 10))
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 0x70b271)) {
@@ -193,7 +193,7 @@ switch ((fieldId % 10))
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 0x70b271)) {

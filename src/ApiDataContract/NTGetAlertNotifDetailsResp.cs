@@ -85,7 +85,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0xb3184f)) {
@@ -112,7 +112,7 @@ namespace ApiDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0xb3184f)) {
@@ -133,7 +133,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0xb3184f)) {
@@ -158,7 +158,7 @@ switch ((fieldId % 10))
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0xb3184f)) {
@@ -190,7 +190,7 @@ switch ((fieldId % 10))
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 0xb3184f)) {

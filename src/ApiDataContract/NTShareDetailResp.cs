@@ -110,7 +110,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0x472d60)) {
@@ -143,7 +143,7 @@ namespace ApiDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0x472d60)) {
@@ -169,7 +169,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
             {
             }
             return null;
@@ -191,7 +191,7 @@ switch ((fieldId % 10))
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0x472d60)) {
@@ -230,7 +230,7 @@ switch ((fieldId % 10))
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 0x472d60)) {

@@ -164,7 +164,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             }
@@ -198,7 +198,7 @@ namespace ApiDataContract
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)
@@ -236,7 +236,7 @@ namespace ApiDataContract
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)
@@ -425,7 +425,7 @@ namespace ApiDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             }
@@ -448,7 +448,7 @@ namespace ApiDataContract
 
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)
@@ -477,7 +477,7 @@ namespace ApiDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)
@@ -613,7 +613,7 @@ namespace ApiDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             }
@@ -634,7 +634,7 @@ namespace ApiDataContract
 
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 16364599)
@@ -656,7 +656,7 @@ namespace ApiDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 16364599)
@@ -829,7 +829,7 @@ namespace ApiDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             }
@@ -852,7 +852,7 @@ namespace ApiDataContract
 
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -881,7 +881,7 @@ namespace ApiDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -1069,7 +1069,7 @@ namespace ApiDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             }
@@ -1092,7 +1092,7 @@ namespace ApiDataContract
 
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)
@@ -1124,7 +1124,7 @@ namespace ApiDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 10347491)

@@ -155,7 +155,7 @@ namespace ApiDataContract {
         /// or it will never be found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 10759260) {
                         fieldValue = this.snapStatus;
@@ -203,7 +203,7 @@ namespace ApiDataContract {
         /// NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 10759260) {
                         this.snapStatus = ((ApiDataContract.AddonStatus)(fieldValue));
@@ -238,7 +238,7 @@ namespace ApiDataContract {
         /// This type has no fields that need a fresh element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -263,7 +263,7 @@ namespace ApiDataContract {
         /// id must match getAllFields and getNameToFieldId exactly.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 10759260) {
                         return new Fdef("snapStatus", XmlManagedMsg.PrimitiveType.Enum, 10759260, false, true);
@@ -315,7 +315,7 @@ namespace ApiDataContract {
         /// here are XML attributes, so asking for an element attribute yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 10759260) {
                         switch (attributeName) {

@@ -127,7 +127,7 @@ public class PlanAssociatedEntitiesReq : CSMessageBase {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids ending in 3, 5 and 7 are grouped; propertyLevel and entityType share case 5,
             // company and plan share case 7.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 3: {
               //PlanAssociatedEntitiesReq
               if (fieldId == 4817223) {
@@ -187,7 +187,7 @@ public class PlanAssociatedEntitiesReq : CSMessageBase {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 3: {
               //PlanAssociatedEntitiesReq
               if ((fieldId == 4817223)) { //getChildEntities Boolean
@@ -227,7 +227,7 @@ public class PlanAssociatedEntitiesReq : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 5: {
               //PlanAssociatedEntitiesReq
               if ((fieldId == 10173885)) {
@@ -254,7 +254,7 @@ public class PlanAssociatedEntitiesReq : CSMessageBase {
     }
     
     public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 3: {
               //PlanAssociatedEntitiesReq
               if (fieldId == 4817223) {
@@ -302,7 +302,7 @@ public class PlanAssociatedEntitiesReq : CSMessageBase {
     }
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
               case 3: {
               //PlanAssociatedEntitiesReq
               if(fieldId == 4817223) {

@@ -64,7 +64,7 @@ public class PlanDCTags : CSMessageBase {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatch first on the last digit of the field id, then on the exact id; both ids
             // here end in 6, so any id not ending in 6 falls through to false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 6: {
               //PlanDCTags
               if (fieldId == 15395646) {
@@ -93,7 +93,7 @@ public class PlanDCTags : CSMessageBase {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 6: {
               //PlanDCTags
               if ((fieldId == 15395646)) { //tagIdNameList List
@@ -112,7 +112,7 @@ public class PlanDCTags : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 6: {
               //PlanDCTags
               if ((fieldId == 15395646)) {
@@ -136,7 +136,7 @@ public class PlanDCTags : CSMessageBase {
     }
     
     public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 6: {
               //PlanDCTags
               if (fieldId == 15395646) {
@@ -162,7 +162,7 @@ public class PlanDCTags : CSMessageBase {
     }
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
               case 6: {
               //PlanDCTags
               if(fieldId == 15395646) {

@@ -106,7 +106,7 @@ public class PlanDefinition : CSMessageBase {
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               // 323200 ends in 0, forbidden and required end in 7, possible ends in 9; a new id
               // must go under the case for its last digit or it will never be found.
               case 0: {
@@ -163,7 +163,7 @@ public class PlanDefinition : CSMessageBase {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 0: {
               //PlanDefinition
               if ((fieldId == 323200)) { //basePlanSubtype PlanSubtype
@@ -197,7 +197,7 @@ public class PlanDefinition : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 7: {
               //PlanDefinition
               if ((fieldId == 10394617)) {
@@ -233,7 +233,7 @@ public class PlanDefinition : CSMessageBase {
     }
     
     public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
               case 0: {
               //PlanDefinition
               if (fieldId == 323200) {
@@ -277,7 +277,7 @@ public class PlanDefinition : CSMessageBase {
     }
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
               case 0: {
               //PlanDefinition
               if(fieldId == 323200) {

@@ -1307,7 +1307,7 @@ namespace ApiDataContract
             // matches no case and returns false. Any new field id must go under the case for its
             // own last digit in getFieldValue, setFieldValue, getFieldDef and getFieldAttribute
             // alike.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5175720))
@@ -1884,7 +1884,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5175720))
@@ -2192,7 +2192,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 13987691))
@@ -2321,7 +2321,7 @@ namespace ApiDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5175720))
@@ -2866,7 +2866,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5175720))

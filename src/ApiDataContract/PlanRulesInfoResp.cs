@@ -178,14 +178,14 @@ namespace ApiDataContract
                     switch (fieldId) {
                         case 12898824:
                             // Marked as a single CLASS field, not a list.
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 8210679:
-                            return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }

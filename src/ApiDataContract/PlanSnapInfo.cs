@@ -192,7 +192,7 @@ namespace ApiDataContract {
         /// then the full id is compared. For example, 15508591 and 10479691 both land in case 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 15508591) {
                         // When the task is null, a new empty TaskInfo is handed back so the caller
@@ -258,7 +258,7 @@ namespace ApiDataContract {
         /// or a mismatched boxed type throws during the unboxing cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 15508591) {
                         this.snapTask = ((ValroRen.TaskInfo)(fieldValue));
@@ -299,7 +299,7 @@ namespace ApiDataContract {
         /// None of the fields need an element factory, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -325,7 +325,7 @@ namespace ApiDataContract {
         /// with its last flag true, matching the add-ons type.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 15508591) {
                         return new Fdef("snapTask", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 15508591, false, false);
@@ -385,7 +385,7 @@ namespace ApiDataContract {
         /// to the attribute kind. Any other pairing returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 15508591) {
                         switch (attributeName) {

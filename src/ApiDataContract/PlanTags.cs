@@ -134,7 +134,7 @@ namespace ApiDataContract
                         case 114586:
                             // Must agree with the entry in getAllFields; the two are written out
                             // separately.
-                            return new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }

@@ -247,7 +247,7 @@ namespace ApiDataContract
                 case 2:
                     switch (fieldId) {
                         case 12345882:
-                            return new XmlManagedMsg.Fdef("solutions", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("solutions", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }
@@ -257,14 +257,14 @@ namespace ApiDataContract
                             // workloadGroups is defined as ENUM with the last flag true, unlike
                             // the CLASS list fields; getAllFields repeats these exact values and
                             // the two must stay in step.
-                            return new XmlManagedMsg.Fdef("workloadGroups", XmlManagedMsg.PrimitiveType.ENUM, ((fieldId)), true, true);
+                            return new XmlManagedMsg.Fdef("workloadGroups", XmlManagedMsg.PrimitiveType.ENUM, fieldId, true, true);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 11850716:
-                            return new XmlManagedMsg.Fdef("workloads", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("workloads", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }

@@ -62,7 +62,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -94,7 +94,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -112,7 +112,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -143,7 +143,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -167,7 +167,7 @@ namespace ApiDataContract
 
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

@@ -115,7 +115,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 0x52b974)) {
@@ -164,7 +164,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 0x52b974)) {
@@ -190,7 +190,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
             {
             }
             return null;
@@ -216,7 +216,7 @@ switch ((fieldId % 10))
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 0x52b974)) {
@@ -259,7 +259,7 @@ switch ((fieldId % 10))
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 0x52b974)) {

@@ -61,7 +61,7 @@ namespace ApiDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x1ca3ee)) {
@@ -82,7 +82,7 @@ namespace ApiDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x1ca3ee)) {
@@ -98,7 +98,7 @@ namespace ApiDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x1ca3ee)) {
@@ -121,7 +121,7 @@ switch ((fieldId % 10))
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x1ca3ee)) {
@@ -145,7 +145,7 @@ switch ((fieldId % 10))
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 0x1ca3ee)) {

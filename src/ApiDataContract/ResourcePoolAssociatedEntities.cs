@@ -65,7 +65,7 @@ namespace ApiDataContract {
         /// The last digits decide the case: 14548584 % 10 is 4 and 11814849 % 10 is 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14548584)) {
                         // A null count comes back as an empty count message with false. The empty
@@ -98,7 +98,7 @@ namespace ApiDataContract {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14548584)) {
                         this.associatedEntitiesCount = ((ResourcePoolAssociatedEntitiesCount)(fieldValue));
@@ -117,7 +117,7 @@ namespace ApiDataContract {
         /// not a list, so its id falls through to null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 11814849)) {
                         return new CvEntitiesDataContract.GenericEntity();
@@ -139,7 +139,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14548584)) {
                         // The fourth argument is false here because the count is a single nested
@@ -166,7 +166,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14548584)) {
                         switch (attributeName) {

@@ -42,7 +42,7 @@ namespace ApiDataContract {
         /// 3575906 % 10 is 6, so the field sits under case 6.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3575906)) {
                         // A null list is returned as a fresh empty list with false, so readers can
@@ -63,7 +63,7 @@ namespace ApiDataContract {
         /// The value must be a List of PlanAppTypeCount. Any other type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3575906)) {
                         this.allentities = ((System.Collections.Generic.List<PlanAppTypeCount>)(fieldValue));
@@ -77,7 +77,7 @@ namespace ApiDataContract {
         /// null for any other id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3575906)) {
                         return new PlanAppTypeCount();
@@ -97,7 +97,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3575906)) {
                         // The fourth argument is true here, which marks this field as a list. It
@@ -117,7 +117,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3575906)) {
                         switch (attributeName) {

@@ -71,7 +71,7 @@ namespace ApiDataContract {
         /// for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         // When resourcePool is null, an empty instance is returned with false, so
@@ -101,7 +101,7 @@ namespace ApiDataContract {
         /// Setting goes through the property, so the field becomes marked as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         this.resourcePool = ((CvEntitiesDataContract.ResourcePoolEntity)(fieldValue));
@@ -119,7 +119,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so no element factory applies and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -145,7 +145,7 @@ namespace ApiDataContract {
         /// for both fields, matching the fact that neither is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.COMPOSITE, 1382730, false, false);
@@ -174,7 +174,7 @@ namespace ApiDataContract {
         /// for an attribute kind the field does not carry.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1382730)) {
                         switch (attributeName) {

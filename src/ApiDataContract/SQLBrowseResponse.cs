@@ -132,7 +132,7 @@ namespace ApiDataContract
 	    /// null.
 	    /// </summary>
 	    public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 5:
 				    if ((fieldId == 9012585)) {
 					    return new AppDataContract.SQLDatabaseInfo();

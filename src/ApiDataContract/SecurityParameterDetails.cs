@@ -310,7 +310,7 @@ namespace ApiDataContract {
         /// No field of this class is a list of messages, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -407,7 +407,7 @@ namespace ApiDataContract {
         /// answered. Any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3112710) {
                         switch (attributeName) {

@@ -161,7 +161,7 @@ namespace ApiDataContract {
         /// create each item while reading the list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if (fieldId == 8303529) {
                         return new SecurityParameterDetails();
@@ -221,7 +221,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 542350) {
                         switch (attributeName) {

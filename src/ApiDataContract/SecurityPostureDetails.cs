@@ -165,7 +165,7 @@ namespace ApiDataContract {
         /// SecurityParameterGroup.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 7309692) {
                         return new SecurityParameterGroup();
@@ -219,7 +219,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 7309692) {
                         switch (attributeName) {

@@ -216,7 +216,7 @@ namespace ApiDataContract {
         /// digits return false at once.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12641781)) {
                         fieldValue = this.sourceType;
@@ -279,7 +279,7 @@ namespace ApiDataContract {
         /// wrong type. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12641781)) {
                         this.sourceType = ((string)(fieldValue));
@@ -322,7 +322,7 @@ namespace ApiDataContract {
         /// None of these fields needs a created element instance, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -359,7 +359,7 @@ namespace ApiDataContract {
         /// classes it is the only one built with the last Fdef flag set to true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12641781)) {
                         return new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.stringType, 12641781, false, false);
@@ -418,7 +418,7 @@ namespace ApiDataContract {
         /// XmlElement with the Unqualified form. This matches how each property is declared.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12641781)) {
                         switch (attributeName) {

@@ -303,7 +303,7 @@ namespace ApiDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12263650)) {
                         return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.integer, 12263650, false, false);
@@ -350,7 +350,7 @@ namespace ApiDataContract {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12263650)) {
                         switch (attributeName) {

@@ -50,7 +50,7 @@ namespace ApiDataContract
 	    public override bool getFieldValue(int fieldId, ref object fieldValue) {
 		    // Id 292223 ends in 3, so the last digit picks the case and the full id is then
 		    // compared.
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 3:
 				    if ((fieldId == 292223)) {
 					    // Returns a new empty list with false when the field is null, so callers
@@ -68,7 +68,7 @@ namespace ApiDataContract
 		}
 
 	    public override void setFieldValue(int fieldId, object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 3:
 				    if ((fieldId == 292223)) {
 					    // The cast throws on a value of another type; other ids are ignored.
@@ -79,7 +79,7 @@ namespace ApiDataContract
 		}
 
 	    public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 3:
 				    if ((fieldId == 292223)) {
 					    return new SmartClientGroup();
@@ -99,7 +99,7 @@ namespace ApiDataContract
 		}
 
 	    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 3:
 				    if ((fieldId == 292223)) {
 					    return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.message_t, 292223, true, false);
@@ -116,7 +116,7 @@ namespace ApiDataContract
 		}
 
 	    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 			    case 3:
 				    if ((fieldId == 292223)) {
 					    switch (attributeName) {

@@ -1151,7 +1151,7 @@ public class StoragePoolInfo : CSMessageBase
         {
             // The remainder selects a bucket only. Each branch still compares the full id, so two
             // fields that share a last digit cannot collide.
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 7446970))
@@ -1437,7 +1437,7 @@ public class StoragePoolInfo : CSMessageBase
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 7446970))
@@ -1625,7 +1625,7 @@ public class StoragePoolInfo : CSMessageBase
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if ((fieldId == 10843129))
@@ -1731,7 +1731,7 @@ public class StoragePoolInfo : CSMessageBase
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 7446970))
@@ -1996,7 +1996,7 @@ public class StoragePoolInfo : CSMessageBase
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 7446970))

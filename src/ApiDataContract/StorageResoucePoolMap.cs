@@ -305,7 +305,7 @@ namespace ApiDataContract
                 case 1:
                     switch (fieldId) {
                         case 13418021:
-                            return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }
@@ -314,21 +314,21 @@ namespace ApiDataContract
                         case 11551355:
                             // The fourth argument is true only for the list fields and false for
                             // the single objects storage and additionalProps.
-                            return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.CLASS, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 2351497:
-                            return new XmlManagedMsg.Fdef("additionalProps", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("additionalProps", XmlManagedMsg.PrimitiveType.CLASS, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 581829:
-                            return new XmlManagedMsg.Fdef("workloadInfo", XmlManagedMsg.PrimitiveType.CLASS, ((fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("workloadInfo", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                         default:
                             return null;
                     }

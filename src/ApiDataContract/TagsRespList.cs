@@ -63,7 +63,7 @@ namespace ApiDataContract {
 	{
 		// The last decimal digit picks a bucket before the exact id is compared: 11998273 % 10 =
 		// 3. A negative id gives a negative remainder, matches no case and falls through to false.
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 3:
 				if( fieldId == 11998273 )
@@ -91,7 +91,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 3:
 				if( fieldId == 11998273 )
@@ -107,7 +107,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 3:
 				if( fieldId == 11998273 )
@@ -133,7 +133,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 3:
 				if( fieldId == 11998273 )
@@ -159,7 +159,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 3:
 				if( fieldId == 11998273 )

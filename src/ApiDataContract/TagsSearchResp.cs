@@ -58,7 +58,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override bool getFieldValue( int fieldId, ref object fieldValue )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 1:
 				if( fieldId == 3552281 )
@@ -82,7 +82,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override void setFieldValue( int fieldId, object fieldValue ) 
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 1:
 				if( fieldId == 3552281 )
@@ -98,7 +98,7 @@ namespace ApiDataContract {
 	/// </summary>
 	public override object getElementInstance(int fieldId)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 		}
 		return null;
@@ -118,7 +118,7 @@ namespace ApiDataContract {
 	
 	public override Fdef getFieldDef( int fieldId )
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 1:
 				if( fieldId == 3552281 )
@@ -140,7 +140,7 @@ namespace ApiDataContract {
 	
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % 10) )
+		switch (fieldId % 10)
 		{
 			case 1:
 				if( fieldId == 3552281 )

@@ -165,7 +165,7 @@ namespace ApiDataContract {
         /// last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -222,7 +222,7 @@ namespace ApiDataContract {
         /// even for a null value.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         this.type = ((string)(fieldValue));
@@ -262,7 +262,7 @@ namespace ApiDataContract {
         /// No field here is a list, so no element instance is ever needed.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -284,7 +284,7 @@ namespace ApiDataContract {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", PrimitiveType.STRING, 3575610, false, false);
@@ -340,7 +340,7 @@ namespace ApiDataContract {
         /// mirroring the attributes on the properties. Any other request returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

@@ -55,7 +55,7 @@ namespace ApiDataContract {
         /// The id 3477598 ends in 8, which is the only case here. Every other id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3477598)) {
                         // A null list is reported as a new empty list together with false, so
@@ -77,7 +77,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3477598)) {
                         // A direct cast: any other collection type throws InvalidCastException.
@@ -92,7 +92,7 @@ namespace ApiDataContract {
         /// Any other id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3477598)) {
                         return new ApiDataContract.TenantServices();
@@ -115,7 +115,7 @@ namespace ApiDataContract {
         /// single-valued fields of the other records.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3477598)) {
                         return new Fdef("services", PrimitiveType.OBJECT, 3477598, true, false);
@@ -133,7 +133,7 @@ namespace ApiDataContract {
         }
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3477598)) {
                         switch (attributeName) {

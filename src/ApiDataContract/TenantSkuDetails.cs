@@ -400,7 +400,7 @@ namespace ApiDataContract {
         /// every id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -506,7 +506,7 @@ namespace ApiDataContract {
         /// kind the field does not use returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10252921)) {
                         switch (attributeName) {

@@ -104,7 +104,7 @@ namespace ApiDataContract {
         /// The exact compare then confirms the field. Unknown ids return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9068920)) {
                         fieldValue = this.isTwoFactorAuthenticationEnabled;
@@ -132,7 +132,7 @@ namespace ApiDataContract {
         /// field are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9068920)) {
                         this.isTwoFactorAuthenticationEnabled = ((bool) (fieldValue));
@@ -175,7 +175,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9068920)) {
                         return new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), 9068920, false, false);
@@ -210,7 +210,7 @@ namespace ApiDataContract {
         /// All three fields are attribute-form, so FIELD_XML_ELEMENT always yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9068920)) {
                         switch (attributeName) {

@@ -602,7 +602,7 @@ namespace ApiDataContract {
             // e.g. 13950640 % 10 == 0 sends edgeDriveQuotaLimitInGB to case 0. Adding a field
             // means placing its id under the case for its last digit, or lookups for it fall
             // through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Both fields in case 0 end in 0. Reaching here with any other id ending in 0
                     // returns false and leaves fieldValue unchanged.
@@ -755,7 +755,7 @@ namespace ApiDataContract {
             // silently rather than raising. Each cast is a direct unboxing or reference cast, so
             // fieldValue must already be the exact property type: a boxed long for an int field,
             // for example, throws InvalidCastException.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13950640)) {
                         // Assigning through the property, not the backing field, also sets
@@ -871,7 +871,7 @@ namespace ApiDataContract {
         public override object getElementInstance(int fieldId) {
             // Only the two list fields (ids ending in 8) have an element type. The serializer uses
             // the returned instance to build one list item at a time; every other id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 9174178)) {
                         return new UserEntity();
@@ -944,7 +944,7 @@ namespace ApiDataContract {
             // The fourth Fdef argument is true only for the two List<> fields. The fifth is true
             // only for the enum fields. Keep each entry identical to its counterpart in
             // getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13950640)) {
                         return new Fdef("edgeDriveQuotaLimitInGB", PrimitiveType.Int, 13950640, false, false);
@@ -1069,7 +1069,7 @@ namespace ApiDataContract {
             // for scalars, XmlElement with Unqualified form for object and list members. An
             // unsupported kind returns null, and so does an unknown id, once it breaks out of its
             // case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13950640)) {
                         switch (attributeName) {

@@ -53,7 +53,7 @@ namespace ApiDataContract {
             // Field ids are dispatched on their last decimal digit first, then matched exactly, so
             // 8727469 % 10 = 9 selects case 9. A new field's id must go under the case of its own
             // last digit, or lookups by id will miss it.
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 9:
                 if ((fieldId == 8727469)) {
@@ -75,7 +75,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 9:
                 if ((fieldId == 8727469)) {
@@ -89,7 +89,7 @@ namespace ApiDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 9:
                 if ((fieldId == 8727469)) {
@@ -114,7 +114,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 9:
                 if ((fieldId == 8727469)) {
@@ -135,7 +135,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 9:
                 if ((fieldId == 8727469)) {
@@ -270,7 +270,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 11737980)) {
@@ -305,7 +305,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 11737980)) {
@@ -331,7 +331,7 @@ namespace ApiDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             // This switch is empty because the class has no list fields, so every id yields null.
             switch (token) {
             }
@@ -352,7 +352,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 11737980)) {
@@ -387,7 +387,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 11737980)) {
@@ -493,7 +493,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 3:
                 if ((fieldId == 11998273)) {
@@ -512,7 +512,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 3:
                 if ((fieldId == 11998273)) {
@@ -524,7 +524,7 @@ namespace ApiDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             }
             return null;
@@ -540,7 +540,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 3:
                 if ((fieldId == 11998273)) {
@@ -559,7 +559,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 3:
                 if ((fieldId == 11998273)) {
@@ -687,7 +687,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 // Ids 2547630 and the RetentionEntity ids are compared exactly after digit
@@ -716,7 +716,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 2547630)) {
@@ -742,7 +742,7 @@ namespace ApiDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             }
             return null;
@@ -762,7 +762,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 2547630)) {
@@ -795,7 +795,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 2547630)) {
@@ -924,7 +924,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 12853330)) {
@@ -945,7 +945,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 12853330)) {
@@ -965,7 +965,7 @@ namespace ApiDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             }
             return null;
@@ -986,7 +986,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 12853330)) {
@@ -1013,7 +1013,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int token = (int)fieldId % 10;
+            int token = fieldId % 10;
             switch (token) {
             case 0:
                 if ((fieldId == 12853330)) {

@@ -142,7 +142,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -184,7 +184,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -248,7 +248,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -294,7 +294,7 @@ namespace ApiDataContract
 
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

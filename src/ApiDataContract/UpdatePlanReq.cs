@@ -808,7 +808,7 @@ namespace ApiDataContract {
             // case only tests the few ids that share that digit. For example, 4765190 % 10 = 0
             // lands in case 0 and 13987691 % 10 = 1 lands in case 1. A new field id must be added
             // under the case matching its own last digit, or the lookup will never reach it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4765190)) {
                         // A null value returns false even if the Specified flag is true. That
@@ -1228,7 +1228,7 @@ namespace ApiDataContract {
             // Same last-digit bucketing as getFieldValue. Each id must sit in the same case here,
             // in getFieldValue, in getFieldDef and in getFieldAttribute, or reads and writes for
             // that field will silently diverge.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4765190)) {
                         this.ciPolicyInfo = ((UpdatePlanCIPolicyInfo)(fieldValue));
@@ -1536,7 +1536,7 @@ namespace ApiDataContract {
         /// list; this agrees with getAllFields. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4765190)) {
                         return new XmlManagedMsg.Fdef("ciPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4765190, false, false);
@@ -1758,7 +1758,7 @@ namespace ApiDataContract {
         /// marker. Any other attribute kind, or an unknown id, falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4765190)) {
                         switch (attributeName) {

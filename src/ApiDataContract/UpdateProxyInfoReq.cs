@@ -64,7 +64,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -98,7 +98,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -117,7 +117,7 @@ namespace ApiDataContract
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -148,7 +148,7 @@ namespace ApiDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -174,7 +174,7 @@ namespace ApiDataContract
 
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

@@ -45,7 +45,7 @@ namespace ApiDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             // A null list returns a new empty list with false; callers see an
@@ -62,7 +62,7 @@ namespace ApiDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             // The cast accepts only this exact list type; other collections throw
@@ -73,7 +73,7 @@ namespace ApiDataContract {
                 }
         }
         public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             // Supplies a blank UpdateUsersGroupRequest per element read into the
@@ -91,7 +91,7 @@ namespace ApiDataContract {
                 }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             // true marks a repeated field; keep it equal to the entry in
@@ -110,7 +110,7 @@ namespace ApiDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             switch (attributeName) {

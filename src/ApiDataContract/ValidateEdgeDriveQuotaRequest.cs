@@ -80,7 +80,7 @@ namespace ApiDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("ValidateEdgeDriveQuotaRequest", "ApiDataContract", 1980577742);}
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 // Both ids end in 9 (14483979 and 11584489), so they share one bucket and are told
                 // apart by the inner switch.
@@ -104,7 +104,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)
@@ -125,7 +125,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -146,7 +146,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)
@@ -173,7 +173,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 9:
                     switch(fieldId)

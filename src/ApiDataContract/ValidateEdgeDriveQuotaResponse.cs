@@ -79,7 +79,7 @@ namespace ApiDataContract
         public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("ValidateEdgeDriveQuotaResponse", "ApiDataContract", 1992390370);}
         public override bool getFieldValue(int fieldId, ref object fieldValue){
             // Both ids end in 4 (12189324 and 12898824), so they share one bucket.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 4:
                     switch(fieldId)
@@ -100,7 +100,7 @@ namespace ApiDataContract
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 4:
                     switch(fieldId)
@@ -120,7 +120,7 @@ namespace ApiDataContract
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 default:
                     return null;
@@ -143,7 +143,7 @@ namespace ApiDataContract
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 4:
                     switch(fieldId)
@@ -169,7 +169,7 @@ namespace ApiDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 4:
                     switch(fieldId)

@@ -496,7 +496,7 @@ namespace ApiDataContract {
             // field must go under the case for fieldId % 10 and use the same id in getFieldValue,
             // setFieldValue, getFieldDef, getFieldAttribute, getNameToFieldId and getAllFields.
             // Example: 3355 % 10 is 5, so id lives under case 5.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15462890)) {
                         fieldValue = hasSecret;
@@ -655,7 +655,7 @@ namespace ApiDataContract {
         /// Specified flag. An unknown id is ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15462890)) {
                         // Unboxing casts: a null or wrongly typed value for a bool or int field
@@ -772,7 +772,7 @@ namespace ApiDataContract {
         /// including the struct fields that are not lists, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new CvEntitiesDataContract.Tag();
@@ -849,7 +849,7 @@ namespace ApiDataContract {
         /// null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15462890)) {
                         return new XmlManagedMsg.Fdef("hasSecret", XmlManagedMsg.PrimitiveType._BOOLEAN, 15462890, false, false);
@@ -974,7 +974,7 @@ namespace ApiDataContract {
         /// attribute kind a field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15462890)) {
                         switch (attributeName) {

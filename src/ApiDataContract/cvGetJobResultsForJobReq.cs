@@ -202,7 +202,7 @@ namespace ApiDataContract
       {
          // searchKeyWords is a list of strings, yet no element instance is produced for it here.
          // This method returns null for every ID.
-         switch((fieldId%10))
+         switch(fieldId%10)
          {
          }
          return null;

@@ -171,7 +171,7 @@ namespace ApiDataContract
       public override object getElementInstance(int fieldId) 
       {
          // No element factory exists for uploadedFileList, so this method always returns null.
-         switch((fieldId%10))
+         switch(fieldId%10)
          {
          }
          return null;

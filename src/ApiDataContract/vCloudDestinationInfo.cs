@@ -421,7 +421,7 @@ namespace ApiDataContract {
         /// 0 from getNameToFieldId, leave fieldValue untouched and return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 {
 
@@ -583,7 +583,7 @@ namespace ApiDataContract {
         /// ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 {
 
@@ -711,7 +711,7 @@ namespace ApiDataContract {
         /// getFieldValue.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                 {
 
@@ -799,7 +799,7 @@ namespace ApiDataContract {
         /// ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 {
 
@@ -946,7 +946,7 @@ namespace ApiDataContract {
         /// IMWSDataMember. Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 {
 

@@ -71,7 +71,7 @@ namespace ApiDataContract {
         /// was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 {
 
@@ -100,7 +100,7 @@ namespace ApiDataContract {
         /// Non-string values throw InvalidCastException. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 {
 
@@ -126,7 +126,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so no id maps to an element type and the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             
             return null;
@@ -149,7 +149,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 {
 
@@ -186,7 +186,7 @@ namespace ApiDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 {
 
