@@ -250,7 +250,7 @@ namespace AppDataContract
         {
             // A negative id gives a negative remainder, matches no case, and falls through to
             // return false.
-            switch  ((fieldId % 10))
+            switch  (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))
@@ -328,7 +328,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch  ((fieldId % 10))
+            switch  (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272))
@@ -809,7 +809,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch  ((fieldId % 10))
+            switch  (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11152901))
@@ -873,7 +873,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch  ((fieldId % 10))
+            switch  (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11152901))

@@ -142,7 +142,7 @@ namespace AppDataContract {
         /// searchType. Both must match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: {
                     if ((fieldId == 10966274)) {
                         return new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274, false, true);
@@ -169,7 +169,7 @@ namespace AppDataContract {
         /// marker. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: {
                     if ((fieldId == 10966274)) {
                         switch (attributeName) {

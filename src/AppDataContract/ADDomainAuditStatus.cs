@@ -308,7 +308,7 @@ namespace AppDataContract {
         /// id must agree with getAllFields and getNameToFieldId. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 4336380)) {
                         return new XmlManagedMsg.Fdef("primaryDCId", XmlManagedMsg.PrimitiveType.INT, 4336380, false, false);
@@ -366,7 +366,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 4336380)) {
                         switch (attributeName) {

@@ -270,7 +270,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450)
                         {
@@ -367,7 +367,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450) this.physicalClient = (CvEntitiesDataContract.ClientEntity)fieldValue; 
                         break;
@@ -392,7 +392,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4: if(fieldId == 9418274) return new CvEntitiesDataContract.ClientEntity();
                         break;
@@ -428,7 +428,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450) return new XmlManagedMsg.Fdef("physicalClient", XmlManagedMsg.PrimitiveType.XmlMsgType, 7832450, false, false);
                         break;
@@ -468,7 +468,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450)
                         {

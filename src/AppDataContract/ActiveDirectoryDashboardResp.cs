@@ -236,7 +236,7 @@ namespace AppDataContract {
         /// new field id must go into the case for its last digit, or it is never found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5022633)) {
                         fieldValue = this.warningCode;
@@ -314,7 +314,7 @@ namespace AppDataContract {
         /// without any error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5022633)) {
                         this.warningCode = ((int)(fieldValue));
@@ -364,7 +364,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 3964129)) {
                         return new Office365DashboardAgentSummary();
@@ -408,7 +408,7 @@ namespace AppDataContract {
         /// even though all three are C# strings.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5022633)) {
                         return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false);
@@ -471,7 +471,7 @@ namespace AppDataContract {
         /// the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5022633)) {
                         switch (attributeName) {

@@ -100,17 +100,17 @@ namespace AppDataContract {
                 
                 case 0:
                 if ( fieldId == 1807010 ) {
-                    fieldValue = (Object) EnableDataRecovery;
+                    fieldValue = EnableDataRecovery;
                     return EnableDataRecoveryFieldSpecified;
                 }
                 if ( fieldId == 8059920 ) {
-                    fieldValue = (Object) EnableDataManagement;
+                    fieldValue = EnableDataManagement;
                     return EnableDataManagementFieldSpecified;
                 }
                 break;
                 case 3:
                 if ( fieldId == 2349263 ) {
-                    fieldValue = (Object) EnableOnlineContentIndex;
+                    fieldValue = EnableOnlineContentIndex;
                     return EnableOnlineContentIndexFieldSpecified;
                 }
                 break;

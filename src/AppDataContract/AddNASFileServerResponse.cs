@@ -161,7 +161,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 16098251)
+                    if (fieldId == 16098251)
                     {
                         // A null object field yields a fresh empty instance and false, so callers
                         // always receive a usable object and must rely on the return value to tell
@@ -182,7 +182,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 2:
-                    if ((int)fieldId == 3159872)
+                    if (fieldId == 3159872)
                     {
                         if (this.genResp == null) 
                         {
@@ -198,7 +198,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 3:
-                    if ((int)fieldId == 10268693)
+                    if (fieldId == 10268693)
                     {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
@@ -206,7 +206,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 5:
-                    if ((int)fieldId == 16358325)
+                    if (fieldId == 16358325)
                     {
                         if (this.createPseudoClientResp == null) 
                         {
@@ -222,7 +222,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 7:
-                    if ((int)fieldId == 12053727)
+                    if (fieldId == 12053727)
                     {
                         fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
@@ -243,7 +243,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 16098251)
+                    if (fieldId == 16098251)
                     {
                         this.detectNDMPSrvResp = (DetectNDMPServerResponse)fieldValue;
                     }
@@ -251,7 +251,7 @@ namespace AppDataContract{
                     break;
                 
                 case 2:
-                    if ((int)fieldId == 3159872)
+                    if (fieldId == 3159872)
                     {
                         this.genResp = (GenericResp)fieldValue;
                     }
@@ -259,7 +259,7 @@ namespace AppDataContract{
                     break;
                 
                 case 3:
-                    if ((int)fieldId == 10268693)
+                    if (fieldId == 10268693)
                     {
                         // Unboxing to int requires a boxed int. A boxed long or short with the
                         // same number throws.
@@ -269,7 +269,7 @@ namespace AppDataContract{
                     break;
                 
                 case 5:
-                    if ((int)fieldId == 16358325)
+                    if (fieldId == 16358325)
                     {
                         this.createPseudoClientResp = (CreatePseudoClientResponse)fieldValue;
                     }
@@ -277,7 +277,7 @@ namespace AppDataContract{
                     break;
                 
                 case 7:
-                    if ((int)fieldId == 12053727)
+                    if (fieldId == 12053727)
                     {
                         this.errorMessage = (string)fieldValue;
                     }
@@ -339,7 +339,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 16098251)
+                    if (fieldId == 16098251)
                     {
                         // The fourth argument is false because this field is not a list. The list
                         // fields in AutoRedirectionEntities pass true.
@@ -352,7 +352,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 2:
-                    if ((int)fieldId == 3159872)
+                    if (fieldId == 3159872)
                     {
                         return new Fdef("genResp", 
                                         PrimitiveType.Object, 
@@ -363,7 +363,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 3:
-                    if ((int)fieldId == 10268693)
+                    if (fieldId == 10268693)
                     {
                         return new Fdef("errorCode", 
                                         PrimitiveType.Int, 
@@ -374,7 +374,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 5:
-                    if ((int)fieldId == 16358325)
+                    if (fieldId == 16358325)
                     {
                         return new Fdef("createPseudoClientResp", 
                                         PrimitiveType.Object, 
@@ -385,7 +385,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 7:
-                    if ((int)fieldId == 12053727)
+                    if (fieldId == 12053727)
                     {
                         return new Fdef("errorMessage", 
                                         PrimitiveType.String, 
@@ -460,7 +460,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 16098251)
+                    if (fieldId == 16098251)
                     {
                         switch(attributeName)
                         {
@@ -480,7 +480,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 2:
-                    if ((int)fieldId == 3159872)
+                    if (fieldId == 3159872)
                     {
                         switch(attributeName)
                         {
@@ -500,7 +500,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 3:
-                    if ((int)fieldId == 10268693)
+                    if (fieldId == 10268693)
                     {
                         switch(attributeName)
                         {
@@ -517,7 +517,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 5:
-                    if ((int)fieldId == 16358325)
+                    if (fieldId == 16358325)
                     {
                         switch(attributeName)
                         {
@@ -537,7 +537,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 7:
-                    if ((int)fieldId == 12053727)
+                    if (fieldId == 12053727)
                     {
                         switch(attributeName)
                         {

@@ -1563,7 +1563,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					// The property itself carries DataMemberAttribute, but this returns
 					// IMWSDataMember. The two are not interchangeable for callers that check the
@@ -1579,7 +1579,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1596,7 +1596,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1613,7 +1613,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1626,7 +1626,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1643,7 +1643,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1656,7 +1656,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1673,7 +1673,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1686,7 +1686,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1702,7 +1702,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 					// they answer only XmlAttributeAttribute. A request for XmlElementAttribute
 					// returns null.
 					case AttributeEnum.XmlAttributeAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
 					default:
@@ -1714,7 +1714,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1731,7 +1731,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1744,7 +1744,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1757,7 +1757,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1770,7 +1770,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlAttributeAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
 					default:
@@ -1786,7 +1786,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1799,7 +1799,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1816,7 +1816,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlAttributeAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
 					default:
@@ -1828,7 +1828,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1841,7 +1841,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1854,7 +1854,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1871,7 +1871,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1884,7 +1884,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1897,7 +1897,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1910,7 +1910,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1923,7 +1923,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1940,7 +1940,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 				switch (attributeName)
 				{
 					case AttributeEnum.XmlElementAttribute:
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();
@@ -1955,7 +1955,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 					case AttributeEnum.XmlElementAttribute:
 						// The explicit element name matches the one given on the property, so XML
 						// output is the same whichever attribute source is used.
-						return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("supportedAppTypeInfo") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
+						return new System.Xml.Serialization.XmlElementAttribute("supportedAppTypeInfo") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 };
 					case AttributeEnum.ListAttribute:
 						// The type name here differs from the one in the ListAttribute on the
@@ -1990,7 +1990,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 		case AttributeEnum.XmlRootAttribute:
 			// Namespace is empty and IsNullable false, the same as the XmlRoot attribute on the
 			// class.
-			return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("App_AdditionalCredInfo") {Namespace=""
+			return new System.Xml.Serialization.XmlRootAttribute("App_AdditionalCredInfo") {Namespace=""
 , IsNullable=false};
 		default:
 			return null;

@@ -264,7 +264,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
         // example, 13991473 % 10 is 3, so scriptDescription and alertCriteria (12366043) share
         // case 3. Any new field id must go under the case for its own last digit, or it will never
         // be found.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3: /* scriptDescription */
                 if (fieldId == 13991473)
@@ -352,7 +352,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
     {
         // Uses the same last-digit dispatch as getFieldValue. Assignment goes through the public
         // properties, so each setter also raises its Specified flag.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3: /* scriptDescription */
                 if (fieldId == 13991473)
@@ -470,7 +470,7 @@ public override int getNameToFieldId(string fieldName)
 /// </summary>
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3: /* scriptDescription */
                 if (fieldId == 13991473)
@@ -554,7 +554,7 @@ public override List<XmlManagedMsg.Fdef> getAllFields()
 /// </summary>
 public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3: /* scriptDescription */
                 if (fieldId == 13991473)

@@ -55,7 +55,7 @@ namespace AppDataContract {
         /// id was recognised, so a known but unset field also returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9330376)) {
                         fieldValue = this.awsEFSProperties;
@@ -73,7 +73,7 @@ namespace AppDataContract {
         /// null throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9330376)) {
                         this.awsEFSProperties = ((string)(fieldValue));
@@ -86,7 +86,7 @@ namespace AppDataContract {
         /// No field here is a list, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -107,7 +107,7 @@ namespace AppDataContract {
         /// getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9330376)) {
                         return new XmlManagedMsg.Fdef("awsEFSProperties", XmlManagedMsg.PrimitiveType.String, 9330376, false, false);
@@ -129,7 +129,7 @@ namespace AppDataContract {
         /// by id rather than by reflection.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9330376)) {
                         switch (attributeName) {

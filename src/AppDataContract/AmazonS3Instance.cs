@@ -114,7 +114,7 @@ public class AmazonS3Instance  : CSMessageBase
         /// value.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         fieldValue = this.accessKeyId;
@@ -151,7 +151,7 @@ public class AmazonS3Instance  : CSMessageBase
         /// value for useIamRole throws NullReferenceException on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         this.accessKeyId = ((string)(fieldValue));
@@ -201,7 +201,7 @@ public class AmazonS3Instance  : CSMessageBase
         /// a field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         return  new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.String, 5678294, false, false);
@@ -244,7 +244,7 @@ public class AmazonS3Instance  : CSMessageBase
         /// unknown ids return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         switch (attributeName) {

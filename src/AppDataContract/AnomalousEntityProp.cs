@@ -113,7 +113,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last-digit groups are 10347491 % 10 = 1, 15692223 % 10 = 3 and 7044989 % 10 = 9.
             // A new id must be placed under the case for its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -158,7 +158,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Unknown ids are ignored. A value whose runtime type doesn't match the cast throws
             // InvalidCastException.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -191,7 +191,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // Only the list field has an element type. Each call builds a new AnomalyDetails, and
             // every other id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 15692223:
@@ -222,7 +222,7 @@ namespace AppDataContract {
         ///Field definition by specified field id
         ///</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -265,7 +265,7 @@ namespace AppDataContract {
         ///Field attributes of the specified type and id
         ///</summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:

@@ -68,7 +68,7 @@ namespace AppDataContract {
             // Dispatches on the last decimal digit of the id, then confirms the full id. For
             // example, 9895704 % 10 is 4 and 3373707 % 10 is 7. A new field whose id ends in an
             // existing digit must be added inside that case with its own full-id check.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: // 4
                     // The full-id check is needed because the digit alone does not identify a
                     // field. An unknown id that shares the digit falls to the else branch and
@@ -110,7 +110,7 @@ namespace AppDataContract {
         /// InvalidCastException when fieldValue has the wrong runtime type.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: // 4
                     if ((fieldId==9895704)) {
                         this.repositoryInfo = ((RepositorySubclientInfo)(fieldValue));
@@ -130,7 +130,7 @@ namespace AppDataContract {
         /// either id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: // 4
                     return null;
                 case 7: // 7
@@ -157,7 +157,7 @@ namespace AppDataContract {
         /// getAllFields and getNameToFieldId consistent with each other.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: // 4
                     if ((fieldId==9895704)) {
                         return new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.Object, 9895704, false, false); }
@@ -182,7 +182,7 @@ namespace AppDataContract {
         /// element. Any attribute not handled here returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4: // 4
                     if ((fieldId==9895704)) {
                         switch (attributeName) {
@@ -310,7 +310,7 @@ namespace AppDataContract {
         /// 3433509 % 10 is 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: // 1
                     if ((fieldId==13214581)) {
                         // isGroup is a bool, so it defaults to false when never assigned. Only the
@@ -348,7 +348,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: // 1
                     if ((fieldId==13214581)) {
                         // Unboxing throws when fieldValue is null or is not a bool, so a null can
@@ -371,7 +371,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: // 1
                     return null;
                 case 8: // 8
@@ -392,7 +392,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: // 1
                     if ((fieldId==13214581)) {
                         return new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.Boolean, 13214581, false, false); }
@@ -425,7 +425,7 @@ namespace AppDataContract {
         /// element. The returned attributes must stay in step with those on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: // 1
                     if ((fieldId==13214581)) {
                         switch (attributeName) {
@@ -590,7 +590,7 @@ namespace AppDataContract {
         /// is 8. Each digit is used by exactly one list here.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         // A null list yields a new empty list of the right element type together
@@ -651,7 +651,7 @@ namespace AppDataContract {
         /// caller show up in this message.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         this.projects = ((List<ProjectInfo>)(fieldValue));
@@ -681,7 +681,7 @@ namespace AppDataContract {
         /// one by one. The int list and unknown ids get null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         return new ProjectInfo(); }
@@ -713,7 +713,7 @@ namespace AppDataContract {
         /// single-valued field above. It marks these fields as lists.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false); }
@@ -747,7 +747,7 @@ namespace AppDataContract {
         /// passed to XmlElement must match the one on the property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         switch (attributeName) {
@@ -850,7 +850,7 @@ namespace AppDataContract {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         // A null list gives an empty List<JiraProjectInfo> and false, so an absent
@@ -870,7 +870,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue)  {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         this.projects = ((List<JiraProjectInfo>)(fieldValue));
@@ -885,7 +885,7 @@ namespace AppDataContract {
         /// projects.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         return new JiraProjectInfo(); }
@@ -902,7 +902,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false); }
@@ -917,7 +917,7 @@ namespace AppDataContract {
             return fdefs; }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
                         switch (attributeName) {

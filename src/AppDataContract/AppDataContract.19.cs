@@ -418,7 +418,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Object getElementInstance( int fieldId )
 		{
-			return ( Object )null;
+			return null;
 		}
 		
 		/// <summary>
@@ -779,7 +779,7 @@ namespace AppDataContract
 		
 		public override Object getElementInstance( int fieldId )
 		{
-			return ( Object )null;
+			return null;
 		}
 		
 		/// <summary>
@@ -1126,7 +1126,7 @@ namespace AppDataContract
 		
 		public override Object getElementInstance( int fieldId )
 		{
-			return ( Object )null;
+			return null;
 		}
 		
 		public override int getNameToFieldId( string fieldName )

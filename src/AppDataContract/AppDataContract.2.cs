@@ -529,7 +529,7 @@ namespace AppDataContract {
         /// NameValueMap for each element that is read into it.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 8171405)) {
                         return new NameValueMap();

@@ -50,7 +50,7 @@ namespace AppDataContract {
             // The field id is dispatched on its last decimal digit and then compared exactly, so
             // 2363485 goes to case 5 (2363485 % 10 = 5). A new field must go under the case for
             // its own last digit, or every lookup for it falls through to the default.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     if ((fieldId == 2363485)) {
                         if ((this.availableSecurityGroups == null)) {
@@ -72,7 +72,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     if ((fieldId == 2363485)) {
                         // The cast throws InvalidCastException if the value is not this exact list
@@ -88,7 +88,7 @@ namespace AppDataContract {
         /// read. It returns null for any id that is not a list of elements.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 2363485:
@@ -110,7 +110,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 2363485:
@@ -133,7 +133,7 @@ namespace AppDataContract {
         /// without affecting later calls.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 2363485:
@@ -302,7 +302,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are grouped by last digit: 6371360 and 12733340 both end in 0 and share case 0.
             // The exact comparisons inside that case tell them apart.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 6371360)) {
                         if ((this.associatedUserOrUserGroup == null)) {
@@ -349,7 +349,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 6371360)) {
                         // An id ending in 0 that is neither known id is ignored without any error.
@@ -382,7 +382,7 @@ namespace AppDataContract {
         /// instance. The single entity field does not go through this method.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     switch (fieldId) {
                         case 9383349:
@@ -412,7 +412,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 6371360)) {
                         // This field is typed ELEMENTLIST but carries false in the fourth
@@ -459,7 +459,7 @@ namespace AppDataContract {
         /// fullName are XML attributes, and the entity and membership list are elements.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 6371360)) {
                         switch (attributeName) {
@@ -619,7 +619,7 @@ namespace AppDataContract {
             return (new XmlManagedMsg.Cdef("GetSecurityAssociationRequest", "AppDataContract", 517417476));
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 6379432)) {
                         // The int is boxed into fieldValue. The return value, not the number,
@@ -650,7 +650,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 6379432)) {
                         // Unboxing a null to int throws NullReferenceException, and any other
@@ -675,7 +675,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -695,7 +695,7 @@ namespace AppDataContract {
         /// definition for it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 6379432)) {
                         return (new XmlManagedMsg.Fdef("processHiddenPermission", XmlManagedMsg.PrimitiveType.INT, 6379432, false, false));
@@ -726,7 +726,7 @@ namespace AppDataContract {
             return fDefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 6379432)) {
                         switch (attributeName) {
@@ -817,7 +817,7 @@ namespace AppDataContract {
         /// Only one id is known here. 7839602 ends in 2, so it is the only entry under case 2.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 7839602)) {
                         if ((this.securityAssociations == null)) {
@@ -834,7 +834,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 7839602)) {
                         // A list of any other element type fails the cast, because List<T> is not
@@ -845,7 +845,7 @@ namespace AppDataContract {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     switch (fieldId) {
                         // This supplies a blank SecurityAssociation for each entry while the
@@ -865,7 +865,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 7839602)) {
                         // The true in the fourth argument matches the other real list fields in
@@ -882,7 +882,7 @@ namespace AppDataContract {
             return fDefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 7839602)) {
                         switch (attributeName) {

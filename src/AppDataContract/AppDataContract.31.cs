@@ -130,7 +130,7 @@ namespace AppDataContract {
 				switch( fieldId )
 				{
 					case 8902351: { // #isVSABackupRun
-					fieldValue = (Object)(this.isVSABackupRun);
+					fieldValue = this.isVSABackupRun;
 					// The return value reports whether the field was assigned, not whether
 					// fieldValue was filled. fieldValue is filled even when this returns false.
 					return this.isVSABackupRunFieldSpecified;
@@ -142,7 +142,7 @@ namespace AppDataContract {
 				switch( fieldId )
 				{
 					case 16367314: { // #isCommServeCachePresent
-					fieldValue = (Object)(this.isCommServeCachePresent);
+					fieldValue = this.isCommServeCachePresent;
 					return this.isCommServeCachePresentFieldSpecified;
 						}
 					default: return false;}
@@ -528,11 +528,11 @@ namespace AppDataContract {
 					case 12733340: { // #email
 					// A null email is still returned, together with the set flag, so callers must
 					// check for null themselves.
-					fieldValue = (Object)(this.email); 
+					fieldValue = this.email; 
 					return this.emailFieldSpecified;
 						}
 					case 16291430: { // #passwordOperationType
-					fieldValue = (Object)(this.passwordOperationType);
+					fieldValue = this.passwordOperationType;
 					return this.passwordOperationTypeFieldSpecified;
 							}
 					default: return false;}
@@ -873,11 +873,11 @@ namespace AppDataContract {
 						return this.auxiliaryAppsFieldSpecified;
 						}
 					case 4861136: { // #myAppId
-					fieldValue = (Object)(this.myAppId);
+					fieldValue = this.myAppId;
 					return this.myAppIdFieldSpecified;
 						}
 					case 2064116: { // #label
-					fieldValue = (Object)(this.label); 
+					fieldValue = this.label; 
 					return this.labelFieldSpecified;
 						}
 					default: return false;}
@@ -1356,7 +1356,7 @@ namespace AppDataContract {
 				switch( fieldId )
 				{
 					case 10819778: { // #display
-					fieldValue = (Object)(this.display);
+					fieldValue = this.display;
 					return this.displayFieldSpecified;
 							}
 					default: return false;}

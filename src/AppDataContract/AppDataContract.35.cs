@@ -121,7 +121,7 @@ namespace AppDataContract {
         /// gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -145,7 +145,7 @@ namespace AppDataContract {
         /// disagrees between them makes a field unreachable by name or by number.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 2829862)) {
                     return new XmlManagedMsg.Fdef("userID", XmlManagedMsg.PrimitiveType.vm_int, 2829862, false, false);
@@ -176,7 +176,7 @@ namespace AppDataContract {
         /// Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 2829862)) {
                     switch (attributeName) {
@@ -520,7 +520,7 @@ namespace AppDataContract {
         /// No member here is a list, so no element instance is ever created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -555,7 +555,7 @@ namespace AppDataContract {
         /// BackupConfigurationNodes.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 6981060)) {
                     return new XmlManagedMsg.Fdef("networkShareHostName", XmlManagedMsg.PrimitiveType.vm_string, 6981060, false, false);
@@ -616,7 +616,7 @@ namespace AppDataContract {
         /// their declarations; asking a field for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 6981060)) {
                     switch (attributeName) {
@@ -843,7 +843,7 @@ namespace AppDataContract {
         /// No list members, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -866,7 +866,7 @@ namespace AppDataContract {
         /// Both fields are nested objects, hence vm_domobj.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 13993092)) {
                     return new XmlManagedMsg.Fdef("detectMediaAgent", XmlManagedMsg.PrimitiveType.vm_domobj, 13993092, false, false);
@@ -892,7 +892,7 @@ namespace AppDataContract {
         /// Both fields answer only XmlElement and DataMember, as declared on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 13993092)) {
                     switch (attributeName) {

@@ -97,7 +97,7 @@ namespace AppDataContract {
             // only the one listed id per bucket is recognised. For example 11407190 % 10 is 0, so
             // outputXML is found under case 0. Any other id, including one that shares a last
             // digit, returns false and leaves fieldValue as it was.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==11407190)) {
                         fieldValue = this.outputXML;
@@ -126,7 +126,7 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue) {
             // Unknown ids fall through without any effect. Nothing is thrown and no Specified flag
             // changes.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==11407190)) {
                         // This goes through the property setter, so the Specified flag becomes
@@ -153,7 +153,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return default(object);
         }
@@ -178,7 +178,7 @@ namespace AppDataContract {
         /// same id. If it does not, values produced by the serializer fail at that cast.
         /// </summary>
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==11407190)) {
                         return new XmlManagedMsg.Fdef("outputXML", XmlManagedMsg.PrimitiveType.STRING, 11407190, false, false);
@@ -214,7 +214,7 @@ namespace AppDataContract {
         /// listed.
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==11407190)) {
                         switch (attributeName) {
@@ -308,7 +308,7 @@ namespace AppDataContract {
         /// instance as real data.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     if ((fieldId==1181586)) {
                         if ((this.outputs == null)) {
@@ -325,7 +325,7 @@ namespace AppDataContract {
             return false;
         }
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     if ((fieldId==1181586)) {
                         // A null value is accepted and still sets outputsFieldSpecified to true.
@@ -335,7 +335,7 @@ namespace AppDataContract {
             }
         }
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return default(object);
         }
@@ -348,7 +348,7 @@ namespace AppDataContract {
             }
         }
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     if ((fieldId==1181586)) {
                         return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.CLASS, 1181586, false, false);
@@ -363,7 +363,7 @@ namespace AppDataContract {
             return l;
         }
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     if ((fieldId==1181586)) {
                         switch (attributeName) {
@@ -504,7 +504,7 @@ namespace AppDataContract {
         /// case.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==14767282)) {
                         if ((this.osInfo == null)) {
@@ -547,7 +547,7 @@ namespace AppDataContract {
             return false;
         }
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==14767282)) {
                         this.osInfo = ((OperatingSystem)(fieldValue));
@@ -577,7 +577,7 @@ namespace AppDataContract {
         /// while reading. For every other id it returns null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId==12087817)) {
                         return new CvEntitiesDataContract.IDAEntity();
@@ -601,7 +601,7 @@ namespace AppDataContract {
             }
         }
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==14767282)) {
                         return new XmlManagedMsg.Fdef("osInfo", XmlManagedMsg.PrimitiveType.CLASS, 14767282, false, false);
@@ -637,7 +637,7 @@ namespace AppDataContract {
             return l;
         }
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==14767282)) {
                         switch (attributeName) {
@@ -744,7 +744,7 @@ namespace AppDataContract {
         /// field set to an empty list can only be told apart by the return value.
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==5746870)) {
                         if ((this.clientBasicProperties == null)) {
@@ -759,7 +759,7 @@ namespace AppDataContract {
             return false;
         }
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==5746870)) {
                         this.clientBasicProperties = ((System.Collections.Generic.List<AppDataContract.ClientBasicProperties>)(fieldValue));
@@ -768,7 +768,7 @@ namespace AppDataContract {
             }
         }
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==5746870)) {
                         // This supplies each new list element while the clientBasicProperties list
@@ -788,7 +788,7 @@ namespace AppDataContract {
             }
         }
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==5746870)) {
                         return new XmlManagedMsg.Fdef("clientBasicProperties", XmlManagedMsg.PrimitiveType.CLASS, 5746870, true, false);
@@ -803,7 +803,7 @@ namespace AppDataContract {
             return l;
         }
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId==5746870)) {
                         switch (attributeName) {
@@ -896,7 +896,7 @@ namespace AppDataContract {
                 return new XmlManagedMsg.Cdef("PushNotification", "AppDataContract", 520026437);
             }
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==11814542)) {
                         // The long is boxed. The bool result separates an unset tag from one set
@@ -915,7 +915,7 @@ namespace AppDataContract {
             return false;
         }
         override public void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==11814542)) {
                         // Unboxing requires a boxed long exactly. A boxed int, or null, throws.
@@ -930,7 +930,7 @@ namespace AppDataContract {
             }
         }
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return default(object);
         }
@@ -945,7 +945,7 @@ namespace AppDataContract {
             }
         }
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==11814542)) {
                         return new XmlManagedMsg.Fdef("messageTagId", XmlManagedMsg.PrimitiveType.LONG, 11814542, false, false);
@@ -966,7 +966,7 @@ namespace AppDataContract {
             return l;
         }
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                     if ((fieldId==11814542)) {
                         switch (attributeName) {

@@ -165,7 +165,7 @@ namespace AppDataContract {
 		/// No field of this type is a collection, so there is no element type to create for any id.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				default:
 					return null;
 			}
@@ -189,7 +189,7 @@ namespace AppDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 5:
 					if ((fieldId == 15438255)) {
 						return new Fdef("secretkey", PrimitiveType.PT_BYTEARRAY, 15438255, false, false);
@@ -439,7 +439,7 @@ namespace AppDataContract {
 		/// each MemberServer. Any other id gives null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 2065814)) {
 						return new MemberServer();
@@ -466,7 +466,7 @@ namespace AppDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 4655744)) {
 						return new Fdef("usePredefinedAccessNodes", PrimitiveType.PT__BOOLEAN, 4655744, false, false);
@@ -778,7 +778,7 @@ namespace AppDataContract {
 		/// This type has no list fields, so every id gives null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				default:
 					return null;
 			}
@@ -802,7 +802,7 @@ namespace AppDataContract {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 15783791)) {
 						return new Fdef("useProxyAuth", PrimitiveType.PT__BOOLEAN, 15783791, false, false);

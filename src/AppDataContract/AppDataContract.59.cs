@@ -119,7 +119,7 @@ namespace AppDataContract {
         /// 8 goes to case 8. A new field id must be placed under the case for its last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 16210211)) {
                         // fieldValue is written even when the field was never set. The return
@@ -168,7 +168,7 @@ namespace AppDataContract {
         /// so it also raises that field's Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 16210211)) {
                         this.attachment = ((string)(fieldValue));
@@ -223,7 +223,7 @@ namespace AppDataContract {
         /// This returns null for ids this class does not own, so callers must handle a null result.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 16210211)) {
                         return new XmlManagedMsg.Fdef("attachment",XmlManagedMsg.PrimitiveType.STRING,16210211,false,false);
@@ -263,7 +263,7 @@ namespace AppDataContract {
         /// element.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 16210211)) {
                         switch(attributeName) {
@@ -401,7 +401,7 @@ namespace AppDataContract {
         /// 0, and 5499824 % 10 = 4 goes to case 4.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5995380)) {
                         // The current value is written out even when the field is unset. Only the
@@ -433,7 +433,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5995380)) {
                         // A null fieldValue casts to a null string without error and still marks
@@ -477,7 +477,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5995380)) {
                         return new XmlManagedMsg.Fdef("ccAddress",XmlManagedMsg.PrimitiveType.STRING,5995380,false,false);
@@ -506,7 +506,7 @@ namespace AppDataContract {
         /// serialized as XML attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5995380)) {
                         switch(attributeName) {

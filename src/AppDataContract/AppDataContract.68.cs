@@ -217,7 +217,7 @@ namespace AppDataContract {
             // inside it. For example, 15285791 % 10 = 1 and 10111578 % 10 = 8. A new id must be
             // added under the case for its own last digit, or it will never be found. A negative
             // id gives a negative remainder in C#, so it falls to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 15285791:
@@ -302,7 +302,7 @@ namespace AppDataContract {
         /// when the value is null. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 15285791:
@@ -397,7 +397,7 @@ namespace AppDataContract {
         /// is unknown or in the wrong bucket returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 15285791:
@@ -471,7 +471,7 @@ namespace AppDataContract {
         /// Asking a field for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 15285791:
@@ -838,7 +838,7 @@ namespace AppDataContract {
         /// for example, 2192500 % 10 = 0 and 7796977 % 10 = 7.
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Bucket 0 exists here, but the id 0 returned for an unknown name still fails the
                 // exact match, so it yields false.
                 case 0:
@@ -888,7 +888,7 @@ namespace AppDataContract {
         /// non-string value throws InvalidCastException.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 2192500:
@@ -940,7 +940,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 2192500:
@@ -990,7 +990,7 @@ namespace AppDataContract {
         /// xmlElementEnum. Mismatched kinds return null.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 2192500:

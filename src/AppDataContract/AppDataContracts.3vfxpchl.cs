@@ -105,7 +105,7 @@ namespace AppDataContract {
             // example, 2606190 % 10 is 0, 1135157 % 10 is 7 and 3744508 % 10 is 8. An id in a
             // known bucket that doesn't match exactly returns false and leaves fieldValue
             // untouched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         fieldValue = this.serverName;
@@ -144,7 +144,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // An unknown id, or an id whose last digit matches but whose full value doesn't, is
             // silently ignored. Nothing is set and nothing is thrown.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         // This goes through the property setter, so the specified flag is raised
@@ -200,7 +200,7 @@ namespace AppDataContract {
         /// setFieldValue and getFieldAttribute.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false);
@@ -239,7 +239,7 @@ namespace AppDataContract {
         /// kind asked for returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {
@@ -383,7 +383,7 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         fieldValue = this.serverName;
@@ -414,7 +414,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         this.serverName = ((string)(fieldValue));
@@ -451,7 +451,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false);
@@ -481,7 +481,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {
@@ -718,7 +718,7 @@ namespace AppDataContract {
             // Several ids share a last digit here, so a bucket can hold more than one field. For
             // example, 8430584 and 16063704 both end in 4, while 6812886, 11974606 and 7943396 all
             // end in 6. Within a bucket the ids are tested one after another.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 8430584)) {
                         // A null mgmtCredential yields a new, empty CredentialEntity together with
@@ -771,7 +771,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 8430584)) {
                         this.mgmtCredential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
@@ -844,7 +844,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 8430584)) {
                         return new XmlManagedMsg.Fdef("mgmtCredential", ((XmlManagedMsg.PrimitiveType) 13), 8430584, false, false);
@@ -901,7 +901,7 @@ namespace AppDataContract {
         /// an XML attribute. This must match the attributes declared on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 8430584)) {
                         switch (attributeName) {

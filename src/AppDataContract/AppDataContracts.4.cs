@@ -135,7 +135,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         
@@ -373,7 +373,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         
@@ -568,7 +568,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         
@@ -731,7 +731,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         
@@ -894,7 +894,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         
@@ -1102,7 +1102,7 @@ namespace AppDataContract
             switch(fieldId % 10)
             {    
                 default:
-                    return (Object)null;
+                    return null;
             }
         }
         

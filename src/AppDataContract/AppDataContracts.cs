@@ -305,7 +305,7 @@ namespace AppDataContract {
         /// No field in this class is a repeated element, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -404,7 +404,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 16518071:
@@ -686,7 +686,7 @@ namespace AppDataContract {
         /// No repeated element fields exist, so this is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -755,7 +755,7 @@ namespace AppDataContract {
         /// ELEMENTARY_XML_TYPE. A mismatched request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 4379272:

@@ -107,7 +107,7 @@ namespace AppDataContract {
             // shares a digit with a known field but is not that field falls to the inner default
             // and reports false. A negative id gives a negative remainder, matches no case and
             // also reports false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 7185714:
@@ -163,7 +163,7 @@ namespace AppDataContract {
         {
             // The same two-level dispatch as getFieldValue. An unknown id is ignored silently and
             // leaves every flag untouched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 7185714:
@@ -196,7 +196,7 @@ namespace AppDataContract {
         {
             // Only the two list-valued fields have an element type. The scalar policy field and
             // unknown ids yield null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 13740716:
@@ -236,7 +236,7 @@ namespace AppDataContract {
         //Get field definition of the field specified by the fieldId 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 7185714:
@@ -283,7 +283,7 @@ namespace AppDataContract {
             // Each call builds new attribute instances, so callers must not rely on reference
             // identity between calls. An unknown id or an attribute a field does not carry yields
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 7185714:
@@ -411,7 +411,7 @@ namespace AppDataContract {
         {
             // The only field id, 13287250, ends in 0, so it is the only outer case. An unknown id
             // returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 13287250:
@@ -434,7 +434,7 @@ namespace AppDataContract {
         //Update the fieldValue of the field specified by the fieldId
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 13287250:
@@ -450,7 +450,7 @@ namespace AppDataContract {
         //Get a new list element instance for the field specified by the fieldId
         public override object getElementInstance (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 13287250:
@@ -481,7 +481,7 @@ namespace AppDataContract {
         //Get field definition of the field specified by the fieldId 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 13287250:
@@ -506,7 +506,7 @@ namespace AppDataContract {
         //Get the attribute of specified by the fieldId and attributeName
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 13287250:
@@ -729,7 +729,7 @@ namespace AppDataContract {
         {
             // Six field ids spread across digits 1, 4, 5, 6, 8 and 9. For example, 4160895 % 10 is
             // 5 and 10794118 % 10 is 8. Digits 0, 2, 3 and 7 always return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3365101:
@@ -791,7 +791,7 @@ namespace AppDataContract {
         public override void setFieldValue (int fieldId, object fieldValue)
         {
             // An unknown id is ignored silently and sets no flag.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3365101:
@@ -848,7 +848,7 @@ namespace AppDataContract {
         public override object getElementInstance (int fieldId)
         {
             // No field in this class is a list, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -880,7 +880,7 @@ namespace AppDataContract {
         //Get field definition of the field specified by the fieldId 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3365101:
@@ -950,7 +950,7 @@ namespace AppDataContract {
         {
             // Every field carries the same two attributes. Any other attribute name, or an unknown
             // id, yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3365101:

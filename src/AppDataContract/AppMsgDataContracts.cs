@@ -137,7 +137,7 @@ namespace AppDataContract
         /// Unknown ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         // A null list yields a fresh empty list with false, so callers always
@@ -183,7 +183,7 @@ namespace AppDataContract
         /// the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         this.associations = ((System.Collections.Generic.List<SecurityAssociationForUserOrGroup>)(fieldValue));
@@ -214,7 +214,7 @@ namespace AppDataContract
         /// the list. Scalar ids, such as 6379432 and 6616655, and unknown ids get null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         return new SecurityAssociationForUserOrGroup();
@@ -249,7 +249,7 @@ namespace AppDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         // The fourth Fdef argument is true here exactly for the List-typed fields.
@@ -297,7 +297,7 @@ namespace AppDataContract
         /// for element fields and XmlAttributeAttribute only for attribute fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         switch (attributeName) {
@@ -694,7 +694,7 @@ namespace AppDataContract
         /// Ids fall in three buckets: 11683841 % 10 = 1, 13627015 % 10 = 5, and 901406 % 10 = 6.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11683841)) {
                         if ((this.ownerUserGroup == null)) {
@@ -726,7 +726,7 @@ namespace AppDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11683841)) {
                         this.ownerUserGroup = ((CvEntitiesDataContract.UserGroupEntity)(fieldValue));
@@ -772,7 +772,7 @@ namespace AppDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11683841)) {
                         XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("ownerUserGroup", XmlManagedMsg.PrimitiveType.PrimEntity, 11683841, false, false);
@@ -804,7 +804,7 @@ namespace AppDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11683841)) {
                         switch (attributeName) {
@@ -955,7 +955,7 @@ namespace AppDataContract
         /// Ids fall in three buckets: 10347491 % 10 = 1, 3506294 % 10 = 4, and 3184265 % 10 = 5.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         if ((this.entity == null)) {
@@ -990,7 +990,7 @@ namespace AppDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
@@ -1035,7 +1035,7 @@ namespace AppDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PrimEntity, 10347491, false, false);
@@ -1067,7 +1067,7 @@ namespace AppDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {

@@ -157,7 +157,7 @@ namespace AppDataContract
                         case 3560141:
                         // Value-type fields are boxed, and the zero default is returned even when
                         // the field is unset.
-                        fieldValue = (Object)time;
+                        fieldValue = time;
                         return timeFieldSpecified;
                         default: return false;
                     }
@@ -166,7 +166,7 @@ namespace AppDataContract
 
                     switch (fieldId) {
                         case 9142044:
-                        fieldValue = (Object)appId;
+                        fieldValue = appId;
                         return appIdFieldSpecified;
                         default: return false;
                     }
@@ -175,7 +175,7 @@ namespace AppDataContract
 
                     switch (fieldId) {
                         case 5610719:
-                        fieldValue = (Object)bkupId;
+                        fieldValue = bkupId;
                         return bkupIdFieldSpecified;
                         case 3655069:
                         // A null filter list yields an empty list and false, so callers never

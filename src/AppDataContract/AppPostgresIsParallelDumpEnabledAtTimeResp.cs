@@ -95,7 +95,7 @@ namespace AppDataContract
 
                     switch (fieldId) {
                         case 15186622:
-                        fieldValue = (Object)hasParallelDumps;
+                        fieldValue = hasParallelDumps;
                         return hasParallelDumpsFieldSpecified;
                         default: return false;
                     }

@@ -88,7 +88,7 @@ namespace AppDataContract
         {
             // The return value is the field's Specified flag. fieldValue is still filled with the
             // current value, which may be 0 or null, when the field was never set.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 5022633)) { fieldValue = warningCode; return warningCodeFieldSpecified; }
                 if ((fieldId == 10268693)) { fieldValue = errorCode; return errorCodeFieldSpecified; }
@@ -110,7 +110,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 5022633)) { warningCode = (int)fieldValue; break; }
                 if ((fieldId == 10268693)) { errorCode = (int)fieldValue; break; }
@@ -129,7 +129,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -157,7 +157,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 5022633)) { return new XmlManagedMsg.Fdef ("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false); }
                 if ((fieldId == 10268693)) { return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false); }
@@ -191,7 +191,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 5022633)) {
                     switch (attributeName) {
@@ -367,7 +367,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 // The enum is boxed as AzureAppKeyRotationStatus, not as its underlying integer.
                 if ((fieldId == 14005520)) { fieldValue = rotationStatus; return rotationStatusFieldSpecified; }
@@ -398,7 +398,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14005520)) { rotationStatus = (AzureAppKeyRotationStatus)fieldValue; break; }
                 break;
@@ -426,7 +426,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -456,7 +456,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14005520)) { return new XmlManagedMsg.Fdef ("rotationStatus", XmlManagedMsg.PrimitiveType.ENUM, 14005520, false, true); }
                 return null;
@@ -502,7 +502,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14005520)) {
                     switch (attributeName) {

@@ -438,7 +438,7 @@ namespace AppDataContract {
         /// argument, and only the enum fields pass true in the fifth. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14020512)) {
                         return new XmlManagedMsg.Fdef("secValue", XmlManagedMsg.PrimitiveType.STRING, 14020512, false, false);
@@ -727,7 +727,7 @@ namespace AppDataContract {
         /// marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId %10)) {
+            switch (fieldId %10) {
                 case 0:
                     if ((fieldId == 3512060)) {
                         this.rule = ((SCGRuleGroup)(fieldValue));
@@ -758,7 +758,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3512060)) {
                         return new XmlManagedMsg.Fdef("rule", XmlManagedMsg.PrimitiveType.CLASS, 3512060, false, false);
@@ -774,7 +774,7 @@ namespace AppDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3512060))

@@ -23,18 +23,18 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return false;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -46,7 +46,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -58,7 +58,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -92,18 +92,18 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return false;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -115,7 +115,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -127,7 +127,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -277,7 +277,7 @@ namespace AppDataContract {
         /// setter has run, even when the value is non-null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 1433130 % 10 is 0. Case labels must be distinct constants, so each digit appears
                 // once. A new id ending in a digit already used must be chained under that case,
                 // as key is under hostName, or the switch will not compile.
@@ -330,7 +330,7 @@ namespace AppDataContract {
         /// nothing are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1433130 % 10):
                 if ((fieldId == 1433130)) {
                     this.passPhrase = ((string)(fieldValue));
@@ -362,7 +362,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -387,7 +387,7 @@ namespace AppDataContract {
         /// dropped by one path of the message layer.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1433130 % 10):
                 if ((fieldId == 1433130)) {
                     return new XmlManagedMsg.Fdef("passPhrase", XmlManagedMsg.PrimitiveType.String, 1433130, false, false);
@@ -439,7 +439,7 @@ namespace AppDataContract {
         /// field does not carry, the result is null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1433130 % 10) :
                 if ((fieldId == 1433130)) {
                     switch (attributeName) {
@@ -617,7 +617,7 @@ namespace AppDataContract {
         /// list are resolved inside one case. credentials (3744508) is alone under 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (2606190 % 10):
                 if ((fieldId == 2606190)) {
                     fieldValue = this.serverName;
@@ -657,7 +657,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (2606190 % 10):
                 if ((fieldId == 2606190)) {
                     this.serverName = ((string)(fieldValue));
@@ -688,7 +688,7 @@ namespace AppDataContract {
         /// 13130070 is a list, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (13130070 % 10):
                 if ((fieldId == 13130070)) {
                     return new RedHatOpenShiftGlusterCredentials();
@@ -709,7 +709,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (2606190 % 10):
                 if ((fieldId == 2606190)) {
                     return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
@@ -747,7 +747,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (2606190 % 10) :
                 if ((fieldId == 2606190)) {
                     switch (attributeName) {
@@ -866,7 +866,7 @@ namespace AppDataContract {
         /// exact check.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1310615 % 10):
                 if ((fieldId == 1310615)) {
                     fieldValue = this.imageRegistryUrl;
@@ -887,7 +887,7 @@ namespace AppDataContract {
         /// The string casts accept null, and the setter still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1310615 % 10):
                 if ((fieldId == 1310615)) {
                     this.imageRegistryUrl = ((string)(fieldValue));
@@ -902,7 +902,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -916,7 +916,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1310615 % 10):
                 if ((fieldId == 1310615)) {
                     return new XmlManagedMsg.Fdef("imageRegistryUrl", XmlManagedMsg.PrimitiveType.String, 1310615, false, false);
@@ -940,7 +940,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (1310615 % 10) :
                 if ((fieldId == 1310615)) {
                     switch (attributeName) {

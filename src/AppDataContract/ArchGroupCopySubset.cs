@@ -74,7 +74,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Field ids are grouped by their last digit before the exact id is compared; 1758567
             // falls under 7 and 11814849 under 9.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                 if ((fieldId == 1758567)) {
                     fieldValue = operation;
@@ -103,7 +103,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                 if ((fieldId == 1758567)) {
                     // The cast throws if fieldValue is not a SubclientAssociationOperation; an
@@ -147,7 +147,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                 if ((fieldId == 1758567)) {
                     return new XmlManagedMsg.Fdef("operation", ((XmlManagedMsg.PrimitiveType) 17), 1758567, false, true);
@@ -172,7 +172,7 @@ namespace AppDataContract {
             return tmp;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                 if ((fieldId == 1758567)) {
                     switch (attributeName) {

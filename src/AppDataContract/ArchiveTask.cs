@@ -586,11 +586,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 				// IMWSDataMember produce a result here.
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -599,11 +599,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -612,11 +612,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -627,11 +627,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -642,11 +642,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -657,11 +657,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -670,11 +670,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -685,11 +685,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -700,11 +700,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -713,11 +713,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -738,11 +738,11 @@ public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum a
 	switch (attributeName)
 	{
 		case AttributeEnum.IMWSDataContract:
-			return (System.Attribute)new IMWSDataContract();		// it returns this.
+			return new IMWSDataContract();		// it returns this.
 		case AttributeEnum.Serializable:
-			return (System.Attribute)new System.SerializableAttribute();		// it returns this.
+			return new System.SerializableAttribute();		// it returns this.
 		case AttributeEnum.XmlRoot:
-			return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("App_ArchiveTask") {Namespace = "", IsNullable = false};  // it returns this.
+			return new System.Xml.Serialization.XmlRootAttribute("App_ArchiveTask") {Namespace = "", IsNullable = false};  // it returns this.
 		default:
 			return null;
 	}

@@ -72,7 +72,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 1:
-			if((int)fieldId==10532041)
+			if(fieldId==10532041)
 			{
 				// A null list yields an empty list and false, so callers never get null back and
 				// treat the field as unset.
@@ -109,7 +109,7 @@ namespace AppDataContract
 				case 1:
 			// Any other id, including one ending in 1, is silently ignored. A value of the wrong
 			// type throws InvalidCastException.
-			if((int)fieldId == 10532041)
+			if(fieldId == 10532041)
 			{
 				this.databaseInfo = (System.Collections.Generic.List<DatabasePlanInfo>)fieldValue;
 			}
@@ -202,7 +202,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 1:
-			if((int)fieldId == 10532041)
+			if(fieldId == 10532041)
 			{
 				switch(attributeName)
 				{

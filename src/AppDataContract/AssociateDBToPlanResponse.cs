@@ -69,7 +69,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 3:
-			if((int)fieldId==11998273)
+			if(fieldId==11998273)
 			{
 				// Returns a new empty list with false for a missing response, so readers can
 				// iterate without a null check.
@@ -106,7 +106,7 @@ namespace AppDataContract
 				case 3:
 			// Ids that do not match are dropped with no error. Passing something that is not a
 			// List<GenericEntityResponse> throws on the cast.
-			if((int)fieldId == 11998273)
+			if(fieldId == 11998273)
 			{
 				this.response = (System.Collections.Generic.List<GenericEntityResponse>)fieldValue;
 			}
@@ -197,7 +197,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 3:
-			if((int)fieldId == 11998273)
+			if(fieldId == 11998273)
 			{
 				switch(attributeName)
 				{

@@ -58,7 +58,7 @@ namespace AppDataContract {
             // The switch on the last decimal digit narrows the search, and an exact compare
             // follows. For example, 11998273 % 10 = 3, so the id lives under case 3. A new field
             // must go under the case of its own last digit and also match exactly.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // A null list is handed out as a fresh empty list but reported as not set,
@@ -80,7 +80,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // The cast throws if fieldValue is not this list type. Going through the
@@ -99,7 +99,7 @@ namespace AppDataContract {
         /// element. Unknown ids yield null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         return new GenericEntityResponse();
@@ -124,7 +124,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // Pointer type with the first flag true, matching the list-valued member.
@@ -145,7 +145,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         switch (attributeName) {

@@ -81,7 +81,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 5:
-                    if ((int)fieldId == 13230555)
+                    if (fieldId == 13230555)
                     {
                         if (this.companies == null) 
                         {
@@ -99,7 +99,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 7:
-                    if ((int)fieldId == 1706227)
+                    if (fieldId == 1706227)
                     {
                         if (this.emailDomains == null) 
                         {
@@ -124,7 +124,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 5:
-                    if ((int)fieldId == 13230555)
+                    if (fieldId == 13230555)
                     {
                         this.companies = (System.Collections.Generic.List<UMDSProviderShortName>)fieldValue;
                     }
@@ -132,7 +132,7 @@ namespace AppDataContract{
                     break;
                 
                 case 7:
-                    if ((int)fieldId == 1706227)
+                    if (fieldId == 1706227)
                     {
                         this.emailDomains = (System.Collections.Generic.List<UMDSProviderShortName>)fieldValue;
                     }
@@ -153,14 +153,14 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 5:
-                    if ((int)fieldId == 13230555)
+                    if (fieldId == 13230555)
                     {
                         return new UMDSProviderShortName();
                     }
                     return null;
                 
                 case 7:
-                    if ((int)fieldId == 1706227)
+                    if (fieldId == 1706227)
                     {
                         return new UMDSProviderShortName();
                     }
@@ -191,7 +191,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 5:
-                    if ((int)fieldId == 13230555)
+                    if (fieldId == 13230555)
                     {
                         // The fourth argument, true, marks this field as a list. That is why
                         // getElementInstance supplies items for it.
@@ -204,7 +204,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 7:
-                    if ((int)fieldId == 1706227)
+                    if (fieldId == 1706227)
                     {
                         return new Fdef("emailDomains", 
                                         PrimitiveType.Object, 
@@ -246,7 +246,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 5:
-                    if ((int)fieldId == 13230555)
+                    if (fieldId == 13230555)
                     {
                         switch(attributeName)
                         {
@@ -273,7 +273,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 7:
-                    if ((int)fieldId == 1706227)
+                    if (fieldId == 1706227)
                     {
                         switch(attributeName)
                         {

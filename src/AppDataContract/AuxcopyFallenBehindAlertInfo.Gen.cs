@@ -93,7 +93,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids that share a last digit share one case. For example, 3724968 and 15110848 both
             // end in 8 and are told apart inside case 8.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5073023)) {
                         fieldValue = this.hoursToCopy;
@@ -126,7 +126,7 @@ namespace AppDataContract {
         /// cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5073023)) {
                         // Unboxing a null fieldValue into an int throws NullReferenceException.
@@ -150,7 +150,7 @@ namespace AppDataContract {
         /// No field needs an element instance, so null is returned for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = ((fieldId % 10));
+            int c = (fieldId % 10);
             if ((c == 0)) {
                 return null;
             }
@@ -202,7 +202,7 @@ namespace AppDataContract {
         /// getNameToFieldId and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5073023)) {
                         return new XmlManagedMsg.Fdef("hoursToCopy", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
@@ -238,7 +238,7 @@ namespace AppDataContract {
         /// All three fields are XML attributes, so an XmlElement request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5073023)) {
                         switch (attributeName) {

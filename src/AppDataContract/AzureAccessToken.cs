@@ -173,7 +173,7 @@ namespace AppDataContract {
         /// 16177946 both end in 6, so each pair is told apart by exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1302791)) {
                         fieldValue = this.encodedAccessToken;
@@ -237,7 +237,7 @@ namespace AppDataContract {
         /// when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1302791)) {
                         this.encodedAccessToken = ((byte[])(fieldValue));
@@ -278,7 +278,7 @@ namespace AppDataContract {
         /// None of these fields is a list, so null is returned for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     return null;
                 default:
@@ -308,7 +308,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1302791)) {
                         return new XmlManagedMsg.Fdef("encodedAccessToken", XmlManagedMsg.PrimitiveType.str64, 1302791, false, false);
@@ -365,7 +365,7 @@ namespace AppDataContract {
             return fdeflist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1302791)) {
                         switch (attributeName) {

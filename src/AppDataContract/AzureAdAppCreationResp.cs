@@ -465,7 +465,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             // No field in this class is an array, so there is never an element type to create and
             // null is always returned.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;
@@ -526,7 +526,7 @@ namespace AppDataContract
             // Each id here must agree with getNameToFieldId, getAllFields and the getter and
             // setter switches. A mismatch in any one makes a field visible by one route but not
             // another.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12335291))
@@ -632,7 +632,7 @@ namespace AppDataContract
             // This returns a new attribute instance on each call, mirroring the attributes
             // declared on the property. Asking an attribute field for IsXmlElement, or asking the
             // element field for IsXmlAttribute, returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12335291))

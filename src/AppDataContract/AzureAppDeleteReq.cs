@@ -52,7 +52,7 @@ namespace AppDataContract {
         /// AzureGetTokenFromAuthcodeReq.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         // When unset, this returns a new empty AzureAdAppDetails with false, so
@@ -78,7 +78,7 @@ namespace AppDataContract {
         /// unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         this.azureAppDetails = ((AzureAdAppDetails)(fieldValue));
@@ -92,7 +92,7 @@ namespace AppDataContract {
         /// Both branches return null because the only field is a single object, not a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     return null;
                 default:
@@ -115,7 +115,7 @@ namespace AppDataContract {
         /// and all of them must change together.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         return new XmlManagedMsg.Fdef("azureAppDetails", XmlManagedMsg.PrimitiveType.statement, 3731664, false, false);
@@ -133,7 +133,7 @@ namespace AppDataContract {
             return fdeflist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         switch (attributeName) {

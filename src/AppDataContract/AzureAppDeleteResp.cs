@@ -51,7 +51,7 @@ namespace AppDataContract {
         /// 3496912 % 10 is 2, which is the only case handled.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3496912)) {
                         // A missing resp returns a blank GenericResp and false, so reading never
@@ -79,7 +79,7 @@ namespace AppDataContract {
         /// GenericResp throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3496912)) {
                         this.resp = ((GenericResp)(fieldValue));
@@ -93,7 +93,7 @@ namespace AppDataContract {
         /// resp is a single object, so no list element is ever created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     return null;
                 default:
@@ -112,7 +112,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3496912)) {
                         return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.statement, 3496912, false, false);
@@ -133,7 +133,7 @@ namespace AppDataContract {
             return fdeflist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3496912)) {
                         switch (attributeName) {

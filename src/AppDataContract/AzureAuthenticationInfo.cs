@@ -106,7 +106,7 @@ namespace AppDataContract
              // The switch on the last decimal digit only narrows the search. Each case still
              // compares the full ID, so IDs that share a digit must each get their own check. For
              // example, 1302791 % 10 is 1.
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 1302791)) {
                         fieldValue = this.encodedAccessToken;
@@ -134,7 +134,7 @@ namespace AppDataContract
         /// from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 1302791)) {
                          this.encodedAccessToken = ((byte[])(fieldValue));
@@ -161,7 +161,7 @@ namespace AppDataContract
         /// create and this always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
              }
              return null;
          }
@@ -185,7 +185,7 @@ namespace AppDataContract
 
 
         public override Fdef getFieldDef(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 1302791)) {
                          return new Fdef("encodedAccessToken", PrimitiveType.BYTE_ARRAY, 1302791, false, false);
@@ -222,7 +222,7 @@ namespace AppDataContract
         /// the same XML shape as XmlSerializer.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 1302791)) {
                          switch (attributeName) {

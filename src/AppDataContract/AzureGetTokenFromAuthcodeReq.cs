@@ -78,7 +78,7 @@ namespace AppDataContract {
         /// The id's last digit selects the case: 3731664 ends in 4 and 5696437 ends in 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         // A null app-details value yields a new empty AzureAdAppDetails and false,
@@ -114,7 +114,7 @@ namespace AppDataContract {
         /// silently skipped.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         this.azureAppDetails = ((AzureAdAppDetails)(fieldValue));
@@ -133,7 +133,7 @@ namespace AppDataContract {
         /// Neither field is a list, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     return null;
                 default:
@@ -154,7 +154,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         return new XmlManagedMsg.Fdef("azureAppDetails", XmlManagedMsg.PrimitiveType.statement, 3731664, false, false);
@@ -184,7 +184,7 @@ namespace AppDataContract {
             return fdeflist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3731664)) {
                         switch (attributeName) {

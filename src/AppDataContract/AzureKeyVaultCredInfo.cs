@@ -100,7 +100,7 @@ namespace AppDataContract
     /// 3552281 ends in 1, 7955803 in 3 and 13521747 in 7, which sets the case each sits under.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)
@@ -151,7 +151,7 @@ namespace AppDataContract
     /// cast.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)
@@ -190,7 +190,7 @@ namespace AppDataContract
     /// Gives the generic handler a blank item to fill for each tag element; other ids yield null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)
@@ -226,7 +226,7 @@ namespace AppDataContract
     }
 
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           if (fieldId == 3552281)
@@ -267,7 +267,7 @@ namespace AppDataContract
     }
 
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)

@@ -75,7 +75,7 @@ namespace AppDataContract
     /// returns false and leaves fieldValue as it was.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 5:
           switch(fieldId)
@@ -106,7 +106,7 @@ namespace AppDataContract
     /// set.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 5:
           switch(fieldId)
@@ -132,7 +132,7 @@ namespace AppDataContract
     }
 
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       default:
           break;
@@ -159,7 +159,7 @@ namespace AppDataContract
     }
 
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 5:
           if (fieldId == 11309425)
@@ -195,7 +195,7 @@ namespace AppDataContract
     /// Only the attribute kinds listed are answered; anything else yields null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 5:
           switch(fieldId)

@@ -66,7 +66,7 @@ namespace AppDataContract {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are matched by last digit, then exactly: 3772362 under 2 and 2545838 under 8.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3772362)) {
                         // A null credential yields an empty entity and false, so callers never
@@ -99,7 +99,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3772362)) {
                         this.keyVaultCredential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
@@ -118,7 +118,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -137,7 +137,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3772362)) {
                         return new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.KEXML, 3772362, false, false);
@@ -166,7 +166,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3772362)) {
                         switch (attributeName) {

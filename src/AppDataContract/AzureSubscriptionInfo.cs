@@ -68,7 +68,7 @@ namespace AppDataContract
         /// the property setter has run.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 2872941)) {
                         fieldValue = this.displayName;
@@ -92,7 +92,7 @@ namespace AppDataContract
         /// cast.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 2872941)) {
                          this.displayName = ((string)(fieldValue));
@@ -109,7 +109,7 @@ namespace AppDataContract
          }
 
         public override Object getElementInstance(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
              }
              return null;
          }
@@ -131,7 +131,7 @@ namespace AppDataContract
 
 
         public override Fdef getFieldDef(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 2872941)) {
                          return new Fdef("displayName", PrimitiveType.STRING, 2872941, false, false);
@@ -161,7 +161,7 @@ namespace AppDataContract
         /// XmlAttributeAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 1: 
                      if ((fieldId == 2872941)) {
                          switch (attributeName) {

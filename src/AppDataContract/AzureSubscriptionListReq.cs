@@ -71,7 +71,7 @@ namespace AppDataContract
         /// attached to this request.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 4: 
                      if ((fieldId == 3731664)) {
                          // The null check runs before the Specified flag is read. As a result, a
@@ -102,7 +102,7 @@ namespace AppDataContract
         /// Assigning through the property marks the field as specified even when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 4: 
                      if ((fieldId == 3731664)) {
                          this.azureAppDetails = ((AzureAdAppDetails)(fieldValue));
@@ -122,7 +122,7 @@ namespace AppDataContract
         /// No repeated elements in this class, so this always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
              }
              return null;
          }
@@ -144,7 +144,7 @@ namespace AppDataContract
 
 
         public override Fdef getFieldDef(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 4: 
                      if ((fieldId == 3731664)) {
                          return new Fdef("azureAppDetails", PrimitiveType.OBJECT, 3731664, false, false);
@@ -173,7 +173,7 @@ namespace AppDataContract
         /// Object fields serialize as elements, so ATTRIBUTE always returns null for them.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 4: 
                      if ((fieldId == 3731664)) {
                          switch (attributeName) {

@@ -65,7 +65,7 @@ namespace AppDataContract {
         /// 10 is 4.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
                         // A null list returns a fresh empty list and false, so callers always get
@@ -93,7 +93,7 @@ namespace AppDataContract {
         /// the wrong type throws InvalidCastException, and unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
                         this.subscriptions = ((System.Collections.Generic.List<AzureSubscriptionInfo>)(fieldValue));
@@ -108,7 +108,7 @@ namespace AppDataContract {
         /// gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
                         return new AzureSubscriptionInfo();
@@ -133,7 +133,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
                         // The fourth argument is true only for this list field; the same Fdef is
@@ -153,7 +153,7 @@ namespace AppDataContract {
             return fdeflist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
                         switch (attributeName) {

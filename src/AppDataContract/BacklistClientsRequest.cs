@@ -139,7 +139,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId,
 ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -195,7 +195,7 @@ ref object fieldValue)
         public override void setFieldValue(int fieldId,
 object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -238,7 +238,7 @@ object fieldValue)
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -271,7 +271,7 @@ object fieldValue)
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -334,7 +334,7 @@ object fieldValue)
         public override Attribute getFieldAttribute(int fieldId,
 AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {

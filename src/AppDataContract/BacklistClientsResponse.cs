@@ -71,7 +71,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId,
 ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     {
@@ -101,7 +101,7 @@ ref object fieldValue)
         public override void setFieldValue(int fieldId,
 object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     {
@@ -121,7 +121,7 @@ object fieldValue)
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -144,7 +144,7 @@ object fieldValue)
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     {
@@ -178,7 +178,7 @@ object fieldValue)
         public override Attribute getFieldAttribute(int fieldId,
 AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     {

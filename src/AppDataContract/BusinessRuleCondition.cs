@@ -168,7 +168,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}

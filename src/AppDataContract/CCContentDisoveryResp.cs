@@ -228,7 +228,7 @@ namespace AppDataContract {
         /// true only for the enum list. The other two members are single user types.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 13987691)) {
                         return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.USERTYPE, 13987691, false, false);
@@ -269,7 +269,7 @@ namespace AppDataContract {
         /// carry a list attribute. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 13987691)) {
                         switch (attributeName) {

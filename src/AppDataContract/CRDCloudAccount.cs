@@ -216,7 +216,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // The cases are keyed by last digit: 124977 → 7, 2395928 → 8, 1242059 and 650419 →
                 // 9, 15415250 → 0.
                 case 7:
@@ -272,7 +272,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 124977)) {
                         // This is a direct unboxing cast, so only a boxed int is accepted and
@@ -353,7 +353,7 @@ namespace AppDataContract
         /// getFieldDef
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 124977)) {
                         return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.int32Value, 124977, false, false);
@@ -404,7 +404,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 124977)) {
                         switch (attributeName) {

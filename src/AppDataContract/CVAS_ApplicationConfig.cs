@@ -176,14 +176,14 @@ namespace AppDataContract
           case 1: // test appType
              if (fieldId == 11371771)
              {
-                fieldValue = (Object) this.appType;
+                fieldValue = this.appType;
                 return this.appTypeFieldSpecified;
              }
              else
                 if (fieldId == 12335291)
                 {
                    // The enum is boxed as CVAS_AppOpType, not as its underlying int.
-                   fieldValue = (Object) this.opType;
+                   fieldValue = this.opType;
                    return this.opTypeFieldSpecified;
                 }
              // Falls through to the return false after the switch when neither id matches.
@@ -194,13 +194,13 @@ namespace AppDataContract
              if (fieldId == 633272)
              {
                 // Boxed as long; setFieldValue unboxes it as long.
-                fieldValue = (Object) this.jobId;
+                fieldValue = this.jobId;
                 return this.jobIdFieldSpecified;
              }
              else
                 if (fieldId == 14229182)
                 {
-                   fieldValue = (Object) this.appEntityType;
+                   fieldValue = this.appEntityType;
                    return this.appEntityTypeFieldSpecified;
                 }
              break;
@@ -208,7 +208,7 @@ namespace AppDataContract
           case 4: // test appId
              if (fieldId == 9142044)
              {
-                fieldValue = (Object) this.appId;
+                fieldValue = this.appId;
                 return this.appIdFieldSpecified;
              }
              break;

@@ -188,7 +188,7 @@ namespace AppDataContract
              if (fieldId == 6399427)
              {
                 // The long is boxed; callers unbox it as long, not as int.
-                fieldValue = (Object) this.nvalue;
+                fieldValue = this.nvalue;
                 return this.nvalueFieldSpecified;
              }
              else
@@ -203,7 +203,7 @@ namespace AppDataContract
           case 9: // test deleted
              if (fieldId == 6959129)
              {
-                fieldValue = (Object) this.deleted;
+                fieldValue = this.deleted;
                 return this.deletedFieldSpecified;
              }
              else

@@ -76,7 +76,7 @@ namespace AppDataContract {
 			// Dispatch is on the last decimal digit of the ID and then the full ID is checked, so
 			// an ID that shares a last digit with 9463835 or 8286609 but differs elsewhere falls
 			// through and returns false.
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 5:
 					 if ((fieldId == 9463835)) {
 						 // When the field is null the caller still gets a fresh empty entity to
@@ -108,7 +108,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 5:
 					 if ((fieldId == 9463835)) {
 						 // The cast throws InvalidCastException for a value of another type; null
@@ -150,7 +150,7 @@ namespace AppDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 5:
 					if ((fieldId == 9463835)) {
 						return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.@class, 9463835, false, false);
@@ -183,7 +183,7 @@ namespace AppDataContract {
 		/// be changed together with them.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 5:
 					if ((fieldId == 9463835)) {
 						switch(attributeName) {

@@ -99,7 +99,7 @@ namespace AppDataContract {
             // The last decimal digit of the id selects a case, and the full id is then compared.
             // For example, 10268693 % 10 = 3 routes to errorCode. A new field must go under the
             // case for its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -133,7 +133,7 @@ namespace AppDataContract {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         // Unboxing null into an int throws, so a caller cannot clear errorCode
@@ -158,7 +158,7 @@ namespace AppDataContract {
         /// This message has no element or collection fields, so every remainder returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = ((fieldId % 10));
+            int c = (fieldId % 10);
             if ((c == 0)) {
                 return null;
             }
@@ -210,7 +210,7 @@ namespace AppDataContract {
         /// getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
@@ -248,7 +248,7 @@ namespace AppDataContract {
         /// these attribute-mapped fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {

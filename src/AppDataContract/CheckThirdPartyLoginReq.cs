@@ -77,7 +77,7 @@ namespace AppDataContract
         {
             // Ids are first grouped by their last digit and then matched exactly; 14969982 % 10 =
             // 2 and 5740963 % 10 = 3, so each id must stay in the case for its own last digit.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if(fieldId == 14969982) //appKey
@@ -110,7 +110,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 2:
 
@@ -156,7 +156,7 @@ namespace AppDataContract
         /// <returns> FieldDef object.</returns>
         public override Fdef getFieldDef(int fieldId)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
 {
 case 2:
 if(fieldId == 14969982) //appKey
@@ -189,7 +189,7 @@ return fieldList;
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-switch ((fieldId % 10))
+switch (fieldId % 10)
 {
 case 2:
 if(fieldId == 14969982) //appKey

@@ -71,7 +71,7 @@ namespace AppDataContract
         {
 // Both ids end in 4 (12898824 and 1768694), so both share one case and are told apart by an exact
 // match.
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 12898824) //error
@@ -100,7 +100,7 @@ return false;
 
 public override void setFieldValue(int fieldId, object fieldValue)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 12898824) //error
@@ -137,7 +137,7 @@ return 0;
 /// <returns> FieldDef object.</returns>
 public override Fdef getFieldDef(int fieldId)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 12898824) //error
@@ -167,7 +167,7 @@ return fieldList;
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 12898824) //error

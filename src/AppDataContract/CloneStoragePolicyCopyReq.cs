@@ -146,7 +146,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -166,7 +166,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 11180343)) {
                     return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CdefType, 11180343, false, false);

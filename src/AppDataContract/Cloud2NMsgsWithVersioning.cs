@@ -114,7 +114,7 @@ namespace AppDataContract {
         /// This type has no list fields, so there is never an element type to create for any id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -434,7 +434,7 @@ namespace AppDataContract {
         /// Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 15422023)) {
                         return new AppDataContract.CloudVendorZoneEntity();
@@ -681,7 +681,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -822,7 +822,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -997,7 +997,7 @@ namespace AppDataContract {
         /// response field is composite but not a list, so it gets null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12367871)) {
                         return new AppDataContract.CloudVendorRegionEntity();

@@ -141,7 +141,7 @@ namespace AppDataContract {
         /// Unknown ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 542063)) {
                         fieldValue = this.instanceType;
@@ -192,7 +192,7 @@ namespace AppDataContract {
         /// throws when unboxed. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 542063)) {
                         this.instanceType = ((CloudAppsInstanceType)(fieldValue));
@@ -249,7 +249,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 542063)) {
                         // instanceType is the only field whose last Fdef flag is true;
@@ -294,7 +294,7 @@ namespace AppDataContract {
         /// xmlAttribute and dataMember; any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 542063)) {
                         switch (attributeName) {

@@ -65,7 +65,7 @@ namespace AppDataContract
                     // exact id.
                     if (12733340 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.email);
+                        fieldValue = this.email;
                         return emailFieldSpecified;
                     }
                     
@@ -73,7 +73,7 @@ namespace AppDataContract
                 case 1:
                     if (11343461 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.capacityName);
+                        fieldValue = this.capacityName;
                         return capacityNameFieldSpecified;
                     }
                     else if (10347491 == fieldId)
@@ -86,7 +86,7 @@ namespace AppDataContract
                             fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false; // no values have been set.. fields are null.
                         }
-                        fieldValue = (System.Object) (this.entity);
+                        fieldValue = this.entity;
                         return entityFieldSpecified;
                     }
                     
@@ -97,7 +97,7 @@ namespace AppDataContract
                         // Value-type fields are boxed here. An unset int or bool comes back as 0
                         // or false with a false return, so the return value, not the value, shows
                         // whether it was given.
-                        fieldValue = (System.Object) (this.isActive);
+                        fieldValue = this.isActive;
                         return isActiveFieldSpecified;
                     }
                     
@@ -105,12 +105,12 @@ namespace AppDataContract
                 case 3:
                     if (542063 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.instanceType);
+                        fieldValue = this.instanceType;
                         return instanceTypeFieldSpecified;
                     }
                     else if (5783043 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.capacitySku);
+                        fieldValue = this.capacitySku;
                         return capacitySkuFieldSpecified;
                     }
                     
@@ -118,7 +118,7 @@ namespace AppDataContract
                 case 4:
                     if (1768694 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.userName);
+                        fieldValue = this.userName;
                         return userNameFieldSpecified;
                     }
                     
@@ -126,7 +126,7 @@ namespace AppDataContract
                 case 5:
                     if (13627015 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.flags);
+                        fieldValue = this.flags;
                         return flagsFieldSpecified;
                     }
                     
@@ -134,7 +134,7 @@ namespace AppDataContract
                 case 7:
                     if (3373707 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.name);
+                        fieldValue = this.name;
                         return nameFieldSpecified;
                     }
                     
@@ -142,12 +142,12 @@ namespace AppDataContract
                 case 8:
                     if (8686928 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.tenantKeyId);
+                        fieldValue = this.tenantKeyId;
                         return tenantKeyIdFieldSpecified;
                     }
                     else if (15049458 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.workloadId);
+                        fieldValue = this.workloadId;
                         return workloadIdFieldSpecified;
                     }
                     
@@ -155,7 +155,7 @@ namespace AppDataContract
                 case 9:
                     if (186229 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.capacityId);
+                        fieldValue = this.capacityId;
                         return capacityIdFieldSpecified;
                     }
                     

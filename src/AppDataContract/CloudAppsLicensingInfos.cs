@@ -43,7 +43,7 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<AppDataContract.CloudAppsLicensingInfo>();
                             return false; // no values have been set.. fields are null.
                         }
-                        fieldValue = (System.Object) (this.licensingInfos);
+                        fieldValue = this.licensingInfos;
                         return licensingInfosFieldSpecified;
                     }
                     

@@ -367,7 +367,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder, matches no case, and falls to the default
             // branch.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -499,7 +499,7 @@ namespace AppDataContract {
         /// Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Unboxing cast; a boxed value of any other type throws
@@ -681,7 +681,7 @@ namespace AppDataContract {
         /// only fields with the list flag set.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
@@ -803,7 +803,7 @@ namespace AppDataContract {
         /// instead, and return null for XmlizeAsElement.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

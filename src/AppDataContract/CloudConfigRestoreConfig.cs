@@ -225,12 +225,12 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 3:
                     if ( ( fieldId == 9712533 ) ) //String :bucketName
                     {
-                        fieldValue = (System.Object)bucketName;
+                        fieldValue = bucketName;
                         return this.bucketNameFieldSpecified;
                     }
                     if ( ( fieldId == 13656063 ) ) //NameValue : labels
@@ -243,7 +243,7 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.NameValue>();
                             return false;
                         }
-                        fieldValue = (System.Object)labels;
+                        fieldValue = labels;
                         return this.labelsFieldSpecified;
                     }
                     break;
@@ -257,28 +257,28 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<CommonCloudConfigZoneMappingInfo>();
                             return false;
                         }
-                        fieldValue = (System.Object)zoneMappingInfoList;
+                        fieldValue = zoneMappingInfoList;
                         return this.zoneMappingInfoListFieldSpecified;
                     }
                     break;
                 case 5:
                     if ( ( fieldId == 6467695 ) ) //GCPCloudConfigRecoveryType : recoveryType
                     {
-                        fieldValue = (System.Object)recoveryType;
+                        fieldValue = recoveryType;
                         return this.recoveryTypeFieldSpecified;
                     }
                     break;
                 case 6:
                     if ( ( fieldId == 11137556 ) ) //String :projectId
                     {
-                        fieldValue = (System.Object)projectId;
+                        fieldValue = projectId;
                         return this.projectIdFieldSpecified;
                     }
                     break;
                 case 7:
                     if ( ( fieldId == 16286377 ) ) //GCPCloudConfigRecoveryVpcOption : recoveryVpcOption
                     {
-                        fieldValue = (System.Object)recoveryVpcOption;
+                        fieldValue = recoveryVpcOption;
                         return this.recoveryVpcOptionFieldSpecified;
                     }
                     break;
@@ -294,7 +294,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 3:
                     if ( ( fieldId == 9712533 ) ) //String :bucketName
@@ -341,7 +341,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Object getElementInstance(int fieldId) 
         {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 3:
                     if ( ( fieldId == 13656063 ) ) //NameValue : labels
@@ -387,7 +387,7 @@ namespace AppDataContract
          /// </summary>
          public override XmlManagedMsg.Fdef getFieldDef(int fieldId)   
          {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 3:// fieldIndex = 3;
                     if ( ( fieldId == 9712533 ) ) //String :bucketName
@@ -443,7 +443,7 @@ namespace AppDataContract
          /// </summary>
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
          {
-             switch ( (fieldId % 10) ) //fieldIndex
+             switch (fieldId % 10) //fieldIndex
              {
                 case 3://fieldIndex number
                     if ( ( fieldId == 9712533 ) ) //String :bucketName
@@ -717,12 +717,12 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ( ( fieldId == 5352780 ) ) //Bool :disableInboundTraffic
                     {
-                        fieldValue = (System.Object)disableInboundTraffic;
+                        fieldValue = disableInboundTraffic;
                         return this.disableInboundTrafficFieldSpecified;
                     }
                     break;
@@ -735,7 +735,7 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.NameValue>();
                             return false;
                         }
-                        fieldValue = (System.Object)tags;
+                        fieldValue = tags;
                         return this.tagsFieldSpecified;
                     }
                     break;
@@ -747,14 +747,14 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<CommonCloudConfigZoneMappingInfo>();
                             return false;
                         }
-                        fieldValue = (System.Object)zoneMappingInfoList;
+                        fieldValue = zoneMappingInfoList;
                         return this.zoneMappingInfoListFieldSpecified;
                     }
                     break;
                 case 9:
                     if ( ( fieldId == 7342309 ) ) //Bool :disableOutboundTraffic
                     {
-                        fieldValue = (System.Object)disableOutboundTraffic;
+                        fieldValue = disableOutboundTraffic;
                         return this.disableOutboundTrafficFieldSpecified;
                     }
                     break;
@@ -768,7 +768,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ( ( fieldId == 5352780 ) ) //Bool :disableInboundTraffic
@@ -799,7 +799,7 @@ namespace AppDataContract
         
         public override System.Object getElementInstance(int fieldId) 
         {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 1:
                     if ( ( fieldId == 3552281 ) ) //NameValue : tags
@@ -836,7 +836,7 @@ namespace AppDataContract
          
          public override XmlManagedMsg.Fdef getFieldDef(int fieldId)   
          {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 0:// fieldIndex = 0;
                     if ( ( fieldId == 5352780 ) ) //Bool :disableInboundTraffic
@@ -881,7 +881,7 @@ namespace AppDataContract
          /// </summary>
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
          {
-             switch ( (fieldId % 10) ) //fieldIndex
+             switch (fieldId % 10) //fieldIndex
              {
                 case 0://fieldIndex number
                     if ( ( fieldId == 5352780 ) ) //Bool :disableInboundTraffic
@@ -1034,7 +1034,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags
@@ -1046,7 +1046,7 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<VirtualServerDataContract.OCITags>();
                             return false;
                         }
-                        fieldValue = (System.Object)tags;
+                        fieldValue = tags;
                         return this.tagsFieldSpecified;
                     }
                     break;
@@ -1060,7 +1060,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) 
         {
-            switch ( (fieldId % 10) ) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags
@@ -1076,7 +1076,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Object getElementInstance(int fieldId) 
         {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 1:
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags
@@ -1102,7 +1102,7 @@ namespace AppDataContract
          
          public override XmlManagedMsg.Fdef getFieldDef(int fieldId)   
          {
-             switch ( (fieldId % 10) ) 
+             switch (fieldId % 10) 
             {
                 case 1:// fieldIndex = 1;
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags
@@ -1128,7 +1128,7 @@ namespace AppDataContract
          
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
          {
-             switch ( (fieldId % 10) ) //fieldIndex
+             switch (fieldId % 10) //fieldIndex
              {
                 case 1://fieldIndex number
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags

@@ -58,7 +58,7 @@ namespace AppDataContract {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 9927720 ends in 0 and 8101907 in 7; dispatch is on that digit, then the exact id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9927720)) {
                         // A null nested message is replaced by a new empty
@@ -97,7 +97,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9927720)) {
                         // The cast accepts null, which still marks the field specified; another
@@ -116,7 +116,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -135,7 +135,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9927720)) {
                         return new XmlManagedMsg.Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 9927720, false, false);
@@ -164,7 +164,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9927720)) {
                         switch (attributeName) {

@@ -49,7 +49,7 @@ namespace AppDataContract {
         /// null string is passed through as it is, and there is no empty default.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 6176222)) {
                         fieldValue = this.cloudResourceId;
@@ -66,7 +66,7 @@ namespace AppDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 6176222)) {
                         this.cloudResourceId = ((string)(fieldValue));
@@ -81,7 +81,7 @@ namespace AppDataContract {
         /// prototype.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     break;
                 }
@@ -105,7 +105,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 6176222)) {
                         return new XmlManagedMsg.Fdef("cloudResourceId", (XmlManagedMsg.PrimitiveType)8, 6176222, false, false);
@@ -127,7 +127,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 6176222)) {
                         switch (attributeName) {

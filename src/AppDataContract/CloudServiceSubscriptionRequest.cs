@@ -95,7 +95,7 @@ namespace AppDataContract
         {
 // The last digits are 7389941 to 1, 7351676 to 6 and 12911977 to 7, so each field has a case of
 // its own.
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 1:
 if(fieldId == 7389941) //subscriberCompany
@@ -139,7 +139,7 @@ return false;
 
 public override void setFieldValue(int fieldId, object fieldValue)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 1:
 if(fieldId == 7389941) //subscriberCompany
@@ -187,7 +187,7 @@ return 0;
 /// <returns> FieldDef object.</returns>
 public override Fdef getFieldDef(int fieldId)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 1:
 if(fieldId == 7389941) //subscriberCompany
@@ -225,7 +225,7 @@ return fieldList;
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 1:
 if(fieldId == 7389941) //subscriberCompany

@@ -298,7 +298,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2606190))
@@ -402,7 +402,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2606190))
@@ -531,7 +531,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2606190))
@@ -626,7 +626,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2606190))

@@ -113,7 +113,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 2005879)) {
                     return new CvEntitiesDataContract.WorkloadEntity();
@@ -138,7 +138,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 12898824)) {
                     return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CdefType, 12898824, false, false);

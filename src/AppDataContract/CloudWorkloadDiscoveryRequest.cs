@@ -231,7 +231,7 @@ namespace AppDataContract {
         /// not recognized unless it appears under the bucket for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 13400662)) {
                         // A null list yields a new empty list, and a null object yields a new
@@ -319,7 +319,7 @@ namespace AppDataContract {
         /// not known fall through without any change.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 13400662)) {
                         this.entityTypes = ((System.Collections.Generic.List<VirtualServerDataContract.CloudWorkloadDiscoveryEntityType>)(fieldValue));
@@ -361,7 +361,7 @@ namespace AppDataContract {
         /// None stands in for a new element.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 13400662)) {
                         			    return VirtualServerDataContract.CloudWorkloadDiscoveryEntityType.None;
@@ -414,7 +414,7 @@ namespace AppDataContract {
         /// first, and the enum-typed entityTypes and cloudVendor pass true second.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 13400662)) {
                         return new XmlManagedMsg.Fdef("entityTypes", (XmlManagedMsg.PrimitiveType)17, 13400662, true, true);
@@ -475,7 +475,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if ((fieldId == 13400662)) {
                         switch (attributeName) {

@@ -29,7 +29,7 @@ namespace AppDataContract
 		/// without touching fieldValue.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -69,7 +69,7 @@ namespace AppDataContract
 		/// specified flag through the setter.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -89,7 +89,7 @@ namespace AppDataContract
 		/// Neither field is a list, so there is no element template and the result is always null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -106,7 +106,7 @@ namespace AppDataContract
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -139,7 +139,7 @@ namespace AppDataContract
 		/// name, matching the property attributes.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {

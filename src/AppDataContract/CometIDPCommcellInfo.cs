@@ -30,7 +30,7 @@ namespace AppDataContract
 		/// not name a type distinct per case.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -99,7 +99,7 @@ namespace AppDataContract
 		/// InvalidCastException, and null is stored and marked specified.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -132,7 +132,7 @@ namespace AppDataContract
 		/// single-object ids fall through to null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 5: // OBJECT
 			
 			if (fieldId == 7436355) {
@@ -169,7 +169,7 @@ namespace AppDataContract
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {
@@ -218,7 +218,7 @@ namespace AppDataContract
 		}
 		
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3: // OBJECT
 			
 			if (fieldId == 846883) {

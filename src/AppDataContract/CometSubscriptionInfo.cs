@@ -30,7 +30,7 @@ namespace AppDataContract
 		/// case then checks the exact id and falls to false on a mismatch.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0: // ENUM
 			
 			// For the enum and int fields the value is returned even when never assigned (the type
@@ -87,7 +87,7 @@ namespace AppDataContract
 		/// CometContextType cast.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0: // ENUM
 			
 			if (fieldId == 3575610) {
@@ -119,7 +119,7 @@ namespace AppDataContract
 		/// No field of this class is a list, so no element template is ever produced.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -141,7 +141,7 @@ namespace AppDataContract
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0: // ENUM
 			
 			if (fieldId == 3575610) {
@@ -193,7 +193,7 @@ namespace AppDataContract
 		/// element. This must agree with the attributes on the properties below.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0: // ENUM
 			
 			if (fieldId == 3575610) {

@@ -340,7 +340,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 			// Every id added to this class must be placed under the case equal to its last digit,
 			// in this method and in setFieldValue, getFieldDef and getFieldAttribute alike, or it
 			// will never be found.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 7945080) //networkThrottle
@@ -419,7 +419,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 /// </summary>
 public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 7945080) //networkThrottle
@@ -531,7 +531,7 @@ public override int getNameToFieldId(string fieldName)
 /// </summary>
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 7945080) //networkThrottle

@@ -125,7 +125,7 @@ namespace AppDataContract
       /// </summary>
       public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 3575610))
                {
@@ -160,7 +160,7 @@ namespace AppDataContract
       /// </summary>
       public override void setFieldValue(int fieldId, object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 3575610))
                {
@@ -213,7 +213,7 @@ namespace AppDataContract
       }
       public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 3575610))
                {
@@ -251,7 +251,7 @@ namespace AppDataContract
       /// </summary>
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 3575610))
                {

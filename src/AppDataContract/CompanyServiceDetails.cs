@@ -164,7 +164,7 @@ namespace AppDataContract {
         
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a p-field
                     if ((fieldId == 14060268)) {

@@ -93,7 +93,7 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 // cloudServiceDetails (1369954) and error (12898824) both end in 4; completedSetups (2872257) ends
 // in 7.
@@ -137,7 +137,7 @@ return false;
 
 public override void setFieldValue(int fieldId, object fieldValue)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 1369954) //cloudServiceDetails
@@ -184,7 +184,7 @@ return 0;
 /// <returns> FieldDef object.</returns>
 public override Fdef getFieldDef(int fieldId)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 1369954) //cloudServiceDetails
@@ -219,7 +219,7 @@ return fieldList;
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 4:
 if(fieldId == 1369954) //cloudServiceDetails

@@ -177,7 +177,7 @@ namespace AppDataContract {
         
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     // It's a m-field
                     if ((fieldId == 15319412)) {

@@ -234,7 +234,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)  
         {
             // No list fields exist, so the result is always null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;

@@ -52,7 +52,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 1:
                     if ((fieldId == 4468201))
@@ -75,7 +75,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 1:
                 if ((fieldId == 4468201))
@@ -94,7 +94,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             default:
                 return null;
@@ -117,7 +117,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 1:
                     if ((fieldId == 4468201))
@@ -141,7 +141,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 1:
                 if ((fieldId == 4468201))

@@ -120,7 +120,7 @@ namespace AppDataContract
     /// field per case.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 0:
           switch(fieldId)
@@ -206,7 +206,7 @@ namespace AppDataContract
     /// unknown id is ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 0:
           switch(fieldId)
@@ -255,7 +255,7 @@ namespace AppDataContract
     /// No list fields here, so no element instances are ever produced.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       default:
           break;
@@ -291,7 +291,7 @@ namespace AppDataContract
     /// Names, ids and types here must stay in step with getAllFields and getNameToFieldId.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 0:
           if (fieldId == 16301640)
@@ -347,7 +347,7 @@ namespace AppDataContract
     /// yields null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 0:
           switch(fieldId)

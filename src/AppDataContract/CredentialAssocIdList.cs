@@ -62,7 +62,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Dispatch by last digit: 4579534 % 10 = 4, then the full id is compared.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 4:
@@ -89,7 +89,7 @@ namespace AppDataContract
         /// Set the given fieldId to the value fieldValue
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 4:
@@ -106,7 +106,7 @@ namespace AppDataContract
         /// Get a new instance of the element at the given fieldId
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 4:
@@ -133,7 +133,7 @@ namespace AppDataContract
         /// Get the field definition
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 4:
@@ -161,7 +161,7 @@ namespace AppDataContract
         /// Get a field's attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 4:

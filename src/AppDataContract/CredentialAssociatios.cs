@@ -93,7 +93,7 @@ namespace AppDataContract
             // Dispatch uses the last digit of the id. 1428603 % 10 = 3 and 10713887 % 10 = 7, so
             // the two fields land in different cases. A new id needs a case matching its own last
             // digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 3:
@@ -121,7 +121,7 @@ namespace AppDataContract
         /// Set the given fieldId to the value fieldValue
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 3:
@@ -146,7 +146,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // Both fields are plain ints with no element type, so every id yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 3:
@@ -177,7 +177,7 @@ namespace AppDataContract
         /// Get the field definition
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 3:
@@ -215,7 +215,7 @@ namespace AppDataContract
         /// Get a field's attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Value type member                
                 case 3:

@@ -159,7 +159,7 @@ namespace AppDataContract
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
       // For example 16563621 % 10 is 1 and 5022633 % 10 is 3, so each id must be listed under the
       // case of its own last digit.
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)
@@ -219,7 +219,7 @@ namespace AppDataContract
     /// InvalidCastException, and an unknown id is ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)
@@ -267,7 +267,7 @@ namespace AppDataContract
     /// No field of this class is a list, so there is never an element type to build.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       default:
           break;
@@ -306,7 +306,7 @@ namespace AppDataContract
     /// The ids, names and types here must agree with getAllFields and getNameToFieldId.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           if (fieldId == 16563621)
@@ -364,7 +364,7 @@ namespace AppDataContract
     /// null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
               {
       case 1:
           switch(fieldId)

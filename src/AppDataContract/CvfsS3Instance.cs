@@ -116,7 +116,7 @@ public class CvfsS3Instance  : CSMessageBase
         /// value into fieldValue and returns false. An unknown id leaves fieldValue as passed in.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         fieldValue = this.accessKeyId;
@@ -155,7 +155,7 @@ public class CvfsS3Instance  : CSMessageBase
         /// NullReferenceException. Null for a string field is stored and counts as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         this.accessKeyId = ((string)(fieldValue));
@@ -206,7 +206,7 @@ public class CvfsS3Instance  : CSMessageBase
         /// ids here must stay equal to those in getNameToFieldId and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         return  new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.String, 5678294, false, false);
@@ -250,7 +250,7 @@ public class CvfsS3Instance  : CSMessageBase
         /// attributes returned. Any other attribute name, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==5678294)) {
                         switch (attributeName) {

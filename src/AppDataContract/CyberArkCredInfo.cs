@@ -174,7 +174,7 @@ namespace AppDataContract
         /// ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 9935860)) {
                         fieldValue = this.address;
@@ -283,7 +283,7 @@ namespace AppDataContract
         /// Returns null for an unknown id or for a known last digit with no matching id.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 9935860)) {
                         return new Fdef("address", XmlManagedMsg.PrimitiveType.VisibleString, 9935860, false, false);
@@ -335,7 +335,7 @@ namespace AppDataContract
         /// properties. Any other attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 9935860)) {
                         switch (attributeName) {

@@ -116,7 +116,7 @@ namespace AppDataContract
         /// leaves fieldValue as passed.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 13195104) {
                         // A null compound member yields a fresh empty entity and reports false, so
@@ -162,7 +162,7 @@ namespace AppDataContract
         /// field throws NullReferenceException on unboxing. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 13195104) {
                             this.backupset= ((CvEntitiesDataContract.BackupSetEntity)(fieldValue));
@@ -189,7 +189,7 @@ namespace AppDataContract
         /// No field here is a list, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -217,7 +217,7 @@ namespace AppDataContract
         /// one in a single place breaks the lookups.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 13195104) {
                         return new Fdef("backupset", PrimitiveType.prCompound, 13195104, false, false);
@@ -258,7 +258,7 @@ namespace AppDataContract
         /// compound members, XML attributes for the ints. A pair not listed gives null.
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     switch(fieldId) {
                         case 13195104:

@@ -82,7 +82,7 @@ namespace AppDataContract {
             // Dispatch is by last digit, then exact id: 5453421 % 10 = 1 selects syncStatus, and
             // 3050537 % 10 = 7 selects dbName. Any other id, including 0 from an unknown name,
             // returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5453421)) {
                         fieldValue = this.syncStatus;
@@ -103,7 +103,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5453421)) {
                         // The cast requires a string or null. Any other type throws, and the field
@@ -139,7 +139,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5453421)) {
                         return new XmlManagedMsg.Fdef("syncStatus", XmlManagedMsg.PrimitiveType.Prim_string, 5453421, false, false);
@@ -164,7 +164,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5453421)) {
                         switch (attributeName) {

@@ -346,7 +346,7 @@ namespace AppDataContract {
 			// The switch on fieldId % 10 only narrows the search; each case still compares the
 			// full id, so a matching last digit alone never selects a field. Example: 3505853 % 10
 			// is 3, shared with 11366683, and the exact checks tell them apart.
-			switch(( fieldId % 10))
+			switch(fieldId % 10)
 			{
 						case 1:
 			if((fieldId == 9240511))
@@ -439,7 +439,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch(( fieldId % 10))
+			switch(fieldId % 10)
 			{
 						case 1:
 			if((fieldId == 9240511))
@@ -561,7 +561,7 @@ namespace AppDataContract {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch(( fieldId % 10))
+			switch(fieldId % 10)
 			{
 						case 1:
 			if((fieldId == 9240511))
@@ -660,7 +660,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch(( fieldId % 10))
+			switch(fieldId % 10)
 			{
 						case 1:
 			if((fieldId == 9240511))

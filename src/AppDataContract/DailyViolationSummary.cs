@@ -149,7 +149,7 @@ namespace AppDataContract {
             // Field ids are first grouped by their last decimal digit and then matched exactly.
             // For example, 300194 % 10 = 4 and 11998624 % 10 = 4, so both share case 4. A new id
             // must be placed under the case for its own last digit, or it will never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 7734890:
@@ -198,7 +198,7 @@ namespace AppDataContract {
             // Specified. The casts are unboxing casts, so fieldValue must already be the exact
             // boxed type; a boxed int passed for changePercentage throws InvalidCastException.
             // Unknown ids are ignored without any error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 7734890:
@@ -237,7 +237,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // Supplies a fresh element for the list field 300194, presumably so a reader can fill
             // each entry as it is read. Every other field id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 300194:
@@ -277,7 +277,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 7734890: {
@@ -334,7 +334,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 7734890:

@@ -253,7 +253,7 @@ namespace AppDataContract {
         /// value throws on unboxing. An unknown id is ignored and nothing changes.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13746282)) {
                         preBackupProcess = ((string)(fieldValue));
@@ -292,7 +292,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 10958545)) {
                         return new AppDataContract.DocumentumFTI();
@@ -334,7 +334,7 @@ namespace AppDataContract {
         /// getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13746282)) {
                         return new Fdef(
@@ -449,7 +449,7 @@ namespace AppDataContract {
         /// lists, List. Any other pairing, or an unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13746282)) {
                         switch (attributeName) {
@@ -694,7 +694,7 @@ namespace AppDataContract {
         /// A wrong runtime type makes the cast throw. Unknown ids are ignored and nothing changes.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10114694)) {
                         ftiName = ((string)(fieldValue));
@@ -719,7 +719,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -743,7 +743,7 @@ namespace AppDataContract {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10114694)) {
                         return new Fdef(
@@ -810,7 +810,7 @@ namespace AppDataContract {
         /// Unknown ids and attribute kinds that do not fit the field return null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10114694)) {
                         switch (attributeName) {

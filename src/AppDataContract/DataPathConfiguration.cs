@@ -71,7 +71,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 12782773 ends in 3 for the offline wait and 15958645 ends in 5 for the busy wait;
             // any other last digit returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 12782773)) {
                     // A null value is swapped for a fresh HoursMinutesSeconds so the caller never
@@ -102,7 +102,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 12782773)) {
                     // The cast throws for a value of another type; a null value passes and marks
@@ -139,7 +139,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 12782773)) {
                     // Type code 13 marks a nested message, the same code used for the entities
@@ -166,7 +166,7 @@ namespace AppDataContract {
         /// unqualified form, like the property attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 12782773)) {
                     switch (attributeName) {

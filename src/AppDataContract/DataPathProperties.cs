@@ -594,7 +594,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // Every id returns null, whatever its last digit. Callers that need an instance for a
             // complex field must create it in some other way.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -768,7 +768,7 @@ namespace AppDataContract {
             // above. XmlAttribute is used for the primitive and enum fields, and XmlElement with
             // Unqualified form for the complex ones. When a property's attribute changes, this
             // method must change with it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // commCell
                     if ((fieldId == 542350)) {

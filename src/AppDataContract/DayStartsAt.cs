@@ -205,11 +205,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 			{
 				if (attributeName == AttributeEnum.XmlAttribute)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
+					return new System.Xml.Serialization.XmlAttributeAttribute();		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -222,11 +222,11 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
 				// XmlElementAttribute declaration.
 				if (attributeName == AttributeEnum.XmlElementForm)
 				{
-					return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};		// it returns this.
+					return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};		// it returns this.
 				}
 				if (attributeName == AttributeEnum.IMWSDataMember)
 				{
-					return (System.Attribute)new IMWSDataMember();		// it returns this.
+					return new IMWSDataMember();		// it returns this.
 				}
 
 				return null;			// we didn't find it.
@@ -243,12 +243,12 @@ public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum a
 	switch (attributeName)
 	{
 		case AttributeEnum.IMWSDataContract:
-			return (System.Attribute)new IMWSDataContract();		// it returns this.
+			return new IMWSDataContract();		// it returns this.
 		case AttributeEnum.Serializable:
-			return (System.Attribute)new System.SerializableAttribute();		// it returns this.
+			return new System.SerializableAttribute();		// it returns this.
 		// Must match the XmlRootAttribute on the class declaration.
 		case AttributeEnum.XmlRoot:
-			return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("App_DayStartsAt") {Namespace = "", IsNullable = false};  // it returns this.
+			return new System.Xml.Serialization.XmlRootAttribute("App_DayStartsAt") {Namespace = "", IsNullable = false};  // it returns this.
 		default:
 			return null;
 	}

@@ -118,7 +118,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450)
                         {
@@ -160,7 +160,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450) this.physicalClient = (CvEntitiesDataContract.ClientEntity)fieldValue; 
                         break;
@@ -176,7 +176,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             }
             return null;
@@ -198,7 +198,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450) return new XmlManagedMsg.Fdef("physicalClient", XmlManagedMsg.PrimitiveType.XmlMsgType, 7832450, false, false);
                         break;
@@ -225,7 +225,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0: if(fieldId == 7832450)
                         {

@@ -63,7 +63,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273))
@@ -93,7 +93,7 @@ namespace AppDataContract
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273))
@@ -131,7 +131,7 @@ namespace AppDataContract
        /// </summary>
        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273))
@@ -156,7 +156,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273))

@@ -109,7 +109,7 @@ namespace AppDataContract {
         /// → 9. Each id must sit under the case matching its last digit or it can never be reached.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -160,7 +160,7 @@ namespace AppDataContract {
         /// throws at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -191,7 +191,7 @@ namespace AppDataContract {
         /// Only fileFolderInfo is a list, so only id 12203224 gets a FileFolderInfo element.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId %10))
+            switch (fieldId %10)
             {
                 case 4:
                     switch (fieldId) {
@@ -222,7 +222,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
@@ -264,7 +264,7 @@ namespace AppDataContract {
         /// Attribute variable suffixes run 21 through 29 across cases; they are only local names.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10347491:

@@ -80,7 +80,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -99,7 +99,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 3783829)) {
                         return new XmlManagedMsg.Fdef("siteInfo", XmlManagedMsg.PrimitiveType.DcType, 3783829, false, false);
@@ -117,7 +117,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 3783829)) {
                         switch (attributeName) {

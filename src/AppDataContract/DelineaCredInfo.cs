@@ -121,7 +121,7 @@ namespace AppDataContract
         /// returned boxed as a uint.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 7955803)) {
                         fieldValue = this.secretName;
@@ -200,7 +200,7 @@ namespace AppDataContract
         /// property's CLR type, or setFieldValue's casts will fail.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 7955803)) {
                         return new Fdef("secretName", XmlManagedMsg.PrimitiveType.VisibleString, 7955803, false, false);
@@ -237,7 +237,7 @@ namespace AppDataContract
         /// Each field reports XmlAttribute and DataMember, as the properties declare.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 7955803)) {
                         switch (attributeName) {

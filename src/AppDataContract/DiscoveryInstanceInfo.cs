@@ -217,7 +217,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Ids are grouped by their last digit. 12831888 and 63018 both end in 8, so both
                 // are checked inside the same case.
                 case 8:
@@ -257,7 +257,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // The else-if makes sure only one field is written for each call, even though two
                 // ids share this case.
                 case 8:
@@ -329,7 +329,7 @@ namespace AppDataContract
         /// getFieldDef
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12831888)) {
                         return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.int32Value, 12831888, false, false);
@@ -377,7 +377,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // All five fields are serialized as XML attributes, so asking for
                 // xmlElementAttribute gives null for any of them.
                 case 8:

@@ -61,7 +61,7 @@ public class DisksMissingExtents: CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId %10))
+        switch (fieldId %10)
         {
             case 3: 
             {

@@ -273,7 +273,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;

@@ -471,7 +471,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.databricksRestoreOptions;
+					fieldValue = this.databricksRestoreOptions;
 					// A non-null value still reports only its Specified flag, so an object placed
 					// directly into the backing field without the property setter reads back as
 					// not set.
@@ -484,7 +484,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.stageFreeRestoreOptions;
+					fieldValue = this.stageFreeRestoreOptions;
 					return this.stageFreeRestoreOptionsFieldSpecified;
 
 				}
@@ -494,7 +494,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.backupConfiguration;
+					fieldValue = this.backupConfiguration;
 					return this.backupConfigurationFieldSpecified;
 
 				}
@@ -506,7 +506,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.cassandraRestoreOptions;
+					fieldValue = this.cassandraRestoreOptions;
 					return this.cassandraRestoreOptionsFieldSpecified;
 
 				}
@@ -518,7 +518,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.gpfsRestoreOptions;
+					fieldValue = this.gpfsRestoreOptions;
 					return this.gpfsRestoreOptionsFieldSpecified;
 
 				}
@@ -530,7 +530,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.greenplumRestoreOptions;
+					fieldValue = this.greenplumRestoreOptions;
 					return this.greenplumRestoreOptionsFieldSpecified;
 
 				}
@@ -538,7 +538,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 					// Boolean and enum fields have no null case; the boxed current value is
 					// returned together with the flag, so false or the enum default comes back
 					// with false when the field was never assigned.
-					fieldValue = (Object) this.runLogRestore;
+					fieldValue = this.runLogRestore;
 					return this.runLogRestoreFieldSpecified;
 
 				}
@@ -548,7 +548,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.ralnovanRestoreOptions;
+					fieldValue = this.ralnovanRestoreOptions;
 					return this.ralnovanRestoreOptionsFieldSpecified;
 
 				}
@@ -558,7 +558,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.dataAccessNodes;
+					fieldValue = this.dataAccessNodes;
 					return this.dataAccessNodesFieldSpecified;
 
 				}
@@ -570,7 +570,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.yugabyteDBRestoreOptions;
+					fieldValue = this.yugabyteDBRestoreOptions;
 					return this.yugabyteDBRestoreOptionsFieldSpecified;
 
 				}
@@ -582,14 +582,14 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.options;
+					fieldValue = this.options;
 					return this.optionsFieldSpecified;
 
 				}
 				break;
 			case 7:
 				if(fieldId == 11934117) {
-					fieldValue = (Object) this.clientType;
+					fieldValue = this.clientType;
 					return this.clientTypeFieldSpecified;
 
 				}
@@ -601,7 +601,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.noSQLGenericRestoreOptions;
+					fieldValue = this.noSQLGenericRestoreOptions;
 					return this.noSQLGenericRestoreOptionsFieldSpecified;
 
 				}
@@ -611,7 +611,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.mongoDBRestoreOptions;
+					fieldValue = this.mongoDBRestoreOptions;
 					return this.mongoDBRestoreOptionsFieldSpecified;
 
 				}
@@ -621,7 +621,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.hanaRestoreOptions;
+					fieldValue = this.hanaRestoreOptions;
 					return this.hanaRestoreOptionsFieldSpecified;
 
 				}
@@ -633,17 +633,17 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.hdfsRestoreOptions;
+					fieldValue = this.hdfsRestoreOptions;
 					return this.hdfsRestoreOptionsFieldSpecified;
 
 				}
 				if(fieldId == 8627819) {
-					fieldValue = (Object) this.distributedRestore;
+					fieldValue = this.distributedRestore;
 					return this.distributedRestoreFieldSpecified;
 
 				}
 				if(fieldId == 13932669) {
-					fieldValue = (Object) this.isMultiNodeRestore;
+					fieldValue = this.isMultiNodeRestore;
 					return this.isMultiNodeRestoreFieldSpecified;
 
 				}
@@ -653,7 +653,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 						return false;
 					}
 
-					fieldValue = (Object) this.hbaseRestoreOptions;
+					fieldValue = this.hbaseRestoreOptions;
 					return this.hbaseRestoreOptionsFieldSpecified;
 
 				}
@@ -815,7 +815,7 @@ public class DistributedAppsRestoreOptions : CSMessageBase
 
 		}
 
-		return (Object) null;
+		return null;
 	}
 
 	/// <summary>

@@ -344,7 +344,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 // Each id must appear in the same bucket here, in setFieldValue, getFieldDef,
                 // getFieldAttribute and getNameToFieldId. If one method drifts, a field becomes
@@ -492,7 +492,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     switch (fieldId) 
@@ -612,7 +612,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     switch (fieldId) 
@@ -734,7 +734,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     switch (fieldId) 

@@ -688,7 +688,7 @@ namespace AppDataContract {
         /// PrimitiveString. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5439670)) {
                         return new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 5439670, false, false);
@@ -796,7 +796,7 @@ namespace AppDataContract {
         /// IMWSDataMember. Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5439670)) {
                         switch (attributeName) {

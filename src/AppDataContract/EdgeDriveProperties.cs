@@ -210,7 +210,7 @@ namespace AppDataContract
         {
             // Ids are bucketed by their last digit. Bucket 0 holds 14292450 and 13050600, and
             // bucket 2 holds 5574582 and 8570852, so each bucket compares the full id as well.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     if ((fieldId == 14292450))
@@ -283,7 +283,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 0:
                 if ((fieldId == 14292450))
@@ -349,7 +349,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             default:
                 return null;
@@ -388,7 +388,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     if ((fieldId == 14292450))
@@ -463,7 +463,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 0:
                 if ((fieldId == 14292450))

@@ -86,7 +86,7 @@ namespace AppDataContract {
                             // The return value is the Specified flag, not whether the id matched.
                             // A known but unset field puts its current value, such as 0, into
                             // fieldValue and returns false.
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 4:
                                     if(fieldId == 1768694) {
                                         fieldValue = this.userName;
@@ -116,7 +116,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override void setFieldValue(int fieldId, object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 4:
                                     if(fieldId == 1768694) {
                                         this.userName = (System.String)fieldValue;
@@ -143,7 +143,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override object getElementInstance(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 default:
                                     return null;
                             }
@@ -176,7 +176,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 4:
                                     if(fieldId == 1768694) {
                                         return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.@string, 1768694, false, false);
@@ -216,7 +216,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 4:
                                     if(fieldId == 1768694) {
                                         switch(attributeName) {

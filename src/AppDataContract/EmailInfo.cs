@@ -477,7 +477,7 @@ namespace AppDataContract
             // example, 13504780 % 10 = 0 falls under case 0 and 10708949 % 10 = 9 falls under case
             // 9. A new id must go under the case for its own last digit in every switch below, or
             // it will never match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13504780)) {
                         // A null list gives the caller a fresh empty list instead of null, and
@@ -660,7 +660,7 @@ namespace AppDataContract
         /// value has the wrong type, and unboxing null into a bool, long or enum field also throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13504780)) {
                         // Assigning null still marks the list as set, but getFieldValue will then
@@ -773,7 +773,7 @@ namespace AppDataContract
         /// here, as does any unknown id.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13504780)) {
                         return new EmailAttachment();
@@ -906,7 +906,7 @@ namespace AppDataContract
         /// exactly for the three enum-typed properties. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13504780)) {
                         return new XmlManagedMsg.Fdef("relatedFiles", ((XmlManagedMsg.PrimitiveType) 13), 13504780, true, false);
@@ -1051,7 +1051,7 @@ namespace AppDataContract
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13504780)) {
                         switch (attributeName) {

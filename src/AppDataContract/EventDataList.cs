@@ -82,7 +82,7 @@ namespace AppDataContract
 
 		public override bool getFieldValue(int fieldId,ref  System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 2:
 				switch (fieldId)
@@ -115,7 +115,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 2:
 				switch (fieldId)
@@ -148,7 +148,7 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 4:
 				switch (fieldId)
@@ -181,7 +181,7 @@ namespace AppDataContract
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 2:
 				switch (fieldId)
@@ -219,7 +219,7 @@ namespace AppDataContract
 		}
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 2:
 				switch (fieldId)

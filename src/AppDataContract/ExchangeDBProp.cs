@@ -441,7 +441,7 @@ namespace AppDataContract {
         {
             // Each id must sit under the case for its own last digit; an id placed under any other
             // digit can never be reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region class type : ExchangeDBProp select field
                 case 0:
@@ -614,7 +614,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region class type : ExchangeDBProp init field
                 case 0:
@@ -821,7 +821,7 @@ namespace AppDataContract {
         /// getFieldValue. It returns null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region class type : ExchangeDBProp field spec
                 case 0:
@@ -962,7 +962,7 @@ namespace AppDataContract {
         /// also answers DataMemberAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region class type : ExchangeDBProp field attribute
                 case 0:

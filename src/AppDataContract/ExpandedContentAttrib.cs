@@ -543,7 +543,7 @@ namespace AppDataContract
             // 6833363 % 10 = 3 falls into case 3 and matches populateDirChange. A negative id
             // gives a negative remainder in C#, matches no case and falls through to the final
             // false.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 // Id 0, which getNameToFieldId returns for unknown names, lands here. It fails the
                 // exact comparison, so the result is false.
@@ -706,7 +706,7 @@ namespace AppDataContract
         {
             // Same last-digit bucketing as getFieldValue. The two methods must list the same ids
             // in the same buckets, or a value could be written but never read back.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     {
@@ -850,7 +850,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             }
             return null;
@@ -893,7 +893,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     {
@@ -1063,7 +1063,7 @@ namespace AppDataContract
         {
             // Same last-digit bucketing as the other lookups. The inner switch runs only after the
             // exact id matches.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     {

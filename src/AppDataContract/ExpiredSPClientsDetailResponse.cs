@@ -49,7 +49,7 @@ namespace AppDataContract {
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
 		bool isSet = false;
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 3:
 		if ( fieldId == 1782163 ) {
 			fieldValue= this.clientsPresent;
@@ -67,7 +67,7 @@ namespace AppDataContract {
 	/// The value must be a boxed bool, or the cast throws.
 	/// </summary>
 	public override void  setFieldValue(int fieldId, object fieldValue) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 3:
 		if ( fieldId == 1782163 ) {
 			this.clientsPresent = (bool) fieldValue;
@@ -84,7 +84,7 @@ namespace AppDataContract {
 	/// No field here has list elements, so this always returns null.
 	/// </summary>
 	public override object getElementInstance(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		default:
 			break;
 		}
@@ -105,7 +105,7 @@ namespace AppDataContract {
 	}
 
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 3:
 		if ( fieldId == 1782163 ) {
 		return new XmlManagedMsg.Fdef("clientsPresent", XmlManagedMsg.PrimitiveType.PTYPE_bool, 1782163, false, false);
@@ -124,7 +124,7 @@ namespace AppDataContract {
 	}
 
 	public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 3:
 		if ( fieldId == 1782163 ) {
 			switch(attributeName) {

@@ -171,7 +171,7 @@ namespace AppDataContract {
             // everyXHours and rule share case 0 and need the nested check. A new field id must go
             // into the bucket for its last digit here and in setFieldValue, getFieldDef and
             // getFieldAttribute. It must also be added to getNameToFieldId and getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8503410)) {
                         fieldValue = this.everyXHours;
@@ -230,7 +230,7 @@ namespace AppDataContract {
         /// throws NullReferenceException. Only rulename accepts null, and it still counts as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8503410)) {
                         this.everyXHours = ((long)(fieldValue));
@@ -303,7 +303,7 @@ namespace AppDataContract {
         /// be read by name but not described, or the other way round.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8503410)) {
                         return new Fdef("everyXHours", PrimitiveType.Long, 8503410, false, false);
@@ -369,7 +369,7 @@ namespace AppDataContract {
         /// kind, or an unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8503410)) {
                         switch (attributeName) {

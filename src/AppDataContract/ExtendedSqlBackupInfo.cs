@@ -171,7 +171,7 @@ namespace AppDataContract
       /// </summary>
       public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 7842800))
                {
@@ -220,7 +220,7 @@ namespace AppDataContract
       /// </summary>
       public override void setFieldValue(int fieldId, object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 7842800))
                {
@@ -287,7 +287,7 @@ namespace AppDataContract
       /// </summary>
       public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 7842800))
                {
@@ -338,7 +338,7 @@ namespace AppDataContract
       /// </summary>
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 0:
                if ((fieldId == 7842800))
                {

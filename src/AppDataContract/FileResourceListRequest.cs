@@ -98,7 +98,7 @@ namespace AppDataContract {
             // Dispatches first on the last decimal digit of the id, then on the full id; for
             // example 11208874 % 10 = 4 and 10745116 % 10 = 6. Any new id must go under the case
             // matching its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 11208874:
@@ -135,7 +135,7 @@ namespace AppDataContract {
         /// the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 11208874:
@@ -162,7 +162,7 @@ namespace AppDataContract {
         /// every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId %10))
+            switch (fieldId %10)
             {
                 case 6:
                     switch (fieldId) {
@@ -191,7 +191,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 11208874:
@@ -224,7 +224,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 11208874:

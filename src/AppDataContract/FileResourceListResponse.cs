@@ -56,7 +56,7 @@ namespace AppDataContract {
         /// Only id 12932105 (12932105 % 10 = 5) exists; every other id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 12932105:
@@ -77,7 +77,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 12932105:
@@ -94,7 +94,7 @@ namespace AppDataContract {
         /// Gives a new FileResourceInfo for each element the layer decodes into fileResources.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId %10))
+            switch (fieldId %10)
             {
                 case 5:
                     switch (fieldId) {
@@ -118,7 +118,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 12932105:
@@ -139,7 +139,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 12932105:

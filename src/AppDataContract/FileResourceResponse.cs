@@ -81,7 +81,7 @@ namespace AppDataContract {
         /// Two-level dispatch: 1499562 % 10 = 2 and 12898824 % 10 = 4.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 1499562:
@@ -117,7 +117,7 @@ namespace AppDataContract {
         /// Unmatched ids are ignored; the casts throw if the object has the wrong type.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 1499562:
@@ -141,7 +141,7 @@ namespace AppDataContract {
         /// Neither field is a list, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId %10))
+            switch (fieldId %10)
             {
                 default:
                     return null;
@@ -163,7 +163,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 1499562:
@@ -195,7 +195,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 1499562:

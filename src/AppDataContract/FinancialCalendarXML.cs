@@ -159,7 +159,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last digit of each id selects the branch: 6535090 goes to 0, 5281012 to 2,
             // 12177956 to 6, 16259817 to 7, 8456368 to 8 and 9252089 to 9.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 // The value is always written out, even when unset, so the caller gets the default
                 // together with a false result.
@@ -216,7 +216,7 @@ namespace AppDataContract {
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 6535090)) {
                     // The unboxing cast needs a boxed long exactly; a boxed int throws
@@ -282,7 +282,7 @@ namespace AppDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 6535090)) {
                     // monthStartsOn and minutesSinceDayStarts share type code 3 because both are
@@ -337,7 +337,7 @@ namespace AppDataContract {
         /// any other request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 6535090)) {
                     switch (attributeName) {

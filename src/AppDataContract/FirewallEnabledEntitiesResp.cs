@@ -138,7 +138,7 @@ namespace AppDataContract {
 		/// a reader can fill items one by one. Any other id gives null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if (fieldId == 4949512) {
 						return new CvEntitiesDataContract.ClientEntity();
@@ -204,7 +204,7 @@ namespace AppDataContract {
 		
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if (fieldId == 4949512) {
 						switch (attributeName) {

@@ -93,13 +93,13 @@ namespace AppDataContract {
                 
                 case 0:
                 if ( fieldId == 5543560 ) {
-                    fieldValue = (Object) networkType;
+                    fieldValue = networkType;
                     return networkTypeFieldSpecified;
                 }
                 break;
                 case 4:
                 if ( fieldId == 11920184 ) {
-                    fieldValue = (Object) connectionType;
+                    fieldValue = connectionType;
                     return connectionTypeFieldSpecified;
                 }
                 break;

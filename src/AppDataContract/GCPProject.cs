@@ -126,7 +126,7 @@ namespace AppDataContract {
         /// found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2464706)) {
                         fieldValue = this.projectNumber;
@@ -159,7 +159,7 @@ namespace AppDataContract {
         /// InvalidCastException from the cast, and null is stored and marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2464706)) {
                         this.projectNumber = ((string)(fieldValue));
@@ -218,7 +218,7 @@ namespace AppDataContract {
         /// getFieldAttribute, since each method keeps its own copy.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2464706)) {
                         return new XmlManagedMsg.Fdef("projectNumber", XmlManagedMsg.PrimitiveType.String, 2464706, false, false);
@@ -257,7 +257,7 @@ namespace AppDataContract {
         /// id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2464706)) {
                         switch (attributeName) {

@@ -99,7 +99,7 @@ namespace AppDataContract {
         /// 2, and within that branch it matches projects.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7936122)) {
                         // When the list is null, an empty list is handed out so callers never get
@@ -132,7 +132,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7936122)) {
                         // A null or wrongly typed value follows the cast rules. Null is stored and
@@ -184,7 +184,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7936122)) {
                         // The fourth argument is true only for this list field, and the field type
@@ -219,7 +219,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7936122)) {
                         switch (attributeName) {

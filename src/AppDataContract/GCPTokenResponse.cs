@@ -167,7 +167,7 @@ namespace AppDataContract {
         /// both end in 4, so each shared branch has to test the full id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10805141)) {
                         fieldValue = this.refresh_token;
@@ -210,7 +210,7 @@ namespace AppDataContract {
         /// An unknown id is ignored. Null assigned to a string field marks that field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10805141)) {
                         this.refresh_token = ((string)(fieldValue));
@@ -278,7 +278,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10805141)) {
                         return new XmlManagedMsg.Fdef("refresh_token", XmlManagedMsg.PrimitiveType.String, 10805141, false, false);
@@ -329,7 +329,7 @@ namespace AppDataContract {
         /// unknown id, yield null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10805141)) {
                         switch (attributeName) {

@@ -107,7 +107,7 @@ public class EdgeDriveContent : CSMessageBase
   {
     // The last decimal digit picks the branch before the full ID is compared, e.g. 2986456 % 10 =
     // 6 and 13521747 % 10 = 7. A new ID must go under the case for its own last digit.
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     
     case 6:
@@ -143,7 +143,7 @@ public class EdgeDriveContent : CSMessageBase
   /// </summary>
   public override  void setFieldValue(int fieldId, System.Object fieldValue)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       case 6:
       if (fieldId == 2986456)
@@ -172,7 +172,7 @@ public class EdgeDriveContent : CSMessageBase
   /// </summary>
   public override  System.Object getElementInstance(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     }
     return null;
@@ -208,7 +208,7 @@ public class EdgeDriveContent : CSMessageBase
   /// </summary>
   public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 6:
@@ -252,7 +252,7 @@ public class EdgeDriveContent : CSMessageBase
   /// </summary>
   public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 6:
@@ -390,7 +390,7 @@ public class SyncSourceOptions : CSMessageBase
   /// </summary>
   public override  bool getFieldValue(int fieldId, ref System.Object fieldValue)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     
     case 5:
@@ -423,7 +423,7 @@ public class SyncSourceOptions : CSMessageBase
 
   public override  void setFieldValue(int fieldId, System.Object fieldValue)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       case 5:
       if (fieldId == 10937965)
@@ -446,7 +446,7 @@ public class SyncSourceOptions : CSMessageBase
 
   public override  System.Object getElementInstance(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     }
     return null;
@@ -472,7 +472,7 @@ public class SyncSourceOptions : CSMessageBase
 
   public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 5:
@@ -506,7 +506,7 @@ public class SyncSourceOptions : CSMessageBase
   
   public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 5:
@@ -649,7 +649,7 @@ public class SyncConfigOptions : CSMessageBase
 
   public override  bool getFieldValue(int fieldId, ref System.Object fieldValue)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     
     // IDs 2716163, 2789846 and 7655088 end in 3, 6 and 8, so each case holds a single field.
@@ -701,7 +701,7 @@ public class SyncConfigOptions : CSMessageBase
 
   public override  void setFieldValue(int fieldId, System.Object fieldValue)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       case 3:
       if (fieldId == 2716163)
@@ -730,7 +730,7 @@ public class SyncConfigOptions : CSMessageBase
 
   public override  System.Object getElementInstance(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
     }
     return null;
@@ -762,7 +762,7 @@ public class SyncConfigOptions : CSMessageBase
 
   public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 3:
@@ -803,7 +803,7 @@ public class SyncConfigOptions : CSMessageBase
   
   public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
   {
-    switch ((fieldId % 10))
+    switch (fieldId % 10)
     {
       
       case 3:

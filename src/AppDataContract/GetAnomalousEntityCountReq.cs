@@ -88,7 +88,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last-digit groups are 7319152 % 10 = 2 and 13237728 % 10 = 8. timeRange uses the
             // same id here as in the list request.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 7319152:
@@ -117,7 +117,7 @@ namespace AppDataContract {
         ///Sets a field to specified value. The value type must be correct.
         ///</summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 7319152:
@@ -142,7 +142,7 @@ namespace AppDataContract {
         ///</summary>
         public override object getElementInstance(int fieldId) {
             // There are no list fields, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -167,7 +167,7 @@ namespace AppDataContract {
         ///Field definition by specified field id
         ///</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 7319152:
@@ -199,7 +199,7 @@ namespace AppDataContract {
         ///Field attributes of the specified type and id
         ///</summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 7319152:

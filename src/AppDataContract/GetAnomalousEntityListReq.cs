@@ -126,7 +126,7 @@ namespace AppDataContract {
             // 6505961 % 10 = 1, 7319152 % 10 = 2 and 36205 % 10 = 5. A new id must go under the
             // case that matches its last digit, or the lookup misses it. A negative id gives a
             // negative remainder and falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 6505961:
@@ -167,7 +167,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Unknown ids are ignored without error. The value is unboxed by cast, so a value of
             // the wrong type throws InvalidCastException.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 6505961:
@@ -199,7 +199,7 @@ namespace AppDataContract {
         ///</summary>
         public override object getElementInstance(int fieldId) {
             // This message has no list fields, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -226,7 +226,7 @@ namespace AppDataContract {
         ///Field definition by specified field id
         ///</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 6505961:
@@ -266,7 +266,7 @@ namespace AppDataContract {
         ///Field attributes of the specified type and id
         ///</summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 6505961:

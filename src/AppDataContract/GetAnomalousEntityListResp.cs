@@ -59,7 +59,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 1444529 % 10 = 9, so the only field sits under case 9. All other digits fall through
             // to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 1444529:
@@ -81,7 +81,7 @@ namespace AppDataContract {
         ///Sets a field to specified value. The value type must be correct.
         ///</summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 1444529:
@@ -98,7 +98,7 @@ namespace AppDataContract {
         ///For DB message classes only. Used as a placeholder by the parent object while creating an adhoc contract element.
         ///</summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 1444529:
@@ -128,7 +128,7 @@ namespace AppDataContract {
         ///Field definition by specified field id
         ///</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 1444529:
@@ -154,7 +154,7 @@ namespace AppDataContract {
         ///Field attributes of the specified type and id
         ///</summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 1444529:

@@ -458,7 +458,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId)
         {
             // No field in this message repeats, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

@@ -53,7 +53,7 @@ namespace AppDataContract {
         /// to case 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         // When unset, hands back a new empty AuditTrailInfo so callers get a
@@ -82,7 +82,7 @@ namespace AppDataContract {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         this.auditTrailInfo = ((AuditTrailInfo)(fieldValue));
@@ -96,7 +96,7 @@ namespace AppDataContract {
         /// instances.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -116,7 +116,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         // The fourth argument false marks a single value rather than a list,
@@ -142,7 +142,7 @@ namespace AppDataContract {
         /// either.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         switch (attributeName) {

@@ -203,19 +203,19 @@ public class GetAzureAppRefreshTokenReq : CSMessageBase {
             {
                 // Enum fields are boxed even when unset, so the default value is returned
                 // alongside false.
-                fieldValue = (Object)instType;
+                fieldValue = instType;
                 return instTypeFieldSpecified;
             }
             return false;
             case 1:
             if (fieldId == 12335291)
             {
-                fieldValue = (Object)opType;
+                fieldValue = opType;
                 return opTypeFieldSpecified;
             }
             if (fieldId == 10401161)
             {
-                fieldValue = (Object)cloudRegion;
+                fieldValue = cloudRegion;
                 return cloudRegionFieldSpecified;
             }
             if (fieldId == 4320811)
@@ -248,7 +248,7 @@ public class GetAzureAppRefreshTokenReq : CSMessageBase {
             case 3:
             if (fieldId == 2880493)
             {
-                fieldValue = (Object)environmentType;
+                fieldValue = environmentType;
                 return environmentTypeFieldSpecified;
             }
             return false;

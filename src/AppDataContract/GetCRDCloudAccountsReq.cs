@@ -142,7 +142,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // The switch key is the last decimal digit of the field id, so 2008392 % 10 = 2.
                 // Each case then checks the full id, because several fields can share a last
                 // digit.
@@ -194,7 +194,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Each assignment goes through the public property, so it also sets the matching
                 // FieldSpecified flag to true.
                 case 2:
@@ -256,7 +256,7 @@ namespace AppDataContract
         /// getFieldDef
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2008392)) {
                         // In every Fdef here, the fourth argument is true only for list fields;
@@ -297,7 +297,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Try to find element id from total id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2008392)) {
                         switch (attributeName) {

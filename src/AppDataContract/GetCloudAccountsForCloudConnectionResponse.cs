@@ -58,7 +58,7 @@ namespace AppDataContract {
         /// that id lands in case 1. An unknown id leaves fieldValue unchanged and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 9107771)) {
                         // When the list is null, callers still get an empty list to work with,
@@ -83,7 +83,7 @@ namespace AppDataContract {
         /// wrong type throws InvalidCastException. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 9107771)) {
                         this.cloudAccounts = ((System.Collections.Generic.List<CloudAccountEntityDetails>)(fieldValue));
@@ -98,7 +98,7 @@ namespace AppDataContract {
         /// gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 9107771)) {
                         		return new CloudAccountEntityDetails();
@@ -125,7 +125,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 9107771)) {
                         return new XmlManagedMsg.Fdef("cloudAccounts", (XmlManagedMsg.PrimitiveType)13, 9107771, true, false);
@@ -147,7 +147,7 @@ namespace AppDataContract {
         /// uses the AppMsg prefix and not AppDataContract.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 9107771)) {
                         switch (attributeName) {

@@ -451,7 +451,7 @@ namespace AppDataContract {
             // example, 13615742 % 10 is 2, so it is found under case 2. The bucket of a field id
             // must match its last digit, or the field is never found. The same rule holds for
             // setFieldValue, getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 13615742:
@@ -606,7 +606,7 @@ namespace AppDataContract {
         /// Specified flag. Setting a field here to null or a default value still marks it as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 13615742:
@@ -716,7 +716,7 @@ namespace AppDataContract {
         /// the shape of the other lookups.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -773,7 +773,7 @@ namespace AppDataContract {
         /// fields, which pass true, from all the others.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 13615742:
@@ -881,7 +881,7 @@ namespace AppDataContract {
         /// the attributes on the properties above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 13615742:

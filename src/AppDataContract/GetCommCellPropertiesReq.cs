@@ -125,7 +125,7 @@ public override XmlManagedMsg.Cdef getClassDef ()
 /// </summary>
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					if(fieldId == 15954961) //commCellEntity
@@ -174,7 +174,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 /// </summary>
 public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					if(fieldId == 15954961) //commCellEntity
@@ -232,7 +232,7 @@ public override int getNameToFieldId(string fieldName)
 		}
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					if(fieldId == 15954961) //commCellEntity

@@ -45,7 +45,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override bool getFieldValue(int fieldId, ref object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 7:
                                     if(fieldId == 2360817) {
                                         // The cast to object forces a reference comparison, so any
@@ -69,7 +69,7 @@ namespace AppDataContract {
 
                     public override void setFieldValue(int fieldId, object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 7:
                                     if(fieldId == 2360817) {
                                         // Casting a null fieldValue succeeds and marks provider as
@@ -88,7 +88,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override object getElementInstance(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 default:
                                     return null;
                             }
@@ -108,7 +108,7 @@ namespace AppDataContract {
 
                     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 7:
                                     if(fieldId == 2360817) {
                                         // The provider field is typed as complexType, and both
@@ -132,7 +132,7 @@ namespace AppDataContract {
 
                     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 7:
                                     if(fieldId == 2360817) {
                                         switch(attributeName) {

@@ -60,7 +60,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override bool getFieldValue(int fieldId, ref object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 8:
                                     if(fieldId == 14653668) {
                                         // The reference comparison avoids any operator overloads.
@@ -97,7 +97,7 @@ namespace AppDataContract {
 
                     public override void setFieldValue(int fieldId, object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 8:
                                     if(fieldId == 14653668) {
                                         // An unchecked cast is used here. A value of another type
@@ -119,7 +119,7 @@ namespace AppDataContract {
 
                     public override object getElementInstance(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 default:
                                     return null;
                             }
@@ -141,7 +141,7 @@ namespace AppDataContract {
 
                     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 8:
                                     if(fieldId == 14653668) {
                                         // The id 14653668 is the same one used for IdpMetadata in
@@ -173,7 +173,7 @@ namespace AppDataContract {
 
                     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 8:
                                     if(fieldId == 14653668) {
                                         switch(attributeName) {

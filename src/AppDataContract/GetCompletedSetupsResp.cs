@@ -49,7 +49,7 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 7: // Response Message or Nested Complex Object. 
 if(fieldId == 4533057) //completedSetupsDetails
@@ -73,7 +73,7 @@ return false;
 
 public override void setFieldValue(int fieldId, object fieldValue)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 case 7: // Response Message or Nested Complex Object. 
 if(fieldId == 4533057) //completedSetupsDetails
@@ -120,7 +120,7 @@ return 0;
 /// <returns> FieldDef object.</returns>
 public override Fdef getFieldDef(int fieldId)
 {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 /*Response Error or Nested class of First Depth*/
 case 7: // Response Message or Nested Complex Object. 
@@ -145,7 +145,7 @@ return fieldList;
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-switch((fieldId % 10))
+switch(fieldId % 10)
 {
 /*Response Error or Nested class of First Depth*/
 case 7: // Response Message or Nested Complex Object. 

@@ -21,7 +21,7 @@ namespace AppDataContract {
 	/// There are no fields, so every id reports unset and fieldValue is left unchanged.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 	       }//End of switch
 		return  false;
 	}
@@ -30,7 +30,7 @@ namespace AppDataContract {
 	/// There are no fields, so every id is ignored.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 	       }//End of switch
 		return;
 	}
@@ -49,7 +49,7 @@ namespace AppDataContract {
 		return 0; //Invalid name
 	}
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 	       }//End of switch
 		return null;
 	}
@@ -62,7 +62,7 @@ namespace AppDataContract {
 		return flist;
 		}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 	       }//End of switch
 		return null;
 	}

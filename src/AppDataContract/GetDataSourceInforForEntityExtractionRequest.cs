@@ -79,7 +79,7 @@ namespace AppDataContract {
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
 		bool isSet = false;
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 0:
 		if ( fieldId == 3334240 ) {
 			fieldValue= this.dataSourceId;
@@ -105,7 +105,7 @@ namespace AppDataContract {
 	/// ids are ignored.
 	/// </summary>
 	public override void  setFieldValue(int fieldId, object fieldValue) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 0:
 		if ( fieldId == 3334240 ) {
 			this.dataSourceId = (int) fieldValue;
@@ -128,7 +128,7 @@ namespace AppDataContract {
 	/// No list fields here, so this always returns null.
 	/// </summary>
 	public override object getElementInstance(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		default:
 			break;
 		}
@@ -154,7 +154,7 @@ namespace AppDataContract {
 	/// Types here must match getAllFields and the int casts in setFieldValue.
 	/// </summary>
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 0:
 		if ( fieldId == 3334240 ) {
 		return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.PTYPE_int, 3334240, false, false);
@@ -179,7 +179,7 @@ namespace AppDataContract {
 	}
 
 	public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 0:
 		if ( fieldId == 3334240 ) {
 			switch(attributeName) {

@@ -337,7 +337,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

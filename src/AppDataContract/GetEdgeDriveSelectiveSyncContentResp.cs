@@ -84,7 +84,7 @@ namespace AppDataContract
         {
             // Field ids are grouped by their last digit. Both fields here end in 4, so one bucket
             // holds them, and the full id has to be compared inside it.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 4:
                     if ((fieldId == 2707354))
@@ -127,7 +127,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 4:
                 if ((fieldId == 2707354))
@@ -153,7 +153,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 4:
                 if ((fieldId == 2707354))
@@ -184,7 +184,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 4:
                     if ((fieldId == 2707354))
@@ -215,7 +215,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
             case 4:
                 if ((fieldId == 2707354))

@@ -48,7 +48,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override bool getFieldValue(int fieldId, ref object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 6:
                                     if(fieldId == 16639936) {
                                         // When the list is null, callers get a fresh empty list
@@ -71,7 +71,7 @@ namespace AppDataContract {
 
                     public override void setFieldValue(int fieldId, object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 6:
                                     if(fieldId == 16639936) {
                                         this.items = (System.Collections.Generic.List<AppDataContract.EdgeUserAndBackupSetID>)fieldValue;
@@ -88,7 +88,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override object getElementInstance(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 6:
                                     if(fieldId == 16639936) {
                                         return new AppDataContract.EdgeUserAndBackupSetID();
@@ -112,7 +112,7 @@ namespace AppDataContract {
 
                     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 6:
                                     if(fieldId == 16639936) {
                                         // The first true flag marks this field as a list, unlike
@@ -135,7 +135,7 @@ namespace AppDataContract {
 
                     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 6:
                                     if(fieldId == 16639936) {
                                         switch(attributeName) {

@@ -32,7 +32,7 @@ namespace AppDataContract
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
 			// Dispatch is on the last decimal digit of the id, then on the exact id. 9920289 % 10
 			// = 9, so a new field must go under the case for its own last digit.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9: // OBJECT
 			
 			// Id 9920289 must match the value in getNameToFieldId, getFieldDef and getAllFields.
@@ -53,7 +53,7 @@ namespace AppDataContract
 		}
 		
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9: // OBJECT
 			
 			if (fieldId == 9920289) {
@@ -70,7 +70,7 @@ namespace AppDataContract
 		/// yields null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9: // OBJECT
 			
 			if (fieldId == 9920289) {
@@ -93,7 +93,7 @@ namespace AppDataContract
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9: // OBJECT
 			
 			if (fieldId == 9920289) {
@@ -116,7 +116,7 @@ namespace AppDataContract
 		/// attribute on the property.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9: // OBJECT
 			
 			if (fieldId == 9920289) {

@@ -127,7 +127,7 @@ namespace AppDataContract
         /// 7. The full-id check then rejects any other id with the same digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 12335291)) {
                         fieldValue = this.opType;
@@ -157,7 +157,7 @@ namespace AppDataContract
         /// Uses the same digit grouping as getFieldValue, and unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 12335291)) {
                         // Unboxing null or a value of another type throws.
@@ -207,7 +207,7 @@ namespace AppDataContract
 
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 12335291)) {
                         return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
@@ -243,7 +243,7 @@ namespace AppDataContract
         /// Every field here is an XML attribute, so XmlElement requests return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 12335291)) {
                         switch (attributeName) {

@@ -159,7 +159,7 @@ namespace AppDataContract
         /// Two ids end in 7, 12053727 and 3313597, so case 7 has to compare the full id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     if ((fieldId == 10268693)) {
                         // Boxes the int. An unset code returns 0 with false.
@@ -198,7 +198,7 @@ namespace AppDataContract
         /// Unknown ids are ignored without raising an error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     if ((fieldId == 10268693)) {
                         // Unboxing null or a non-int throws.
@@ -255,7 +255,7 @@ namespace AppDataContract
 
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
@@ -294,7 +294,7 @@ namespace AppDataContract
         /// customerInfo alone answers XmlElement. The other three fields answer XmlAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {

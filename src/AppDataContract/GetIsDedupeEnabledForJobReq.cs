@@ -63,7 +63,7 @@ namespace AppDataContract
         {
             // Ids are grouped by their last digit before the exact comparison. For example, 633272
             // % 10 is 2. Any new id must be added under the case for its own last digit.
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 633272)
@@ -83,7 +83,7 @@ namespace AppDataContract
         /// <summary>Sets the value of a data member field specified by fieldId.</summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 633272)
@@ -98,7 +98,7 @@ namespace AppDataContract
         /// <summary>Returns a new element instance for element field specified by fieldId. Used by deserializer.</summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -121,7 +121,7 @@ namespace AppDataContract
         /// <summary>Gets the field definition specified by fieldId.</summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 633272) { return new Fdef("jobId", PrimitiveType.Int, 633272, false, false); }
@@ -141,7 +141,7 @@ namespace AppDataContract
         /// <summary>Gets the attribute attached to a field.</summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 633272)

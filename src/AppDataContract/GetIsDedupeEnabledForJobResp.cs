@@ -82,7 +82,7 @@ namespace AppDataContract
         /// <returns>true: field has value; false: field does not have a value and fieldValue is default or null</returns>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -115,7 +115,7 @@ namespace AppDataContract
         /// <summary>Sets the value of a data member field specified by fieldId.</summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -138,7 +138,7 @@ namespace AppDataContract
         /// <summary>Returns a new element instance for element field specified by fieldId. Used by deserializer.</summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -162,7 +162,7 @@ namespace AppDataContract
         /// <summary>Gets the field definition specified by fieldId.</summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824) { return new Fdef("error", PrimitiveType.ComplexType, 12898824, false, false); }
@@ -188,7 +188,7 @@ namespace AppDataContract
         /// <summary>Gets the attribute attached to a field.</summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)

@@ -59,7 +59,7 @@ namespace AppDataContract {
             // % 10 = 1. Anything else returns false.
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             // When null, the caller gets an empty GenericEntity and false, so
                             // nothing is written.
                             if (entity == null) {
@@ -85,7 +85,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             this.entity = (CvEntitiesDataContract.GenericEntity)fieldValue;
                         }
                         return;
@@ -123,7 +123,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             return new XmlManagedMsg.Fdef("entity",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           10347491,        // field id
@@ -156,7 +156,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {

@@ -58,7 +58,7 @@ namespace AppDataContract {
             // 10 = 9. Other ids return false.
             switch(fieldId % 10) {
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             // When null, the caller gets an empty rule list and false, so nothing
                             // is written.
                             if (jobErrorRuleList == null) {
@@ -84,7 +84,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             this.jobErrorRuleList = (IdaLevelJobErrorDecisionRuleList)fieldValue;
                         }
                         return;
@@ -122,7 +122,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             return new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           6150949,        // field id
@@ -155,7 +155,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {

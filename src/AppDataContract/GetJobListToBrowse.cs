@@ -98,7 +98,7 @@ namespace AppDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					if ((fieldId == 12336991))
@@ -127,7 +127,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					if ((fieldId == 12336991))
@@ -151,7 +151,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					return null;
@@ -176,7 +176,7 @@ namespace AppDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					if ((fieldId == 12336991))
@@ -211,7 +211,7 @@ namespace AppDataContract
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					if ((fieldId == 12336991))

@@ -61,7 +61,7 @@ namespace AppDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4692475))
@@ -85,7 +85,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4692475))
@@ -103,7 +103,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4692475))
@@ -132,7 +132,7 @@ namespace AppDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4692475))
@@ -157,7 +157,7 @@ namespace AppDataContract
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4692475))

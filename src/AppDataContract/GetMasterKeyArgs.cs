@@ -195,7 +195,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // For an unknown id, or for 0 (what getNameToFieldId returns for an unknown name), the
             // method returns false and leaves fieldValue untouched.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 2461492)) {
                         fieldValue = this.encType;
@@ -248,7 +248,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // An id that matches no field is ignored silently, and nothing is marked set.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 2461492)) {
                         this.encType = ((int)(fieldValue));
@@ -290,7 +290,7 @@ namespace AppDataContract
         /// This message has no element or collection fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -325,7 +325,7 @@ namespace AppDataContract
         /// Uses the same last-digit dispatch as getFieldValue. Unknown ids give null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 2461492)) {
                         return new Fdef("encType", PrimitiveType.INT, 2461492, false, false);
@@ -380,7 +380,7 @@ namespace AppDataContract
         /// DataMemberAttribute. Any other attribute kind, and any unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 2461492)) {
                         switch(attributeName) {

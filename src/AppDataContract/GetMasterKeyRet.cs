@@ -106,7 +106,7 @@ namespace AppDataContract
         /// both end in 9. An unknown id returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 9980061)) {
                         fieldValue = this.masterKey;
@@ -133,7 +133,7 @@ namespace AppDataContract
         /// well. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 9980061)) {
                         this.masterKey = ((string)(fieldValue));
@@ -156,7 +156,7 @@ namespace AppDataContract
         /// The reply has no element fields, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -180,7 +180,7 @@ namespace AppDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 9980061)) {
                         return new Fdef("masterKey", PrimitiveType.STRING, 9980061, false, false);
@@ -214,7 +214,7 @@ namespace AppDataContract
         /// null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 9980061)) {
                         switch(attributeName) {

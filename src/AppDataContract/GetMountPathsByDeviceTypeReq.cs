@@ -89,7 +89,7 @@ namespace AppDataContract
 
                     switch (fieldId) {
                         case 10064663:
-                        fieldValue = (Object)pathPrefix;
+                        fieldValue = pathPrefix;
                         return pathPrefixFieldSpecified;
                         default: return false;
                     }
@@ -100,7 +100,7 @@ namespace AppDataContract
                         case 9438896:
                         // Returns the enum's default value when unset; use the result flag to tell
                         // the two apart.
-                        fieldValue = (Object)deviceType;
+                        fieldValue = deviceType;
                         return deviceTypeFieldSpecified;
                         default: return false;
                     }

@@ -196,7 +196,7 @@ public class GetMountPathsByDeviceTypeResp: CSMessageBase
         // Dispatch on the last decimal digit first, then on the full id; for example 5022633 % 10
         // = 3, so warningCode and errorCode (10268693) share the case 3 branch. A new id must go
         // under the branch matching its last digit or it will never be found.
-        switch ((fieldId %10))
+        switch (fieldId %10)
         {
             case 3: 
             {

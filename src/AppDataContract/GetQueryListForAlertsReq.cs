@@ -105,7 +105,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Dispatches on the last digit of the field id: 790531 % 10 is 1, 2105376 % 10 is 6 and
         // 12630528 % 10 is 8. Each digit holds only one field in this class.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1: /* queryId */
                 if (fieldId == 790531)
@@ -152,7 +152,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
     }
 public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1: /* queryId */
                 if (fieldId == 790531)
@@ -213,7 +213,7 @@ public override int getNameToFieldId(string fieldName)
     }
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1: /* queryId */
                 if (fieldId == 790531)
@@ -254,7 +254,7 @@ public override List<XmlManagedMsg.Fdef> getAllFields()
 /// </summary>
 public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1: /* queryId */
                 if (fieldId == 790531)

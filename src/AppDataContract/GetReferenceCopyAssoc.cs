@@ -258,7 +258,7 @@ namespace AppDataContract
             // Ids are bucketed by their last decimal digit before the exact compare. For example,
             // 3145580 % 10 = 0 and 14343434 % 10 = 4. A new id must be added to the case for its
             // own last digit, or it will never be matched.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
             if ((fieldId == __TAG_0))
@@ -352,7 +352,7 @@ namespace AppDataContract
 
             const int __TAG_6 = 8723895;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
             if ((fieldId == __TAG_0))
@@ -400,7 +400,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             default:
             return null;
@@ -469,7 +469,7 @@ namespace AppDataContract
 
             const int __TAG_6 = 8723895;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
             if ((fieldId == __TAG_0))
@@ -561,7 +561,7 @@ namespace AppDataContract
 
             const int __TAG_6 = 8723895;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
             if ((fieldId == __TAG_0))

@@ -208,7 +208,7 @@ namespace AppDataContract {
         /// No field in this message is a list, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

@@ -169,7 +169,7 @@ namespace AppDataContract {
         /// No list fields here, so no element factory is needed.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

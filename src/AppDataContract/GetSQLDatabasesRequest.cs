@@ -478,7 +478,7 @@ namespace AppDataContract
             // case 0 and 2552229 % 10 = 9 lands in case 9. A new field must go into the case that
             // matches its id's last digit, or it will never be found. In C# a negative id gives a
             // negative remainder, which always falls through to default.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -645,7 +645,7 @@ namespace AppDataContract
         {
             // Uses the same last-digit bucketing as getFieldValue. The two switches must be kept
             // in step when fields are added or renumbered.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -782,7 +782,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default: { break; }
             }
@@ -863,7 +863,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -1063,7 +1063,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {

@@ -105,7 +105,7 @@ namespace AppDataContract
         /// 7693459 → 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         // A null part is replaced by a fresh empty object so callers never receive
@@ -147,7 +147,7 @@ namespace AppDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         // The list reference is stored as-is, not copied, so later changes by the
@@ -177,7 +177,7 @@ namespace AppDataContract
         /// response is not a list, so it has none.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         return new SQLJobDetails();
@@ -207,7 +207,7 @@ namespace AppDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         // true here marks a list field; response is the only non-list.

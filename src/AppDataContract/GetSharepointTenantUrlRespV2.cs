@@ -144,12 +144,12 @@ public class GetSharepointTenantUrlRespV2 : CSMessageBase {
             {
                 // The int is boxed into fieldValue even when unset. Only the return value says
                 // whether the field is present.
-                fieldValue = (Object)warningCode;
+                fieldValue = warningCode;
                 return warningCodeFieldSpecified;
             }
             if (fieldId == 10268693)
             {
-                fieldValue = (Object)errorCode;
+                fieldValue = errorCode;
                 return errorCodeFieldSpecified;
             }
             return false;

@@ -73,7 +73,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -89,7 +89,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 3443497)) {
                     return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CdefType, 3443497, false, false);

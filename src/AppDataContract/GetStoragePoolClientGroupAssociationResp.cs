@@ -225,11 +225,11 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Element : 
-                                return (Attribute)new XmlElementAttribute("selectedClientGroups") { Form=XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("selectedClientGroups") { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.fdef_ITEM_TYPE : 
-                                return (Attribute)new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -241,11 +241,11 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Element : 
-                                return (Attribute)new XmlElementAttribute("availableClientGroups") { Form=XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("availableClientGroups") { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.fdef_ITEM_TYPE : 
-                                return (Attribute)new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -260,11 +260,11 @@ namespace AppDataContract {
             switch(attributeName)
                 {
                     case XmlManagedMsg.AttributeEnum.IMWSDataContract :
-                        return (Attribute)new XmlManagedMsg.IMWSDataContract();
+                        return new XmlManagedMsg.IMWSDataContract();
                     case XmlManagedMsg.AttributeEnum.C_Sharp_Serializable :
-                        return (Attribute)new SerializableAttribute();
+                        return new SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.Xml_Root :
-                        return (Attribute)new XmlRootAttribute("App_GetStoragePoolClientGroupAssociationResp") { Namespace="", IsNullable=false };
+                        return new XmlRootAttribute("App_GetStoragePoolClientGroupAssociationResp") { Namespace="", IsNullable=false };
                     default:
                         return null;
                 }

@@ -50,7 +50,7 @@ namespace AppDataContract {
 	/// empty ClientEntity and false, so callers never get null for this field.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 9:
 		if (fieldId == 1242059) {
 			if (this.client == null) {
@@ -70,7 +70,7 @@ namespace AppDataContract {
 	/// nothing.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 9:
 		if (fieldId == 1242059) {
 			this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
@@ -98,7 +98,7 @@ namespace AppDataContract {
 		return 0; //Invalid name
 	}
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 9:
 		if (fieldId == 1242059)
 			return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.OBJECT , 1242059 , false, false);
@@ -117,7 +117,7 @@ namespace AppDataContract {
 	/// attribute return null.
 	/// </summary>
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 9:
 		if (fieldId == 1242059) {
 			switch (attributeName) {

@@ -148,7 +148,7 @@ namespace AppDataContract {
 	/// An unknown id leaves fieldValue unchanged and returns false.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 3:
 		if (fieldId == 5022633) {
 			fieldValue = this.warningCode;
@@ -190,7 +190,7 @@ namespace AppDataContract {
 	/// InvalidCastException. Unknown ids are ignored.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 3:
 		if (fieldId == 5022633) {
 			this.warningCode = (int)fieldValue;
@@ -247,7 +247,7 @@ namespace AppDataContract {
 		return 0; //Invalid name
 	}
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 3:
 		if (fieldId == 5022633)
 			return new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.INT , 5022633 , false, false);
@@ -282,7 +282,7 @@ namespace AppDataContract {
 		return flist;
 		}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 3:
 		if (fieldId == 5022633) {
 			switch (attributeName) {

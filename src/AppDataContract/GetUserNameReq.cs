@@ -75,7 +75,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId,
 ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -107,7 +107,7 @@ ref object fieldValue)
         public override void setFieldValue(int fieldId,
 object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -124,7 +124,7 @@ object fieldValue)
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -148,7 +148,7 @@ object fieldValue)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -182,7 +182,7 @@ object fieldValue)
         public override Attribute getFieldAttribute(int fieldId,
 AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {

@@ -74,7 +74,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId,
 ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -106,7 +106,7 @@ ref object fieldValue)
         public override void setFieldValue(int fieldId,
 object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -123,7 +123,7 @@ object fieldValue)
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -146,7 +146,7 @@ object fieldValue)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {
@@ -180,7 +180,7 @@ object fieldValue)
         public override Attribute getFieldAttribute(int fieldId,
 AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     {

@@ -99,7 +99,7 @@ namespace AppDataContract
         /// % 10 = 3 pick their branches.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 15098832))
@@ -140,7 +140,7 @@ namespace AppDataContract
         /// of the field's type.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 15098832))
@@ -164,7 +164,7 @@ namespace AppDataContract
         /// is a list, other ids give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 15098832))
@@ -198,7 +198,7 @@ namespace AppDataContract
         /// Kept in step with getAllFields; the fourth argument is true only for the list field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 15098832))
@@ -239,7 +239,7 @@ namespace AppDataContract
         /// sees the same XML shape as the serializer.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 15098832))

@@ -259,7 +259,7 @@ namespace AppDataContract {
         /// which need no instance created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -291,7 +291,7 @@ namespace AppDataContract {
         /// true only for the enum propertyLevel.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13192711)) {
                         return new XmlManagedMsg.Fdef("replicationId", XmlManagedMsg.PrimitiveType.Int, 13192711, true, false);
@@ -339,7 +339,7 @@ namespace AppDataContract {
         /// Only replicationId reports a ListAttribute, naming its element type as "int".
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13192711)) {
                         switch (attributeName) {

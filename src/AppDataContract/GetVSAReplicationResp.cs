@@ -127,7 +127,7 @@ namespace AppDataContract {
         /// in.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 3783829)) {
                         return new VSAReplicationInfo();
@@ -154,7 +154,7 @@ namespace AppDataContract {
         /// siteInfo in the request classes.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10706424)) {
                         return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.DcType, 10706424, false, false);
@@ -178,7 +178,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10706424)) {
                         switch (attributeName) {

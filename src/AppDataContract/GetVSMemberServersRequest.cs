@@ -562,7 +562,7 @@ namespace AppDataContract
             // example, 14302842 % 10 = 2, so it is found under case 2. A new field must go under
             // the case for its own last digit here and in setFieldValue, getFieldDef and
             // getFieldAttribute, or lookups for it will silently miss.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     // The full comparison is required because several ids share a last digit. Case
@@ -729,7 +729,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 10347491))
@@ -931,7 +931,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 10347491))
@@ -1075,7 +1075,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
 

@@ -101,7 +101,7 @@ namespace AppDataContract {
         /// its own last digit. Unknown ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // When entity is null the caller still receives an empty GenericEntity,
@@ -142,7 +142,7 @@ namespace AppDataContract {
         /// InvalidCastException, and a null value for the enum field throws when it is unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
@@ -193,7 +193,7 @@ namespace AppDataContract {
         /// for enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Entity, 10347491, false, false);
@@ -231,7 +231,7 @@ namespace AppDataContract {
         /// other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {

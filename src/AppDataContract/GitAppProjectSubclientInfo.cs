@@ -66,7 +66,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2 : 
                     if (fieldId == 7936122) {
                         // A missing list is returned as a new empty list, with false, so callers
@@ -94,7 +94,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2 : 
                     if (fieldId == 7936122) {
                         this.projects = ((System.Collections.Generic.List<ProjectInfo>)(fieldValue));
@@ -113,7 +113,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2 : 
                     if (fieldId == 7936122) {
                         return new ProjectInfo();
@@ -134,7 +134,7 @@ namespace AppDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2 : 
                     if (fieldId == 7936122) {
                         // The first true flag marks this field as a list, which is why
@@ -161,7 +161,7 @@ namespace AppDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2 : 
                     if (fieldId == 7936122) {
                         switch (attributeName) {

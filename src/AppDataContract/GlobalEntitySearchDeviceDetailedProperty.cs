@@ -47,7 +47,7 @@ namespace AppDataContract
         /// id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 12435187) {
                         // An unset value yields an empty LapTopClientInfo and false, so callers
@@ -67,7 +67,7 @@ namespace AppDataContract
         /// A value of another type throws InvalidCastException; an unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 12435187) {
                             this.clientsFileSystem= ((LapTopClientInfo)(fieldValue));
@@ -76,7 +76,7 @@ namespace AppDataContract
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -93,7 +93,7 @@ namespace AppDataContract
             }
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 12435187) {
                         return new Fdef("clientsFileSystem", PrimitiveType.prCompound, 12435187, false, false);
@@ -111,7 +111,7 @@ namespace AppDataContract
         /// Only the element and DataMember attributes exist for this field; other kinds give null.
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     switch(fieldId) {
                         case 12435187:

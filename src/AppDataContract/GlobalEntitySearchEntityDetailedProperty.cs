@@ -988,7 +988,7 @@ namespace AppDataContract
             // few ids. For example, 2132390 % 10 is 0, so it is found under case 0, and 6260191 %
             // 10 is 1, so it is under case 1. No id here ends in 7, so there is no case 7. An id
             // not listed, including 0 and negative ids, falls out of the switch.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Every branch follows the same rule. When the slot is null, fieldValue receives a
                 // new, empty instance of the slot's type and the result is false. When the slot
@@ -1380,7 +1380,7 @@ namespace AppDataContract
             // Uses the same last-digit grouping as getFieldValue. Each branch assigns through the
             // public property, so the slot's specified flag is raised. An id not listed is ignored
             // silently, and nothing is assigned.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2132390) {
@@ -1652,7 +1652,7 @@ namespace AppDataContract
             // Uses the same last-digit grouping as getFieldValue. Every slot is described as a
             // message-typed field (UndefType) with both trailing flags false. Keep the name, id
             // and flags identical to the entry for the same field in getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2132390) {
@@ -1839,7 +1839,7 @@ namespace AppDataContract
             // both built fresh on each call. Any other attribute name drops out of the inner
             // switch. It is then checked against the remaining ids in the same case, none of which
             // can match, and the method ends by returning null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2132390) {

@@ -23,16 +23,16 @@ namespace AppDataContract
             return new XmlManagedMsg.Cdef("GlobalEntitySearchStoragePolicyDetailedProperty","AppDataContract", 514740260);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -44,7 +44,7 @@ namespace AppDataContract
             }
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -56,7 +56,7 @@ namespace AppDataContract
             return fields;
         }
         public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default: return null;
             }
         }

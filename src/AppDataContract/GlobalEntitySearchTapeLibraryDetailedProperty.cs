@@ -138,7 +138,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     switch (fieldId) 
@@ -196,7 +196,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     switch (fieldId) 
@@ -257,7 +257,7 @@ namespace AppDataContract
            
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     switch (fieldId) 
@@ -320,7 +320,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     switch (fieldId) 

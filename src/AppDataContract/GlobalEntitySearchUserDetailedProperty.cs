@@ -46,7 +46,7 @@ namespace AppDataContract
         /// id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 10915336) {
                         // An unset value yields an empty UserInfo and false, so callers never
@@ -66,7 +66,7 @@ namespace AppDataContract
         /// A value of another type throws InvalidCastException; an unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 10915336) {
                             this.users= ((UserInfo)(fieldValue));
@@ -75,7 +75,7 @@ namespace AppDataContract
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -92,7 +92,7 @@ namespace AppDataContract
             }
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 10915336) {
                         return new Fdef("users", PrimitiveType.prCompound, 10915336, false, false);
@@ -110,7 +110,7 @@ namespace AppDataContract
         /// Only the element and DataMember attributes exist for users; other kinds give null.
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     switch(fieldId) {
                         case 10915336:

@@ -331,7 +331,7 @@ namespace AppDataContract {
         /// unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Case 0 also catches id 0, which getNameToFieldId returns for unknown names. It
                 // matches neither id here and falls through to false.
                 case 0:
@@ -436,7 +436,7 @@ namespace AppDataContract {
         /// is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5782840)) {
                         // The unboxing cast requires a boxed bool. Any other type throws
@@ -507,7 +507,7 @@ namespace AppDataContract {
         /// while reading. Only the three list fields return an object; every other id returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10591620)) {
                         return new Office365DashboardResp();
@@ -568,7 +568,7 @@ namespace AppDataContract {
         /// The fourth argument is true only for the three List fields. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5782840)) {
                         return new XmlManagedMsg.Fdef("selfServiceEnabled", XmlManagedMsg.PrimitiveType.BooleanType, 5782840, false, false);
@@ -652,7 +652,7 @@ namespace AppDataContract {
         /// combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5782840)) {
                         switch (attributeName) {

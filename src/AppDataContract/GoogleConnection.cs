@@ -141,7 +141,7 @@ namespace AppDataContract {
         /// so each needs its full-id test. Unknown ids return false with fieldValue left unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6582434)) {
                         fieldValue = this.appPrivateKeyPath;
@@ -175,7 +175,7 @@ namespace AppDataContract {
         /// InvalidCastException; null is accepted and still marks the field specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6582434)) {
                         this.appPrivateKeyPath = ((string)(fieldValue));
@@ -233,7 +233,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6582434)) {
                         return new Fdef("appPrivateKeyPath", PrimitiveType.NCSTRING, 6582434, false, false);
@@ -274,7 +274,7 @@ namespace AppDataContract {
         /// Every field here is an XML attribute, so xmlElement requests return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6582434)) {
                         switch (attributeName) {

@@ -306,7 +306,7 @@ namespace AppDataContract
             // Field ids are dispatched on their last decimal digit first, then matched exactly;
             // e.g. 14569953 % 10 = 3 selects the same case as 7400733. A new id must be added
             // under the case of its own last digit, or it will fall through and report nothing.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     
                     // The return value is the "specified" flag, not success: a field that exists
@@ -406,7 +406,7 @@ namespace AppDataContract
         /// is accepted only for the list and string fields, where it still marks them as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     
                     if ((fieldId == 11750452)) {
@@ -484,7 +484,7 @@ namespace AppDataContract
         /// fresh element instance; regularExp holds strings and, like the scalar fields, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     
                     if ((fieldId == 687377)) {
@@ -534,7 +534,7 @@ namespace AppDataContract
         /// to its entry in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     
                     if ((fieldId == 11750452)) {
@@ -622,7 +622,7 @@ namespace AppDataContract
         /// other attribute name on a known id breaks out of the inner switch and returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     
                     if ((fieldId == 11750452)) {

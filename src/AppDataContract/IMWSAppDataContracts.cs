@@ -86,7 +86,7 @@ namespace AppDataContract {
             // id, because different ids can share a bucket. 2677462 % 10 = 2 and 2820477 % 10 = 7.
             // A new field must go under the case for its own last digit in every metadata method
             // here, or lookups by id will miss it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2677462)) {
                         fieldValue = this.fileType;
@@ -120,7 +120,7 @@ namespace AppDataContract {
         /// Specified flag becomes true even when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2677462)) {
                         this.fileType = ((string)(fieldValue));
@@ -139,7 +139,7 @@ namespace AppDataContract {
         /// create, and every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -159,7 +159,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2677462)) {
                         return new Fdef("fileType", PrimitiveType.String, 2677462, false, false);
@@ -191,7 +191,7 @@ namespace AppDataContract {
         /// serialization will disagree.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2677462)) {
                         switch (attributeName) {
@@ -288,7 +288,7 @@ namespace AppDataContract {
         /// in case 0 but fails the exact comparison and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10706760)) {
                         if ((this.fileTypeExtensionsList == null)) {
@@ -305,7 +305,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10706760)) {
                         // The cast requires exactly List<ExtensionListForFileType>. Any other
@@ -321,7 +321,7 @@ namespace AppDataContract {
         /// entry at a time. Any other id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10706760)) {
                         return new ExtensionListForFileType();
@@ -339,7 +339,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10706760)) {
                         return new Fdef("fileTypeExtensionsList", PrimitiveType.ApplicationDefinedClass, 10706760, true, false);
@@ -356,7 +356,7 @@ namespace AppDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10706760)) {
                         switch (attributeName) {
@@ -515,7 +515,7 @@ namespace AppDataContract {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16333803)) {
                         fieldValue = this.strDataResp;
@@ -550,7 +550,7 @@ namespace AppDataContract {
         /// a boxed long or int throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16333803)) {
                         this.strDataResp = ((byte[])(fieldValue));
@@ -578,7 +578,7 @@ namespace AppDataContract {
         /// None of the fields is a list of objects, so no element instance is ever created.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -600,7 +600,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16333803)) {
                         return new Fdef("strDataResp", PrimitiveType.Blob, 16333803, false, false);
@@ -641,7 +641,7 @@ namespace AppDataContract {
         /// answered, and each other attribute kind gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16333803)) {
                         switch (attributeName) {
@@ -760,7 +760,7 @@ namespace AppDataContract {
         ///</summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Only 5981372 is a field id here, and it sits in bucket 2.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5981372)) {
                         // A missing list comes back as an empty list with false, so callers can
@@ -779,7 +779,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5981372)) {
                         this.listMessageCacheEntity = ((List<ServerMessageCacheEntity>)(fieldValue));
@@ -793,7 +793,7 @@ namespace AppDataContract {
         /// ServerMessageCacheEntity, with all its Specified flags false until the reader sets them.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5981372)) {
                         return new ServerMessageCacheEntity();
@@ -814,7 +814,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5981372)) {
                         return new Fdef("listMessageCacheEntity", PrimitiveType.ApplicationDefinedClass, 5981372, true, false);
@@ -835,7 +835,7 @@ namespace AppDataContract {
         /// with the property declaration above.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5981372)) {
                         switch (attributeName) {

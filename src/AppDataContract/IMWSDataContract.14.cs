@@ -210,7 +210,7 @@ namespace AppDataContract {
         /// for every other id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (5420050 % 10): {
                     if ((5420050 == fieldId)) {
                         return new SecurityAssociationsThreeWayAssociation();
@@ -888,7 +888,7 @@ namespace AppDataContract {
         /// the list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case (5420050 % 10): {
                     if ((5420050 == fieldId)) {
                         return new SecurityAssociationsThreeWayAssociation();

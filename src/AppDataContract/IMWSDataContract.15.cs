@@ -56,7 +56,7 @@ namespace AppDataContract {
             // Ids are dispatched on their last decimal digit first, then matched exactly. For
             // example, 203491 % 10 is 1, so it lands in case 1. A new field id must go under the
             // case for its own last digit, or it will never be found.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 203491) {                    
                         // A null list is reported as unset even when instanceInfoFieldSpecified is
@@ -79,7 +79,7 @@ namespace AppDataContract {
         // Set the field with the passed value
         //--------------------------------------------------
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 203491) {                    
                         // The cast throws InvalidCastException if the value is not a
@@ -96,7 +96,7 @@ namespace AppDataContract {
 
         // Returns element instance by fieldId
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 203491) {                    
                         // This supplies a fresh element for each list entry the serializer reads.
@@ -122,7 +122,7 @@ namespace AppDataContract {
 
         // Returns the fieldDef for passed fieldID.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 203491) {                    
                         // The fourth argument is true only for list fields in these classes, and
@@ -152,7 +152,7 @@ namespace AppDataContract {
 
         // Returns the field attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 203491) {
                         switch(attributeName) {
@@ -345,7 +345,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Two ids share the last digit 2, namely 3237802 and 8896442, so case 2 tests both in
             // turn.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 477120) {                    
                         // String fields are returned as they are, even when null, alongside their
@@ -389,7 +389,7 @@ namespace AppDataContract {
         // Set the field with the passed value
         //--------------------------------------------------
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 477120) {                    
                         this.commandLineOutput = (string)fieldValue;
@@ -424,7 +424,7 @@ namespace AppDataContract {
         // Returns element instance by fieldId
         public override object getElementInstance(int fieldId) {
             // No field here is a list, so no element instances are ever created.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -452,7 +452,7 @@ namespace AppDataContract {
 
         // Returns the fieldDef for passed fieldID.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 477120) {                    
                         // Scalar fields pass false as the fourth argument, in contrast to the list
@@ -538,7 +538,7 @@ namespace AppDataContract {
 
         // Returns the field attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // Each scalar field answers only for the xmlAttribute and dataMember
                     // attributes, matching the attributes on its property. Any other attribute
@@ -762,7 +762,7 @@ namespace AppDataContract {
         //--------------------------------------------------
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The ids end in 0, 3, 6, 8 and 9, so each case holds exactly one id.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 10804270) {                    
                         // The long is boxed as long. A reader that unboxes it as ulong to match
@@ -806,7 +806,7 @@ namespace AppDataContract {
         // Set the field with the passed value
         //--------------------------------------------------
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 10804270) {                    
                         // The value must be boxed as long. A boxed int or ulong throws
@@ -843,7 +843,7 @@ namespace AppDataContract {
         // Returns element instance by fieldId
         public override object getElementInstance(int fieldId) {
             // No field here is a list, so no element instances are ever created.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -870,7 +870,7 @@ namespace AppDataContract {
 
         // Returns the fieldDef for passed fieldID.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if(fieldId == 10804270) {                    
                         // The declared wire type is unsigned 64-bit, while the property is a
@@ -958,7 +958,7 @@ namespace AppDataContract {
 
         // Returns the field attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // Every request field is serialized as an XML attribute, as the property
                     // attributes declare.
@@ -1093,7 +1093,7 @@ namespace AppDataContract {
         // field, also changes the fieldValue passed in.
         //--------------------------------------------------
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 13548151) {                    
                         // Null is reported as unset, and the caller still receives an empty,
@@ -1117,7 +1117,7 @@ namespace AppDataContract {
         // Set the field with the passed value
         //--------------------------------------------------
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 13548151) {                    
                         // The cast requires List<string>. Another collection type throws, and null
@@ -1133,7 +1133,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // No element instance is supplied for the string list, even though files is a list
             // field.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -1151,7 +1151,7 @@ namespace AppDataContract {
 
         // Returns the fieldDef for passed fieldID.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 13548151) {                    
                         // The type here is XrString with the list flag true, whereas instanceInfo
@@ -1181,7 +1181,7 @@ namespace AppDataContract {
 
         // Returns the field attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 13548151) {
                         switch(attributeName) {

@@ -292,7 +292,7 @@ namespace AppDataContract
             // go under the case for its own last digit or it will never be found. A negative
             // fieldId gives a negative remainder in C#, matches no case and falls through to
             // false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -356,7 +356,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -455,7 +455,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -529,7 +529,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -703,7 +703,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId)
@@ -719,7 +719,7 @@ namespace AppDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId)
@@ -752,7 +752,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId)
@@ -774,7 +774,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId)
@@ -924,7 +924,7 @@ namespace AppDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -966,7 +966,7 @@ namespace AppDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -1004,7 +1004,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     switch (fieldId)
@@ -1033,7 +1033,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -1077,7 +1077,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)

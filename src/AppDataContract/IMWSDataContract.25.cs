@@ -351,7 +351,7 @@ public class CreateSQLAGClientInstanceRequest :
     /// create and every identifier yields null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             default:
                 return null;
         }
@@ -677,7 +677,7 @@ public class CreateSQLAGClientInstanceResp :
     }
     
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             default:
                 return null;
         }
@@ -948,7 +948,7 @@ public class Step :
     }
     
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             default:
                 return null;
         }

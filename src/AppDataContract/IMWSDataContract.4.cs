@@ -389,7 +389,7 @@ namespace AppDataContract {
         /// fields, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 9:
                 if ((fieldId == 6125279)) {
                     return new ExchangeDAGDBInfo();
@@ -894,7 +894,7 @@ namespace AppDataContract {
         /// This contract has no repeated fields, so the switch is empty and every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }

@@ -364,7 +364,7 @@ namespace AppDataContract
             // matched. For example, 15435142 % 10 = 2, so accessNode shares a bucket with ACLInfo
             // (1806392). A new field id must be added under the case for its own last digit, or it
             // will never be reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1://OwnerInfo
                     if ((fieldId == 8018401))
@@ -533,7 +533,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: //OwnerInfo
                     if ((fieldId == 8018401))
@@ -610,7 +610,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5://filters
                     if ((fieldId == 1090555))
@@ -676,7 +676,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1://OwnerInfo
                     if ((fieldId == 8018401))
@@ -787,7 +787,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1://OwnerInfo
                     if ((fieldId == 8018401))
@@ -1082,7 +1082,7 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9://archiveclientInfo
                     if ((fieldId == 13714779))
@@ -1129,7 +1129,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9://archiveclientInfo
                     if ((fieldId == 13714779))
@@ -1152,7 +1152,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9://archiveclientInfo
                     if ((fieldId == 13714779))
@@ -1184,7 +1184,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9://archiveclientInfo
                     if ((fieldId == 13714779))
@@ -1219,7 +1219,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9://archiveclientInfo
                     if ((fieldId == 13714779))

@@ -130,7 +130,7 @@ namespace AppDataContract
             // 0x4941D9 is 4800985 and 0x9B3DBD is 10173885; both end in 5, so they share case 5.
             // Any new id must go into the case that matches its own remainder. A negative id gives
             // a negative remainder, matches no case, and falls through to the default result.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // 0x4F3A8A is 5192330, which ends in 0, so it belongs in case 0.
@@ -199,7 +199,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A)
@@ -256,7 +256,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
 
@@ -285,7 +285,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
@@ -334,7 +334,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x4F3A8A))
@@ -473,7 +473,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A)
@@ -489,7 +489,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A)
@@ -505,7 +505,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
 
@@ -523,7 +523,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
@@ -542,7 +542,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x4F3A8A))
@@ -655,7 +655,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A)
@@ -716,7 +716,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A)
@@ -757,7 +757,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 0x7A88EB) { return new CommcellNotificationInfo(); }
@@ -783,7 +783,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
@@ -820,7 +820,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x4F3A8A))
@@ -935,7 +935,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 0x7A88EB)
@@ -960,7 +960,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 0x7A88EB)
@@ -977,7 +977,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 0x7A88EB) { return new CommcellNotificationInfo(); }
@@ -998,7 +998,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 0x7A88EB) { return new Fdef("notification", PrimitiveType.CSType, 0x7A88EB, true, false); }
@@ -1017,7 +1017,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 0x7A88EB))

@@ -130,7 +130,7 @@ namespace AppDataContract {
             // For example, 13702608 % 10 is 8, so it lands in case 8. A new id has to go under the
             // case for its own last digit, or lookups by that id will fall through and return
             // false.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 8:
                     if ((fieldId == 13702608)) {
                         // A null reference field yields a fresh empty InstanceEntity and false, so
@@ -182,7 +182,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 8:
                     if ((fieldId == 13702608)) {
                         // Assigning through the property also sets sourceInstanceFieldSpecified to
@@ -214,7 +214,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -236,7 +236,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 8:
                     if ((fieldId == 13702608)) {
                         return new Fdef("sourceInstance", PrimitiveType.Complex, 13702608, false, false);
@@ -275,7 +275,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 8:
                     if ((fieldId == 13702608)) {
                         switch (attributeName) {
@@ -374,19 +374,19 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             // With no cases, every id misses and returns false, leaving fieldValue as passed in.
             return false;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -399,7 +399,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -411,7 +411,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -618,7 +618,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Cases 1, 3, 5, 7, 8 and 9 are in use. Case 3 holds two ids, 542063 and 12244273,
             // both ending in 3, so they are told apart by the exact comparisons inside it.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         fieldValue = this.appType;
@@ -672,7 +672,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         // This throws unless fieldValue is a boxed int. Bool fields below need a
@@ -714,7 +714,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -740,7 +740,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         return new Fdef("appType", PrimitiveType.Int, 11371771, false, false);
@@ -795,7 +795,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The case order in this switch differs from getFieldValue, which has no effect
             // because each case checks its exact id.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId == 6773107)) {
                         switch (attributeName) {
@@ -916,18 +916,18 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return false;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -939,7 +939,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -950,7 +950,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -1009,7 +1009,7 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 13870899)) {
                         // A null dbInstance yields a new empty DBInstanceDetails and false,
@@ -1027,7 +1027,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 13870899)) {
                         // A value of the wrong type throws InvalidCastException before the setter
@@ -1039,7 +1039,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -1053,7 +1053,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 13870899)) {
                         return new Fdef("dbInstance", PrimitiveType.Complex, 13870899, false, false);
@@ -1071,7 +1071,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 13870899)) {
                         switch (attributeName) {

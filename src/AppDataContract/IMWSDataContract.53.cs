@@ -104,7 +104,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) errorResp;
+                           fieldValue = errorResp;
                            // A non-null value may still return false if it was placed in the
                            // backing field without going through the setter.
                            return this.errorRespFieldSpecified; 
@@ -118,7 +118,7 @@ namespace AppDataContract
                         // The bool is boxed. The result is false both when it was never set and
                         // when it was set to false, so the return value is the only way to tell
                         // the two apart.
-                        fieldValue = (Object) refreshClientGroupNode;
+                        fieldValue = refreshClientGroupNode;
                         return this.refreshClientGroupNodeFieldSpecified; 
                   }
                   return false;
@@ -444,7 +444,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) spInfo;
+                           fieldValue = spInfo;
                            return this.spInfoFieldSpecified; 
                         }
                   }
@@ -455,7 +455,7 @@ namespace AppDataContract
                      case   6480315 : 
                         // indexDirectory is returned as is, possibly null, since a string field
                         // gets no placeholder instance.
-                        fieldValue = (Object) indexDirectory;
+                        fieldValue = indexDirectory;
                         return this.indexDirectoryFieldSpecified; 
                   }
                   return false;
@@ -470,7 +470,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) indexServerClients;
+                           fieldValue = indexServerClients;
                            return this.indexServerClientsFieldSpecified; 
                         }
                   }
@@ -488,7 +488,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) roleNames;
+                           fieldValue = roleNames;
                            return this.roleNamesFieldSpecified; 
                         }
                   }
@@ -794,7 +794,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) clients;
+                           fieldValue = clients;
                            return this.clientsFieldSpecified; 
                         }
                   }
@@ -985,7 +985,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) clients;
+                           fieldValue = clients;
                            return this.clientsFieldSpecified; 
                         }
                   }
@@ -1193,7 +1193,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) associatedClient;
+                           fieldValue = associatedClient;
                            return this.associatedClientFieldSpecified; 
                         }
                   }
@@ -1209,7 +1209,7 @@ namespace AppDataContract
                         }
                         else
                         {
-                           fieldValue = (Object) associationRule;
+                           fieldValue = associationRule;
                            return this.associationRuleFieldSpecified; 
                         }
                   }

@@ -214,7 +214,7 @@ namespace AppDataContract {
             // Dispatch on the last decimal digit of the id first, then compare the full id; ids
             // sharing a digit (3280391 and 2536601 both end in 1) share a case. A new field id
             // must go under the case for its own last digit, or lookups never reach it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3280391)) {
                         fieldValue = this.neverBackedupPercentage;
@@ -273,7 +273,7 @@ namespace AppDataContract {
             // Same last-digit dispatch as getFieldValue; the ids here must stay identical to those
             // in getNameToFieldId, getFieldDef and getAllFields or a field becomes unreachable by
             // id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3280391)) {
                         // The cast unboxes, so fieldValue must be a boxed float exactly; a boxed
@@ -326,7 +326,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // This type has no list or nested fields, so no id yields an element instance and
             // every call returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return default(object);
         }
@@ -359,7 +359,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3280391)) {
                         return new XmlManagedMsg.Fdef("neverBackedupPercentage", XmlManagedMsg.PrimitiveType.CSFloat, 3280391, false, false);
@@ -425,7 +425,7 @@ namespace AppDataContract {
         /// objects; any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3280391)) {
                         switch (attributeName) {
@@ -591,7 +591,7 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6481612)) {
                         // A null list is handed out as a fresh empty list so callers can enumerate
@@ -617,7 +617,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6481612)) {
                         // The cast accepts null, which leaves the list null but flagged as
@@ -635,7 +635,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6481612)) {
                         // Produces a new empty element for the categoryInfo list so a reader can
@@ -659,7 +659,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6481612)) {
                         // The fourth argument is true only for this list field and false for every
@@ -685,7 +685,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6481612)) {
                         switch (attributeName) {

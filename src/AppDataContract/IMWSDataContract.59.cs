@@ -232,7 +232,7 @@ namespace AppDataContract
                 default:
                     break;
             }
-            return (System.Object)null;
+            return null;
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace AppDataContract
                 default:
                     break;
             }
-            return (System.Object)null;
+            return null;
         }
 
         public override int getNameToFieldId(string fieldName)
@@ -878,7 +878,7 @@ namespace AppDataContract
             }
             else
             {
-                return (System.Object)null;
+                return null;
             }
         }
 
@@ -1289,7 +1289,7 @@ namespace AppDataContract
                 default:
                     break;
             }
-            return (System.Object)null;
+            return null;
         }
 
         /// <summary>

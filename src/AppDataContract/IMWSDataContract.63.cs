@@ -81,7 +81,7 @@ namespace AppDataContract {
         /// last digit, or the field becomes unreachable here and in every other lookup below.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14062750)) {
                         // A null member still gives the caller a non-null empty object. The false
@@ -167,7 +167,7 @@ namespace AppDataContract {
         /// here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14062750)) {
                         return new XmlManagedMsg.Fdef("storageArray", ((XmlManagedMsg.PrimitiveType) 13), 14062750, false, false);
@@ -200,7 +200,7 @@ namespace AppDataContract {
         /// known.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14062750)) {
                         switch (attributeName) {
@@ -312,7 +312,7 @@ namespace AppDataContract {
         /// The buckets are 2555878 % 10 = 8 and 1242059 % 10 = 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2555878)) {
                         // A string member has no null substitute, unlike the complex members. A
@@ -380,7 +380,7 @@ namespace AppDataContract {
         /// getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2555878)) {
                         return new XmlManagedMsg.Fdef("allNicIpAddress", ((XmlManagedMsg.PrimitiveType) 8), 2555878, false, false);
@@ -409,7 +409,7 @@ namespace AppDataContract {
         /// own kind.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2555878)) {
                         switch (attributeName) {
@@ -543,7 +543,7 @@ namespace AppDataContract {
         /// second check in the same case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16189571)) {
                         fieldValue = this.sqlInstance;
@@ -573,7 +573,7 @@ namespace AppDataContract {
         /// marked as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16189571)) {
                         this.sqlInstance = ((string)(fieldValue));
@@ -610,7 +610,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16189571)) {
                         return new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType) 8), 16189571, false, false);
@@ -642,7 +642,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16189571)) {
                         switch (attributeName) {
@@ -770,7 +770,7 @@ namespace AppDataContract {
         /// The buckets are 925381 % 10 = 1 and 12423312 % 10 = 2.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 925381)) {
                         // The enum is boxed. When the flag is false, the default enum value is
@@ -799,7 +799,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 925381)) {
                         // Unboxing null or a boxed value of a different type throws here, because
@@ -820,7 +820,7 @@ namespace AppDataContract {
         /// be filled in and added to serviceCommcells.
         /// </summary>
         public override object getElementInstance(int fieldId)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12423312)) {
                         return new CometServiceCCWebOperationInfo();
@@ -843,7 +843,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 925381)) {
                         // The last argument is true only for the enum member. The argument before
@@ -869,7 +869,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 925381)) {
                         switch (attributeName) {
@@ -1023,7 +1023,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)        {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10691976)) {
                         switch (attributeName) {

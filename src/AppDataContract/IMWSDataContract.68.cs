@@ -250,7 +250,7 @@ namespace AppDataContract {
         /// list item read. Every other ID returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch (((int)fieldId % 10)) {
+            switch (fieldId % 10) {
                 case ((int)FieldNameEnum.clientGroupIds):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.clientGroupIds):

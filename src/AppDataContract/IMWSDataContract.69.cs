@@ -469,7 +469,7 @@ namespace AppDataContract {
         /// message produces element instances through this path.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -922,7 +922,7 @@ namespace AppDataContract {
         /// The switch has no cases, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

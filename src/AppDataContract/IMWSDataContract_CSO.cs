@@ -245,7 +245,7 @@ namespace AppDataContract
             // digits here are 3, 4 and 6; for example, 6183283 % 10 is 3, so it goes to case 3. If
             // a field is added, its id must sit under the case that matches its own last digit, or
             // every lookup for it falls through to false.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 3:
                     {
@@ -365,7 +365,7 @@ namespace AppDataContract
             // The modulo dispatch must stay in step with getFieldValue, getFieldDef and
             // getFieldAttribute. An id placed under the wrong digit is silently ignored by the
             // setter.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 3:
                     {
@@ -508,7 +508,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 3:
                     {
@@ -613,7 +613,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 3:
                     {
@@ -958,7 +958,7 @@ namespace AppDataContract
         {
             // Dispatch on the last digit: 14761445 % 10 = 5 gives apiKey, 8164007 % 10 = 7 gives
             // hostURL, and 3744508 % 10 = 8 gives credentials.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 5:
                     {
@@ -1020,7 +1020,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 5:
                     {
@@ -1103,7 +1103,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 5:
                     {
@@ -1166,7 +1166,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 5:
                     {

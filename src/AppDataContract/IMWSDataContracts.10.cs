@@ -131,7 +131,7 @@ namespace AppDataContract {
         /// found.
         /// </summary>
         public override bool getFieldValue(int fieldId,ref object fieldValue) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 0: {
                         // Every id in this method must match getNameToFieldId, setFieldValue,
                         // getFieldDef, getAllFields and getFieldAttribute.
@@ -180,7 +180,7 @@ namespace AppDataContract {
         /// without error.
         /// </summary>
         public override void setFieldValue(int fieldId,object fieldValue) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 0: {
                         if(fieldId == 3575610) {
                             // Going through the property setter marks the field as specified, even
@@ -217,7 +217,7 @@ namespace AppDataContract {
         /// yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -250,7 +250,7 @@ namespace AppDataContract {
         /// field in this class. The fifth is true only for the enum field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 0: {
                         if(fieldId == 3575610) {
                             return new Fdef("type",PrimitiveType.ENUM,3575610,false,true);
@@ -298,7 +298,7 @@ namespace AppDataContract {
         /// other request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 0: {
                         if(fieldId == 3575610) {
                             switch (attributeName) {
@@ -467,7 +467,7 @@ namespace AppDataContract {
         }
 
         public override bool getFieldValue(int fieldId,ref object fieldValue) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 3: {
                         if(fieldId == 12016613) {
                             // A null list yields a new empty list with false, so callers can
@@ -499,7 +499,7 @@ namespace AppDataContract {
   }
         
         public override void setFieldValue(int fieldId,object fieldValue) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 3: {
                         if(fieldId == 12016613) {
                             // The whole list reference is replaced, not merged. A null value is
@@ -522,7 +522,7 @@ namespace AppDataContract {
         /// only selects which case matches. An unknown id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 3: {
                         if(fieldId == 12016613) {
                             return new TISummary();
@@ -554,7 +554,7 @@ namespace AppDataContract {
   }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 3: {
                         if(fieldId == 12016613) {
                             // The fourth Fdef argument is true for both fields in this class, and
@@ -587,7 +587,7 @@ namespace AppDataContract {
         /// field. Any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName) {
-            switch ((int)(fieldId % 10)) {
+            switch (fieldId % 10) {
                     case 3: {
                         if(fieldId == 12016613) {
                             switch (attributeName) {

@@ -152,7 +152,7 @@ namespace AppDataContract
             // 8328913 % 10 = 3, so only ids ending in 3 are compared against the jiraAppList id. A
             // new field must be placed under the case for its own last digit, or it will never be
             // reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -250,7 +250,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -335,7 +335,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -393,7 +393,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -626,7 +626,7 @@ namespace AppDataContract
         {
             // The dispatch is the same as in JiraAppInstance: the last decimal digit of the id,
             // then an exact match. Null complex fields come back as empty instances with false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -709,7 +709,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -779,7 +779,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -825,7 +825,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 8328913))
@@ -1000,7 +1000,7 @@ namespace AppDataContract
             // expiryTime ends in 0 (5829280) and accessToken ends in 7 (14275317). An unknown name
             // maps to id 0, which also falls under case 0, but it fails the exact comparison and
             // returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5829280))
@@ -1031,7 +1031,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5829280))
@@ -1077,7 +1077,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5829280))
@@ -1106,7 +1106,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5829280))
@@ -1197,7 +1197,7 @@ namespace AppDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 12831888))
@@ -1218,7 +1218,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 12831888))
@@ -1256,7 +1256,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 12831888))
@@ -1280,7 +1280,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 12831888))

@@ -354,7 +354,7 @@ namespace AppDataContract {
         /// is true only for enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 2:
                     // Adding a field means placing its id under the case for its last digit here,
                     // and in every other switch in this class as well.
@@ -417,7 +417,7 @@ namespace AppDataContract {
         /// fieldValue. An unknown id leaves fieldValue unchanged and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         // When a reference field is null, a fresh empty instance is handed out so
@@ -529,7 +529,7 @@ namespace AppDataContract {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         this.retention = ((AppDataContract.RecordRetention)(fieldValue));
@@ -606,7 +606,7 @@ namespace AppDataContract {
         /// item it reads. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 4616645)) {
                         return new RecordFolder();
@@ -688,7 +688,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         switch(attributeName) {
@@ -949,7 +949,7 @@ namespace AppDataContract {
         /// end in 9. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 2828975)) {
                         return new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, 2828975, false, true);
@@ -972,7 +972,7 @@ namespace AppDataContract {
         /// propertyLevel always passes out its value, including the AllProperties default.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 2828975)) {
                         fieldValue = this.propertyLevel;
@@ -1006,7 +1006,7 @@ namespace AppDataContract {
         /// InvalidCastException, and a null propertyLevel cannot be unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 2828975)) {
                         this.propertyLevel = ((AppDataContract.ListPropertyLevels)(fieldValue));
@@ -1064,7 +1064,7 @@ namespace AppDataContract {
         /// because no field here is a list.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 2828975)) {
                         switch(attributeName) {

@@ -189,7 +189,7 @@ public bool customScriptDescriptionFieldSpecified = false;
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Returns true only when the field was assigned through its setter or its Specified
             // flag was set. A false result still puts a usable value in fieldValue.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 15688384) {
                         // When the object field is null, the caller gets a fresh empty instance
@@ -240,7 +240,7 @@ public bool customScriptDescriptionFieldSpecified = false;
         public override object getElementInstance(int fieldId) {
             // No field of this class has a per-element instance, so this returns null for every
             // id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -274,7 +274,7 @@ public bool customScriptDescriptionFieldSpecified = false;
         /// it will return null if the field id does not exits <br/>
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 15688384) {
                         // The fourth Fdef argument is true only for the List<int> field in this
@@ -320,7 +320,7 @@ public bool customScriptDescriptionFieldSpecified = false;
         /// reported as IMWSDataMember. Any other attribute kind, or an unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 15688384) {
                         switch (attributeName) {
@@ -441,7 +441,7 @@ public bool clientGroupDetailFieldSpecified = false;
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Only one field exists here, so every id that does not end in 5 and equal 12965605 is
             // ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 12965605) {
                         this.clientGroupDetail = ((ClientGroupInfo)(fieldValue));
@@ -455,7 +455,7 @@ public bool clientGroupDetailFieldSpecified = false;
         /// the corresponding class instance is returned - primitive fields are boxed - in this way all fields can be set and get by the  setFieldValue and getFieldValue methods <br/>
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 12965605) {
                         // A null detail is returned as an empty ClientGroupInfo with false.
@@ -476,7 +476,7 @@ public bool clientGroupDetailFieldSpecified = false;
         /// returns an instance for corresponding to fieldId <br/>
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -500,7 +500,7 @@ public bool clientGroupDetailFieldSpecified = false;
         /// it will return null if the field id does not exits <br/>
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 12965605) {
                         return new XmlManagedMsg.Fdef("clientGroupDetail", XmlManagedMsg.PrimitiveType.OBJECT, 12965605, false, false);
@@ -520,7 +520,7 @@ public bool clientGroupDetailFieldSpecified = false;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 12965605) {
                         switch (attributeName) {
@@ -715,7 +715,7 @@ public bool propertyLevelsFieldSpecified = false;
             // Ids ending in 0 include both the list field and the enum field. capOperationType1
             // (3739522) and capOperationType2 (3739523) differ by one and so fall into different
             // buckets.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12353700) {
                         // A value of any other collection type, such as int[] or List<uint>,
@@ -751,7 +751,7 @@ public bool propertyLevelsFieldSpecified = false;
         /// the corresponding class instance is returned - primitive fields are boxed - in this way all fields can be set and get by the  setFieldValue and getFieldValue methods <br/>
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12353700) {
                         if (this.clientGroupIds == null) {
@@ -798,7 +798,7 @@ public bool propertyLevelsFieldSpecified = false;
         /// returns an instance for corresponding to fieldId <br/>
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -832,7 +832,7 @@ public bool propertyLevelsFieldSpecified = false;
         /// it will return null if the field id does not exits <br/>
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12353700) {
                         return new XmlManagedMsg.Fdef("clientGroupIds", XmlManagedMsg.PrimitiveType.INT, 12353700, true, false);
@@ -877,7 +877,7 @@ public bool propertyLevelsFieldSpecified = false;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12353700) {
                         switch (attributeName) {
@@ -1022,7 +1022,7 @@ public bool nameFieldSpecified = false;
         /// fieldValue - the new value -will be converted to the corresponding type - must be primitive or an object <br/>
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 2438726) {
                         this.clientId = ((int)(fieldValue));
@@ -1043,7 +1043,7 @@ public bool nameFieldSpecified = false;
         /// the corresponding class instance is returned - primitive fields are boxed - in this way all fields can be set and get by the  setFieldValue and getFieldValue methods <br/>
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 2438726) {
                         fieldValue = this.clientId;
@@ -1066,7 +1066,7 @@ public bool nameFieldSpecified = false;
         /// returns an instance for corresponding to fieldId <br/>
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -1092,7 +1092,7 @@ public bool nameFieldSpecified = false;
         /// it will return null if the field id does not exits <br/>
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 2438726) {
                         return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
@@ -1118,7 +1118,7 @@ public bool nameFieldSpecified = false;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 2438726) {
                         switch (attributeName) {

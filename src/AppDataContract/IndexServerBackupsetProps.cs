@@ -285,7 +285,7 @@ namespace AppDataContract {
             // Each field ID's last decimal digit picks the case, and the full ID is then compared.
             // For example, 13472152 % 10 = 2 and 16393062 % 10 = 2, so both share case 2. A new
             // field must go under the case of its own last digit, or it will never match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13472152)) {
                         // For a null object field this returns a new empty instance and false, so
@@ -382,7 +382,7 @@ namespace AppDataContract {
         /// NullReferenceException. An unknown ID is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13472152)) {
                         this.currentIndexBackupSP = ((CvEntitiesDataContract.StoragePolicyEntity)(fieldValue));
@@ -444,7 +444,7 @@ namespace AppDataContract {
         /// list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4341363)) {
                         return new CvEntitiesDataContract.ClientEntity();
@@ -498,7 +498,7 @@ namespace AppDataContract {
         /// must be changed in both places.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13472152)) {
                         return new XmlManagedMsg.Fdef("currentIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 13472152, false, false);
@@ -576,7 +576,7 @@ namespace AppDataContract {
         /// lacks gets null rather than an exception.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 13472152)) {
                         switch (attributeName) {

@@ -147,7 +147,7 @@ namespace AppDataContract {
         /// not whether the id is known.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 0:
         if ((fieldId == 3496850)) {
         fieldValue = this.res2;
@@ -195,7 +195,7 @@ namespace AppDataContract {
         /// throws NullReferenceException, because null cannot be unboxed to int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 0:
         if ((fieldId == 3496850)) {
         this.res2 = ((int)(fieldValue));
@@ -259,7 +259,7 @@ namespace AppDataContract {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 0:
         if ((fieldId == 3496850)) {
         return new Fdef("res2", PrimitiveType.cInt, 3496850, false, false);
@@ -312,7 +312,7 @@ namespace AppDataContract {
         /// and returns null, the same as an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 0:
         if ((fieldId == 3496850)) {
         switch (attributeName) {

@@ -64,7 +64,7 @@ namespace AppDataContract
 			// The outer switch groups fields by the last decimal digit of their id, and the inner
 			// switch matches the full id. Here 2438726 % 10 = 6, so it must sit under case 6. A
 			// new id filed under the wrong digit can never be found.
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 6:
 				switch (fieldId)
@@ -88,7 +88,7 @@ namespace AppDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 6:
 				switch (fieldId)
@@ -108,7 +108,7 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			default:
 				return null;
@@ -133,7 +133,7 @@ namespace AppDataContract
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 6:
 				switch (fieldId)
@@ -167,7 +167,7 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 6:
 				switch (fieldId)
@@ -318,7 +318,7 @@ namespace AppDataContract
 
 		public override bool getFieldValue(int fieldId,ref  System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			// Ids are grouped by last digit: 8052174 falls under 4, 4364396 under 6 and 2766608
 			// under 8.
@@ -368,7 +368,7 @@ namespace AppDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 4:
 				switch (fieldId)
@@ -403,7 +403,7 @@ namespace AppDataContract
 
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			default:
 				return null;
@@ -428,7 +428,7 @@ namespace AppDataContract
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 4:
 				switch (fieldId)
@@ -478,7 +478,7 @@ namespace AppDataContract
 		}
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 4:
 				switch (fieldId)
@@ -776,7 +776,7 @@ namespace AppDataContract
 		{
 			// Several ids share a last digit. 3930697, 15230577 and 16757397 all end in 7 and
 			// share one inner switch, so keep their full ids distinct when adding fields.
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)
@@ -845,7 +845,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)
@@ -910,7 +910,7 @@ namespace AppDataContract
 
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			default:
 				return null;
@@ -943,7 +943,7 @@ namespace AppDataContract
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			// Case 0 exists here for id 9472480. An id of 0, as returned by getNameToFieldId for
 			// an unknown name, reaches this case but fails the inner match and returns null.
@@ -1020,7 +1020,7 @@ namespace AppDataContract
 		}
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)

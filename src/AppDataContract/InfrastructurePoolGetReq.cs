@@ -133,7 +133,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch( (fieldId % 10) )
+			switch(fieldId % 10)
 			{
 			}
 
@@ -205,7 +205,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName )
 		{
-			switch( (fieldId % 10) )
+			switch(fieldId % 10)
 			{
 			case 0:
 				switch( fieldId )

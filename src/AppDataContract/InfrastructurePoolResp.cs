@@ -192,7 +192,7 @@ namespace AppDataContract {
 	/// % 10 is 0. An unknown id leaves fieldValue unchanged and returns false.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 4:
 		if (fieldId == 653064) {
 			fieldValue = this.isConfigured;
@@ -242,7 +242,7 @@ namespace AppDataContract {
 	/// which also raises the Specified flag. Unknown ids are ignored.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 4:
 		if (fieldId == 653064) {
 			this.isConfigured = (bool)fieldValue;
@@ -310,7 +310,7 @@ namespace AppDataContract {
 	/// Field metadata looked up by id. These entries must match the ones in getAllFields.
 	/// </summary>
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 4:
 		if (fieldId == 653064)
 			return new XmlManagedMsg.Fdef("isConfigured",XmlManagedMsg.PrimitiveType.BOOLEAN , 653064 , false, false);
@@ -354,7 +354,7 @@ namespace AppDataContract {
 	/// for a kind of attribute the field does not carry.
 	/// </summary>
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-     		switch((fieldId%10)) {
+     		switch(fieldId%10) {
 		case 4:
 		if (fieldId == 653064) {
 			switch (attributeName) {

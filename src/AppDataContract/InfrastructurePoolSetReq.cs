@@ -119,7 +119,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch( (fieldId % 10) )
+			switch(fieldId % 10)
 			{
 			}
 
@@ -188,7 +188,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName )
 		{
-			switch( (fieldId % 10) )
+			switch(fieldId % 10)
 			{
 			case 0:
 				switch( fieldId )

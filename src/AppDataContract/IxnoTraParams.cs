@@ -458,7 +458,7 @@ namespace AppDataContract
 			// into the bucket of its id's last digit here and in setFieldValue, getFieldDef and
 			// getFieldAttribute, or it will never be found. A negative id gives a negative
 			// remainder in C#, falls to default and returns false.
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0:{
 					
 					if ((fieldId == 3029410)) {
@@ -583,7 +583,7 @@ namespace AppDataContract
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			// Unknown ids, including the 0 returned by getNameToFieldId for an unknown name, are
 			// silently ignored because no branch matches and there is no default case.
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0:{
 					
 					if ((fieldId == 3029410)) {
@@ -749,7 +749,7 @@ namespace AppDataContract
 		/// param name="fieldId"the identification number of the field.
 		/// returnsA Field definition object that defines a variable as a field of this class.
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0:{
 					
 					if ((fieldId == 3029410)) {
@@ -875,7 +875,7 @@ namespace AppDataContract
 		/// Gets the field attribute information related to the specified attribute enumerator.
 		/// returnsAttribute of a field of this class.
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0:{
 					
 					if ((fieldId == 3029410)) {

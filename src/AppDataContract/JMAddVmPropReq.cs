@@ -239,7 +239,7 @@ public class JMAddVmPropReq: CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId %10))
+        switch (fieldId %10)
         {
             case 4: 
             {

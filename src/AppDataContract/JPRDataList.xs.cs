@@ -132,7 +132,7 @@ namespace AppDataContract {
         {
             // jprData is the only repeating field. Each call returns a fresh AddJobFailureParams
             // so that list items can be filled one by one. Other ids return null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 14297526: // jprData

@@ -232,7 +232,7 @@ namespace AppDataContract
                 case 7:
                     if ((fieldId == 3373707))
                     {
-                        return new Fdef("name", PrimitiveType.String, ((fieldId)), false, false);
+                        return new Fdef("name", PrimitiveType.String, fieldId, false, false);
                     }
                     else
                     {
@@ -241,7 +241,7 @@ namespace AppDataContract
                 case 9:
                     if ((fieldId == 106079))
                     {
-                        return new Fdef("key", PrimitiveType.String, ((fieldId)), false, false);
+                        return new Fdef("key", PrimitiveType.String, fieldId, false, false);
                     }
                     else
                     {
@@ -471,7 +471,7 @@ namespace AppDataContract
                     {
                         // Fourth argument true marks projects as a list, matching
                         // getElementInstance, which supplies its item type.
-                        return new Fdef("projects", PrimitiveType.ComplexType, ((fieldId)), true, false);
+                        return new Fdef("projects", PrimitiveType.ComplexType, fieldId, true, false);
                     }
                     else
                     {
@@ -787,7 +787,7 @@ namespace AppDataContract
                 case 5:
                     if ((fieldId == 3355))
                     {
-                        return new Fdef("id", PrimitiveType.String, ((fieldId)), false, false);
+                        return new Fdef("id", PrimitiveType.String, fieldId, false, false);
                     }
                     else
                     {
@@ -796,7 +796,7 @@ namespace AppDataContract
                 case 7:
                     if ((fieldId == 3373707))
                     {
-                        return new Fdef("name", PrimitiveType.String, ((fieldId)), false, false);
+                        return new Fdef("name", PrimitiveType.String, fieldId, false, false);
                     }
                     else
                     {
@@ -805,7 +805,7 @@ namespace AppDataContract
                 case 9:
                     if ((fieldId == 106079))
                     {
-                        return new Fdef("key", PrimitiveType.String, ((fieldId)), false, false);
+                        return new Fdef("key", PrimitiveType.String, fieldId, false, false);
                     }
                     else
                     {

@@ -97,7 +97,7 @@ namespace AppDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 633272))
@@ -126,7 +126,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 633272))
@@ -147,7 +147,7 @@ namespace AppDataContract
 
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					return null;
@@ -172,7 +172,7 @@ namespace AppDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 633272))
@@ -209,7 +209,7 @@ namespace AppDataContract
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 633272))

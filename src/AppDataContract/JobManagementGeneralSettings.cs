@@ -435,7 +435,7 @@ namespace AppDataContract {
             // Ids are grouped by their last decimal digit, and each group compares the exact id.
             // For example, 15031301, 12534891 and 10303651 all end in 1. A new field must go in
             // the case that matches its last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15031301)) {
                         // The bool is boxed into fieldValue. It is written whether or not the
@@ -532,7 +532,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The ids checked here must match those in getFieldValue and getNameToFieldId, and the
             // number passed to each Fdef.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15031301)) {
                         // The unboxing cast needs a boxed bool. A null value throws
@@ -612,7 +612,7 @@ namespace AppDataContract {
         /// All fields here are scalar attributes with no list elements, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -664,7 +664,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // This follows the same last-digit grouping as getFieldValue. A field placed in the
             // wrong case here would be missing only from this lookup.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15031301)) {
                         return new XmlManagedMsg.Fdef("allowRunningJobsToCompletePastOperationWindow", XmlManagedMsg.PrimitiveType.Boolean, 15031301, false, false);
@@ -765,7 +765,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Every field here answers only XmlAttribute and ImwsDataMember, which matches the
             // XmlAttribute attribute on each property. Any other attribute name gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15031301)) {
                         switch (attributeName) {

@@ -1123,7 +1123,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 break;
             }
@@ -1237,7 +1237,7 @@ namespace AppDataContract {
         /// true only for the enum-typed fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3304880) {
                     // Complex fields such as this one are declared complexObject. Their values
@@ -1402,7 +1402,7 @@ namespace AppDataContract {
         /// matching properties above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3304880) {
                     switch (attributeName) {

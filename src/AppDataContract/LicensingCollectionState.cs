@@ -227,7 +227,7 @@ namespace AppDataContract {
             // Dispatches on the last decimal digit of the id. For example, 10330721 % 10 = 1 and
             // 400651 % 10 = 1, so both must be checked inside case 1, while 3426896 % 10 = 6. An
             // unknown id leaves fieldValue untouched and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10330721) {
                         // The long is boxed, so a caller that casts the result must unbox it as
@@ -279,7 +279,7 @@ namespace AppDataContract {
             
             // Must use the same last-digit cases as getFieldValue. An unmatched id is ignored
             // without any error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10330721) {
                         // Needs a boxed long. A boxed DateTime or int throws InvalidCastException.
@@ -374,7 +374,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
             // Ids and type tags must agree with getAllFields and with the get and set switches.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10330721) {
                         // Tagged tdatetime even though the property is a long. The tag and the
@@ -444,7 +444,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Every field here is primitive, so each one answers only to the XML attribute kind
             // and the data-member kind. Any other kind gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10330721) {
                         switch (attributeName) {

@@ -1234,7 +1234,7 @@ namespace AppDataContract {
             // The cases must stay in step with getFieldValue and setFieldValue. Every id listed
             // here also has to appear, under the same case, in those methods and in
             // getFieldAttribute.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     if (fieldId == 15331820)
@@ -1446,7 +1446,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     if (fieldId == 15331820)

@@ -107,7 +107,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}
@@ -243,7 +243,7 @@ namespace AppDataContract {
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 3:
 		        break;
 		        default:
@@ -261,7 +261,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 3:
 		        break;
 		        default:
@@ -273,7 +273,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}
@@ -290,7 +290,7 @@ namespace AppDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 3:
 		        break;
 		        default:
@@ -309,7 +309,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 3:
 		        break;
 		        default:
@@ -449,7 +449,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}
@@ -585,7 +585,7 @@ namespace AppDataContract {
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 0:
 		        break;
 		        default:
@@ -603,7 +603,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 0:
 		        break;
 		        default:
@@ -615,7 +615,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}
@@ -632,7 +632,7 @@ namespace AppDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 0:
 		        break;
 		        default:
@@ -651,7 +651,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 0:
 		        break;
 		        default:
@@ -725,7 +725,7 @@ namespace AppDataContract {
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 4:
 		        break;
 		        default:
@@ -743,7 +743,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 4:
 		        break;
 		        default:
@@ -755,7 +755,7 @@ namespace AppDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}
@@ -772,7 +772,7 @@ namespace AppDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 4:
 		        break;
 		        default:
@@ -791,7 +791,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		        case 4:
 		        break;
 		        default:

@@ -63,7 +63,7 @@ namespace AppDataContract
         {
             // A negative id gives a negative remainder, which matches no case and falls to
             // default. An unknown id likewise returns false and leaves fieldValue untouched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 1242059)
@@ -91,7 +91,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 1242059) 
@@ -111,7 +111,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -139,7 +139,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 1242059)
@@ -165,7 +165,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 1242059)
@@ -259,7 +259,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 903590)
@@ -299,7 +299,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 903590) 
@@ -320,7 +320,7 @@ namespace AppDataContract
 
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -346,7 +346,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 903590)
@@ -375,7 +375,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 903590)
@@ -496,7 +496,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6067210)
@@ -530,7 +530,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6067210) 
@@ -557,7 +557,7 @@ namespace AppDataContract
 
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -585,7 +585,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6067210)
@@ -625,7 +625,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6067210)
@@ -756,7 +756,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 3446913)
@@ -787,7 +787,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 3446913) 
@@ -816,7 +816,7 @@ namespace AppDataContract
 
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -840,7 +840,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 3446913)
@@ -875,7 +875,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 3446913)
@@ -968,7 +968,7 @@ namespace AppDataContract
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 6734528)
@@ -991,7 +991,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 6734528) 
@@ -1010,7 +1010,7 @@ namespace AppDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 6734528)
@@ -1036,7 +1036,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 6734528)
@@ -1059,7 +1059,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 6734528)
@@ -1130,7 +1130,7 @@ namespace AppDataContract
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 2438726)
@@ -1146,7 +1146,7 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 2438726) 
@@ -1162,7 +1162,7 @@ namespace AppDataContract
 
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -1182,7 +1182,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 2438726)
@@ -1204,7 +1204,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 2438726)

@@ -111,7 +111,7 @@ public class MicrosoftAzureInstance  : CSMessageBase
         /// ids fall to default.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==10328664)) {
                         fieldValue = this.accountName;
@@ -144,7 +144,7 @@ public class MicrosoftAzureInstance  : CSMessageBase
         /// non-string value throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==10328664)) {
                         this.accountName = ((string)(fieldValue));
@@ -194,7 +194,7 @@ public class MicrosoftAzureInstance  : CSMessageBase
         /// added to the existing case, not given a duplicate case label.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==10328664)) {
                         return  new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.String, 10328664, false, false);
@@ -233,7 +233,7 @@ public class MicrosoftAzureInstance  : CSMessageBase
         /// attribute name, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId==10328664)) {
                         switch (attributeName) {

@@ -166,7 +166,7 @@ namespace AppDataContract {
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
 		bool isSet = false;
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 1:
 		if ( fieldId == 8282561 ) {
 			// A null list is returned as a new empty list with false, so callers never receive
@@ -217,7 +217,7 @@ namespace AppDataContract {
 	/// InvalidCastException is thrown. Unknown ids are ignored.
 	/// </summary>
 	public override void  setFieldValue(int fieldId, object fieldValue) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 1:
 		if ( fieldId == 8282561 ) {
 			this.pstMbxs = (System.Collections.Generic.List<PSTMbxInfo>) fieldValue;
@@ -256,7 +256,7 @@ namespace AppDataContract {
 	/// Only the list field has an element type; every other id yields null.
 	/// </summary>
 	public override object getElementInstance(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 1:
 		if ( fieldId == 8282561 ) {
 			return new PSTMbxInfo();
@@ -295,7 +295,7 @@ namespace AppDataContract {
 	/// types here must stay in step with getAllFields and getNameToFieldId.
 	/// </summary>
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 1:
 		if ( fieldId == 8282561 ) {
 		return new XmlManagedMsg.Fdef("pstMbxs", XmlManagedMsg.PrimitiveType.PTYPE_list, 8282561, true, false);
@@ -339,7 +339,7 @@ namespace AppDataContract {
 	/// Returns the attribute a field carries, or null if it does not carry that kind.
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch( (fieldId % 10) ) {
+		switch(fieldId % 10) {
 		case 1:
 		if ( fieldId == 8282561 ) {
 			switch(attributeName) {

@@ -48,7 +48,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Field IDs are first bucketed by their last digit; 14674125 % 10 is 5, so a new field
             // ID must land in the bucket matching its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14674125:
@@ -70,7 +70,7 @@ namespace AppDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14674125:
@@ -84,7 +84,7 @@ namespace AppDataContract {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -101,7 +101,7 @@ namespace AppDataContract {
             }
         }
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14674125:
@@ -120,7 +120,7 @@ namespace AppDataContract {
             return fdefs;
         }
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14674125:

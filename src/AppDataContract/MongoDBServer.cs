@@ -813,7 +813,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default: break;
@@ -868,7 +868,7 @@ namespace AppDataContract
         public override Fdef
         getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3543620) { return new Fdef("bindIp", global::XmlManagedMsg.PrimitiveType.kString, 3543620, false, false); }
@@ -966,7 +966,7 @@ namespace AppDataContract
         public override Attribute
         getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3543620)

@@ -123,7 +123,7 @@ namespace AppDataContract {
         /// Both fields are scalars, so there is never an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

@@ -55,7 +55,7 @@ namespace AppDataContract {
 			// Field ids are dispatched first on their last decimal digit and then on the full id.
 			// For example, 4279214 % 10 is 4, so it is found under case 4. A new field must go
 			// under the case that matches its own last digit, or it will never be reached.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
 						case 4279214:
@@ -80,7 +80,7 @@ namespace AppDataContract {
 		}
 
 		public override void setFieldValue(Int32 fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
 						case 4279214:
@@ -131,7 +131,7 @@ namespace AppDataContract {
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
 						case 4279214:
@@ -153,7 +153,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
 						case 4279214:
@@ -335,7 +335,7 @@ namespace AppDataContract {
 		public override System.Boolean getFieldValue(Int32 fieldId, ref System.Object fieldValue) {
 			// These ids end in 1, 3, 8 and 9, so each falls under its own case. regionCode and
 			// paasInstanceName both end in 9 and share a case.
-			switch ((fieldId % 10)) 
+			switch (fieldId % 10) 
 			{
 				case 1:
 					switch (fieldId) {
@@ -392,7 +392,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(Int32 fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId) {
@@ -469,7 +469,7 @@ namespace AppDataContract {
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId) {
@@ -523,7 +523,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					switch (fieldId) {
 						case 10347491:
@@ -711,7 +711,7 @@ namespace AppDataContract {
 		}
 
 		public override System.Boolean getFieldValue(Int32 fieldId, ref System.Object fieldValue) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					switch (fieldId) {
@@ -755,7 +755,7 @@ namespace AppDataContract {
 		}
 		
 		public override void setFieldValue(Int32 fieldId, System.Object fieldValue) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					switch (fieldId) {
@@ -830,7 +830,7 @@ namespace AppDataContract {
 		}
 		
 		public override Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					switch (fieldId) {
@@ -869,7 +869,7 @@ namespace AppDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					switch (fieldId) {

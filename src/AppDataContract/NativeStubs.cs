@@ -84,7 +84,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 323510:
-		          fieldValue = (Object) this.csIsBrandReady;
+		          fieldValue = this.csIsBrandReady;
 		          // The return value is the "specified" flag, not success. A false here means the
 		          // value was never assigned through the property, even though fieldValue is still
 		          // filled with the default.
@@ -104,7 +104,7 @@ namespace AppDataContract
 		            fieldValue = (Object) new GenericResp();
 		            return false;
 		          }
-		          fieldValue = (Object) this.response;
+		          fieldValue = this.response;
 		          return this.responseFieldSpecified; 
 
 		      }
@@ -349,7 +349,7 @@ namespace AppDataContract
 		        case 9246313:
 		          // requestType is an int here but is described as PtInt8 in its Fdef, so generic
 		          // readers see the same member under both types.
-		          fieldValue = (Object) this.requestType;
+		          fieldValue = this.requestType;
 		          return this.requestTypeFieldSpecified; 
 
 		      }
@@ -358,7 +358,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 1122997:
-		          fieldValue = (Object) this.enableQuota;
+		          fieldValue = this.enableQuota;
 		          return this.enableQuotaFieldSpecified; 
 
 		      }
@@ -580,7 +580,7 @@ namespace AppDataContract
 		            fieldValue = (Object) new GenericResp();
 		            return false;
 		          }
-		          fieldValue = (Object) this.response;
+		          fieldValue = this.response;
 		          return this.responseFieldSpecified; 
 
 		      }
@@ -589,7 +589,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 1122997:
-		          fieldValue = (Object) this.enableQuota;
+		          fieldValue = this.enableQuota;
 		          return this.enableQuotaFieldSpecified; 
 
 		      }
@@ -891,7 +891,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 11371771:
-		          fieldValue = (Object) this.appType;
+		          fieldValue = this.appType;
 		          return this.appTypeFieldSpecified; 
 
 		      }
@@ -902,7 +902,7 @@ namespace AppDataContract
 		        case 4728564:
 		          // region is a reference type, but unlike the class-typed fields it is passed
 		          // back as-is. A null string comes out null, with whatever flag the setter left.
-		          fieldValue = (Object) this.region;
+		          fieldValue = this.region;
 		          return this.regionFieldSpecified; 
 
 		      }
@@ -911,7 +911,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 14108355:
-		          fieldValue = (Object) this.configMethod;
+		          fieldValue = this.configMethod;
 		          return this.configMethodFieldSpecified; 
 
 		      }
@@ -920,7 +920,7 @@ namespace AppDataContract
 		      switch (fieldId)
 		      {
 		        case 11936367:
-		          fieldValue = (Object) this.cloudDBEngineType;
+		          fieldValue = this.cloudDBEngineType;
 		          return this.cloudDBEngineTypeFieldSpecified; 
 
 		      }
@@ -938,7 +938,7 @@ namespace AppDataContract
 		            fieldValue = (Object) new MemberServers();
 		            return false;
 		          }
-		          fieldValue = (Object) this.backupGateways;
+		          fieldValue = this.backupGateways;
 		          return this.backupGatewaysFieldSpecified; 
 		        case 1479829:
 		          if (this.instance == null)
@@ -946,7 +946,7 @@ namespace AppDataContract
 		            fieldValue = (Object) new CvEntitiesDataContract.InstanceEntity();
 		            return false;
 		          }
-		          fieldValue = (Object) this.instance;
+		          fieldValue = this.instance;
 		          return this.instanceFieldSpecified; 
 
 		      }

@@ -214,7 +214,7 @@ namespace AppDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 6656980))
@@ -271,7 +271,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 6656980))
@@ -317,7 +317,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					return null;
@@ -348,7 +348,7 @@ namespace AppDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 6656980))
@@ -417,7 +417,7 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 6656980))

@@ -268,7 +268,7 @@ namespace AppDataContract {
             // example, 10401161 % 10 = 1 and 5022633 % 10 = 3. Ids that share a last digit, such
             // as 5022633 and 10268693, must both be tested inside the same case. A new field must
             // be placed under the case for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10401161) {
                         fieldValue = this.cloudRegion;
@@ -334,7 +334,7 @@ namespace AppDataContract {
             
             // Uses the same last-digit dispatch as getFieldValue, so the two switches must stay in
             // step. An id that matches nothing is silently ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10401161) {
                         // The cast unboxes directly. Passing a value of another type, or null,
@@ -442,7 +442,7 @@ namespace AppDataContract {
             // The ids and type tags here must match both getAllFields and the switches in the get
             // and set methods. If they differ, the serializer will describe a field one way and
             // read it another.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10401161) {
                         // cloudRegion is the only field whose last flag argument is true, and it
@@ -520,7 +520,7 @@ namespace AppDataContract {
             // Returns a new attribute instance describing how a field is serialised. Every field
             // answers to the data-member attribute. Primitive fields also answer to the XML
             // attribute kind, and only azureAppList answers to the XML element kind.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10401161) {
                         switch (attributeName) {

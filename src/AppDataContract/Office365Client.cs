@@ -1144,7 +1144,7 @@ namespace AppDataContract
             // the case equal to fieldId % 10. For example, 8393469 % 10 = 9, so it belongs in case
             // 9. A new field must go into the matching case here, in setFieldValue, in getFieldDef
             // and in getFieldAttribute, or the lookup falls through to false.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ((fieldId == 542350)) 
@@ -1432,7 +1432,7 @@ namespace AppDataContract
             // InvalidCastException, and null sent for a value-type field throws
             // NullReferenceException. Each assignment goes through the property setter, so the
             // matching Specified flag becomes true even when the value is null.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ((fieldId == 542350)) 
@@ -1831,7 +1831,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ((fieldId == 542350)) 
@@ -2101,7 +2101,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                     if ((fieldId == 542350)) 

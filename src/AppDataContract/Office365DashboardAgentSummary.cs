@@ -473,7 +473,7 @@ namespace AppDataContract {
             // under the case for its own last digit, or it will never be found. No listed id ends
             // in 0 or 7, so those ids fall to the default case and return false. A negative id
             // gives a negative remainder in C# and also falls to the default case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 {
                     if ((fieldId == 11058571)) {
@@ -614,7 +614,7 @@ namespace AppDataContract {
         public override void setFieldValue (int fieldId, object fieldValue) {
             // Switch on the last decimal digit, the same as in getFieldValue. Both methods and
             // getFieldDef must keep the same id-to-case mapping.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 {
                     if ((fieldId == 11058571)) {
@@ -797,7 +797,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 {
                     if ((fieldId == 11058571)) {
@@ -932,7 +932,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 {
                     if ((fieldId == 11058571)) {

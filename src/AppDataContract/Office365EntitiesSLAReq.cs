@@ -230,7 +230,7 @@ namespace AppDataContract {
             // ids sharing its last digit. For example, 10111578 % 10 is 8, so it is matched in
             // case 8 with 10794118 and 577388. A new field id must be added under the case for its
             // own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11515840)) {
                         // Value-typed fields are returned even when never assigned, so the value
@@ -307,7 +307,7 @@ namespace AppDataContract {
         /// ignored without any error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11515840)) {
                         // Assigning through the property, not the backing field, also sets the
@@ -409,7 +409,7 @@ namespace AppDataContract {
         /// id and flags here must stay identical to those in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11515840)) {
                         return new XmlManagedMsg.Fdef("selectRecentFailures", XmlManagedMsg.PrimitiveType.BOOL, 11515840, false, false);
@@ -473,7 +473,7 @@ namespace AppDataContract {
         /// does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11515840)) {
                         switch (attributeName) {

@@ -180,7 +180,7 @@ namespace AppDataContract
             // Lookup is by last decimal digit, then by exact id. For example, 10794118 and 9468488
             // both end in 8 and share case 8. The result reports the Specified flag, and
             // fieldValue is filled even when the field is unset.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -226,7 +226,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -327,7 +327,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -382,7 +382,7 @@ namespace AppDataContract
         {
             // All four fields are XML attributes and data members. Other attribute kinds, or
             // unknown ids, give null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {

@@ -63,7 +63,7 @@ namespace AppDataContract
         {
             // The last digit of the id picks the case, and the full id is then checked. For
             // example, 10337254 % 10 = 4.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Relationship                
                 case 4:
@@ -90,7 +90,7 @@ namespace AppDataContract
         /// Set the given fieldId to the value fieldValue
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Relationship                
                 case 4:
@@ -108,7 +108,7 @@ namespace AppDataContract
         /// Get a new instance of the element at the given fieldId
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Relationship                
                 case 4:
@@ -141,7 +141,7 @@ namespace AppDataContract
         /// Get the field definition
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Relationship                
                 case 4:
@@ -170,7 +170,7 @@ namespace AppDataContract
         /// Get a field's attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Relationship                
                 case 4:

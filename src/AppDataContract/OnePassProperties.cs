@@ -412,7 +412,7 @@ namespace AppDataContract {
             }
         }
         public override System.Object getElementInstance(int fieldId) {            
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }

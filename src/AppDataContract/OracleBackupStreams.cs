@@ -266,7 +266,7 @@ namespace AppDataContract
         {
             // No field of this message is a nested element, so every id, known or not, yields
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default :
                     return null;
             }

@@ -96,7 +96,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Two ids share last digit 1: 16750831 and 6242711, so case 1 tests both in turn;
             // 1768506 is alone under 6.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16750831)) {
                         // No null substitution for the strings or the array: null is returned as
@@ -127,7 +127,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16750831)) {
                         // A null string is accepted and still marks the field specified.
@@ -151,7 +151,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -172,7 +172,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16750831)) {
                         return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.KEString, 16750831, false, false);
@@ -208,7 +208,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 16750831)) {
                         switch (attributeName) {

@@ -83,7 +83,7 @@ namespace AppDataContract {
             // Ids are grouped by last digit before the exact check: 2191643 % 10 = 3 selects
             // ownerSid, and 675806 % 10 = 6 selects ownerName. Two ids with the same last digit
             // would need an extra exact compare in the same case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2191643)) {
                         fieldValue = this.ownerSid;
@@ -104,7 +104,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2191643)) {
                         // A non-string value throws an invalid cast. A null value is stored and
@@ -141,7 +141,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2191643)) {
                         return new XmlManagedMsg.Fdef("ownerSid", XmlManagedMsg.PrimitiveType.Prim_string, 2191643, false, false);
@@ -166,7 +166,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2191643)) {
                         switch (attributeName) {

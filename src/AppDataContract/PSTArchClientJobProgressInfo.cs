@@ -294,7 +294,7 @@ namespace AppDataContract
         {
             // When adding a field, place its check in the case for id % 10, or lookups will miss
             // it and return false.
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -411,7 +411,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -516,7 +516,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -588,7 +588,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -697,7 +697,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     {

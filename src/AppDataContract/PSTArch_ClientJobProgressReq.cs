@@ -93,7 +93,7 @@ namespace AppDataContract
             // Dispatches on the last decimal digit of the id and then checks the full id. For
             // example, 4960440 % 10 gives 0 and 2403779 % 10 gives 9. A new field id must land in
             // the case for its last digit.
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -144,7 +144,7 @@ namespace AppDataContract
         {
             // Uses the same last-digit dispatch as getFieldValue, so both methods must change
             // together when ids change.
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -176,7 +176,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -208,7 +208,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -248,7 +248,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((int)(fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     {

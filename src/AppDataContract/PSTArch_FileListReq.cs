@@ -156,7 +156,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16651370:
@@ -202,7 +202,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16651370:
@@ -240,7 +240,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -270,7 +270,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16651370:
@@ -319,7 +319,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 16651370:

@@ -118,7 +118,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -156,7 +156,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -187,7 +187,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 6716456:
@@ -219,7 +219,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -261,7 +261,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:

@@ -148,7 +148,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 5109680:
@@ -193,7 +193,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 5109680:
@@ -230,7 +230,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -258,7 +258,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 5109680:
@@ -306,7 +306,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 5109680:

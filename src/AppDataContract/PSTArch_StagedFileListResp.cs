@@ -118,7 +118,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -155,7 +155,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -186,7 +186,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 5194656:
@@ -218,7 +218,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:
@@ -258,7 +258,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 5097501:

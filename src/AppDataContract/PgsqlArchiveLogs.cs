@@ -49,7 +49,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Lookups first branch on the last decimal digit of the id, then compare the full id;
             // 9633580 % 10 is 0, so it lives under case 0.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 9633580)) {
                         // On null, the caller gets a fresh empty list rather than null, and the
@@ -69,7 +69,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 9633580)) {
                         // The cast throws if the value is not a List<string>; a null value is
@@ -81,7 +81,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     break;
             }
@@ -102,7 +102,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 9633580)) {
                         return new XmlManagedMsg.Fdef("fileNames", XmlManagedMsg.PrimitiveType.String, 9633580, true, false);
@@ -119,7 +119,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 9633580)) {
                         switch (attributeName) {

@@ -41,7 +41,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6 : 
                     if (fieldId == 13986786) {
                         // A null account yields a new empty UserPassword and a false result, so
@@ -62,7 +62,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6 : 
                     if (fieldId == 13986786) {
                         this.userAccount = ((CommonDataContract.UserPassword)(fieldValue));
@@ -72,7 +72,7 @@ namespace AppDataContract {
         }
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -89,7 +89,7 @@ namespace AppDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6 : 
                     if (fieldId == 13986786) {
                         return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.cdef, 13986786, false, false);
@@ -106,7 +106,7 @@ namespace AppDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6 : 
                     if (fieldId == 13986786) {
                         switch (attributeName) {

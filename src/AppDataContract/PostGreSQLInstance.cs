@@ -870,7 +870,7 @@ namespace AppDataContract {
         /// nodes (4330161, last digit 1) is repeated here, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 4330161)) {
                     return new DBClusterNode();
@@ -956,7 +956,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 switch (fieldId) {
                 // The id passed as 9503220u must stay equal to the switch key and to the id in
@@ -1071,7 +1071,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 switch (fieldId) {
                 case 9503220:

@@ -171,7 +171,7 @@ namespace AppDataContract {
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
                 // A negative id gives a negative remainder, which matches no case and falls
                 // through to false.
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 5809590)) {
                             fieldValue = this.isUseBlockLevelBackup;
@@ -230,7 +230,7 @@ namespace AppDataContract {
             /// every accepted write marks the field as set.
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 5809590)) {
                             this.isUseBlockLevelBackup = ((int)(fieldValue));
@@ -296,7 +296,7 @@ namespace AppDataContract {
             /// to be added to every switch, or it is found by one method and missed by another.
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 5809590)) {
                             return new XmlManagedMsg.Fdef("isUseBlockLevelBackup", XmlManagedMsg.PrimitiveType.IntegerType, 5809590, false, false);
@@ -354,7 +354,7 @@ namespace AppDataContract {
             /// kind a field does not have returns null.
             /// </summary>
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10))
+                switch (fieldId % 10)
                 {
                     case 0:
                         if (5809590 == fieldId)

@@ -69,7 +69,7 @@ namespace AppDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         // A null list is returned as an empty list with false so the reader can
@@ -105,7 +105,7 @@ namespace AppDataContract {
         /// on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         this.filterWorkloads = ((System.Collections.Generic.List<ProtectionGroupWorkload>)(fieldValue));
@@ -124,7 +124,7 @@ namespace AppDataContract {
         /// return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         return new ProtectionGroupWorkload();
@@ -154,7 +154,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         return new XmlManagedMsg.Fdef("filterWorkloads", XmlManagedMsg.PrimitiveType.CLASS, 4165444, true, false);
@@ -177,7 +177,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         switch (attributeName) {

@@ -271,7 +271,7 @@ namespace AppDataContract {
         /// field both return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -354,7 +354,7 @@ namespace AppDataContract {
         /// null throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // This goes through the property, so the specified flag is raised just as
@@ -409,7 +409,7 @@ namespace AppDataContract {
         /// in for each list item.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15359487)) {
                         return new ProtectionRuleContentEntity();
@@ -455,7 +455,7 @@ namespace AppDataContract {
         /// field. The same flags appear in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Inst, 3575610, false, true);
@@ -536,7 +536,7 @@ namespace AppDataContract {
         /// the children list reports XmlElement plus a ListAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

@@ -81,7 +81,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatches on the last decimal digit before comparing the full id, so each case
             // checks one or two ids. Example: 4165444 % 10 is 4 and 11850716 % 10 is 6.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         // A null list is reported as an empty list with false, so callers always
@@ -121,7 +121,7 @@ namespace AppDataContract {
         /// unknown id is silently ignored. A value of the wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         this.filterWorkloads = ((System.Collections.Generic.List<ProtectionRuleWorkload>)(fieldValue));
@@ -140,7 +140,7 @@ namespace AppDataContract {
         /// null means the id names no list field.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         return new ProtectionRuleWorkload();
@@ -171,7 +171,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         // The first flag is true for both list fields and false for the
@@ -199,7 +199,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 4165444)) {
                         switch (attributeName) {

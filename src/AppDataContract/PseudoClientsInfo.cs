@@ -1364,7 +1364,7 @@ namespace AppDataContract {
         // the case for its last digit, in this method and in setFieldValue, getFieldDef and
         // getFieldAttribute alike. Every id in use is positive, so the remainder always falls
         // between 0 and 9.
-        switch ((fieldId%10)) {
+        switch (fieldId%10) {
         case 0:
             if (fieldId == 15377630) {
                 // Returns a placeholder with false even when the flag is set, which happens if
@@ -1691,7 +1691,7 @@ namespace AppDataContract {
     /// silently.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch ((fieldId%10)) {
+        switch (fieldId%10) {
         case 0:
             // Each cast requires fieldValue to be exactly the field's type or null. Any other type
             // throws InvalidCastException.
@@ -1788,7 +1788,7 @@ namespace AppDataContract {
     /// two list fields are handled. Every other id returns null, which marks it as not a list.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId%10)) {
+        switch (fieldId%10) {
         case 6:
             // The element types here must match the generic arguments of
             // listMSSQLAGClientProperties and customAttributes.
@@ -1874,7 +1874,7 @@ namespace AppDataContract {
     /// The fifth is true only for the c2_FVal enum fields. An unknown id returns null.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId%10)) {
+        switch (fieldId%10) {
         case 0:
             if (fieldId == 15377630) { return new XmlManagedMsg.Fdef("referenceCopyClientProperties", XmlManagedMsg.PrimitiveType._object, 15377630, false, false); }
             if (fieldId == 3620070) { return new XmlManagedMsg.Fdef("archiverServerProperties", XmlManagedMsg.PrimitiveType._object, 3620070, false, false); }
@@ -2037,7 +2037,7 @@ namespace AppDataContract {
     /// request returns null. Changing a property's attributes above requires the same change here.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId%10)) {
+        switch (fieldId%10) {
         case 0:
             if (fieldId == 15377630) {
                 switch (attributeName) {

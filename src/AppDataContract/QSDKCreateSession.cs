@@ -475,7 +475,7 @@ namespace AppDataContract
         /// No field in this message is a nested element, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: {
                     return null;
                 }
@@ -843,7 +843,7 @@ namespace AppDataContract
         /// and then the full-id check.
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
                         // Returns the value together with its flag. An errorCode of 0 with a false
@@ -866,7 +866,7 @@ namespace AppDataContract
         /// before any assignment.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
                         this.errorCode = ((int)(fieldValue));
@@ -884,7 +884,7 @@ namespace AppDataContract
         /// No nested elements exist in the response, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: {
                     return null;
                 }
@@ -906,7 +906,7 @@ namespace AppDataContract
         /// Returns null for any id other than the two listed.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false);
@@ -934,7 +934,7 @@ namespace AppDataContract
         /// Unknown ids or attribute kinds reach the final null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
                         switch (attributeName) {

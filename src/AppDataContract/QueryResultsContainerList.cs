@@ -57,7 +57,7 @@ namespace AppDataContract {
         {
             // Field ids are first bucketed by their last digit, then matched exactly. 15284172 %
             // 10 is 2, so it must stay under case 2 or no lookup in this class will ever reach it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -84,7 +84,7 @@ namespace AppDataContract {
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -102,7 +102,7 @@ namespace AppDataContract {
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -134,7 +134,7 @@ namespace AppDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -164,7 +164,7 @@ namespace AppDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)

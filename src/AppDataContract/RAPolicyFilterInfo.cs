@@ -143,7 +143,7 @@ namespace AppDataContract
         /// <returns>true: field has value; false: field does not have a value and fieldValue is default or null</returns>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 // Every field in this class ends in a different last digit (1, 2, 3, 9), so each
                 // case holds exactly one id.
@@ -184,7 +184,7 @@ namespace AppDataContract
         /// <summary>Sets the value of a data member field specified by fieldId.</summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 935551)
@@ -220,7 +220,7 @@ namespace AppDataContract
         /// <summary>Returns a new element instance for element field specified by fieldId. Used by deserializer.</summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -249,7 +249,7 @@ namespace AppDataContract
         /// <summary>Gets the field definition specified by fieldId.</summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 1:
                     // Nothing in this class checks that filterRangeMin is less than or equal to
@@ -285,7 +285,7 @@ namespace AppDataContract
         /// <summary>Gets the attribute attached to a field.</summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 935551)

@@ -114,7 +114,7 @@ namespace AppDataContract
         /// <returns>true: field has value; false: field does not have a value and fieldValue is default or null</returns>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3790640)
@@ -145,7 +145,7 @@ namespace AppDataContract
         /// <summary>Sets the value of a data member field specified by fieldId.</summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3790640)
@@ -172,7 +172,7 @@ namespace AppDataContract
         /// <summary>Returns a new element instance for element field specified by fieldId. Used by deserializer.</summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -198,7 +198,7 @@ namespace AppDataContract
         /// <summary>Gets the field definition specified by fieldId.</summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3790640) { return new Fdef("pageSize", PrimitiveType.Long, 3790640, false, false); }
@@ -226,7 +226,7 @@ namespace AppDataContract
         /// <summary>Gets the attribute attached to a field.</summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3790640)

@@ -85,7 +85,7 @@ namespace AppDataContract
         /// <returns>true: field has value; false: field does not have a value and fieldValue is default or null</returns>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 // The id 2578290 ends in 0, so it falls under case 0. The id for searchKey,
                 // 16580503, falls under case 3.
@@ -112,7 +112,7 @@ namespace AppDataContract
         /// <summary>Sets the value of a data member field specified by fieldId.</summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2578290)
@@ -134,7 +134,7 @@ namespace AppDataContract
         /// <summary>Returns a new element instance for element field specified by fieldId. Used by deserializer.</summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -159,7 +159,7 @@ namespace AppDataContract
         /// <summary>Gets the field definition specified by fieldId.</summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2578290) { return new Fdef("isSearch", PrimitiveType.Int, 2578290, false, false); }
@@ -183,7 +183,7 @@ namespace AppDataContract
         /// <summary>Gets the attribute attached to a field.</summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId) % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 2578290)

@@ -88,7 +88,7 @@ namespace AppDataContract {
             // Uses the last decimal digit as a cheap first filter before the exact id check. For
             // example, 11998273 % 10 = 3 and 12479114 % 10 = 4. A new id must be added under the
             // case for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273)) {
@@ -123,7 +123,7 @@ namespace AppDataContract {
         {
             // Ids that match no field are ignored without any error. The cast throws
             // InvalidCastException if the value has the wrong type.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273)) {
@@ -161,7 +161,7 @@ namespace AppDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273)) {
@@ -190,7 +190,7 @@ namespace AppDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 11998273)) {

@@ -141,7 +141,7 @@ namespace AppDataContract {
         {
             // Buckets fields by the last digit of the id: 633272 gives 2, 1107017 gives 7,
             // 11136888 gives 8 and 8319879 gives 9. Each bucket then confirms the full id.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272)) {
@@ -176,7 +176,7 @@ namespace AppDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272)) {
@@ -230,7 +230,7 @@ namespace AppDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272)) {
@@ -273,7 +273,7 @@ namespace AppDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 633272)) {

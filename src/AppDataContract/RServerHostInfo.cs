@@ -116,13 +116,13 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 2186291)
+                    if (fieldId == 2186291)
                     {
                         fieldValue = this.hostname;
                         return this.hostnameFieldSpecified;
                     }
                     // No else is needed because the branch above always returns.
-                    if ((int)fieldId == 4450391)
+                    if (fieldId == 4450391)
                     {
                         if (this.credential == null) 
                         {
@@ -141,7 +141,7 @@ namespace AppDataContract{
                     return false;
                 
                 case 2:
-                    if ((int)fieldId == 2374442)
+                    if (fieldId == 2374442)
                     {
                         fieldValue = this.portNumber;
                         return this.portNumberFieldSpecified;
@@ -151,7 +151,7 @@ namespace AppDataContract{
                 case 5:
                     // The id field has a short id, 3355. Since 3355 % 10 is 5, it is found under
                     // case 5.
-                    if ((int)fieldId == 3355)
+                    if (fieldId == 3355)
                     {
                         fieldValue = this.id;
                         return this.idFieldSpecified;
@@ -168,12 +168,12 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 2186291)
+                    if (fieldId == 2186291)
                     {
                         this.hostname = (string)fieldValue;
                     }
                     else 
-                    if ((int)fieldId == 4450391)
+                    if (fieldId == 4450391)
                     {
                         this.credential = (CommonDataContract.UserPassword)fieldValue;
                     }
@@ -181,7 +181,7 @@ namespace AppDataContract{
                     break;
                 
                 case 2:
-                    if ((int)fieldId == 2374442)
+                    if (fieldId == 2374442)
                     {
                         this.portNumber = (int)fieldValue;
                     }
@@ -189,7 +189,7 @@ namespace AppDataContract{
                     break;
                 
                 case 5:
-                    if ((int)fieldId == 3355)
+                    if (fieldId == 3355)
                     {
                         this.id = (int)fieldValue;
                     }
@@ -239,7 +239,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 2186291)
+                    if (fieldId == 2186291)
                     {
                         return new Fdef("hostname", 
                                         PrimitiveType.String, 
@@ -247,7 +247,7 @@ namespace AppDataContract{
                                         false, 
                                         false);
                     }
-                    if ((int)fieldId == 4450391)
+                    if (fieldId == 4450391)
                     {
                         return new Fdef("credential", 
                                         PrimitiveType.Object, 
@@ -258,7 +258,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 2:
-                    if ((int)fieldId == 2374442)
+                    if (fieldId == 2374442)
                     {
                         return new Fdef("portNumber", 
                                         PrimitiveType.Int, 
@@ -269,7 +269,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 5:
-                    if ((int)fieldId == 3355)
+                    if (fieldId == 3355)
                     {
                         return new Fdef("id", 
                                         PrimitiveType.Int, 
@@ -327,7 +327,7 @@ namespace AppDataContract{
             switch(fieldId % 10)
             {
                 case 1:
-                    if ((int)fieldId == 2186291)
+                    if (fieldId == 2186291)
                     {
                         switch(attributeName)
                         {
@@ -341,7 +341,7 @@ namespace AppDataContract{
                                 return null;
                         }
                     }
-                    if ((int)fieldId == 4450391)
+                    if (fieldId == 4450391)
                     {
                         switch(attributeName)
                         {
@@ -361,7 +361,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 2:
-                    if ((int)fieldId == 2374442)
+                    if (fieldId == 2374442)
                     {
                         switch(attributeName)
                         {
@@ -378,7 +378,7 @@ namespace AppDataContract{
                     return null;
                 
                 case 5:
-                    if ((int)fieldId == 3355)
+                    if (fieldId == 3355)
                     {
                         switch(attributeName)
                         {

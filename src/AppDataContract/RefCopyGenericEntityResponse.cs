@@ -216,7 +216,7 @@ namespace AppDataContract
             
             // Buckets by last digit. 5022633 and 10268693 both end in 3 and share a case. The
             // other ids end in 1, 5, 7 and 8.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 1:
             if ((fieldId == __TAG_1))
@@ -296,7 +296,7 @@ namespace AppDataContract
 
             const int __TAG_8 = 12008758;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 1:
             if ((fieldId == __TAG_1))
@@ -337,7 +337,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             default:
             return null;
@@ -399,7 +399,7 @@ namespace AppDataContract
 
             const int __TAG_8 = 12008758;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 1:
             if ((fieldId == __TAG_1))
@@ -481,7 +481,7 @@ namespace AppDataContract
 
             const int __TAG_8 = 12008758;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 1:
             if ((fieldId == __TAG_1))

@@ -55,7 +55,7 @@ namespace AppDataContract
             const int __TAG_3 = 11998273;
             
             // The single id 11998273 ends in 3, so only case 3 can match it.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 3:
             if ((fieldId == __TAG_3))
@@ -82,7 +82,7 @@ namespace AppDataContract
         {
             const int __TAG_3 = 11998273;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 3:
             if ((fieldId == __TAG_3))
@@ -101,7 +101,7 @@ namespace AppDataContract
         {
             const int __TAG_3 = 11998273;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 3:
             if ((fieldId == __TAG_3))
@@ -136,7 +136,7 @@ namespace AppDataContract
         {
             const int __TAG_3 = 11998273;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 3:
             if ((fieldId == __TAG_3))
@@ -166,7 +166,7 @@ namespace AppDataContract
         {
             const int __TAG_3 = 11998273;
             
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 3:
             if ((fieldId == __TAG_3))

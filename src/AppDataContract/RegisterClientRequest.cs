@@ -88,7 +88,7 @@ namespace AppDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 7878960)
@@ -149,7 +149,7 @@ namespace AppDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             XmlElementAttribute elementAttribute;
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId != 7878960) && (fieldId != 3736900))
@@ -274,7 +274,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 7878960)
@@ -391,7 +391,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId != 7878960)

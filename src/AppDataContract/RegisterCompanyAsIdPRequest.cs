@@ -75,7 +75,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override bool getFieldValue(int fieldId, ref object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 1:
                                     if(fieldId == 14010451) {
                                         // When this is null, a blank CompanyGeoInfo is returned
@@ -123,7 +123,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override void setFieldValue(int fieldId, object fieldValue)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 1:
                                     if(fieldId == 14010451) {
                                         this.targetCompanyGeoInfo = (AppDataContract.CompanyGeoInfo)fieldValue;
@@ -151,7 +151,7 @@ namespace AppDataContract {
                     /// </summary>
                     public override object getElementInstance(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 default:
                                     return null;
                             }
@@ -178,7 +178,7 @@ namespace AppDataContract {
 
                     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 1:
                                     if(fieldId == 14010451) {
                                         return new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.complexType, 14010451, false, false);
@@ -213,7 +213,7 @@ namespace AppDataContract {
 
                     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
                     {
-                            switch((fieldId % 10)) {
+                            switch(fieldId % 10) {
                                 case 1:
                                     if(fieldId == 14010451) {
                                         switch(attributeName) {

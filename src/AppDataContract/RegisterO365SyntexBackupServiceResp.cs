@@ -179,7 +179,7 @@ namespace AppDataContract {
         /// date end in 7. For example, 6869027 % 10 is 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 5022633:
@@ -228,7 +228,7 @@ namespace AppDataContract {
         /// the INT64 type in the Fdef.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 5022633:
@@ -295,7 +295,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 5022633:
@@ -346,7 +346,7 @@ namespace AppDataContract {
         /// in the group that matches its XML form.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 5022633:

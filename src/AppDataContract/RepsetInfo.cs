@@ -266,7 +266,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
 

@@ -150,7 +150,7 @@ namespace AppDataContract {
                 // state is a value type, so it has no null branch. Its current value is always
                 // returned, with the specified flag as the result.
                 if ( fieldId == 9094289 ) {
-                    fieldValue = (Object) state;
+                    fieldValue = state;
                     return stateFieldSpecified;
                 }
                 break;

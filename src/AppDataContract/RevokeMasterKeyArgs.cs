@@ -106,7 +106,7 @@ namespace AppDataContract
         /// untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         fieldValue = this.entityId;
@@ -134,7 +134,7 @@ namespace AppDataContract
         /// ignored without marking anything set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         this.entityId = ((int)(fieldValue));
@@ -157,7 +157,7 @@ namespace AppDataContract
         /// There are no element fields, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -180,7 +180,7 @@ namespace AppDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         return new Fdef("entityId", PrimitiveType.INT, 11829342, false, false);
@@ -215,7 +215,7 @@ namespace AppDataContract
         /// Each known field reports an XML attribute and IMWSDataMember. Anything else gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         switch(attributeName) {

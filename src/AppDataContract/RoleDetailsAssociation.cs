@@ -173,7 +173,7 @@ namespace AppDataContract {
 		/// No list fields here, so there is never an element instance to supply.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				}
 			System.Object retValue;
 			retValue = null;
@@ -241,7 +241,7 @@ namespace AppDataContract {
 		
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 10347491) {
 						switch (attributeName) {

@@ -124,7 +124,7 @@ namespace AppDataContract
         /// are tested under case 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     // 11371771 and 4320811 both end in 1. Each branch must check the full id to
                     // tell the two fields apart.
@@ -161,7 +161,7 @@ namespace AppDataContract
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 11371771)) {
                         // Unboxing throws when the boxed value is not this enum type. A null value
@@ -212,7 +212,7 @@ namespace AppDataContract
 
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 11371771)) {
                         // Enum is the only type with the second flag set to true.
@@ -245,7 +245,7 @@ namespace AppDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Returns only the attributes that match each property's declaration: XmlAttribute for
             // the two scalars and XmlElement for subClient.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 11371771)) {
                         switch (attributeName) {

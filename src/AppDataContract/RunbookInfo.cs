@@ -957,7 +957,7 @@ namespace AppDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The buckets follow the same last-digit scheme as the other lookups by field id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10652580)) {
                         switch (attributeName) {

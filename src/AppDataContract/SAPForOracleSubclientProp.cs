@@ -262,7 +262,7 @@ namespace AppDataContract {
             /// means the field was explicitly set.
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     // Several fields in this group have ids above ten million. Any new id must be
                     // added in the group for its last digit, or it will never be found.
                     case 2:
@@ -344,7 +344,7 @@ namespace AppDataContract {
             /// the field as set.
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     case 2:
                         if ((fieldId == 4021932)) {
                             this.sapData = ((bool)(fieldValue));
@@ -442,7 +442,7 @@ namespace AppDataContract {
             /// and sapBackupDevice. Keep it the same here and in getAllFields.
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-                switch((fieldId % 10)) {
+                switch(fieldId % 10) {
                     case 2:
                         if ((fieldId == 4021932)) {
                             return new XmlManagedMsg.Fdef("sapData", XmlManagedMsg.PrimitiveType.BooleanType, 4021932, false, false);
@@ -528,7 +528,7 @@ namespace AppDataContract {
             /// IMWSDataMember return a value. XmlElement and other kinds return null.
             /// </summary>
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-                switch ((fieldId % 10))
+                switch (fieldId % 10)
                 {
                     case 2:
                         if (4021932 == fieldId)

@@ -53,7 +53,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatch is on the last digit of the id first, e.g. 1090555 % 10 = 5, and then on
             // the full id, so another id ending in 5 still returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // It's a m-field
                     if ((fieldId == 1090555)) {
@@ -75,7 +75,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // It's a m-field
                     if ((fieldId == 1090555)) {
@@ -89,7 +89,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // It's a m-field
                     if ((fieldId == 1090555)) {
@@ -114,7 +114,7 @@ namespace AppDataContract {
         
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // It's a m-field
                     if ((fieldId == 1090555)) {
@@ -137,7 +137,7 @@ namespace AppDataContract {
         
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // It's a m-field
                     if ((fieldId == 1090555)) {

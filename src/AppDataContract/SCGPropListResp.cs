@@ -50,7 +50,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 6277488 % 10 = 8 selects the case, and the full id is then checked because other ids
             // can end in 8.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a m-field
                     if ((fieldId == 6277488)) {
@@ -71,7 +71,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a m-field
                     if ((fieldId == 6277488)) {
@@ -84,7 +84,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a m-field
                     if ((fieldId == 6277488)) {
@@ -108,7 +108,7 @@ namespace AppDataContract {
         
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a m-field
                     if ((fieldId == 6277488)) {
@@ -130,7 +130,7 @@ namespace AppDataContract {
         
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     // It's a m-field
                     if ((fieldId == 6277488)) {

@@ -160,7 +160,7 @@ namespace AppDataContract {
             // 3547112 % 10 is 2, so toTime is found under case 2. A new field must go under the
             // case for its own last digit, or it will never be matched. A negative id gives a
             // negative remainder, matches no case and falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         fieldValue = this.instanceName;
@@ -202,7 +202,7 @@ namespace AppDataContract {
         /// error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         this.instanceName = ((string)(fieldValue));
@@ -272,7 +272,7 @@ namespace AppDataContract {
         /// are kept in step by hand.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.@string, 340160, false, false);
@@ -319,7 +319,7 @@ namespace AppDataContract {
         /// attribute, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

@@ -205,7 +205,7 @@ namespace AppDataContract {
         /// 11184118); each is matched by an exact compare inside its last-digit bucket.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // The toTime and fromTime ids here are the same as in the request, so a caller can
                 // copy the range between the two messages by id.
                 case 2:
@@ -253,7 +253,7 @@ namespace AppDataContract {
         /// outside the table is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 371252)) {
                         this.sqlClientId = ((int)(fieldValue));
@@ -336,7 +336,7 @@ namespace AppDataContract {
         /// has to be made in both places.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 371252)) {
                         return new XmlManagedMsg.Fdef("sqlClientId", XmlManagedMsg.PrimitiveType.@int, 371252, false, false);
@@ -390,7 +390,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 371252)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

@@ -210,7 +210,7 @@ public class SQLAGWithReplicasAndDbs : CSMessageBase {
     /// always null.
     /// </summary>
     public override object getElementInstance(int fieldId) { 
-        switch(( fieldId % 10 ) ) 
+        switch(fieldId % 10) 
         { 
             default :
             {  

@@ -100,7 +100,7 @@ public class SQLAGsWithReplicasAndDbs : CSMessageBase {
     /// null.
     /// </summary>
     public override object getElementInstance(int fieldId) { 
-        switch(( fieldId % 10 ) ) 
+        switch(fieldId % 10) 
         { 
             case 6:
             {

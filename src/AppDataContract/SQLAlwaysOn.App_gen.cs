@@ -157,7 +157,7 @@ public class SqlClientInstance : CSMessageBase {
     /// returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) { 
-        switch(( fieldId % 10 ) ) 
+        switch(fieldId % 10) 
         { 
             case 1:
             {
@@ -470,7 +470,7 @@ public class GetSqlClientAndInstanceReq : CSMessageBase {
     /// No field here is a list, so no element instance is ever created.
     /// </summary>
     public override object getElementInstance(int fieldId) { 
-        switch(( fieldId % 10 ) ) 
+        switch(fieldId % 10) 
         { 
             default :
             {  

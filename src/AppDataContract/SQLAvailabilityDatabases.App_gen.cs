@@ -103,7 +103,7 @@ public class SQLAvailabilityDatabases : CSMessageBase {
     /// framework needs to fill; any other id yields null.
     /// </summary>
     public override object getElementInstance(int fieldId) { 
-        switch(( fieldId % 10 ) ) 
+        switch(fieldId % 10) 
         { 
             case 5:
             {

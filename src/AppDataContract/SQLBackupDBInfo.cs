@@ -384,7 +384,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // An unknown id leaves fieldValue untouched and returns false. A negative id gives a
             // negative remainder and falls to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 710120)) {
                         fieldValue = this.bkpSize;
@@ -482,7 +482,7 @@ namespace AppDataContract
         /// in getFieldDef, or InvalidCastException is thrown; a boxed int will not unbox as ulong.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 710120)) {
                         // Goes through the property, so the Specified flag is set as a side
@@ -629,7 +629,7 @@ namespace AppDataContract
         /// Returns null for unknown ids; getFieldAttribute relies on that null to reject them.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 710120)) {
                         // The first bool is false for every field here, matching that none is a

@@ -282,7 +282,7 @@ namespace AppDataContract {
             // backupSetId to case 1. A new field id must be added under the case for its own last
             // digit, in this switch and in setFieldValue, getFieldDef and getFieldAttribute, or it
             // will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // fieldValue is written only when the id matches. For an unknown id it keeps
                     // whatever the caller passed in, and the method returns false.
@@ -349,7 +349,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Same last-digit bucketing as getFieldValue. Each branch assigns through the public
             // property, so a successful set also marks the field as specified.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7151470)) {
                         // The cast unboxes the value, so it must be a boxed value of exactly the
@@ -451,7 +451,7 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) {
             // Returns the descriptor for one field, or null when the id is not one of the ten
             // listed here. Each descriptor must agree with the matching entry in getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7151470)) {
                         return new Fdef("physicalFileId", PrimitiveType.ULong, 7151470, false, false);
@@ -522,7 +522,7 @@ namespace AppDataContract {
         /// other AttributeEnum value, or an unknown id, falls out to the null at the end.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7151470)) {
                         switch (attributeName) {

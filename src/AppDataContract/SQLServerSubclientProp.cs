@@ -361,7 +361,7 @@ namespace AppDataContract
             // 10 = 1. A negative id gives a negative remainder, matches no case, and returns
             // false. A new field must be added under the same digit here and in setFieldValue,
             // getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16627160)) {
                         fieldValue = this.fourWayEncryptionFlag;
@@ -455,7 +455,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16627160)) {
                         // Unboxing needs a boxed ulong exactly. A boxed int or uint throws
@@ -574,7 +574,7 @@ namespace AppDataContract
         {
             // Same last-digit buckets as getFieldValue. An unknown id falls through to the default
             // value at the end.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16627160)) {
                         // The ulong properties are described as UINT32. Object fields are XOBJECT.
@@ -662,7 +662,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16627160)) {
                         // An attribute name not listed leaves this switch and reaches the break,

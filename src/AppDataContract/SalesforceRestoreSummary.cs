@@ -43,7 +43,7 @@ namespace AppDataContract {
         /// Only one id exists: 1295636 % 10 = 6, so every other last digit returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 6:
         if ((fieldId == 1295636)) {
         // A null objects list still hands back an empty list, while the false return marks it
@@ -66,7 +66,7 @@ namespace AppDataContract {
         /// List&lt;SalesforceSubRestore&gt; throws when cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 6:
         if ((fieldId == 1295636)) {
         this.objects = ((List<SalesforceSubRestore>)(fieldValue));
@@ -100,7 +100,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 6:
         if ((fieldId == 1295636)) {
         return new Fdef("objects", PrimitiveType.cMessage, 1295636, true, false);
@@ -120,7 +120,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 6:
         if ((fieldId == 1295636)) {
         switch (attributeName) {

@@ -185,7 +185,7 @@ namespace AppDataContract {
         public bool parentsFieldSpecified = false;
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 1:
         if ((fieldId == 502291)) {
         fieldValue = this.isModified;
@@ -251,7 +251,7 @@ namespace AppDataContract {
         /// types.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 1:
         if ((fieldId == 502291)) {
         this.isModified = ((bool)(fieldValue));
@@ -332,7 +332,7 @@ namespace AppDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 1:
         if ((fieldId == 502291)) {
         return new Fdef("isModified", PrimitiveType.cBool, 502291, false, false);
@@ -386,7 +386,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        switch(((fieldId % 10))) {
+        switch(fieldId % 10) {
         case 1:
         if ((fieldId == 502291)) {
         switch (attributeName) {

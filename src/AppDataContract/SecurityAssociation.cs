@@ -89,7 +89,7 @@ namespace AppDataContract {
             // = 9. A negative or unknown id reaches no match and returns false.
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             // When the field is null, the caller gets an empty list object rather
                             // than null, and false tells it there is no value to write.
                             if (securityAssociations == null) {
@@ -104,7 +104,7 @@ namespace AppDataContract {
                         return false;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             if (entityAssociated == null) {
                                 fieldValue = new CvEntitiesDataContract.GenericEntity();
                                 return false;
@@ -129,13 +129,13 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             this.securityAssociations = (SecurityAssociationForEntityList)fieldValue;
                         }
                         return;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             this.entityAssociated = (CvEntitiesDataContract.GenericEntity)fieldValue;
                         }
                         return;
@@ -178,7 +178,7 @@ namespace AppDataContract {
             // belong to this message.
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             return new XmlManagedMsg.Fdef("securityAssociations",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           7839602,        // field id
@@ -188,7 +188,7 @@ namespace AppDataContract {
                         return null;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             return new XmlManagedMsg.Fdef("entityAssociated",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           15488329,        // field id
@@ -230,7 +230,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {
@@ -245,7 +245,7 @@ namespace AppDataContract {
                         break;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {

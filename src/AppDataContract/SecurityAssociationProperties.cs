@@ -171,7 +171,7 @@ namespace AppDataContract {
         /// to the list. Fields that are not lists, and unknown ids, give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     switch(fieldId) {
                         case 10460233:
@@ -781,7 +781,7 @@ namespace AppDataContract {
         /// Every other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     switch(fieldId) {
                         case 9630852:

@@ -222,7 +222,7 @@ namespace AppDataContract
                 case 7:
                     if ((fieldId == 14522017))
                     {
-                        return new Fdef("newAppDetails", PrimitiveType.ComplexType, ((fieldId)), false, false);
+                        return new Fdef("newAppDetails", PrimitiveType.ComplexType, fieldId, false, false);
                     }
                     else
                     {
@@ -231,7 +231,7 @@ namespace AppDataContract
                 case 9:
                     if ((fieldId == 16350159))
                     {
-                        return new Fdef("newOrgs", PrimitiveType.ComplexType, ((fieldId)), true, false);
+                        return new Fdef("newOrgs", PrimitiveType.ComplexType, fieldId, true, false);
                     }
                     else
                     {
@@ -514,7 +514,7 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 10446550))
                     {
-                        return new Fdef("errorInfo", PrimitiveType.ComplexType, ((fieldId)), false, false);
+                        return new Fdef("errorInfo", PrimitiveType.ComplexType, fieldId, false, false);
                     }
                     else
                     {
@@ -523,7 +523,7 @@ namespace AppDataContract
                 case 6:
                     if ((fieldId == 11390956))
                     {
-                        return new Fdef("failedOrgs", PrimitiveType.ComplexType, ((fieldId)), true, false);
+                        return new Fdef("failedOrgs", PrimitiveType.ComplexType, fieldId, true, false);
                     }
                     else
                     {

@@ -54,7 +54,7 @@ namespace AppDataContract {
         /// 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         // An unset field yields a throwaway empty AuditTrailInfo and false, so
@@ -80,7 +80,7 @@ namespace AppDataContract {
         /// Unknown ids are dropped silently; a value of the wrong type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         this.auditTrailInfo = ((AuditTrailInfo)(fieldValue));
@@ -93,7 +93,7 @@ namespace AppDataContract {
         /// Null for every id because the only field is a single object, not a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -115,7 +115,7 @@ namespace AppDataContract {
         /// Field definition: a value object, not a list (fourth argument false).
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         return new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721, false, false);
@@ -138,7 +138,7 @@ namespace AppDataContract {
         /// Kept in step with the attributes declared on the auditTrailInfo property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10289721)) {
                         switch (attributeName) {

@@ -60,7 +60,7 @@ namespace AppDataContract {
         /// 11998273 % 10 = 3, so only case 3 can match this field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // Gives back a new empty list with false when none is set, so callers can
@@ -87,7 +87,7 @@ namespace AppDataContract {
         /// unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         this.response = ((System.Collections.Generic.List<GenericEntityResponse>)(fieldValue));
@@ -101,7 +101,7 @@ namespace AppDataContract {
         /// element; other ids get null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         return new GenericEntityResponse();
@@ -124,7 +124,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // The fourth argument true marks this field as a list, which pairs with
@@ -146,7 +146,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         switch (attributeName) {

@@ -64,7 +64,7 @@ namespace AppDataContract {
             // Field ids are grouped by their last decimal digit before the exact comparison. For
             // example, 11998273 % 10 = 3, so it is handled under case 3. A new field must go under
             // the case that matches its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // When the list is null, the caller gets a fresh empty list rather than
@@ -87,7 +87,7 @@ namespace AppDataContract {
         /// FieldValue setter
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     // An unknown id is ignored without error. A null value is accepted and stored,
                     // and it still marks the field as set.
@@ -99,7 +99,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     // The message layer asks for one fresh element at a time to fill the list
                     // while it reads the message.
@@ -128,7 +128,7 @@ namespace AppDataContract {
         /// Field structure querying
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // Fdef is built with the MsgObject type and true for the first flag, which
@@ -153,7 +153,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The attributes returned here mirror the ones declared on the response property, so
             // the message layer can get them without reflection.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         switch (attributeName) {

@@ -261,7 +261,7 @@ namespace AppDataContract
         {
             // Every field here is a single complex element, not a list, so no id produces an
             // instance and the result is always null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;

@@ -240,7 +240,7 @@ namespace AppDataContract
         {
             // No field is a list, so there is never an element instance to create and the result
             // is always null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;

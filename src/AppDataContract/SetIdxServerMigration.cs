@@ -170,7 +170,7 @@ namespace AppDataContract {
         /// false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 15288809)) {
                         fieldValue = this.backupSetGuid;
@@ -213,7 +213,7 @@ namespace AppDataContract {
         /// NullReferenceException on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 15288809)) {
                         this.backupSetGuid = ((string)(fieldValue));
@@ -282,7 +282,7 @@ namespace AppDataContract {
         /// added to both, and to the lookups above.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 15288809)) {
                         return new Fdef("backupSetGuid", PrimitiveType.RWSTRING, 15288809, false, false);
@@ -328,7 +328,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 15288809)) {
                         switch (attributeName) {

@@ -83,7 +83,7 @@ namespace AppDataContract {
             // % 10 = 1 and 6150949 % 10 = 9. Other ids return false.
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             // When null, the caller gets an empty object and false, so nothing is
                             // written.
                             if (entity == null) {
@@ -96,7 +96,7 @@ namespace AppDataContract {
                         return false;
                     }
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             if (jobErrorRuleList == null) {
                                 fieldValue = new IdaLevelJobErrorDecisionRuleList();
                                 return false;
@@ -120,13 +120,13 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             this.entity = (CvEntitiesDataContract.GenericEntity)fieldValue;
                         }
                         return;
                     }
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             this.jobErrorRuleList = (IdaLevelJobErrorDecisionRuleList)fieldValue;
                         }
                         return;
@@ -166,7 +166,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             return new XmlManagedMsg.Fdef("entity",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           10347491,        // field id
@@ -176,7 +176,7 @@ namespace AppDataContract {
                         return null;
                     }
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             return new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           6150949,        // field id
@@ -218,7 +218,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 1: {  // entity
-                        if( (int)fieldId == 10347491) {
+                        if( fieldId == 10347491) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {
@@ -233,7 +233,7 @@ namespace AppDataContract {
                         break;
                     }
             case 9: {  // jobErrorRuleList
-                        if( (int)fieldId == 6150949) {
+                        if( fieldId == 6150949) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {

@@ -127,7 +127,7 @@ namespace AppDataContract {
       public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are grouped by their last digit: 8499690 under 0, 1905405 under 5, and 8516916
             // and 13190126 under 6. An id placed under the wrong digit is never found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 8499690:
@@ -170,7 +170,7 @@ namespace AppDataContract {
             // Values pass through the property setters, so each assignment also marks its field as
             // Specified. Unboxing fails with an InvalidCastException if the boxed type does not
             // match the field. Unknown ids are ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 8499690:
@@ -206,7 +206,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // This class has no list fields, so there is never an element to create and the method
             // always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
           return null;
         }
@@ -239,7 +239,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 8499690: {
@@ -295,7 +295,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 8499690:

@@ -226,7 +226,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The case is the last digit of the id. Several fields share remainder 7: 1970597,
             // 3599307 and 14743167 are told apart by exact comparison.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         fieldValue = this.email;
@@ -320,7 +320,7 @@ namespace AppDataContract {
         /// or int field throws when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         this.email = ((string)(fieldValue));
@@ -375,7 +375,7 @@ namespace AppDataContract {
         /// No field needs an element instance, so null comes back for every remainder.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = ((fieldId % 10));
+            int c = (fieldId % 10);
             if ((c == 0)) {
                 return null;
             }
@@ -439,7 +439,7 @@ namespace AppDataContract {
         /// flag, where Integer and String entries pass false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
@@ -513,7 +513,7 @@ namespace AppDataContract {
         /// requests. Asking the other way returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         switch (attributeName) {

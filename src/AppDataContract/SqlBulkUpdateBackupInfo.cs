@@ -96,7 +96,7 @@ namespace AppDataContract
       /// </summary>
       public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 4:
                if ((fieldId == 16063704))
                {
@@ -129,7 +129,7 @@ namespace AppDataContract
       /// </summary>
       public override void setFieldValue(int fieldId, object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 4:
                if ((fieldId == 16063704))
                {
@@ -181,7 +181,7 @@ namespace AppDataContract
       }
       public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 4:
                if ((fieldId == 16063704))
                {
@@ -214,7 +214,7 @@ namespace AppDataContract
       /// </summary>
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 4:
                if ((fieldId == 16063704))
                {

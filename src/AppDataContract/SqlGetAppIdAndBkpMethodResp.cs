@@ -166,7 +166,7 @@ namespace AppDataContract {
         /// No field here is a list, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -190,7 +190,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7887171)) {
                         return new XmlManagedMsg.Fdef("backupMethod", XmlManagedMsg.PrimitiveType.Int, 7887171, false, false);
@@ -226,7 +226,7 @@ namespace AppDataContract {
         /// An unknown id, or an attribute kind the field does not carry, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7887171)) {
                         switch (attributeName) {

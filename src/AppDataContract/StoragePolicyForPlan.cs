@@ -259,7 +259,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 4224723)) {
                     return new StoragePolicyCopyInfo();
@@ -292,7 +292,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 15713961)) {
                     return new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.CdefType, 15713961, false, false);

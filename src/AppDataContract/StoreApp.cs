@@ -381,7 +381,7 @@ namespace AppDataContract {
             // 5538582 % 10 is 2, so components is found in case 2. A new field id must go under
             // the case for its own last digit, or lookups fall through to the default and report
             // it as unset.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     switch(fieldId)
@@ -533,7 +533,7 @@ namespace AppDataContract {
         /// NullReferenceException when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)  {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     switch(fieldId)
@@ -640,7 +640,7 @@ namespace AppDataContract {
         /// msg, metaData and mainComponent, and all scalar fields, return null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     switch(fieldId)
@@ -738,7 +738,7 @@ namespace AppDataContract {
         /// true only for status, the one field typed PrimitiveType.Enl.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     switch(fieldId)
@@ -851,7 +851,7 @@ namespace AppDataContract {
         /// carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     switch(fieldId)

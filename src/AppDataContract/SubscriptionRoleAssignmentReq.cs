@@ -162,7 +162,7 @@ namespace AppDataContract
         /// case checks more than one full ID in turn.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 3: 
                      if ((fieldId == 1085393)) {
                         fieldValue = this.registerResourceProviders;
@@ -218,7 +218,7 @@ namespace AppDataContract
         /// unboxes into the enum.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 3: 
                      if ((fieldId == 1085393)) {
                          this.registerResourceProviders = ((bool)(fieldValue));
@@ -255,7 +255,7 @@ namespace AppDataContract
          }
 
         public override Object getElementInstance(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
              }
              return null;
          }
@@ -285,7 +285,7 @@ namespace AppDataContract
 
 
         public override Fdef getFieldDef(int fieldId) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 3: 
                      if ((fieldId == 1085393)) {
                          return new Fdef("registerResourceProviders", PrimitiveType.BOOLEAN, 1085393, false, false);
@@ -335,7 +335,7 @@ namespace AppDataContract
 
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-             switch (((int)(fieldId % 10))) {
+             switch (fieldId % 10) {
                 case 3: 
                      if ((fieldId == 1085393)) {
                          switch (attributeName) {

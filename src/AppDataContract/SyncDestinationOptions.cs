@@ -205,7 +205,7 @@ namespace AppDataContract {
         /// selectiveItemsToSync 2707354 gives 4, and filterCriteria 5641975 gives 5.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6634050)) {
                         fieldValue = this.preserveModifiedFiles;
@@ -261,7 +261,7 @@ namespace AppDataContract {
         /// casts accept null, which marks the field set with no list.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6634050)) {
                         this.preserveModifiedFiles = ((bool)(fieldValue));
@@ -304,7 +304,7 @@ namespace AppDataContract {
         /// before adding it. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2707354)) {
                         return new EdgeDriveContent();
@@ -346,7 +346,7 @@ namespace AppDataContract {
         /// fifth argument is always false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6634050)) {
                         return new XmlManagedMsg.Fdef("preserveModifiedFiles", XmlManagedMsg.PrimitiveType.Boolean, 6634050, false, false);
@@ -399,7 +399,7 @@ namespace AppDataContract {
         /// named after the field, plus a list attribute naming their item type.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6634050)) {
                         switch (attributeName) {

@@ -137,7 +137,7 @@ namespace AppDataContract {
         /// uses 11309425 % 10 = 5, and unit uses 3594628 % 10 = 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4600430)) {
                         fieldValue = this.dataOperator;
@@ -171,7 +171,7 @@ namespace AppDataContract {
         /// null string is accepted and still marks value as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4600430)) {
                         this.dataOperator = ((DataOperator)(fieldValue));
@@ -227,7 +227,7 @@ namespace AppDataContract {
         /// both flags.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4600430)) {
                         return new XmlManagedMsg.Fdef("dataOperator", XmlManagedMsg.PrimitiveType.Enum, 4600430, false, true);
@@ -266,7 +266,7 @@ namespace AppDataContract {
         /// Every field here is an XML attribute, so asking for an element attribute returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4600430)) {
                         switch (attributeName) {

@@ -74,7 +74,7 @@ namespace AppDataContract {
         /// equalsOrNotEquals. Unknown ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3242771)) {
                         // A null item yields a new empty NameValueMap and false. Changes to that
@@ -109,7 +109,7 @@ namespace AppDataContract {
         /// equalsOrNotEquals throws when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3242771)) {
                         this.item = ((MireRel.NameValueMap)(fieldValue));
@@ -153,7 +153,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3242771)) {
                         return new XmlManagedMsg.Fdef("item", XmlManagedMsg.PrimitiveType.Object, 3242771, false, false);
@@ -186,7 +186,7 @@ namespace AppDataContract {
         /// equalsOrNotEquals serializes as an XML attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3242771)) {
                         switch (attributeName) {

@@ -68,7 +68,7 @@ public class TeamsPaidExportStartEndTime  : CSMessageBase
         /// the set flag.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 3:
                     if ((fieldId==1411663)) {
                         fieldValue = this.startTime;
@@ -92,7 +92,7 @@ public class TeamsPaidExportStartEndTime  : CSMessageBase
         /// startTime.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 3:
                     if ((fieldId==1411663)) {
                         this.startTime = ((int)(fieldValue));
@@ -124,7 +124,7 @@ public class TeamsPaidExportStartEndTime  : CSMessageBase
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 3:
                     if ((fieldId==1411663)) {
                         return  new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int, 1411663, false, false);
@@ -155,7 +155,7 @@ public class TeamsPaidExportStartEndTime  : CSMessageBase
         /// return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 3:
                     if ((fieldId==1411663)) {
                         switch (attributeName) {

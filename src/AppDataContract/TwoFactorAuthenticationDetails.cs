@@ -176,7 +176,7 @@ namespace AppDataContract {
         /// entry being read.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 5139839)) {
                         return new CvEntitiesDataContract.UserGroupEntity();

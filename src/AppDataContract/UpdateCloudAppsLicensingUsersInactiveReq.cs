@@ -40,7 +40,7 @@ namespace AppDataContract
                 case 2:
                     if (5658252 == fieldId)
                     {
-                        fieldValue = (System.Object) (this.deleteEntities);
+                        fieldValue = this.deleteEntities;
                         return deleteEntitiesFieldSpecified;
                     }
                     
@@ -55,7 +55,7 @@ namespace AppDataContract
                             fieldValue = new System.Collections.Generic.List<AppDataContract.CloudAppsLicensingInfo>();
                             return false; // no values have been set.. fields are null.
                         }
-                        fieldValue = (System.Object) (this.licensingInfos);
+                        fieldValue = this.licensingInfos;
                         return licensingInfosFieldSpecified;
                     }
                     

@@ -154,7 +154,7 @@ namespace AppDataContract
       /// </summary>
       public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 2:
                if ((fieldId == 11829342))
                {
@@ -209,7 +209,7 @@ namespace AppDataContract
       /// </summary>
       public override void setFieldValue(int fieldId, object fieldValue)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 2:
                if ((fieldId == 11829342))
                {
@@ -271,7 +271,7 @@ namespace AppDataContract
       }
       public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 2:
                if ((fieldId == 11829342))
                {
@@ -324,7 +324,7 @@ namespace AppDataContract
       /// </summary>
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
       {
-         switch((fieldId%10)){
+         switch(fieldId%10){
             case 2:
                if ((fieldId == 11829342))
                {

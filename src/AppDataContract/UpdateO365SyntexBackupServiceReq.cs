@@ -133,7 +133,7 @@ namespace AppDataContract {
         /// under the case for its own last digit, or it will never be reached.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10401161:
@@ -181,7 +181,7 @@ namespace AppDataContract {
         /// through the properties also sets the matching Specified flags.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10401161:
@@ -243,7 +243,7 @@ namespace AppDataContract {
         /// and types by hand.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10401161:
@@ -286,7 +286,7 @@ namespace AppDataContract {
         /// kind the field does not have, such as XmlElement on an attribute field, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10401161:

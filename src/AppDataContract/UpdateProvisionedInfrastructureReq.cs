@@ -248,7 +248,7 @@ ref object fieldValue)
             // Dispatches on the last decimal digit of the id, then checks the full id. For
             // example, 9042691 % 10 = 1. Ids that share a digit, such as 2713064 and 14424494
             // (both 4), are told apart by the inner ifs.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -324,7 +324,7 @@ object fieldValue)
         {
             // Uses the same last-digit dispatch as getFieldValue. A new field must be added under
             // the case matching its id modulo 10.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -389,7 +389,7 @@ object fieldValue)
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -423,7 +423,7 @@ object fieldValue)
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -529,7 +529,7 @@ object fieldValue)
         public override Attribute getFieldAttribute(int fieldId,
 AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {

@@ -1033,7 +1033,7 @@ namespace AppDataContract {
         /// here, so it gets null, just like an unknown id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6: {
                     if ((fieldId == 5319486)) {
                         return new SalesforceObject();

@@ -89,7 +89,7 @@ namespace AppDataContract {
             // false.
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             if (securityAssociations == null) {
                                 fieldValue = new SecurityAssociationForEntityList();
                                 return false;
@@ -100,7 +100,7 @@ namespace AppDataContract {
                         return false;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             // When null, the caller gets an empty Associations object and false,
                             // meaning there is nothing to write.
                             if (entityAssociated == null) {
@@ -126,13 +126,13 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             this.securityAssociations = (SecurityAssociationForEntityList)fieldValue;
                         }
                         return;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             this.entityAssociated = (Associations)fieldValue;
                         }
                         return;
@@ -172,7 +172,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             return new XmlManagedMsg.Fdef("securityAssociations",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           7839602,        // field id
@@ -182,7 +182,7 @@ namespace AppDataContract {
                         return null;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             return new XmlManagedMsg.Fdef("entityAssociated",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
                                                           15488329,        // field id
@@ -223,7 +223,7 @@ namespace AppDataContract {
         {
             switch(fieldId % 10) {
             case 2: {  // securityAssociations
-                        if( (int)fieldId == 7839602) {
+                        if( fieldId == 7839602) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {
@@ -238,7 +238,7 @@ namespace AppDataContract {
                         break;
                     }
             case 9: {  // entityAssociated
-                        if( (int)fieldId == 15488329) {
+                        if( fieldId == 15488329) {
                             switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {

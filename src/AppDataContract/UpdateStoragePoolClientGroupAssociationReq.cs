@@ -342,9 +342,9 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Attribute : 
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -358,9 +358,9 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Attribute : 
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -374,9 +374,9 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Element : 
-                                return (Attribute)new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -390,11 +390,11 @@ namespace AppDataContract {
                         {
                             
                             case XmlManagedMsg.AttributeEnum.Xml_Element : 
-                                return (Attribute)new XmlElementAttribute("selectedClientGroups") { Form=XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("selectedClientGroups") { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.fdef_ITEM_TYPE : 
-                                return (Attribute)new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -409,11 +409,11 @@ namespace AppDataContract {
             switch(attributeName)
                 {
                     case XmlManagedMsg.AttributeEnum.IMWSDataContract :
-                        return (Attribute)new XmlManagedMsg.IMWSDataContract();
+                        return new XmlManagedMsg.IMWSDataContract();
                     case XmlManagedMsg.AttributeEnum.C_Sharp_Serializable :
-                        return (Attribute)new SerializableAttribute();
+                        return new SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.Xml_Root :
-                        return (Attribute)new XmlRootAttribute("App_UpdateStoragePoolClientGroupAssociationReq") { Namespace="", IsNullable=false };
+                        return new XmlRootAttribute("App_UpdateStoragePoolClientGroupAssociationReq") { Namespace="", IsNullable=false };
                     default:
                         return null;
                 }

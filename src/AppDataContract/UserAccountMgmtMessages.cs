@@ -56,7 +56,7 @@ namespace AppDataContract {
         /// 11319552 % 10 = 2, so the id is matched under case 2 only.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11319552)) {
                         // An unset account yields a new empty UserPassword and false, so a
@@ -83,7 +83,7 @@ namespace AppDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11319552)) {
                         this.CVCloudUserAccount = ((CommonDataContract.UserPassword)(fieldValue));
@@ -96,7 +96,7 @@ namespace AppDataContract {
         /// Null for every id since the only field is a single object.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -115,7 +115,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11319552)) {
                         // Single value object: the fourth argument is false.
@@ -139,7 +139,7 @@ namespace AppDataContract {
         /// Mirrors the attributes on CVCloudUserAccount; keep them in step.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11319552)) {
                         switch (attributeName) {
@@ -195,7 +195,7 @@ namespace AppDataContract {
         /// No fields exist, so every id returns false and fieldValue is untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return false;
             }
@@ -205,12 +205,12 @@ namespace AppDataContract {
         /// Empty switch: set calls do nothing for any id.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -227,7 +227,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -242,7 +242,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -314,7 +314,7 @@ namespace AppDataContract {
         /// 503055 % 10 = 5, so only case 5 can hold this field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         // When unset, returns a new empty UserAccountMgmt and false so callers can
@@ -340,7 +340,7 @@ namespace AppDataContract {
         /// Casts to UserAccountMgmt, which throws on any other type; unknown ids are skipped.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         this.mgmtInfo = ((UserAccountMgmt)(fieldValue));
@@ -353,7 +353,7 @@ namespace AppDataContract {
         /// Null for all ids because mgmtInfo is a single object.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -373,7 +373,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         // A single value object, not a list (fourth argument false).
@@ -397,7 +397,7 @@ namespace AppDataContract {
         /// Kept in step with the attributes declared on mgmtInfo.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         switch (attributeName) {
@@ -484,7 +484,7 @@ namespace AppDataContract {
         /// The last digit of 503055 is 5, which picks case 5 before the full id is checked.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         // When unset, a new empty UserAccountMgmt is returned with false, so
@@ -510,7 +510,7 @@ namespace AppDataContract {
         /// Non-UserAccountMgmt values throw on the cast; other ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         this.mgmtInfo = ((UserAccountMgmt)(fieldValue));
@@ -523,7 +523,7 @@ namespace AppDataContract {
         /// Always null because the only field is not a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -542,7 +542,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         // A single value object, not a list (fourth argument false).
@@ -566,7 +566,7 @@ namespace AppDataContract {
         /// Mirrors the attributes on the mgmtInfo property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 503055)) {
                         switch (attributeName) {

@@ -84,7 +84,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2: if(fieldId == 9630852)
                         {
@@ -117,7 +117,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2: if(fieldId == 9630852) this.permissions = (System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity>)fieldValue; 
                         break;
@@ -131,7 +131,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2: if(fieldId == 9630852) return new CvEntitiesDataContract.PermissionEntity();
                         break;
@@ -154,7 +154,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2: if(fieldId == 9630852) return new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.XmlMsgType, 9630852, true, false);
                         break;
@@ -177,7 +177,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2: if(fieldId == 9630852)
                         {

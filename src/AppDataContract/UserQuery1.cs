@@ -160,7 +160,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are positive here, so the remainder lies in 0 to 9. A negative id would give a
             // negative remainder, fall through every case and return false.
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16167620)) {
                         fieldValue = this.relName;
@@ -208,7 +208,7 @@ namespace AppDataContract {
         /// fields throws on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16167620)) {
                         this.relName = (string)fieldValue;
@@ -243,7 +243,7 @@ namespace AppDataContract {
         /// id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -275,7 +275,7 @@ namespace AppDataContract {
         /// Gives null for an unknown id, so callers must check the result before use.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16167620)) {
                         return new XmlManagedMsg.Fdef ("relName", XmlManagedMsg.PrimitiveType.String, 16167620, false, false);
@@ -336,7 +336,7 @@ namespace AppDataContract {
         /// gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 16167620)) {
                         switch (attributeName) {
@@ -492,7 +492,7 @@ namespace AppDataContract {
         /// false with fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8267521)) {
                         fieldValue = this.columnName;
@@ -513,7 +513,7 @@ namespace AppDataContract {
         /// An unknown id is ignored. A non-string value throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8267521)) {
                         this.columnName = (string)fieldValue;
@@ -528,7 +528,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -549,7 +549,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8267521)) {
                         return new XmlManagedMsg.Fdef ("columnName", XmlManagedMsg.PrimitiveType.String, 8267521, false, false);
@@ -580,7 +580,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 8267521)) {
                         switch (attributeName) {
@@ -731,7 +731,7 @@ namespace AppDataContract {
         /// dependantTables and Table share a bucket and are told apart by the full id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9655870)) {
                         // A null list yields a new empty list and false, never null. Adding to
@@ -773,7 +773,7 @@ namespace AppDataContract {
         /// array, throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9655870)) {
                         this.referencedTables = (System.Collections.Generic.List<TableObjectRestoreInfo>)fieldValue;
@@ -796,7 +796,7 @@ namespace AppDataContract {
         /// nested object, not a list, so it gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9655870)) {
                         return new TableObjectRestoreInfo();
@@ -831,7 +831,7 @@ namespace AppDataContract {
         /// The fourth Fdef flag is true exactly for the two list fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9655870)) {
                         return new XmlManagedMsg.Fdef ("referencedTables", XmlManagedMsg.PrimitiveType.POINTER_ENUM, 9655870, true, false);
@@ -870,7 +870,7 @@ namespace AppDataContract {
         /// not.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9655870)) {
                         switch (attributeName) {
@@ -1031,7 +1031,7 @@ namespace AppDataContract {
         /// isDeleted (14382991) is alone in bucket 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14382991)) {
                         fieldValue = this.isDeleted;
@@ -1057,7 +1057,7 @@ namespace AppDataContract {
         /// marks them as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14382991)) {
                         this.isDeleted = (bool)fieldValue;
@@ -1075,7 +1075,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -1098,7 +1098,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 14382991)) {
                         return new XmlManagedMsg.Fdef ("isDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN_ENUM, 14382991, false, false);
@@ -1133,7 +1133,7 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId%10))) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 14382991)) {
                         switch (attributeName) {

@@ -230,7 +230,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 0:
-			if((int)fieldId==511090)
+			if(fieldId==511090)
 			{
 				// Enum fields are boxed and returned as they stand. Unlike the entity fields there
 				// is no null substitute, so an unset one still yields its default value.
@@ -242,7 +242,7 @@ namespace AppDataContract
 				return false;
 			}
 				case 2:
-			if((int)fieldId==5968322)
+			if(fieldId==5968322)
 			{
 				// A missing entity comes back as a new blank instance with false, so the caller
 				// never receives null.
@@ -264,7 +264,7 @@ namespace AppDataContract
 				case 7:
 			// Three fields share bucket 7, and a miss on all three returns false. A new id ending
 			// in 7 must be added to this chain.
-			if((int)fieldId==15832647)
+			if(fieldId==15832647)
 			{
 				if(this.vsaEntity==null)
 				{
@@ -277,12 +277,12 @@ namespace AppDataContract
 					return this.vsaEntityFieldSpecified;
 				}
 			}
-			else if((int)fieldId==1463967)
+			else if(fieldId==1463967)
 			{
 				fieldValue=this.vmContentOperationType;
 				return this.vmContentOperationTypeFieldSpecified;
 			}
-			else if((int)fieldId==3443497)
+			else if(fieldId==3443497)
 			{
 				if(this.plan==null)
 				{
@@ -300,7 +300,7 @@ namespace AppDataContract
 				return false;
 			}
 				case 8:
-			if((int)fieldId==15076558)
+			if(fieldId==15076558)
 			{
 				if(this.currentVSAEntity==null)
 				{
@@ -318,7 +318,7 @@ namespace AppDataContract
 				return false;
 			}
 				case 9:
-			if((int)fieldId==4169999)
+			if(fieldId==4169999)
 			{
 				if(this.vmFilter==null)
 				{
@@ -351,7 +351,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 0:
-			if((int)fieldId == 511090)
+			if(fieldId == 511090)
 			{
 				// Unboxing to ListOperationType throws if fieldValue is null or holds a different
 				// boxed type.
@@ -359,33 +359,33 @@ namespace AppDataContract
 			}
 			break;
 				case 2:
-			if((int)fieldId == 5968322)
+			if(fieldId == 5968322)
 			{
 				this.vmContent = (VirtualServerDataContract.VMSubClientEntity)fieldValue;
 			}
 			break;
 				case 7:
-			if((int)fieldId == 15832647)
+			if(fieldId == 15832647)
 			{
 				this.vsaEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue;
 			}
-			else if((int)fieldId == 1463967)
+			else if(fieldId == 1463967)
 			{
 				this.vmContentOperationType = (ListOperationType)fieldValue;
 			}
-			else if((int)fieldId == 3443497)
+			else if(fieldId == 3443497)
 			{
 				this.plan = (CvEntitiesDataContract.PlanEntity)fieldValue;
 			}
 			break;
 				case 8:
-			if((int)fieldId == 15076558)
+			if(fieldId == 15076558)
 			{
 				this.currentVSAEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue;
 			}
 			break;
 				case 9:
-			if((int)fieldId == 4169999)
+			if(fieldId == 4169999)
 			{
 				this.vmFilter = (VirtualServerDataContract.VMSubClientEntity)fieldValue;
 			}
@@ -530,7 +530,7 @@ namespace AppDataContract
 			switch(fieldId%10)
 			{
 				case 0:
-			if((int)fieldId == 511090)
+			if(fieldId == 511090)
 			{
 				switch(attributeName)
 				{
@@ -546,7 +546,7 @@ namespace AppDataContract
 				return null;
 			}
 				case 2:
-			if((int)fieldId == 5968322)
+			if(fieldId == 5968322)
 			{
 				switch(attributeName)
 				{
@@ -562,7 +562,7 @@ namespace AppDataContract
 				return null;
 			}
 				case 7:
-			if((int)fieldId == 15832647)
+			if(fieldId == 15832647)
 			{
 				switch(attributeName)
 				{
@@ -571,7 +571,7 @@ namespace AppDataContract
 					default: return null;
 				}
 			}
-			else if((int)fieldId == 1463967)
+			else if(fieldId == 1463967)
 			{
 				switch(attributeName)
 				{
@@ -580,7 +580,7 @@ namespace AppDataContract
 					default: return null;
 				}
 			}
-			else if((int)fieldId == 3443497)
+			else if(fieldId == 3443497)
 			{
 				switch(attributeName)
 				{
@@ -594,7 +594,7 @@ namespace AppDataContract
 				return null;
 			}
 				case 8:
-			if((int)fieldId == 15076558)
+			if(fieldId == 15076558)
 			{
 				switch(attributeName)
 				{
@@ -608,7 +608,7 @@ namespace AppDataContract
 				return null;
 			}
 				case 9:
-			if((int)fieldId == 4169999)
+			if(fieldId == 4169999)
 			{
 				switch(attributeName)
 				{

@@ -43,7 +43,7 @@ namespace AppDataContract {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 1479829 % 10 is 9, so the instance field is dispatched under case 9.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 1479829)) {
                         // Casting to object forces a reference comparison so any overloaded == on
@@ -63,7 +63,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 1479829)) {
                         // An object of another type throws InvalidCastException; null is stored
@@ -75,7 +75,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     break;
             }
@@ -92,7 +92,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 1479829)) {
                         // The CvClassType kind marks a nested message rather than a primitive;
@@ -111,7 +111,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 1479829)) {
                         switch (attributeName) {

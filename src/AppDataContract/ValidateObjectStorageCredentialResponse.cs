@@ -100,7 +100,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids share buckets by last digit: 12898824 goes to case 4, while 16197278 and 6432508
             // both end in 8 and are told apart inside case 8.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         // Reference comparison through object avoids any overloaded equality on
@@ -134,7 +134,7 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((GenericResp)(fieldValue));
@@ -158,7 +158,7 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     break;
                 case 8:
@@ -181,7 +181,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CvClassType, 12898824, false, false);
@@ -216,7 +216,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {

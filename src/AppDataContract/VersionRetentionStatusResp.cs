@@ -424,7 +424,7 @@ namespace AppDataContract
             // Dispatch is on the last decimal digit of the field id, then on the exact id. For
             // example, 7676672 % 10 is 2, so it is looked up only in case 2. A new id must be
             // added under the case matching its last digit, or it will never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -520,7 +520,7 @@ namespace AppDataContract
         {
             // The digit dispatch here must agree with getFieldValue, getFieldDef and
             // getFieldAttribute. The same id must reach the same field in all four.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -706,7 +706,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {
@@ -807,7 +807,7 @@ namespace AppDataContract
             // Every field of this class is an XML attribute and a data member, so each known id
             // gives the same two attribute kinds. Any other attribute kind, or an unknown id,
             // gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 {

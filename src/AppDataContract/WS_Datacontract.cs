@@ -125,7 +125,7 @@ namespace AppDataContract {
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     default:
                         break;
                 }
@@ -367,7 +367,7 @@ namespace AppDataContract {
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3:
                         if ((fieldId == 13936883)) {
                             return new MediaAgentInfo();
@@ -885,7 +885,7 @@ namespace AppDataContract {
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     default:
                         break;
                 }

@@ -309,7 +309,7 @@ namespace AppDataContract {
 		/// null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				}
 			System.Object retValue;
 			retValue = null;
@@ -410,7 +410,7 @@ namespace AppDataContract {
 		/// fields, XMLELEMENT for element fields. Any other kind returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 9065700) {
 						switch (attributeName) {

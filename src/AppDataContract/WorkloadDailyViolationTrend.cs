@@ -83,7 +83,7 @@ namespace AppDataContract {
       public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The date id 3076014 ends in 4 and the violations id 13190126 ends in 6, so each
             // falls under its own case. An unmatched id returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 3076014:
@@ -113,7 +113,7 @@ namespace AppDataContract {
             // Both fields are assigned through their setters, which also marks them as Specified.
             // A value that is not a boxed int throws InvalidCastException. Unknown ids are
             // ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 3076014:
@@ -138,7 +138,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             // There are no list fields, so this method always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
           return null;
         }
@@ -167,7 +167,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 3076014: {
@@ -207,7 +207,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 3076014:

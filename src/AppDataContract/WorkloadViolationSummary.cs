@@ -109,7 +109,7 @@ namespace AppDataContract {
       public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are grouped by their last digit: 14087585 under 5, 13190126 under 6 and 21909
             // under 9. An unmatched id returns false and leaves fieldValue unchanged.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14087585:
@@ -146,7 +146,7 @@ namespace AppDataContract {
             // Assignments go through the setters, which mark each field as Specified. The value
             // must already be the exact boxed type, or InvalidCastException is thrown. Unknown ids
             // are ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14087585:
@@ -178,7 +178,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             // With no list fields, this method always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
           return null;
         }
@@ -209,7 +209,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14087585: {
@@ -260,7 +260,7 @@ namespace AppDataContract {
         ///      
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 14087585:

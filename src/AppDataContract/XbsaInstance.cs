@@ -42,7 +42,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8 : 
                     if (fieldId == 10503418) {
                         fieldValue = this.databaseHome;
@@ -57,7 +57,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8 : 
                     if (fieldId == 10503418) {
                         this.databaseHome = ((string)(fieldValue));
@@ -67,7 +67,7 @@ namespace AppDataContract {
         }
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -84,7 +84,7 @@ namespace AppDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8 : 
                     if (fieldId == 10503418) {
                         return new XmlManagedMsg.Fdef("databaseHome", XmlManagedMsg.PrimitiveType.str, 10503418, false, false);
@@ -101,7 +101,7 @@ namespace AppDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8 : 
                     if (fieldId == 10503418) {
                         switch (attributeName) {

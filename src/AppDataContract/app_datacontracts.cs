@@ -90,7 +90,7 @@ namespace AppDataContract {
         /// ID must go under the case for its own last digit, or lookups fall to default.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2854331:
@@ -132,7 +132,7 @@ namespace AppDataContract {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2854331:
@@ -160,7 +160,7 @@ namespace AppDataContract {
         /// No field here needs a created element instance, so this always returns null.
         /// </summary>
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -186,7 +186,7 @@ namespace AppDataContract {
         /// true only for the list field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2854331:
@@ -222,7 +222,7 @@ namespace AppDataContract {
         /// returns null. These must stay in step with the attributes on the properties above.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2854331:
@@ -314,7 +314,7 @@ namespace AppDataContract {
         /// With no fields, this always returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return false;
             }
@@ -324,14 +324,14 @@ namespace AppDataContract {
         /// Any ID is ignored, so setting a field never fails and never changes state.
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
         }
         
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -345,7 +345,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -357,7 +357,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -458,7 +458,7 @@ namespace AppDataContract {
         /// the digit, not the property order.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 9403253:
@@ -495,7 +495,7 @@ namespace AppDataContract {
         /// passed.
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 9403253:
@@ -520,7 +520,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -542,7 +542,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 9403253:
@@ -578,7 +578,7 @@ namespace AppDataContract {
         /// unset, so the property name applies.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 9403253:
@@ -740,7 +740,7 @@ namespace AppDataContract {
         /// previous request class.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 8738931:
@@ -785,7 +785,7 @@ namespace AppDataContract {
         /// boxed type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 8738931:
@@ -819,7 +819,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -846,7 +846,7 @@ namespace AppDataContract {
         /// them is flagged as a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 8738931:
@@ -890,7 +890,7 @@ namespace AppDataContract {
         /// bool field gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 8738931:
@@ -987,21 +987,21 @@ namespace AppDataContract {
         /// This always returns false and leaves fieldValue as the caller passed it.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return false;
             }
         }
         
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
         }
         
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -1015,7 +1015,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -1030,7 +1030,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

@@ -71,7 +71,7 @@ namespace AppDataContract
         /// 0x337A8B is 3373707, which ends in 7. Returns the set flag, and false for unknown ids.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:  if (fieldId == 0xD1B) {fieldValue = id; return idFieldSpecified;}
                          break;
                 case 7:  if (fieldId == 0x337A8B) {fieldValue = name; return nameFieldSpecified;}
@@ -85,7 +85,7 @@ namespace AppDataContract
         /// A non-string value throws InvalidCastException. Unknown ids are ignored without error.
         /// </summary>
         public override void  setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:  if (fieldId == 0xD1B) {id = (System.String)fieldValue;}
                          break;
                 case 7:  if (fieldId == 0x337A8B) {name = (System.String)fieldValue;}
@@ -95,7 +95,7 @@ namespace AppDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
              default:  return null;
             }
         }
@@ -112,7 +112,7 @@ namespace AppDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:  if ((fieldId == 0xD1B)) {return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.cString, 0xD1B, false, false);}
                          break;
                 case 7:  if ((fieldId == 0x337A8B)) {return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.cString, 0x337A8B, false, false);}
@@ -134,7 +134,7 @@ namespace AppDataContract
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:  if (fieldId == 0xD1B) {
                                          switch(attributeName) {
                                             case XmlManagedMsg.AttributeEnum.SchemaXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();

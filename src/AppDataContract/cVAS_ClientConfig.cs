@@ -217,7 +217,7 @@ namespace AppDataContract
         /// so it sits under case 0.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:  if (fieldId == 0x802A32) {fieldValue = hasScaleConfig; return hasScaleConfigFieldSpecified;}
                          // When a nested message is null, the caller gets a fresh empty instance
                          // rather than null, and false. Callers can then walk into it without a
@@ -248,7 +248,7 @@ namespace AppDataContract
         /// on unboxing. Unknown ids are ignored without error.
         /// </summary>
         public override void  setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:  if (fieldId == 0x802A32) {hasScaleConfig = (bool)fieldValue;} else
                          if (fieldId == 0x586BAA) {scaleResourceDetails = (CVAS_ScaleResourceDetails)fieldValue;} else
                          if (fieldId == 0xD7286E) {scaleMgr = (CvEntitiesDataContract.GenericEntity)fieldValue;}
@@ -270,7 +270,7 @@ namespace AppDataContract
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
              default:  return null;
             }
         }
@@ -298,7 +298,7 @@ namespace AppDataContract
         /// getAllFields and getFieldAttribute for the same id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:  if ((fieldId == 0x802A32)) {return new XmlManagedMsg.Fdef("hasScaleConfig", XmlManagedMsg.PrimitiveType.cBool, 0x802A32, false, false);}
                          if ((fieldId == 0x586BAA)) {return new XmlManagedMsg.Fdef("scaleResourceDetails", XmlManagedMsg.PrimitiveType.cMessage, 0x586BAA, false, false);}
                          if ((fieldId == 0xD7286E)) {return new XmlManagedMsg.Fdef("scaleMgr", XmlManagedMsg.PrimitiveType.cMessage, 0xD7286E, false, false);}
@@ -338,7 +338,7 @@ namespace AppDataContract
         /// XmlElement, plus DataMember. Any other kind gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:  if (fieldId == 0x802A32) {
                                          switch(attributeName) {
                                             case XmlManagedMsg.AttributeEnum.SchemaXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -324,7 +324,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-        switch ((fieldId)%10)
+        switch (fieldId%10)
         {
             case 5:
             if(fieldId==15058275)
@@ -787,7 +787,7 @@ namespace AppDataContract {
             /// </summary>
             public override System.Object getElementInstance(int fieldId)
             {
-            switch ((fieldId)%10)
+            switch (fieldId%10)
             {
                 case 5:
                 if(fieldId==9995)

@@ -207,7 +207,7 @@ namespace AppDataContract
             // through to return false. For example, 3935450 % 10 is 0, so only the
             // lastPlayedBkpJobId check runs. A new field needs its id placed under the case for
             // its own last digit, or it will never be found.
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ( fieldId.CompareTo(3935450) == 0 )
@@ -287,7 +287,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ( fieldId.CompareTo(3935450) == 0 )
@@ -399,7 +399,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ( fieldId.CompareTo(3935450) == 0 )
@@ -485,7 +485,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ( fieldId.CompareTo(3935450) == 0 )
@@ -706,7 +706,7 @@ namespace AppDataContract
         {
             // 14172642 ends in 2, so it sits in case 2. Ids whose last digit is not 2, 3 or 7
             // return false at once.
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(14172642) == 0 )
@@ -739,7 +739,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(14172642) == 0 )
@@ -786,7 +786,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(14172642) == 0 )
@@ -822,7 +822,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(14172642) == 0 )
@@ -951,7 +951,7 @@ namespace AppDataContract
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue)
         {
             // 5638032 ends in 2, so the time field is found under case 2.
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(5638032) == 0 )
@@ -984,7 +984,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(5638032) == 0 )
@@ -1028,7 +1028,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(5638032) == 0 )
@@ -1064,7 +1064,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ( fieldId.CompareTo(5638032) == 0 )

@@ -437,7 +437,7 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Object getElementInstance (int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			case 8:
 			{
