@@ -329,7 +329,7 @@ namespace BMRDataContract {
             // In C#, the % operator gives a negative remainder for a negative id, for example -13
             // % 10 is -3. No case matches a negative remainder, so a negative id falls to default
             // and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5540490)) {
                         fieldValue = this.m_iMachineType;
@@ -425,7 +425,7 @@ namespace BMRDataContract {
         /// An unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5540490)) {
                         // The cast is an unboxing cast, so fieldValue has to be a boxed int. A
@@ -544,7 +544,7 @@ namespace BMRDataContract {
         /// type and id here has to agree with getAllFields and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5540490)) {
                         return new XmlManagedMsg.Fdef("m_iMachineType", XmlManagedMsg.PrimitiveType.PT_INT, 5540490, false, false);
@@ -630,7 +630,7 @@ namespace BMRDataContract {
         /// above, it has to change here too, or the two ways of describing the class will disagree.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5540490)) {
                         switch (attributeName) {

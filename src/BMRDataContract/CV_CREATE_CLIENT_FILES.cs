@@ -479,7 +479,7 @@ public class CV_CREATE_CLIENT_FILES : CSMessageBase {
         // An id moved to another field must land under the case for its new last digit, here and
         // in setFieldValue, getFieldDef and getFieldAttribute. Otherwise the id is silently not
         // found.
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 switch (fieldId) {
                     case 10507210:
@@ -623,7 +623,7 @@ public class CV_CREATE_CLIENT_FILES : CSMessageBase {
     /// specified, including when the value is null. Unknown ids are ignored without error.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             // The casts are unchecked. A value of the wrong type throws InvalidCastException, and
             // null passed for a bool, long or enum field throws NullReferenceException on
             // unboxing.
@@ -778,7 +778,7 @@ public class CV_CREATE_CLIENT_FILES : CSMessageBase {
     /// entry in getAllFields.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 switch (fieldId) {
                     case 10507210:
@@ -888,7 +888,7 @@ public class CV_CREATE_CLIENT_FILES : CSMessageBase {
     
     // Gets an attribute of a field. If the field attribute does not exist, returns null.
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 switch (fieldId) {
                     case 10507210:

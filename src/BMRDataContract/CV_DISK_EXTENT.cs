@@ -143,7 +143,7 @@ namespace BMRDataContract {
         /// unset field writes fieldValue and still returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8739541)) {
                         fieldValue = this.vdsExtentLength;
@@ -191,7 +191,7 @@ namespace BMRDataContract {
         /// silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8739541)) {
                         // vdsExtentLength expects a boxed long; a value read back from
@@ -227,7 +227,7 @@ namespace BMRDataContract {
         }
         public override object getElementInstance(int fieldId) {
             // No field here is an element, so every id gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -257,7 +257,7 @@ namespace BMRDataContract {
         /// the vds offset and length, Int for vdsDiskNumber, String for the rest.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8739541)) {
                         return new Fdef("vdsExtentLength", PrimitiveType.Long, 8739541, false, false);
@@ -309,7 +309,7 @@ namespace BMRDataContract {
         /// unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8739541)) {
                         switch (attributeName) {

@@ -434,7 +434,7 @@ namespace BMRDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Only infDriverInfo holds message items, so it is the only id that gets a new
                 // element. For example, 7007159 % 10 = 9. Every other id returns null.
@@ -489,7 +489,7 @@ namespace BMRDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -616,7 +616,7 @@ namespace BMRDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

@@ -107,7 +107,7 @@ namespace BMRDataContract {
         /// but unset field returns false yet still writes fieldValue.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11749222)) {
                         fieldValue = this.DiskNumber;
@@ -141,7 +141,7 @@ namespace BMRDataContract {
         /// throws InvalidCastException. An unknown id is ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11749222)) {
                         // Passing null here stores null and still marks DiskNumber as set.
@@ -165,7 +165,7 @@ namespace BMRDataContract {
         }
         public override object getElementInstance(int fieldId) {
             // No field here is an element, so every id gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -190,7 +190,7 @@ namespace BMRDataContract {
         /// Returns null for an unknown id, so callers must check the result before using it.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11749222)) {
                         return new Fdef("DiskNumber", PrimitiveType.String, 11749222, false, false);
@@ -229,7 +229,7 @@ namespace BMRDataContract {
         /// unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11749222)) {
                         switch (attributeName) {

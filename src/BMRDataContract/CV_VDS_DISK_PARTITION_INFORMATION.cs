@@ -815,7 +815,7 @@ namespace BMRDataContract {
         
         public override object getElementInstance(int fieldId) {
             int field_index;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     field_index = (fieldId % 10);
                     break;
@@ -883,7 +883,7 @@ namespace BMRDataContract {
         /// the values from getNameToFieldId and must stay in step with them.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2579460)) {
                         return new XmlManagedMsg.Fdef("DiskPartitionStyle", XmlManagedMsg.PrimitiveType.INT32, 2579460,  false, false);
@@ -1006,7 +1006,7 @@ namespace BMRDataContract {
         /// the remaining ids in the bucket (none can match) and ends at return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2579460)) {
                         switch (attributeName) {

@@ -295,7 +295,7 @@ namespace BMRDataContract {
 		/// XML attribute kind. Any pair of id and attribute kind not listed here gives null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0 : {
 					switch(fieldId) {
 						case 10203360 : {

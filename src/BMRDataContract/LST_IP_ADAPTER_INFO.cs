@@ -184,7 +184,7 @@ namespace BMRDataContract {
 			return listFdef;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 2 : {
 					switch(fieldId) {
 						case 3460752 : {

@@ -102,7 +102,7 @@ namespace BMRDataContract
         {
             // Both field ids end in 2 (11708022 % 10 = 2 and 2237892 % 10 = 2), so they share one
             // case and are told apart by exact comparison.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // 11708022
@@ -152,7 +152,7 @@ namespace BMRDataContract
         {
             // Unknown ids are ignored; a value of the wrong type throws InvalidCastException on
             // the cast.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // 11708022
@@ -177,7 +177,7 @@ namespace BMRDataContract
         {
             // Gives an empty item of the list's element type for either list field, and null for
             // any other id.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // 11708022
@@ -222,7 +222,7 @@ namespace BMRDataContract
         {
             // Both fields are lists, so the fourth argument is true for each, matching
             // getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // 11708022
@@ -260,7 +260,7 @@ namespace BMRDataContract
         {
             // Same shared last-digit case as the other lookups, with an exact id comparison
             // deciding between the fields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // 11708022

@@ -137,7 +137,7 @@ namespace BMRDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 0x72E4CC)

@@ -350,7 +350,7 @@ namespace BMRDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if (fieldId == 0xA88E1C)
@@ -463,7 +463,7 @@ namespace BMRDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 0xFAC99A)
