@@ -295,7 +295,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The return value is the field's Specified flag, not whether the id is known: a known
             // but unset field writes its current value into fieldValue and still returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 340160:
@@ -372,7 +372,7 @@ namespace BelriTra {
         /// marks the field as specified. Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 340160:
@@ -446,7 +446,7 @@ namespace BelriTra {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -490,7 +490,7 @@ namespace BelriTra {
         /// for every field of this class.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 340160:
@@ -571,7 +571,7 @@ namespace BelriTra {
         /// answers XmlXmlAttribute and DataMember, and any other attribute kind gets null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 340160:

@@ -96,7 +96,7 @@ namespace BelriTra {
             // Field IDs are grouped by their last decimal digit before the exact compare, so a new
             // field must go under the case for its own last digit. For example 3373707 % 10 is 7
             // and 6306678 % 10 is 8.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     // An ID whose last digit matches but whose value does not falls through to the
                     // null return.
@@ -124,7 +124,7 @@ namespace BelriTra {
         /// <returns> true if the field has been set; false otherwise.</returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Same last-digit dispatch as getFieldDef; the IDs here must match it exactly.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         fieldValue = this.name;
@@ -153,7 +153,7 @@ namespace BelriTra {
         /// <param name="fieldValue">The value to be set.</param>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Setting goes through the public properties, so it also raises the Specified flag.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         this.name = ((string)(fieldValue));
@@ -179,7 +179,7 @@ namespace BelriTra {
         /// returned; otherwise null is returned.</returns>
         public override object getElementInstance(int fieldId) {
             // Neither field is an array, so there is never an element instance to build.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -223,7 +223,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Both fields are XML attributes, so only the XmlAttribute and DataMember kinds return
             // an attribute. Any other kind returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         switch (attributeName) {

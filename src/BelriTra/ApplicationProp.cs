@@ -227,7 +227,7 @@ namespace BelriTra
 			// Remainder groups: 16357372 and 6787322 under 2, 9142044 and 7761384 under 4, 1924555
 			// under 5, 9842598 and 3513868 under 8. Within a group the ids are tested in order
 			// until one matches.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 16357372)) {
 						if (this.virtualServerInfo is null){
@@ -297,7 +297,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to set value of.</param>
 		/// <param name ="fieldValue"> The value to set to the specified field.</param>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 16357372)) {
 						this.virtualServerInfo = ((VirtaulServerInstanceInfo)(fieldValue));
@@ -346,7 +346,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get instance.</param>
 		/// <returns> The instance object.</returns>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				default:
 					return null;
 			}
@@ -385,7 +385,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get definition of.</param>
 		/// <returns> Fdef object.</returns>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((16357372 == fieldId)) {
 						return new XmlManagedMsg.Fdef("virtualServerInfo", ((XmlManagedMsg.PrimitiveType) 13), 16357372, false, false);
@@ -446,7 +446,7 @@ namespace BelriTra
 		/// <param name ="attributeName"> Which particular attribute to get.</param>
 		/// <returns> An object retrieved, null if not available.</returns>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 16357372)) {
 						switch (attributeName) {

@@ -116,7 +116,7 @@ namespace BelriTra {
         /// storagePolicy is a single value and gets no element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13898163)) {
                         return new IdName();

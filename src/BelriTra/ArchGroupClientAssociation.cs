@@ -120,7 +120,7 @@ namespace BelriTra {
         /// element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11680521)) {
                         return new IdName();

@@ -529,7 +529,7 @@ namespace BelriTra
         public override object getElementInstance(int fieldId) {
             // Supplies an empty element for list fields so the serializer can fill in each entry
             // while reading. Every other field returns null.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         return new ArrayVolume();

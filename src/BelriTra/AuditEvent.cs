@@ -168,7 +168,7 @@ namespace BelriTra
         /// </summary>
         override public object getElementInstance(int fieldId)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
              default: return null;
@@ -221,7 +221,7 @@ namespace BelriTra
          /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
                 // The default is listed first but only applies when no case matches; a matching id

@@ -208,7 +208,7 @@ namespace BelriTra
     {
       // A negative id gives a negative remainder, matches no case and falls through to return
       // false.
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -287,7 +287,7 @@ namespace BelriTra
     /// </summary>
     public override void setFieldValue(int fieldId,object fieldValue)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -399,7 +399,7 @@ namespace BelriTra
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -481,7 +481,7 @@ namespace BelriTra
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {

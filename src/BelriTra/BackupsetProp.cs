@@ -299,7 +299,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 2008392))
@@ -420,7 +420,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 2008392))
@@ -491,7 +491,7 @@ namespace BelriTra
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 3377363))
@@ -550,7 +550,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 2008392))
@@ -639,7 +639,7 @@ namespace BelriTra
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 2008392))

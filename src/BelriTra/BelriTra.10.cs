@@ -127,7 +127,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Each id is matched in two steps: the last decimal digit picks the case, then
                     // the full value must match. 11766240 % 10 = 0, so it lands in case 0; any
@@ -161,7 +161,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11766240)) {
                         this.reftime = ((uint)(fieldValue));
@@ -217,7 +217,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11766240)) {
                         return new XmlManagedMsg.Fdef("reftime", XmlManagedMsg.PrimitiveType.uint32_enum, 11766240, false, false);
@@ -257,7 +257,7 @@ namespace BelriTra
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11766240)) {
                         switch (attributeName) {
@@ -378,7 +378,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11008323)) {
                         if ((this.Applications == null)) {
@@ -398,7 +398,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11008323)) {
                         // Accepts null, which still raises ApplicationsFieldSpecified. A boxed
@@ -442,7 +442,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11008323)) {
                         return new XmlManagedMsg.Fdef("Applications", XmlManagedMsg.PrimitiveType.msg_enum, 11008323, true, false);
@@ -465,7 +465,7 @@ namespace BelriTra
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11008323)) {
                         switch (attributeName) {
@@ -581,7 +581,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10795110)) {
                         fieldValue = this.subclientid;
@@ -600,7 +600,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10795110)) {
                         // Unboxed as int, so a uint or long value throws InvalidCastException.
@@ -641,7 +641,7 @@ namespace BelriTra
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10795110)) {
                         return new XmlManagedMsg.Fdef("subclientid", XmlManagedMsg.PrimitiveType.int32_enum, 10795110, false, false);
@@ -666,7 +666,7 @@ namespace BelriTra
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10795110)) {
                         switch (attributeName) {
@@ -855,7 +855,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14870691)) {
                         fieldValue = this.ROMSMcAfeeEnabled;
@@ -888,7 +888,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14870691)) {
                         this.ROMSMcAfeeEnabled = ((uint)(fieldValue));
@@ -947,7 +947,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14870691)) {
                         return new XmlManagedMsg.Fdef("ROMSMcAfeeEnabled", XmlManagedMsg.PrimitiveType.uint32_enum, 14870691, false, false);
@@ -992,7 +992,7 @@ namespace BelriTra
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14870691)) {
                         switch (attributeName) {

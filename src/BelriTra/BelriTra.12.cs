@@ -392,7 +392,7 @@ namespace BelriTra {
 
         //---- DO NOT DELETE THIS COMMENT ---- Do not put any hand written code or comments below this line
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3112920)) {
                         fieldValue = this.isDCEnabled;
@@ -472,7 +472,7 @@ namespace BelriTra {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3112920)) {
                         this.isDCEnabled = ((uint)(fieldValue));
@@ -538,7 +538,7 @@ namespace BelriTra {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -564,7 +564,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3112920)) {
                         return new XmlManagedMsg.Fdef("isDCEnabled", XmlManagedMsg.PrimitiveType.UINT, 3112920, false, false);
@@ -649,7 +649,7 @@ namespace BelriTra {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3112920)) {
                         switch(attributeName) {
@@ -875,19 +875,19 @@ namespace BelriTra {
 
         //---- DO NOT DELETE THIS COMMENT ---- Do not put any hand written code or comments below this line
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return false;
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return;
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -899,7 +899,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -910,7 +910,7 @@ namespace BelriTra {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -980,7 +980,7 @@ namespace BelriTra {
 
         //---- DO NOT DELETE THIS COMMENT ---- Do not put any hand written code or comments below this line
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10121967)) {
                         if (this.dcPolicies == null)
@@ -1000,7 +1000,7 @@ namespace BelriTra {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10121967)) {
                         this.dcPolicies = ((System.Collections.Generic.List<CN2DataCollectionPolicyInfo>)(fieldValue));
@@ -1011,7 +1011,7 @@ namespace BelriTra {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 10121967)) {
                         return new CN2DataCollectionPolicyInfo();
@@ -1029,7 +1029,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10121967)) {
                         return new XmlManagedMsg.Fdef("dcPolicies", XmlManagedMsg.PrimitiveType.DATAOBJECT, 10121967, true, false);
@@ -1046,7 +1046,7 @@ namespace BelriTra {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     if ((fieldId == 10121967)) {
                         switch(attributeName) {

@@ -540,7 +540,7 @@ namespace BelriTra {
         /// in 8, so each is tested in turn. A new id must go under the case for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)){
+            switch(fieldId%10){
                 case 0:
                     // 1936120 % 10 = 0. A null string is returned as it is; only the flag decides
                     // the result.
@@ -612,7 +612,7 @@ namespace BelriTra {
         /// boxed int; other values make the unboxing cast throw. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)){
+            switch(fieldId%10){
                 case 0:
                     if ((fieldId == 1936120)) {
                         this.reserve4 = ((string)(fieldValue));
@@ -685,7 +685,7 @@ namespace BelriTra {
         /// false because no field here is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)){
+            switch (fieldId%10){
                 case 0:
                     if ((fieldId == 1936120)) {
                         return new XmlManagedMsg.Fdef("reserve4", XmlManagedMsg.PrimitiveType.t_string, 1936120, false, false);
@@ -747,7 +747,7 @@ namespace BelriTra {
         /// XmlElementAttribute, each matching the attribute declared on its property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)){
+            switch (fieldId%10){
                 case 0:
                     if ((fieldId == 1936120)) {
                         switch (attributeName){
@@ -971,7 +971,7 @@ namespace BelriTra {
         /// second test. For example, 13627015 % 10 = 5.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)){
+            switch(fieldId%10){
                 case 1:
                     if ((fieldId == 4441781)) {
                         // A new empty IdName stands in for null, with false to mark the field as
@@ -1019,7 +1019,7 @@ namespace BelriTra {
         /// match are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)){
+            switch(fieldId%10){
                 case 1:
                     if ((fieldId == 4441781)) {
                         this.service = ((IdName)(fieldValue));
@@ -1074,7 +1074,7 @@ namespace BelriTra {
         /// Must agree with getAllFields field by field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)){
+            switch (fieldId%10){
                 case 1:
                     if ((fieldId == 4441781)) {
                         return new XmlManagedMsg.Fdef("service", XmlManagedMsg.PrimitiveType.t_class, 4441781, false, false);
@@ -1122,7 +1122,7 @@ namespace BelriTra {
         /// the attributes on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)){
+            switch (fieldId%10){
                 case 1:
                     if ((fieldId == 4441781)) {
                         switch (attributeName){

@@ -123,7 +123,7 @@ namespace BelriTra {
             // Field ids are bucketed by their last decimal digit before the exact id is compared,
             // so a new id has to go under the case for its own last digit. For example, 15831144 %
             // 10 = 4 and 8740394 % 10 = 4, so destinationType and shelf share case 4.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 15831144)) {
                         fieldValue = destinationType;
@@ -178,7 +178,7 @@ namespace BelriTra {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit bucketing as getFieldValue. The cases in both methods,
             // and in getFieldDef and getFieldAttribute, must stay in step.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 15831144)) {
                         // An unboxing cast: a null or differently typed fieldValue throws here
@@ -241,7 +241,7 @@ namespace BelriTra {
         /// Method to get the field definition for the specified field id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 15831144)) {
                         // destinationType is the only ENUM field here and the only one with the
@@ -286,7 +286,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The returned attributes mirror the attributes declared on the properties above. A
             // change to one side should be repeated on the other.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 15831144)) {
                         switch (attributeName) {
@@ -544,7 +544,7 @@ namespace BelriTra {
             // Buckets are last digits. For example, 12556653 % 10 = 3 and 2775523 % 10 = 3, so
             // autoAcknowledge and destinationLocation share case 3. 10798290 % 10 = 0 puts
             // vaultTrackerPolicyType alone in case 0.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10798290)) {
                         fieldValue = vaultTrackerPolicyType;
@@ -601,7 +601,7 @@ namespace BelriTra {
         /// Method to set the value of the given field in this message data contract.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10798290)) {
                         vaultTrackerPolicyType = ((VaultTrackerPolicyType)(fieldValue));
@@ -678,7 +678,7 @@ namespace BelriTra {
         /// Method to get the field definition for the specified field id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10798290)) {
                         // Only the ENUM field carries true in the last argument, in both this
@@ -735,7 +735,7 @@ namespace BelriTra {
             // These must agree with the property attributes: autoAcknowledge,
             // vaultTrackerPolicyType, enable and description are XML attributes, and
             // destinationLocation and trackingPolicy are unqualified elements.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10798290)) {
                         switch (attributeName) {

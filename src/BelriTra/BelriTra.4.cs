@@ -415,18 +415,18 @@ namespace BelriTra {
         /// unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return false;
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -438,7 +438,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -449,7 +449,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

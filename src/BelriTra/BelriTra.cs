@@ -172,7 +172,7 @@ namespace BelriTra
             // Dispatches on the last decimal digit of the id, then checks the full id, so a new
             // field id must go under the case for its own digit. For example, 10268693 % 10 = 3. A
             // negative id gives a negative remainder in C#, matches no case and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -221,7 +221,7 @@ int fieldId
         {
             // Uses the same last-digit dispatch as getFieldValue. Unknown ids are ignored
             // silently, so nothing is set and no flag changes.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         // Assigns through the property, so the specified flag becomes true. A null
@@ -261,7 +261,7 @@ int fieldId
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     return null;
                 case 5:
@@ -308,7 +308,7 @@ int fieldId
                                                                        /// </summary>
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
             int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, fieldId, false, false);
@@ -361,7 +361,7 @@ int fieldId
             int fieldId
             , XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
@@ -533,7 +533,7 @@ int fieldId
             int fieldId
               , ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -565,7 +565,7 @@ int fieldId
 int fieldId
 , object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((int)(fieldValue));
@@ -587,7 +587,7 @@ int fieldId
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     return null;
                 case 6:
@@ -618,7 +618,7 @@ int fieldId
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
             int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, fieldId, false, false);
@@ -653,7 +653,7 @@ int fieldId
             int fieldId
             , XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
@@ -873,7 +873,7 @@ int fieldId
         {
             // Ids here end in 0, 1, 2, 5 and 9. For example, 770020 % 10 = 0 and 16662579 % 10 =
             // 9. Cases 3 and 4 exist but hold no members.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The id returned by getNameToFieldId for an unknown name is 0. It lands in
                     // this case but fails the full-id check and returns false.
@@ -921,7 +921,7 @@ int fieldId
         {
             // Unknown ids and digits 3 and 4 change nothing. Each match assigns through the
             // property and sets its flag, even for null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 770020)) {
                         this.sSrcHostName = ((string)(fieldValue));
@@ -958,7 +958,7 @@ int fieldId
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     return null;
                 case 1:
@@ -1005,7 +1005,7 @@ int fieldId
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
             int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 770020)) {
                         // All relation fields are XCSTRING, unlike the XSTRING fields of the
@@ -1066,7 +1066,7 @@ int fieldId
             int fieldId
             , XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 770020)) {
                         switch (attributeName) {
@@ -1207,7 +1207,7 @@ int fieldId
               , ref object fieldValue)
         {
             // The only id, 1683907, ends in 7, so every other digit returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1683907)) {
                         // A null list is reported as a new empty list with false, so callers
@@ -1233,7 +1233,7 @@ int fieldId
 int fieldId
 , object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1683907)) {
                         // A null value is accepted and still marks the list as specified.
@@ -1249,7 +1249,7 @@ int fieldId
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1683907)) {
                         return new NetAppSVSMRelation();
@@ -1271,7 +1271,7 @@ int fieldId
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
             int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1683907)) {
                         // The list flag is true because this member holds repeated relation
@@ -1298,7 +1298,7 @@ int fieldId
             int fieldId
             , XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1683907)) {
                         switch (attributeName) {

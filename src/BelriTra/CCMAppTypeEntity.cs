@@ -95,7 +95,7 @@ namespace BelriTra {
 					{
 						case 5245446: //this.appTypename
 						{
-							fieldValue = (Object)this.appTypename;
+							fieldValue = this.appTypename;
 							return this.appTypenameFieldSpecified;
 						}
 						
@@ -112,7 +112,7 @@ namespace BelriTra {
 							// Callers reading by id never see a null instance list. Instead they
 							// get a new empty list together with false.
 							if (this.instanceList != null) {
-								fieldValue = (Object)this.instanceList;
+								fieldValue = this.instanceList;
 								return this.instanceListFieldSpecified;
 							} else {
 								fieldValue = new List<CCMInstanceEntity>();
@@ -130,7 +130,7 @@ namespace BelriTra {
 					{
 						case 6306678: //this.appTypeId
 						{
-							fieldValue = (Object)this.appTypeId;
+							fieldValue = this.appTypeId;
 							return this.appTypeIdFieldSpecified;
 						}
 

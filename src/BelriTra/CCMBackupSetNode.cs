@@ -104,7 +104,7 @@ namespace BelriTra {
 					{
 						case 15478251: //this.backupSetName
 						{
-							fieldValue = (Object)this.backupSetName;
+							fieldValue = this.backupSetName;
 							// The value is always written out, but the return says whether it was
 							// ever set. Callers should trust the return, not the value.
 							return this.backupSetNameFieldSpecified;
@@ -120,7 +120,7 @@ namespace BelriTra {
 					{
 						case 13699227: //this.backupsetId
 						{
-							fieldValue = (Object)this.backupsetId;
+							fieldValue = this.backupsetId;
 							return this.backupsetIdFieldSpecified;
 						}
 						
@@ -138,7 +138,7 @@ namespace BelriTra {
 							// receive null. The return is false in that case even if the setter
 							// ran with null.
 							if (this.subclientList != null) {
-								fieldValue = (Object)this.subclientList;
+								fieldValue = this.subclientList;
 								return this.subclientListFieldSpecified;
 							} else {
 								fieldValue = new List<CCMSubclientNode>();

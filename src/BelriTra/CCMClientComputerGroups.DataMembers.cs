@@ -89,7 +89,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             {
                 case 1:
                     if((fieldId == 9057711))
@@ -111,7 +111,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if((fieldId == 9057711))
@@ -140,7 +140,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             }
             return null;
@@ -164,7 +164,7 @@ namespace BelriTra
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 9057711))
@@ -195,7 +195,7 @@ namespace BelriTra
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 9057711))

@@ -221,7 +221,7 @@ namespace BelriTra
         {
             // A new field id must go under the case for its last digit. If it is added to any
             // other case, it is never matched.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             {
                 case 1:
                     if((fieldId == 2872941))
@@ -285,7 +285,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if((fieldId == 2872941))
@@ -343,7 +343,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if((fieldId == 3998332))
@@ -381,7 +381,7 @@ namespace BelriTra
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2872941))
@@ -447,7 +447,7 @@ namespace BelriTra
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2872941))

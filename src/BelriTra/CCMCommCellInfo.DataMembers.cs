@@ -180,7 +180,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if((fieldId == 1628511))
@@ -239,7 +239,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if((fieldId == 1628511))
@@ -286,7 +286,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if((fieldId == 1628511))
@@ -328,7 +328,7 @@ namespace BelriTra
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 1628511))
@@ -378,7 +378,7 @@ namespace BelriTra
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 1628511))

@@ -94,7 +94,7 @@ namespace BelriTra {
 					{
 						case 340160: //this.instanceName
 						{
-							fieldValue = (Object)this.instanceName;
+							fieldValue = this.instanceName;
 							return this.instanceNameFieldSpecified;
 						}
 						
@@ -108,7 +108,7 @@ namespace BelriTra {
 					{
 						case 12831888: //this.instanceId
 						{
-							fieldValue = (Object)this.instanceId;
+							fieldValue = this.instanceId;
 							// The returned flag, not the value, says whether instanceId was
 							// supplied. An unset id reads as 0.
 							return this.instanceIdFieldSpecified;
@@ -120,7 +120,7 @@ namespace BelriTra {
 							// This keeps readers off null while still reporting the field as
 							// unset.
 							if (this.backupSetList != null) {
-								fieldValue = (Object)this.backupSetList;
+								fieldValue = this.backupSetList;
 								return this.backupSetListFieldSpecified;
 							} else {
 								fieldValue = new List<CCMBackupSetNode>();

@@ -54,7 +54,7 @@ namespace BelriTra
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
 			// 1734651 % 10 is 1, so only case 1 can hold this field's id.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 		    		if (fieldId == 1734651)
@@ -74,7 +74,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 		    		if (fieldId == 1734651)
@@ -96,7 +96,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 		    			return null;
@@ -115,7 +115,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 1:
 		    		if (fieldId == 1734651)
@@ -138,7 +138,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 1:
 		    		if (fieldId == 1734651)

@@ -52,7 +52,7 @@ namespace BelriTra
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
 			// 788629 % 10 is 9, so only case 9 can hold this field's id.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 9:
 		    		if (fieldId == 788629)
@@ -72,7 +72,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 9:
 		    		if (fieldId == 788629)
@@ -94,7 +94,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 		    			return null;
@@ -115,7 +115,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 9:
 		    		if (fieldId == 788629)
@@ -138,7 +138,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 9:
 		    		if (fieldId == 788629)

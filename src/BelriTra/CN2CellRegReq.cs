@@ -155,10 +155,10 @@ public class CN2CellRegReq : CSMessageBase {
           case 1495662: {
             switch (attributeName) {
               case AttributeEnum.XmlElement: {
-                return (Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -181,7 +181,7 @@ public class CN2CellRegReq : CSMessageBase {
     public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.IMWSDataContract: {
-          return (Attribute) new XmlManagedMsg.IMWSDataContract();
+          return new XmlManagedMsg.IMWSDataContract();
         }
         case AttributeEnum.Serializable: {
           return new System.SerializableAttribute();

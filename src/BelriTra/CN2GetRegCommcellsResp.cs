@@ -60,7 +60,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 9057795))
@@ -80,7 +80,7 @@ namespace BelriTra
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 9057795))
@@ -96,7 +96,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 9057795))
@@ -124,7 +124,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 9057795))
@@ -145,7 +145,7 @@ namespace BelriTra
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 9057795))

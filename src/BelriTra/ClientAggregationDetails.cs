@@ -456,7 +456,7 @@ namespace BelriTra
             // example, 9628090 % 10 = 0 selects case 0, where the exact comparison picks
             // totalJobs. A negative id gives a negative remainder, which no case matches, so it
             // falls through to false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // A new field id must be added under the case for its last digit, or the
@@ -586,7 +586,7 @@ namespace BelriTra
         {
             // The same last-digit dispatch as getFieldValue is used here; the two switches must
             // list the same ids under the same cases.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 1936120))
@@ -790,7 +790,7 @@ namespace BelriTra
         {
             // This uses the same last-digit dispatch as getFieldValue and setFieldValue. The id,
             // name and type here must agree with those methods and with getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 1936120))
@@ -925,7 +925,7 @@ namespace BelriTra
         {
             // Every known field gets the same pair of attributes. Only the id lookup differs, so
             // an unknown id or an unlisted attribute kind returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 1936120))

@@ -107,7 +107,7 @@ namespace BelriTra
 			// Each field sits in its own last-digit bucket: 8326650 % 10 is 0, 11395913 % 10 is 3
 			// and 5624055 % 10 is 5. A new field whose id shares a digit must be added inside that
 			// case.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 		    		if (fieldId == 8326650)
@@ -143,7 +143,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 		    		if (fieldId == 8326650)
@@ -179,7 +179,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 		    			return null;
@@ -200,7 +200,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 0:
 		    		if (fieldId == 8326650)
@@ -240,7 +240,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 0:
 		    		if (fieldId == 8326650)

@@ -51,7 +51,7 @@ namespace BelriTra
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
 			// 3680684 % 10 is 4, so only case 4 can hold this field's id.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 		    		if (fieldId == 3680684)
@@ -81,7 +81,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 		    		if (fieldId == 3680684)
@@ -103,7 +103,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 		    			return null;
@@ -122,7 +122,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 4:
 		    		if (fieldId == 3680684)
@@ -147,7 +147,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 4:
 		    		if (fieldId == 3680684)

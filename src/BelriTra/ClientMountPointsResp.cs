@@ -52,7 +52,7 @@ namespace BelriTra
 		public override bool getFieldValue(int fieldId, ref Object fieldValue)
 		{
 			// 6573660 % 10 is 0, so only case 0 can hold this field's id.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 		    		if (fieldId == 6573660)
@@ -80,7 +80,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 		    		if (fieldId == 6573660)
@@ -100,7 +100,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 		    		if (fieldId == 6573660)
@@ -125,7 +125,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 0:
 		    		if (fieldId == 6573660)
@@ -148,7 +148,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 0:
 		    		if (fieldId == 6573660)

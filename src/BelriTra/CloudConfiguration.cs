@@ -196,7 +196,7 @@ namespace BelriTra {
             // For example, 8619372 % 10 = 2 and 755955 % 10 = 5. If a field is added, its id must
             // go under the case for its own last digit, or it will never be matched. Ids sharing a
             // digit, like 13587399 and 14519159 (both 9), are told apart by the inner comparison.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: 
                 if ((fieldId == 8619372)) {
                     // A null uploadUser is reported as an empty UserPassword with a false result,
@@ -273,7 +273,7 @@ namespace BelriTra {
             // The same digit-then-exact dispatch as getFieldValue is used here. Ids that don't
             // match are ignored silently, with no exception. Each assignment goes through the
             // property setter, so it also sets the matching Specified flag.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: 
                 if ((fieldId == 8619372)) {
                     // The cast throws InvalidCastException if fieldValue has the wrong runtime
@@ -364,7 +364,7 @@ namespace BelriTra {
         /// fourth argument is true only for serviceList, the single list field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: 
                 if ((fieldId == 8619372)) {
                     return new XmlManagedMsg.Fdef("uploadUser", XmlManagedMsg.PrimitiveType.BuiltInObjectEnum, 8619372, false, false);
@@ -425,7 +425,7 @@ namespace BelriTra {
         /// Asking for any other kind returns null, as does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: 
                 if ((fieldId == 8619372)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)) {

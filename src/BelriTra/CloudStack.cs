@@ -83,7 +83,7 @@ namespace BelriTra
     /// </summary>
     public override bool getFieldValue(int fieldId,ref object fieldValue)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -118,7 +118,7 @@ namespace BelriTra
     /// </summary>
     public override void setFieldValue(int fieldId,object fieldValue)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -165,7 +165,7 @@ namespace BelriTra
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {
@@ -197,7 +197,7 @@ namespace BelriTra
     
     public override Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 8:
         {

@@ -316,7 +316,7 @@ using System.Runtime.Serialization;
             // The last decimal digit picks the bucket. For example 4320811 % 10 = 1 and 11371771 %
             // 10 = 1, so subClient and appType share case 1. A new field id must go under the case
             // for its own last digit, or it will never be found here.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         // When a class-typed field is null, a fresh empty entity is handed back
@@ -444,7 +444,7 @@ using System.Runtime.Serialization;
         /// value is null or 0. An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         // Casts are direct, so a fieldValue of the wrong runtime type throws
@@ -595,7 +595,7 @@ using System.Runtime.Serialization;
         /// ids return null, so callers must check for it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.CLASS, 4320811, false, false);
@@ -715,7 +715,7 @@ using System.Runtime.Serialization;
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         switch (attributeName) {

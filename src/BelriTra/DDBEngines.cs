@@ -1034,7 +1034,7 @@ namespace BelriTra {
             // and 3677 % 10 = 7 puts sp in case 7. An id placed under any other case is never
             // found. C# keeps the sign of the dividend in %, so a negative id gives a negative
             // remainder, matches no case and falls through to return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2858660)) {
                         fieldValue = this.storeNameAlias;
@@ -1257,7 +1257,7 @@ namespace BelriTra {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The bucket layout must stay identical to the one in getFieldValue, or a field
             // readable there could not be written here.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2858660)) {
                         // A cast to string accepts null, and the setter still marks the field as
@@ -1596,7 +1596,7 @@ namespace BelriTra {
         /// id. The name, type and id given here must agree with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2858660)) {
                         return new XmlManagedMsg.Fdef("storeNameAlias", XmlManagedMsg.PrimitiveType._String, 2858660, false, false);
@@ -1806,7 +1806,7 @@ namespace BelriTra {
         /// falls through and returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2858660)) {
                         // When attributeName matches neither case, the inner switch exits without

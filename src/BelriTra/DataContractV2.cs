@@ -218,7 +218,7 @@ namespace BelriTra
             // id. Example: 4341850 % 10 = 0, so it is looked up under case 0 next to 542350. A new
             // field id must be added under the case that matches its last digit, or it will never
             // be found.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     // Two ids share bucket 0. Each one must be tested for exactly, because the
@@ -320,7 +320,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -376,7 +376,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 4341850))
@@ -447,7 +447,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -508,7 +508,7 @@ namespace BelriTra
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -732,7 +732,7 @@ namespace BelriTra
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 608857 % 10 = 7, so SIDBQuestions lives in case 7 and commCell (542350) in case 0.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -764,7 +764,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -787,7 +787,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 608857))
@@ -813,7 +813,7 @@ namespace BelriTra
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -841,7 +841,7 @@ namespace BelriTra
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -970,7 +970,7 @@ namespace BelriTra
         {
             // 5157025 % 10 = 5, so devicePathQuestion is handled under case 5. Its singular name
             // differs from devicePathAnswers in the request, so each has its own id.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -1004,7 +1004,7 @@ namespace BelriTra
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -1026,7 +1026,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 5157025))
@@ -1052,7 +1052,7 @@ namespace BelriTra
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))
@@ -1080,7 +1080,7 @@ namespace BelriTra
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 542350))

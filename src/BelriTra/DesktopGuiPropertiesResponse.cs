@@ -195,9 +195,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:             
-                                return (System.Attribute) new XmlAttributeAttribute();  
+                                return new XmlAttributeAttribute();  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:              
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -206,9 +206,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:       
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
+                                return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:           
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -224,11 +224,11 @@ namespace BelriTra
         {  switch(attributeName) 
             {  
                case XmlManagedMsg.AttributeEnum.IMWSCLASS:          
-                            return (System.Attribute) new XmlManagedMsg.IMWSDataContract();  
+                            return new XmlManagedMsg.IMWSDataContract();  
                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:     
                             return new System.SerializableAttribute();  
                case XmlManagedMsg.AttributeEnum.XMLROOT:        
-                           return (System.Attribute) new XmlRootAttribute("EVGui_DesktopGuiPropertiesResponse"){Namespace = "", IsNullable = false};  
+                           return new XmlRootAttribute("EVGui_DesktopGuiPropertiesResponse"){Namespace = "", IsNullable = false};  
             }  
             return null;          }
         

@@ -170,7 +170,7 @@ namespace BelriTra {
         public override object getElementInstance(int fieldId) {
             // None of this class's fields is a list or nested message, so there is never an
             // element type to create and every id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default: 
                 return null;
             }

@@ -137,9 +137,9 @@ namespace BelriTra
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -154,11 +154,11 @@ namespace BelriTra
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.IMWSCLASS:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
-                    return (System.Attribute) new System.Xml.Serialization.XmlRootAttribute("EVGui_GetFirewallConfigReq"){Namespace = "", IsNullable = false};
+                    return new System.Xml.Serialization.XmlRootAttribute("EVGui_GetFirewallConfigReq"){Namespace = "", IsNullable = false};
             }
             return null;
         }
@@ -348,9 +348,9 @@ namespace BelriTra
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
-                                return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -363,9 +363,9 @@ namespace BelriTra
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -380,11 +380,11 @@ namespace BelriTra
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.IMWSCLASS:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
-                    return (System.Attribute) new System.Xml.Serialization.XmlRootAttribute("EVGui_RestrictionTo"){Namespace = "", IsNullable = false};
+                    return new System.Xml.Serialization.XmlRootAttribute("EVGui_RestrictionTo"){Namespace = "", IsNullable = false};
             }
             return null;
         }

@@ -88,7 +88,7 @@ namespace BelriTra
 		/// 10 = 5 selects the guid case.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return false;
 			case 5:  
@@ -159,7 +159,7 @@ namespace BelriTra
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;
 			case 5:  
@@ -187,7 +187,7 @@ namespace BelriTra
 			return lm_list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;// Invalid fieldId
 			case 5:  

@@ -80,7 +80,7 @@ namespace BelriTra
 		/// case.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return false;
 			case 1:  
@@ -148,7 +148,7 @@ namespace BelriTra
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;
 			case 1:  
@@ -177,7 +177,7 @@ namespace BelriTra
 		/// serializer asks for the matching attribute kind.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;// Invalid fieldId
 			case 1:  

@@ -543,7 +543,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -553,7 +553,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -563,7 +563,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute()
+                            return new System.Xml.Serialization.XmlElementAttribute()
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -576,7 +576,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute()
+                            return new System.Xml.Serialization.XmlElementAttribute()
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -589,7 +589,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute()
+                            return new System.Xml.Serialization.XmlElementAttribute()
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -602,7 +602,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -612,7 +612,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -622,7 +622,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -639,10 +639,10 @@ namespace BelriTra
                 case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
-                    return (Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT:
                     // Must match the XmlRoot on the class, including the empty namespace.
-                    return (Attribute)new System.Xml.Serialization.XmlRootAttribute("EVGui_GSPStoragePool")
+                    return new System.Xml.Serialization.XmlRootAttribute("EVGui_GSPStoragePool")
                     {
                         Namespace = "",
                         IsNullable = false

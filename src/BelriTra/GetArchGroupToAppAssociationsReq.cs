@@ -187,7 +187,7 @@ namespace BelriTra
         /// </summary>
         override public object getElementInstance(int fieldId)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
              default: return null;
@@ -250,7 +250,7 @@ namespace BelriTra
          /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
                 // Unmatched last digits return null at once; matched digits with a wrong id reach

@@ -241,7 +241,7 @@ namespace BelriTra {
         /// <returns>Object.</returns>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))
@@ -287,7 +287,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))
@@ -346,7 +346,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))

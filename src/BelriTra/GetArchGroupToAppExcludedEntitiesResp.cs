@@ -162,7 +162,7 @@ namespace BelriTra {
         /// <returns>Object.</returns>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 1948758))
@@ -204,7 +204,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10706424))
@@ -246,7 +246,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10706424))

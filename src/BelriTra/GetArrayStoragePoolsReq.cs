@@ -97,7 +97,7 @@ namespace BelriTra
         //
         public override object getElementInstance(int fieldId) {
             // This message has no list fields, so there is never an element to create.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
                 break;

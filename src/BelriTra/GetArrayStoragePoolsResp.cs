@@ -106,7 +106,7 @@ namespace BelriTra
         public override object getElementInstance(int fieldId) {
             // Creates a blank ArrayStoragePool for each entry while a reply is read. That entry
             // then fills its own fields through its own setFieldValue.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 8:
                     if ((fieldId == 11046428)) {
                         return new ArrayStoragePool();

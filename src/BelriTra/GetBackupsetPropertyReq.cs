@@ -73,7 +73,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9142044))
@@ -102,7 +102,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9142044))
@@ -121,7 +121,7 @@ namespace BelriTra
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -145,7 +145,7 @@ namespace BelriTra
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9142044))
@@ -171,7 +171,7 @@ namespace BelriTra
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9142044))

@@ -180,7 +180,7 @@ namespace BelriTra {
         /// non-null object but must check the return value to know whether it was real.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 542350:
@@ -260,7 +260,7 @@ namespace BelriTra {
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 542350:
@@ -313,7 +313,7 @@ namespace BelriTra {
         /// list item into; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 11814849:
@@ -352,7 +352,7 @@ namespace BelriTra {
         /// must agree with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 542350:
@@ -413,7 +413,7 @@ namespace BelriTra {
         /// XmlXmlAttribute, and every field answers DataMember; any other attribute kind gets null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 542350:

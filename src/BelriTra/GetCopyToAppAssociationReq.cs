@@ -186,7 +186,7 @@ namespace BelriTra
         /// </summary>
         override public object getElementInstance(int fieldId)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
              default: return null;
@@ -247,7 +247,7 @@ namespace BelriTra
          /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
                 // The default case only catches unmatched last digits; a wrong id under a matched

@@ -180,7 +180,7 @@ namespace BelriTra
         /// </summary>
         override public object getElementInstance(int fieldId)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
              case 8: 
@@ -235,7 +235,7 @@ namespace BelriTra
          /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-             int tempVar = (fieldId) % 10;
+             int tempVar = fieldId % 10;
              switch(tempVar)
              {
                 // The default only serves last digits with no case; a matched digit with a wrong

@@ -252,7 +252,7 @@ namespace BelriTra {
         /// <returns>Object.</returns>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))
@@ -299,7 +299,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))
@@ -358,7 +358,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 5103231))

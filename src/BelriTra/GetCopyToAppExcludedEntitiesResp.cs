@@ -164,7 +164,7 @@ namespace BelriTra {
         /// <returns>Object.</returns>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9619060))
@@ -205,7 +205,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9619060))
@@ -246,7 +246,7 @@ namespace BelriTra {
         /// <remarks>This is an internal method.</remarks>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9619060))

@@ -109,7 +109,7 @@ namespace BelriTra {
         /// clientId (2438726), so each bucket holds exactly one id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         // The value is returned as a boxed enum, not as an int, even though its
@@ -135,7 +135,7 @@ namespace BelriTra {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         // The unbox needs a boxed GetProxyHostReqFlags or a boxed value of the
@@ -162,7 +162,7 @@ namespace BelriTra {
         /// None of the fields is a list, so every id returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     break;
                 case 1:
@@ -190,7 +190,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         // flag is the only field whose fifth argument is true, and it is the only
@@ -223,7 +223,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         switch (attributeName) {

@@ -112,7 +112,7 @@ namespace BelriTra {
         /// checks hostList first and then proxyHost.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         // A null error yields an empty ErrorInfo with a false return, matching how
@@ -157,7 +157,7 @@ namespace BelriTra {
         /// type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((ErrorInfo)(fieldValue));
@@ -180,7 +180,7 @@ namespace BelriTra {
         /// Element types for the two lists; error is a single object, so its bucket returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
                 case 6:
@@ -213,7 +213,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Typeobject, 12898824, false, false);
@@ -246,7 +246,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {

@@ -25,7 +25,7 @@ namespace BelriTra {
         /// There are no fields, so every id returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }
@@ -36,14 +36,14 @@ namespace BelriTra {
         /// Writes are ignored for every id because the message has no fields.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }
@@ -60,7 +60,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }
@@ -76,7 +76,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }

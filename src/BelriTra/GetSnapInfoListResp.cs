@@ -56,7 +56,7 @@ namespace BelriTra {
         /// 8915433 % 10 == 3 selects the branch, and the exact comparison picks the field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8915433)) {
                         // A null list yields a new empty list with a false return, so callers can
@@ -76,7 +76,7 @@ namespace BelriTra {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8915433)) {
                         // The cast must be to List<SnapInfo>; any other collection type throws
@@ -91,7 +91,7 @@ namespace BelriTra {
         /// Gives the element type that list readers create for each entry in snaps.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8915433)) {
                         return new SnapInfo();
@@ -110,7 +110,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8915433)) {
                         // The fourth argument is true only for list fields here (snaps), and false
@@ -129,7 +129,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8915433)) {
                         switch (attributeName) {

@@ -136,7 +136,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 4815964:
 					// When the field is null, a fresh empty object is handed back and false is
@@ -156,7 +156,7 @@ namespace BelriTra
 				}
 
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 1542408:
 					// A null list yields a new empty list and false, so an empty result and an
@@ -174,7 +174,7 @@ namespace BelriTra
 				}
 
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					if(header == null)
@@ -204,7 +204,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 4815964:
 					dfmDetail = (BelriTra.IdName)fieldValue;
@@ -213,7 +213,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 1542408:
 					resourcePoolList = (System.Collections.Generic.List<BelriTra.ResourcePoolInfo>)fieldValue;
@@ -222,7 +222,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					header = (BelriTra.Header)fieldValue;
@@ -242,7 +242,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 1542408:
 					return new BelriTra.ResourcePoolInfo();
@@ -281,7 +281,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 4815964:
 					return new XmlManagedMsg.Fdef("dfmDetail", XmlManagedMsg.PrimitiveType.csCLASS, 4815964, false, false);
@@ -289,7 +289,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 1542408:
 					return new XmlManagedMsg.Fdef("resourcePoolList", XmlManagedMsg.PrimitiveType.csCLASS, 1542408, true, false);
@@ -297,7 +297,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.csCLASS, 3465869, false, false);
@@ -326,7 +326,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 4815964:
 					switch(attributeName)
@@ -342,7 +342,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 1542408:
 					switch(attributeName)
@@ -362,7 +362,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					switch(attributeName)

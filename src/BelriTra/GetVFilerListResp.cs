@@ -128,7 +128,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 13695070:
 					// A null vFilerList yields an empty list and false, so callers never receive
@@ -146,7 +146,7 @@ namespace BelriTra
 				}
 
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 12898824:
 					if(error == null)
@@ -162,7 +162,7 @@ namespace BelriTra
 				}
 
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					if(header == null)
@@ -190,7 +190,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 13695070:
 					vFilerList = (System.Collections.Generic.List<BelriTra.VFilerInfo>)fieldValue;
@@ -199,7 +199,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 12898824:
 					error = (BelriTra.ErrorInfo)fieldValue;
@@ -208,7 +208,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					header = (BelriTra.Header)fieldValue;
@@ -227,7 +227,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 13695070:
 					return new BelriTra.VFilerInfo();
@@ -262,7 +262,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 13695070:
 					return new XmlManagedMsg.Fdef("vFilerList", XmlManagedMsg.PrimitiveType.csCLASS, 13695070, true, false);
@@ -270,7 +270,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 12898824:
 					return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.csCLASS, 12898824, false, false);
@@ -278,7 +278,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.csCLASS, 3465869, false, false);
@@ -307,7 +307,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 13695070:
 					switch(attributeName)
@@ -327,7 +327,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 12898824:
 					switch(attributeName)
@@ -343,7 +343,7 @@ namespace BelriTra
 
 				break;
 				case 9:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 3465869:
 					switch(attributeName)

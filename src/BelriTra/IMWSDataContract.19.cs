@@ -264,7 +264,7 @@ namespace BelriTra {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -563,7 +563,7 @@ namespace BelriTra {
         }
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             // engines is the only repeated field. A new DDBEngines is returned for each list
             // element the reader has to fill.

@@ -404,7 +404,7 @@ namespace BelriTra {
             // exactly. For example, 12736754 % 10 is 4, so it is checked in case 4 next to
             // 16405594 and 5397704, which share that digit. A new field id must go into the case
             // for its own last digit, or this lookup will never reach it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 0:
@@ -523,7 +523,7 @@ namespace BelriTra {
             // This uses the same last-digit dispatch as getFieldValue, so the ids here must match
             // those in getNameToFieldId and getAllFields. An unknown id is ignored without an
             // error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 0:
@@ -625,7 +625,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -675,7 +675,7 @@ namespace BelriTra {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 0:
@@ -802,7 +802,7 @@ namespace BelriTra {
         {
             // Each known id returns from its inner switch. The break statements here are reached
             // only for ids that do not match, and those then fall to the final null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 0:
@@ -1062,7 +1062,7 @@ namespace BelriTra {
         {
             // This message has a single field, id 15771928, whose last digit 8 selects the only
             // case. Any other id returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 8:
@@ -1087,7 +1087,7 @@ namespace BelriTra {
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 8:
@@ -1107,7 +1107,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 8:
@@ -1135,7 +1135,7 @@ namespace BelriTra {
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 8:
@@ -1161,7 +1161,7 @@ namespace BelriTra {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 8:
@@ -1287,7 +1287,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Id 3979591 ends in 1 and id 1242059 ends in 9, so each has a case of its own.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 1:
@@ -1321,7 +1321,7 @@ namespace BelriTra {
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 1:
@@ -1347,7 +1347,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1368,7 +1368,7 @@ namespace BelriTra {
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 1:
@@ -1404,7 +1404,7 @@ namespace BelriTra {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case 1:

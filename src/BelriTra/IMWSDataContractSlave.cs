@@ -615,7 +615,7 @@ namespace BelriTra
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 			int switchField;
-			int tmpFieldId = (fieldId);
+			int tmpFieldId = fieldId;
 			switchField = tmpFieldId % 10;
 			switch (switchField) {
 				default:
@@ -1083,7 +1083,7 @@ namespace BelriTra
 		
 		public override object getElementInstance(int fieldId) {
 			int switchField;
-			int tmpFieldId = (fieldId);
+			int tmpFieldId = fieldId;
 			switchField = tmpFieldId % 10;
 			switch (switchField) {
 				case 2:

@@ -79,7 +79,7 @@ namespace BelriTra {
         /// 10 = 8.
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1310615)) {
                         fieldValue = this.imageRegistryUrl;
@@ -102,7 +102,7 @@ namespace BelriTra {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1310615)) {
                         this.imageRegistryUrl = ((string)(fieldValue));
@@ -120,7 +120,7 @@ namespace BelriTra {
         /// This type has no list fields, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -141,7 +141,7 @@ namespace BelriTra {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1310615)) {
                         return new Fdef("imageRegistryUrl", PrimitiveType.String, 1310615, false, false);
@@ -168,7 +168,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1310615)) {
                         switch (attributeName) {

@@ -192,9 +192,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:             
-                                return (System.Attribute) new XmlAttributeAttribute();  
+                                return new XmlAttributeAttribute();  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:              
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -207,9 +207,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:             
-                                return (System.Attribute) new XmlAttributeAttribute();  
+                                return new XmlAttributeAttribute();  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:              
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -225,11 +225,11 @@ namespace BelriTra
         {  switch(attributeName) 
             {  
                case XmlManagedMsg.AttributeEnum.IMWSCLASS:          
-                            return (System.Attribute) new XmlManagedMsg.IMWSDataContract();  
+                            return new XmlManagedMsg.IMWSDataContract();  
                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:     
                             return new System.SerializableAttribute();  
                case XmlManagedMsg.AttributeEnum.XMLROOT:        
-                           return (System.Attribute) new XmlRootAttribute("EVGui_InfoMgmtBkpsJobs"){Namespace = "", IsNullable = false};  
+                           return new XmlRootAttribute("EVGui_InfoMgmtBkpsJobs"){Namespace = "", IsNullable = false};  
             }  
             return null;          }
         

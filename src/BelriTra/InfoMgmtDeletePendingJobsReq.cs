@@ -227,14 +227,14 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:       
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute("bkpjobIds"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
+                                return new System.Xml.Serialization.XmlElementAttribute("bkpjobIds"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
                             case XmlManagedMsg.AttributeEnum.LIST:             
                                 // This list attribute names the EVGuiMsg namespace, while the
                                 // property attribute names BelriTra. Keep both in mind
                                 // when renaming the element type.
-                                return (System.Attribute) new XmlManagedMsg.ListAttribute("EVGuiMsg.InfoMgmtBkpsJobs");  
+                                return new XmlManagedMsg.ListAttribute("EVGuiMsg.InfoMgmtBkpsJobs");  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:           
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -247,9 +247,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:             
-                                return (System.Attribute) new XmlAttributeAttribute();  
+                                return new XmlAttributeAttribute();  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:              
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -265,11 +265,11 @@ namespace BelriTra
         {  switch(attributeName) 
             {  
                case XmlManagedMsg.AttributeEnum.IMWSCLASS:          
-                            return (System.Attribute) new XmlManagedMsg.IMWSDataContract();  
+                            return new XmlManagedMsg.IMWSDataContract();  
                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:     
                             return new System.SerializableAttribute();  
                case XmlManagedMsg.AttributeEnum.XMLROOT:        
-                           return (System.Attribute) new XmlRootAttribute("EVGui_InfoMgmtDeletePendingJobsReq"){Namespace = "", IsNullable = false};  
+                           return new XmlRootAttribute("EVGui_InfoMgmtDeletePendingJobsReq"){Namespace = "", IsNullable = false};  
             }  
             return null;          }
         

@@ -200,9 +200,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:       
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
+                                return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:           
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -215,9 +215,9 @@ namespace BelriTra
                         switch(attributeName) 
                         {  
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:       
-                                return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
+                                return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};  
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:           
-                                return (System.Attribute) new XmlManagedMsg.IMWSDataMember();  
+                                return new XmlManagedMsg.IMWSDataMember();  
                         }  
                         return null;  
                     }  
@@ -233,11 +233,11 @@ namespace BelriTra
         {  switch(attributeName) 
             {  
                case XmlManagedMsg.AttributeEnum.IMWSCLASS:          
-                            return (System.Attribute) new XmlManagedMsg.IMWSDataContract();  
+                            return new XmlManagedMsg.IMWSDataContract();  
                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:     
                             return new System.SerializableAttribute();  
                case XmlManagedMsg.AttributeEnum.XMLROOT:        
-                           return (System.Attribute) new XmlRootAttribute("EVGui_InfoMgmtDeletePendingJobsResp"){Namespace = "", IsNullable = false};  
+                           return new XmlRootAttribute("EVGui_InfoMgmtDeletePendingJobsResp"){Namespace = "", IsNullable = false};  
             }  
             return null;          }
         

@@ -124,7 +124,7 @@ namespace BelriTra {
         /// 11210303 % 10 = 3 and 13358144 % 10 = 4. Each field sits alone under its digit.
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11327611)) {
                         // fieldValue holds the boxed value even when the field was never set, in
@@ -162,7 +162,7 @@ namespace BelriTra {
         /// its flag changes.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11327611)) {
                         this.agentShutdown = ((int)(fieldValue));
@@ -190,7 +190,7 @@ namespace BelriTra {
         /// No list fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -215,7 +215,7 @@ namespace BelriTra {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11327611)) {
                         return new Fdef("agentShutdown", PrimitiveType.Int, 11327611, false, false);
@@ -259,7 +259,7 @@ namespace BelriTra {
         /// product's IMWSDataMember type.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11327611)) {
                         switch (attributeName) {

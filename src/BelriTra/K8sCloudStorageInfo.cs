@@ -128,7 +128,7 @@ namespace BelriTra {
         /// 13761658 → 8. Each case checks one full id and returns false for anything else.
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14958282)) {
                         // Integers are boxed into fieldValue. When the field is unset this is 0
@@ -165,7 +165,7 @@ namespace BelriTra {
         /// type throws before the field or its flag changes.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14958282)) {
                         this.storageRegionId = ((int)(fieldValue));
@@ -193,7 +193,7 @@ namespace BelriTra {
         /// No list fields, so no element instances.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -222,7 +222,7 @@ namespace BelriTra {
         /// Names are described as String and ids as Int. No field is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14958282)) {
                         return new Fdef("storageRegionId", PrimitiveType.Int, 14958282, false, false);
@@ -262,7 +262,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14958282)) {
                         switch (attributeName) {

@@ -67,7 +67,7 @@ namespace BelriTra {
         /// ID; a new field ending in 5 must be added to every such branch.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 15213755)) {
                         // Returns a fresh IdName with false when library is null, so the caller
@@ -99,7 +99,7 @@ namespace BelriTra {
         /// InvalidCastException at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 15213755)) {
                         this.library = ((IdName)(fieldValue));
@@ -119,7 +119,7 @@ namespace BelriTra {
         /// Only archGroupList has elements to build, so only its ID returns an instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1184775)) {
                         return new ArchGroupAndCopyInfo();
@@ -145,7 +145,7 @@ namespace BelriTra {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 15213755)) {
                         return new Fdef("library", PrimitiveType.MsgReference, 15213755, false, false);
@@ -171,7 +171,7 @@ namespace BelriTra {
         /// through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 15213755)) {
                         switch (attributeName) {

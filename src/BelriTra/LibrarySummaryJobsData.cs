@@ -653,7 +653,7 @@ namespace BelriTra
         /// Each Fdef here must keep the same id, name and type as getFieldValue and setFieldValue.
         /// The two trailing false flags mark the field as not a list.
         /// </summary>
-        public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch ((fieldId % 10)) { case 0:
+        public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch (fieldId % 10) { case 0:
         switch (fieldId) {
         case 15530700: return new XmlManagedMsg.Fdef ("backedupDataSize", XmlManagedMsg.PrimitiveType.Int64, 15530700, false, false);
         default: return null;} case 1:
@@ -691,7 +691,7 @@ namespace BelriTra
         /// Fields mapped as XML attributes report XmlAttribute, and IdName fields report XmlElem.
         /// Any other attribute kind, or an unknown id, gives null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { switch ((fieldId % 10)) { case 0:
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { switch (fieldId % 10) { case 0:
         switch (fieldId) {
         case 15530700:
         switch (attributeName) {

@@ -256,7 +256,7 @@ namespace BelriTra
         /// The true flag marks each field as a list. The element type itself comes from
         /// getElementInstance and the List attribute.
         /// </summary>
-        public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch ((fieldId % 10)) { case 0:
+        public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch (fieldId % 10) { case 0:
         switch (fieldId) {
         case 3076010: return new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, 3076010, true, false);
         default: return null;} case 3:
@@ -267,7 +267,7 @@ namespace BelriTra
         case 12592416: return new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, 12592416, true, false);
         default: return null;} default: return null; } }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); ret.Add (new XmlManagedMsg.Fdef ("spData", XmlManagedMsg.PrimitiveType.CSMessage, 8911783, true, false)); ret.Add (new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, 12592416, true, false)); ret.Add (new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, 3076010, true, false)); return ret; }
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { switch ((fieldId % 10)) { case 0:
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { switch (fieldId % 10) { case 0:
         switch (fieldId) {
         case 3076010:
         switch (attributeName) {

@@ -466,7 +466,7 @@ namespace BelriTra {
             // Field ids are grouped by their last decimal digit, so each id must be placed under
             // the case equal to id % 10. For example, 15623870 % 10 = 0 and 12335291 % 10 = 1. A
             // negative id gives a negative remainder in C#, falls to default and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // No id ends in 5 or 7, so those remainders have no case and return false.
                     if ((fieldId == 15623870)) {
@@ -605,7 +605,7 @@ namespace BelriTra {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Dispatch by id % 10 must match getFieldValue and getFieldDef exactly, or a field
             // becomes readable but not writable, or the reverse.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15623870)) {
                         // An unboxing cast: fieldValue must be a boxed ulong. A boxed int or long
@@ -704,7 +704,7 @@ namespace BelriTra {
         /// every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int uniqueId = ((fieldId % 10));
+            int uniqueId = (fieldId % 10);
             switch (uniqueId) {
                 default:
                     return null;
@@ -767,7 +767,7 @@ namespace BelriTra {
         /// callers must check before use.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15623870)) {
                         return new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.U64Type, 15623870, false, false);
@@ -892,7 +892,7 @@ namespace BelriTra {
         /// fields. Asking for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15623870)) {
                         switch (attributeName) {

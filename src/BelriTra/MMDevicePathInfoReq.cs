@@ -175,7 +175,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     // Returns the int even when it was never set. The caller has to rely on the
@@ -233,7 +233,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4128121))
@@ -268,7 +268,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))
@@ -309,7 +309,7 @@ namespace BelriTra
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4128121))
@@ -355,7 +355,7 @@ namespace BelriTra
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4128121))

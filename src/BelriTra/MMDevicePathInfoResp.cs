@@ -104,7 +104,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))
@@ -140,7 +140,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))
@@ -161,7 +161,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))
@@ -193,7 +193,7 @@ namespace BelriTra
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))
@@ -222,7 +222,7 @@ namespace BelriTra
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 9929324))

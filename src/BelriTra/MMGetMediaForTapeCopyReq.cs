@@ -83,7 +83,7 @@ namespace BelriTra
 		/// destLibraryId 2908852 % 10 = 2; sourceMediaList 2533575 % 10 = 5.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return false;
 			case 2:  
@@ -158,7 +158,7 @@ namespace BelriTra
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;
 			case 2:  
@@ -187,7 +187,7 @@ namespace BelriTra
 		/// offers an XML attribute only.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;// Invalid fieldId
 			case 2:  

@@ -55,7 +55,7 @@ namespace BelriTra
 		/// returned.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object	fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 5: 	// flags
 				// Digit 5 alone is not enough: 13627015 % 10 is 5, but so is any other number
 				// ending in 5, which falls through to false.
@@ -85,7 +85,7 @@ namespace BelriTra
 		/// on the cast.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 5: // flags
 				if (fieldId == 13627015) {
 					// Going through the property also sets flagsFieldSpecified.
@@ -119,7 +119,7 @@ namespace BelriTra
 			}
 		}
 		public override Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			case 5 : // flags
 				if (fieldId == 13627015) {
 					return new Fdef("flags", XmlManagedMsg.PrimitiveType.ULONG, 13627015, false, false);
@@ -140,7 +140,7 @@ namespace BelriTra
 			return fieldList;
 		}
 		public override Attribute	getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			case 5 : // flags
 				if (fieldId == 13627015) {
 					switch (attributeName) {

@@ -57,7 +57,7 @@ namespace BelriTra
 		/// a fresh empty instance, never null.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object	fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 3: 	// userPswd
 				// 1845883 % 10 is 3, which routes here; other numbers ending in 3 return false.
 				if (fieldId == 1845883) {
@@ -89,7 +89,7 @@ namespace BelriTra
 		/// and a null value is stored and marks the field specified.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 3: // userPswd
 				if (fieldId == 1845883) {
 					userPswd  = (UserPassword) fieldValue;
@@ -124,7 +124,7 @@ namespace BelriTra
 			}
 		}
 		public override Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			case 3 : // userPswd
 				if (fieldId == 1845883) {
 					return new Fdef("userPswd", XmlManagedMsg.PrimitiveType.COMPLEX, 1845883, false, false);
@@ -148,7 +148,7 @@ namespace BelriTra
 			return fieldList;
 		}
 		public override Attribute	getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			case 3 : // userPswd
 				if (fieldId == 1845883) {
 					switch (attributeName) {

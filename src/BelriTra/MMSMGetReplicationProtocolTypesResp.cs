@@ -56,7 +56,7 @@ namespace BelriTra
 		{
 			// Field ids are bucketed by their last decimal digit before the exact id is checked:
 			// 2843247 % 10 is 7, so only case 7 can match.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 7:
 		    		if (fieldId == 2843247)
@@ -85,7 +85,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 7:
 		    		if (fieldId == 2843247)
@@ -109,7 +109,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 7:
 		    		if (fieldId == 2843247)
@@ -136,7 +136,7 @@ namespace BelriTra
 		 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 7:
 		    		if (fieldId == 2843247)
@@ -161,7 +161,7 @@ namespace BelriTra
     	
     	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     	{
-    		switch ((fieldId % 10))
+    		switch (fieldId % 10)
     		{
     			case 7:
 		    		if (fieldId == 2843247)

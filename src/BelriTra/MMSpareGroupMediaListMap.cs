@@ -79,7 +79,7 @@ namespace BelriTra
 		/// compatibleMediaList 2307630 % 10 = 0; spareGroup 4080104 % 10 = 4.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return false;
 			case 0:  
@@ -159,7 +159,7 @@ namespace BelriTra
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;
 			case 0:  
@@ -184,7 +184,7 @@ namespace BelriTra
 			return lm_list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName ) {
-			switch( ( fieldId % 10 ) ) {
+			switch(fieldId % 10) {
 			default:
 				return null;// Invalid fieldId
 			case 0:  

@@ -114,7 +114,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     fieldType = XmlManagedMsg.PrimitiveType.AnyComplexType;
                     // appId and mountJobIds both end in 4, so both sit under case 4 and are told
@@ -170,7 +170,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     fieldType = XmlManagedMsg.PrimitiveType.AnyComplexType;
                     if ((fieldId == 9142044)) {
@@ -208,7 +208,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -229,7 +229,7 @@ namespace BelriTra {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 9142044)) {
                         return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.AnyComplexType, 9142044, false, false);
@@ -267,7 +267,7 @@ namespace BelriTra {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 9142044)) {
                         switch (attributeName) {

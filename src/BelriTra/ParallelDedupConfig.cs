@@ -108,7 +108,7 @@ namespace BelriTra
             // Dispatches on the last decimal digit of the ID and then checks the full ID. For
             // example, 10821664 % 10 = 4 and 1107017 % 10 = 7. Any new field ID must go under the
             // case for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10821664)) {
                         // A null list returns a fresh empty list with false, so callers never get
@@ -143,7 +143,7 @@ namespace BelriTra
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit dispatch as getFieldValue. An unknown ID is ignored
             // silently and no flag changes.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10821664)) {
                         // Goes through the property, so the specified flag is set. A null value is
@@ -170,7 +170,7 @@ namespace BelriTra
             // Only the list field has an element type. The message layer uses the returned
             // instance as a template when it builds each list entry, and every other ID returns
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10821664)) {
                         return new BelriTra.SIDBMAInfo();
@@ -204,7 +204,7 @@ namespace BelriTra
         /// <param name="fieldId">Field id.</param>
         /// <returns>XmlManagedMsg.Fdef</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10821664)) {
                         // The fourth argument is true only for list-valued fields here, marking
@@ -244,7 +244,7 @@ namespace BelriTra
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only the attribute kinds listed for each field return an instance. Any other kind
             // returns null for that field, even when the ID is known.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10821664)) {
                         switch (attributeName) {

@@ -380,7 +380,7 @@ namespace BelriTra
             // Last-digit dispatch, where several fields can share a case. For example, 7536402 and
             // 7465782 both end in 2, and 1107017, 1758567 and 5435007 all end in 7, so each full
             // ID is checked in turn.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7536402)) {
                         // Null list gives a new empty list and false. Callers always receive an
@@ -477,7 +477,7 @@ namespace BelriTra
         public override void setFieldValue(int fieldId, object fieldValue) {
             // An unknown ID does nothing. Inside each case, the IDs are compared one after another
             // and at most one can match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7536402)) {
                         this.mediaAgents = ((System.Collections.Generic.List<AppDataContract.DataInterface>)(fieldValue));
@@ -541,7 +541,7 @@ namespace BelriTra
         public override object getElementInstance(int fieldId) {
             // Only mediaAgents is a list, so only that ID produces an element template. Every
             // other ID returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7536402)) {
                         return new AppDataContract.DataInterface();
@@ -604,7 +604,7 @@ namespace BelriTra
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Each Fdef here must agree with the matching entry in getAllFields on name, type, ID
             // and flags.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7536402)) {
                         // The fourth argument is true only for mediaAgents, the one repeated
@@ -688,7 +688,7 @@ namespace BelriTra
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Attribute kinds that are not listed for a field return null, including a known ID
             // asked for the wrong kind, such as XmlElement on an attribute field.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7536402)) {
                         switch (attributeName) {

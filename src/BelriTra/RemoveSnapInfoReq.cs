@@ -61,7 +61,7 @@ namespace BelriTra {
         /// the only sign of whether it was supplied.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4282067)) {
                         fieldValue = this.snapInfoId;
@@ -73,7 +73,7 @@ namespace BelriTra {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4282067)) {
                         // Unboxing needs a boxed ulong exactly; a boxed int or long throws
@@ -88,7 +88,7 @@ namespace BelriTra {
         /// A scalar field has no element type, so this always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     break;
             }
@@ -104,7 +104,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4282067)) {
                         // The type is Typeulong, which must match the unboxing cast in
@@ -123,7 +123,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4282067)) {
                         switch (attributeName) {

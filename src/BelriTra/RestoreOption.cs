@@ -69,7 +69,7 @@ namespace BelriTra
 			// Dispatch uses the last decimal digit of the id (14539262 % 10 = 2), so only ids
 			// ending in 2 reach the compare below. A negative id gives a negative remainder and
 			// falls to default.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 14539262)) {
 						// When the field is unset, the caller still receives a new empty instance
@@ -101,7 +101,7 @@ namespace BelriTra
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			// Same last-digit dispatch as getFieldValue. Ids that match no field are ignored
 			// silently.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 14539262)) {
 						// Goes through the property so the specified flag is raised. A value of
@@ -120,7 +120,7 @@ namespace BelriTra
 		/// <returns> The instance object.</returns>
 		public override object getElementInstance(int fieldId) {
 			// No field here needs a separate element factory, so every id yields null.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				default:
 					return null;
 			}
@@ -147,7 +147,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get definition of.</param>
 		/// <returns> Fdef object.</returns>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((14539262 == fieldId)) {
 						// The id and name here must match getNameToFieldId, getFieldValue and
@@ -181,7 +181,7 @@ namespace BelriTra
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			// Only the XmlElement and DataMember attributes exist for this field. Any other kind,
 			// or any other id, gives null.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 14539262)) {
 						switch (attributeName) {

@@ -111,7 +111,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last digit picks the bucket and the full id confirms the match. For example,
             // 12733340 % 10 = 0, which leads to email.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         fieldValue = this.email;
@@ -139,7 +139,7 @@ namespace BelriTra {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         this.email = ((string)(fieldValue));
@@ -186,7 +186,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
@@ -219,7 +219,7 @@ namespace BelriTra {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12733340)) {
                         switch (attributeName) {

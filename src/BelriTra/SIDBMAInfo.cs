@@ -304,13 +304,13 @@ public class SIDBMAInfo : CSMessageBase {
           case 12070591: {
             switch (attributeName) {
               case AttributeEnum.XmlElement: {
-                return (Attribute) new System.Xml.Serialization.XmlElementAttribute("subStoreList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                return new System.Xml.Serialization.XmlElementAttribute("subStoreList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
               case AttributeEnum.ListAttribute: {
-                return (Attribute) new XmlManagedMsg.ListAttribute("EVGuiMsg.SubStoreInfo");
+                return new XmlManagedMsg.ListAttribute("EVGuiMsg.SubStoreInfo");
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -325,10 +325,10 @@ public class SIDBMAInfo : CSMessageBase {
           case 1696274: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -338,10 +338,10 @@ public class SIDBMAInfo : CSMessageBase {
           case 8192354: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -356,10 +356,10 @@ public class SIDBMAInfo : CSMessageBase {
           case 11595545: {
             switch (attributeName) {
               case AttributeEnum.XmlElement: {
-                return (Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -381,7 +381,7 @@ public class SIDBMAInfo : CSMessageBase {
     public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.IMWSDataContract: {
-          return (Attribute) new XmlManagedMsg.IMWSDataContract();
+          return new XmlManagedMsg.IMWSDataContract();
         }
         case AttributeEnum.Serializable: {
           return new System.SerializableAttribute();

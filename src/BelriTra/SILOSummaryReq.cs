@@ -228,7 +228,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 4141950))
@@ -282,7 +282,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 4141950))
@@ -330,7 +330,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     return null;
@@ -367,7 +367,7 @@ namespace BelriTra
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 4141950))
@@ -429,7 +429,7 @@ namespace BelriTra
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 4141950))

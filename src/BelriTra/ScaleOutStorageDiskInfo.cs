@@ -497,7 +497,7 @@ namespace BelriTra {
             // in 1, 5 or 7, so those remainders fall straight through to the final return. A
             // negative id gives a zero or negative remainder in C#, so it matches no case, or case
             // 0 with no equal id, and is treated as unknown.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Each branch must check the full id, because several fields share a
                     // remainder. In case 3, five ids end in 3, and only the exact comparison tells
@@ -620,7 +620,7 @@ namespace BelriTra {
             // This uses the same last-digit split as getFieldValue. Adding or renumbering a field
             // means editing every switch in this class, plus getNameToFieldId and getAllFields, so
             // they stay in step.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         // This is an unboxing cast, so fieldValue must be a boxed long exactly. A
@@ -809,7 +809,7 @@ namespace BelriTra {
         /// see two different definitions for the same field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         // freeSpace and capacity are Int64. The other numeric fields are Int32,
@@ -941,7 +941,7 @@ namespace BelriTra {
         /// IMWSDataMember for DataMember. Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         // These are new attribute instances, built with default settings. They do

@@ -65,7 +65,7 @@ namespace BelriTra
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// 3449699 ends in 9, so this is the only case. Every other remainder, and any negative
 			// id, returns false.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 9:
 					if ((fieldId == 3449699)) {
 						// An unset prop yields a new empty ApplicationProp and false, so a caller
@@ -91,7 +91,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to set value of.</param>
 		/// <param name ="fieldValue"> The value to set to the specified field.</param>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 9:
 					if ((fieldId == 3449699)) {
 						// Casting a value of another type throws InvalidCastException, while null
@@ -109,7 +109,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get instance.</param>
 		/// <returns> The instance object.</returns>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				default:
 					return null;
 			}
@@ -135,7 +135,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get definition of.</param>
 		/// <returns> Fdef object.</returns>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 9:
 					if ((3449699 == fieldId)) {
 						// The id, name and type code must match getAllFields and getNameToFieldId.
@@ -164,7 +164,7 @@ namespace BelriTra
 		/// <param name ="attributeName"> Which particular attribute to get.</param>
 		/// <returns> An object retrieved, null if not available.</returns>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 9:
 					// Only the XmlElement and DataMember attributes exist for prop. Other kinds
 					// return null.

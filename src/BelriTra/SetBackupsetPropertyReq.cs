@@ -72,7 +72,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 15554243))
@@ -101,7 +101,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 15554243))
@@ -120,7 +120,7 @@ namespace BelriTra
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -147,7 +147,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 15554243))
@@ -173,7 +173,7 @@ namespace BelriTra
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 15554243))

@@ -62,7 +62,7 @@ namespace BelriTra {
         /// 3534794 % 10 == 4. Any other id leaves fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3534794)) {
                         // A null snap yields an empty SnapInfo with a false return, so callers get
@@ -80,7 +80,7 @@ namespace BelriTra {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3534794)) {
                         // The cast throws InvalidCastException if the value is not a SnapInfo; a
@@ -92,7 +92,7 @@ namespace BelriTra {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     break;
             }
@@ -111,7 +111,7 @@ namespace BelriTra {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3534794)) {
                         // The same descriptor is built in getAllFields; keep the name, type and id
@@ -130,7 +130,7 @@ namespace BelriTra {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3534794)) {
                         switch (attributeName) {

@@ -178,7 +178,7 @@ namespace BelriTra
 			// Ids are grouped by last digit: 592602 in case 2, 10821084 in case 4, 14436375 and
 			// 8820505 in case 5, 15629946 in case 6. A new id must go under the case for its own
 			// last digit.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 592602)) {
 						// An unset bool field still returns its default false, with a false result
@@ -236,7 +236,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to set value of.</param>
 		/// <param name ="fieldValue"> The value to set to the specified field.</param>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 592602)) {
 						// Unboxing requires a boxed bool. A null value throws, and another type
@@ -275,7 +275,7 @@ namespace BelriTra
 		/// <param name ="fieldId"> The id of field to get instance.</param>
 		/// <returns> The instance object.</returns>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				default:
 					return null;
 			}
@@ -312,7 +312,7 @@ namespace BelriTra
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			// The type code matches the member kind: 11 for both bools, 8 for the string path, 13
 			// for the two object fields.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((592602 == fieldId)) {
 						return new XmlManagedMsg.Fdef("lockDownRelease", ((XmlManagedMsg.PrimitiveType) 11), 592602, false, false);
@@ -366,7 +366,7 @@ namespace BelriTra
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			// Bool and string members report XmlAttribute while object members report XmlElement,
 			// mirroring the attributes on the properties. Asking for the other kind yields null.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 2:
 					if ((fieldId == 592602)) {
 						switch (attributeName) {

@@ -209,7 +209,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // IDs are grouped by last digit. Case 4 holds two fields, 3256114 and 8383354, so each
             // needs its own exact compare.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7773790)) {
                         return new XmlManagedMsg.Fdef("ifExactKeywordMatch", XmlManagedMsg.PrimitiveType.PRIM_TYPE_BOOL, 7773790, false, false);
@@ -255,7 +255,7 @@ namespace BelriTra {
         /// <returns> true if the field has been set; false otherwise.</returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatch must match getFieldDef; the values are boxed bool or int.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7773790)) {
                         fieldValue = this.ifExactKeywordMatch;
@@ -306,7 +306,7 @@ namespace BelriTra {
         /// <param name="fieldValue">The value to be set.</param>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Assignments go through the properties and so set the Specified flags.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7773790)) {
                         this.ifExactKeywordMatch = ((bool)(fieldValue));
@@ -350,7 +350,7 @@ namespace BelriTra {
         /// returned; otherwise null is returned.</returns>
         public override object getElementInstance(int fieldId) {
             // No array fields, so this always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -403,7 +403,7 @@ namespace BelriTra {
         /// otherwise null is returned.</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Each field is an XML attribute; requests for other attribute kinds return null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7773790)) {
                         switch (attributeName) {

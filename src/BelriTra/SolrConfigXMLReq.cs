@@ -97,7 +97,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Last-digit dispatch: 11113728 falls under 8 and 12811799 under 9. A new ID must be
             // added under the case for its final digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 11113728)) {
                         return new XmlManagedMsg.Fdef("defaultRequired", XmlManagedMsg.PrimitiveType.PRIM_TYPE_BOOL, 11113728, false, false);
@@ -125,7 +125,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // fieldValue receives the current value even when the field is unset; the return value
             // carries the set flag.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 11113728)) {
                         fieldValue = this.defaultRequired;
@@ -152,7 +152,7 @@ namespace BelriTra {
         /// <param name="fieldValue">The value to be set.</param>
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Assignment goes through the properties, so it marks the field as set.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 11113728)) {
                         this.defaultRequired = ((bool)(fieldValue));
@@ -178,7 +178,7 @@ namespace BelriTra {
         /// returned; otherwise null is returned.</returns>
         public override object getElementInstance(int fieldId) {
             // There are no array fields, so this always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -219,7 +219,7 @@ namespace BelriTra {
         /// otherwise null is returned.</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Both fields map to XML attributes; any other attribute kind returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 11113728)) {
                         switch (attributeName) {

@@ -91,7 +91,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // 4139272 ends in 2 and 118807 in 7; a new ID must go under the case for its last
             // digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4139272)) {
                         // PRIM_TYPE_MESSAGE tells the messaging layer to treat this field as a
@@ -117,7 +117,7 @@ namespace BelriTra {
         /// <param name="fieldValue">The field value.</param>
         /// <returns> true if the field has been set; false otherwise.</returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4139272)) {
                         // A null child is replaced by an empty instance so callers always receive
@@ -153,7 +153,7 @@ namespace BelriTra {
         /// <param name="fieldId">The field ID.</param>
         /// <param name="fieldValue">The value to be set.</param>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4139272)) {
                         // The cast accepts null, which also marks the field as set. An object of
@@ -180,7 +180,7 @@ namespace BelriTra {
         public override object getElementInstance(int fieldId) {
             // The nested message is a single instance, not an array, so no element instance is
             // ever created here.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -222,7 +222,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The two fields use different XML shapes: solrParams only answers XmlElement and xml
             // only answers XmlAttribute. Any other kind gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4139272)) {
                         switch (attributeName) {

@@ -283,7 +283,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2006670:
 					// The enum is boxed as SPReportType, so setFieldValue expects the same boxed
@@ -298,7 +298,7 @@ namespace BelriTra
 				}
 
 				case 1:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 11371771:
 					fieldValue = (int)appType;
@@ -308,7 +308,7 @@ namespace BelriTra
 				}
 
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10774364:
 					fieldValue = (int)respFlag;
@@ -318,7 +318,7 @@ namespace BelriTra
 				}
 
 				case 5:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 8826925:
 					fieldValue = (int)spCopyId;
@@ -328,7 +328,7 @@ namespace BelriTra
 				}
 
 				case 6:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2438726:
 					fieldValue = (int)clientId;
@@ -338,7 +338,7 @@ namespace BelriTra
 				}
 
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10794118:
 					fieldValue = (int)subclientId;
@@ -365,7 +365,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2006670:
 					reportType = (BelriTra.SPReportType)fieldValue;
@@ -377,7 +377,7 @@ namespace BelriTra
 
 				break;
 				case 1:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 11371771:
 					appType = (int)fieldValue;
@@ -386,7 +386,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10774364:
 					respFlag = (int)fieldValue;
@@ -395,7 +395,7 @@ namespace BelriTra
 
 				break;
 				case 5:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 8826925:
 					spCopyId = (int)fieldValue;
@@ -404,7 +404,7 @@ namespace BelriTra
 
 				break;
 				case 6:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2438726:
 					clientId = (int)fieldValue;
@@ -413,7 +413,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10794118:
 					subclientId = (int)fieldValue;
@@ -472,7 +472,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2006670:
 					// reportType is the only field typed csENUM, and the only one whose fifth Fdef
@@ -484,7 +484,7 @@ namespace BelriTra
 
 				break;
 				case 1:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 11371771:
 					return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.csINT, 11371771, false, false);
@@ -492,7 +492,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10774364:
 					return new XmlManagedMsg.Fdef("respFlag", XmlManagedMsg.PrimitiveType.csINT, 10774364, false, false);
@@ -500,7 +500,7 @@ namespace BelriTra
 
 				break;
 				case 5:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 8826925:
 					return new XmlManagedMsg.Fdef("spCopyId", XmlManagedMsg.PrimitiveType.csINT, 8826925, false, false);
@@ -508,7 +508,7 @@ namespace BelriTra
 
 				break;
 				case 6:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2438726:
 					return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.csINT, 2438726, false, false);
@@ -516,7 +516,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10794118:
 					return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.csINT, 10794118, false, false);
@@ -552,7 +552,7 @@ namespace BelriTra
 			switch(fieldId % 10)
 			{
 				case 0:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2006670:
 					switch(attributeName)
@@ -578,7 +578,7 @@ namespace BelriTra
 
 				break;
 				case 1:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 11371771:
 					switch(attributeName)
@@ -594,7 +594,7 @@ namespace BelriTra
 
 				break;
 				case 4:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10774364:
 					switch(attributeName)
@@ -610,7 +610,7 @@ namespace BelriTra
 
 				break;
 				case 5:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 8826925:
 					switch(attributeName)
@@ -626,7 +626,7 @@ namespace BelriTra
 
 				break;
 				case 6:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 2438726:
 					switch(attributeName)
@@ -642,7 +642,7 @@ namespace BelriTra
 
 				break;
 				case 8:
-				switch((int)fieldId)
+				switch(fieldId)
 				{
 					case 10794118:
 					switch(attributeName)

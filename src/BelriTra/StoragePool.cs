@@ -358,7 +358,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -368,7 +368,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute()
+                            return new System.Xml.Serialization.XmlElementAttribute()
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -381,7 +381,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -391,7 +391,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute()
+                            return new System.Xml.Serialization.XmlElementAttribute()
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -404,7 +404,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
-                            return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
@@ -421,11 +421,11 @@ namespace BelriTra
                 case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
-                    return (Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT:
                     // Must match the class's XmlRoot name, empty namespace and non-nullable
                     // setting.
-                    return (Attribute)new System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePool")
+                    return new System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePool")
                     {
                         Namespace = "",
                         IsNullable = false

@@ -560,7 +560,7 @@ namespace BelriTra {
             // example, blockNumber 4271670 % 10 = 0 and reserved2 9689610 % 10 = 0 both land in
             // case 0. No id ends in 6 or 7, so those digits fall to default. A negative id gives a
             // negative remainder in C#, which also reaches default and returns false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4271670)) {
                         // For value-type fields, fieldValue is always filled, with 0 or false when
@@ -695,7 +695,7 @@ namespace BelriTra {
             // so an id that matches nothing is ignored without error and no flag changes. Every
             // assignment goes through the property setter, so each accepted id also marks its
             // field as set.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4271670)) {
                         // Unboxing needs the boxed value to be exactly int. A boxed long or short
@@ -891,7 +891,7 @@ namespace BelriTra {
         /// same last-digit dispatch. Each entry must agree with the matching one in getAllFields.
         /// </summary>
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4271670)) {
                         return new XmlManagedMsg.Fdef("blockNumber", XmlManagedMsg.PrimitiveType.Int, 4271670, false, false);
@@ -1031,7 +1031,7 @@ namespace BelriTra {
         /// created on each call.
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4271670)) {
                         switch(attributeName) {

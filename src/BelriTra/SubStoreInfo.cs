@@ -445,10 +445,10 @@ public class SubStoreInfo : CSMessageBase {
           case 8041621: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -463,10 +463,10 @@ public class SubStoreInfo : CSMessageBase {
           case 12129002: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -481,10 +481,10 @@ public class SubStoreInfo : CSMessageBase {
           case 3308444: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -499,10 +499,10 @@ public class SubStoreInfo : CSMessageBase {
           case 5661475: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -517,10 +517,10 @@ public class SubStoreInfo : CSMessageBase {
           case 3029127: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -530,10 +530,10 @@ public class SubStoreInfo : CSMessageBase {
           case 10039767: {
             switch (attributeName) {
               case AttributeEnum.XmlAttribute: {
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -548,10 +548,10 @@ public class SubStoreInfo : CSMessageBase {
           case 15481769: {
             switch (attributeName) {
               case AttributeEnum.XmlElement: {
-                return (Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
               case AttributeEnum.IMWSDataMember: {
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               }
               default: {
                 return null;
@@ -574,7 +574,7 @@ public class SubStoreInfo : CSMessageBase {
     public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.IMWSDataContract: {
-          return (Attribute) new XmlManagedMsg.IMWSDataContract();
+          return new XmlManagedMsg.IMWSDataContract();
         }
         case AttributeEnum.Serializable: {
           return new System.SerializableAttribute();

@@ -358,7 +358,7 @@ namespace BelriTra {
 			// so a new field must go under the case for its own id % 10. For example, 4319730 % 10
 			// = 0 and 2557019 % 10 = 9. If the id lands in the wrong case, the lookup silently
 			// misses.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 4319730) {
 						fieldValue = this.numOfOutlookAddinClients;
@@ -431,7 +431,7 @@ namespace BelriTra {
 			// The cases and ids must match getFieldValue, getFieldDef, getFieldAttribute and
 			// getNameToFieldId. An id that exists in one switch but not another gives a field that
 			// can be read but not written, or the other way round.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 4319730) {
 						// The cast unboxes, so fieldValue must be a boxed int. A null or any other
@@ -539,7 +539,7 @@ namespace BelriTra {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			// The dispatch is the same as getFieldValue. A new Fdef also needs a matching entry in
 			// getAllFields.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 4319730) {
 						return new XmlManagedMsg.Fdef(@"numOfOutlookAddinClients", XmlManagedMsg.PrimitiveType.cInt32, 4319730, false, /*repeatable*/ false);
@@ -618,7 +618,7 @@ namespace BelriTra {
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			// Every field returns the same pair of attributes. This mirrors the XmlAttribute and
 			// DataMember attributes declared on each property.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 4319730) {
 						switch (attributeName) {

@@ -424,7 +424,7 @@ namespace BelriTra {
             // new field id must go under the case of its own last digit in this method,
             // setFieldValue, getFieldDef and getFieldAttribute, or it will never be found. No
             // current id ends in 2 or 7, so those digits fall to the default branch.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8411220)) {
                         // backupStatus
@@ -553,7 +553,7 @@ namespace BelriTra {
         /// error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8411220)) {
                         // backupStatus
@@ -665,7 +665,7 @@ namespace BelriTra {
         /// No field id returns an element instance here, so every call yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: {
                     return null;
                 }
@@ -738,7 +738,7 @@ namespace BelriTra {
         /// type codes here must match getAllFields and the other switches.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8411220)) {
                         // backupStatus
@@ -880,7 +880,7 @@ namespace BelriTra {
         /// with Unqualified form and DataMember. Any other pairing returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8411220)) {
                         // backupStatus

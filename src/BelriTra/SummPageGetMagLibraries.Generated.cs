@@ -377,7 +377,7 @@ namespace BelriTra {
             // is 0 and lands in case 0, while 10317311 % 10 is 1 and lands in case 1. A new
             // field's id must go under the case matching its own last digit, or it will never be
             // found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8823560)) {
                         fieldValue = this.onlineMountPaths;
@@ -475,7 +475,7 @@ namespace BelriTra {
         /// 0.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8823560)) {
                         this.onlineMountPaths = ((string)(fieldValue));
@@ -627,7 +627,7 @@ namespace BelriTra {
         /// which hold no fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8823560)) {
 						return new XmlManagedMsg.Fdef("onlineMountPaths", XmlManagedMsg.PrimitiveType.String, 8823560, false, false);
@@ -733,7 +733,7 @@ namespace BelriTra {
         /// the inner switch and ends at the final return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8823560)) {
                         switch (attributeName) {

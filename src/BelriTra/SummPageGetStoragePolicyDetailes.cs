@@ -281,7 +281,7 @@ namespace BelriTra {
         
         // A negative id gives a negative remainder in C#, so no case matches and the method
         // returns false.
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 9:
             if ((fieldId == 8748949)) {
                 // fieldValue is written even when the field was never set. The caller then gets
@@ -355,7 +355,7 @@ namespace BelriTra {
     public override void setFieldValue(int fieldId, object fieldValue) {
         // An unknown id, or one whose last digit matches a case but whose exact value does not, is
         // ignored without error.
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 9:
             if ((fieldId == 8748949)) {
                 // An unboxing cast needs a boxed int exactly. A null throws
@@ -457,7 +457,7 @@ namespace BelriTra {
     /// This returns null for any id that is not one of the ten ids listed here.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 9:
             if ((fieldId == 8748949)) {
                 // The two false arguments are the same for every field in this class. Keep them
@@ -533,7 +533,7 @@ namespace BelriTra {
     /// null as well.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 9:
             if ((fieldId == 8748949)) {
                 switch (attributeName) {

@@ -155,7 +155,7 @@ namespace BelriTra
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
-                            return (Attribute)new System.Xml.Serialization.XmlElementAttribute("tag")
+                            return new System.Xml.Serialization.XmlElementAttribute("tag")
                             {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
@@ -176,9 +176,9 @@ namespace BelriTra
                 case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
-                    return (Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT:
-                    return (Attribute)new System.Xml.Serialization.XmlRootAttribute("EVGui_TagList")
+                    return new System.Xml.Serialization.XmlRootAttribute("EVGui_TagList")
                     {
                         Namespace = "",
                         IsNullable = false

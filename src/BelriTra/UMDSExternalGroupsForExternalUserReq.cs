@@ -85,7 +85,7 @@ namespace BelriTra {
         /// untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 7325639)) {
                     fieldValue = this.extUserId;
@@ -113,7 +113,7 @@ namespace BelriTra {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 7325639)) {
                     // Unboxing needs an exact boxed uint. A boxed int or ulong throws here.
@@ -132,7 +132,7 @@ namespace BelriTra {
         /// This message has no list fields, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -158,7 +158,7 @@ namespace BelriTra {
         /// Changing an id in one place only breaks the lookup for that field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 7325639)) {
                     return new XmlManagedMsg.Fdef("extUserId", XmlManagedMsg.PrimitiveType.UInt, 7325639, false, false);
@@ -189,7 +189,7 @@ namespace BelriTra {
         /// gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 7325639)) {
                     switch (attributeName) {

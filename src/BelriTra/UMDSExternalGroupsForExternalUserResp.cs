@@ -47,7 +47,7 @@ namespace BelriTra {
         /// 14083455 % 10 is 5, so the only field is handled in case 5. Any other id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 14083455)) {
                     // A null list comes back as a new empty list with false. Callers can add to
@@ -70,7 +70,7 @@ namespace BelriTra {
         /// still sets the flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 14083455)) {
                     this.externalGroups = ((System.Collections.Generic.List<UMDSLocalGroupsForExternalGroup> )(fieldValue));
@@ -84,7 +84,7 @@ namespace BelriTra {
         /// other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 14083455)) {
                     return new UMDSLocalGroupsForExternalGroup();
@@ -112,7 +112,7 @@ namespace BelriTra {
         /// messages here pass false for their single-valued fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 14083455)) {
                     return new XmlManagedMsg.Fdef("externalGroups", XmlManagedMsg.PrimitiveType.COMPLEX, 14083455, true, false);
@@ -138,7 +138,7 @@ namespace BelriTra {
         /// field. The element name "externalGroups" matches the property's XmlElementAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 14083455)) {
                     switch (attributeName) {

@@ -207,7 +207,7 @@ namespace BelriTra {
         /// case for its last digit, or no lookup will find it.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 7110470)) {
                     fieldValue = this.bRegisterWithPassword;
@@ -261,7 +261,7 @@ namespace BelriTra {
         /// member and still marks it present.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 7110470)) {
                     this.bRegisterWithPassword = ((byte[])(fieldValue));
@@ -304,7 +304,7 @@ namespace BelriTra {
         /// This message has no list members, so no element instance is ever created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -340,7 +340,7 @@ namespace BelriTra {
         /// member type has to be changed here and in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 7110470)) {
                     return new XmlManagedMsg.Fdef("bRegisterWithPassword", XmlManagedMsg.PrimitiveType.BASE64BINARY, 7110470, false, false);
@@ -396,7 +396,7 @@ namespace BelriTra {
         /// matching the declared property attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 7110470)) {
                     switch (attributeName) {

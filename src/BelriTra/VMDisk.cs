@@ -150,7 +150,7 @@ namespace BelriTra
 	/// negative id gives a negative remainder, matches no case and also returns false.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 2872941)) {
 		        fieldValue = displayName;
@@ -190,7 +190,7 @@ namespace BelriTra
 	/// becomes true even when fieldValue is null. A non-string value throws InvalidCastException.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 2872941)) {
 		        displayName = ((string)(fieldValue));
@@ -221,7 +221,7 @@ namespace BelriTra
 	/// No field here holds nested message objects, so this always returns null.
 	/// </summary>
 	public override object getElementInstance(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		}
 		return null;
 	}
@@ -250,7 +250,7 @@ namespace BelriTra
 	/// Returns null for an id that is not one of the five fields.
 	/// </summary>
 	public override Fdef getFieldDef(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 2872941)) {
 		        return new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
@@ -298,7 +298,7 @@ namespace BelriTra
 	/// null.
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 2872941)) {
 		        switch (attributeName) {

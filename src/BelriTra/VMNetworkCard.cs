@@ -188,7 +188,7 @@ namespace BelriTra
 	/// fieldValue is left unchanged.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		// Case 0 also receives the 0 that getNameToFieldId returns for unknown names. That fails
 		// the exact compare, so the result is false.
 		case 0:
@@ -242,7 +242,7 @@ namespace BelriTra
 	/// marking the field as set even for a null value. Non-string values throw on the cast.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 0:
 		    if ((fieldId == 3622450)) {
 		        vmId = ((string)(fieldValue));
@@ -284,7 +284,7 @@ namespace BelriTra
 	/// null.
 	/// </summary>
 	public override object getElementInstance(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		}
 		return null;
 	}
@@ -317,7 +317,7 @@ namespace BelriTra
 	/// Returns null for any id outside the seven fields.
 	/// </summary>
 	public override Fdef getFieldDef(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 0:
 		    if ((fieldId == 3622450)) {
 		        return new Fdef("vmId", PrimitiveType.String, 3622450, false, false);
@@ -376,7 +376,7 @@ namespace BelriTra
 	/// null.
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 0:
 		    if ((fieldId == 3622450)) {
 		        switch (attributeName) {

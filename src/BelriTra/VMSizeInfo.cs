@@ -379,7 +379,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The switch first buckets ids by their last decimal digit, then compares the full id.
             // For example, 12566649 % 10 = 9, so numOfDisks is found in case 9.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Two ids can share a bucket, for example 6359680 and 13697760 both end in 0, so
                 // each case must test the full id, not just the digit.
                 case 0:
@@ -466,7 +466,7 @@ namespace BelriTra {
         /// throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Assigning through the property, not the field, is what marks the value as
                     // set.
@@ -592,7 +592,7 @@ namespace BelriTra {
         /// getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6359680)) {
                         return new XmlManagedMsg.Fdef("confidentialComputingCompatible", XmlManagedMsg.PrimitiveType.BOOL, 6359680, false, false);
@@ -680,7 +680,7 @@ namespace BelriTra {
         /// Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6359680)) {
                         switch (attributeName) {

@@ -98,7 +98,7 @@ namespace BelriTra
 	/// (3373707) ends in 7.
 	/// </summary>
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 10255871)) {
 		        fieldValue = snapshotId;
@@ -131,7 +131,7 @@ namespace BelriTra
 	/// marks the field as set.
 	/// </summary>
 	public override void setFieldValue(int fieldId, object fieldValue) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 10255871)) {
 		        snapshotId = ((string)(fieldValue));
@@ -153,7 +153,7 @@ namespace BelriTra
 	/// Every other id gets null.
 	/// </summary>
 	public override object getElementInstance(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 14290291)) {
 		        return new VMSnapshot();
@@ -180,7 +180,7 @@ namespace BelriTra
 	/// getAllFields repeats the same definition, and the two must agree.
 	/// </summary>
 	public override Fdef getFieldDef(int fieldId) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 10255871)) {
 		        return new Fdef("snapshotId", PrimitiveType.String, 10255871, false, false);
@@ -211,7 +211,7 @@ namespace BelriTra
 	/// XmlAttribute returns null.
 	/// </summary>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-		switch ((fieldId % 10)) {
+		switch (fieldId % 10) {
 		case 1:
 		    if ((fieldId == 10255871)) {
 		        switch (attributeName) {

@@ -364,7 +364,7 @@ namespace BelriTra {
         public override object getElementInstance(int fieldId) {
             // Only the children list has an element type. The serializer gets a fresh
             // VMSubclientDiskFilter for each child element, which makes the tree recursive.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 7: 
                 if ((fieldId == 15359487)) {
                     return new VMSubclientDiskFilter();

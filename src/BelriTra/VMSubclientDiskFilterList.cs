@@ -92,7 +92,7 @@ namespace BelriTra {
         /// other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 5: 
                 if ((fieldId == 1090555)) {
                     return new VMSubclientDiskFilter();

@@ -44,7 +44,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     fieldType = XmlManagedMsg.PrimitiveType.Integer;
                     // Field ids are first split by their last decimal digit and then matched
@@ -66,7 +66,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     fieldType = XmlManagedMsg.PrimitiveType.Integer;
                     if ((fieldId == 9442716)) {
@@ -83,7 +83,7 @@ namespace BelriTra {
             XmlManagedMsg.PrimitiveType fieldType = XmlManagedMsg.PrimitiveType.None;
             bool isList = false;
             bool hasNext = false;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -100,7 +100,7 @@ namespace BelriTra {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9442716)) {
                         return new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.Integer, 9442716, false, false);
@@ -117,7 +117,7 @@ namespace BelriTra {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9442716)) {
                         switch (attributeName) {

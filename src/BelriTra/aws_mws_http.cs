@@ -775,7 +775,7 @@ namespace BelriTra
 							{
 								// The bool is boxed into a new object here. Changing fieldValue
 								// afterwards does not affect this message.
-								fieldValue	=	(System.Object)this.memberOfGroup;
+								fieldValue	=	this.memberOfGroup;
 								return memberOfGroupFieldSpecified == true;
 							}
 							break;

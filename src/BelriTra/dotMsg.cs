@@ -228,7 +228,7 @@ namespace BelriTra {
             // 12758452 % 10 = 2 and 52108 % 10 = 8. A new field id must go under the case matching
             // its last digit, or it will never be found. Negative ids give a negative remainder,
             // match no case and return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // The return value means "field known and specified". fieldValue may be written
                 // even when false is returned.
                 case 2:
@@ -306,7 +306,7 @@ namespace BelriTra {
             // The same last-digit bucketing as getFieldValue applies. An id that matches nothing
             // is ignored silently. Values go through the property setters, so every hit marks its
             // field as specified.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12758452)) {
                         // The unboxing cast throws if fieldValue is null or not a bool. An int
@@ -355,7 +355,7 @@ namespace BelriTra {
         /// <returns></returns>
         public override object getElementInstance(int fieldId) {
             // No field here is a list, so no element instance is ever produced.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -393,7 +393,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // This returns null for any id outside the seven listed, using the same last-digit
             // buckets.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12758452)) {
                         return new XmlManagedMsg.Fdef("isDestBackupSet", XmlManagedMsg.PrimitiveType.kBool, 12758452, false, false);
@@ -455,7 +455,7 @@ namespace BelriTra {
             // Scalar fields report XmlAttributeAttribute and element fields report
             // XmlElementAttribute with unqualified form, mirroring the attributes on the
             // properties above. Asking for the other kind returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12758452)) {
                         switch (attributeName) {
@@ -665,7 +665,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are bucketed by their last digit. For example, 3355 % 10 = 5 and 3373707 % 10 =
             // 7. Each new id must sit under its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4187541)) {
                         fieldValue = this.isClient;
@@ -696,7 +696,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         public override void setFieldValue(int fieldId, object fieldValue) {
             // A string cast of null succeeds and marks the name as specified. The bool and int
             // casts throw on null or on a wrong boxed type.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4187541)) {
                         this.isClient = ((bool)(fieldValue));
@@ -719,7 +719,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <returns></returns>
         public override object getElementInstance(int fieldId) {
             // There are no list fields, so this always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -744,7 +744,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <param name="fieldId"></param>
         /// <returns></returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4187541)) {
                         return new XmlManagedMsg.Fdef("isClient", XmlManagedMsg.PrimitiveType.kBool, 4187541, false, false);
@@ -781,7 +781,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // All three fields are XML attributes, so a request for kXmlElementAttribute returns
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4187541)) {
                         switch (attributeName) {
@@ -888,7 +888,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <returns></returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 11464872 % 10 = 2, so the list is found under case 2.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11464872)) {
                         // A null list yields a new empty list and false. An empty but non-null
@@ -911,7 +911,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <param name="fieldId"></param>
         /// <param name="fieldValue"></param>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11464872)) {
                         // The list is stored as given, not copied, so later changes by the caller
@@ -927,7 +927,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         public override object getElementInstance(int fieldId) {
             // For the list field, this gives a new RegistryKeyInfo to fill one element at a time.
             // Every other id gets null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11464872)) {
                         return new RegistryKeyInfo();
@@ -952,7 +952,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <param name="fieldId"></param>
         /// <returns></returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11464872)) {
                         // The fourth argument is true only for this list field in the file. It
@@ -977,7 +977,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
         /// <returns></returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only this field answers kListAttribute. The other fields return null for it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11464872)) {
                         switch (attributeName) {

@@ -450,7 +450,7 @@ namespace BelriTra {
         /// between XML attribute and XML element, its case here must change to match.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int subfieldId = (int)fieldId%10;
+            int subfieldId = fieldId%10;
             int intValue = (int)attributeName;
             switch (subfieldId)
             {
@@ -978,7 +978,7 @@ namespace BelriTra {
         /// attributes, and IdName fields are unqualified elements.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int subfieldId = (int)fieldId%10;
+            int subfieldId = fieldId%10;
             int intValue = (int)attributeName;
             switch (subfieldId)
             {
