@@ -166,7 +166,7 @@ namespace BlockReplicationDataContract {
             // Dispatch first on the last decimal digit of the id, then on the exact id. For
             // example, 9216030 % 10 = 0 lands in case 0. Any id not listed, including 0 from an
             // unknown name, returns false and leaves fieldValue as it was.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9216030)) {
                         // A null list is returned as a new empty list. The result is false even
@@ -219,7 +219,7 @@ namespace BlockReplicationDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same digit-then-id dispatch as getFieldValue. An unknown id is
             // silently ignored, and nothing is set.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9216030)) {
                         // Going through the property sets the Specified flag. A value of the wrong
@@ -256,7 +256,7 @@ namespace BlockReplicationDataContract {
         public override object getElementInstance(int fieldId) {
             // The list is the only composite field. For 9216030 this returns a fresh element for
             // the caller to fill and add. Every other id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9216030)) {
                         return new BLRVMBootStreamStatusData();
@@ -291,7 +291,7 @@ namespace BlockReplicationDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Returns null for unknown ids. The fourth Fdef argument is true only for the list
             // field.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9216030)) {
                         return new XmlManagedMsg.Fdef("streamStatusInfoList", XmlManagedMsg.PrimitiveType.FtypList, 9216030, true, false);
@@ -339,7 +339,7 @@ namespace BlockReplicationDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The cases break to the final return null, so an unknown id and an unsupported
             // attribute both give null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9216030)) {
                         switch (attributeName) {

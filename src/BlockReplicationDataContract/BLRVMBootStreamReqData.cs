@@ -499,7 +499,7 @@ namespace BlockReplicationDataContract {
         /// Only streamList is a list here, so every other ID yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12956734)) {
                         return new BlockReplicationDataContract.BLRVMBootStreamData();

@@ -191,7 +191,7 @@ namespace BlockReplicationDataContract {
             // Dispatch on the last decimal digit of the id, then on the exact id. Digits with no
             // field here (0, 2, 5, 6, 9) and unknown ids return false and leave fieldValue
             // untouched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9483751)) {
                         fieldValue = this.destPath;
@@ -242,7 +242,7 @@ namespace BlockReplicationDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same digit-then-id dispatch as getFieldValue. Unknown ids are ignored
             // without error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9483751)) {
                         this.destPath = ((string)(fieldValue));
@@ -284,7 +284,7 @@ namespace BlockReplicationDataContract {
         /// Returns an instance of a class that can be set for a filed with the specifed fieldId.
         public override object getElementInstance(int fieldId) {
             // No field in this class holds a composite or list value, so every id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -316,7 +316,7 @@ namespace BlockReplicationDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Returns null for unknown ids. Strings use Ptypestring and counters use Ptypeint64,
             // in line with the long backing fields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9483751)) {
                         return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.Ptypestring, 9483751, false, false);
@@ -368,7 +368,7 @@ namespace BlockReplicationDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The cases break to the final return null, so an unknown id or an unsupported
             // attribute kind gives null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9483751)) {
                         switch (attributeName) {
