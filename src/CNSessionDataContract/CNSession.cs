@@ -139,7 +139,7 @@ namespace CNSessionDataContract {
             // case holds only the ids ending in that digit. For example, 13511471 % 10 = 1, 554012
             // % 10 = 2, and 3494747 % 10 = 7. A new field id must be placed under the case for its
             // own last digit, or it will never be matched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13511471)) {
                         fieldValue = this.regiType;
@@ -184,7 +184,7 @@ namespace CNSessionDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The buckets here mirror getFieldValue. Assigning through the property also raises
             // the matching Specified flag, so a value set this way counts as present.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13511471)) {
                         // This is a direct cast, so fieldValue must already be a boxed
@@ -253,7 +253,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13511471)) {
                         // Among this class's fields, only regiType passes true as the last Fdef
@@ -304,7 +304,7 @@ namespace CNSessionDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13511471)) {
                         switch (attributeName) {
@@ -457,7 +457,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // entry (12781682) ends in 2 and errorCode (10268693) ends in 3, so each bucket
                 // holds one id.
                 case 2:
@@ -489,7 +489,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12781682)) {
                         // The cast accepts null, so entry can be cleared this way while
@@ -529,7 +529,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12781682)) {
                         return new XmlManagedMsg.Fdef("entry", (XmlManagedMsg.PrimitiveType.TYPE_MESSAGE), 12781682, false, false);
@@ -561,7 +561,7 @@ namespace CNSessionDataContract {
         /// Asking for the other kind returns null for each.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12781682)) {
                         switch (attributeName) {
@@ -665,7 +665,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // regiKey reuses id 12333002, the same id as cvsRegistryEntry.regiKey, and recurse
                 // (9034303) ends in 3.
                 case 2:
@@ -686,7 +686,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12333002)) {
                         this.regiKey = ((string)(fieldValue));
@@ -724,7 +724,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12333002)) {
                         return new XmlManagedMsg.Fdef("regiKey", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 12333002, false, false);
@@ -749,7 +749,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12333002)) {
                         switch (attributeName) {
@@ -859,7 +859,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // entries has id 2262160, which ends in 0, so it is the only id in bucket 0.
                 case 0:
                     if ((fieldId == 2262160)) {
@@ -890,7 +890,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2262160)) {
                         // The list is stored by reference, not copied. A null list is accepted and
@@ -937,7 +937,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2262160)) {
                         // The fourth Fdef argument is true only for entries, the one list-valued
@@ -971,7 +971,7 @@ namespace CNSessionDataContract {
         /// LIST requests.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2262160)) {
                         switch (attributeName) {

@@ -54,7 +54,7 @@ namespace CNSessionDataContract {
             
             // Ids are grouped by their last digit before the exact match: 13741608 % 10 = 8. A new
             // field must go under the case for its own last digit, or it will never be found.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 8:
                     // Both switches must match. An id with the right last digit but a different
@@ -77,7 +77,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 8:
                     switch(fieldId) {
@@ -94,7 +94,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -119,7 +119,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 8:
                     switch(fieldId) {
@@ -145,7 +145,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 8:
                     switch(fieldId) {
@@ -275,7 +275,7 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 // 10268693 % 10 = 3 and 13334585 % 10 = 5, so each field gets its own case.
                 case 3:
@@ -302,7 +302,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -327,7 +327,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -350,7 +350,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -384,7 +384,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -477,20 +477,20 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return false;
         }
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
         }
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -507,7 +507,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -521,7 +521,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -615,7 +615,7 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -641,7 +641,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -666,7 +666,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -689,7 +689,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -723,7 +723,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 3:
                     switch(fieldId) {
@@ -837,7 +837,7 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 // 1479829 % 10 = 9.
                 case 9:
@@ -855,7 +855,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 9:
                     switch(fieldId) {
@@ -870,7 +870,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -890,7 +890,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 9:
                     switch(fieldId) {
@@ -913,7 +913,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 9:
                     switch(fieldId) {
@@ -1051,7 +1051,7 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 // 10668710 % 10 = 0, 14507572 % 10 = 2 and 1537436 % 10 = 6, so the three fields
                 // do not share a case.
@@ -1088,7 +1088,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 0:
                     switch(fieldId) {
@@ -1119,7 +1119,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -1146,7 +1146,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 0:
                     switch(fieldId) {
@@ -1187,7 +1187,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 0:
                     switch(fieldId) {
@@ -1324,7 +1324,7 @@ namespace CNSessionDataContract {
 
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 4:
                     switch(fieldId) {
@@ -1352,7 +1352,7 @@ namespace CNSessionDataContract {
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 4:
                     switch(fieldId) {
@@ -1367,7 +1367,7 @@ namespace CNSessionDataContract {
 
         public override object getElementInstance(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 4:
                     switch(fieldId) {
@@ -1399,7 +1399,7 @@ namespace CNSessionDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 4:
                     switch(fieldId) {
@@ -1424,7 +1424,7 @@ namespace CNSessionDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 
                 case 4:
                     switch(fieldId) {

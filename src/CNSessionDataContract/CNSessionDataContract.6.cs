@@ -49,7 +49,7 @@ namespace CNSessionDataContract {
             // The switch on the last decimal digit is only a first filter. The full id is always
             // compared before a value is returned. For example, 2186291 % 10 = 1 reaches case 1
             // and then matches exactly. Any other id ending in 1 returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2186291)) {
                         fieldValue = this.hostname;
@@ -65,7 +65,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2186291)) {
                         // The value goes through the property setter, so hostnameFieldSpecified
@@ -80,7 +80,7 @@ namespace CNSessionDataContract {
         public override object getElementInstance(int fieldId) {
             // This switch has no cases, so every id yields null. No field in this message needs an
             // element instance created.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -97,7 +97,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2186291)) {
                         // The id, name and type given here must match the entry in getAllFields
@@ -123,7 +123,7 @@ namespace CNSessionDataContract {
         /// any other attribute kind, such as XmlElementAttr, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2186291)) {
                         switch (attributeName) {
@@ -244,7 +244,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     // 10268693 % 10 = 3. This errorCode id is the same in every response class in
                     // this file, so the id alone does not identify the message type.
@@ -280,7 +280,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         // Unboxing throws NullReferenceException for a null fieldValue and
@@ -305,7 +305,7 @@ namespace CNSessionDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -324,7 +324,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimInt, 10268693, false, false);
@@ -359,7 +359,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
@@ -471,7 +471,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6854721)) {
                         fieldValue = this.respStr;
@@ -484,7 +484,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6854721)) {
                         // The array is kept by reference, not copied. The cast throws
@@ -496,7 +496,7 @@ namespace CNSessionDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -511,7 +511,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6854721)) {
                         // The field is described as PrimByte rather than as a list, with the
@@ -531,7 +531,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6854721)) {
                         switch (attributeName) {
@@ -620,7 +620,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -640,7 +640,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((int)(fieldValue));
@@ -655,7 +655,7 @@ namespace CNSessionDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -672,7 +672,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimInt, 10268693, false, false);
@@ -697,7 +697,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
@@ -776,7 +776,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         fieldValue = this.clientId;
@@ -789,7 +789,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         this.clientId = ((int)(fieldValue));
@@ -799,7 +799,7 @@ namespace CNSessionDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -814,7 +814,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimInt, 2438726, false, false);
@@ -832,7 +832,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         switch (attributeName) {
@@ -923,7 +923,7 @@ namespace CNSessionDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -942,7 +942,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((int)(fieldValue));
@@ -959,7 +959,7 @@ namespace CNSessionDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -976,7 +976,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimInt, 10268693, false, false);
@@ -1002,7 +1002,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {

@@ -141,7 +141,7 @@ namespace CNSessionDataContract
 		switch (fieldId % 10) {
 		case 1:
 			if (fieldId == 1818741) {
-				fieldValue = (System.Object)(this.nodeHostName);
+				fieldValue = this.nodeHostName;
 				// Each case returns the field's specified flag, so a false return can come with a
 				// default value already placed in fieldValue.
 				return this.nodeHostNameFieldSpecified;
@@ -149,25 +149,25 @@ namespace CNSessionDataContract
 			return false;
 		case 3:
 			if (fieldId == 15584173) {
-				fieldValue = (System.Object)(this.nodeName);
+				fieldValue = this.nodeName;
 				return this.nodeNameFieldSpecified;
 			}
 			return false;
 		case 4:
 			if (fieldId == 786034) {
-				fieldValue = (System.Object)(this.cvdPort);
+				fieldValue = this.cvdPort;
 				return this.cvdPortFieldSpecified;
 			}
 			return false;
 		case 6:
 			if (fieldId == 2438726) {
-				fieldValue = (System.Object)(this.clientId);
+				fieldValue = this.clientId;
 				return this.clientIdFieldSpecified;
 			}
 			return false;
 		case 7:
 			if (fieldId == 13818867) {
-				fieldValue = (System.Object)(this.jobResultDir);
+				fieldValue = this.jobResultDir;
 				return this.jobResultDirFieldSpecified;
 			}
 			return false;

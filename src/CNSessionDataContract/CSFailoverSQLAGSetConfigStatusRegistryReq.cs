@@ -73,7 +73,7 @@ namespace CNSessionDataContract
 		switch (fieldId % 10) {
 		case 4:
 			if (fieldId == 14632404) {
-				fieldValue = (System.Object)(this.configStatus);
+				fieldValue = this.configStatus;
 				// A false return means configStatus was never assigned, even though fieldValue now
 				// holds 0.
 				return this.configStatusFieldSpecified;
@@ -81,7 +81,7 @@ namespace CNSessionDataContract
 			return false;
 		case 7:
 			if (fieldId == 6777967) {
-				fieldValue = (System.Object)(this.destNodeName);
+				fieldValue = this.destNodeName;
 				return this.destNodeNameFieldSpecified;
 			}
 			return false;

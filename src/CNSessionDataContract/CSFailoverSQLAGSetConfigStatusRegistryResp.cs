@@ -50,7 +50,7 @@ namespace CNSessionDataContract
 		switch (fieldId % 10) {
 		case 3:
 			if (fieldId == 10268693) {
-				fieldValue = (System.Object)(this.errorCode);
+				fieldValue = this.errorCode;
 				// Returns the specified flag: an unset field still writes 0 into fieldValue but
 				// reports false.
 				return this.errorCodeFieldSpecified;

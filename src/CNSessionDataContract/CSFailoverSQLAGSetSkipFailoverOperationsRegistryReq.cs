@@ -84,7 +84,7 @@ namespace CNSessionDataContract
 			return false;
 		case 7:
 			if (fieldId == 6777967) {
-				fieldValue = (System.Object)(this.destNodeName);
+				fieldValue = this.destNodeName;
 				return this.destNodeNameFieldSpecified;
 			}
 			return false;

@@ -176,7 +176,7 @@ namespace CNSessionDataContract {
         /// the only field here with nested messages.
         /// </summary>
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5: 
                     if (fieldId == 4616645) {
                         // A new instance is returned on every call, so each parsed element gets

@@ -41,7 +41,7 @@ namespace CNSessionDataContract
       // go under the case matching its id modulo 10. For example 9026203 % 10 is 3, which puts it
       // under case 3. Ids outside this class fall through and return false with fieldValue
       // untouched.
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 0:
         if(fieldId == 3018510) // 0.nIgnoreClientAndVmName
@@ -144,7 +144,7 @@ namespace CNSessionDataContract
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 0:
         if(fieldId == 3018510) // 0.nIgnoreClientAndVmName
@@ -578,7 +578,7 @@ namespace CNSessionDataContract
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 0:
         if(fieldId == 3018510) // 0.nIgnoreClientAndVmName
@@ -745,7 +745,7 @@ namespace CNSessionDataContract
     /// </summary>
     public override object getElementInstance(int fieldId)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 0:
         break;
@@ -773,7 +773,7 @@ namespace CNSessionDataContract
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 0:
         if(fieldId == 3018510) // 0.nIgnoreClientAndVmName

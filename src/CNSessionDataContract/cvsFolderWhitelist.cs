@@ -144,7 +144,7 @@ namespace CNSessionDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

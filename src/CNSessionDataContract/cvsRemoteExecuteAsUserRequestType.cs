@@ -28,7 +28,7 @@ namespace CNSessionDataContract
     #region Class Methods
     public override bool getFieldValue(int fieldId, ref object  fieldValue)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 3:
         if(fieldId == 9026203) // 3.password
@@ -72,7 +72,7 @@ namespace CNSessionDataContract
 
     public override void setFieldValue(int fieldId, Object fieldValue)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 3:
         if(fieldId == 9026203) // 3.password
@@ -212,7 +212,7 @@ namespace CNSessionDataContract
     #region Raw Field Definition
     public override Fdef getFieldDef(int fieldId)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 3:
         if(fieldId == 9026203) // 3.password
@@ -282,7 +282,7 @@ namespace CNSessionDataContract
     /// </summary>
     public override object getElementInstance(int fieldId)
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 3:
         break;
@@ -298,7 +298,7 @@ namespace CNSessionDataContract
     #region Class Field Attributes
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
       {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
         {
         case 3:
         if(fieldId == 9026203) // 3.password

@@ -126,7 +126,7 @@ namespace CNSessionDataContract {
         /// No field holds nested messages, so this always returns null.
         /// </summary>
         public override object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

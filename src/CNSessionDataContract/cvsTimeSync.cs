@@ -85,7 +85,7 @@ namespace CNSessionDataContract {
             // Dispatch first on the last decimal digit of the id, then on the full id. For
             // example, 11463956 % 10 is 6 and 1573467 % 10 is 7. An id whose last digit matches
             // but whose full value doesn't still returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 11463956:
@@ -111,7 +111,7 @@ namespace CNSessionDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 11463956:
@@ -155,7 +155,7 @@ namespace CNSessionDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 11463956:
@@ -188,7 +188,7 @@ namespace CNSessionDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 11463956:
