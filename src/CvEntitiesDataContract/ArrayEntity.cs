@@ -458,7 +458,7 @@ namespace CvEntitiesDataContract {
         /// new Tag per call. Every other id gets null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {// tags
                         return new Tag();

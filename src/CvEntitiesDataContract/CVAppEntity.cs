@@ -643,7 +643,7 @@ namespace CvEntitiesDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 switch (fieldId) {
                     case 0x363419:

@@ -311,7 +311,7 @@ namespace CvEntitiesDataContract {
             // several ids can share a case (for example 14146502 and 12041062 both end in 2). A
             // new field must be added under the case for its own last digit; no current id ends in
             // 0, 4 or 8, so those digits fall through to the final return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // A null message or list field is reported as not set, but fieldValue
@@ -410,7 +410,7 @@ namespace CvEntitiesDataContract {
         /// NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // The list is stored by reference rather than copied, so later changes to
@@ -474,7 +474,7 @@ namespace CvEntitiesDataContract {
         /// here; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Tag();
@@ -523,7 +523,7 @@ namespace CvEntitiesDataContract {
         /// framework.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // The fourth argument is true only for tags, which matches it being the
@@ -603,7 +603,7 @@ namespace CvEntitiesDataContract {
         /// kind, or an unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {

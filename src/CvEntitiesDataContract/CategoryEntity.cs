@@ -301,7 +301,7 @@ namespace CvEntitiesDataContract {
             // % 10 = 1 lands in case 1 together with 3552281. Every id added to this class must be
             // placed under the case for its own last digit, or lookups for it fall through and
             // return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6618281)) {
                         fieldValue = this.categoryName;
@@ -397,7 +397,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6618281)) {
                         this.categoryName = ((string)(fieldValue));
@@ -463,7 +463,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Tag();
@@ -514,7 +514,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6618281)) {
                         return new XmlManagedMsg.Fdef("categoryName", global::XmlManagedMsg.PrimitiveType.STRING, 6618281, false, false);
@@ -597,7 +597,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6618281)) {
                         switch (attributeName) {

@@ -354,7 +354,7 @@ namespace CvEntitiesDataContract {
             // workloadRegionDisplayName under case 6. A new id must go under the case for its own
             // last digit, or it is never reached. Negative ids give a negative remainder and match
             // no case.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             { // per-type fields are identified by 'field-id % 10'
 
                 case 1:
@@ -520,7 +520,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override  void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                 { 
@@ -656,7 +656,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override  object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                 { 
@@ -739,7 +739,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                 { 

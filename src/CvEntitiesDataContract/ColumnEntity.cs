@@ -400,7 +400,7 @@ namespace CvEntitiesDataContract
             // default. A negative id gives a negative remainder and also lands in default. Any new
             // id must be added under the case that matches its last digit, here and in
             // setFieldValue, getElementInstance, getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -565,7 +565,7 @@ namespace CvEntitiesDataContract
         {
             // The same last-digit bucketing as getFieldValue is used here. An id that is not known
             // is silently ignored: no exception is thrown and no flag changes.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -657,7 +657,7 @@ namespace CvEntitiesDataContract
         {
             // Only tags is a list of embedded messages, so only its id yields a new element, a
             // fresh Tag for each call. Every other id, known or not, returns null.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -735,7 +735,7 @@ namespace CvEntitiesDataContract
         {
             // Builds a new Fdef on every call, so callers cannot share or cache one instance
             // through this method. Ids that are not known return null.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -875,7 +875,7 @@ namespace CvEntitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1:
                     if ((fieldId == 3552281))

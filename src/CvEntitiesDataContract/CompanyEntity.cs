@@ -321,7 +321,7 @@ namespace CvEntitiesDataContract
             // Field ids are grouped by their last decimal digit, and each case then matches the
             // exact id. For example, 13245048 % 10 = 8, so it lands in case 8. A new field must go
             // under the case for its own last digit, or it will never be matched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 #region 1
                 case 1:
                 if ((fieldId == 3552281)) {
@@ -409,7 +409,7 @@ namespace CvEntitiesDataContract
         /// because those unbox to int. An unknown id is ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 #region 1
                 case 1:
                 if ((fieldId == 3552281)) {
@@ -484,7 +484,7 @@ namespace CvEntitiesDataContract
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 #region 1
                 case 1:
                 if ((fieldId == 3552281)) {
@@ -525,7 +525,7 @@ namespace CvEntitiesDataContract
         /// field. _type_ is the only entry whose second flag is true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 if ((fieldId == 3552281)) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 3552281, true, false); }
                 break;
@@ -583,7 +583,7 @@ namespace CvEntitiesDataContract
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 #region 1
                 case 1:
                 if ((fieldId == 3552281)) {

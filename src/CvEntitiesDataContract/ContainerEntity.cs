@@ -492,7 +492,7 @@ public class ContainerEntity : CSMessageBase {
     /// only field flagged as repeated in its Fdef, so every other id returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3552281)) {
                     return new Tag();
@@ -623,7 +623,7 @@ public class ContainerEntity : CSMessageBase {
     /// is created on each call.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3552281)) {
                     switch (attributeName) {

@@ -441,7 +441,7 @@ namespace CvEntitiesDataContract {
         /// fill one list item at a time; every other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Tag();
@@ -490,7 +490,7 @@ namespace CvEntitiesDataContract {
         /// true only for _type_.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType) 13), 3552281, true, false);
@@ -609,7 +609,7 @@ namespace CvEntitiesDataContract {
         /// carry.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return AttrList1(attributeName);

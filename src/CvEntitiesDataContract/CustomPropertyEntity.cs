@@ -482,7 +482,7 @@ namespace CvEntitiesDataContract {
         /// engine reads into tags. Every other ID, including non-list class fields, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -533,7 +533,7 @@ namespace CvEntitiesDataContract {
         /// one ID and a value under another.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -621,7 +621,7 @@ namespace CvEntitiesDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:

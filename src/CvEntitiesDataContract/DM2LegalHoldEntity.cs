@@ -379,37 +379,37 @@ public class DM2LegalHoldEntity : CSMessageBase
 			if(fieldId == 3552281) {
 				// The fourth Fdef argument is true only for tags, the one List field. The fifth is
 				// true only for the enum _type_. Each entry here must agree with getAllFields.
-				return new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, true, false);
+				return new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, fieldId, true, false);
 			} else return null;
 		case 2:
 			if(fieldId == 14146502) {
-				return new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, (int)fieldId, false, false);
+				return new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, fieldId, false, false);
 			} else if(fieldId == 12041062) {
-				return new Fdef("_type_", PrimitiveType.TYPE_ENUM, (int)fieldId, false, true);
+				return new Fdef("_type_", PrimitiveType.TYPE_ENUM, fieldId, false, true);
 			} else return null;
 		case 3:
 			if(fieldId == 16304203) {
-				return new Fdef("newName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
+				return new Fdef("newName", PrimitiveType.TYPE_STRING, fieldId, false, false);
 			} else if(fieldId == 9835313) {
-				return new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
+				return new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, fieldId, false, false);
 			} else return null;
 		case 5:
 			if(fieldId == 13627015) {
-				return new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
+				return new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, fieldId, false, false);
 			} else if(fieldId == 12311315) {
-				return new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
+				return new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, fieldId, false, false);
 			} else if(fieldId == 2976195) {
-				return new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
+				return new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, fieldId, false, false);
 			} else return null;
 		case 6:
 			if(fieldId == 4872226) {
-				return new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
+				return new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, fieldId, false, false);
 			} else return null;
 		case 7:
 			if(fieldId == 3636787) {
-				return new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, (int)fieldId, false, false);
+				return new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, fieldId, false, false);
 			} else if(fieldId == 2199177) {
-				return new Fdef("GUID", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
+				return new Fdef("GUID", PrimitiveType.TYPE_STRING, fieldId, false, false);
 			} else return null;
 		default:
 			return null;

@@ -470,7 +470,7 @@ namespace CvEntitiesDataContract {
         /// that list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 switch (fieldId) {
                 case 3552281:
@@ -601,7 +601,7 @@ namespace CvEntitiesDataContract {
         /// combination, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 switch (fieldId) {
                 case 3552281:

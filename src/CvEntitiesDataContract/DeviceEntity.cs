@@ -335,7 +335,7 @@ namespace CvEntitiesDataContract {
             // id must go under the case for its own last digit, or it will never be reached. The
             // id 0 that getNameToFieldId returns for an unknown name falls into default and yields
             // false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if(fieldId == 3552281) {//tags
                     // A null tags list hands back a new empty list and reports unset, so callers
@@ -423,7 +423,7 @@ namespace CvEntitiesDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 // Each branch goes through the public property, so every write here also sets the
                 // matching specified flag. This is true even when the value is null.
@@ -493,7 +493,7 @@ namespace CvEntitiesDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
             if(fieldId == 3552281) {//tags
                 return new Tag();
@@ -540,7 +540,7 @@ namespace CvEntitiesDataContract {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if(fieldId == 3552281) {//tags
                     // The fourth argument is true only here, on the one List field. The fifth
@@ -628,7 +628,7 @@ namespace CvEntitiesDataContract {
         /// IMWSDataMember. Any other request falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if(fieldId == 3552281) {//tags
                     switch(attributeName) {

@@ -984,7 +984,7 @@ namespace CvEntitiesDataContract
         {
             // The last-digit bucketing matches setFieldValue, so 3552281 % 10 is 1 and falls in
             // case 1. A new list member must be added in the case for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 3552281))

@@ -477,7 +477,7 @@ namespace CvEntitiesDataContract {
         /// list. Only tags is a list here. Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: 
                 if (fieldId == 3552281) {
                     return new CvEntitiesDataContract.Tag();
@@ -527,7 +527,7 @@ namespace CvEntitiesDataContract {
         /// id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: 
                 if (fieldId == 14903951) {
                     return (new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951, false, false));
@@ -604,7 +604,7 @@ namespace CvEntitiesDataContract {
         /// lacks return null, and so do unknown ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: 
                 if (fieldId == 14903951) {
                     switch (attributeName) {

@@ -303,7 +303,7 @@ namespace CvEntitiesDataContract {
         /// the wrong case is never found and the method returns false for it.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // Each case tests full ids one after another, so no two ids may be equal. Two
                     // ids may share a last digit; case 1 holds both 6104871 and 3552281.
@@ -399,7 +399,7 @@ namespace CvEntitiesDataContract {
         /// Specified flag, even when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6104871)) {
                         this.backupDestinationId = ((int)(fieldValue));
@@ -467,7 +467,7 @@ namespace CvEntitiesDataContract {
         /// element to the list; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Tag();
@@ -519,7 +519,7 @@ namespace CvEntitiesDataContract {
         /// again.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6104871)) {
                         return new XmlManagedMsg.Fdef("backupDestinationId", XmlManagedMsg.PrimitiveType.PT_INTEGER, 6104871, false, false);
@@ -599,7 +599,7 @@ namespace CvEntitiesDataContract {
         /// for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 6104871)) {
                         switch (attributeName) {

@@ -464,7 +464,7 @@ namespace CvEntitiesDataContract {
         /// item it reads. Every other id, including known scalar ids, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3552281) {
                         return new Tag();
@@ -512,7 +512,7 @@ namespace CvEntitiesDataContract {
         /// fifth argument is true only for the _type_ enum.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3552281) {
                         return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
@@ -591,7 +591,7 @@ namespace CvEntitiesDataContract {
         /// the other kind, or for an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3552281) {
                         switch (attributeName) {

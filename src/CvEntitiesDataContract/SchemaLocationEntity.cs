@@ -308,7 +308,7 @@ namespace CvEntitiesDataContract {
             // each case still compares the full id, so an id whose last digit matches but whose
             // value differs falls through to return false. For example 3552281 % 10 is 1, so only
             // the tags branch is tried.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // A null tags list yields a fresh empty list with false, so callers always
@@ -400,7 +400,7 @@ namespace CvEntitiesDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Each assignment goes through the public property, so it also marks the field as
             // specified, even when fieldValue is null for a reference type.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         tags = ((System.Collections.Generic.List<Tag>)(fieldValue));
@@ -474,7 +474,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchVar;
-            switchVar = ((fieldId % 10));
+            switchVar = (fieldId % 10);
             if ((switchVar == 1)) {
                 if ((fieldId == 3552281)) {
                     return new Tag();
@@ -524,7 +524,7 @@ namespace CvEntitiesDataContract {
         /// apart from the rest.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Fdef("tags", PrimitiveType.CLASS, 3552281, true, false);
@@ -601,7 +601,7 @@ namespace CvEntitiesDataContract {
         /// attribute kinds the field does not carry or for unknown ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {

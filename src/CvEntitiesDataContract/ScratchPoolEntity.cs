@@ -310,7 +310,7 @@ namespace CvEntitiesDataContract
             // few IDs ending in that digit. Example: 3552281 % 10 = 1 lands in case 1. A new field
             // must go into the case of its own last digit or it will never be found. An unknown
             // ID, zero or a negative ID falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // A null list yields a fresh empty list and false, so callers that read
@@ -413,7 +413,7 @@ namespace CvEntitiesDataContract
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit buckets as getFieldValue. An ID that matches no field is
             // ignored silently, and nothing is assigned and no flag is set.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // Going through the property rather than the field marks tags as
@@ -494,7 +494,7 @@ namespace CvEntitiesDataContract
         /// Every other ID, including those of single nested objects, gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmpVar0 = ((int)((fieldId % 10)));
+            int tmpVar0 = ((int)(fieldId % 10));
             switch (tmpVar0) {
                 case 1:
                     if ((fieldId == 3552281)) {
@@ -548,7 +548,7 @@ namespace CvEntitiesDataContract
         /// only for tags, the one list field. The fifth is true only for _type_.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
@@ -647,7 +647,7 @@ namespace CvEntitiesDataContract
         /// XmlAttributeAttributeName. Any other request, or an unknown ID, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {

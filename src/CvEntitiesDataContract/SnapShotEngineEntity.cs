@@ -317,7 +317,7 @@ namespace CvEntitiesDataContract {
         /// fieldValue as it was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // For message-typed fields, a null value is reported as a new empty
@@ -409,7 +409,7 @@ namespace CvEntitiesDataContract {
         /// the unboxing throw NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // Stores the caller's list itself, so later changes the caller makes to it
@@ -472,7 +472,7 @@ namespace CvEntitiesDataContract {
         /// list, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new Tag();
@@ -521,7 +521,7 @@ namespace CvEntitiesDataContract {
         /// and getNameToFieldId. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         // The fourth argument is true only for tags, the one List field. The
@@ -603,7 +603,7 @@ namespace CvEntitiesDataContract {
         /// id and attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch(attributeName) {

@@ -227,7 +227,7 @@ namespace CvEntitiesDataContract {
         /// flag. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0: 
                 if (fieldId == 3145580) {
                     return (new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580, false, false));
@@ -270,7 +270,7 @@ namespace CvEntitiesDataContract {
         /// lacks return null, and so do unknown ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0: 
                 if (fieldId == 3145580) {
                     switch (attributeName) {

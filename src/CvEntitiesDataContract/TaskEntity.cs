@@ -287,7 +287,7 @@ namespace CvEntitiesDataContract {
             // new field id must go under the case for its own last digit, or it will never be
             // found. For example, 8319360 % 10 is 0, so it sits under case 0. No shown id ends in
             // 4, 8 or 9, so those digits have no case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8319360)) {
                         fieldValue = this.taskId;
@@ -380,7 +380,7 @@ namespace CvEntitiesDataContract {
         /// setter, so it also marks the field as specified. Unknown ids are silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8319360)) {
                         this.taskId = ((int)(fieldValue));
@@ -436,7 +436,7 @@ namespace CvEntitiesDataContract {
         /// Only tags (3552281) is a list here, and all other ids yield null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                     // This case label is indented differently from the other switches, but it
                     // behaves the same.
                     case 1:
@@ -487,7 +487,7 @@ namespace CvEntitiesDataContract {
         /// in another.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8319360)) {
                         return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.TYPE_INT32, 8319360, false, false);
@@ -571,7 +571,7 @@ namespace CvEntitiesDataContract {
         /// falls through the inner switch to the outer break, which returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8319360)) {
                         switch (attributeName) {

@@ -313,7 +313,7 @@ namespace CvEntitiesDataContract {
             // from 12041062. A new field must be added under the case matching its id's last
             // digit, or it can never be reached. No field id here ends in 4, 8 or 9, so ids ending
             // in those digits fall to default and report false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2385990)) {
                         fieldValue = this.vAppId;
@@ -415,7 +415,7 @@ namespace CvEntitiesDataContract {
         /// unboxing. Ids that match no field are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2385990)) {
                         this.vAppId = ((int)(fieldValue));
@@ -484,7 +484,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             CSMessageBase instance = null;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         instance = new Tag();
@@ -535,7 +535,7 @@ namespace CvEntitiesDataContract {
         /// one path but not by another. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2385990)) {
                         return new XmlManagedMsg.Fdef("vAppId", XmlManagedMsg.PrimitiveType.kIntType, 2385990, false, false);
@@ -629,7 +629,7 @@ namespace CvEntitiesDataContract {
         /// through the break and the final return.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2385990)) {
                         switch (attributeName) {
