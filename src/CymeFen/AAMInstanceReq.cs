@@ -316,7 +316,7 @@ namespace CymeFen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Negative ids give a negative remainder in C#, so none of these cases matches and the
             // default returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 16443242)) {
                         fieldValue = lifecycle;
@@ -420,7 +420,7 @@ namespace CymeFen {
         /// marks the field as set. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 16443242)) {
                         this.lifecycle = ((string)(fieldValue));
@@ -521,7 +521,7 @@ namespace CymeFen {
         /// and PT_String for everything else.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 16443242)) {
                         return new Fdef("lifecycle", PrimitiveType.PT_String, 16443242, false, false);
@@ -603,7 +603,7 @@ namespace CymeFen {
         /// method returns null, and an unknown id also falls through to null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 16443242)) {
                         switch (attributeName) {

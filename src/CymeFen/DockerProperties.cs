@@ -132,7 +132,7 @@ namespace CymeFen {
         /// get an empty list rather than null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3303702)) {
                         if (volumeFromContainers == null) {
@@ -178,7 +178,7 @@ namespace CymeFen {
         /// set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3303702)) {
                         this.volumeFromContainers = ((System.Collections.Generic.List<string>)(fieldValue));
@@ -229,7 +229,7 @@ namespace CymeFen {
         /// because that is the type of each list element.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3303702)) {
                         return new Fdef("volumeFromContainers", PrimitiveType.PT_String, 3303702, true, false);
@@ -270,7 +270,7 @@ namespace CymeFen {
         /// explicit element name that must match the property attribute.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3303702)) {
                         switch (attributeName) {

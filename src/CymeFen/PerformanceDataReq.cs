@@ -1145,7 +1145,7 @@ namespace CymeFen {
                         // supplied. The new instance is not stored back into MemoryInfo.
                         if (fieldId == 2034031)
                         {   if (this.MemoryInfo == null) {   fieldValue = (Object)(new MemoryNode());   return false; }
-                            fieldValue = (Object)this.MemoryInfo;
+                            fieldValue = this.MemoryInfo;
                             return ((Boolean)(this.MemoryInfoFieldSpecified));
                         }
                         if (fieldId == 1065831)
@@ -1172,7 +1172,7 @@ namespace CymeFen {
                         // and false.
                         if (fieldId == 1494093)
                         {   if (this.AVDetails == null) {   fieldValue = (Object)(new AVProductDetails());   return false; }
-                            fieldValue = (Object)this.AVDetails;
+                            fieldValue = this.AVDetails;
                             return ((Boolean)(this.AVDetailsFieldSpecified));
                         }
                         if (fieldId == 6642893)
@@ -1198,13 +1198,13 @@ namespace CymeFen {
                         // A null allDrives gives a new DriveList and false.
                         if (fieldId == 9404714)
                         {   if (this.allDrives == null) {   fieldValue = (Object)(new DriveList());   return false; }
-                            fieldValue = (Object)this.allDrives;
+                            fieldValue = this.allDrives;
                             return ((Boolean)(this.allDrivesFieldSpecified));
                         }
                         // A null NetworkInfo gives a new NetworkNode and false.
                         if (fieldId == 12129244)
                         {   if (this.NetworkInfo == null) {   fieldValue = (Object)(new NetworkNode());   return false; }
-                            fieldValue = (Object)this.NetworkInfo;
+                            fieldValue = this.NetworkInfo;
                             return ((Boolean)(this.NetworkInfoFieldSpecified));
                         }
                         return false;
@@ -1222,7 +1222,7 @@ namespace CymeFen {
                         // A null UserInfo gives a new UserListNode and false.
                         if (fieldId == 15944505)
                         {   if (this.UserInfo == null) {   fieldValue = (Object)(new UserListNode());   return false; }
-                            fieldValue = (Object)this.UserInfo;
+                            fieldValue = this.UserInfo;
                             return ((Boolean)(this.UserInfoFieldSpecified));
                         }
                         if (fieldId == 13376535)
@@ -1252,7 +1252,7 @@ namespace CymeFen {
                         // A null allVolumes gives a new VolumeList and false.
                         if (fieldId == 10236856)
                         {   if (this.allVolumes == null) {   fieldValue = (Object)(new VolumeList());   return false; }
-                            fieldValue = (Object)this.allVolumes;
+                            fieldValue = this.allVolumes;
                             return ((Boolean)(this.allVolumesFieldSpecified));
                         }
                         if (fieldId == 8796406)
@@ -1304,7 +1304,7 @@ namespace CymeFen {
                         // A null CPUUtilization gives a new CPUUtilizationList and false.
                         if (fieldId == 7048058)
                         {   if (this.CPUUtilization == null) {   fieldValue = (Object)(new CPUUtilizationList());   return false; }
-                            fieldValue = (Object)this.CPUUtilization;
+                            fieldValue = this.CPUUtilization;
                             return ((Boolean)(this.CPUUtilizationFieldSpecified));
                         }
                         // Hands back the stored string, whatever type the field definition lists.
@@ -1323,7 +1323,7 @@ namespace CymeFen {
                         // A null services gives a new PerformanceServiceList and false.
                         if (fieldId == 3477598)
                         {   if (this.services == null) {   fieldValue = (Object)(new PerformanceServiceList());   return false; }
-                            fieldValue = (Object)this.services;
+                            fieldValue = this.services;
                             return ((Boolean)(this.servicesFieldSpecified));
                         }
                         if (fieldId == 4462078)
@@ -1345,13 +1345,13 @@ namespace CymeFen {
                         // A null processes gives a new PerformanceProcessList and false.
                         if (fieldId == 12536669)
                         {   if (this.processes == null) {   fieldValue = (Object)(new PerformanceProcessList());   return false; }
-                            fieldValue = (Object)this.processes;
+                            fieldValue = this.processes;
                             return ((Boolean)(this.processesFieldSpecified));
                         }
                         // A null header gives a new QReqHeaderMsg and false.
                         if (fieldId == 3465869)
                         {   if (this.header == null) {   fieldValue = (Object)(new QReqHeaderMsg());   return false; }
-                            fieldValue = (Object)this.header;
+                            fieldValue = this.header;
                             return ((Boolean)(this.headerFieldSpecified));
                         }
                         return false;

@@ -180,7 +180,7 @@ namespace CymeFen {
             // Dispatches on id % 10, then compares the full id. For example, 633272 → 2, 11015934
             // → 4, 9142044 → 4, 2438726 → 6, 8697048 → 8, 3465869 → 9. Case 4 holds two fields, so
             // the nested checks there are required.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         // Scalars are boxed and returned even when unset: 0 for numbers, null for
@@ -245,7 +245,7 @@ namespace CymeFen {
         /// ids do nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         // Goes through the property, so the matching flag becomes true.
@@ -284,7 +284,7 @@ namespace CymeFen {
         /// No list fields exist here, so this returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -315,7 +315,7 @@ namespace CymeFen {
         /// clientId and appId are T_INT, the path is T_STRING and header is T_OBJECT.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.T_LONG,633272, false, false);
@@ -380,7 +380,7 @@ namespace CymeFen {
         /// Asking a scalar for XMLELEM, or header for XMLATTR, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {

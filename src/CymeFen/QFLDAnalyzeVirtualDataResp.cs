@@ -77,7 +77,7 @@ namespace CymeFen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Uses the last digit first: 3588185 % 10 = 5 and 3465869 % 10 = 9. The full id is
             // then compared.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         // A null error gives a new empty QErrorMsg and false. Callers must check
@@ -115,7 +115,7 @@ namespace CymeFen {
         /// Setting through the properties turns the flags on.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         errorMsg = ((QErrorMsg)(fieldValue));
@@ -133,7 +133,7 @@ namespace CymeFen {
         /// No list fields, so this returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -155,7 +155,7 @@ namespace CymeFen {
         /// Unknown ids return null. Both fields are T_OBJECT.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         return new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,3588185, false, false);
@@ -188,7 +188,7 @@ namespace CymeFen {
         /// Both fields are unqualified XML elements. Any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         switch (attributeName) {

@@ -80,7 +80,7 @@ namespace CymeFen {
             // Dispatches on the last decimal digit of the id, then checks the full id. For
             // example, 3588185 % 10 = 5 and 3465869 % 10 = 9. A new field whose id shares a digit
             // must be added as another full-id check under that case.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         // A null error yields a new empty QErrorMsg and false. Callers always get
@@ -120,7 +120,7 @@ namespace CymeFen {
         /// is set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         errorMsg = ((QErrorMsg)(fieldValue));
@@ -138,7 +138,7 @@ namespace CymeFen {
         /// No field here is a list, so this returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -161,7 +161,7 @@ namespace CymeFen {
         /// trailing flags.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         return new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,3588185, false, false);
@@ -196,7 +196,7 @@ namespace CymeFen {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3588185)) {
                         switch (attributeName) {

@@ -280,7 +280,7 @@ namespace CymeFen
             // example, 511020 % 10 is 0 and 8841297 % 10 is 7. A field placed under the wrong case
             // is never found. No id here ends in 6, 8 or 9, so those digits and any negative id
             // fall to the default and report false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The second id in this bucket is compared only after the first fails; ids are
@@ -367,7 +367,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -511,7 +511,7 @@ namespace CymeFen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -607,7 +607,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -919,7 +919,7 @@ namespace CymeFen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -968,7 +968,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -1058,7 +1058,7 @@ namespace CymeFen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))
@@ -1117,7 +1117,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 511020))

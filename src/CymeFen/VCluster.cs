@@ -91,7 +91,7 @@ namespace CymeFen
         /// may be null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15581131)) {
                         if (this.hosts == null) {
@@ -157,7 +157,7 @@ namespace CymeFen
         /// has true there. Keep these Fdef arguments the same as in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15581131)) {
                         return new XmlManagedMsg.Fdef("hosts", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 15581131, true, false);
@@ -187,7 +187,7 @@ namespace CymeFen
         /// matching the attributes declared on each property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15581131)) {
                         switch (attributeName) {

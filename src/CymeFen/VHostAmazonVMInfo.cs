@@ -88,7 +88,7 @@ namespace CymeFen
         /// because 1415508 % 10 is 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14479834)) {
                         if (this.KeyPairs == null) {
@@ -160,7 +160,7 @@ namespace CymeFen
         /// are repeated in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14479834)) {
                         return new XmlManagedMsg.Fdef("KeyPairs", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 14479834, true, false);
@@ -187,7 +187,7 @@ namespace CymeFen
         /// XmlAttribute kind returns null for both fields here.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14479834)) {
                         switch (attributeName) {

@@ -200,7 +200,7 @@ namespace CymeFen
         /// and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5406480)) {
                         fieldValue = this.other;
@@ -316,7 +316,7 @@ namespace CymeFen
         /// also picks its switch case.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5406480)) {
                         return new XmlManagedMsg.Fdef("other", XmlManagedMsg.PrimitiveType.PT_int, 5406480, false, false);
@@ -369,7 +369,7 @@ namespace CymeFen
         /// result. Any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5406480)) {
                         switch (attributeName) {

@@ -295,7 +295,7 @@ namespace CymeFen
             // exactly. For example, 0x58ab56 is 5811030, which ends in 0, and 0x35e001 is 3530753,
             // which ends in 3. An id must sit under the case of its own last digit in every method
             // below, or it will never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // Each branch reports the field's Specified flag, not whether the value
@@ -331,7 +331,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The unboxing cast needs exactly a boxed int; a boxed long or short is not
@@ -374,7 +374,7 @@ namespace CymeFen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -414,7 +414,7 @@ namespace CymeFen
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x58ab56)) { return new Fdef("numVMs", PrimitiveType.PTint, 0x58ab56, false, false); }
@@ -474,7 +474,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x58ab56))

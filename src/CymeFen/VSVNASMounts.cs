@@ -171,7 +171,7 @@ namespace CymeFen
 			// Ids are first grouped by their last digit, then matched exactly. For example,
 			// 3575610 % 10 is 0, so it goes to case 0. A new id must go in the case for its own
 			// last digit.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -239,7 +239,7 @@ namespace CymeFen
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -347,7 +347,7 @@ namespace CymeFen
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -423,7 +423,7 @@ namespace CymeFen
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{

@@ -469,7 +469,7 @@ namespace CymeFen
             // example, 5979483 % 10 = 3, so targetNodeWWN shares bucket 3 with targetISCSIName
             // (6051113). A new field must go in the case for its own last digit, or it will never
             // be found. No current id ends in 6 or 7.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The same id must appear in getNameToFieldId, setFieldValue, getFieldDef,
@@ -568,7 +568,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3112710)
@@ -652,7 +652,7 @@ namespace CymeFen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default: return null;
             }
@@ -690,7 +690,7 @@ namespace CymeFen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3112710)
@@ -795,7 +795,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 3112710)

@@ -354,7 +354,7 @@ namespace CymeFen
             // The bucket is the id's last decimal digit. For example, 0x127e5 is 75749, which ends
             // in 9, so it sits under case 9. Every id has to be placed under the case for its own
             // last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x368f3a)) { fieldValue = this.type; return this.typeFieldSpecified; }
@@ -395,7 +395,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The value must be a boxed int exactly; other numeric boxes throw.
@@ -438,7 +438,7 @@ namespace CymeFen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -482,7 +482,7 @@ namespace CymeFen
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x368f3a)) { return new Fdef("type", PrimitiveType.PTint, 0x368f3a, false, false); }
@@ -545,7 +545,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 0x368f3a))

@@ -226,7 +226,7 @@ namespace CymeFen
 			// Ids are grouped by their last digit and then compared exactly. One bucket can hold
 			// several fields. For example, 1174103 and 434793 both end in 3, and 4630438 and
 			// 2061248 both end in 8.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -305,7 +305,7 @@ namespace CymeFen
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -436,7 +436,7 @@ namespace CymeFen
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{
@@ -524,7 +524,7 @@ namespace CymeFen
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 				{

@@ -76,7 +76,7 @@ public class VVMSVNasMountInfo : CSMessageBase
         // Field ids are dispatched first on their last decimal digit and then matched exactly, so
         // a new id must go under the case for its own last digit. For example, 5457786 % 10 is 6,
         // so it lives under case 6; placed under any other case it would never be found.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
                 if ((fieldId == 5457786))
@@ -108,7 +108,7 @@ public class VVMSVNasMountInfo : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
                 if ((fieldId == 5457786))
@@ -128,7 +128,7 @@ public class VVMSVNasMountInfo : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
                 if ((fieldId == 5457786))
@@ -165,7 +165,7 @@ public class VVMSVNasMountInfo : CSMessageBase
     /// </summary>
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
                 if ((fieldId == 5457786))
@@ -197,7 +197,7 @@ public class VVMSVNasMountInfo : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
                 if ((fieldId == 5457786))
@@ -516,7 +516,7 @@ public class VVMStorageViewInfo : CSMessageBase
         // Ids that share a last digit share one case and are told apart by the exact checks inside
         // it. 14630045, 16521695 and 3778725 all end in 5, so they sit under case 5, and 10887601
         // and 10354721 sit together under case 1.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
                 if ((fieldId == 10887601))
@@ -612,7 +612,7 @@ public class VVMStorageViewInfo : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
                 if ((fieldId == 10887601))
@@ -674,7 +674,7 @@ public class VVMStorageViewInfo : CSMessageBase
     {
         // This class holds no list fields, so there is never a list element to create and every id
         // yields null.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             default:
                 return null;
@@ -718,7 +718,7 @@ public class VVMStorageViewInfo : CSMessageBase
     /// </summary>
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
                 if ((fieldId == 10887601))
@@ -783,7 +783,7 @@ public class VVMStorageViewInfo : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
                 if ((fieldId == 10887601))
@@ -979,7 +979,7 @@ public class VVMPermission : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 9630852))
@@ -1006,7 +1006,7 @@ public class VVMPermission : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 9630852))
@@ -1025,7 +1025,7 @@ public class VVMPermission : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 9630852))
@@ -1062,7 +1062,7 @@ public class VVMPermission : CSMessageBase
     /// </summary>
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 9630852))
@@ -1090,7 +1090,7 @@ public class VVMPermission : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 9630852))
@@ -1195,7 +1195,7 @@ public class VVMRolesInfo : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if ((fieldId == 8031933))
@@ -1222,7 +1222,7 @@ public class VVMRolesInfo : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if ((fieldId == 8031933))
@@ -1241,7 +1241,7 @@ public class VVMRolesInfo : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if ((fieldId == 8031933))
@@ -1276,7 +1276,7 @@ public class VVMRolesInfo : CSMessageBase
     /// </summary>
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if ((fieldId == 8031933))
@@ -1304,7 +1304,7 @@ public class VVMRolesInfo : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if ((fieldId == 8031933))
