@@ -260,7 +260,7 @@ namespace DataCDataContract {
         /// No element-typed fields exist, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;

@@ -131,7 +131,7 @@ namespace DataCDataContract {
         /// No field in this message is an element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;

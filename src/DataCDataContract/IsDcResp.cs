@@ -236,7 +236,7 @@ namespace DataCDataContract {
         /// All fields are XML attributes, so there are no child element instances to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ( (fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
