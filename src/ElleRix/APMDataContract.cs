@@ -102,17 +102,17 @@ namespace ElleRix
             // Both ids end in 6 (2438726 % 10 = 6, 6893746 % 10 = 6), so both fall into one case
             // and are compared in full. A new field id must be added to the case matching its last
             // digit in every switch in this class.
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
-                        if ((int)fieldId == 2438726)
+                        if (fieldId == 2438726)
                         {
                             fieldValue = this.clientId;
                             return this.clientIdFieldSpecified;
                         }
 
-                        if ((int)fieldId == 6893746)
+                        if (fieldId == 6893746)
                         {
                             fieldValue = this.storagePoolId;
                             return this.storagePoolIdFieldSpecified;
@@ -132,18 +132,18 @@ namespace ElleRix
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
-                        if ((int)fieldId == 2438726)
+                        if (fieldId == 2438726)
                         {
                             // clientId is declared ulong, so the caller must box a ulong here, not
                             // a long.
                             this.clientId = (ulong)fieldValue;
                         }
 
-                        if ((int)fieldId == 6893746)
+                        if (fieldId == 6893746)
                         {
                             this.storagePoolId = (int)fieldValue;
                         }
@@ -162,7 +162,7 @@ namespace ElleRix
         public override Object getElementInstance(int fieldId)
         {
             // class switch
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -194,16 +194,16 @@ namespace ElleRix
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
-                        if ((int)fieldId == 2438726)
+                        if (fieldId == 2438726)
                         {
                             return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ePTuint64, 2438726, false, false);
                         }
 
-                        if ((int)fieldId == 6893746)
+                        if (fieldId == 6893746)
                         {
                             return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.ePTint32, 6893746, false, false);
                         }
@@ -236,11 +236,11 @@ namespace ElleRix
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
-                        if ((int)fieldId == 2438726)
+                        if (fieldId == 2438726)
                         {
                             switch (attributeName)
                             {
@@ -256,7 +256,7 @@ namespace ElleRix
 
                         }
 
-                        if ((int)fieldId == 6893746)
+                        if (fieldId == 6893746)
                         {
                             switch (attributeName)
                             {
@@ -383,11 +383,11 @@ namespace ElleRix
         {
             // Here the buckets differ: 3575610 % 10 = 0 for type and 3373707 % 10 = 7 for name, so
             // each field has its own case.
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if ((int)fieldId == 3575610)
+                        if (fieldId == 3575610)
                         {
                             fieldValue = this.type;
                             return this.typeFieldSpecified;
@@ -397,7 +397,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             // name may be null while still reported as set if it was assigned
                             // null.
@@ -415,11 +415,11 @@ namespace ElleRix
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if ((int)fieldId == 3575610)
+                        if (fieldId == 3575610)
                         {
                             // Requires a boxed int; a boxed long or short throws
                             // InvalidCastException.
@@ -430,7 +430,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             // A null value is accepted and still marks name as specified.
                             this.name = (string)fieldValue;
@@ -447,7 +447,7 @@ namespace ElleRix
         public override Object getElementInstance(int fieldId)
         {
             // class switch
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -471,11 +471,11 @@ namespace ElleRix
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if ((int)fieldId == 3575610)
+                        if (fieldId == 3575610)
                         {
                             return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ePTint32, 3575610, false, false);
                         }
@@ -484,7 +484,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false);
                         }
@@ -508,11 +508,11 @@ namespace ElleRix
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if ((int)fieldId == 3575610)
+                        if (fieldId == 3575610)
                         {
                             switch (attributeName)
                             {
@@ -532,7 +532,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             switch (attributeName)
                             {
@@ -801,17 +801,17 @@ namespace ElleRix
         {
             // Five buckets cover seven ids: case 2 holds renrilioId (12734262) and spaceFree (2001042),
             // case 7 holds spaceUsed (2448867) and name (3373707).
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 12734262)
+                        if (fieldId == 12734262)
                         {
                             fieldValue = this.renrilioId;
                             return this.renrilioIdFieldSpecified;
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             fieldValue = this.spaceFree;
                             // spaceFree shares id 2001042 with the capacity history type, and
@@ -824,7 +824,7 @@ namespace ElleRix
                     }
                 case 4:
                     {
-                        if ((int)fieldId == 13779044)
+                        if (fieldId == 13779044)
                         {
                             fieldValue = this.productionFileSystem;
                             return this.productionFileSystemFieldSpecified;
@@ -834,7 +834,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 4821026)
+                        if (fieldId == 4821026)
                         {
                             fieldValue = this.totalSpace;
                             return this.totalSpaceFieldSpecified;
@@ -844,7 +844,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             fieldValue = this.spaceUsed;
                             return this.spaceUsedFieldSpecified;
@@ -852,7 +852,7 @@ namespace ElleRix
 
                         // name uses id 3373707, the same id NASVolume uses for its name; ids are
                         // per field name, not unique across types.
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             fieldValue = this.name;
                             return this.nameFieldSpecified;
@@ -862,7 +862,7 @@ namespace ElleRix
                     }
                 case 9:
                     {
-                        if ((int)fieldId == 6780279)
+                        if (fieldId == 6780279)
                         {
                             fieldValue = this.percentageUsed;
                             return this.percentageUsedFieldSpecified;
@@ -878,18 +878,18 @@ namespace ElleRix
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 12734262)
+                        if (fieldId == 12734262)
                         {
                             // renrilioId and spaceFree land in the same case, so both comparisons run;
                             // only the matching one assigns.
                             this.renrilioId = (int)fieldValue;
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             // Requires a boxed long; a boxed int for a size throws
                             // InvalidCastException.
@@ -900,7 +900,7 @@ namespace ElleRix
                     }
                 case 4:
                     {
-                        if ((int)fieldId == 13779044)
+                        if (fieldId == 13779044)
                         {
                             this.productionFileSystem = (string)fieldValue;
                         }
@@ -909,7 +909,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 4821026)
+                        if (fieldId == 4821026)
                         {
                             this.totalSpace = (long)fieldValue;
                         }
@@ -918,12 +918,12 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             this.spaceUsed = (long)fieldValue;
                         }
 
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             this.name = (string)fieldValue;
                         }
@@ -932,7 +932,7 @@ namespace ElleRix
                     }
                 case 9:
                     {
-                        if ((int)fieldId == 6780279)
+                        if (fieldId == 6780279)
                         {
                             this.percentageUsed = (int)fieldValue;
                         }
@@ -948,7 +948,7 @@ namespace ElleRix
         public override Object getElementInstance(int fieldId)
         {
             // class switch
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -987,16 +987,16 @@ namespace ElleRix
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 12734262)
+                        if (fieldId == 12734262)
                         {
                             return new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.ePTint32, 12734262, false, false);
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false);
                         }
@@ -1005,7 +1005,7 @@ namespace ElleRix
                     }
                 case 4:
                     {
-                        if ((int)fieldId == 13779044)
+                        if (fieldId == 13779044)
                         {
                             return new XmlManagedMsg.Fdef("productionFileSystem", XmlManagedMsg.PrimitiveType.ePTstring, 13779044, false, false);
                         }
@@ -1014,7 +1014,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 4821026)
+                        if (fieldId == 4821026)
                         {
                             return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ePTint64, 4821026, false, false);
                         }
@@ -1023,12 +1023,12 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false);
                         }
 
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false);
                         }
@@ -1037,7 +1037,7 @@ namespace ElleRix
                     }
                 case 9:
                     {
-                        if ((int)fieldId == 6780279)
+                        if (fieldId == 6780279)
                         {
                             return new XmlManagedMsg.Fdef("percentageUsed", XmlManagedMsg.PrimitiveType.ePTint32, 6780279, false, false);
                         }
@@ -1070,11 +1070,11 @@ namespace ElleRix
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 12734262)
+                        if (fieldId == 12734262)
                         {
                             switch (attributeName)
                             {
@@ -1090,7 +1090,7 @@ namespace ElleRix
 
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             switch (attributeName)
                             {
@@ -1110,7 +1110,7 @@ namespace ElleRix
                     }
                 case 4:
                     {
-                        if ((int)fieldId == 13779044)
+                        if (fieldId == 13779044)
                         {
                             switch (attributeName)
                             {
@@ -1130,7 +1130,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 4821026)
+                        if (fieldId == 4821026)
                         {
                             switch (attributeName)
                             {
@@ -1150,7 +1150,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             switch (attributeName)
                             {
@@ -1166,7 +1166,7 @@ namespace ElleRix
 
                         }
 
-                        if ((int)fieldId == 3373707)
+                        if (fieldId == 3373707)
                         {
                             switch (attributeName)
                             {
@@ -1186,7 +1186,7 @@ namespace ElleRix
                     }
                 case 9:
                     {
-                        if ((int)fieldId == 6780279)
+                        if (fieldId == 6780279)
                         {
                             switch (attributeName)
                             {
@@ -1372,17 +1372,17 @@ namespace ElleRix
             // Field ids are bucketed by their last decimal digit, then matched exactly. For
             // example 13345672 % 10 = 2 and 2001042 % 10 = 2, so potentialSpace and spaceFree
             // share case 2 and are told apart by the full id.
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 13345672)
+                        if (fieldId == 13345672)
                         {
                             fieldValue = this.potentialSpace;
                             return this.potentialSpaceFieldSpecified;
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             fieldValue = this.spaceFree;
                             return this.spaceFreeFieldSpecified;
@@ -1392,7 +1392,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 8796406)
+                        if (fieldId == 8796406)
                         {
                             // A missing time stamp hands the caller a fresh SRMTimeStamp rather
                             // than null and returns false, so callers get a non-null value but
@@ -1412,7 +1412,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             fieldValue = this.spaceUsed;
                             return this.spaceUsedFieldSpecified;
@@ -1432,16 +1432,16 @@ namespace ElleRix
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 13345672)
+                        if (fieldId == 13345672)
                         {
                             this.potentialSpace = (long)fieldValue;
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             this.spaceFree = (long)fieldValue;
                         }
@@ -1450,7 +1450,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 8796406)
+                        if (fieldId == 8796406)
                         {
                             // The cast accepts null without throwing, and the setter still marks
                             // timeStamp as specified; getFieldValue then reports it unset because
@@ -1462,7 +1462,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             this.spaceUsed = (long)fieldValue;
                         }
@@ -1481,7 +1481,7 @@ namespace ElleRix
         public override Object getElementInstance(int fieldId)
         {
             // class switch
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -1515,16 +1515,16 @@ namespace ElleRix
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 13345672)
+                        if (fieldId == 13345672)
                         {
                             return new XmlManagedMsg.Fdef("potentialSpace", XmlManagedMsg.PrimitiveType.ePTint64, 13345672, false, false);
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false);
                         }
@@ -1533,7 +1533,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 8796406)
+                        if (fieldId == 8796406)
                         {
                             return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ePTSRMTimeStamp, 8796406, false, false);
                         }
@@ -1542,7 +1542,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false);
                         }
@@ -1572,11 +1572,11 @@ namespace ElleRix
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if ((int)fieldId == 13345672)
+                        if (fieldId == 13345672)
                         {
                             switch (attributeName)
                             {
@@ -1592,7 +1592,7 @@ namespace ElleRix
 
                         }
 
-                        if ((int)fieldId == 2001042)
+                        if (fieldId == 2001042)
                         {
                             switch (attributeName)
                             {
@@ -1612,7 +1612,7 @@ namespace ElleRix
                     }
                 case 6:
                     {
-                        if ((int)fieldId == 8796406)
+                        if (fieldId == 8796406)
                         {
                             // Unlike the other fields, this id answers the XmlElement request and
                             // returns null for XmlAttributes, matching the element mapping on the
@@ -1635,7 +1635,7 @@ namespace ElleRix
                     }
                 case 7:
                     {
-                        if ((int)fieldId == 2448867)
+                        if (fieldId == 2448867)
                         {
                             switch (attributeName)
                             {

@@ -56,7 +56,7 @@ namespace ElleRix
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// The id's last digit picks the case; 144874 ends in 4.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -83,7 +83,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -99,7 +99,7 @@ namespace ElleRix
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -127,7 +127,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -149,7 +149,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))

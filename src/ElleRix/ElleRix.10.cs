@@ -256,7 +256,7 @@ namespace ElleRix {
       // id placed under the wrong digit can never be reached and falls through to return false.
       // The same rule holds in setFieldValue, getFieldDef and getFieldAttribute, and all four must
       // agree.
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 0:
           if((fieldId == 340160)) {
             fieldValue = this.instanceName;
@@ -321,7 +321,7 @@ namespace ElleRix {
     
     /// setFieldValue.
     public override void setFieldValue(int fieldId, Object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 0:
           if((fieldId == 340160)) {
             this.instanceName = ((string)(fieldValue));
@@ -376,7 +376,7 @@ namespace ElleRix {
     public override Object getElementInstance(int fieldId) {
       // The switch has no cases because this class has no list fields, so this always returns
       // null.
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
       }
       return null;
     }
@@ -417,7 +417,7 @@ namespace ElleRix {
     
     /// getFieldDef.
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 0:
           if((fieldId == 340160)) {
             return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false);
@@ -490,7 +490,7 @@ namespace ElleRix {
     
     /// getFieldAttribute.
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 0:
           if((fieldId == 340160)) {
             switch(attributeName) {
@@ -685,7 +685,7 @@ namespace ElleRix {
     
     /// getFieldValue.
     public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 8:
           if((fieldId == 12795848)) {
             // A null list is reported as a new empty list with false, so the caller never receives
@@ -705,7 +705,7 @@ namespace ElleRix {
     
     /// setFieldValue.
     public override void setFieldValue(int fieldId, Object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 8:
           if((fieldId == 12795848)) {
             // The cast requires exactly List<SubClientDetails>. The list reference is stored, not
@@ -720,7 +720,7 @@ namespace ElleRix {
     public override Object getElementInstance(int fieldId) {
       // Gives the reader a new SubClientDetails to fill for each element of the subclients list.
       // Any other id returns null.
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 8:
           if((fieldId == 12795848)) {
             return new SubClientDetails();
@@ -741,7 +741,7 @@ namespace ElleRix {
     
     /// getFieldDef.
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 8:
           if((fieldId == 12795848)) {
             // The fourth argument is true for list-typed fields, here and for both lists in
@@ -762,7 +762,7 @@ namespace ElleRix {
     
     /// getFieldAttribute.
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 8:
           if((fieldId == 12795848)) {
             switch(attributeName) {
@@ -896,7 +896,7 @@ namespace ElleRix {
     public override bool getFieldValue(int fieldId, ref Object fieldValue) {
       // Ids here use buckets 1, 3 and 9: 13418021, 1298783 and 15890179. Adding a field means
       // adding a case for its last digit.
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if((fieldId == 13418021)) {
             // A null list yields a new empty list and false, the same as in the reply message, and
@@ -933,7 +933,7 @@ namespace ElleRix {
     
     /// setFieldValue.
     public override void setFieldValue(int fieldId, Object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if((fieldId == 13418021)) {
             this.resources = ((System.Collections.Generic.List<SubClientDetails>)(fieldValue));
@@ -959,7 +959,7 @@ namespace ElleRix {
     public override Object getElementInstance(int fieldId) {
       // Only resources holds objects that need a new instance per element. The ulong list yields
       // null and is read as plain values.
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if((fieldId == 13418021)) {
             return new SubClientDetails();
@@ -984,7 +984,7 @@ namespace ElleRix {
     
     /// getFieldDef.
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if((fieldId == 13418021)) {
             return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.C_OBJECT, 13418021, true, false);
@@ -1019,7 +1019,7 @@ namespace ElleRix {
     
     /// getFieldAttribute.
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if((fieldId == 13418021)) {
             switch(attributeName) {

@@ -87,7 +87,7 @@ namespace ElleRix {
             // 2448867 % 10 = 7, while 8329382 and 1953622 both end in 2, so two fields share a
             // case and are told apart by the full compare. An id added here must go under the case
             // of its last digit or it is never reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 2448867)) {
                         fieldValue = this.spaceUsed;
@@ -120,7 +120,7 @@ namespace ElleRix {
         /// listed in getFieldDef. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 2448867)) {
                         this.spaceUsed = ((long)(fieldValue));
@@ -165,7 +165,7 @@ namespace ElleRix {
         /// booleans are false here because none of these fields is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 2448867)) {
                         return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.int64, 2448867, false, false);
@@ -198,7 +198,7 @@ namespace ElleRix {
         /// an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 2448867)) {
                         switch (attributeName) {
@@ -277,7 +277,7 @@ namespace ElleRix {
             return new XmlManagedMsg.Cdef("GetAllSRMOrclSubClientsStorageUsageResp", "ElleRix", 0x10000134);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 12795848 % 10 = 8, the only case this class handles.
                 case 8:
                     if ((fieldId == 12795848)) {
@@ -299,7 +299,7 @@ namespace ElleRix {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12795848)) {
                         // Setting null through here still marks the field as specified, yet
@@ -311,7 +311,7 @@ namespace ElleRix {
             }
         }
         public override object getElementInstance(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12795848)) {
                         // Creates one element of the list type so a reader can fill it field by
@@ -331,7 +331,7 @@ namespace ElleRix {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12795848)) {
                         // The first boolean is true here, unlike the scalar fields, marking this
@@ -348,7 +348,7 @@ namespace ElleRix {
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12795848)) {
                         switch (attributeName) {
@@ -410,7 +410,7 @@ namespace ElleRix {
             return new XmlManagedMsg.Cdef("GetAllSRMOrclTableSpaceBySCReq", "ElleRix", 0x10000135);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 10794118)) {
                         fieldValue = this.subclientId;
@@ -421,7 +421,7 @@ namespace ElleRix {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 10794118)) {
                         // The value must be a boxed ulong; a boxed long of the same number throws
@@ -443,7 +443,7 @@ namespace ElleRix {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 10794118)) {
                         // Declared uint64 to match the ulong property; a caller that sends int64
@@ -460,7 +460,7 @@ namespace ElleRix {
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 10794118)) {
                         switch (attributeName) {
@@ -517,7 +517,7 @@ namespace ElleRix {
             return new XmlManagedMsg.Cdef("GetAllSRMOrclInstancesStorageUsageReq", "ElleRix", 0x10000136);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 3075641 % 10 = 1, so only case 1 is handled here.
                 case 1:
                     if ((fieldId == 3075641)) {
@@ -529,7 +529,7 @@ namespace ElleRix {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3075641)) {
                         this.dbId = ((long)(fieldValue));
@@ -549,7 +549,7 @@ namespace ElleRix {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3075641)) {
                         return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.int64, 3075641, false, false);
@@ -564,7 +564,7 @@ namespace ElleRix {
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3075641)) {
                         switch (attributeName) {
@@ -665,7 +665,7 @@ namespace ElleRix {
             return new XmlManagedMsg.Cdef("SRMOrclInstanceNameStorageUsage", "ElleRix", 0x10000137);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Three fields with last digits 0, 7 and 8 each get their own case, so each case
                 // holds exactly one id check.
                 case 0:
@@ -692,7 +692,7 @@ namespace ElleRix {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         this.instanceName = ((string)(fieldValue));
@@ -728,7 +728,7 @@ namespace ElleRix {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.str, 340160, false, false);
@@ -757,7 +757,7 @@ namespace ElleRix {
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         switch (attributeName) {
@@ -835,7 +835,7 @@ namespace ElleRix {
             return new XmlManagedMsg.Cdef("GetAllSRMOrclInstancesStorageUsageResp", "ElleRix", 0x10000138);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 12320382 % 10 = 2; the class has only this one case.
                 case 2:
                     if ((fieldId == 12320382)) {
@@ -855,7 +855,7 @@ namespace ElleRix {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12320382)) {
                         this.instances = ((System.Collections.Generic.List<SRMOrclInstanceNameStorageUsage>)(fieldValue));
@@ -864,7 +864,7 @@ namespace ElleRix {
             }
         }
         public override object getElementInstance(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12320382)) {
                         // Element factory for the list; the type created must match the list
@@ -884,7 +884,7 @@ namespace ElleRix {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12320382)) {
                         return new XmlManagedMsg.Fdef("instances", XmlManagedMsg.PrimitiveType.complx, 12320382, true, false);
@@ -899,7 +899,7 @@ namespace ElleRix {
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12320382)) {
                         switch (attributeName) {

@@ -294,61 +294,61 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 		case 0:
 			switch(fieldId) {
 			case 15775150 /* ElleRix.OrclTableSpaceStorageUsage.maxExtent */:
-				fieldValue = (Object) this.maxExtent;
+				fieldValue = this.maxExtent;
 				return this.maxExtentFieldSpecified;
 			case 12588590 /* ElleRix.OrclTableSpaceStorageUsage.spacereserved */:
-				fieldValue = (Object) this.spacereserved;
+				fieldValue = this.spacereserved;
 				return this.spacereservedFieldSpecified;
 			}
 			return false;
 		case 1:
 			switch(fieldId) {
 			case 1419021 /* ElleRix.OrclTableSpaceStorageUsage.extentManagement */:
-				fieldValue = (Object) this.extentManagement;
+				fieldValue = this.extentManagement;
 				return this.extentManagementFieldSpecified;
 			case 12392611 /* ElleRix.OrclTableSpaceStorageUsage.tablespaceName */:
-				fieldValue = (Object) this.tablespaceName;
+				fieldValue = this.tablespaceName;
 				return this.tablespaceNameFieldSpecified;
 			}
 			return false;
 		case 2:
 			switch(fieldId) {
 			case 15415152 /* ElleRix.OrclTableSpaceStorageUsage.incMaxExtent */:
-				fieldValue = (Object) this.incMaxExtent;
+				fieldValue = this.incMaxExtent;
 				return this.incMaxExtentFieldSpecified;
 			}
 			return false;
 		case 4:
 			switch(fieldId) {
 			case 3103514 /* ElleRix.OrclTableSpaceStorageUsage.contents */:
-				fieldValue = (Object) this.contents;
+				fieldValue = this.contents;
 				return this.contentsFieldSpecified;
 			case 13488114 /* ElleRix.OrclTableSpaceStorageUsage.status */:
-				fieldValue = (Object) this.status;
+				fieldValue = this.status;
 				return this.statusFieldSpecified;
 			}
 			return false;
 		case 6:
 			switch(fieldId) {
 			case 2606 /* ElleRix.OrclTableSpaceStorageUsage.blockSize */:
-				fieldValue = (Object) this.blockSize;
+				fieldValue = this.blockSize;
 				return this.blockSizeFieldSpecified;
 			}
 			return false;
 		case 7:
 			switch(fieldId) {
 			case 2448867 /* ElleRix.OrclTableSpaceStorageUsage.spaceUsed */:
-				fieldValue = (Object) this.spaceUsed;
+				fieldValue = this.spaceUsed;
 				return this.spaceUsedFieldSpecified;
 			case 676147 /* ElleRix.OrclTableSpaceStorageUsage.tablespaceId */:
-				fieldValue = (Object) this.tablespaceId;
+				fieldValue = this.tablespaceId;
 				return this.tablespaceIdFieldSpecified;
 			}
 			return false;
 		case 9:
 			switch(fieldId) {
 			case 16643069 /* ElleRix.OrclTableSpaceStorageUsage.nextExtent */:
-				fieldValue = (Object) this.nextExtent;
+				fieldValue = this.nextExtent;
 				return this.nextExtentFieldSpecified;
 			}
 			return false;
@@ -941,7 +941,7 @@ public class GetAllSRMOrclUsersStorageUsageReq : CSMessageBase
 		case 1:
 			switch(fieldId) {
 			case 3075641 /* ElleRix.GetAllSRMOrclUsersStorageUsageReq.dbId */:
-				fieldValue = (Object) this.dbId;
+				fieldValue = this.dbId;
 				return this.dbIdFieldSpecified;
 			}
 			return false;

@@ -110,7 +110,7 @@ namespace ElleRix {
         /// No field in this message is a nested element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -137,7 +137,7 @@ namespace ElleRix {
         /// Both lists hold the same two fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULongType, 3355, false, false);
@@ -170,7 +170,7 @@ namespace ElleRix {
         /// declarations on the properties. Asking for any other attribute returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         switch (attributeName) {
@@ -327,7 +327,7 @@ namespace ElleRix {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -345,7 +345,7 @@ namespace ElleRix {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8671970)) {
                         return new XmlManagedMsg.Fdef("webServerName", XmlManagedMsg.PrimitiveType.StringType, 8671970, false, false);
@@ -372,7 +372,7 @@ namespace ElleRix {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8671970)) {
                         switch (attributeName) {
@@ -520,7 +520,7 @@ namespace ElleRix {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -542,7 +542,7 @@ namespace ElleRix {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1298783)) {
                         return new XmlManagedMsg.Fdef("billableEntityId", XmlManagedMsg.PrimitiveType.ULongType, 1298783, false, false);
@@ -568,7 +568,7 @@ namespace ElleRix {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1298783)) {
                         switch (attributeName) {

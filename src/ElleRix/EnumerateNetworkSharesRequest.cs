@@ -92,7 +92,7 @@ namespace ElleRix {
             /// </summary>
             public override bool getFieldValue( int fieldId, ref object fieldValue){
             
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 8950480: { 
@@ -131,7 +131,7 @@ namespace ElleRix {
         /// </summary>
         public override void setFieldValue( int fieldId, object fieldValue){
             
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 8950480: { 
@@ -186,7 +186,7 @@ namespace ElleRix {
             }
 
             public override XmlManagedMsg.Fdef getFieldDef( int fieldId ){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 8950480: { return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32_TYPE, 8950480, false, false);}
@@ -223,7 +223,7 @@ namespace ElleRix {
             }
             
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 8950480: { 

@@ -46,7 +46,7 @@ namespace ElleRix {
             /// </summary>
             public override bool getFieldValue( int fieldId, ref object fieldValue){
             
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 4: {
             switch(fieldId ){
             case 2403444: { 
@@ -68,7 +68,7 @@ namespace ElleRix {
 
         public override void setFieldValue( int fieldId, object fieldValue){
             
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 4: {
             switch(fieldId ){
             case 2403444: { 
@@ -112,7 +112,7 @@ namespace ElleRix {
             }
 
             public override XmlManagedMsg.Fdef getFieldDef( int fieldId ){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 4: {
             switch(fieldId ){
             // The first flag is true only here, marking the one list-valued field.
@@ -131,7 +131,7 @@ namespace ElleRix {
             }
             
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 4: {
             switch(fieldId ){
             case 2403444: { 

@@ -60,7 +60,7 @@ namespace ElleRix
 				switch (fieldId)
 				{
 				case 2438694:
-					fieldValue = (System.Object)this.clientID;
+					fieldValue = this.clientID;
 					return this.clientIDFieldSpecified;
 				default:
 					return false;

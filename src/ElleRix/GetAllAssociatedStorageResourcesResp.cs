@@ -59,7 +59,7 @@ namespace ElleRix
 		{
 			// Dispatch on the last digit of the id first, then match the exact id; 144874 % 10 is
 			// 4, so it sits in case 4.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -87,7 +87,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -103,7 +103,7 @@ namespace ElleRix
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -132,7 +132,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))
@@ -155,7 +155,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 					if ((fieldId == 144874))

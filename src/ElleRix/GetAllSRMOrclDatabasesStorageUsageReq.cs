@@ -80,7 +80,7 @@ public class GetAllSRMOrclDatabasesStorageUsageReq : CSMessageBase {
     {
         // Ids are bucketed by their last digit. 6100692 % 10 = 2 and 6306678 % 10 = 8, so each
         // field sits alone in its case.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
             {
@@ -103,7 +103,7 @@ public class GetAllSRMOrclDatabasesStorageUsageReq : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
             {
@@ -124,7 +124,7 @@ public class GetAllSRMOrclDatabasesStorageUsageReq : CSMessageBase {
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             default: break;
         }
@@ -147,7 +147,7 @@ public class GetAllSRMOrclDatabasesStorageUsageReq : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
             {
@@ -177,7 +177,7 @@ public class GetAllSRMOrclDatabasesStorageUsageReq : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
             {

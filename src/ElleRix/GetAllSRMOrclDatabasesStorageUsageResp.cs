@@ -49,7 +49,7 @@ public class GetAllSRMOrclDatabasesStorageUsageResp : CSMessageBase {
     // returns false to stop walk
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 4:
             {
@@ -65,7 +65,7 @@ public class GetAllSRMOrclDatabasesStorageUsageResp : CSMessageBase {
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 4:
             {
@@ -80,7 +80,7 @@ public class GetAllSRMOrclDatabasesStorageUsageResp : CSMessageBase {
 
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 4:
             {
@@ -106,7 +106,7 @@ public class GetAllSRMOrclDatabasesStorageUsageResp : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 4:
             {
@@ -128,7 +128,7 @@ public class GetAllSRMOrclDatabasesStorageUsageResp : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 4:
             {

@@ -52,7 +52,7 @@ public class GetAllSRMOrclUsersStorageUsageResp : CSMessageBase {
     // returns false to stop walk
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
             {
@@ -68,7 +68,7 @@ public class GetAllSRMOrclUsersStorageUsageResp : CSMessageBase {
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
             {
@@ -83,7 +83,7 @@ public class GetAllSRMOrclUsersStorageUsageResp : CSMessageBase {
 
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
             {
@@ -108,7 +108,7 @@ public class GetAllSRMOrclUsersStorageUsageResp : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
             {
@@ -131,7 +131,7 @@ public class GetAllSRMOrclUsersStorageUsageResp : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 6:
             {

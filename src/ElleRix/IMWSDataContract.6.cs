@@ -130,7 +130,7 @@ public bool isaffinitySet
     // example, 11371771 % 10 = 1 selects this case. A new field must be placed under the case for
     // its own last digit, or it will never be reached. A negative id gives a negative remainder in
     // C# and falls to the default.
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -184,7 +184,7 @@ public bool isaffinitySet
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -240,7 +240,7 @@ public bool isaffinitySet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (int) (fieldId % 10);
+        int tag = (fieldId % 10);
         remainder = tag;
         switch (remainder)
         {
@@ -286,7 +286,7 @@ public bool isaffinitySet
     /// </summary>
     public override Fdef getFieldDef(int fieldId) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -357,7 +357,7 @@ public bool isaffinitySet
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -520,7 +520,7 @@ public bool isclientIdSet
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -546,7 +546,7 @@ public bool isclientIdSet
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -570,7 +570,7 @@ public bool isclientIdSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (int) (fieldId % 10);
+        int tag = (fieldId % 10);
         remainder = tag;
         switch (remainder)
         {
@@ -601,7 +601,7 @@ public bool isclientIdSet
 
     public override Fdef getFieldDef(int fieldId) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -636,7 +636,7 @@ public bool isclientIdSet
 
     public override System.Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -921,7 +921,7 @@ public bool ismsgTrackSet
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1025,7 +1025,7 @@ public bool ismsgTrackSet
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1131,7 +1131,7 @@ public bool ismsgTrackSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (int) (fieldId % 10);
+        int tag = (fieldId % 10);
         remainder = tag;
         switch (remainder)
         {
@@ -1202,7 +1202,7 @@ public bool ismsgTrackSet
     /// </summary>
     public override Fdef getFieldDef(int fieldId) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1325,7 +1325,7 @@ public bool ismsgTrackSet
 
     public override System.Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1574,7 +1574,7 @@ public bool isexchServerPropsSet
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1607,7 +1607,7 @@ public bool isexchServerPropsSet
 
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1637,7 +1637,7 @@ public bool isexchServerPropsSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (int) (fieldId % 10);
+        int tag = (fieldId % 10);
         remainder = tag;
         switch (remainder)
         {
@@ -1665,7 +1665,7 @@ public bool isexchServerPropsSet
 
     public override Fdef getFieldDef(int fieldId) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 
@@ -1702,7 +1702,7 @@ public bool isexchServerPropsSet
 
     public override System.Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName) 
     {
-    switch( (fieldId % 10))
+    switch(fieldId % 10)
     {
 
 

@@ -115,7 +115,7 @@ namespace ElleRix
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				// 4616645 ends in 5; 2016057 and 3373707 both end in 7, so case 7 has to test both
 				// exact ids.
@@ -166,7 +166,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4616645))
@@ -194,7 +194,7 @@ namespace ElleRix
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 7:
 					// Only templates needs element instances; folders holds strings, which the
@@ -226,7 +226,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4616645))
@@ -263,7 +263,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 4616645))

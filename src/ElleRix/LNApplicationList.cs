@@ -54,7 +54,7 @@ namespace ElleRix
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				// 14460195 ends in 5, so it is matched under case 5.
 				case 5:
@@ -82,7 +82,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 14460195))
@@ -97,7 +97,7 @@ namespace ElleRix
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 14460195))
@@ -125,7 +125,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 14460195))
@@ -148,7 +148,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 14460195))

@@ -88,7 +88,7 @@ namespace ElleRix
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// 11818862 ends in 2 and 13794743 ends in 3, one per case.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 11818862))
@@ -124,7 +124,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 11818862))
@@ -148,7 +148,7 @@ namespace ElleRix
 		public override object getElementInstance(int fieldId)
 		{
 			// Neither field is a list, so no element instance is ever made.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 
 			}
@@ -170,7 +170,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 11818862))
@@ -202,7 +202,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 2:
 					if ((fieldId == 11818862))

@@ -82,7 +82,7 @@ namespace ElleRix
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// Ids are split by last digit: 8417265 ends in 5 and 3373707 ends in 7.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 8417265))
@@ -108,7 +108,7 @@ namespace ElleRix
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 8417265))
@@ -132,7 +132,7 @@ namespace ElleRix
 		{
 			// No field here is a list, so no element instance is ever created and null is always
 			// returned.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 
 			}
@@ -155,7 +155,7 @@ namespace ElleRix
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 8417265))
@@ -185,7 +185,7 @@ namespace ElleRix
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 5:
 					if ((fieldId == 8417265))

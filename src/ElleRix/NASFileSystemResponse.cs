@@ -305,7 +305,7 @@ namespace ElleRix
             // Field ids are bucketed by their last decimal digit before the exact match, so
             // 10194460 falls under case 0 and 138493 under case 3. A new id must go under the case
             // for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         // A null list hands back a fresh empty list and reports false, so callers
@@ -416,7 +416,7 @@ namespace ElleRix
         public override void setFieldValue(int fieldId,object fieldValue){
             // The last-digit bucketing must match getFieldValue; an id placed in a different
             // bucket here would silently ignore writes.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 10194460://dataMovers
@@ -484,7 +484,7 @@ namespace ElleRix
         /// a time. Scalar fields and props are absent, so they get null here.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 10194460://dataMovers
@@ -556,7 +556,7 @@ namespace ElleRix
         /// props. It must stay in step with the property types and with getElementInstance.
         /// </summary>
         public override Fdef getFieldDef(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 10194460://dataMovers
@@ -632,7 +632,7 @@ namespace ElleRix
         /// the ones on the properties and must change together with them.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 10194460://dataMovers

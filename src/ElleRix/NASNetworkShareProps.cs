@@ -286,7 +286,7 @@ namespace ElleRix {
             // The id's last digit picks the bucket, for example 3433509 % 10 = 9 gives the path
             // bucket. Every id must sit under the case for its own last digit, or it can never be
             // matched.
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             // Value types are boxed here, so setFieldValue must unbox them to exactly the same
@@ -379,7 +379,7 @@ namespace ElleRix {
         public override void setFieldValue( int fieldId, object fieldValue){
             
             // Bucketing works the same way as in getFieldValue, and the ids must match it exactly.
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 14037170: { 
@@ -503,7 +503,7 @@ namespace ElleRix {
             /// and id must stay the same as in getAllFields.
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef( int fieldId ){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             // The two trailing flags are false for every scalar field. The list field in the
@@ -582,7 +582,7 @@ namespace ElleRix {
         /// member.
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch(( fieldId % 10 )){
+            switch(fieldId % 10){
             case 0: {
             switch(fieldId ){
             case 14037170: { 

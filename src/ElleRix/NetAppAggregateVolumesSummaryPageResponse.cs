@@ -67,7 +67,7 @@ namespace ElleRix
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 10911137))
@@ -93,7 +93,7 @@ namespace ElleRix
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 10911137))
@@ -110,7 +110,7 @@ namespace ElleRix
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 10911137))
@@ -142,7 +142,7 @@ namespace ElleRix
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 10911137))
@@ -164,7 +164,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 10911137))

@@ -157,7 +157,7 @@ public class OrclUsersStorageUsage : CSMessageBase {
         // The last decimal digit of the field id picks the case, and the exact id is checked
         // inside it. For example, 10123854 % 10 = 4, so the id lands in case 4 together with
         // 2829894. A new field id must be placed under its own last digit.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -196,7 +196,7 @@ public class OrclUsersStorageUsage : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -228,7 +228,7 @@ public class OrclUsersStorageUsage : CSMessageBase {
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             default: break;
         }
@@ -255,7 +255,7 @@ public class OrclUsersStorageUsage : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -302,7 +302,7 @@ public class OrclUsersStorageUsage : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {

@@ -83,7 +83,7 @@ namespace ElleRix
             // The id is first bucketed by its last decimal digit and then compared exactly. Both
             // ids here end in 1 (5709591 % 10 = 1, 6187991 % 10 = 1), so they share one case. A
             // new field must go into the case for its own last digit, or it will never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         // A null list is reported as unset even if advisoriesFieldSpecified is
@@ -119,7 +119,7 @@ namespace ElleRix
                                            object fieldValue) {
             // This uses the same last-digit bucketing as getFieldValue. An id that matches no
             // field falls through and is silently ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         // The cast throws InvalidCastException if the serializer hands over
@@ -144,7 +144,7 @@ namespace ElleRix
         public override object getElementInstance(int fieldId) {
             // The object returned here is the per-item type the serializer creates for each list
             // element, not the list itself.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         return new SRMAdvisory();
@@ -173,7 +173,7 @@ namespace ElleRix
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         // The fourth argument is true only for the list-valued fields in the shown
@@ -202,7 +202,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId,
                                                  XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         // Attribute kinds that are not listed return null, meaning the field does
@@ -349,7 +349,7 @@ namespace ElleRix
                                            ref object fieldValue) {
             // Each field has its own last digit here: 7277143 ends in 3, 2438726 in 6 and 12831888
             // in 8, so each case holds exactly one id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7277143)) {
                         {
@@ -383,7 +383,7 @@ namespace ElleRix
         
         public override void setFieldValue(int fieldId,
                                            object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7277143)) {
                         // Unboxing requires a boxed ulong exactly. A boxed int or long throws
@@ -413,7 +413,7 @@ namespace ElleRix
         public override object getElementInstance(int fieldId) {
             // No field of this request is a list or a composite, so there is never an element
             // instance to create.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -434,7 +434,7 @@ namespace ElleRix
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7277143)) {
                         // Scalar ids are described as UInt64 and as not being lists.
@@ -470,7 +470,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId,
                                                  XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7277143)) {
                         switch (attributeName) {
@@ -599,7 +599,7 @@ namespace ElleRix
                                            ref object fieldValue) {
             // advisories keeps id 5709591, the same as in the pools response. The single pool uses
             // 3446812, which ends in 2, so it gets its own case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         if (this.advisories == null)
@@ -630,7 +630,7 @@ namespace ElleRix
         
         public override void setFieldValue(int fieldId,
                                            object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         this.advisories = ((System.Collections.Generic.List<SRMAdvisory>)(fieldValue));
@@ -653,7 +653,7 @@ namespace ElleRix
         public override object getElementInstance(int fieldId) {
             // Only the advisories list has a per-element type. pool is a single object, not a
             // list.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         return new SRMAdvisory();
@@ -675,7 +675,7 @@ namespace ElleRix
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Msg, 5709591,
@@ -703,7 +703,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId,
                                                  XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5709591)) {
                         switch (attributeName) {
@@ -817,7 +817,7 @@ namespace ElleRix
                                            ref object fieldValue) {
             // This request carries only the client and instance ids. It uses the same ids and
             // digit buckets as the pool summary request.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         {
@@ -842,7 +842,7 @@ namespace ElleRix
         
         public override void setFieldValue(int fieldId,
                                            object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         // The value must be a boxed ulong, or the unboxing throws.
@@ -864,7 +864,7 @@ namespace ElleRix
         /// </summary>
         public override object getElementInstance(int fieldId) {
             // Both fields are scalars, so no element instances exist for this message.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -881,7 +881,7 @@ namespace ElleRix
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false);
@@ -908,7 +908,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId,
                                                  XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
                         switch (attributeName) {
@@ -998,7 +998,7 @@ namespace ElleRix
         public override bool getFieldValue(int fieldId,
                                            ref object fieldValue) {
             // 11664537 ends in 7, so volumes is the only field in this case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         // A null volumes list is reported as unset and replaced by an empty list
@@ -1020,7 +1020,7 @@ namespace ElleRix
         
         public override void setFieldValue(int fieldId,
                                            object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         // Null is accepted and still marks volumes as set.
@@ -1035,7 +1035,7 @@ namespace ElleRix
         /// needed.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         // Each element of the volumes list is created as an SRMNetwareVolume.
@@ -1056,7 +1056,7 @@ namespace ElleRix
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         return new XmlManagedMsg.Fdef("volumes", XmlManagedMsg.PrimitiveType.Msg, 11664537,
@@ -1078,7 +1078,7 @@ namespace ElleRix
         
         public override System.Attribute getFieldAttribute(int fieldId,
                                                  XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 11664537)) {
                         switch (attributeName) {

@@ -316,7 +316,7 @@ namespace ElleRix
     {
     	// A negative id gives a negative remainder in C#. That matches no case and falls to
     	// default, returning false.
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 10320860))  {
                     // The value is copied out even when the field was never set. In that case the
@@ -381,7 +381,7 @@ namespace ElleRix
     /// </summary>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 10320860))  {
                     // This is an unboxing cast, so the boxed type must be exactly long. A boxed
@@ -443,7 +443,7 @@ namespace ElleRix
     /// </summary>
     public override System.Object getElementInstance(int fieldId)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             }
             return null;
     }
@@ -486,7 +486,7 @@ namespace ElleRix
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 10320860))  {
                     return new XmlManagedMsg.Fdef("mbDbCount", XmlManagedMsg.PrimitiveType.LONG, 10320860, false, false);
@@ -560,7 +560,7 @@ namespace ElleRix
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 10320860))  {
                     switch (attributeName) {

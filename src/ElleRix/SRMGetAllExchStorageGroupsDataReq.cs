@@ -58,7 +58,7 @@ namespace ElleRix
     /// </summary>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 3371966))  {
                     fieldValue = this.serverId;
@@ -72,7 +72,7 @@ namespace ElleRix
     
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 3371966))  {
                     // Requires a boxed ulong. Any other boxed numeric type throws
@@ -86,7 +86,7 @@ namespace ElleRix
     
     public override System.Object getElementInstance(int fieldId)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             }
             return null;
     }
@@ -107,7 +107,7 @@ namespace ElleRix
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 3371966))  {
                     return new XmlManagedMsg.Fdef("serverId", XmlManagedMsg.PrimitiveType.UINT64, 3371966, false, false);
@@ -131,7 +131,7 @@ namespace ElleRix
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 3371966))  {
                     switch (attributeName) {

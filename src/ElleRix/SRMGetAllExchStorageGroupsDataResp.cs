@@ -45,7 +45,7 @@ namespace ElleRix {
     /// receive null, but must check the return value to tell "absent" from "present but empty".
     /// </summary>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 3670063)) {
                     if ((this.storageGroups == null)) {
@@ -61,7 +61,7 @@ namespace ElleRix {
     }
     
     public override void setFieldValue(int fieldId, System.Object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 3670063)) {
                     // The cast must be to exactly List<SRMExchStorageGroupData>. The list instance
@@ -77,7 +77,7 @@ namespace ElleRix {
     /// storageGroups can be filled in field by field.
     /// </summary>
     public override System.Object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 3670063)) {
                     return new SRMExchStorageGroupData() ;
@@ -96,7 +96,7 @@ namespace ElleRix {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 3670063)) {
                     // This is the one field whose fourth Fdef argument is true, and it is also the
@@ -116,7 +116,7 @@ namespace ElleRix {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 3670063)) {
                     switch (attributeName) {

@@ -45,7 +45,7 @@ namespace ElleRix {
 		{
 			// 2438726 ends in 6, so this is the only group that can match; every other id returns
 			// false.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -63,7 +63,7 @@ namespace ElleRix {
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -80,7 +80,7 @@ namespace ElleRix {
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					// clientId is a plain value, so no element instance is needed.
@@ -102,7 +102,7 @@ namespace ElleRix {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -128,7 +128,7 @@ namespace ElleRix {
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)

@@ -48,7 +48,7 @@ namespace ElleRix {
 			// Lookups first branch on the last decimal digit of the id, then match the full id.
 			// For 10136561 the digit is 1, so a new id must be added under the case for its own
 			// last digit.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId)
@@ -69,7 +69,7 @@ namespace ElleRix {
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId)
@@ -87,7 +87,7 @@ namespace ElleRix {
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					// No field here is a list of nested messages, so no element instance is ever
@@ -110,7 +110,7 @@ namespace ElleRix {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId)
@@ -136,7 +136,7 @@ namespace ElleRix {
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					switch (fieldId)

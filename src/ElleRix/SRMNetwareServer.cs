@@ -175,7 +175,7 @@ namespace ElleRix {
 		{
 			// Seven ids spread over six final digits: 0, 1, 2, 3, 7 and 8. Digit 8 holds two ids,
 			// 12831888 and 65108, so that inner switch has two cases.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -244,7 +244,7 @@ namespace ElleRix {
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -308,7 +308,7 @@ namespace ElleRix {
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					// No nested message fields, so no element instances.
@@ -342,7 +342,7 @@ namespace ElleRix {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -422,7 +422,7 @@ namespace ElleRix {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)

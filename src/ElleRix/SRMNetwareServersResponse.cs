@@ -44,7 +44,7 @@ namespace ElleRix {
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -71,7 +71,7 @@ namespace ElleRix {
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -87,7 +87,7 @@ namespace ElleRix {
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -117,7 +117,7 @@ namespace ElleRix {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)
@@ -143,7 +143,7 @@ namespace ElleRix {
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 6:
 					switch (fieldId)

@@ -301,7 +301,7 @@ namespace ElleRix {
         /// every other id returns null.
         /// </summary>
         public override Object getElementInstance(Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 14163816) {
                         return new PruneDefDigest();

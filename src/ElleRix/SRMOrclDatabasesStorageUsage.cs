@@ -104,7 +104,7 @@ public class SRMOrclDatabasesStorageUsage : CSMessageBase {
     {
         // The last digit buckets the fields: dbId 3075641 goes to 1, size 3530753 to 3, and dbName
         // 3050537 to 7.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -134,7 +134,7 @@ public class SRMOrclDatabasesStorageUsage : CSMessageBase {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -157,7 +157,7 @@ public class SRMOrclDatabasesStorageUsage : CSMessageBase {
 
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             default: break;
         }
@@ -182,7 +182,7 @@ public class SRMOrclDatabasesStorageUsage : CSMessageBase {
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {
@@ -218,7 +218,7 @@ public class SRMOrclDatabasesStorageUsage : CSMessageBase {
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
             {

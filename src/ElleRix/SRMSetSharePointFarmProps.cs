@@ -86,7 +86,7 @@ namespace ElleRix {
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				// Ids grouped by last digit: 6706550 falls under 0, 10136561 under 1 and 10599393
 				// under 3. Adding a field means adding its id under the right digit in every
@@ -125,7 +125,7 @@ namespace ElleRix {
 		
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -157,7 +157,7 @@ namespace ElleRix {
 		
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				default:
 					return null;
@@ -181,7 +181,7 @@ namespace ElleRix {
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -227,7 +227,7 @@ namespace ElleRix {
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)

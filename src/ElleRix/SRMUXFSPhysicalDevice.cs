@@ -486,7 +486,7 @@ namespace ElleRix
 				case 2256002:
 					// Value types are boxed here, so the caller receives an object of the exact
 					// property type: long, ulong, int or bool.
-					fieldValue = (System.Object)this.blockCount;
+					fieldValue = this.blockCount;
 					return this.blockCountFieldSpecified;
 				default:
 					return false;
@@ -509,7 +509,7 @@ namespace ElleRix
 				switch (fieldId)
 				{
 				case 8601814:
-					fieldValue = (System.Object)this.costCategoryEnabled;
+					fieldValue = this.costCategoryEnabled;
 					return this.costCategoryEnabledFieldSpecified;
 				default:
 					return false;
@@ -519,7 +519,7 @@ namespace ElleRix
 				switch (fieldId)
 				{
 				case 560255:
-					fieldValue = (System.Object)this.allocatedSpace;
+					fieldValue = this.allocatedSpace;
 					return this.allocatedSpaceFieldSpecified;
 				default:
 					return false;
@@ -532,10 +532,10 @@ namespace ElleRix
 					fieldValue = this.costCategoryName;
 					return this.costCategoryNameFieldSpecified;
 				case 2606:
-					fieldValue = (System.Object)this.blockSize;
+					fieldValue = this.blockSize;
 					return this.blockSizeFieldSpecified;
 				case 16061626:
-					fieldValue = (System.Object)this.capacity;
+					fieldValue = this.capacity;
 					return this.capacityFieldSpecified;
 				default:
 					return false;
@@ -545,16 +545,16 @@ namespace ElleRix
 				switch (fieldId)
 				{
 				case 439087:
-					fieldValue = (System.Object)this.physicalDiskID;
+					fieldValue = this.physicalDiskID;
 					return this.physicalDiskIDFieldSpecified;
 				case 4861827:
-					fieldValue = (System.Object)this.deviceInterface;
+					fieldValue = this.deviceInterface;
 					return this.deviceInterfaceFieldSpecified;
 				case 10363857:
 					fieldValue = this.manufacturer;
 					return this.manufacturerFieldSpecified;
 				case 5541957:
-					fieldValue = (System.Object)this.partitionCount;
+					fieldValue = this.partitionCount;
 					return this.partitionCountFieldSpecified;
 				default:
 					return false;
@@ -564,10 +564,10 @@ namespace ElleRix
 				switch (fieldId)
 				{
 				case 12509048:
-					fieldValue = (System.Object)this.UnallocatedSpace;
+					fieldValue = this.UnallocatedSpace;
 					return this.UnallocatedSpaceFieldSpecified;
 				case 1863238:
-					fieldValue = (System.Object)this.costCategoryID;
+					fieldValue = this.costCategoryID;
 					return this.costCategoryIDFieldSpecified;
 				default:
 					return false;

@@ -53,7 +53,7 @@ namespace ElleRix {
                 // Field ids are bucketed by their last decimal digit before the exact match, so
                 // 2438694 lands in case 4; a new field must be added under the case matching its
                 // own last digit or it will never be found.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         // The exact id check is still needed because other ids ending in 4 share
                         // this bucket; any of them falls through and reports false.
@@ -78,13 +78,13 @@ namespace ElleRix {
             public override object getElementInstance(int fieldId) {
                 // This message has no list fields, so every id yields null and the reader must not
                 // expect an element factory here.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 return null;
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             // The unboxing cast requires a boxed ulong exactly; a boxed int or
@@ -111,7 +111,7 @@ namespace ElleRix {
             }
             
             public override Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             // The fourth argument is false here and true for the list fields of
@@ -140,7 +140,7 @@ namespace ElleRix {
             /// other attribute kind, or any other id, returns null.
             /// </summary>
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             switch (attributeName) {
@@ -221,7 +221,7 @@ namespace ElleRix {
             /// 2. we return the field value and a bool
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 6:
                         // 21416 ends in 6, so it is looked up under case 6.
                         if ((fieldId == 21416)) {
@@ -249,7 +249,7 @@ namespace ElleRix {
             /// <param name="fieldId">field Id</param>
             /// <returns>element instance</returns>
             public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 6:
                         if ((fieldId == 21416)) {
                             // Supplies a blank element so the reader can fill each list entry
@@ -262,7 +262,7 @@ namespace ElleRix {
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 6:
                         if ((fieldId == 21416)) {
                             // The cast needs the exact generic list type; a list of another
@@ -285,7 +285,7 @@ namespace ElleRix {
             }
             
             public override Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 6:
                         if ((fieldId == 21416)) {
                             // True in the fourth argument marks currentUsage as a list, paired
@@ -305,7 +305,7 @@ namespace ElleRix {
             }
             
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 6:
                         if ((fieldId == 21416)) {
                             XmlElementAttribute xmlEleAttr;
@@ -411,7 +411,7 @@ namespace ElleRix {
             /// 2. we return the field value and a bool
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         // clientID and subclientID fall into different buckets, 4 and 6, so each
                         // case holds only one exact check.
@@ -437,13 +437,13 @@ namespace ElleRix {
             /// <param name="fieldId">field Id</param>
             /// <returns>element instance</returns>
             public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 return null;
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             // Unlike the single-field classes, there is no inner break here; the
@@ -475,7 +475,7 @@ namespace ElleRix {
             }
             
             public override Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             return new Fdef("clientID", PrimitiveType.ULONGLONG, 2438694, false, false);
@@ -501,7 +501,7 @@ namespace ElleRix {
             }
             
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             switch (attributeName) {
@@ -663,7 +663,7 @@ namespace ElleRix {
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
                 // The four ids end in 2, 4, 8 and 9, so each bucket holds exactly one field; a new
                 // field ending in one of these digits needs a second exact check inside that case.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2:
                         if ((fieldId == 3282852)) {
                             // Each list follows the same rule: null reads back as a fresh empty
@@ -722,7 +722,7 @@ namespace ElleRix {
             public override object getElementInstance(int fieldId) {
                 // Element factories are matched by id, so both time lists get
                 // SRMUXFSDistributionByTime entries while size and type get their own kinds.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2:
                         if ((fieldId == 3282852)) {
                             return new SRMUXFSDistributionBySize();
@@ -748,7 +748,7 @@ namespace ElleRix {
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2:
                         if ((fieldId == 3282852)) {
                             // Assigning through the property sets distrBySizeFieldSpecified even
@@ -798,7 +798,7 @@ namespace ElleRix {
             }
             
             public override Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2:
                         if ((fieldId == 3282852)) {
                             return new Fdef("distrBySize", PrimitiveType.OBJECT, 3282852, true, false);
@@ -840,7 +840,7 @@ namespace ElleRix {
             /// and the data member marker; any other attribute kind gives null.
             /// </summary>
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 2:
                         if ((fieldId == 3282852)) {
                             XmlElementAttribute xmlEleAttr;
@@ -978,7 +978,7 @@ namespace ElleRix {
             /// 2. we return the field value and a bool
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         // Returns false for an unset clientID, so a default of 0 is
                         // distinguishable from an explicit 0.
@@ -998,13 +998,13 @@ namespace ElleRix {
             /// <param name="fieldId">field Id</param>
             /// <returns>element instance</returns>
             public override object getElementInstance(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 }
                 return null;
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             // A boxed value of any type but ulong makes this unboxing cast throw.
@@ -1025,7 +1025,7 @@ namespace ElleRix {
             }
             
             public override Fdef getFieldDef(int fieldId) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             return new Fdef("clientID", PrimitiveType.ULONGLONG, 2438694, false, false);
@@ -1043,7 +1043,7 @@ namespace ElleRix {
             }
             
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 4:
                         if ((fieldId == 2438694)) {
                             switch (attributeName) {

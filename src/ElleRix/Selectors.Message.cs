@@ -120,7 +120,7 @@ namespace ElleRix
 							fieldValue = new List<SRMAdvisory>();
 							return false;
 						}
-						fieldValue = (Object) advisories;
+						fieldValue = advisories;
 						// Returns the Specified flag, not true, so a list assigned through the
 						// property reports as set even when it is empty.
 						return advisoriesFieldSpecified;
@@ -132,7 +132,7 @@ namespace ElleRix
 							fieldValue = new List<SRMSiteCollectionUsageHistory>();
 							return false;
 						}
-						fieldValue = (Object) usageHistory;
+						fieldValue = usageHistory;
 						return usageHistoryFieldSpecified;
 					}
 					else if (1090367 == fieldId) {
@@ -140,7 +140,7 @@ namespace ElleRix
 							fieldValue = new List<SRMDocumentDistribution>();
 							return false;
 						}
-						fieldValue = (Object) documentDistribution;
+						fieldValue = documentDistribution;
 						return documentDistributionFieldSpecified;
 					}
 					break;
@@ -379,7 +379,7 @@ namespace ElleRix
 					case 0:
 						// 15467990 % 10 is 0, so this id lives in case 0.
 						if (15467990 == fieldId) {
-							fieldValue = (Object) unused;
+							fieldValue = unused;
 							return unusedFieldSpecified;
 						}
 						break;

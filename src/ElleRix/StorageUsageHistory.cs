@@ -72,7 +72,7 @@ namespace ElleRix {
     /// Reads by id, using the last-digit dispatch: 3076014 % 10 = 4 and 2448867 % 10 = 7.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-    	switch ((fieldId % 10)) {
+    	switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 3076014)) {
                     // A null date yields a new SRMTimeStamp and false, so callers never receive
@@ -96,7 +96,7 @@ namespace ElleRix {
     }
     
     public override void setFieldValue(int fieldId, System.Object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 3076014)) {
                     // The timestamp object is stored by reference, not copied.
@@ -116,7 +116,7 @@ namespace ElleRix {
     /// No list fields here, so this always returns null.
     /// </summary>
     public override System.Object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         }
         return null;
     }
@@ -132,7 +132,7 @@ namespace ElleRix {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 3076014)) {
                     return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.OBJECT, 3076014, false, false);
@@ -159,7 +159,7 @@ namespace ElleRix {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 3076014)) {
                     switch (attributeName) {
