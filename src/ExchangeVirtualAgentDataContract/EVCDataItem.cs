@@ -701,7 +701,7 @@ namespace ExchangeVirtualAgentDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 2:
                     if (fieldId == 11647572)

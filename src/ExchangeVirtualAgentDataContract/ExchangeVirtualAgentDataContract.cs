@@ -117,7 +117,7 @@ namespace ExchangeVirtualAgentDataContract {
             // Ids are grouped by their last decimal digit. For example, 6211903 % 10 = 3 and
             // 12645053 % 10 = 3, so both share case 3 and are told apart by the exact compare that
             // follows.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14034511)) {
                         fieldValue = this.numWorkers;
@@ -146,7 +146,7 @@ namespace ExchangeVirtualAgentDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14034511)) {
                         // Unboxing needs a boxed int. Passing null or a boxed value of another
@@ -207,7 +207,7 @@ namespace ExchangeVirtualAgentDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14034511)) {
                         return new XmlManagedMsg.Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT32, 14034511, false, false);
@@ -249,7 +249,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// attribute kind on a known field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 14034511)) {
                         switch (attributeName) {
@@ -400,7 +400,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// under case 3. Unknown ids return false and leave fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4573161)) {
                         fieldValue = this.subnetMask;
@@ -423,7 +423,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// unrecognized id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4573161)) {
                         this.subnetMask = ((string)(fieldValue));
@@ -466,7 +466,7 @@ namespace ExchangeVirtualAgentDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4573161)) {
                         return new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.STRING, 4573161, false, false);
@@ -494,7 +494,7 @@ namespace ExchangeVirtualAgentDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4573161)) {
                         switch (attributeName) {
@@ -812,7 +812,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// gives 0. Neither has a case here, so both fall to default and return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2128802)) {
                         // When the list was never assigned, the caller still gets a non-null,
@@ -891,7 +891,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// value passed is null or zero. An id that matches nothing is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2128802)) {
                         // A null fieldValue is stored as null but still marks addresses as
@@ -1011,7 +1011,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// them. An unknown id falls through to the null at the end.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2128802)) {
                         // Of all the field definitions in this file, this is the only one passed
@@ -1090,7 +1090,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// returns null from the inner switch, and an unknown id returns null at the end.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2128802)) {
                         switch (attributeName) {

@@ -140,7 +140,7 @@ namespace ExchangeVirtualAgentDataContract
             // For example, 8825317 % 10 = 7, so both 8825317 and 262587 share case 7 and must be
             // told apart by the inner checks. A new field id has to go under the case for its own
             // last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 6303325)) {
                         fieldValue = this.totalItemsFetched;
@@ -179,7 +179,7 @@ namespace ExchangeVirtualAgentDataContract
         /// unknown field id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 6303325)) {
                         // Assigning through the property rather than the backing field also marks
@@ -234,7 +234,7 @@ namespace ExchangeVirtualAgentDataContract
         /// Returns null for an id this class does not define.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 6303325)) {
                         return new XmlManagedMsg.Fdef(
@@ -316,7 +316,7 @@ namespace ExchangeVirtualAgentDataContract
         /// same change.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 6303325)) {
                         switch (attributeName) {

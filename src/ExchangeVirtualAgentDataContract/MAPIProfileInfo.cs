@@ -287,7 +287,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative fieldId gives a negative remainder in C#, so it falls to default and
             // returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         // fieldValue is written before the flag is returned. A caller that
@@ -351,7 +351,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// Unknown ids are ignored silently, with no exception and no flag change.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         // This is an unboxing cast. The boxed object must be exactly a long, so a
@@ -458,7 +458,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// before use.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         return new Fdef("jobID", PrimitiveType.Prim_Int64, 633240, false, false);
@@ -531,7 +531,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// attribute instance is created on every call.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         switch (attributeName) {

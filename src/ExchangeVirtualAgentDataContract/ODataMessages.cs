@@ -248,7 +248,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// lookups by id will miss it.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				// There is no case 0 field other than 9853250. An id of 0, which getNameToFieldId
 				// returns for an unknown name, lands here and returns false.
@@ -311,7 +311,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// NullReferenceException.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 0:
 					if ((fieldId == 9853250)) {
@@ -402,7 +402,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// to Long and double to Double.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 0:
 					if ((fieldId == 9853250)) {
@@ -469,7 +469,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// kind, or an unknown id, returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 0:
 					if ((fieldId == 9853250)) {
@@ -730,7 +730,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// % 10 = 7.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 1:
 					if ((fieldId == 10401161)) {
@@ -782,7 +782,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// throws.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 1:
 					if ((fieldId == 10401161)) {
@@ -850,7 +850,7 @@ namespace ExchangeVirtualAgentDataContract
 
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 1:
 					if ((fieldId == 10401161)) {
@@ -898,7 +898,7 @@ namespace ExchangeVirtualAgentDataContract
 
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 
 				case 1:
 					if ((fieldId == 10401161)) {

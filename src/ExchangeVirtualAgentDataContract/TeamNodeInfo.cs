@@ -722,7 +722,7 @@ namespace ExchangeVirtualAgentDataContract
                     if(fieldId == 16486551) {
                         // Enum fields are boxed as their enum type, not as int, even though
                         // getFieldDef describes them as Enum.
-                        fieldValue = (Object)this.driveItemType;
+                        fieldValue = this.driveItemType;
                         return this.driveItemTypeFieldSpecified;
                     }
                     if(fieldId == 819041) {
@@ -740,7 +740,7 @@ namespace ExchangeVirtualAgentDataContract
                     break;
                 case 2:
                     if(fieldId == 3665932) {
-                        fieldValue = (Object)this.teamsPlanItemType;
+                        fieldValue = this.teamsPlanItemType;
                         return this.teamsPlanItemTypeFieldSpecified;
                     }
                     break;
@@ -752,7 +752,7 @@ namespace ExchangeVirtualAgentDataContract
                     break;
                 case 4:
                     if(fieldId == 14563934) {
-                        fieldValue = (Object)this.isDefaultTab;
+                        fieldValue = this.isDefaultTab;
                         return this.isDefaultTabFieldSpecified;
                     }
                     if(fieldId == 2555924) {
@@ -766,11 +766,11 @@ namespace ExchangeVirtualAgentDataContract
                         return this.wikiIdFieldSpecified;
                     }
                     if(fieldId == 9981045) {
-                        fieldValue = (Object)this.isSharePointSiteExist;
+                        fieldValue = this.isSharePointSiteExist;
                         return this.isSharePointSiteExistFieldSpecified;
                     }
                     if(fieldId == 356215) {
-                        fieldValue = (Object)this.isSharePointSiteListExist;
+                        fieldValue = this.isSharePointSiteListExist;
                         return this.isSharePointSiteListExistFieldSpecified;
                     }
                     if(fieldId == 13593945) {
@@ -787,17 +787,17 @@ namespace ExchangeVirtualAgentDataContract
                     break;
                 case 6:
                     if(fieldId == 2845516) {
-                        fieldValue = (Object)this.isDefaultChannel;
+                        fieldValue = this.isDefaultChannel;
                         return this.isDefaultChannelFieldSpecified;
                     }
                     if(fieldId == 13928906) {
-                        fieldValue = (Object)this.isLeafNode;
+                        fieldValue = this.isLeafNode;
                         return this.isLeafNodeFieldSpecified;
                     }
                     break;
                 case 7:
                     if(fieldId == 2757827) {
-                        fieldValue = (Object)this.teamsItemType;
+                        fieldValue = this.teamsItemType;
                         return this.teamsItemTypeFieldSpecified;
                     }
                     if(fieldId == 6680687) {
@@ -815,7 +815,7 @@ namespace ExchangeVirtualAgentDataContract
                         return this.teamsItemIdFieldSpecified;
                     }
                     if(fieldId == 3920518) {
-                        fieldValue = (Object)this.isSelectedExplicitly;
+                        fieldValue = this.isSelectedExplicitly;
                         return this.isSelectedExplicitlyFieldSpecified;
                     }
                     break;
@@ -836,11 +836,11 @@ namespace ExchangeVirtualAgentDataContract
                         return this.driveNameFieldSpecified;
                     }
                     if(fieldId == 4309549) {
-                        fieldValue = (Object)this.isFirstConvItem;
+                        fieldValue = this.isFirstConvItem;
                         return this.isFirstConvItemFieldSpecified;
                     }
                     if(fieldId == 12343429) {
-                        fieldValue = (Object)this.oneNoteItemType;
+                        fieldValue = this.oneNoteItemType;
                         return this.oneNoteItemTypeFieldSpecified;
                     }
                     break;

@@ -400,7 +400,7 @@ namespace ExchangeVirtualAgentDataContract
             // compare against the one or two ids ending in that digit. For example, 8564630 % 10
             // is 0, so it is found under case 0. Bucket 7 and bucket 8 hold no field, and a
             // negative id gives a negative remainder; both fall to default and return false.
-            switch( ( fieldId % 10 ) )
+            switch(fieldId % 10)
             {
                 // An id that lands in this bucket but matches no known field leaves fieldValue
                 // untouched and returns false.
@@ -516,7 +516,7 @@ namespace ExchangeVirtualAgentDataContract
         {
             // The same last-digit bucketing as getFieldValue is used here. An unknown id is
             // ignored, so nothing is set and nothing is thrown.
-            switch( ( fieldId % 10 ) )
+            switch(fieldId % 10)
             {
                 case 0:
                     if( ( fieldId == 8564630 ) )
@@ -659,7 +659,7 @@ namespace ExchangeVirtualAgentDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId )
         {
-            switch( ( fieldId % 10 ) )
+            switch(fieldId % 10)
             {
                 case 0:
                     if( ( fieldId == 8564630 ) )
@@ -785,7 +785,7 @@ namespace ExchangeVirtualAgentDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch( ( fieldId % 10 ) )
+            switch(fieldId % 10)
             {
                 case 0:
                     if( ( fieldId == 8564630 )
