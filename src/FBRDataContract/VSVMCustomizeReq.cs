@@ -989,7 +989,7 @@ namespace FBRDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 8440290) return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.T_STRING, 8440290, false, false);
@@ -1078,7 +1078,7 @@ namespace FBRDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 8440290)
