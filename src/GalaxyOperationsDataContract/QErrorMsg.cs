@@ -144,7 +144,7 @@ namespace GalaxyOperationsDataContract {
             // Lookup branches on the id's last digit, then on the exact id. For example, 14084851
             // % 10 = 1, 10268693 % 10 = 3 and 13334585 % 10 = 5. A new id must go under its own
             // digit case. Negative ids and 0 never match.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -197,7 +197,7 @@ namespace GalaxyOperationsDataContract {
 
             // The ids and digit grouping must match getFieldValue. An unmatched id is ignored
             // without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -240,7 +240,7 @@ namespace GalaxyOperationsDataContract {
         public override System.Object getElementInstance(int fieldId)
         {
             // No field of this class needs a child instance, so every id returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -280,7 +280,7 @@ namespace GalaxyOperationsDataContract {
         {
             // This must list the same ids under the same digit cases as getFieldValue. Unmatched
             // ids return null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -338,7 +338,7 @@ namespace GalaxyOperationsDataContract {
         {
             // Every field here is an XML attribute, so ATTRIBUTE and DATAMEMBER are the only kinds
             // that return an instance.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

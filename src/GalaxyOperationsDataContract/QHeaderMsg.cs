@@ -187,7 +187,7 @@ namespace GalaxyOperationsDataContract {
             // case for its own last digit, or it is never found. A negative id gives a negative
             // remainder and always returns false. The id 0 returned for unknown names also matches
             // no case.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -244,7 +244,7 @@ namespace GalaxyOperationsDataContract {
 
             // Setting uses the same last-digit dispatch as getFieldValue, so both switches must
             // list the same ids. An unknown id is ignored silently, without throwing.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -291,7 +291,7 @@ namespace GalaxyOperationsDataContract {
         public override System.Object getElementInstance(int fieldId)
         {
             // No field of this class is a collection or nested message, so every id yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -332,7 +332,7 @@ namespace GalaxyOperationsDataContract {
         {
             // This must follow the same digit grouping and ids as getFieldValue. An unknown id
             // returns null rather than throwing.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -394,7 +394,7 @@ namespace GalaxyOperationsDataContract {
         {
             // All four fields are XML attributes, so only ATTRIBUTE and DATAMEMBER return an
             // instance. Any other kind of attribute returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)

@@ -446,7 +446,7 @@ namespace GalaxyOperationsDataContract
             // id gives a negative remainder in C#, matches no case and returns false.
             switch(fieldId % 0x0000000a) {
                 case 0: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00508296: //5276310
 							//session
                             if (session == null)
@@ -464,7 +464,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 1: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00ad84fb: //11371771
 							//appType
                             fieldValue = appType;   //field type: Int64
@@ -473,7 +473,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 2: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00361fe8: //3547112
 							//toTime
                             fieldValue = toTime;   //field type: Int64
@@ -482,7 +482,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 3: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a27707: //10647303
 							//diskSrc
                             fieldValue = diskSrc;   //field type: String
@@ -491,7 +491,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 4: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x009ed65c: //10409564
 							//extentPrefix
                             fieldValue = extentPrefix;   //field type: String
@@ -504,7 +504,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 5: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00abf829: //11270185
 							//commcellId
                             fieldValue = commcellId;   //field type: Int32
@@ -521,7 +521,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 8: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a4b486: //10794118
 							//subclientId
                             fieldValue = subclientId;   //field type: Int64
@@ -530,7 +530,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 7: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00cff997: //13629847
 							//fromTime
                             fieldValue = fromTime;   //field type: Int64
@@ -543,7 +543,7 @@ namespace GalaxyOperationsDataContract
                             return false;
                     } //switch field hash
                 case 9: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00169495: //1479829
 							//instance
                             fieldValue = instance;   //field type: String
@@ -577,7 +577,7 @@ namespace GalaxyOperationsDataContract
             // without any error.
             switch(fieldId % 0x0000000a) {
                 case 0: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00508296: //5276310
 							//session
                             session = (QSessionInfoMsg) fieldValue;
@@ -585,7 +585,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 1: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00ad84fb: //11371771
 							//appType
                             appType = (Int64) fieldValue;
@@ -593,7 +593,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 2: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00361fe8: //3547112
 							//toTime
                             toTime = (Int64) fieldValue;
@@ -601,7 +601,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 3: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a27707: //10647303
 							//diskSrc
                             diskSrc = (string) fieldValue;
@@ -609,7 +609,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 4: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x009ed65c: //10409564
 							//extentPrefix
                             extentPrefix = (string) fieldValue;
@@ -621,7 +621,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 5: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00abf829: //11270185
 							//commcellId
                             commcellId = (Int32) fieldValue;
@@ -637,7 +637,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 8: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a4b486: //10794118
 							//subclientId
                             subclientId = (Int64) fieldValue;
@@ -645,7 +645,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 7: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00cff997: //13629847
 							//fromTime
                             fromTime = (Int64) fieldValue;
@@ -657,7 +657,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                     break;
                 case 9: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00169495: //1479829
 							//instance
                             instance = (string) fieldValue;
@@ -741,7 +741,7 @@ namespace GalaxyOperationsDataContract
 		{
             switch(fieldId % 0x0000000a) {
                 case 0: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00508296: //5276310
 							//session
                             return new XmlManagedMsg.Fdef("session",
@@ -750,7 +750,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 1: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00ad84fb: //11371771
 							//appType
                             return new XmlManagedMsg.Fdef("appType",
@@ -759,7 +759,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 2: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00361fe8: //3547112
 							//toTime
                             return new XmlManagedMsg.Fdef("toTime",
@@ -768,7 +768,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 3: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a27707: //10647303
 							//diskSrc
                             return new XmlManagedMsg.Fdef("diskSrc",
@@ -777,7 +777,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 4: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x009ed65c: //10409564
 							//extentPrefix
                             return new XmlManagedMsg.Fdef("extentPrefix",
@@ -791,7 +791,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 5: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00abf829: //11270185
 							//commcellId
                             return new XmlManagedMsg.Fdef("commcellId",
@@ -810,7 +810,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 8: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00a4b486: //10794118
 							//subclientId
                             return new XmlManagedMsg.Fdef("subclientId",
@@ -819,7 +819,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 7: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00cff997: //13629847
 							//fromTime
                             return new XmlManagedMsg.Fdef("fromTime",
@@ -833,7 +833,7 @@ namespace GalaxyOperationsDataContract
                     }
                     break;
                 case 9: 
-                    switch((int)fieldId) {
+                    switch(fieldId) {
                         case 0x00169495: //1479829
 							//instance
                             return new XmlManagedMsg.Fdef("instance",

@@ -207,7 +207,7 @@ namespace GalaxyOperationsDataContract {
         /// restoreItemList (id 7644927) is a list here, every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 7644927) {
                         return new QRestoreSearchItem();

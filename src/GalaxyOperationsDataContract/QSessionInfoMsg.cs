@@ -286,7 +286,7 @@ namespace GalaxyOperationsDataContract {
             // share one case: 6898459, 3465869, 3817009 and 13711549. The others are 1813631
             // (digit 1), 4321472 (digit 2) and 3184265 (digit 5). A new id must go under its own
             // digit case. Negative ids and 0 never match.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -366,7 +366,7 @@ namespace GalaxyOperationsDataContract {
 
             // The ids and digit grouping must match getFieldValue exactly. An unknown id is
             // ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -428,7 +428,7 @@ namespace GalaxyOperationsDataContract {
         {
             // This returns null even for header. A new header instance comes from getFieldValue
             // when header is null, not from here.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -471,7 +471,7 @@ namespace GalaxyOperationsDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             // The header entry is the only one typed COMPLEX. All other entries are primitives.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -548,7 +548,7 @@ namespace GalaxyOperationsDataContract {
         {
             // Header is the only field answering to ELEMENT, and it returns null for ATTRIBUTE.
             // Every other field is the reverse.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
