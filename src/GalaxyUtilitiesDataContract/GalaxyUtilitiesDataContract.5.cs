@@ -355,7 +355,7 @@ namespace GalaxyUtilitiesDataContract {
             // For example, 340160 % 10 = 0 and 10794118 % 10 = 8. A new field's id must be added
             // under the case for its own last digit, or it will never be found. In C#, a negative
             // id gives a negative remainder, so it lands in default and returns false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // The three ids ending in 0 are tested in turn. Each branch returns, so at
                     // most one field is read.
@@ -456,7 +456,7 @@ namespace GalaxyUtilitiesDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The switch must use the same last-digit grouping as getFieldValue. An id that
             // matches no branch is silently ignored: nothing is assigned and no flag changes.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         // A string cast accepts null. The name becomes null, but
@@ -590,7 +590,7 @@ namespace GalaxyUtilitiesDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // This uses the same last-digit grouping as getFieldValue. Each Fdef repeats the id as
             // a uint, and that id must stay equal to the case's constant.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 340160, false, false);
@@ -681,7 +681,7 @@ namespace GalaxyUtilitiesDataContract {
         /// attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         switch(attributeName) {
@@ -976,7 +976,7 @@ namespace GalaxyUtilitiesDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Only remainders 3, 4, 7 and 9 are in use here. Any other id returns false without
             // touching fieldValue.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 3377363)) {
                         // A null guestHosts is passed out as null. Only the complex fields are
@@ -1025,7 +1025,7 @@ namespace GalaxyUtilitiesDataContract {
         /// An unknown id, or one whose last digit has no case, returns without assigning anything.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 3377363)) {
                         // A string cast accepts null, and the setter then marks guestHosts as
@@ -1081,7 +1081,7 @@ namespace GalaxyUtilitiesDataContract {
         /// Each Fdef's uint id must equal the constant it is returned under.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 3377363)) {
                         return new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 3377363, false, false);
@@ -1125,7 +1125,7 @@ namespace GalaxyUtilitiesDataContract {
         /// header and error are unqualified elements.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 3377363)) {
                         switch(attributeName) {

@@ -133,7 +133,7 @@ namespace GalaxyUtilitiesDataContract
           {
             // A value-type field is boxed even when it was never set; the returned flag, not the
             // value, tells the caller whether the 0 is real.
-            fieldValue = (System.Object) this.locationId;
+            fieldValue = this.locationId;
             return this.locationIdFieldSpecified;
           }
           else 
@@ -146,7 +146,7 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QErrorMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.error;
+            fieldValue = this.error;
             return this.errorFieldSpecified;
           }
           break;
@@ -158,7 +158,7 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QHeaderMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.header;
+            fieldValue = this.header;
             return this.headerFieldSpecified;
           }
           break;
@@ -537,21 +537,21 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QSessionInfoMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.session;
+            fieldValue = this.session;
             return this.sessionFieldSpecified;
           }
           break;
         case 1:
           if (fieldId == 11270351)
           {
-            fieldValue = (System.Object) this.commcellNo;
+            fieldValue = this.commcellNo;
             return this.commcellNoFieldSpecified;
           }
           break;
         case 4:
           if (fieldId == 15110064)
           {
-            fieldValue = (System.Object) this.locationId;
+            fieldValue = this.locationId;
             return this.locationIdFieldSpecified;
           }
           break;
@@ -560,7 +560,7 @@ namespace GalaxyUtilitiesDataContract
           {
             // A null string is returned as null rather than replaced, unlike the complex fields.
             // The flag still says whether it was assigned.
-            fieldValue = (System.Object) this.locationName;
+            fieldValue = this.locationName;
             return this.locationNameFieldSpecified;
           }
           break;
@@ -572,7 +572,7 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QHeaderMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.header;
+            fieldValue = this.header;
             return this.headerFieldSpecified;
           }
           break;
@@ -909,7 +909,7 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QErrorMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.error;
+            fieldValue = this.error;
             return this.errorFieldSpecified;
           }
           break;
@@ -921,7 +921,7 @@ namespace GalaxyUtilitiesDataContract
               fieldValue = (System.Object) new QHeaderMsg ();
               return false;
             }
-            fieldValue = (System.Object) this.header;
+            fieldValue = this.header;
             return this.headerFieldSpecified;
           }
           break;

@@ -85,7 +85,7 @@ namespace GalaxyUtilitiesDataContract
             // Fields are found by the last decimal digit of the id first, then by the full id. For
             // example, 11270185 % 10 is 5, so commcellId sits under case 5. A new field id must go
             // under the case for its last digit, or it will never be matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Each id appears under exactly one case here. An id whose last digit has no case
                 // falls to default and returns false, leaving fieldValue as it was.
@@ -191,7 +191,7 @@ namespace GalaxyUtilitiesDataContract
         {
             // This uses the same last-digit dispatch as getFieldValue. Each id must sit under the
             // same case in every method of this class.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if (fieldId == 11270185)
@@ -265,7 +265,7 @@ namespace GalaxyUtilitiesDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             // None of these fields needs an element instance, so every id returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -307,7 +307,7 @@ namespace GalaxyUtilitiesDataContract
         // method to get the field definition for the given field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if (fieldId == 11270185)
@@ -394,7 +394,7 @@ t.Add (new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.ptInt32,
         {
             // Attribute ids use the same last-digit dispatch. An attribute name that the inner
             // switch does not handle returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if (fieldId == 11270185)
@@ -602,7 +602,7 @@ namespace GalaxyUtilitiesDataContract
         {
             // The single field id 8046862 ends in 2. Any other id falls through to default and
             // returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 8046862)
@@ -630,7 +630,7 @@ namespace GalaxyUtilitiesDataContract
         // set the field value of the given field
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 8046862)
@@ -648,7 +648,7 @@ namespace GalaxyUtilitiesDataContract
         // method to get the element instance for the given field
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -670,7 +670,7 @@ namespace GalaxyUtilitiesDataContract
         // method to get the field definition for the given field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 8046862)
@@ -696,7 +696,7 @@ t.Add (new XmlManagedMsg.Fdef("discoverContentList", XmlManagedMsg.PrimitiveType
         // get the attribute of given field and attribute name
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 8046862)
@@ -787,7 +787,7 @@ namespace GalaxyUtilitiesDataContract
         {
             // Here error ends in 4, discoverContent in 8 and header in 9. The header id 3465869 is
             // the same as the one in the request message.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -847,7 +847,7 @@ namespace GalaxyUtilitiesDataContract
         // set the field value of the given field
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -878,7 +878,7 @@ namespace GalaxyUtilitiesDataContract
         // method to get the element instance for the given field
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -905,7 +905,7 @@ namespace GalaxyUtilitiesDataContract
         // method to get the field definition for the given field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)
@@ -945,7 +945,7 @@ t.Add (new XmlManagedMsg.Fdef("discoverContent", XmlManagedMsg.PrimitiveType.ptC
         // get the attribute of given field and attribute name
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (fieldId == 12898824)

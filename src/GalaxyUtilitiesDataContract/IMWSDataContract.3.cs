@@ -111,7 +111,7 @@ namespace GalaxyUtilitiesDataContract {
             // must go into the case that matches its own last digit, or it will never be found. A
             // negative id gives a negative remainder, matches no case and falls through to the
             // default result.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     // Only the exact id is accepted inside the bucket. Any other id ending in 4
                     // breaks out and returns false.
@@ -165,7 +165,7 @@ namespace GalaxyUtilitiesDataContract {
         /// here counts as set, even when the value is null or 0.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         // A value of the wrong type throws InvalidCastException. A null is
@@ -193,7 +193,7 @@ namespace GalaxyUtilitiesDataContract {
         /// No field in this message needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -219,7 +219,7 @@ namespace GalaxyUtilitiesDataContract {
         /// getFieldValue. Null means the id is unknown.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new Fdef("error", PrimitiveType.msg, 12898824, false, false);
@@ -258,7 +258,7 @@ namespace GalaxyUtilitiesDataContract {
         /// elements. Asking for an attribute kind a field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
@@ -659,7 +659,7 @@ namespace GalaxyUtilitiesDataContract {
             // Ids are bucketed by last digit, and several fields can share a bucket. Case 1 holds
             // four ids (11270351, 15478251, 923771, 11371771), and each is checked in turn against
             // the full id. The order of those checks does not matter because every id is distinct.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         fieldValue = this.instanceName;
@@ -757,7 +757,7 @@ namespace GalaxyUtilitiesDataContract {
         /// throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         this.instanceName = ((string)(fieldValue));
@@ -831,7 +831,7 @@ namespace GalaxyUtilitiesDataContract {
         /// No field needs an element instance, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -876,7 +876,7 @@ namespace GalaxyUtilitiesDataContract {
         /// framework's casts in setFieldValue will fail.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return new Fdef("instanceName", PrimitiveType.str, 340160, false, false);
@@ -962,7 +962,7 @@ namespace GalaxyUtilitiesDataContract {
         /// attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         switch (attributeName) {

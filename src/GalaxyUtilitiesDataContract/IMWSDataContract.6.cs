@@ -162,7 +162,7 @@ namespace GalaxyUtilitiesDataContract {
         public override object getElementInstance(int fieldId) {
             // Only the shelves field holds message elements, so it is the only id that yields a
             // fresh element. Every other id gets null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10929256)) {
                         return new QMediaShelf();
@@ -667,7 +667,7 @@ namespace GalaxyUtilitiesDataContract {
         public override object getElementInstance(int fieldId) {
             // No field of this request holds message elements, since barcodeList holds strings.
             // Every id therefore yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

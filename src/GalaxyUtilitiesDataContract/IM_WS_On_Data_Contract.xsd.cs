@@ -252,7 +252,7 @@ namespace GalaxyUtilitiesDataContract {
         /// fields is a repeated element needing a fresh instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
 				
             }
             return null;
@@ -288,7 +288,7 @@ namespace GalaxyUtilitiesDataContract {
         /// getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Object, 5276310, false, false);
@@ -339,7 +339,7 @@ namespace GalaxyUtilitiesDataContract {
         /// null for that field, as does any unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         switch (attributeName) {
@@ -549,7 +549,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
 				
             }
             return null;
@@ -567,7 +567,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
@@ -590,7 +590,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
@@ -740,7 +740,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
 				
             }
             return null;
@@ -758,7 +758,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 10912997)) {
                         return new XmlManagedMsg.Fdef("shelfId", XmlManagedMsg.PrimitiveType.IntX, 10912997, false, false);
@@ -781,7 +781,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 10912997)) {
                         switch (attributeName) {
@@ -970,7 +970,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
 				
             }
             return null;
@@ -990,7 +990,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Object, 5276310, false, false);
@@ -1019,7 +1019,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 		
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         switch (attributeName) {

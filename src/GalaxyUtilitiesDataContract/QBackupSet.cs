@@ -159,7 +159,7 @@ namespace GalaxyUtilitiesDataContract
             // sharing a last digit share a case. For example, 923771 and 15478251 both end in 1. A
             // new field id must go in the case for its last digit, and the same case in
             // setFieldValue, getFieldDef and getFieldAttribute, or lookups will miss it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
     
@@ -223,7 +223,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
     
@@ -325,7 +325,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
     
@@ -394,7 +394,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
     

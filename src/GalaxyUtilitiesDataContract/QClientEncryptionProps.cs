@@ -174,7 +174,7 @@ namespace GalaxyUtilitiesDataContract {
             // example, 3294911 % 10 = 1 selects the first group, and 2197548 % 10 = 8 puts
             // encryptionAlgorithm in the same group as restoreAccess (13029778). A new id must go
             // in the group for its own last digit, or it will never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 switch (fieldId) {
                     case 3294911:
@@ -241,7 +241,7 @@ namespace GalaxyUtilitiesDataContract {
         /// Specified flag becomes true. An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 switch (fieldId) {
                     case 3294911:
@@ -347,7 +347,7 @@ namespace GalaxyUtilitiesDataContract {
         /// must stay identical to getFieldValue.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 switch (fieldId) {
                     case 3294911:
@@ -420,7 +420,7 @@ namespace GalaxyUtilitiesDataContract {
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                 switch (fieldId) {
                     case 3294911:

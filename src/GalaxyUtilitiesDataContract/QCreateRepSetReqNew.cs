@@ -563,7 +563,7 @@ namespace GalaxyUtilitiesDataContract {
         /// No field in this message has elements built through this hook, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default: return null;
             }
         }

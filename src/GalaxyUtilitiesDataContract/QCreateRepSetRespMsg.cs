@@ -119,7 +119,7 @@ namespace GalaxyUtilitiesDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default: return null;
             }
         }

@@ -221,7 +221,7 @@ namespace GalaxyUtilitiesDataContract
             // Dispatch is on the id's last decimal digit. Both ids in case 0, 340160 and 5276310,
             // end in 0, and case 8 holds 12831888 and 11169868. New ids must follow the same rule
             // in every switch of this class.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
     
@@ -315,7 +315,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
     
@@ -440,7 +440,7 @@ namespace GalaxyUtilitiesDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
     
@@ -525,7 +525,7 @@ namespace GalaxyUtilitiesDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
     

@@ -240,7 +240,7 @@ namespace GalaxyUtilitiesDataContract {
             // The same % 10 bucketing is repeated in setFieldValue, getElementInstance,
             // getFieldDef and getFieldAttribute. Adding or renumbering a field means updating
             // every one of them, plus getNameToFieldId and getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Unknown ids that share a bucket with a real one, such as 0 from
                     // getNameToFieldId, fail this equality test and return false without touching
@@ -322,7 +322,7 @@ namespace GalaxyUtilitiesDataContract {
         /// specified. An id that matches nothing is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         // The cast accepts null, which stores null and still sets
@@ -373,7 +373,7 @@ namespace GalaxyUtilitiesDataContract {
         /// every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         return new QJob();
@@ -420,7 +420,7 @@ namespace GalaxyUtilitiesDataContract {
         /// getNameToFieldId, or reading and writing by name and by id will disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         // jobs is the only field that passes true as the fourth argument, and it
@@ -486,7 +486,7 @@ namespace GalaxyUtilitiesDataContract {
         /// for a field returns null, and so does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute)) {

@@ -195,7 +195,7 @@ namespace GalaxyUtilitiesDataContract {
             // The switch on the last decimal digit only narrows the search before an exact
             // comparison. For example, 3145580 % 10 = 0 and 7465782 % 10 = 2. A new id must go
             // under the case for its own last digit, or it will never match.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // An int field is handed back even when unset, holding its default 0. The
                     // return value is what tells the caller whether 0 was actually sent.
@@ -253,7 +253,7 @@ namespace GalaxyUtilitiesDataContract {
         /// specified. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         // The unboxing cast throws if the value is null or not a boxed int. A
@@ -328,7 +328,7 @@ namespace GalaxyUtilitiesDataContract {
         /// false in the fourth argument, while the response passes true only for its list fields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         return new Fdef("flag", PrimitiveType.Int, 3145580, false, false);
@@ -380,7 +380,7 @@ namespace GalaxyUtilitiesDataContract {
         /// form. DataMember is reported as IMWSDataMember. Any other kind gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeType attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         switch (attributeName)  {

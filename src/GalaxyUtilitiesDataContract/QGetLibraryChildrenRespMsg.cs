@@ -140,7 +140,7 @@ namespace GalaxyUtilitiesDataContract {
         /// 672928 % 10 = 8 and 12898824 % 10 = 4, and then compare the id exactly.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         // A null list comes back as a new empty list with false, so callers can
@@ -195,7 +195,7 @@ namespace GalaxyUtilitiesDataContract {
         /// is accepted and counts as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         this.spools = ((System.Collections.Generic.List<QScratchPool>)(fieldValue));
@@ -228,7 +228,7 @@ namespace GalaxyUtilitiesDataContract {
         /// list ids have item types. The header, the error and unknown ids give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         return new QScratchPool();
@@ -267,7 +267,7 @@ namespace GalaxyUtilitiesDataContract {
         /// error pass false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         return new Fdef("spools", PrimitiveType.Object, 10206020, true, false);
@@ -310,7 +310,7 @@ namespace GalaxyUtilitiesDataContract {
         /// header and error do not. Other attribute kinds give null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeType attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         switch (attributeName)  {

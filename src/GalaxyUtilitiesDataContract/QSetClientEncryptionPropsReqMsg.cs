@@ -164,7 +164,7 @@ namespace GalaxyUtilitiesDataContract {
             // Ids are grouped by their last digit. 5276310 and 1433130 both end in 0, 2438726 and
             // 13786846 both end in 6, and 3465869 and 6423469 both end in 9. Each group therefore
             // needs every exact case it holds.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 switch (fieldId) {
                     case 5276310:
@@ -234,7 +234,7 @@ namespace GalaxyUtilitiesDataContract {
         /// null for a reference field.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 switch (fieldId) {
                     case 5276310:
@@ -319,7 +319,7 @@ namespace GalaxyUtilitiesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 switch (fieldId) {
                     case 5276310:
@@ -381,7 +381,7 @@ namespace GalaxyUtilitiesDataContract {
         /// for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 switch (fieldId) {
                     case 5276310:

@@ -289,7 +289,7 @@ namespace GalaxyUtilitiesDataContract
         {
             // In C#, % of a negative int gives a negative or zero remainder, for example -13 % 10
             // = -3. Such ids fall through to default and return false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -387,7 +387,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -449,7 +449,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -516,7 +516,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -601,7 +601,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -824,7 +824,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -872,7 +872,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -895,7 +895,7 @@ namespace GalaxyUtilitiesDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -925,7 +925,7 @@ namespace GalaxyUtilitiesDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -965,7 +965,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
