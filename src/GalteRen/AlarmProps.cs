@@ -1056,7 +1056,7 @@ namespace GalteRen {
             // example, 7638640 % 10 = 0 puts alarmOperationType under case 0, and 8381561 % 10 = 1
             // puts alertSeverity under case 1. A negative id gives a negative remainder, matches
             // no case and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Case 0 also catches id 0, which getNameToFieldId returns for unknown names. No
                 // field has id 0, so such a lookup falls through to false.
                 case 0:
@@ -1284,7 +1284,7 @@ namespace GalteRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit dispatch as getFieldValue. Both methods must list the
             // same ids under the same cases.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7638640)) {
                         // Each branch casts fieldValue directly. A value of the wrong type throws
@@ -1487,7 +1487,7 @@ namespace GalteRen {
         /// filled. Any other id returns null, and so do ids whose last digit matches neither case.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 1434377)) {
                         
@@ -1616,7 +1616,7 @@ namespace GalteRen {
         /// null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7638640)) {
                         return new XmlManagedMsg.Fdef("alarmOperationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 7638640, false, true);
@@ -1842,7 +1842,7 @@ namespace GalteRen {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // The same last-digit dispatch as the other lookups is used. When a field is added, it
             // must get a branch under the case of its last digit here as well.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7638640)) {
                         switch (attributeName) {

@@ -90,7 +90,7 @@ namespace GalteRen {
         /// id was known.
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2235182) ) {
                         fieldValue = ownerId;
@@ -118,7 +118,7 @@ namespace GalteRen {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue( int fieldId, object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2235182) ) {
                         ownerId = ((int)(fieldValue));
@@ -136,7 +136,7 @@ namespace GalteRen {
         /// No field of this message is a repeated element, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -156,7 +156,7 @@ namespace GalteRen {
         }
         
         public override Fdef getFieldDef( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2235182) ) {
                         return new Fdef( "ownerId", PrimitiveType.@int, 2235182, false, false );
@@ -189,7 +189,7 @@ namespace GalteRen {
         /// attribute kind it returns null.
         /// </summary>
         public override Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2235182) ) {
                         switch( attributeName ) {

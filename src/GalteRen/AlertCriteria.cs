@@ -351,7 +351,7 @@ namespace GalteRen {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // A negative ID gives a negative remainder, which matches no case and falls through to
             // false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7962750)) {
                         fieldValue = persistTimeSeconds;
@@ -435,7 +435,7 @@ namespace GalteRen {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7962750)) {
                         this.persistTimeSeconds = ((uint)(fieldValue));
@@ -560,7 +560,7 @@ namespace GalteRen {
         /// criteriaParams field. Unknown IDs return null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7962750)) {
                         return new Fdef("persistTimeSeconds", PrimitiveType.UInt32, 7962750, false, false);
@@ -646,7 +646,7 @@ namespace GalteRen {
         /// because it is serialized as repeated child elements. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7962750)) {
                         switch (attributeName) {

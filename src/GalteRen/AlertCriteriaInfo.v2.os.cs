@@ -92,7 +92,7 @@ namespace GalteRen
             // Dispatch is on the last digit of the id, then on the full id. For example, 8829555 %
             // 10 = 5 and 11868985 % 10 = 5 share bucket 5, while 13862236 % 10 = 6. A new field id
             // must be added under the bucket its last digit selects.
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 5: /* isCriteriaMet, criteriaType */
                     // fieldValue is written even when the field was never set. The return value,
@@ -129,7 +129,7 @@ namespace GalteRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5: /* isCriteriaMet, criteriaType */
                     if (fieldId == 8829555)
@@ -161,7 +161,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -190,7 +190,7 @@ namespace GalteRen
         public override Fdef getFieldDef(int fieldId)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 5: /* isCriteriaMet, criteriaType */
                     if (fieldId == 8829555)
@@ -232,7 +232,7 @@ namespace GalteRen
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5: /* isCriteriaMet, criteriaType */
                     if (fieldId == 8829555)

@@ -1188,7 +1188,7 @@ namespace GalteRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The bucket keys come from fieldId % 10. A negative id would give a negative
             // remainder, match no case and fall through to return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 373910)) {
                         fieldValue = this.subscriptionBased;
@@ -1538,7 +1538,7 @@ namespace GalteRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit bucketing as getFieldValue, and the ids in each case must
             // match that method one for one.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 373910)) {
                         this.subscriptionBased = ((bool)(fieldValue));
@@ -1767,7 +1767,7 @@ namespace GalteRen {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11013170)) {
                         return new IdIdName();
@@ -1979,7 +1979,7 @@ namespace GalteRen {
         /// same id in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 373910)) {
                         return new XmlManagedMsg.Fdef("subscriptionBased", ((XmlManagedMsg.PrimitiveType) 11), 373910, false, false);
@@ -2222,7 +2222,7 @@ namespace GalteRen {
         /// CA_XmlElement and CA_IMWSDataMember. A fresh attribute object is built on every call.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 373910)) {
                         switch (attributeName) {

@@ -45,7 +45,7 @@ namespace GalteRen
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                         // 727245 % 10 = 5. The same id is also used for alertDetail in
@@ -70,7 +70,7 @@ namespace GalteRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 727245))
@@ -90,7 +90,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -110,7 +110,7 @@ namespace GalteRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 727245))
@@ -133,7 +133,7 @@ namespace GalteRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 727245))

@@ -101,7 +101,7 @@ namespace GalteRen
             // Dispatch is on the last decimal digit of the id. Both ids here end in 6 (9013596 %
             // 10 = 6 and 3507196 % 10 = 6), so they share one case and are told apart by exact
             // comparison. A new id must go into the case for its last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 9013596)
@@ -137,7 +137,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 9013596)
@@ -160,7 +160,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     break;
@@ -190,7 +190,7 @@ namespace GalteRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 9013596)
@@ -224,7 +224,7 @@ namespace GalteRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 9013596)

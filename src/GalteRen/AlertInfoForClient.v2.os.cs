@@ -88,7 +88,7 @@ namespace GalteRen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 1: /* physicalClients */
                     if (fieldId == 7925041)
@@ -139,7 +139,7 @@ namespace GalteRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: /* physicalClients */
                     if (fieldId == 7925041)
@@ -171,7 +171,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: /* physicalClients */
                     if (fieldId == 7925041)
@@ -214,7 +214,7 @@ namespace GalteRen
         public override Fdef getFieldDef(int fieldId)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 1: /* physicalClients */
                     if (fieldId == 7925041)
@@ -260,7 +260,7 @@ namespace GalteRen
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: /* physicalClients */
                     if (fieldId == 7925041)

@@ -107,7 +107,7 @@ namespace GalteRen {
         /// Each case then confirms the exact id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3361042)) {
                     // A missing list yields an empty list plus false, so callers can iterate the
@@ -160,7 +160,7 @@ namespace GalteRen {
         /// An id in a known bucket that matches no field is dropped silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3361042)) {
                     this.msgs = ((System.Collections.Generic.List<AlertNotifMsg>)(fieldValue));
@@ -185,7 +185,7 @@ namespace GalteRen {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3361042)) {
                     return new AlertNotifMsg();
@@ -240,7 +240,7 @@ namespace GalteRen {
         /// and in the final flag, so do not copy one definition over another.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3361042)) {
                     return new XmlManagedMsg.Fdef("msgs", ((XmlManagedMsg.PrimitiveType) 13), 3361042, true, false);
@@ -286,7 +286,7 @@ namespace GalteRen {
         /// attribute. Every other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3361042)) {
                     switch (attributeName) {

@@ -65,7 +65,7 @@ namespace GalteRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are bucketed by their last decimal digit before the exact compare: 3168152 % 10
             // = 2. A new id must be added under the case matching its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3168152)) {
                     // A null list hands back a fresh empty list but reports false, so callers
@@ -91,7 +91,7 @@ namespace GalteRen {
         /// from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3168152)) {
                     // Goes through the property, so the specified flag is set even when fieldValue
@@ -107,7 +107,7 @@ namespace GalteRen {
         /// for every id that is not a list field.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3168152)) {
                     return new AlertSRMAdvisoryItem();
@@ -138,7 +138,7 @@ namespace GalteRen {
         /// name fall out of step.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3168152)) {
                     return new XmlManagedMsg.Fdef("srmAsdvisories", ((XmlManagedMsg.PrimitiveType) 13), 3168152, true, false);
@@ -165,7 +165,7 @@ namespace GalteRen {
         /// Returns null for any attribute kind this field does not declare, including xmlAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                 if ((fieldId == 3168152)) {
                     switch (attributeName) {

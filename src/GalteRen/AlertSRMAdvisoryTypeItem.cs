@@ -161,7 +161,7 @@ namespace GalteRen
 			// Dispatches on the last decimal digit of the id first, then compares the full id. For
 			// example, 5480011 % 10 = 1. A negative id leaves a negative remainder, matches no
 			// case and falls through to false.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				// A new field id must be added under the case for its last digit in getFieldValue,
 				// setFieldValue, getFieldDef and getFieldAttribute, or it will be missed.
@@ -227,7 +227,7 @@ namespace GalteRen
 		{
 			// Same last-digit dispatch as getFieldValue. An unknown id is ignored silently and no
 			// flag changes.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					if(fieldId == 5480011)
@@ -380,7 +380,7 @@ namespace GalteRen
 				
 		public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					if(fieldId == 5480011)

@@ -193,7 +193,7 @@ namespace GalteRen
 			// Branches on the last decimal digit and then on the exact id. Four ids end in 3:
 			// 7385713, 13789703, 2117913 and 5024663. They are checked one after another under
 			// that case.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 3:
 					if(fieldId == 7385713)
@@ -268,7 +268,7 @@ namespace GalteRen
 		{
 			// Must use the same digit groups as getFieldValue. An id placed under the wrong case
 			// would never be reached.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 3:
 					if(fieldId == 7385713)
@@ -447,7 +447,7 @@ namespace GalteRen
 		{
 			// Each field returns only the XML-attribute and data-member markers. Any other
 			// requested attribute, or an unknown id, gives null.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 3:
 					if(fieldId == 7385713)

@@ -117,7 +117,7 @@ namespace GalteRen {
         /// case holds exactly one id. An unknown id returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2829862) ) {
                         fieldValue = userID;
@@ -145,7 +145,7 @@ namespace GalteRen {
         /// even when the number would fit. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue( int fieldId, object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2829862) ) {
                         userID = ((uint)(fieldValue));
@@ -168,7 +168,7 @@ namespace GalteRen {
         /// This message has no list fields, so no id has an element type.
         /// </summary>
         public override object getElementInstance( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -190,7 +190,7 @@ namespace GalteRen {
         }
         
         public override Fdef getFieldDef( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2829862) ) {
                         return new Fdef( "userID", PrimitiveType.uint32, 2829862, false, false );
@@ -223,7 +223,7 @@ namespace GalteRen {
         }
         
         public override Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 2:
                     if( (fieldId == 2829862) ) {
                         switch( attributeName ) {

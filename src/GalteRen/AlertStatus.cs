@@ -445,9 +445,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					if (fieldId == (int) Field.isDefaultAlert)
@@ -455,9 +455,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -467,9 +467,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -479,9 +479,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -491,9 +491,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;

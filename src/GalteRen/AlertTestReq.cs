@@ -77,7 +77,7 @@ namespace GalteRen {
         /// separates an unset field from an explicit 0.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 5024663 % 10 = 3.
                 case 3:
                 if ((fieldId == 5024663)) {
@@ -108,7 +108,7 @@ namespace GalteRen {
         /// boxed long or string throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 5024663)) {
                     this.alertId = ((int)(fieldValue));
@@ -126,7 +126,7 @@ namespace GalteRen {
         /// This class has no list fields, so no element instance is ever returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                 return null;
             }
@@ -154,7 +154,7 @@ namespace GalteRen {
         /// other messages.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 5024663)) {
                     return new XmlManagedMsg.Fdef("alertId", ((XmlManagedMsg.PrimitiveType) 1), 5024663, false, false);
@@ -190,7 +190,7 @@ namespace GalteRen {
         /// xmlElement returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 5024663)) {
                     switch (attributeName) {

@@ -182,7 +182,7 @@ namespace GalteRen {
         /// specified flag, and unknown IDs return false without touching fieldValue.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7280851)) {
                         fieldValue = tokenType;
@@ -226,7 +226,7 @@ namespace GalteRen {
         /// fields or a string for text fields. Any other type throws, and unknown IDs are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7280851)) {
                         this.tokenType = ((uint)(fieldValue));
@@ -301,7 +301,7 @@ namespace GalteRen {
         /// described as STRING, not WSTRING.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7280851)) {
                         return new Fdef("tokenType", PrimitiveType.UInt32, 7280851, false, false);
@@ -354,7 +354,7 @@ namespace GalteRen {
         /// or an unknown ID, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7280851)) {
                         switch (attributeName) {

@@ -72,7 +72,7 @@ namespace GalteRen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 5: /* anomalousList */
                     if (fieldId == 4822165)
@@ -108,7 +108,7 @@ namespace GalteRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5: /* anomalousList */
                     if (fieldId == 4822165)
@@ -133,7 +133,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5: /* anomalousList */
                     if (fieldId == 4822165)
@@ -173,7 +173,7 @@ namespace GalteRen
         public override Fdef getFieldDef(int fieldId)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 5: /* anomalousList */
                     if (fieldId == 4822165)
@@ -213,7 +213,7 @@ namespace GalteRen
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5: /* anomalousList */
                     if (fieldId == 4822165)

@@ -491,9 +491,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -503,9 +503,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -515,9 +515,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -527,9 +527,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					if (fieldId == (int) Field.reportingOptions)
@@ -537,9 +537,9 @@ namespace GalteRen
 						switch (attributeName)
 						{
 							case AttributeEnum.XMLATTRIBUTE:
-								return (Attribute) new XmlAttributeAttribute();
+								return new XmlAttributeAttribute();
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;
@@ -551,9 +551,9 @@ namespace GalteRen
 							// alertStatus answers XMLELEMENT rather than XMLATTRIBUTE, matching
 							// its XmlElement declaration with unqualified form.
 							case AttributeEnum.XMLELEMENT:
-								return (Attribute) new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;

@@ -215,13 +215,13 @@ namespace GalteRen
 							// XMLELEMENT carries the explicit element name "alertCriteria", as on
 							// the property.
 							case AttributeEnum.XMLELEMENT:
-								return (Attribute) new XmlElementAttribute("alertCriteria") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								return new XmlElementAttribute("alertCriteria") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							// The list attribute is answered only for this field; other kinds fall
 							// through to null.
 							case AttributeEnum.LIST:
-									return (Attribute) new ListAttribute( "VelraTro.AvailCriteriaInfo" ); 
+									return new ListAttribute( "VelraTro.AvailCriteriaInfo" ); 
 							case AttributeEnum.DM:
-								return (Attribute) new IMWSDataMember();
+								return new IMWSDataMember();
 						}
 					} 
 					return null;

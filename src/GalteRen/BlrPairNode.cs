@@ -73,7 +73,7 @@ namespace GalteRen {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if (fieldId == 0xa71d95){
@@ -97,7 +97,7 @@ namespace GalteRen {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if (fieldId == 0xa71d95){
@@ -139,7 +139,7 @@ namespace GalteRen {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0xa71d95){
                         return new XmlManagedMsg.Fdef("pairId", XmlManagedMsg.PrimitiveType.mdULong, 0xa71d95, false, false);
@@ -172,7 +172,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0xa71d95){
                         switch(attributeName){

@@ -102,7 +102,7 @@ namespace GalteRen {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if (fieldId == 0x27038f){
@@ -150,7 +150,7 @@ namespace GalteRen {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0x27038f){
                         return new XmlManagedMsg.Fdef("BlrPairNodes", XmlManagedMsg.PrimitiveType.mdComplex, 0x27038f, true, false);
@@ -175,7 +175,7 @@ namespace GalteRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0x27038f){
                         switch(attributeName){

@@ -219,7 +219,7 @@ namespace GalteRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;

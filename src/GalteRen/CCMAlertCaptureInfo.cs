@@ -52,7 +52,7 @@ namespace GalteRen {
         /// false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                 if ((fieldId == 2887435)) {
                     // Hands back an empty list with false, so the caller gets an iterable value
@@ -77,7 +77,7 @@ namespace GalteRen {
         /// List&lt;AlertDetail&gt; throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                 if ((fieldId == 2887435)) {
                     this.alertDetailList = ((System.Collections.Generic.List<AlertDetail>)(fieldValue));
@@ -90,7 +90,7 @@ namespace GalteRen {
         /// Supplies a blank element for each list entry read during deserialization.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                 if ((fieldId == 2887435)) {
                     return new AlertDetail();
@@ -120,7 +120,7 @@ namespace GalteRen {
         /// Must describe the same id and name as getAllFields and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                 if ((fieldId == 2887435)) {
                     return new XmlManagedMsg.Fdef("alertDetailList", ((XmlManagedMsg.PrimitiveType) 13), 2887435, true, false);
@@ -144,7 +144,7 @@ namespace GalteRen {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                 if ((fieldId == 2887435)) {
                     switch (attributeName) {

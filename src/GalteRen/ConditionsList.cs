@@ -287,7 +287,7 @@ namespace GalteRen {
         /// only the enum field passes true second, matching getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8664760) {
                         return new XmlManagedMsg.Fdef("conditions", XmlManagedMsg.PrimitiveType.CS_OBJECT, 8664760, true, false);
@@ -335,7 +335,7 @@ namespace GalteRen {
         /// A request for an attribute the field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8664760) {
                         switch (attributeName) {

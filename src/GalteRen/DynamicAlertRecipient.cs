@@ -89,7 +89,7 @@ namespace GalteRen
             // The last decimal digit of the id selects a case, and the full id is then compared.
             // For example, 9630852 % 10 = 2, so it is handled under case 2. A new id must go under
             // the case for its last digit, or it is never matched.
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 9630852))
@@ -128,7 +128,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 9630852))
@@ -175,7 +175,7 @@ namespace GalteRen
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     // The fourth argument is true only for the list fields in these classes.
@@ -198,7 +198,7 @@ namespace GalteRen
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 9630852))

@@ -109,7 +109,7 @@ namespace GalteRen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14437260))
@@ -149,7 +149,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14437260))
@@ -205,7 +205,7 @@ namespace GalteRen
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14437260)) { return new XmlManagedMsg.Fdef("exclusionList", XmlManagedMsg.PrimitiveType.CK_STRING, 14437260, false, false); }
@@ -233,7 +233,7 @@ namespace GalteRen
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14437260))

@@ -90,7 +90,7 @@ namespace GalteRen
         {
             // The ids end in different digits (8317256 % 10 = 6, 103158 % 10 = 8), so each case
             // holds exactly one field.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 8317256)
@@ -132,7 +132,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 8317256)
@@ -157,7 +157,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 8317256)
@@ -190,7 +190,7 @@ namespace GalteRen
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 8317256)
@@ -224,7 +224,7 @@ namespace GalteRen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if (fieldId == 8317256)

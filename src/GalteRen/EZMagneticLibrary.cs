@@ -766,7 +766,7 @@ namespace GalteRen {
             switch(fieldId%10)
             {
                 case 0:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 8585620:
                         return new XmlManagedMsg.Fdef (
                         "loginName", 
@@ -782,7 +782,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 1:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 16600091:
                         return new XmlManagedMsg.Fdef (
                         "isAutomaticallyManageDisk", 
@@ -798,7 +798,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 2:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10894822:
                         return new XmlManagedMsg.Fdef (
                         "libraryName", 
@@ -832,7 +832,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 3:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 9026203:
                         return new XmlManagedMsg.Fdef (
                         "password", 
@@ -842,7 +842,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 4:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10046164:
                         return new XmlManagedMsg.Fdef (
                         "isDedup", 
@@ -852,7 +852,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 5:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10066295:
                         return new XmlManagedMsg.Fdef (
                         "diskCapacity", 
@@ -868,7 +868,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 6:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 3507196:
                         return new XmlManagedMsg.Fdef (
                         "description", 
@@ -878,7 +878,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 8:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 1236468:
                         return new XmlManagedMsg.Fdef (
                         "archGroupName", 
@@ -906,7 +906,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 9:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 13384629:
                         return new XmlManagedMsg.Fdef (
                         "objectAddress", 
@@ -1034,7 +1034,7 @@ namespace GalteRen {
             switch(fieldId%10)
             {
                 case 0:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 8585620:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1054,7 +1054,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 1:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 16600091:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1074,7 +1074,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 2:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10894822:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1118,7 +1118,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 3:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 9026203:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1130,7 +1130,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 4:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10046164:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1142,7 +1142,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 5:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 10066295:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1162,7 +1162,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 6:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 3507196:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1174,7 +1174,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 8:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 1236468:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:
@@ -1210,7 +1210,7 @@ namespace GalteRen {
                     }
                     return null; 
                 case 9:
-                    switch ((int)fieldId){
+                    switch (fieldId){
                     case 13384629:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Xml:

@@ -120,7 +120,7 @@ namespace GalteRen
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Each of the three ids ends in its own digit (5954811 → 1, 103158 → 8, 13384629 → 9),
             // so no case needs a second comparison.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 5954811) {
                         // A null alias is returned as null with the flag's value, with no
@@ -156,7 +156,7 @@ namespace GalteRen
         /// Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 5954811) {
                         this.aliasName = ((string)(fieldValue));
@@ -183,7 +183,7 @@ namespace GalteRen
         /// No field here is repeated, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -204,7 +204,7 @@ namespace GalteRen
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 5954811) {
                         return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.String, 5954811, false, false);
@@ -245,7 +245,7 @@ namespace GalteRen
         /// XmlAttribute, and hdr answers Element. Any other query returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 5954811) {
                         switch (attributeName) {

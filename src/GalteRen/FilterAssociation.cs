@@ -179,7 +179,7 @@ namespace GalteRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 1:
 					if ((fieldId == 11680521))

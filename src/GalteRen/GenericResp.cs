@@ -145,7 +145,7 @@ namespace GalteRen {
         /// assume the digit alone picks the field.
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 3:
                     if( (fieldId == 5022633) ) {
                         fieldValue = warningCode;
@@ -177,7 +177,7 @@ namespace GalteRen {
         /// and messages as string, or the cast throws. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue( int fieldId, object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 3:
                     if( (fieldId == 5022633) ) {
                         warningCode = ((int)(fieldValue));
@@ -205,7 +205,7 @@ namespace GalteRen {
         /// This message has no repeated elements, so no id returns an element instance.
         /// </summary>
         public override object getElementInstance( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -230,7 +230,7 @@ namespace GalteRen {
         }
         
         public override Fdef getFieldDef( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 3:
                     if( (fieldId == 5022633) ) {
                         return new Fdef( "warningCode", PrimitiveType.@int, 5022633, false, false );
@@ -272,7 +272,7 @@ namespace GalteRen {
         /// null.
         /// </summary>
         public override Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 3:
                     if( (fieldId == 5022633) ) {
                         switch( attributeName ) {

@@ -25,7 +25,7 @@ namespace GalteRen
         {
 
             // There are no fields, so any field id yields false and leaves fieldValue untouched.
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 default:
                     return false;
@@ -36,7 +36,7 @@ namespace GalteRen
         {
 
             // Any id is silently ignored, because there is nothing to set.
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 default:
                     break;
@@ -45,7 +45,7 @@ namespace GalteRen
         }
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 default:
                     return null;
@@ -67,7 +67,7 @@ namespace GalteRen
         public override Fdef getFieldDef(int fieldId)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 default:
                     return null;
@@ -86,7 +86,7 @@ namespace GalteRen
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;

@@ -51,7 +51,7 @@ namespace GalteRen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 9: /* alertInfoForClients */
                     if (fieldId == 8900809)
@@ -77,7 +77,7 @@ namespace GalteRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9: /* alertInfoForClients */
                     if (fieldId == 8900809)
@@ -97,7 +97,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9: /* alertInfoForClients */
                     if (fieldId == 8900809)
@@ -128,7 +128,7 @@ namespace GalteRen
         public override Fdef getFieldDef(int fieldId)
         {
 
-            switch ((fieldId % 10)) /* field index */
+            switch (fieldId % 10) /* field index */
             {
                 case 9: /* alertInfoForClients */
                     if (fieldId == 8900809)
@@ -154,7 +154,7 @@ namespace GalteRen
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             /* get field index */
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9: /* alertInfoForClients */
                     if (fieldId == 8900809)

@@ -179,7 +179,7 @@ namespace GalteRen
             // The low decimal digit of the field id picks the case, and the full id is then
             // compared. For example, 4213681 % 10 = 1. A new field id must be added under the case
             // for its own last digit, or it will never be matched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4213681)) {
                         // A null list gives the caller an empty placeholder, and the method falls
@@ -237,7 +237,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4213681))
@@ -286,7 +286,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4213681))
                     {
@@ -326,7 +326,7 @@ namespace GalteRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4213681)) {
                         // Type code 13 and the list flag are shared with the other object and list
@@ -386,7 +386,7 @@ namespace GalteRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4213681)) {
                         switch (((AttributeEnum)(attributeName)))
@@ -569,7 +569,7 @@ namespace GalteRen
         {
             // Both details (14217794) and locale (9834074) end in 4, so they share case 4. Each id
             // is checked in turn.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14217794)) {
                         // When details is null, an empty list comes back with false. The same
@@ -606,7 +606,7 @@ namespace GalteRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     // The else keeps a details id from also being tested against locale. Only one
@@ -636,7 +636,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14217794))
                     {
@@ -662,7 +662,7 @@ namespace GalteRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14217794)) {
                         return new Fdef("details", ((PrimitiveType) 13), 14217794, true, false);
@@ -695,7 +695,7 @@ namespace GalteRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 14217794)) {
                         switch (((AttributeEnum)(attributeName)))
@@ -812,7 +812,7 @@ namespace GalteRen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Case 3 holds errorCode (10268693) and case 7 holds errorMessage (12053727).
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = errorCode;
@@ -833,7 +833,7 @@ namespace GalteRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 10268693))
@@ -856,7 +856,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -874,7 +874,7 @@ namespace GalteRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new Fdef("errorCode", ((PrimitiveType) 1), 10268693, false, false);
@@ -901,7 +901,7 @@ namespace GalteRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (((AttributeEnum)(attributeName)))
@@ -1008,7 +1008,7 @@ namespace GalteRen
         {
             // type (3575610) ends in 0 and name (3373707) ends in 7. The 0 returned for an unknown
             // name also lands in case 0 but never equals 3575610.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = type;
@@ -1027,7 +1027,7 @@ namespace GalteRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1050,7 +1050,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1068,7 +1068,7 @@ namespace GalteRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", ((PrimitiveType) 1), 3575610, false, false);
@@ -1093,7 +1093,7 @@ namespace GalteRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (((AttributeEnum)(attributeName)))

@@ -122,7 +122,7 @@ namespace GalteRen {
 	
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 			}
 			return null;

@@ -104,7 +104,7 @@ namespace GalteRen {
         /// compares are required there. searchId is 16229603 % 10 = 3.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 16229603)) {
                     // The int is boxed and reported even when unset, in which case the method
@@ -153,7 +153,7 @@ namespace GalteRen {
         /// and still set their flags.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 16229603)) {
                     this.searchId = ((int)(fieldValue));
@@ -179,7 +179,7 @@ namespace GalteRen {
         /// though it shares bucket 8.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                 if ((fieldId == 5775598)) {
                     return new PowerRstSearchItem();
@@ -219,7 +219,7 @@ namespace GalteRen {
         /// flags, not the code, separate single objects from lists.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 16229603)) {
                     return new XmlManagedMsg.Fdef("searchId", ((XmlManagedMsg.PrimitiveType) 1), 16229603, false, false);
@@ -261,7 +261,7 @@ namespace GalteRen {
         /// also has a listAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 16229603)) {
                     switch (attributeName) {

@@ -78,7 +78,7 @@ namespace GalteRen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -111,7 +111,7 @@ namespace GalteRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -157,7 +157,7 @@ namespace GalteRen
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 1:
                     // true marks this as the list field, matching the repeated tags element.
@@ -180,7 +180,7 @@ namespace GalteRen
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 3552281))

@@ -79,7 +79,7 @@ namespace GalteRen {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if (fieldId == 0xc94e07){
@@ -106,7 +106,7 @@ namespace GalteRen {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if (fieldId == 0xc94e07){
@@ -154,7 +154,7 @@ namespace GalteRen {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 1:
                     if (fieldId == 0xc94e07){
                         return new XmlManagedMsg.Fdef("replicationId", XmlManagedMsg.PrimitiveType.mdULong, 0xc94e07, false, false);
@@ -188,7 +188,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 1:
                     if (fieldId == 0xc94e07){
                         switch(attributeName){

@@ -73,7 +73,7 @@ namespace GalteRen {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if (fieldId == 0x138bd9){
@@ -101,7 +101,7 @@ namespace GalteRen {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if (fieldId == 0x138bd9){
@@ -149,7 +149,7 @@ namespace GalteRen {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0x138bd9){
                         return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.mdUInt, 0x138bd9, false, false);
@@ -180,7 +180,7 @@ namespace GalteRen {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5:
                     if (fieldId == 0x138bd9){
                         switch(attributeName){

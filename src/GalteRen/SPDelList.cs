@@ -147,7 +147,7 @@ namespace GalteRen {
         /// 6277488 → 8. An unknown id returns false.
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 1:
                     if( (fieldId == 3560141) ) {
                         fieldValue = time;
@@ -189,7 +189,7 @@ namespace GalteRen {
         /// integer fields must be boxed as int. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue( int fieldId, object fieldValue ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 1:
                     if( (fieldId == 3560141) ) {
                         time = ((int)(fieldValue));
@@ -218,7 +218,7 @@ namespace GalteRen {
         /// appends.
         /// </summary>
         public override object getElementInstance( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 8:
                     if( (fieldId == 6277488) ) {
                         return new SPDel();
@@ -248,7 +248,7 @@ namespace GalteRen {
         }
         
         public override Fdef getFieldDef( int fieldId ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 1:
                     if( (fieldId == 3560141) ) {
                         return new Fdef( "time", PrimitiveType.@int, 3560141, false, false );
@@ -289,7 +289,7 @@ namespace GalteRen {
         }
         
         public override Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName ) {
-            switch( (fieldId % 10) ) {
+            switch(fieldId % 10) {
                 case 1:
                     if( (fieldId == 3560141) ) {
                         switch( attributeName ) {
