@@ -82,7 +82,7 @@ namespace GuiServerDataContract
             // Field ids are bucketed by their last decimal digit before the exact compare, e.g.
             // 5574582 % 10 = 2, so only ids sharing that digit are tested. A new field must be
             // placed in the case matching its id's last digit or it will never be found.
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     fieldValue = this.capabilities;
@@ -110,7 +110,7 @@ namespace GuiServerDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 // An id whose last digit matches but whose full value does not is silently
                 // ignored; nothing is set and no error is raised.
@@ -131,7 +131,7 @@ namespace GuiServerDataContract
         
         public override object getElementInstance(int fieldId) {
             // No field of this class has a per-element instance, so every id yields null.
-            int localField = (int)(fieldId%10);
+            int localField = (fieldId%10);
             switch (localField) {
             }
             return null;
@@ -159,7 +159,7 @@ namespace GuiServerDataContract
         /// getAllFields for the same field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false);
@@ -191,7 +191,7 @@ namespace GuiServerDataContract
         /// kind it does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     switch (attributeName) {
@@ -308,7 +308,7 @@ namespace GuiServerDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Same last-digit bucketing: 5574582 falls under case 2 and 3599307 under case 7.
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     fieldValue = this.capabilities;
@@ -333,7 +333,7 @@ namespace GuiServerDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     // fieldValue must be a boxed long; any other boxed type makes the unboxing
@@ -350,7 +350,7 @@ namespace GuiServerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int localField = (int)(fieldId%10);
+            int localField = (fieldId%10);
             switch (localField) {
             }
             return null;
@@ -369,7 +369,7 @@ namespace GuiServerDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false);
@@ -392,7 +392,7 @@ namespace GuiServerDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==5574582)) {
                     switch (attributeName) {
@@ -629,7 +629,7 @@ namespace GuiServerDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids bucketed by last digit: 1395375 and 3355 both end in 5 and share case 5, so that
             // case tests both ids in turn.
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==16571262)) {
                     fieldValue = this.certType;
@@ -691,7 +691,7 @@ namespace GuiServerDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==16571262)) {
                     // The value must be a boxed CertificateType or a boxed value of its underlying
@@ -736,7 +736,7 @@ namespace GuiServerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int localField = (int)(fieldId%10);
+            int localField = (fieldId%10);
             switch (localField) {
             }
             return null;
@@ -764,7 +764,7 @@ namespace GuiServerDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==16571262)) {
                     // The last flag is true only for the two enum fields, certType and status;
@@ -821,7 +821,7 @@ namespace GuiServerDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((int)(fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==16571262)) {
                     switch (attributeName) {
