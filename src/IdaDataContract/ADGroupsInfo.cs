@@ -264,7 +264,7 @@ namespace IdaDataContract {
             // example, 15156290 % 10 = 0 and 6240421 % 10 = 1. A new field id must be placed in
             // the case for its last digit, or it will fall through to the default and never be
             // found.
-            switch(((int)(fieldId%10))) {
+            switch(fieldId%10) {
             case 0:
                 // The return value reports whether the field was explicitly set, not whether it
                 // was found. A field that exists but was never assigned still writes its default
@@ -357,7 +357,7 @@ namespace IdaDataContract {
         /// NullReferenceException. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((int)(fieldId%10))) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 15156290)) {
                     this.discoveryInProgress = ((bool)(fieldValue));
@@ -416,7 +416,7 @@ namespace IdaDataContract {
         /// null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(((int)(fieldId%10))) {
+            switch(fieldId%10) {
             }
             return null;
         }
@@ -457,7 +457,7 @@ namespace IdaDataContract {
         /// getAllFields repeats the same definitions, so the two must be edited together.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((int)(fieldId%10))) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 15156290)) {
                     return new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.eTypeBool, 15156290, false, false);
@@ -538,7 +538,7 @@ namespace IdaDataContract {
         /// query instead. This mirrors the attributes declared on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((int)(fieldId%10))) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 15156290)) {
                     switch(attributeName) {

@@ -72,7 +72,7 @@ namespace IdaDataContract {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Id 15415250 ends in 0 and 1271878 ends in 8, so the two fields fall into separate
 			// cases.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 15415250)) {
 						// The int is boxed into fieldValue.
@@ -91,7 +91,7 @@ namespace IdaDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 15415250)) {
 						// Unboxing needs a boxed int exactly. A null, a long or a string throws
@@ -133,7 +133,7 @@ namespace IdaDataContract {
 		/// null.
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 15415250)) {
 						return new Fdef("credentialId", PrimitiveType.ptInt, 15415250, false, false);
@@ -156,7 +156,7 @@ namespace IdaDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 15415250)) {
 						switch (attributeName) {

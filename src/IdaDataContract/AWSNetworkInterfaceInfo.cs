@@ -157,7 +157,7 @@ namespace IdaDataContract {
 			// The last decimal digit of the id picks the branch, and the full id is then checked
 			// exactly. For example, 14215512 % 10 is 2, so it lands in case 2 and matches
 			// subnetId. An unknown id ends in false, and fieldValue is left unchanged.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						fieldValue = this.subnetId;
@@ -199,7 +199,7 @@ namespace IdaDataContract {
 			// An unknown id is ignored with no error. A value that is not a string throws
 			// InvalidCastException from the cast, while null casts through and marks the field as
 			// set.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						this.subnetId = ((string)(fieldValue))                        ;
@@ -264,7 +264,7 @@ namespace IdaDataContract {
 		/// above. Changing it in only one place makes that field vanish from lookups by id.
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						return new Fdef("subnetId", PrimitiveType.ptString, 14215512, false, false);
@@ -312,7 +312,7 @@ namespace IdaDataContract {
 		/// attribute, or any unknown id, returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						switch (attributeName) {

@@ -351,7 +351,7 @@ namespace IdaDataContract {
 			// A new field must go in the case for its own last digit, e.g. 12053100 % 10 = 0 and
 			// 3552281 % 10 = 1, or it will never be matched. No field number here ends in 5 or 7,
 			// so those cases are absent.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 			case 0:
 				if (fieldId == 12053100){
 					// Value-typed fields return the current value even when never set (0 or
@@ -474,7 +474,7 @@ namespace IdaDataContract {
 			// The cases use the same last-digit grouping as getFieldValue. Each assignment goes
 			// through the public setter, so it also marks the field as specified, even when the
 			// value is null.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 			case 0:
 				if (fieldId == 12053100){
 					// A direct cast, so a boxed value of any other type throws
@@ -621,7 +621,7 @@ namespace IdaDataContract {
 			// Must stay in step with getAllFields and getNameToFieldId: the same name, type and
 			// number for each field. The fourth argument is true only for the list field "tags",
 			// and the fifth only for the two enum fields.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 			case 0:
 				if (fieldId == 12053100){
 					return new Fdef("frVersion", PrimitiveType.INT, 12053100, false, false);
@@ -730,7 +730,7 @@ namespace IdaDataContract {
 		
 		///this function get the attribute of a field.
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 			case 0:
 				if (fieldId == 12053100){
 					// Attributes not listed for a field fall out of the inner switch to the final

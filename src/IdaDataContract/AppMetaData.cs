@@ -87,7 +87,7 @@ namespace IdaDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are sorted by their last digit: 3575610 goes to case 0, 11309425 to case 5, and
             // 3373707 to case 7.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 3575610:
@@ -116,7 +116,7 @@ namespace IdaDataContract {
             return false;
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 3575610:
@@ -147,7 +147,7 @@ namespace IdaDataContract {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -166,7 +166,7 @@ namespace IdaDataContract {
             return 0;
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 3575610:
@@ -200,7 +200,7 @@ namespace IdaDataContract {
         /// for XmlElementAttribute gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 3575610:

@@ -305,7 +305,7 @@ public class BastionNic : CSMessageBase
             if (fieldId == 113949) { //sku 113949
                 // The enum is boxed into the object. The result is the Specified flag, so an unset
                 // sku still yields its default value together with false.
-                fieldValue = (System.Object)this.sku; 
+                fieldValue = this.sku; 
                 return skuFieldSpecified; 
             } 
             if (fieldId == 116079) { //url 116079

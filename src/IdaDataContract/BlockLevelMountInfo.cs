@@ -748,7 +748,7 @@ namespace IdaDataContract
 			// must go into the bucket of its own last digit here and in setFieldValue, getFieldDef
 			// and getFieldAttribute. A negative id gives a negative remainder in C#, matches no
 			// case and returns false.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					// 11961080 and 11961081 differ by one and so sit in different buckets, 0 and
@@ -903,7 +903,7 @@ namespace IdaDataContract
 		{
 			// Uses the same last-digit buckets as getFieldValue. An id that matches nothing is
 			// ignored without error.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 11961080))
@@ -1075,7 +1075,7 @@ namespace IdaDataContract
 		{
 			
 			// The message has no compound fields, so every id, known or not, yields null.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				default:
 					break;
@@ -1152,7 +1152,7 @@ namespace IdaDataContract
 		{
 			// Same buckets as getFieldValue. The name, type tag and id passed to each Fdef must
 			// agree with getAllFields and getNameToFieldId.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 11961080))
@@ -1310,7 +1310,7 @@ namespace IdaDataContract
 		{
 			// Every field in this message is an XML attribute and a data member, so each id
 			// answers the same two attribute kinds. Any other kind, or an unknown id, gives null.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 11961080))

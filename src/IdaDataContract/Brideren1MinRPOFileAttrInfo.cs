@@ -406,7 +406,7 @@ namespace IdaDataContract
 			switch (idx)
 			{
 			}
-			return (Object)null;
+			return null;
 		}
 
 		/// <summary>

@@ -217,7 +217,7 @@ namespace IdaDataContract
 					}
 				break;
 			}
-			return (Object)null;
+			return null;
 		}
 
 		public override int getNameToFieldId(string fieldName)

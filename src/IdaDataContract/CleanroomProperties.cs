@@ -198,7 +198,7 @@ public class CleanroomProperties : CSMessageBase
             if (fieldId == 6916198) { //vmNameEditType 6916198
                 // The enum is boxed. If the field is unset, the result is its default value
                 // together with false.
-                fieldValue = (System.Object)this.vmNameEditType; 
+                fieldValue = this.vmNameEditType; 
                 return vmNameEditTypeFieldSpecified; 
             } 
             break;

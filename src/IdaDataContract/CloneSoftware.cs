@@ -111,7 +111,7 @@ namespace IdaDataContract {
         /// returns false. The result is the same either way.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 4562905:
@@ -153,7 +153,7 @@ namespace IdaDataContract {
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 4562905:
@@ -183,7 +183,7 @@ namespace IdaDataContract {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -205,7 +205,7 @@ namespace IdaDataContract {
         /// argument is true. That argument appears to mark enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 4562905:
@@ -246,7 +246,7 @@ namespace IdaDataContract {
         /// report XmlElementAttribute, which matches how each property is declared.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 4562905:

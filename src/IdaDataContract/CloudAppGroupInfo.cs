@@ -462,7 +462,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-		    switch ((fieldId % 10)) {
+		    switch (fieldId % 10) {
 		    }
 		    return null;
 		}

@@ -138,7 +138,7 @@ namespace IdaDataContract {
                     if (fieldId == 5936609)
                     {
                     // The bool is boxed, so fieldValue holds a copy of the value.
-                    fieldValue = (System.Object) this.allZonesSelected;
+                    fieldValue = this.allZonesSelected;
                     return this.allZonesSelectedFieldSpecified;
                     }
                     return false;

@@ -200,26 +200,26 @@ namespace IdaDataContract {
                 case 1:
                     if (fieldId == 14577531)
                     {
-                    fieldValue = (System.Object) this.VolumeRetentionDays;
+                    fieldValue = this.VolumeRetentionDays;
                     return this.VolumeRetentionDaysFieldSpecified;
                     }
                     return false;
                 case 3:
                     if (fieldId == 2967513)
                     {
-                    fieldValue = (System.Object) this.allRegionsSelected;
+                    fieldValue = this.allRegionsSelected;
                     return this.allRegionsSelectedFieldSpecified;
                     }
                     if (fieldId == 15319053)
                     {
-                    fieldValue = (System.Object) this.DBSnapRetentionDays;
+                    fieldValue = this.DBSnapRetentionDays;
                     return this.DBSnapRetentionDaysFieldSpecified;
                     }
                     return false;
                 case 4:
                     if (fieldId == 7759614)
                     {
-                    fieldValue = (System.Object) this.deleteSnaps;
+                    fieldValue = this.deleteSnaps;
                     return this.deleteSnapsFieldSpecified;
                     }
                     if (fieldId == 4728564)

@@ -384,7 +384,7 @@ namespace IdaDataContract {
         /// false with fieldValue left as passed in.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9041641)) {
                         fieldValue = this.includeDocTypes;
@@ -469,7 +469,7 @@ namespace IdaDataContract {
         /// because unboxing a value of another numeric type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9041641)) {
                         this.includeDocTypes = ((string)(fieldValue));
@@ -543,7 +543,7 @@ namespace IdaDataContract {
         /// null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -590,7 +590,7 @@ namespace IdaDataContract {
         /// list field here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9041641)) {
                         return new XmlManagedMsg.Fdef("includeDocTypes", XmlManagedMsg.PrimitiveType.String, 9041641, false, false);
@@ -675,7 +675,7 @@ namespace IdaDataContract {
         /// ElementOnly instead. Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9041641)) {
                         switch (attributeName) {

@@ -167,7 +167,7 @@ public override void setFieldValue(int fieldId, object fieldValue) {
 /// returns null.
 /// </summary>
 public override object getElementInstance(int fieldId) {
-    switch ((fieldId % 10)) {
+    switch (fieldId % 10) {
         case 4:
             if ((fieldId == 15162404)) {
                 return new DB2InstanceStatus();
@@ -241,7 +241,7 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef>  getAllField
 /// Unsupported attribute kinds give null.
 /// </summary>
 public override System.Attribute  getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    switch ((fieldId % 10)) {
+    switch (fieldId % 10) {
         case 4:
             if ((fieldId == 15162404)) {
                 switch (attributeName) {

@@ -160,7 +160,7 @@ namespace IdaDataContract
 			switch (idx)
 			{
 			}
-			return (Object)null;
+			return null;
 		}
 
 		/// <summary>

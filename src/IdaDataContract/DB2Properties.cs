@@ -177,7 +177,7 @@ namespace IdaDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // When adding a field, put it under the case for its own id % 10, or it will never be
             // matched. For example, 2438726 and 13986786 both end in 6 and share case 6.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         fieldValue = this.databaseName;
@@ -227,7 +227,7 @@ namespace IdaDataContract {
         /// clientId fails to unbox to int. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         this.databaseName = ((string)(fieldValue));
@@ -303,7 +303,7 @@ namespace IdaDataContract {
         /// getAllFields. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false);
@@ -357,7 +357,7 @@ namespace IdaDataContract {
         /// it.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10668710)) {
                         switch (attributeName) {

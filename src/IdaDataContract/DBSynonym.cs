@@ -71,7 +71,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 8:
 						if(fieldId==636198) {
@@ -94,7 +94,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 8:
 						if(fieldId==636198) {
@@ -129,7 +129,7 @@ namespace IdaDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 8:
 						if(fieldId==636198) {
@@ -158,7 +158,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 					case 8:
 						if(fieldId==636198) {

@@ -187,7 +187,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 4:
 						if(fieldId==4117334) {
@@ -255,7 +255,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 4:
 						if(fieldId==4117334) {
@@ -295,7 +295,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 					case 1:
 						if(fieldId==1443051) {
@@ -341,7 +341,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 1:
 						if(fieldId==1443051) {
@@ -399,7 +399,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 					case 1:
 						if(fieldId==1443051) {

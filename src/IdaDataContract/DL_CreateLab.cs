@@ -622,7 +622,7 @@ namespace IdaDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-             switch ((fieldId % 10))
+             switch (fieldId % 10)
              {
                     case 0:
                    
@@ -1331,7 +1331,7 @@ namespace IdaDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-             switch ((fieldId % 10))
+             switch (fieldId % 10)
              {
                     case 0:
                    
@@ -1603,7 +1603,7 @@ namespace IdaDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-             switch ((fieldId % 10))
+             switch (fieldId % 10)
              {
                     case 0:
                    

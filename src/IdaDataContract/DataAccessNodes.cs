@@ -80,7 +80,7 @@ namespace IdaDataContract {
         /// 5.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 4334035)) {
                         fieldValue = this.numberOfStreams;
@@ -102,7 +102,7 @@ namespace IdaDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 4334035)) {
                         // The value must be a boxed int. Any other numeric type makes the unbox
@@ -123,7 +123,7 @@ namespace IdaDataContract {
         /// Other ids get null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 6051235)) {
                         return new CvEntitiesDataContract.GenericEntity();
@@ -145,7 +145,7 @@ namespace IdaDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 4334035)) {
                         return new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.Number, 4334035, false, false);
@@ -168,7 +168,7 @@ namespace IdaDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 4334035)) {
                         switch (attributeName) {

@@ -54,7 +54,7 @@ namespace IdaDataContract {
         /// wrong digit is never found, and the call returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         // The value is written even when the field was never set. The return
@@ -74,7 +74,7 @@ namespace IdaDataContract {
         /// unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         // Assigning through the property, not the backing field, sets
@@ -90,7 +90,7 @@ namespace IdaDataContract {
         /// This message has no list or nested fields, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -114,7 +114,7 @@ namespace IdaDataContract {
         /// together, or lookup by id and enumeration will disagree.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         return new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false);
@@ -136,7 +136,7 @@ namespace IdaDataContract {
         /// data-member marker. Other kinds, and unknown ids, yield null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         switch (attributeName) {
@@ -226,7 +226,7 @@ namespace IdaDataContract {
         /// case 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         // fieldValue receives the current value even if it was never set. Callers
@@ -244,7 +244,7 @@ namespace IdaDataContract {
         /// Unknown ids are skipped silently. A non-int value throws on the cast, and so does null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         this.siteId = ((int)(fieldValue));
@@ -257,7 +257,7 @@ namespace IdaDataContract {
         /// There are no list fields here, so no element instances are produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -280,7 +280,7 @@ namespace IdaDataContract {
         /// The arguments must stay identical to the entry in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         return new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false);
@@ -302,7 +302,7 @@ namespace IdaDataContract {
         /// request returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3879618)) {
                         switch (attributeName) {
@@ -548,7 +548,7 @@ namespace IdaDataContract {
         /// case 5.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Integer fields report 0 and string fields report null when unset. The
@@ -606,7 +606,7 @@ namespace IdaDataContract {
         /// value. The string casts accept null and still mark the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         this.type = ((int)(fieldValue));
@@ -651,7 +651,7 @@ namespace IdaDataContract {
         /// id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -690,7 +690,7 @@ namespace IdaDataContract {
         /// match in both places.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", PrimitiveType.INTEGER, 3575610, false, false);
@@ -754,7 +754,7 @@ namespace IdaDataContract {
         /// marker. Other attribute kinds, and unknown ids, give null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {
@@ -937,7 +937,7 @@ namespace IdaDataContract {
         /// The single id 5398543 ends in 3, so it is handled under case 3.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5398543)) {
                         // A null list is reported as absent, and an empty list is handed back
@@ -961,7 +961,7 @@ namespace IdaDataContract {
         /// while null is accepted and marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5398543)) {
                         this.csPathListing = ((List<CalbeTiaPathList>)(fieldValue));
@@ -975,7 +975,7 @@ namespace IdaDataContract {
         /// is the only one here that yields an instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5398543)) {
                         return new CalbeTiaPathList();
@@ -1000,7 +1000,7 @@ namespace IdaDataContract {
         /// being a list of CLASS elements. Keep it the same as in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5398543)) {
                         return new Fdef("csPathListing", PrimitiveType.CLASS, 5398543, true, false);
@@ -1022,7 +1022,7 @@ namespace IdaDataContract {
         /// not XmlAttribute.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5398543)) {
                         switch (attributeName) {

@@ -394,7 +394,7 @@ namespace IdaDataContract
     }
     
     public override void setFieldValue(Int32 fieldId, Object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         case 4:
             {
             if ((fieldId == 4117334)) {
@@ -1175,7 +1175,7 @@ namespace IdaDataContract
     }
     
     public override void setFieldValue(Int32 fieldId, Object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         case 2:
             {
             if ((fieldId == 13101132)) {

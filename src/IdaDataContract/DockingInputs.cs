@@ -740,7 +740,7 @@ namespace IdaDataContract
 			// there is no case 6. A negative id gives a negative remainder in C#, matches no case,
 			// and falls through to return false. The same ids must stay identical in
 			// setFieldValue, getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute.
-			switch (((fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 0:
 				if ((fieldId == 7666180))
@@ -928,7 +928,7 @@ namespace IdaDataContract
 		/// no effect on the outcome, since nothing follows the switch.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch (((fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 0:
 				if ((fieldId == 7666180))
@@ -1128,7 +1128,7 @@ namespace IdaDataContract
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch (((fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 0:
 				if ((fieldId == 7666180))
@@ -1316,7 +1316,7 @@ namespace IdaDataContract
 		/// created per call.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch (((fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 0:
 				if ((fieldId == 7666180))

@@ -119,7 +119,7 @@ namespace IdaDataContract {
         /// An unknown id returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7676241)) {
                         // The empty OracleDBProperties is not stored back into this object.
@@ -173,7 +173,7 @@ namespace IdaDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7676241)) {
                         this.oracleProperties = ((OracleDBProperties)(fieldValue));
@@ -236,7 +236,7 @@ namespace IdaDataContract {
         /// reference types. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7676241)) {
                         return new XmlManagedMsg.Fdef("oracleProperties", XmlManagedMsg.PrimitiveType.ReferenceType, 7676241, false, false);
@@ -279,7 +279,7 @@ namespace IdaDataContract {
         /// this method in step with the attributes on the properties.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7676241)) {
                         switch (attributeName) {

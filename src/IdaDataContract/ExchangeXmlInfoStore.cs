@@ -203,7 +203,7 @@ namespace IdaDataContract {
         /// for scalar fields and unknown ids.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if (fieldId == 6525574) {
                         return new ExchangeServiceAccountInfo();

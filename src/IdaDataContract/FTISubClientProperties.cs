@@ -304,7 +304,7 @@ namespace IdaDataContract {
         /// impersonateUser, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case ((int)(10958545 % 10)):
                     if ((fieldId == 10958545)) {
                         return new DocumentumFTI();

@@ -227,7 +227,7 @@ namespace IdaDataContract
                     {
                         // Boxes the bool even when it was never set. The caller then gets false
                         // together with a false result.
-                        fieldValue = (Object)systemCreated;
+                        fieldValue = systemCreated;
                         return systemCreatedFieldSpecified;
                     }
                     else if (fieldId == 16024047)
@@ -247,7 +247,7 @@ namespace IdaDataContract
                     {
                         // Boxes the int even when it was never set. The caller then gets 0
                         // together with a false result.
-                        fieldValue = (Object)topologyType;
+                        fieldValue = topologyType;
                         return topologyTypeFieldSpecified;
                     }
                     break;

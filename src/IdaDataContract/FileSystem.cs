@@ -37,7 +37,7 @@ namespace IdaDataContract {
             // 10 = 5. A new field id has to go under the case for its last digit, or it will never
             // be matched. A negative id gives a negative remainder in C#, so it matches no case
             // and falls through to return false.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     // The return value is the "was set" flag, not whether the id was recognised. A
@@ -245,7 +245,7 @@ namespace IdaDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Same last-digit dispatch as getFieldValue. An id that matches nothing is ignored
             // without any error.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8326650U)) {
@@ -917,7 +917,7 @@ namespace IdaDataContract {
             // Only the three message-typed lists produce element instances. Every other id,
             // including vStgPoolNames, returns null. A new message-typed list field needs a case
             // here, under its last digit, or its elements cannot be created.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 7633145U)) {
@@ -1001,7 +1001,7 @@ namespace IdaDataContract {
         public override Fdef getFieldDef(int fieldId) {
             // getFieldDef has to agree with getFieldValue and setFieldValue on which id belongs to
             // which case, which name, and which type.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8326650U)) {
@@ -1141,7 +1141,7 @@ namespace IdaDataContract {
         /// falls out of the inner switch and returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8326650U)) {

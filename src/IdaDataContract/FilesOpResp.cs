@@ -92,7 +92,7 @@ namespace IdaDataContract
             // The switch on fieldId % 10 only narrows the candidates; each case still checks the
             // full id. A new field id must go under the case matching its last digit, e.g. 3496912
             // % 10 = 2 and 11698448 % 10 = 8.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3496912))
@@ -138,7 +138,7 @@ namespace IdaDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3496912))
@@ -164,7 +164,7 @@ namespace IdaDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 11698448))
@@ -196,7 +196,7 @@ namespace IdaDataContract
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3496912))
@@ -228,7 +228,7 @@ namespace IdaDataContract
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3496912))

@@ -241,7 +241,7 @@ namespace IdaDataContract {
         /// Only the associations list has an element factory. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 5420050) {
                         return new EmailAssociation();

@@ -688,7 +688,7 @@ namespace IdaDataContract
             // 2. A new field id has to be added under its last digit here and in setFieldValue,
             // getFieldDef and getFieldAttribute. A negative id gives a negative remainder, matches
             // no case, and falls through to the final return false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14515920))
@@ -858,7 +858,7 @@ namespace IdaDataContract
         {
             // The dispatch uses the same last-digit scheme as getFieldValue. Each id must land in
             // the same case in both methods, or a value written here cannot be read back.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14515920))
@@ -994,7 +994,7 @@ namespace IdaDataContract
         /// <returns> Element instance of the field. </returns>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Only remainder 9 can hold a list id in this class. Every other remainder goes
                 // straight to the default null.
@@ -1063,7 +1063,7 @@ namespace IdaDataContract
         /// <returns> field information.</returns>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14515920))
@@ -1194,7 +1194,7 @@ namespace IdaDataContract
         {
             // The dispatch uses the same last-digit scheme as the other lookups. Each new id must
             // be placed under its own remainder here too.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14515920))

@@ -182,7 +182,7 @@ namespace IdaDataContract
         public override Object getElementInstance(int fieldId)
         {
             // This class has no fields that need an element instance, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

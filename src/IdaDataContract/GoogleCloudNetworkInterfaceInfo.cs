@@ -173,7 +173,7 @@ namespace IdaDataContract {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Two fields share the final digit 7: 3373707 is name and 5341657 is networkName. That
 			// case tests both ids in turn.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						fieldValue = this.subnetId;
@@ -215,7 +215,7 @@ namespace IdaDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						this.subnetId = ((string)(fieldValue))                        ;
@@ -283,7 +283,7 @@ namespace IdaDataContract {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						return new Fdef("subnetId", PrimitiveType.ptString, 14215512, false, false);
@@ -333,7 +333,7 @@ namespace IdaDataContract {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 14215512)) {
 						switch (attributeName) {

@@ -182,7 +182,7 @@ namespace IdaDataContract {
             // Fields are looked up by the last decimal digit of the id, then by the exact id. A
             // new field must go under the case for its own last digit, or every lookup of it falls
             // through to "not set".
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         fieldValue = this.newName;
@@ -241,7 +241,7 @@ namespace IdaDataContract {
         /// Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         this.newName = ((string)(fieldValue));
@@ -283,7 +283,7 @@ namespace IdaDataContract {
         /// two list fields have an element type, and every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 13552948)) {
                         return new SecurityGroupInfo();
@@ -326,7 +326,7 @@ namespace IdaDataContract {
         /// collection-valued entries. Keep them the same as the entries in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
@@ -375,7 +375,7 @@ namespace IdaDataContract {
         /// Any other attribute kind for a field, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         switch (attributeName) {
@@ -623,7 +623,7 @@ namespace IdaDataContract {
         /// beside vmGuid. The storageDomain id 15596319 ends in 9 and sits beside nics.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         fieldValue = this.newName;
@@ -661,7 +661,7 @@ namespace IdaDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         this.newName = ((string)(fieldValue));
@@ -699,7 +699,7 @@ namespace IdaDataContract {
         /// instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 3381099)) {
                         return new RhevDestinationInfoNic();
@@ -727,7 +727,7 @@ namespace IdaDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
@@ -767,7 +767,7 @@ namespace IdaDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         switch (attributeName) {

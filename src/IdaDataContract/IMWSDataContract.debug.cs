@@ -136,7 +136,7 @@ namespace IdaDataContract {
                     // Int32 fields always return the current value, including 0 when never set;
                     // only the return value tells an unset 0 from a sent 0.
                     if (fieldId == 11371771) {
-                        fieldValue = (System.Object) appType;     //Int32
+                        fieldValue = appType;     //Int32
                         return appTypeFieldSpecified;
                     }
                     // Shares case 1 with appType because 345931 also ends in 1; the exact id check
@@ -167,7 +167,7 @@ namespace IdaDataContract {
                     return false;
                 case 4:
                     if (fieldId == 9142044) {
-                        fieldValue = (System.Object) appId;     //Int32
+                        fieldValue = appId;     //Int32
                         return appIdFieldSpecified;
                     }
                     return false;

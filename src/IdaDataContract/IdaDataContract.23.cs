@@ -207,7 +207,7 @@ namespace IdaDataContract
         {
             // No field here is a nested message, since bIsMsgBase is false for every field, so
             // there is never an element to create.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -606,7 +606,7 @@ namespace IdaDataContract
         public override object getElementInstance(int fieldId)
         {
             // Every field is a plain string, so there is no element to create.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -946,7 +946,7 @@ namespace IdaDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1199,7 +1199,7 @@ namespace IdaDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1454,7 +1454,7 @@ namespace IdaDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;

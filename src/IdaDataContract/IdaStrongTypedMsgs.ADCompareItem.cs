@@ -314,7 +314,7 @@ namespace IdaDataContract {
         /// If the return value is false it means the field was not set. If true it was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 {
                     if ((fieldId == 10041270)) {
@@ -403,7 +403,7 @@ namespace IdaDataContract {
         /// Set value of a field using a reference.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 {
                     if ((fieldId == 10041270)) {
@@ -554,7 +554,7 @@ namespace IdaDataContract {
         /// Get field definition(Fdef) of a field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 {
                     if ((fieldId == 10041270)) {
@@ -648,7 +648,7 @@ namespace IdaDataContract {
         /// Get field attribute of a field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 {
                     if ((fieldId == 10041270)) {

@@ -59,7 +59,7 @@ namespace IdaDataContract
         /// has to go in the case for its own last digit, or it is never matched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId==3465869)) {
                         // An unset header still hands back a fresh, empty instance, so the caller
@@ -83,7 +83,7 @@ namespace IdaDataContract
         /// makes the cast throw InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId==3465869)) {
                         this.header = ((vSpherePluginReqHdr)(fieldValue));
@@ -99,7 +99,7 @@ namespace IdaDataContract
         /// result is always null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -124,7 +124,7 @@ namespace IdaDataContract
         /// getAllFields. The fourth argument is false for this single object field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId==3465869)) {
                         return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.POINTER, 3465869, false, false);
@@ -150,7 +150,7 @@ namespace IdaDataContract
         /// other kind, or any other id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId==3465869)) {
                         switch (attributeName)
@@ -253,7 +253,7 @@ namespace IdaDataContract
         /// separate cases.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId==13941114)) {
                         if ((this.vmEntity == null)) {
@@ -283,7 +283,7 @@ namespace IdaDataContract
         }
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId==13941114)) {
                         this.vmEntity = ((CvEntitiesDataContract.VirtualMachineEntity)(fieldValue));
@@ -304,7 +304,7 @@ namespace IdaDataContract
         /// while reading. vmEntity is not a list and falls through to null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId==12795848)) {
                         return new CvEntitiesDataContract.SubClientEntity();
@@ -328,7 +328,7 @@ namespace IdaDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId==13941114)) {
                         return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.POINTER, 13941114, false, false);
@@ -357,7 +357,7 @@ namespace IdaDataContract
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId==13941114)) {
                         switch (attributeName)
@@ -558,7 +558,7 @@ namespace IdaDataContract
         /// the default value. The return value alone says whether the field was assigned.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     // removeChildren (14743203) and quiesce (4092373) both end in 3, so they share
                     // this case and are told apart by the exact compare.
@@ -604,7 +604,7 @@ namespace IdaDataContract
         /// converted.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId==14743203)) {
                         this.removeChildren = ((bool)(fieldValue));
@@ -640,7 +640,7 @@ namespace IdaDataContract
         /// None of this message's fields is a list, so no element instance is ever produced.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -669,7 +669,7 @@ namespace IdaDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId==14743203)) {
                         return new XmlManagedMsg.Fdef("removeChildren", XmlManagedMsg.PrimitiveType.BOOL, 14743203, false, false);
@@ -714,7 +714,7 @@ namespace IdaDataContract
         /// snapshot answers with XmlElement.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId==14743203)) {
                         switch (attributeName)
@@ -886,7 +886,7 @@ namespace IdaDataContract
         /// in 9, so each has its own case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId==13872042)) {
                         // Each null list comes back as a new empty list of its element type,
@@ -926,7 +926,7 @@ namespace IdaDataContract
         }
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId==13872042)) {
                         this.externalUserGroups = ((System.Collections.Generic.List<CvEntitiesDataContract.ExternalGroupEntity>)(fieldValue));
@@ -951,7 +951,7 @@ namespace IdaDataContract
         /// Each list field yields a new instance of its own element type. An unknown id gives null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId==13872042)) {
                         return new CvEntitiesDataContract.ExternalGroupEntity();
@@ -987,7 +987,7 @@ namespace IdaDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId==13872042)) {
                         return new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.POINTER, 13872042, true, false);
@@ -1025,7 +1025,7 @@ namespace IdaDataContract
         /// IMWSDataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId==13872042)) {
                         switch (attributeName)

@@ -125,7 +125,7 @@ namespace IdaDataContract
           // Fields are looked up by their id's last decimal digit, then by the exact id, so two
           // ids sharing a digit (none here) would both fall under one case. An id that matches no
           // field returns false and leaves fieldValue unchanged.
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 2:
             if ((fieldId == 9176302)) {
               fieldValue = this.doImpersonate;
@@ -172,7 +172,7 @@ namespace IdaDataContract
           // Assigning through the public properties also raises each field's Specified flag. An
           // unknown id is ignored without error, and a value of the wrong boxed type throws
           // InvalidCastException from the cast.
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 2:
             if ((fieldId == 9176302)) {
               this.doImpersonate = ((bool)(fieldValue));
@@ -242,7 +242,7 @@ namespace IdaDataContract
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 2:
             if ((fieldId == 9176302)) {
               return new global::XmlManagedMsg.Fdef("doImpersonate", global::XmlManagedMsg.PrimitiveType.FBOOL, 9176302, false, false);
@@ -297,7 +297,7 @@ namespace IdaDataContract
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 2:
             if ((fieldId == 9176302)) {
               switch (attributeName) {
@@ -730,7 +730,7 @@ namespace IdaDataContract
           // Ids are bucketed by their last decimal digit. Buckets 0, 2 and 3 each hold more than
           // one field, so a match within a bucket still needs the exact id compare. Digits 5 and 9
           // hold nothing and fall to default.
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 0:
             if ((fieldId == 6067210)) {
               fieldValue = this.requestId;
@@ -833,7 +833,7 @@ namespace IdaDataContract
         {
           // Same last-digit routing as getFieldValue. Unknown ids are silently dropped, and each
           // cast requires the exact boxed type, for example long for requestId, offset and length.
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 0:
             if ((fieldId == 6067210)) {
               this.requestId = ((long)(fieldValue));
@@ -957,7 +957,7 @@ namespace IdaDataContract
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 0:
             if ((fieldId == 6067210)) {
               return new global::XmlManagedMsg.Fdef("requestId", global::XmlManagedMsg.PrimitiveType.FLONG, 6067210, false, false);
@@ -1058,7 +1058,7 @@ namespace IdaDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
           case 0:
             if ((fieldId == 6067210)) {
               switch (attributeName) {

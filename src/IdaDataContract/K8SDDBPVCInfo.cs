@@ -240,7 +240,7 @@ namespace IdaDataContract
         public override Object getElementInstance(int fieldId)
         {
             // No field here is an object type, so there is never an element instance to create.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

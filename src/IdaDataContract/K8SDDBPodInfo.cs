@@ -127,7 +127,7 @@ namespace IdaDataContract
         public override Object getElementInstance(int fieldId)
         {
             // No field needs an element instance, so null is returned for every id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

@@ -978,7 +978,7 @@ namespace IdaDataContract {
         /// element type to instantiate.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1058,7 +1058,7 @@ namespace IdaDataContract {
         /// getFieldValue, setFieldValue, getNameToFieldId and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         // The two false arguments are the same for every field of this type.
@@ -1207,7 +1207,7 @@ namespace IdaDataContract {
         /// unknown id, falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         switch (attributeName) {

@@ -287,7 +287,7 @@ namespace IdaDataContract {
     /// Only storageVol_list is a list here. Every other id gives null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     switch (fieldId) {
                         case 6367269:

@@ -805,7 +805,7 @@ namespace IdaDataContract
 		{
 			// Uses the same last-digit bucketing as getFieldValue. An unknown id is ignored
 			// silently and changes no field or flag.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 0:
 					if ((fieldId == 8649670)) {

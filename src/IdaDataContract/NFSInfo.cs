@@ -712,7 +712,7 @@ namespace IdaDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch((fieldId %10))
+            switch(fieldId %10)
             {
                 default:
                 {

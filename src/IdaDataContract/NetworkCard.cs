@@ -767,7 +767,7 @@ namespace IdaDataContract {
         /// including the string list networkAddressSpace, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 8467947)) {
                         return new IdaDataContract.SubnetInfo();

@@ -658,7 +658,7 @@ namespace IdaDataContract
             // a few constants. For example, 9138630 % 10 = 0 and 15904252 % 10 = 2. A negative id
             // gives a negative remainder in C#, so it matches no case and falls through to return
             // false.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0: {
                     if(fieldId == 9138630)
@@ -800,7 +800,7 @@ namespace IdaDataContract
             // Same last-digit grouping as getFieldValue. Every id here must match the ids in
             // getFieldValue, getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute, or
             // a field becomes reachable by one path and not another.
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0: {
                     if(fieldId == 9138630)
@@ -950,7 +950,7 @@ namespace IdaDataContract
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 default: {
                     break;
@@ -1052,7 +1052,7 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0: {
                     if(fieldId == 9138630)
@@ -1196,7 +1196,7 @@ namespace IdaDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId%10))
+            switch (fieldId%10)
             {
                 case 0: {
                     if(fieldId == 9138630)

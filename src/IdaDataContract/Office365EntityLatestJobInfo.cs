@@ -161,7 +161,7 @@ namespace IdaDataContract
                         // 8606881 % 10 = 1, so lastAttemptJobId lives under case 1.
                         if (n == 8606881)
                         {
-                            fieldValue = (Object)lastAttemptJobId;
+                            fieldValue = lastAttemptJobId;
                             return lastAttemptJobIdFieldSpecified;
                         }
                     }
@@ -172,7 +172,7 @@ namespace IdaDataContract
                     {
                         if (n == 9011753)
                         {
-                            fieldValue = (Object)lastAttemptStatus;
+                            fieldValue = lastAttemptStatus;
                             return lastAttemptStatusFieldSpecified;
                         }
                         if (n == 13800023)
@@ -188,7 +188,7 @@ namespace IdaDataContract
                     {
                         if (n == 14100164)
                         {
-                            fieldValue = (Object)lastAttemptTime;
+                            fieldValue = lastAttemptTime;
                             return lastAttemptTimeFieldSpecified;
                         }
                     }
@@ -199,7 +199,7 @@ namespace IdaDataContract
                     {
                         if (n == 12091779)
                         {
-                            fieldValue = (Object)failedItems;
+                            fieldValue = failedItems;
                             return failedItemsFieldSpecified;
                         }
                     }

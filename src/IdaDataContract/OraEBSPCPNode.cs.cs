@@ -120,7 +120,7 @@ namespace IdaDataContract {
             // The last decimal digit of the id picks the bucket and the exact compare confirms the
             // match. For example, 12453053 % 10 = 3 gives sourceNode. A negative id gives a
             // negative remainder, matches no case, and falls to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (1057391 == fieldId) {
                         fieldValue = this.standByNode;
@@ -162,7 +162,7 @@ namespace IdaDataContract {
         /// field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (1057391 == fieldId) {
                         this.standByNode = ((string)(fieldValue));
@@ -195,7 +195,7 @@ namespace IdaDataContract {
         /// Every field here is a scalar string, so no id has an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -229,7 +229,7 @@ namespace IdaDataContract {
         /// lookups will disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (1057391 == fieldId) {
                         return new XmlManagedMsg.Fdef("standByNode", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1057391, false, false);
@@ -278,7 +278,7 @@ namespace IdaDataContract {
         /// kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (1057391 == fieldId) {
                         switch (attributeName) {

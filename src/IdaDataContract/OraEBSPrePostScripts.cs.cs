@@ -79,7 +79,7 @@ namespace IdaDataContract {
         /// from "empty". The default instance is not stored back into the field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (13650832 == fieldId) {
                         fieldValue = this.scriptPath;
@@ -118,7 +118,7 @@ namespace IdaDataContract {
         /// wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (13650832 == fieldId) {
                         this.scriptPath = ((string)(fieldValue));
@@ -142,7 +142,7 @@ namespace IdaDataContract {
         /// item before filling it.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if (370413 == fieldId) {
                         return new AppMetaData();
@@ -171,7 +171,7 @@ namespace IdaDataContract {
         /// message.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (13650832 == fieldId) {
                         return new XmlManagedMsg.Fdef("scriptPath", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13650832, false, false);
@@ -200,7 +200,7 @@ namespace IdaDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (13650832 == fieldId) {
                         switch (attributeName) {

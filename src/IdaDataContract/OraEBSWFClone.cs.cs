@@ -150,7 +150,7 @@ namespace IdaDataContract {
         /// false and leave fieldValue as it was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (10271651 == fieldId) {
                         fieldValue = this.testAddr;
@@ -206,7 +206,7 @@ namespace IdaDataContract {
         /// matches.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (10271651 == fieldId) {
                         this.testAddr = ((string)(fieldValue));
@@ -248,7 +248,7 @@ namespace IdaDataContract {
         /// No field is a list or a message, so there is never an element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -287,7 +287,7 @@ namespace IdaDataContract {
         /// only one whose last Fdef flag is true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (10271651 == fieldId) {
                         return new XmlManagedMsg.Fdef("testAddr", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10271651, false, false);
@@ -344,7 +344,7 @@ namespace IdaDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (10271651 == fieldId) {
                         switch (attributeName) {

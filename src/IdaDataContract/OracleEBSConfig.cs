@@ -516,7 +516,7 @@ namespace IdaDataContract
             // Dispatches on the last decimal digit of the ID, then checks the full value. For
             // example, 2943421 % 10 = 1 and 4170207 % 10 = 7. A new list field must be added under
             // the case matching its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2943421))
@@ -577,7 +577,7 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2943421))
@@ -672,7 +672,7 @@ namespace IdaDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2943421))

@@ -697,7 +697,7 @@ public class PublicFolderInfo :  CSMessageBase   {
     /// No field of this class yields an element instance: every id returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         default:
           return null;
       }

@@ -182,7 +182,7 @@ namespace IdaDataContract
                     {
                         if (n == 1762692)
                         {
-                            fieldValue = (Object)reprocessRefTime;
+                            fieldValue = reprocessRefTime;
                             return reprocessRefTimeFieldSpecified;
                         }
                     }

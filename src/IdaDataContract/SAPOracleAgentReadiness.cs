@@ -168,7 +168,7 @@ public override void setFieldValue(int fieldId, object fieldValue) {
 /// other id returns null.
 /// </summary>
 public override object getElementInstance(int fieldId) {
-    switch ((fieldId % 10)) {
+    switch (fieldId % 10) {
         case 4:
             if ((fieldId == 15162404)) {
                 return new SAPOracleInstanceStatus();
@@ -244,7 +244,7 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef>  getAllField
 /// is an element and the scalars are XML attributes. Any unlisted combination returns null.
 /// </summary>
 public override System.Attribute  getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    switch ((fieldId % 10)) {
+    switch (fieldId % 10) {
         case 4:
             if ((fieldId == 15162404)) {
                 switch (attributeName) {

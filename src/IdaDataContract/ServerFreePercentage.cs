@@ -130,19 +130,19 @@ namespace IdaDataContract {
                 case 1:
                     if (fieldId == 16711291)
                     {
-                    fieldValue = (System.Object) this.memoryPercentage;
+                    fieldValue = this.memoryPercentage;
                     return this.memoryPercentageFieldSpecified;
                     }
                     if (fieldId == 8442551)
                     {
-                    fieldValue = (System.Object) this.isEnabled;
+                    fieldValue = this.isEnabled;
                     return this.isEnabledFieldSpecified;
                     }
                     return false;
                 case 3:
                     if (fieldId == 2648433)
                     {
-                    fieldValue = (System.Object) this.datastorePercentage;
+                    fieldValue = this.datastorePercentage;
                     return this.datastorePercentageFieldSpecified;
                     }
                     return false;

@@ -102,7 +102,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 0:
 						if(fieldId==3575610) {
@@ -133,7 +133,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 0:
 						if(fieldId==3575610) {
@@ -175,7 +175,7 @@ namespace IdaDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{
 					case 0:
 						if(fieldId==3575610) {
@@ -211,7 +211,7 @@ namespace IdaDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 					case 0:
 						if(fieldId==3575610) {

@@ -136,7 +136,7 @@ namespace IdaDataContract
                     // that case the caller gets 0 with a false result.
                     if (fieldId == 8487810)
                     {
-                        fieldValue = (Object)featureFlag;
+                        fieldValue = featureFlag;
                         return featureFlagFieldSpecified;
                     }
                     else if (fieldId == 10519240)
@@ -156,7 +156,7 @@ namespace IdaDataContract
                 case 2:
                     if (fieldId == 2008392)
                     {
-                        fieldValue = (Object)vendor;
+                        fieldValue = vendor;
                         return vendorFieldSpecified;
                     }
                     break;

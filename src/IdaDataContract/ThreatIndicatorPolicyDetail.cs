@@ -289,7 +289,7 @@ namespace IdaDataContract
             // example, 4069771 % 10 = 1 and 13111299 % 10 = 9. A new field id must be added both
             // under its digit's case and as an exact comparison. Any id with no match falls
             // through and reports false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         // A null child still hands the caller a fresh empty instance, so callers
@@ -374,7 +374,7 @@ namespace IdaDataContract
         {
             // Each assignment goes through the public property, so setting any field here also
             // raises its "specified" flag. This happens even when the value is null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         // This is a hard cast. A value of another type throws
@@ -430,7 +430,7 @@ namespace IdaDataContract
         public override Object getElementInstance(int fieldId)
         {
             // No field of this class has element instances, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -466,7 +466,7 @@ namespace IdaDataContract
         
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         return new Fdef("threatDetection", PrimitiveType.Class, 4069771, false, false);
@@ -529,7 +529,7 @@ namespace IdaDataContract
         {
             // The attributes returned here mirror the ones declared on each property. Changing a
             // property between XmlAttribute and XmlElement needs the same change here.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         switch (attributeName) {

@@ -111,7 +111,7 @@ namespace IdaDataContract {
             // The last decimal digit of the id picks a bucket before exact comparison. For example
             // 3355 % 10 = 5 and 106079 % 10 = 9. A new field id must go in the case for its last
             // digit, or it will never match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 3355)) {
                         fieldValue = this.id;
@@ -140,7 +140,7 @@ namespace IdaDataContract {
         /// throws NullReferenceException while unboxing. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 3355)) {
                         // This goes through the property, so the "Specified" flag becomes true as
@@ -168,7 +168,7 @@ namespace IdaDataContract {
         /// No field of this class is a nested element, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -191,7 +191,7 @@ namespace IdaDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 3355)) {
                         // Primitive type 1 is used for the int field and 8 for the string fields.
@@ -230,7 +230,7 @@ namespace IdaDataContract {
         /// attribute kind, or an unknown field id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 3355)) {
                         switch (((XmlManagedMsg.AttributeEnum)(attributeName))) {

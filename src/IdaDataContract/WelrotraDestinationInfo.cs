@@ -222,7 +222,7 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 3381099)
