@@ -133,7 +133,7 @@ namespace IndexingDataContract {
             // Dispatch is on the last decimal digit of the id, then an exact compare. For example,
             // 4522840 % 10 is 0, so it lands in the afileId case. Two ids added later with the
             // same last digit would have to share one case and be told apart by the exact check.
-            switch ((int)(fieldId%10))
+            switch (fieldId%10)
             {
                 
                 case 0:  /* afileId */
@@ -179,7 +179,7 @@ namespace IndexingDataContract {
         /// NullReferenceException. An unknown id is ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((int)(fieldId%10))
+            switch (fieldId%10)
             {
                 
                 case 0:  /* afileId */
@@ -246,7 +246,7 @@ namespace IndexingDataContract {
         /// types. UINT32 matches the uint afileId, and INT64 matches the long fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId%10))
+            switch (fieldId%10)
             {
                 
                 case 0:  /* afileId */
@@ -349,7 +349,7 @@ namespace IndexingDataContract {
         /// unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((int)(fieldId%10))
+            switch (fieldId%10)
             {
                 case 0:
                     /* afileId */

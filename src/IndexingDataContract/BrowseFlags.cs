@@ -450,7 +450,7 @@ namespace IndexingDataContract {
             // compared inside the bucket. Example: 11036780 % 10 = 0 lands in case 0, and 10948451
             // % 10 = 1 lands in case 1. A new id must go into the case for its own last digit, or
             // it is never found.
-            switch ((fieldId % 10 )) {
+            switch (fieldId % 10) {
                 // Several ids share one bucket: 11036780, 1121920 and 15934280 all end in 0. The
                 // exact comparisons inside the bucket are what separate them.
                 case 0:
@@ -560,7 +560,7 @@ namespace IndexingDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit bucketing as getFieldValue, so both methods must list the
             // same id in the same case.
-            switch ((fieldId % 10 )) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11036780)) {
                         // Unboxes straight to bool, so a null value or a boxed value of another
@@ -716,7 +716,7 @@ namespace IndexingDataContract {
         /// returns null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10 )) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11036780)) {
                         return new XmlManagedMsg.Fdef("showFolderSize", XmlManagedMsg.PrimitiveType.pBool, 11036780, false, false) ;
@@ -828,7 +828,7 @@ namespace IndexingDataContract {
         /// gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10 )) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11036780)) {
                         switch (attributeName) {

@@ -69,7 +69,7 @@ namespace IndexingDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2535361))
@@ -99,7 +99,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2535361))
@@ -116,7 +116,7 @@ namespace IndexingDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default:
@@ -139,7 +139,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2535361))
@@ -164,7 +164,7 @@ namespace IndexingDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2535361))

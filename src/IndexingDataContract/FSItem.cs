@@ -622,7 +622,7 @@ namespace IndexingDataContract {
             // 9333510 % 10 = 0 selects case 0, and 3433509 % 10 = 9 selects case 9. No id ends in
             // 8, so case 8 is absent. A negative fieldId gives a negative remainder, matches no
             // case, and ends at "return false".
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The ids inside one case are distinct, so the order of these checks does not
@@ -772,7 +772,7 @@ namespace IndexingDataContract {
             // Uses the same last-digit grouping and the same ids as getFieldValue. Any id added or
             // renumbered must be changed in every lookup method of this class, along with
             // getNameToFieldId and getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9333510))
@@ -998,7 +998,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9333510))
@@ -1150,7 +1150,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)

@@ -78,7 +78,7 @@ public class GetClientPropsFromGUIDRequest : CSMessageBase
             case 2:
                 if (fieldId == 11542772)
                 {
-                    fieldValue = (Object)this.clientGuid;
+                    fieldValue = this.clientGuid;
                     // A string field that was never set yields null here together with false.
                     return this.clientGuidFieldSpecified;
                 }
@@ -87,7 +87,7 @@ public class GetClientPropsFromGUIDRequest : CSMessageBase
             case 3:
                 if (fieldId == 11579913)
                 {
-                    fieldValue = (Object)this.backupsetGuid;
+                    fieldValue = this.backupsetGuid;
                     return this.backupsetGuidFieldSpecified;
                 }
 
@@ -95,7 +95,7 @@ public class GetClientPropsFromGUIDRequest : CSMessageBase
             case 6:
                 if (fieldId == 10980426)
                 {
-                    fieldValue = (Object)this.appGuid;
+                    fieldValue = this.appGuid;
                     return this.appGuidFieldSpecified;
                 }
 

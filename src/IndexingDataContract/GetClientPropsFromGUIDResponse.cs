@@ -108,7 +108,7 @@ public class GetClientPropsFromGUIDResponse : CSMessageBase
             case 0:
                 if (fieldId == 4641130)
                 {
-                    fieldValue = (Object)this.origCommCellId;
+                    fieldValue = this.origCommCellId;
                     return this.origCommCellIdFieldSpecified;
                 }
 
@@ -116,12 +116,12 @@ public class GetClientPropsFromGUIDResponse : CSMessageBase
             case 4:
                 if (fieldId == 11732214)
                 {
-                    fieldValue = (Object)this.clientName;
+                    fieldValue = this.clientName;
                     return this.clientNameFieldSpecified;
                 }
                 if (fieldId == 15105854)
                 {
-                    fieldValue = (Object)this.osType;
+                    fieldValue = this.osType;
                     return this.osTypeFieldSpecified;
                 }
 
@@ -129,7 +129,7 @@ public class GetClientPropsFromGUIDResponse : CSMessageBase
             case 5:
                 if (fieldId == 856155)
                 {
-                    fieldValue = (Object)this.isOsTypeWindows;
+                    fieldValue = this.isOsTypeWindows;
                     // An unset flag comes back as false with a false return, so a caller must
                     // check the return before treating the value as a real "not Windows" answer.
                     return this.isOsTypeWindowsFieldSpecified;
@@ -139,7 +139,7 @@ public class GetClientPropsFromGUIDResponse : CSMessageBase
             case 6:
                 if (fieldId == 2438726)
                 {
-                    fieldValue = (Object)this.clientId;
+                    fieldValue = this.clientId;
                     return this.clientIdFieldSpecified;
                 }
 

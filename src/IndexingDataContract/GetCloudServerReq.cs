@@ -198,7 +198,7 @@ public class GetCloudServerReq : CSMessageBase {
         switch(fieldId % 10) {
             case 2:
                 if((fieldId == 9146742)) {
-                    fieldValue = (Object)(this.recoveryPointId);
+                    fieldValue = this.recoveryPointId;
                     return this.recoveryPointIdFieldSpecified;
                 }
                 else {
@@ -206,7 +206,7 @@ public class GetCloudServerReq : CSMessageBase {
                 }
             case 5:
                 if((fieldId == 2611985)) {
-                    fieldValue = (Object)(this.corePrefix);
+                    fieldValue = this.corePrefix;
                     return this.corePrefixFieldSpecified;
                 }
                 else {
@@ -214,12 +214,12 @@ public class GetCloudServerReq : CSMessageBase {
                 }
             case 7:
                 if((fieldId == 3050537)) {
-                    fieldValue = (Object)(this.dbName);
+                    fieldValue = this.dbName;
                     return this.dbNameFieldSpecified;
                 }
                 else {
                     if((fieldId == 11548137)) {
-                        fieldValue = (Object)(this.backupsetGUID);
+                        fieldValue = this.backupsetGUID;
                         return this.backupsetGUIDFieldSpecified;
                     }
                     else {
@@ -228,7 +228,7 @@ public class GetCloudServerReq : CSMessageBase {
                 }
             case 9:
                 if((fieldId == 15004699)) {
-                    fieldValue = (Object)(this.indexServerClientId);
+                    fieldValue = this.indexServerClientId;
                     return this.indexServerClientIdFieldSpecified;
                 }
                 else {

@@ -51,7 +51,7 @@ public class GetIndexMigrationsForJobReq : CSMessageBase
             case 2:
                 if (fieldId == 633272)
                 {
-                    fieldValue = (Object)this.jobId;
+                    fieldValue = this.jobId;
                     return this.jobIdFieldSpecified;
                 }
 

@@ -187,7 +187,7 @@ namespace IndexingDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -231,7 +231,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -304,7 +304,7 @@ namespace IndexingDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -354,7 +354,7 @@ namespace IndexingDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {

@@ -243,7 +243,7 @@ namespace IndexingDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     if ((fieldId == 8511802)) {
@@ -298,7 +298,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     if ((fieldId == 8511802)) {
@@ -380,7 +380,7 @@ namespace IndexingDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     if ((fieldId == 8511802)) {
@@ -440,7 +440,7 @@ namespace IndexingDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 2:
                     if ((fieldId == 8511802)) {

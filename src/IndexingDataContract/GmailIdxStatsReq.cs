@@ -117,7 +117,7 @@ namespace IndexingDataContract
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   fieldValue = this.subclientId;
@@ -149,7 +149,7 @@ namespace IndexingDataContract
         /// without an error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-          switch ((fieldId % 10))
+          switch (fieldId % 10)
           {
             case 8:
                 if ((fieldId == 10794118)) {
@@ -206,7 +206,7 @@ namespace IndexingDataContract
         /// last argument.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false);
@@ -245,7 +245,7 @@ namespace IndexingDataContract
         /// This matches each property's attributes. Anything unmatched returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   switch (attributeName) {

@@ -758,7 +758,7 @@ namespace IndexingDataContract
             // The id's last decimal digit picks a bucket and the full id is then matched inside
             // it; for example 3575610 % 10 is 0, so "type" is found under case 0. A new field's id
             // must be added to the case equal to its own last digit, or it will never be reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -961,7 +961,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1124,7 +1124,7 @@ namespace IndexingDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 3552281))
@@ -1214,7 +1214,7 @@ namespace IndexingDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))
@@ -1394,7 +1394,7 @@ namespace IndexingDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3575610))

@@ -140,12 +140,12 @@ public class IdxPostCompactionOp : CSMessageBase {
         switch(fieldId % 10) {
             case 3:
                 if((fieldId == 6173883)) {
-                    fieldValue = (Object)(this.OPType);
+                    fieldValue = this.OPType;
                     return this.OPTypeFieldSpecified;
                 }
                 else {
                     if((fieldId == 11579913)) {
-                        fieldValue = (Object)(this.backupsetGuid);
+                        fieldValue = this.backupsetGuid;
                         return this.backupsetGuidFieldSpecified;
                     }
                     else {
@@ -154,7 +154,7 @@ public class IdxPostCompactionOp : CSMessageBase {
                 }
             case 7:
                 if((fieldId == 3050537)) {
-                    fieldValue = (Object)(this.dbName);
+                    fieldValue = this.dbName;
                     return this.dbNameFieldSpecified;
                 }
                 else {

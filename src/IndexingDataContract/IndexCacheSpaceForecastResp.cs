@@ -106,12 +106,12 @@ public class IndexCacheSpaceForecastResp : CSMessageBase {
                         return false;
                     }
 
-                    fieldValue = (Object)(this.predictedValues);
+                    fieldValue = this.predictedValues;
                     return this.predictedValuesFieldSpecified;
                 }
                 else {
                     if((fieldId == 12898824)) {
-                        fieldValue = (Object)(this.error);
+                        fieldValue = this.error;
                         return this.errorFieldSpecified;
                     }
                     else {

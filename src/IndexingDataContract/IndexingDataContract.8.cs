@@ -86,7 +86,7 @@ namespace IndexingDataContract
         /// fieldValue still receives the default value.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2861095)) {
                         fieldValue = this.dbGuid;
@@ -116,7 +116,7 @@ namespace IndexingDataContract
         /// A null string is accepted and marks the field as set. Unknown ids are silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2861095)) {
                         this.dbGuid = ((string)(fieldValue));
@@ -172,7 +172,7 @@ namespace IndexingDataContract
         /// reverse.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2861095)) {
                         return new XmlManagedMsg.Fdef("dbGuid", XmlManagedMsg.PrimitiveType.Str, 2861095, false, false);
@@ -210,7 +210,7 @@ namespace IndexingDataContract
         /// unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2861095)) {
                         switch (attributeName) {
@@ -378,7 +378,7 @@ namespace IndexingDataContract
         /// example, 210628 % 10 = 8 selects archGroupId.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Case 0 is safe against the 0 returned for unknown names, because the exact
                     // comparison with 4522840 fails.
@@ -414,7 +414,7 @@ namespace IndexingDataContract
         /// Values must arrive as boxed uint; any other boxed numeric type throws on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4522840)) {
                         this.afileId = ((uint)(fieldValue));
@@ -468,7 +468,7 @@ namespace IndexingDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4522840)) {
                         return new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.UInt, 4522840, false, false);
@@ -508,7 +508,7 @@ namespace IndexingDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4522840)) {
                         switch (attributeName) {
@@ -885,7 +885,7 @@ namespace IndexingDataContract
         /// against exactly one id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         fieldValue = this.appType;
@@ -932,7 +932,7 @@ namespace IndexingDataContract
         /// throws on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         this.appType = ((uint)(fieldValue));
@@ -1003,7 +1003,7 @@ namespace IndexingDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UInt, 11371771, false, false);
@@ -1055,7 +1055,7 @@ namespace IndexingDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11371771)) {
                         switch (attributeName) {

@@ -176,7 +176,7 @@ namespace IndexingDataContract {
             // Field ids are bucketed by their last decimal digit before the exact id is compared,
             // so a new id must be added under the case matching id % 10, or it is never found. For
             // example, 14889680 % 10 is 0 and 815811 % 10 is 1.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 14889680)) {
                         fieldValue = this.osUniqueId;
@@ -225,7 +225,7 @@ namespace IndexingDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Each assignment goes through the public setter, so setting a field this way also
             // marks it as specified. Even a null string or a zero value counts as set.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 14889680)) {
                         // The cast throws InvalidCastException if the object is not a string; null
@@ -273,7 +273,7 @@ namespace IndexingDataContract {
         /// keeps the same shape as the other lookups.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     break;
             }
@@ -308,7 +308,7 @@ namespace IndexingDataContract {
         /// field unreachable from one path but visible from another.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 14889680)) {
                         return new XmlManagedMsg.Fdef("osUniqueId", XmlManagedMsg.PrimitiveType.PrimString, 14889680, false, false);
@@ -363,7 +363,7 @@ namespace IndexingDataContract {
         /// property. It gives null for an attribute the field does not carry or for an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 14889680)) {
                         switch (attributeName) {

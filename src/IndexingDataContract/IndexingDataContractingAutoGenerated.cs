@@ -234,7 +234,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_1 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_1 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value = handlerId__DraratoVariable_temp__assigned_value__switch_value_1;
             // NOP to ignore parameters always warning
             //
@@ -478,7 +478,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_2;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_3 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_3 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_2 = handlerId__DraratoVariable_temp__assigned_value__switch_value_3;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_2) {
@@ -515,7 +515,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_5;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_6 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_6 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_5 = handlerId__DraratoVariable_temp__assigned_value__switch_value_6;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_5) {
@@ -535,7 +535,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_8;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_9 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_9 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_8 = handlerId__DraratoVariable_temp__assigned_value__switch_value_9;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_8) {
@@ -562,7 +562,7 @@ namespace IndexingDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_11;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_12 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_12 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_11 = handlerId__DraratoVariable_temp__assigned_value__switch_value_12;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_11) {
@@ -593,7 +593,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_14;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_15 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_15 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_14 = handlerId__DraratoVariable_temp__assigned_value__switch_value_15;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_14) {
@@ -758,7 +758,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_17;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_18 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_18 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_17 = handlerId__DraratoVariable_temp__assigned_value__switch_value_18;
             // NOP to ignore parameters always warning
             //
@@ -891,7 +891,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_20;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_21 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_21 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_20 = handlerId__DraratoVariable_temp__assigned_value__switch_value_21;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_20) {
@@ -921,7 +921,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_23;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_24 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_24 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_23 = handlerId__DraratoVariable_temp__assigned_value__switch_value_24;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_23) {
@@ -937,7 +937,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_26;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_27 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_27 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_26 = handlerId__DraratoVariable_temp__assigned_value__switch_value_27;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_26) {
@@ -962,7 +962,7 @@ namespace IndexingDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_29;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_30 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_30 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_29 = handlerId__DraratoVariable_temp__assigned_value__switch_value_30;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_29) {
@@ -982,7 +982,7 @@ namespace IndexingDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_32;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_33 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_33 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_32 = handlerId__DraratoVariable_temp__assigned_value__switch_value_33;
             // Switch to dispatch to specific field handler (10)
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_32) {
@@ -1173,7 +1173,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int handlerId__DraratoVariable_temp__assigned_value__switch_value_35;
-            int handlerId__DraratoVariable_temp__assigned_value__switch_value_36 = ((int)((fieldId % 10)));
+            int handlerId__DraratoVariable_temp__assigned_value__switch_value_36 = ((int)(fieldId % 10));
             handlerId__DraratoVariable_temp__assigned_value__switch_value_35 = handlerId__DraratoVariable_temp__assigned_value__switch_value_36;
             // NOP to ignore parameters always warning
             //

@@ -207,7 +207,7 @@ namespace IndexingDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default:

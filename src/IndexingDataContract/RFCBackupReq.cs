@@ -534,7 +534,7 @@ namespace IndexingDataContract {
             // new field id has to be added under the case for its own last digit, or it will never
             // be matched. The ids here never end in 6, so case 6 has no entries. An unknown id
             // falls through to "return false" and leaves fieldValue untouched.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 13860630)) {
                         fieldValue = archFileDataType;
@@ -652,7 +652,7 @@ namespace IndexingDataContract {
         /// error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 13860630)) {
                         this.archFileDataType = ((uint)(fieldValue));
@@ -794,7 +794,7 @@ namespace IndexingDataContract {
         /// this message. It uses the same last-digit bucketing as getFieldValue.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 13860630)) {
                         return new XmlManagedMsg.Fdef("archFileDataType", XmlManagedMsg.PrimitiveType.UINT, 13860630, false, false);
@@ -912,7 +912,7 @@ namespace IndexingDataContract {
         /// above and must be kept in step with them. Any other attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 13860630)) {
                         switch(attributeName) {

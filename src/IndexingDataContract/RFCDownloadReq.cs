@@ -323,7 +323,7 @@ namespace IndexingDataContract {
             // An id added to getNameToFieldId must also be added under its own remainder here, in
             // setFieldValue, getFieldDef and getFieldAttribute, or it will read as unknown. For
             // example, 633272 % 10 is 2, so jobId is looked up under case 2.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10948650)) {
                         fieldValue = this.appGUID;
@@ -396,7 +396,7 @@ namespace IndexingDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit buckets as getFieldValue, so the two methods must list
             // the same ids.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10948650)) {
                         this.appGUID = ((string)(fieldValue));
@@ -452,7 +452,7 @@ namespace IndexingDataContract {
         /// yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -497,7 +497,7 @@ namespace IndexingDataContract {
         /// pt_long, and the three ulong fields are pt_uint. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10948650)) {
                         return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.pt_string, 10948650, false, false) {
@@ -597,7 +597,7 @@ namespace IndexingDataContract {
         /// the same answers. Other attribute kinds, and unknown ids, return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10948650)) {
                         switch (attributeName) {

@@ -99,7 +99,7 @@ public class RoutingParams : CSMessageBase {
         switch(fieldId % 10) {
             case 2:
                 if((fieldId == 8667922)) {
-                    fieldValue = (Object)(this.vmUuid);
+                    fieldValue = this.vmUuid;
                     return this.vmUuidFieldSpecified;
                 }
                 else {
@@ -107,7 +107,7 @@ public class RoutingParams : CSMessageBase {
                 }
             case 3:
                 if((fieldId == 15423943)) {
-                    fieldValue = (Object)(this.turboGuid);
+                    fieldValue = this.turboGuid;
                     return this.turboGuidFieldSpecified;
                 }
                 else {

@@ -150,7 +150,7 @@ namespace IndexingDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -186,7 +186,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -245,7 +245,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {
@@ -289,7 +289,7 @@ namespace IndexingDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 4:
                     if ((fieldId == 9142044)) {

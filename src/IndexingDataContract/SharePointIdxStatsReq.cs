@@ -124,7 +124,7 @@ namespace IndexingDataContract
         /// untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   fieldValue = this.subclientId;
@@ -157,7 +157,7 @@ namespace IndexingDataContract
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-          switch ((fieldId % 10))
+          switch (fieldId % 10)
           {
             case 8:
                 if ((fieldId == 10794118)) {
@@ -214,7 +214,7 @@ namespace IndexingDataContract
         /// Unknown ids return null. Only the enum field passes true as the last Fdef argument.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false);
@@ -255,7 +255,7 @@ namespace IndexingDataContract
         /// null for unknown ids and for any other attribute kind.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   switch (attributeName) {

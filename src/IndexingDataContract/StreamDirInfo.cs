@@ -186,7 +186,7 @@ namespace IndexingDataContract {
             switch (fieldId % 10) {
                 case 2:
                 if(fieldId == 15778002) {
-                    fieldValue = (System.Object)blrCarryForwardStream;
+                    fieldValue = blrCarryForwardStream;
                     // The return value is the Specified flag, not whether the id matched. A known
                     // field that was never assigned yields its default value and false.
                     return blrCarryForwardStreamFieldSpecified;
@@ -198,7 +198,7 @@ namespace IndexingDataContract {
                         fieldValue = new System.Collections.Generic.List<string>();
                         return false;
                     }
-                    fieldValue = (System.Object)viewsComponents;
+                    fieldValue = viewsComponents;
                     return viewsComponentsFieldSpecified;
                 }
                 if(fieldId == 9559702) {
@@ -206,28 +206,28 @@ namespace IndexingDataContract {
                         fieldValue = new System.Collections.Generic.List<uint>();
                         return false;
                     }
-                    fieldValue = (System.Object)aFiles;
+                    fieldValue = aFiles;
                     return aFilesFieldSpecified;
                 }
                 
                 break;
                 case 5:
                 if(fieldId == 15977135) {
-                    fieldValue = (System.Object)streamStartTime;
+                    fieldValue = streamStartTime;
                     return streamStartTimeFieldSpecified;
                 }
                 
                 break;
                 case 6:
                 if(fieldId == 6701736) {
-                    fieldValue = (System.Object)streamEndTime;
+                    fieldValue = streamEndTime;
                     return streamEndTimeFieldSpecified;
                 }
                 
                 break;
                 case 8:
                 if(fieldId == 13985208) {
-                    fieldValue = (System.Object)idxSrvr;
+                    fieldValue = idxSrvr;
                     return idxSrvrFieldSpecified;
                 }
                 

@@ -120,7 +120,7 @@ namespace IndexingDataContract
         /// result carries presence. An unknown id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   fieldValue = this.subclientId;
@@ -152,7 +152,7 @@ namespace IndexingDataContract
         /// throws. Unmatched ids do nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-          switch ((fieldId % 10))
+          switch (fieldId % 10)
           {
             case 8:
                 if ((fieldId == 10794118)) {
@@ -210,7 +210,7 @@ namespace IndexingDataContract
         /// its final flag.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false);
@@ -251,7 +251,7 @@ namespace IndexingDataContract
         /// id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-          switch ((fieldId % 10)) {
+          switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 10794118)) {
                   switch (attributeName) {

@@ -108,7 +108,7 @@ public class UpdateIdxArchiveFilesProcessingReq : CSMessageBase
             case 2:
                 if (fieldId == 633272)
                 {
-                    fieldValue = (Object)this.jobId;
+                    fieldValue = this.jobId;
                     // The return value reports whether the field was set, not whether a value was
                     // found, so a caller reads the boolean and gets the default value of 0 in
                     // fieldValue for an unset jobId.
@@ -119,14 +119,14 @@ public class UpdateIdxArchiveFilesProcessingReq : CSMessageBase
             case 3:
                 if (fieldId == 11878403)
                 {
-                    fieldValue = (Object)this.success;
+                    fieldValue = this.success;
                     return this.successFieldSpecified;
                 }
                 // Both success and processType end in digit 3, so they share one case and are told
                 // apart by the full identifier.
                 if (fieldId == 1200713)
                 {
-                    fieldValue = (Object)this.processType;
+                    fieldValue = this.processType;
                     return this.processTypeFieldSpecified;
                 }
 
@@ -152,7 +152,7 @@ public class UpdateIdxArchiveFilesProcessingReq : CSMessageBase
             case 8:
                 if (fieldId == 10794118)
                 {
-                    fieldValue = (Object)this.subclientId;
+                    fieldValue = this.subclientId;
                     return this.subclientIdFieldSpecified;
                 }
 

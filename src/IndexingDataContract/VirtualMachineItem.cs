@@ -1073,7 +1073,7 @@ namespace IndexingDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, so it falls to default and returns
             // false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 189890)) {
                         fieldValue = this.fileOwnerName;
@@ -1300,7 +1300,7 @@ namespace IndexingDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit bucketing as getFieldValue. An id added here must also go
             // into the matching case there and in getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 189890)) {
                         this.fileOwnerName = ((string)(fieldValue));
@@ -1638,7 +1638,7 @@ namespace IndexingDataContract {
         /// with the cast in setFieldValue.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 189890)) {
                         return new XmlManagedMsg.Fdef("fileOwnerName", XmlManagedMsg.PrimitiveType.String, 189890, false, false);
@@ -1860,7 +1860,7 @@ namespace IndexingDataContract {
         /// DataMemberAttribute on the property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Attribute-serialised fields answer only XmlAttribute and Data.
                     if ((fieldId == 189890)) {
