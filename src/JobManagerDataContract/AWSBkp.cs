@@ -106,7 +106,7 @@ namespace JobManagerDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Dispatch uses the last digit and then the exact id. For example, 9516033 % 10 = 3,
             // 12636877 % 10 = 7 and 3400448 % 10 = 8.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9516033)) {
                         // A null list is reported as a fresh empty list with false, so callers can
@@ -141,7 +141,7 @@ namespace JobManagerDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Ids that match no field leave the message unchanged. The list cast needs exactly
             // List<AWSInstanceMetadata>, and the int cast throws on null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9516033)) {
                         this.awsInstanceMetadata = ((System.Collections.Generic.List<AWSInstanceMetadata>)(fieldValue));
@@ -194,7 +194,7 @@ namespace JobManagerDataContract {
 
         // Gets the definition of the specified message field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9516033)) {
                         // The list field is declared with PrimitiveType.List and the list flag set
@@ -230,7 +230,7 @@ namespace JobManagerDataContract {
         
         // Gets the specified field attribute
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9516033)) {
                         switch (attributeName) {

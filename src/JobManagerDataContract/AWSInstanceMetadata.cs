@@ -153,7 +153,7 @@ namespace JobManagerDataContract {
             // Dispatch uses the last digit of the id and then an exact id check. Two fields can
             // share a digit. For example, 16459986 and 3738116 both end in 6, so case 6 tests both
             // ids in turn.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         // A string that was never set returns null with false. A string explicitly
@@ -195,7 +195,7 @@ namespace JobManagerDataContract {
             // Casts are exact: index needs a boxed long and availablilty a boxed bool. A boxed int
             // for index, or a null for either, throws InvalidCastException or
             // NullReferenceException.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         this.instanceName = ((string)(fieldValue));
@@ -258,7 +258,7 @@ namespace JobManagerDataContract {
         // Gets the definition of the specified message field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Every field here is a scalar, so the list flag is false in every definition.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return (new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false));
@@ -303,7 +303,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Every field returns only the XmlAttribute and DataMember attributes. Any other
             // attribute request returns null, the same as an unknown id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         switch (attributeName) {

@@ -127,7 +127,7 @@ namespace JobManagerDataContract {
         /// is true. The other fields return their value, possibly null, along with their flag.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2135142)) {
                         fieldValue = genericRespObject;
@@ -162,7 +162,7 @@ namespace JobManagerDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2135142)) {
                         this.genericRespObject = ((string)(fieldValue));
@@ -223,7 +223,7 @@ namespace JobManagerDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2135142)) {
                         return new XmlManagedMsg.Fdef("genericRespObject", XmlManagedMsg.PrimitiveType.String, 2135142, false, false);
@@ -261,7 +261,7 @@ namespace JobManagerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2135142)) {
                         switch (attributeName) {

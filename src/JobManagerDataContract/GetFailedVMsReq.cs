@@ -128,7 +128,7 @@ namespace JobManagerDataContract {
                 case 1:
                     if(fieldId == 12335291)
                     {
-                        fieldValue = (System.Object)this.opType;
+                        fieldValue = this.opType;
                         // fieldValue is filled even when the field was never set, so callers must
                         // check the return value before using it.
                         return this.opTypeFieldSpecified;
@@ -139,21 +139,21 @@ namespace JobManagerDataContract {
                 case 2:
                     if(fieldId == 633272)
                     {
-                        fieldValue = (System.Object)this.jobId;
+                        fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     }
                     return false;
                 case 7:
                     if(fieldId == 2519007)
                     {
-                        fieldValue = (System.Object)this.currentjobId;
+                        fieldValue = this.currentjobId;
                         return this.currentjobIdFieldSpecified;
                     }
                     return false;
                 case 8:
                     if(fieldId == 10794118)
                     {
-                        fieldValue = (System.Object)this.subclientId;
+                        fieldValue = this.subclientId;
                         return this.subclientIdFieldSpecified;
                     }
                     return false;

@@ -53,7 +53,7 @@ namespace JobManagerDataContract {
                 case 2:
                     if(fieldId == 633272)
                     {
-                        fieldValue = (System.Object)this.jobId;
+                        fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     }
                     return false;

@@ -108,14 +108,14 @@ namespace JobManagerDataContract {
                             fieldValue = new CvEntitiesDataContract.SubtaskEntity();
                             return false;
                         }
-                        fieldValue = (System.Object)this.subTaskEntity;
+                        fieldValue = this.subTaskEntity;
                         return this.subTaskEntityFieldSpecified;
                     }
                     return false;
                 case 5:
                     if(fieldId == 10747085)
                     {
-                        fieldValue = (System.Object)this.jobRequestId;
+                        fieldValue = this.jobRequestId;
                         return this.jobRequestIdFieldSpecified;
                     }
                     return false;
@@ -129,7 +129,7 @@ namespace JobManagerDataContract {
                             fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity>();
                             return false;
                         }
-                        fieldValue = (System.Object)this.subclients;
+                        fieldValue = this.subclients;
                         // A non-null list can still report false if it was placed in the backing
                         // field without going through the setter.
                         return this.subclientsFieldSpecified;

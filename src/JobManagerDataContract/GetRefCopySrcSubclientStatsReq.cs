@@ -106,7 +106,7 @@ namespace JobManagerDataContract {
             // Field ids are bucketed by their last digit before the exact match, e.g. 633272 % 10
             // = 2, 15874633 % 10 = 3, 6676376 % 10 = 6; a new field must go under the case
             // matching its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         fieldValue = this.jobId;
@@ -141,7 +141,7 @@ namespace JobManagerDataContract {
         /// silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         this.jobId = ((int)(fieldValue));
@@ -168,7 +168,7 @@ namespace JobManagerDataContract {
         /// create and the switch has no cases.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -194,7 +194,7 @@ namespace JobManagerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eINT32, 633272, false, false);
@@ -233,7 +233,7 @@ namespace JobManagerDataContract {
         /// attribute kind, or an unknown field id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {

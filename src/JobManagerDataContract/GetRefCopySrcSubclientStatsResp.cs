@@ -51,7 +51,7 @@ namespace JobManagerDataContract {
         /// 8479060 % 10 = 0, hence the case 0 bucket.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         // When no stats object exists, an empty one is handed out so the caller
@@ -77,7 +77,7 @@ namespace JobManagerDataContract {
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         this.subclientStats = ((RefCopySourceSubClientStats)(fieldValue));
@@ -91,7 +91,7 @@ namespace JobManagerDataContract {
         /// No collection fields exist, so nothing is ever instantiated on demand.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -109,7 +109,7 @@ namespace JobManagerDataContract {
         /// primitive.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false);
@@ -131,7 +131,7 @@ namespace JobManagerDataContract {
         /// like the id fields of the requests.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         switch (attributeName) {

@@ -199,7 +199,7 @@ namespace JobManagerDataContract
             // digit, such as 16095662 and 11809882 (both 2), are told apart by the full
             // comparison. A new field must go under the case for its own last digit, or it will
             // never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16704360)) {
                         fieldValue = this.externalBackupId;
@@ -265,7 +265,7 @@ namespace JobManagerDataContract
         /// "specified" flag. Unknown ids are silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16704360)) {
                         this.externalBackupId = ((string)(fieldValue));
@@ -315,7 +315,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int HASH;
-            HASH = ((fieldId % 10));
+            HASH = (fieldId % 10);
             if ((HASH == 0)) {
             }
             else {
@@ -376,7 +376,7 @@ namespace JobManagerDataContract
         /// for the enum field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16704360)) {
                         return new XmlManagedMsg.Fdef("externalBackupId", XmlManagedMsg.PrimitiveType.String, 16704360, false, false);
@@ -437,7 +437,7 @@ namespace JobManagerDataContract
         /// kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16704360)) {
                         switch (attributeName) {
@@ -750,7 +750,7 @@ public class PGSQLBkp : CSMessageBase {
     /// is 2, which is shared with 2016692. A new field must be placed under its own digit's case.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 433572)) {
                     // An unassigned list comes back as an empty list with false, so callers never
@@ -811,7 +811,7 @@ public class PGSQLBkp : CSMessageBase {
     /// is raised. Ids that are not recognised are ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 433572)) {
                     this.logPhaseCollectFiles = ((List<string>)(fieldValue));
@@ -857,7 +857,7 @@ public class PGSQLBkp : CSMessageBase {
     /// </summary>
     public override object getElementInstance(int fieldId) {
         int HASH;
-        HASH = ((fieldId % 10));
+        HASH = (fieldId % 10);
         if ((HASH == 2)) {
         }
         else {
@@ -911,7 +911,7 @@ public class PGSQLBkp : CSMessageBase {
     /// than Object.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 433572)) {
                         return new XmlManagedMsg.Fdef("logPhaseCollectFiles", XmlManagedMsg.PrimitiveType.String, 433572, true, false);
@@ -973,7 +973,7 @@ public class PGSQLBkp : CSMessageBase {
     /// other requested attribute kind yields null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 433572)) {
                         switch (attributeName) {

@@ -364,7 +364,7 @@ namespace JobManagerDataContract
             // The last digit of fieldId picks the case, and an exact match picks the field. For
             // example, 12534651 % 10 = 1, so only case 1 can return preparedJobId. A new id must
             // go under the case for its last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // fieldValue is written before the flag is returned. A caller that reads a
                     // field that was never set still gets its default value (0 here), with false
@@ -441,7 +441,7 @@ namespace JobManagerDataContract
         {
             // This uses the same last-digit dispatch as getFieldValue. An id that does not match
             // is ignored silently rather than raising an error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12534651)) {
                         // Unboxing needs the exact boxed type. A boxed int passed for this long
@@ -563,7 +563,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12534651)) {
                         return new XmlManagedMsg.Fdef("preparedJobId", XmlManagedMsg.PrimitiveType.Long, 12534651, false, false);
@@ -645,7 +645,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12534651)) {
                         switch (attributeName) {
@@ -914,7 +914,7 @@ namespace JobManagerDataContract
         {
             // Ids 11270185, 5238137 and 5094968 end in 5, 7 and 8, which is why only those three
             // cases exist. Any other last digit is reported absent.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11270185)) {
                         fieldValue = this.commcellId;
@@ -940,7 +940,7 @@ namespace JobManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11270185)) {
                         // commcellId needs a boxed int. Ids that do not match are ignored without
@@ -999,7 +999,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11270185)) {
                         return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185, false, false);
@@ -1039,7 +1039,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11270185)) {
                         switch (attributeName) {

@@ -290,7 +290,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -792,7 +792,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((int)(fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;

@@ -914,7 +914,7 @@ public override bool getFieldValue( int fieldId, ref object fieldValue) {
    // bucket. For example 6220670 % 10 = 0 and 633272 % 10 = 2. A new field's id must sit under the
    // case for its own last digit in getFieldValue, setFieldValue, getFieldDef and
    // getFieldAttribute, or it will never be found.
-   switch ((fieldId % 10)) {
+   switch (fieldId % 10) {
    case 0:
  if (fieldId == 6220670)
 {
@@ -1114,7 +1114,7 @@ break;
    // The cast must match the property type exactly. A boxed int passed for a long field such as
    // jobId or appType throws InvalidCastException, because unboxing does not widen. Unknown ids
    // are ignored silently.
-   switch ((fieldId % 10)) {
+   switch (fieldId % 10) {
    case 0:
  if (fieldId == 6220670)
 {
@@ -1348,7 +1348,7 @@ return 15622873;
 return 5955942;
    }return 0; 
 }public override Fdef getFieldDef( int fieldId) {
-   switch ((fieldId % 10)) {
+   switch (fieldId % 10) {
    case 0:
  if (fieldId == 6220670)
 {
@@ -1551,7 +1551,7 @@ return fields;
 /// property. Any other attribute kind, or an unknown id, yields null.
 /// </summary>
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-   switch ((fieldId % 10)) {
+   switch (fieldId % 10) {
    case 0:
  if (fieldId == 6220670)
 {

@@ -206,7 +206,7 @@ namespace JobManagerDataContract {
         /// that generic readers can fill list entries one at a time.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13735203)) {
                         return new JMArchCheckJobUpdate();
@@ -277,7 +277,7 @@ namespace JobManagerDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         switch (attributeName) {

@@ -480,7 +480,7 @@ namespace JobManagerDataContract {
             // inside the bucket. For example, 633240 % 10 is 0, so jobID is found under case 0. A
             // new field id must be added to the bucket of its own last digit in every id switch,
             // or it will never be matched.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         // A field that was never set still writes its default value here, 0 for
@@ -588,7 +588,7 @@ namespace JobManagerDataContract {
         /// type that getFieldDef reports. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     // The ids in each bucket are tried in order and the first match wins. Because
                     // the ids are distinct, changing their order does not change the result.
@@ -736,7 +736,7 @@ namespace JobManagerDataContract {
         /// cast to: Int64 for long, UInt64 for ulong, Int32 for int and CString for string.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Long, 633240, false, false);
@@ -847,7 +847,7 @@ namespace JobManagerDataContract {
         /// null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 633240)) {
                         // If the id matches but the attribute name does not, control falls out of

@@ -203,7 +203,7 @@ namespace JobManagerDataContract {
         /// blank JMContentIndexJobUpdate to be filled in.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     switch (fieldId) {
                         case 8578336: 

@@ -155,7 +155,7 @@ namespace JobManagerDataContract {
         /// gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }

@@ -344,7 +344,7 @@ namespace JobManagerDataContract {
         /// deserializer can fill in each entry. Scalar ids and unknown ids give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     switch (fieldId) {
                         case 11264351: 

@@ -285,7 +285,7 @@ namespace JobManagerDataContract {
                 // Seven buckets of the id remainder are used, each holding exactly one part. A new
                 // part whose id shares a remainder with an existing part must be added to that
                 // bucket's inner switch in every method.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F0_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo: {
@@ -432,7 +432,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F0_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo: {
@@ -544,7 +544,7 @@ namespace JobManagerDataContract {
         /// Single parts yield null, because they are set whole through setFieldValue.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-                switch ((fieldId % 10))
+                switch (fieldId % 10)
                 {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
@@ -616,7 +616,7 @@ namespace JobManagerDataContract {
         /// <returns>Field Definition</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F0_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo: {
@@ -734,7 +734,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F0_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo: {

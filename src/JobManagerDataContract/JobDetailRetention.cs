@@ -112,7 +112,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails: {
@@ -162,7 +162,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails: {
@@ -202,7 +202,7 @@ namespace JobManagerDataContract {
         /// list id gets an instance; every other id, storagePolicy included, yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-                switch ((fieldId % 10))
+                switch (fieldId % 10)
                 {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
@@ -245,7 +245,7 @@ namespace JobManagerDataContract {
         /// <returns>Field Definition</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails: {
@@ -289,7 +289,7 @@ namespace JobManagerDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails: {

@@ -123,7 +123,7 @@ namespace JobManagerDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -171,7 +171,7 @@ namespace JobManagerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     switch(fieldId) {
                         case 633272:

@@ -229,7 +229,7 @@ namespace JobManagerDataContract {
             // ids that share that digit. For example, 15295690 % 10 == 0, so appNumber sits in
             // bucket 0 with commCell (542350). A new or renumbered id has to go into the bucket
             // matching its own last digit, or this lookup will never find it.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 15295690)) {
                             fieldValue = this.appNumber;
@@ -317,7 +317,7 @@ namespace JobManagerDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The buckets must match getFieldValue and getFieldDef exactly. An id placed in a
             // different bucket here would read correctly but be silently dropped on write.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 15295690)) {
                             this.appNumber = ((System.String)(fieldValue));
@@ -417,7 +417,7 @@ namespace JobManagerDataContract {
         /// does not recognise.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 15295690)) {
                             return new XmlManagedMsg.Fdef("appNumber", XmlManagedMsg.PrimitiveType.String, 15295690, false, false);
@@ -494,7 +494,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                     case 0:
                         if ((fieldId == 15295690)) {
@@ -718,7 +718,7 @@ namespace JobManagerDataContract {
             // bucket 0, jobId 633272 in bucket 2, and needStatsUpdate 1293266 in bucket 6. jobId
             // and commCell keep the same ids they have in
             // InvalidateArchFilesForIncompleteVmPseudoJobsReq.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 542350)) {
                             // A null commCell is returned as an empty CommCellEntity and reported
@@ -752,7 +752,7 @@ namespace JobManagerDataContract {
         /// recognised are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 542350)) {
                             this.commCell = ((CvEntitiesDataContract.CommCellEntity)(fieldValue));
@@ -796,7 +796,7 @@ namespace JobManagerDataContract {
                 }        }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 542350)) {
                             return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Message, 542350, false, false);
@@ -833,7 +833,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                     case 0:
                         if ((fieldId == 542350)) {
@@ -951,7 +951,7 @@ namespace JobManagerDataContract {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // cleanupInfo (10501490) is in bucket 0 and taskType (9301599) is in bucket 9.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 10501490)) {
                             // A null cleanupInfo is returned as null. Unlike the nested-message
@@ -976,7 +976,7 @@ namespace JobManagerDataContract {
         /// CleanupTaskType throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 10501490)) {
                             this.cleanupInfo = ((System.String)(fieldValue));
@@ -1013,7 +1013,7 @@ namespace JobManagerDataContract {
                 }        }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                     case 0:
                         if ((fieldId == 10501490)) {
                             return new XmlManagedMsg.Fdef("cleanupInfo", XmlManagedMsg.PrimitiveType.String, 10501490, false, false);
@@ -1041,7 +1041,7 @@ namespace JobManagerDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                     case 0:
                         if ((fieldId == 10501490)) {

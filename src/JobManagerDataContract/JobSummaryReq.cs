@@ -82,7 +82,7 @@ namespace JobManagerDataContract {
         /// There are no list fields, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -118,7 +118,7 @@ namespace JobManagerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 7:
                     switch(fieldId) {
                         case 13608147:

@@ -100,19 +100,19 @@ namespace JobManagerDataContract {
                     {
                         // The string may be null; it is returned as is along with the specified
                         // flag.
-                        fieldValue = (System.Object)this.mediaAgentName;
+                        fieldValue = this.mediaAgentName;
                         return this.mediaAgentNameFieldSpecified;
                     }
                     return false;
                 case 6:
                     if(fieldId == 14578476)
                     {
-                        fieldValue = (System.Object)this.indexType;
+                        fieldValue = this.indexType;
                         return this.indexTypeFieldSpecified;
                     }
                     if(fieldId == 4753696)
                     {
-                        fieldValue = (System.Object)this.foundCache;
+                        fieldValue = this.foundCache;
                         return this.foundCacheFieldSpecified;
                     }
                     return false;

@@ -79,7 +79,7 @@ namespace JobManagerDataContract {
         public override bool getFieldValue(int fieldId,ref System.Object fieldValue) {
             // Ids are grouped by last digit: 4929984 % 10 is 4 and 9959498 % 10 is 8, so a new or
             // changed id must land under its own digit or it is never found.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 4:
                     switch(fieldId) {
                         case 4929984:
@@ -107,7 +107,7 @@ namespace JobManagerDataContract {
         /// otherwise the cast throws.
         /// </summary>
         public override void setFieldValue(int fieldId,object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 4:
                     switch(fieldId) {
                         case 4929984:
@@ -128,7 +128,7 @@ namespace JobManagerDataContract {
         /// No field here is a nested element, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
                 }
@@ -151,7 +151,7 @@ namespace JobManagerDataContract {
         /// by name and by id disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 4:
                     switch(fieldId) {
                         case 4929984:
@@ -184,7 +184,7 @@ namespace JobManagerDataContract {
         /// properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 4:
                     switch(fieldId) {
                         case 4929984:

@@ -84,7 +84,7 @@ namespace JobManagerDataContract {
             // The last decimal digit of the id picks the branch, and the full id is then compared.
             // For example, 5133145 % 10 = 5 and 15531447 % 10 = 7. Any other id falls through and
             // returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 5133145)) {
                         // A null list comes back as a new empty list with false, so callers never
@@ -114,7 +114,7 @@ namespace JobManagerDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Ids that match no field are ignored without an error. The cast throws if the value
             // has the wrong type, and for the int field it also throws on null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 5133145)) {
                         this.databasesBackedup = ((System.Collections.Generic.List<string>)(fieldValue));
@@ -154,7 +154,7 @@ namespace JobManagerDataContract {
 
         // Gets the definition of the specified message field
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 5133145)) {
                         // The first flag is true only for the list field. It matches the
@@ -186,7 +186,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // An id that matches but asks for an attribute the field does not have returns null.
             // An id that does not match breaks out of the switch and also returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 5133145)) {
                         switch (attributeName) {

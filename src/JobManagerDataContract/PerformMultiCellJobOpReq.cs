@@ -294,7 +294,7 @@ namespace JobManagerDataContract {
         /// is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -384,7 +384,7 @@ namespace JobManagerDataContract {
         /// form for scalars and enums, and an unqualified element for the class-typed fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     switch(fieldId) {
                         case 4946071:

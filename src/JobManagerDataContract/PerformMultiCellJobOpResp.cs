@@ -129,7 +129,7 @@ namespace JobManagerDataContract {
         /// element. Every other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     switch(fieldId) {
                         case 13136803:
@@ -179,7 +179,7 @@ namespace JobManagerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     switch(fieldId) {
                         case 13136803:

@@ -470,7 +470,7 @@ namespace JobManagerDataContract
             // example, 633240 % 10 = 0 selects the first group, where it matches jobID. 13536174 %
             // 10 = 4 selects the jobControlInfo group. There are no groups for digits 2, 5 and 7,
             // so ids ending in those digits go straight to the outer default.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                 // An id that lands in the right digit group but matches no case, such as 10 or the
@@ -573,7 +573,7 @@ namespace JobManagerDataContract
             // Uses the same two-level lookup as getFieldValue. The ids here must match those in
             // getFieldValue and getNameToFieldId, or a value read from one message will not
             // round-trip into another.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                 switch(fieldId)
@@ -691,7 +691,7 @@ namespace JobManagerDataContract
         public override XmlManagedMsg.Fdef
         getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                 switch(fieldId)
@@ -797,7 +797,7 @@ namespace JobManagerDataContract
             int fieldId,
             XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                 switch(fieldId)

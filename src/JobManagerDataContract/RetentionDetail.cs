@@ -141,7 +141,7 @@ namespace JobManagerDataContract {
                 // The remainder of the id picks a bucket, then the inner switch must match the
                 // exact id. Ids that share a remainder are told apart only there, so a new field
                 // needs an entry in both levels.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName: {
@@ -186,7 +186,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName: {
@@ -228,7 +228,7 @@ namespace JobManagerDataContract {
         /// null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-                switch ((fieldId % 10))
+                switch (fieldId % 10)
                 {
                     default: {
                         return null;
@@ -264,7 +264,7 @@ namespace JobManagerDataContract {
         /// <returns>Field Definition</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName: {
@@ -316,7 +316,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName: {

@@ -220,7 +220,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10)
             {
                 case 0:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         // The value is boxed as int. Callers must unbox it with the matching type,
                         // so (long) on this object would throw.
@@ -232,7 +232,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 1:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 8716841: //bulkQueryJobsUsed
                             fieldValue = this.bulkQueryJobsUsed;
@@ -242,7 +242,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 2:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         // A boxed long comes back from this case, the same as for attemptStartTime
                         // and jobid. The other counters come back as boxed int.
@@ -254,7 +254,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 3:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 5116773: //bulkAPIused
                             fieldValue = this.bulkAPIused;
@@ -264,7 +264,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 4:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         // jobid is boxed as long here, although getFieldDef reports it as
                         // UNSIGNEDLONG. Consumers that pick a cast from the Fdef type must still
@@ -285,7 +285,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 6:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 7769206: //attemptNumber
                             fieldValue = this.attemptNumber;
@@ -295,7 +295,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 7:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 5493347: //RESTAPIused
                             fieldValue = this.RESTAPIused;
@@ -322,7 +322,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10)
             {
                 case 0:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 5095080: //metadataAPIused
                             // Assigning through the property, not the backing field, is what sets
@@ -335,7 +335,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 1:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 8716841: //bulkQueryJobsUsed
                             this.bulkQueryJobsUsed = (int)fieldValue;
@@ -345,7 +345,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 2:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 11788322: //bulkQueryStorageUsed
                             this.bulkQueryStorageUsed = (long)fieldValue;
@@ -355,7 +355,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 3:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 5116773: //bulkAPIused
                             this.bulkAPIused = (int)fieldValue;
@@ -365,7 +365,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 4:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 634264: //jobid
                             // The unboxing casts are exact. Passing a boxed int for a long field,
@@ -384,7 +384,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 6:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 7769206: //attemptNumber
                             this.attemptNumber = (int)fieldValue;
@@ -394,7 +394,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 7:
-                    switch ((int)fieldId) 
+                    switch (fieldId) 
                     {
                         case 5493347: //RESTAPIused
                             this.RESTAPIused = (int)fieldValue;
@@ -561,7 +561,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10)
             {
                 case 0:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 5095080: // metadataAPIused
                             switch (attributeName)
@@ -579,7 +579,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 1:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 8716841: // bulkQueryJobsUsed
                             switch (attributeName)
@@ -597,7 +597,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 2:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 11788322: // bulkQueryStorageUsed
                             switch (attributeName)
@@ -615,7 +615,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 3:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 5116773: // bulkAPIused
                             switch (attributeName)
@@ -633,7 +633,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 4:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 634264: // jobid
                             switch (attributeName)
@@ -673,7 +673,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 6:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 7769206: // attemptNumber
                             switch (attributeName)
@@ -691,7 +691,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 7:
-                    switch ((int)fieldId)
+                    switch (fieldId)
                     {
                         case 5493347: // RESTAPIused
                             switch (attributeName)

@@ -110,7 +110,7 @@ namespace JobManagerDataContract {
         /// Three buckets by last digit: 8479060 to 0, 633272 to 2, 15874633 to 3.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         if ((this.subclientStats == null)) {
@@ -145,7 +145,7 @@ namespace JobManagerDataContract {
         /// marks the field specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         this.subclientStats = ((RefCopySourceSubClientStats)(fieldValue));
@@ -168,7 +168,7 @@ namespace JobManagerDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -193,7 +193,7 @@ namespace JobManagerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false);
@@ -233,7 +233,7 @@ namespace JobManagerDataContract {
         /// element, so each kind answers to a different attribute enum.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8479060)) {
                         switch (attributeName) {

@@ -49,7 +49,7 @@ namespace JobManagerDataContract {
         /// 5097152 % 10 = 2, hence the case 2 bucket.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5097152)) {
                         // With no result object, a fresh Error is handed out so callers never see
@@ -71,7 +71,7 @@ namespace JobManagerDataContract {
         /// A mismatched type throws on the cast; unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5097152)) {
                         this.retVal = ((Error)(fieldValue));
@@ -85,7 +85,7 @@ namespace JobManagerDataContract {
         /// No collection fields exist, so no element instance is ever created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -102,7 +102,7 @@ namespace JobManagerDataContract {
         /// retVal is a nested structure, described as a sequence rather than a primitive.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5097152)) {
                         return new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.eSequence, 5097152, false, false);
@@ -124,7 +124,7 @@ namespace JobManagerDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5097152)) {
                         switch (attributeName) {

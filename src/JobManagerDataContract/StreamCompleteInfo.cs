@@ -262,7 +262,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 }
                 case XmlManagedMsg.AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();

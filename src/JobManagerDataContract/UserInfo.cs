@@ -218,7 +218,7 @@ namespace JobManagerDataContract {
         /// the right group but with no match returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         fieldValue = aliasName;
@@ -285,7 +285,7 @@ namespace JobManagerDataContract {
         /// unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         this.aliasName = ((string)(fieldValue));
@@ -365,7 +365,7 @@ namespace JobManagerDataContract {
         /// list field here. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.STRING, 5954811, false, false);
@@ -425,7 +425,7 @@ namespace JobManagerDataContract {
         /// reflection. Ids in a known group that match no field break out to the final return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         switch (attributeName) {

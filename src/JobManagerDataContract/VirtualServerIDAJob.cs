@@ -55,7 +55,7 @@ namespace JobManagerDataContract {
         public override bool getFieldValue(int fieldId,ref System.Object fieldValue) {
             // Ids are grouped by their last digit before the exact match; 5490716 % 10 is 6, so a
             // changed id must also move to the matching case.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 6:
                     switch(fieldId) {
                         case 5490716:
@@ -75,7 +75,7 @@ namespace JobManagerDataContract {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId,object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 6:
                     switch(fieldId) {
                         case 5490716:
@@ -89,7 +89,7 @@ namespace JobManagerDataContract {
         /// No field here is a nested element, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
                 }
@@ -106,7 +106,7 @@ namespace JobManagerDataContract {
                 }
             }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 6:
                     switch(fieldId) {
                         case 5490716:
@@ -128,7 +128,7 @@ namespace JobManagerDataContract {
         /// the serializer writes it.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 6:
                     switch(fieldId) {
                         case 5490716:
