@@ -95,7 +95,7 @@ namespace LogMonitoringDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
                 case 0 : {
-                    if (((int)(fieldId)) == 3145580){
+                    if (fieldId == 3145580){
                         fieldValue = this.flag;
                         return this.flagFieldSpecified;
                     } else {
@@ -103,7 +103,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 6 : {
-                    if (((int)(fieldId)) == 10956336){
+                    if (fieldId == 10956336){
                         fieldValue = this.cloudId;
                         return this.cloudIdFieldSpecified;
                     } else {
@@ -111,7 +111,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 7 : {
-                    if (((int)(fieldId)) == 3369557){
+                    if (fieldId == 3369557){
                         // A null list yields an empty list with false, so callers get a usable
                         // object while the field is still treated as unset.
                         if (this.monitoringPolicyId == null){
@@ -134,19 +134,19 @@ namespace LogMonitoringDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
                 case 0 : {
-                    if (((int)(fieldId)) == 3145580){
+                    if (fieldId == 3145580){
                         // An unboxing cast requires exactly a boxed ulong. A boxed int or long
                         // here throws InvalidCastException.
                         this.flag = ((ulong)(fieldValue));
                     }
                 } break;
                 case 6 : {
-                    if (((int)(fieldId)) == 10956336){
+                    if (fieldId == 10956336){
                         this.cloudId = ((ulong)(fieldValue));
                     }
                 } break;
                 case 7 : {
-                    if (((int)(fieldId)) == 3369557){
+                    if (fieldId == 3369557){
                         this.monitoringPolicyId = ((System.Collections.Generic.List<ulong>)(fieldValue));
                     }
                 } break;
@@ -186,21 +186,21 @@ namespace LogMonitoringDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
                 case 0 : {
-                    if (((int)(fieldId)) == 3145580){
+                    if (fieldId == 3145580){
                         return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.UInt64, 3145580, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 6 : {
-                    if (((int)(fieldId)) == 10956336){
+                    if (fieldId == 10956336){
                         return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.UInt64, 10956336, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 7 : {
-                    if (((int)(fieldId)) == 3369557){
+                    if (fieldId == 3369557){
                         // This is described as a repeated UInt64 rather than Reference, so
                         // elements are read as primitive values.
                         return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.UInt64, 3369557, true, false);
@@ -225,7 +225,7 @@ namespace LogMonitoringDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
                 case 0 : {
-                    if (((int)(fieldId)) == 3145580){
+                    if (fieldId == 3145580){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -240,7 +240,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 6 : {
-                    if (((int)(fieldId)) == 10956336){
+                    if (fieldId == 10956336){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -255,7 +255,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 7 : {
-                    if (((int)(fieldId)) == 3369557){
+                    if (fieldId == 3369557){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.CVXmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("monitoringPolicyId") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

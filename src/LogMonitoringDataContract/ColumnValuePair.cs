@@ -83,7 +83,7 @@ namespace LogMonitoringDataContract {
                 break;
             case 5: // columnValue 
                 if (fieldId == 12022715) {
-                    fieldValue = (Object) columnValue;
+                    fieldValue = columnValue;
                     return columnValueFieldSpecified;
                 }
                 break;

@@ -95,7 +95,7 @@ namespace LogMonitoringDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 12006831){
+                    if (fieldId == 12006831){
                         fieldValue = this.context;
                         return this.contextFieldSpecified;
                     } else {
@@ -103,7 +103,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 4 : {
-                    if (((int)(fieldId)) == 3801764){
+                    if (fieldId == 3801764){
                         if (this.monitoringPolicyReq == null){
                             // A default request object is returned in place of null so that
                             // callers can inspect it, but the false return means it is not sent.
@@ -118,7 +118,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 7 : {
-                    if (((int)(fieldId)) == 4361657){
+                    if (fieldId == 4361657){
                         if (this.cloudAndMpReq == null){
                             fieldValue = new CloudAndMonitoringPolicyInfo();
                             return false;
@@ -139,18 +139,18 @@ namespace LogMonitoringDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 12006831){
+                    if (fieldId == 12006831){
                         // This unbox requires a boxed int. Any other numeric type throws.
                         this.context = ((int)(fieldValue));
                     }
                 } break;
                 case 4 : {
-                    if (((int)(fieldId)) == 3801764){
+                    if (fieldId == 3801764){
                         this.monitoringPolicyReq = ((GetMonitoringPoliciesListReq)(fieldValue));
                     }
                 } break;
                 case 7 : {
-                    if (((int)(fieldId)) == 4361657){
+                    if (fieldId == 4361657){
                         this.cloudAndMpReq = ((CloudAndMonitoringPolicyInfo)(fieldValue));
                     }
                 } break;
@@ -193,21 +193,21 @@ namespace LogMonitoringDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 12006831){
+                    if (fieldId == 12006831){
                         return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.Int, 12006831, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 4 : {
-                    if (((int)(fieldId)) == 3801764){
+                    if (fieldId == 3801764){
                         return new XmlManagedMsg.Fdef("monitoringPolicyReq", XmlManagedMsg.PrimitiveType.Reference, 3801764, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 7 : {
-                    if (((int)(fieldId)) == 4361657){
+                    if (fieldId == 4361657){
                         return new XmlManagedMsg.Fdef("cloudAndMpReq", XmlManagedMsg.PrimitiveType.Reference, 4361657, false, false);
                     } else {
                         return null;
@@ -234,7 +234,7 @@ namespace LogMonitoringDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 12006831){
+                    if (fieldId == 12006831){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -249,7 +249,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 4 : {
-                    if (((int)(fieldId)) == 3801764){
+                    if (fieldId == 3801764){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.CVXmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -264,7 +264,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 7 : {
-                    if (((int)(fieldId)) == 4361657){
+                    if (fieldId == 4361657){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.CVXmlElement: {
                                 // Both nested requests are written as unqualified child elements

@@ -101,7 +101,7 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
             case 3: // errorCode 
                 if (fieldId == 10268693) {
-                    fieldValue = (Object) errorCode;
+                    fieldValue = errorCode;
                     return errorCodeFieldSpecified;
                 }
                 break;
@@ -119,7 +119,7 @@ namespace LogMonitoringDataContract {
                 break;
             case 7: // errorMessage 
                 if (fieldId == 12053727) {
-                    fieldValue = (Object) errorMessage;
+                    fieldValue = errorMessage;
                     return errorMessageFieldSpecified;
                 }
                 break;

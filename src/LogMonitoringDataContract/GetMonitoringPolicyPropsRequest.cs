@@ -54,7 +54,7 @@ namespace LogMonitoringDataContract
 		/// an explicit 0 apart from no value.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 0:
 			if(fieldId==3575610){
 				fieldValue = type;
@@ -65,7 +65,7 @@ namespace LogMonitoringDataContract
 		return false;
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 0:
 			if(fieldId==3575610){
 				// Unboxing requires a boxed int exactly. A boxed long or short throws
@@ -81,7 +81,7 @@ namespace LogMonitoringDataContract
 		/// The message has no list fields, so this always returns null.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		}
 		return null;
 		}
@@ -100,7 +100,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 0:
 			if(fieldId==3575610){
 				return new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)1, 3575610, false, false);
@@ -117,7 +117,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 0:
 			if(fieldId==3575610) {
 				switch(attributeName) {

@@ -81,7 +81,7 @@ namespace LogMonitoringDataContract
 		/// stays null.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396){
 				if( MonitoringPolicyPropsList==null) {			
@@ -106,7 +106,7 @@ namespace LogMonitoringDataContract
 		return false;
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396){
 				MonitoringPolicyPropsList = (System.Collections.Generic.List<MonitoringPolicyProps>)fieldValue;
@@ -127,7 +127,7 @@ namespace LogMonitoringDataContract
 		/// MonitoringPolicyProps. Every other id gives null.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396){
 				return new MonitoringPolicyProps();
@@ -152,7 +152,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396){
 				return new XmlManagedMsg.Fdef("MonitoringPolicyPropsList", (XmlManagedMsg.PrimitiveType)13, 5653396, true, false);
@@ -179,7 +179,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396) {
 				switch(attributeName) {

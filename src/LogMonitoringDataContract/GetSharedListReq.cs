@@ -150,7 +150,7 @@ namespace LogMonitoringDataContract {
         /// both end in 7, so each id is still compared in full. Unknown ids return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1588150)) {
                         fieldValue = this.includeMySearchesOnly;
@@ -196,7 +196,7 @@ namespace LogMonitoringDataContract {
         /// or shareId throws on unboxing. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1588150)) {
                         this.includeMySearchesOnly = ((bool)(fieldValue));
@@ -232,7 +232,7 @@ namespace LogMonitoringDataContract {
         /// This type has no list fields, so there is never an element instance to build.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -259,7 +259,7 @@ namespace LogMonitoringDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1588150)) {
                         return new XmlManagedMsg.Fdef("includeMySearchesOnly", XmlManagedMsg.PrimitiveType.BOOL, 1588150, false, false);
@@ -301,7 +301,7 @@ namespace LogMonitoringDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1588150)) {
                         switch (attributeName) {

@@ -282,7 +282,7 @@ namespace LogMonitoringDataContract {
         /// an instance; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 8:
                     if ((fieldId == 4513148)) {
                         return new cloudClientInfoV2();
@@ -607,7 +607,7 @@ namespace LogMonitoringDataContract {
         /// This class has no list fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -880,7 +880,7 @@ namespace LogMonitoringDataContract {
         /// Only the upload list needs element instances, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 10034053)) {
                         return new LogMonitoringODPFileUploadInfo();

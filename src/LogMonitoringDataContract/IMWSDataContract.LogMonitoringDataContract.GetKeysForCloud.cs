@@ -149,7 +149,7 @@ namespace LogMonitoringDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-		        switch ((fieldId % 10)) {
+		        switch (fieldId % 10) {
 		            case 3:
 		                if ((fieldId == 1816953)) {
 		                    return new CvEntitiesDataContract.SubClientEntity();

@@ -61,7 +61,7 @@ namespace LogMonitoringDataContract
                 // The id is matched on its last digit and then in full; 1816953 is the only field,
                 // under case 3, and is the same id SubClientListForCloud uses for its own
                 // subClientInfo.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                     case 3:
                         if ((fieldId == 1816953)) {
                             // A null list comes back as a new empty list together with false, so
@@ -80,7 +80,7 @@ namespace LogMonitoringDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-                 switch ((fieldId % 10)) {
+                 switch (fieldId % 10) {
                     case 3:
                         if ((fieldId == 1816953)) {
                             // A value that is not a list of SubClientListForCloud throws
@@ -93,7 +93,7 @@ namespace LogMonitoringDataContract
 
 		public override object getElementInstance(int fieldId)
 		{
-		        switch ((fieldId % 10)) {
+		        switch (fieldId % 10) {
 		            case 3:
 		                if ((fieldId == 1816953)) {
 		                    // Each item of the response list is built as a SubClientListForCloud,
@@ -117,7 +117,7 @@ namespace LogMonitoringDataContract
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1816953)) {
                         return new XmlManagedMsg.Fdef("subClientInfo", XmlManagedMsg.PrimitiveType.ENTITY, 1816953, true, false);
@@ -135,7 +135,7 @@ namespace LogMonitoringDataContract
 		
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1816953)) {
                         switch (attributeName) {

@@ -82,7 +82,7 @@ namespace LogMonitoringDataContract
             // Dispatch on the last decimal digit of the id, then match the full id. For example,
             // 13334585 % 10 is 5, so it falls in case 5. Any new field must go under the case for
             // its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // The full id check is needed because other ids can end in the same digit.
                     // Those ids fall through to the final return false.
@@ -117,7 +117,7 @@ namespace LogMonitoringDataContract
         /// flag. Ids that do not match are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13334585)) {
                         // The value is cast directly. A value of the wrong type throws
@@ -139,7 +139,7 @@ namespace LogMonitoringDataContract
         /// in null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -159,7 +159,7 @@ namespace LogMonitoringDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13334585)) {
                         // The two trailing flags are false for this scalar field. They match the
@@ -193,7 +193,7 @@ namespace LogMonitoringDataContract
         /// written as an XML attribute, and dInfo as an unqualified element.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13334585)) {
                         switch (attributeName) {
@@ -304,7 +304,7 @@ namespace LogMonitoringDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 13223651 % 10 is 1 and 10628352 % 10 is 2, so each field has its own case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13223651)) {
                         // The ulong is boxed here, so setFieldValue must get back a boxed UInt64
@@ -330,7 +330,7 @@ namespace LogMonitoringDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13223651)) {
                         // Unboxing needs an exact UInt64. A boxed int or long throws here even
@@ -351,7 +351,7 @@ namespace LogMonitoringDataContract
         /// is DashBoardInfo for dashBoardInfoList.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10628352)) {
                         return new DashBoardInfo();
@@ -375,7 +375,7 @@ namespace LogMonitoringDataContract
         /// The checks are the same as in getFieldValue, and an unknown id gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13223651)) {
                         return new XmlManagedMsg.Fdef("totalDashBoards", XmlManagedMsg.PrimitiveType.pUint64, 13223651, false, false);
@@ -403,7 +403,7 @@ namespace LogMonitoringDataContract
         /// dashBoardInfoList also answers ListAttr, which the scalar field does not.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13223651)) {
                         switch (attributeName) {
@@ -530,7 +530,7 @@ namespace LogMonitoringDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The ids split by last digit: 2106420 goes to 0, 12898824 to 4 and 6789095 to 5.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2106420)) {
                         // As with the other lists, null becomes a new empty list and is reported
@@ -566,7 +566,7 @@ namespace LogMonitoringDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2106420)) {
                         this.searchInfoList = ((System.Collections.Generic.List<SearchInfo>)(fieldValue));
@@ -589,7 +589,7 @@ namespace LogMonitoringDataContract
         /// Only searchInfoList is a list, so it is the only field that gets an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2106420)) {
                         return new SearchInfo();
@@ -615,7 +615,7 @@ namespace LogMonitoringDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2106420)) {
                         return new XmlManagedMsg.Fdef("searchInfoList", XmlManagedMsg.PrimitiveType.pClass, 2106420, true, false);
@@ -652,7 +652,7 @@ namespace LogMonitoringDataContract
         /// elements. Only the list answers ListAttr.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2106420)) {
                         switch (attributeName) {
@@ -773,7 +773,7 @@ namespace LogMonitoringDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 8113473 % 10 is 3 and 12613954 % 10 is 4.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8113473)) {
                         // The enum is boxed as SearchOperation. setFieldValue casts it back
@@ -799,7 +799,7 @@ namespace LogMonitoringDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8113473)) {
                         // Unboxing to the enum works only for a boxed SearchOperation or a value
@@ -816,7 +816,7 @@ namespace LogMonitoringDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12613954)) {
                         return new DashBoardInfo();
@@ -837,7 +837,7 @@ namespace LogMonitoringDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8113473)) {
                         // The enum's last flag is true, unlike every
@@ -870,7 +870,7 @@ namespace LogMonitoringDataContract
         /// element that also answers ListAttr.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8113473)) {
                         switch (attributeName) {

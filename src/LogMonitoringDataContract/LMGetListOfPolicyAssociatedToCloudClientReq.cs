@@ -55,7 +55,7 @@ namespace LogMonitoringDataContract {
         /// Any other id returns false and leaves fieldValue as passed in.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1209243)) {
                         fieldValue = this.cloudClientId;
@@ -71,7 +71,7 @@ namespace LogMonitoringDataContract {
         /// throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1209243)) {
                         this.cloudClientId = ((ulong)(fieldValue));
@@ -84,7 +84,7 @@ namespace LogMonitoringDataContract {
         /// The request has no list fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -105,7 +105,7 @@ namespace LogMonitoringDataContract {
         /// This must agree with getAllFields on name, type and id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1209243)) {
                         return new XmlManagedMsg.Fdef("cloudClientId", XmlManagedMsg.PrimitiveType.UINT8, 1209243, false, false);
@@ -126,7 +126,7 @@ namespace LogMonitoringDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1209243)) {
                         switch (attributeName) {

@@ -137,7 +137,7 @@ namespace LogMonitoringDataContract {
         /// unknown id leaves fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         // A null list is handed out as a new empty list, so callers can iterate
@@ -185,7 +185,7 @@ namespace LogMonitoringDataContract {
         /// throws instead of converting. An id that matches no field is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         this.retention = ((System.Collections.Generic.List<LMPolicyAndRetention>)(fieldValue));
@@ -214,7 +214,7 @@ namespace LogMonitoringDataContract {
         /// cloudinfo, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         return new LMPolicyAndRetention();
@@ -248,7 +248,7 @@ namespace LogMonitoringDataContract {
         /// must equal the id in the case that returns it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         return new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.CSTLCONTAINER, 4251422, true, false);
@@ -291,7 +291,7 @@ namespace LogMonitoringDataContract {
         /// that does not apply to the field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4251422)) {
                         switch (attributeName) {

@@ -187,7 +187,7 @@ namespace LogMonitoringDataContract {
         /// added to that case, not to a new one.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) {
                         fieldValue = this.policyId;
@@ -246,7 +246,7 @@ namespace LogMonitoringDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) {
                         this.policyId = ((ulong)(fieldValue));
@@ -284,7 +284,7 @@ namespace LogMonitoringDataContract {
         /// Only the two list fields yield new element instances. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2269421)) {
                         return new CoreInfo();
@@ -326,7 +326,7 @@ namespace LogMonitoringDataContract {
         /// list fields are the only ones whose fourth argument is true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) {
                         return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.UINT8, 10037741, false, false);
@@ -379,7 +379,7 @@ namespace LogMonitoringDataContract {
         /// kinds. A kind that does not apply gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) {
                         switch (attributeName) {

@@ -121,7 +121,7 @@ namespace LogMonitoringDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 2269421){
+                    if (fieldId == 2269421){
                         // A null list still yields an empty list, so callers never get null, but
                         // the false return keeps the field out of the output.
                         if (this.coreInfo == null){
@@ -136,7 +136,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 3 : {
-                    if (((int)(fieldId)) == 8113473){
+                    if (fieldId == 8113473){
                         fieldValue = this.operationType;
                         return this.operationTypeFieldSpecified;
                     } else {
@@ -144,7 +144,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 4 : {
-                    if (((int)(fieldId)) == 6586254){
+                    if (fieldId == 6586254){
                         if (this.clientEntity == null){
                             // This gives a fresh placeholder entity rather than null, and false
                             // marks it as absent.
@@ -159,7 +159,7 @@ namespace LogMonitoringDataContract {
                     }
                 } break;
                 case 8 : {
-                    if (((int)(fieldId)) == 9485798){
+                    if (fieldId == 9485798){
                         fieldValue = this.coreStatusXml;
                         return this.coreStatusXmlFieldSpecified;
                     } else {
@@ -175,24 +175,24 @@ namespace LogMonitoringDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 2269421){
+                    if (fieldId == 2269421){
                         // The cast throws InvalidCastException if the framework passes some other
                         // type. Assigning through the property also sets the Specified flag.
                         this.coreInfo = ((System.Collections.Generic.List<CoreInfo>)(fieldValue));
                     }
                 } break;
                 case 3 : {
-                    if (((int)(fieldId)) == 8113473){
+                    if (fieldId == 8113473){
                         this.operationType = ((int)(fieldValue));
                     }
                 } break;
                 case 4 : {
-                    if (((int)(fieldId)) == 6586254){
+                    if (fieldId == 6586254){
                         this.clientEntity = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                     }
                 } break;
                 case 8 : {
-                    if (((int)(fieldId)) == 9485798){
+                    if (fieldId == 9485798){
                         this.coreStatusXml = ((string)(fieldValue));
                     }
                 } break;
@@ -211,7 +211,7 @@ namespace LogMonitoringDataContract {
         public override object getElementInstance(int fieldId) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 2269421){
+                    if (fieldId == 2269421){
                         return new CoreInfo();
                     } else {
                         return null;
@@ -248,7 +248,7 @@ namespace LogMonitoringDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 2269421){
+                    if (fieldId == 2269421){
                         // The fourth argument is true only for the list field, coreInfo, which
                         // marks it as repeated.
                         return new XmlManagedMsg.Fdef("coreInfo", XmlManagedMsg.PrimitiveType.Reference, 2269421, true, false);
@@ -257,21 +257,21 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 3 : {
-                    if (((int)(fieldId)) == 8113473){
+                    if (fieldId == 8113473){
                         return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int, 8113473, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 4 : {
-                    if (((int)(fieldId)) == 6586254){
+                    if (fieldId == 6586254){
                         return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Reference, 6586254, false, false);
                     } else {
                         return null;
                     }
                 }
                 case 8 : {
-                    if (((int)(fieldId)) == 9485798){
+                    if (fieldId == 9485798){
                         return new XmlManagedMsg.Fdef("coreStatusXml", XmlManagedMsg.PrimitiveType.String, 9485798, false, false);
                     } else {
                         return null;
@@ -299,7 +299,7 @@ namespace LogMonitoringDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
                 case 1 : {
-                    if (((int)(fieldId)) == 2269421){
+                    if (fieldId == 2269421){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.CVXmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("coreInfo") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -321,7 +321,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 3 : {
-                    if (((int)(fieldId)) == 8113473){
+                    if (fieldId == 8113473){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -336,7 +336,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 4 : {
-                    if (((int)(fieldId)) == 6586254){
+                    if (fieldId == 6586254){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.CVXmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -351,7 +351,7 @@ namespace LogMonitoringDataContract {
                     }
                 }
                 case 8 : {
-                    if (((int)(fieldId)) == 9485798){
+                    if (fieldId == 9485798){
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

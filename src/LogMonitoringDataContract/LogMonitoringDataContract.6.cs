@@ -218,7 +218,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             Int32  fieldIndex = fieldId%10;
             if (fieldIndex == 3) {
                 if (fieldId == 1185223) {
-                    fieldValue = (Object) LineOffset; 
+                    fieldValue = LineOffset; 
                     return this.LineOffsetFieldSpecified;
                 }
                 else {
@@ -227,7 +227,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 4) {
                 if (fieldId == 11732214) {
-                    fieldValue = (Object) clientName; 
+                    fieldValue = clientName; 
                     return this.clientNameFieldSpecified;
                 }
                 else {
@@ -238,11 +238,11 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             // else-if order does not matter, since each branch compares the full id.
             if (fieldIndex == 5) {
                 if (fieldId == 9852245) {
-                    fieldValue = (Object) inputLines; 
+                    fieldValue = inputLines; 
                     return this.inputLinesFieldSpecified;
                 }
                 else if (fieldId == 7709995) {
-                    fieldValue = (Object) inputLinesb64; 
+                    fieldValue = inputLinesb64; 
                     return this.inputLinesb64FieldSpecified;
                 }
                 else {
@@ -251,7 +251,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 7) {
                 if (fieldId == 13215077) {
-                    fieldValue = (Object) MonitoringPolicyName; 
+                    fieldValue = MonitoringPolicyName; 
                     return this.MonitoringPolicyNameFieldSpecified;
                 }
                 else {
@@ -260,7 +260,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 8) {
                 if (fieldId == 14549608) {
-                    fieldValue = (Object) fileUniqueId; 
+                    fieldValue = fileUniqueId; 
                     return this.fileUniqueIdFieldSpecified;
                 }
                 else {
@@ -271,11 +271,11 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             // the full comparison.
             if (fieldIndex == 9) {
                 if (fieldId == 2475559) {
-                    fieldValue = (Object) fileName; 
+                    fieldValue = fileName; 
                     return this.fileNameFieldSpecified;
                 }
                 else if (fieldId == 1479829) {
-                    fieldValue = (Object) instance; 
+                    fieldValue = instance; 
                     return this.instanceFieldSpecified;
                 }
                 else {
@@ -757,11 +757,11 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
                 // LineOffset uses the same id, 1185223, in both the request and the response, so
                 // the id is not unique across classes.
                 if (fieldId == 1185223) {
-                    fieldValue = (Object) LineOffset; 
+                    fieldValue = LineOffset; 
                     return this.LineOffsetFieldSpecified;
                 }
                 else if (fieldId == 10268693) {
-                    fieldValue = (Object) errorCode; 
+                    fieldValue = errorCode; 
                     return this.errorCodeFieldSpecified;
                 }
                 else {
@@ -770,7 +770,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 5) {
                 if (fieldId == 13334585) {
-                    fieldValue = (Object) errorString; 
+                    fieldValue = errorString; 
                     return this.errorStringFieldSpecified;
                 }
                 else {
@@ -779,7 +779,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 7) {
                 if (fieldId == 16608067) {
-                    fieldValue = (Object) solrResponse; 
+                    fieldValue = solrResponse; 
                     return this.solrResponseFieldSpecified;
                 }
                 else {
@@ -1059,7 +1059,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             Int32  fieldIndex = fieldId%10;
             if (fieldIndex == 1) {
                 if (fieldId == 10037741) {
-                    fieldValue = (Object) policyId; 
+                    fieldValue = policyId; 
                     return this.policyIdFieldSpecified;
                 }
                 else {
@@ -1068,7 +1068,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 9) {
                 if (fieldId == 16296669) {
-                    fieldValue = (Object) policyName; 
+                    fieldValue = policyName; 
                     return this.policyNameFieldSpecified;
                 }
                 else {
@@ -1286,7 +1286,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             Int32  fieldIndex = fieldId%10;
             if (fieldIndex == 2) {
                 if (fieldId == 9094242) {
-                    fieldValue = (Object) start; 
+                    fieldValue = start; 
                     return this.startFieldSpecified;
                 }
                 else {
@@ -1295,7 +1295,7 @@ namespace LogMonitoringDataContract {    [System.Serializable()]
             }
             if (fieldIndex == 3) {
                 if (fieldId == 10965263) {
-                    fieldValue = (Object) count; 
+                    fieldValue = count; 
                     return this.countFieldSpecified;
                 }
                 else {

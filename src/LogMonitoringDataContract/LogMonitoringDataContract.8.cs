@@ -109,7 +109,7 @@ namespace LogMonitoringDataContract
             // example, 4635026 % 10 is 6, 4709273 % 10 is 3 and 6478784 % 10 is 4, so each field
             // here has its own case. A new field whose id ends in an existing digit must be added
             // as an extra full-id check inside that case.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 6: 
                     if ((fieldId == 4635026)) 
@@ -167,7 +167,7 @@ namespace LogMonitoringDataContract
         { 
             // Uses the same last-digit dispatch as getFieldValue. Ids that match no field are
             // ignored silently and leave the object unchanged.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 6: 
                     if ((fieldId == 4635026)) 
@@ -199,7 +199,7 @@ namespace LogMonitoringDataContract
         public override object getElementInstance(int fieldId)
         { 
             // This message has no nested element fields, so every id yields null.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 default:
                     return null;
@@ -229,7 +229,7 @@ namespace LogMonitoringDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { 
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 6: 
                     if ((fieldId == 4635026)) 
@@ -284,7 +284,7 @@ namespace LogMonitoringDataContract
         { 
             // After a field id matches, the attribute kind selects which attribute is rebuilt. Any
             // kind that the property does not carry returns null.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 6: 
                     if ((fieldId == 4635026)) 
@@ -470,7 +470,7 @@ namespace LogMonitoringDataContract
         { 
             // The last-digit dispatch for this class: 2283093 % 10 is 3, 5870985 % 10 is 5 and
             // 14536034 % 10 is 4.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 3: 
                     if ((fieldId == 2283093)) 
@@ -513,7 +513,7 @@ namespace LogMonitoringDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         { 
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 3: 
                     if ((fieldId == 2283093)) 
@@ -544,7 +544,7 @@ namespace LogMonitoringDataContract
         public override object getElementInstance(int fieldId)
         { 
             // No nested element fields exist here, so the lookup always yields null.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 default:
                     return null;
@@ -573,7 +573,7 @@ namespace LogMonitoringDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { 
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 3: 
                     if ((fieldId == 2283093)) 
@@ -627,7 +627,7 @@ namespace LogMonitoringDataContract
         { 
             // Field ids are checked in full after the digit switch. An id that shares a last digit
             // but is not a field gives null.
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             { 
                 case 3: 
                     if ((fieldId == 2283093)) 

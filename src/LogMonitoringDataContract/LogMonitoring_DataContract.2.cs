@@ -127,7 +127,7 @@ namespace LogMonitoringDataContract
             // fields may share a digit, so a new field whose id ends in an existing digit must be
             // added inside that case, not as a new case. Example: 11219392 % 10 is 2, so sharedTo
             // lives under case 2.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11219392))
@@ -182,7 +182,7 @@ namespace LogMonitoringDataContract
         {
             // Uses the same last-digit dispatch as getFieldValue; an id that matches no case is
             // ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11219392))
@@ -228,7 +228,7 @@ namespace LogMonitoringDataContract
         {
             // Only sharedTo is a list, so only it returns a new element; the reader uses this to
             // create each ShareUserInfo before filling it. Every other id returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11219392))
@@ -270,7 +270,7 @@ namespace LogMonitoringDataContract
             // The two flags after the id are true only for sharedTo, the one list field here, and
             // false for the single-valued fields; getAllFields must build the same Fdef values for
             // every id.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11219392))
@@ -322,7 +322,7 @@ namespace LogMonitoringDataContract
         {
             // Returns only the attributes that the property itself carries; any other attribute
             // name, or an unknown id, gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11219392))
@@ -475,7 +475,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -513,7 +513,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -539,7 +539,7 @@ namespace LogMonitoringDataContract
         {
             // Neither field is a list, so no element instance is ever needed and every id returns
             // null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     return null;
@@ -570,7 +570,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -604,7 +604,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -723,7 +723,7 @@ namespace LogMonitoringDataContract
         {
             // Here the digits are 0 and 3: 11486660 % 10 is 0 for createSearch and 15072323 % 10
             // is 3 for createShare.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 11486660))
@@ -759,7 +759,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 11486660))
@@ -783,7 +783,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     return null;
@@ -814,7 +814,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 11486660))
@@ -848,7 +848,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 11486660))
@@ -965,7 +965,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // Uses the same id, 10627702, as searchInfo in SearchOperationResponse; ids
@@ -1003,7 +1003,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -1027,7 +1027,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     return null;
@@ -1058,7 +1058,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))
@@ -1093,7 +1093,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 10627702))

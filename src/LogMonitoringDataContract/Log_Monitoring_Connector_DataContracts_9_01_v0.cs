@@ -329,7 +329,7 @@ namespace LogMonitoringDataContract
             // for example 13619690 % 10 is 0, so it is checked under case 0 alongside 13509160. A
             // new field id must be added under the case for its own last digit, or lookups will
             // fall through and report it as absent.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13619690)) {
                         fieldValue = this.connectorEntityType;
@@ -422,7 +422,7 @@ namespace LogMonitoringDataContract
         /// silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13619690)) {
                         this.connectorEntityType = ((LogMonitoringDataContract.ConnectorEntityType)(fieldValue));
@@ -492,7 +492,7 @@ namespace LogMonitoringDataContract
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 4544479)) {
                         return new LogMonitoringDataContract.ConnectorPolicyEntity();
@@ -543,7 +543,7 @@ namespace LogMonitoringDataContract
         /// getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13619690)) {
                         return (new Fdef("connectorEntityType", PrimitiveType.Enum, 13619690, false, true));
@@ -627,7 +627,7 @@ namespace LogMonitoringDataContract
         /// attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 13619690)) {
                         switch (attributeName) {
@@ -839,7 +839,7 @@ namespace LogMonitoringDataContract
         /// The only field id here is 12883398, bucketed under case 8 because its last digit is 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12883398)) {
                         // A null list reads back as a new empty list with false, so the list is
@@ -857,7 +857,7 @@ namespace LogMonitoringDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12883398)) {
                         this.connectors = ((System.Collections.Generic.List<LogStreamingConnectorStatus>)(fieldValue));
@@ -867,7 +867,7 @@ namespace LogMonitoringDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12883398)) {
                         // Supplies a blank status object for each element read into the connectors
@@ -889,7 +889,7 @@ namespace LogMonitoringDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12883398)) {
                         return (new Fdef("connectors", PrimitiveType.Complex, 12883398, true, false));
@@ -906,7 +906,7 @@ namespace LogMonitoringDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 12883398)) {
                         switch (attributeName) {
@@ -1004,7 +1004,7 @@ namespace LogMonitoringDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // name (3373707) falls under case 7 and policyTemplates (325159) under case 9, each by
             // its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         fieldValue = this.name;
@@ -1028,7 +1028,7 @@ namespace LogMonitoringDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         this.name = ((string)(fieldValue));
@@ -1043,7 +1043,7 @@ namespace LogMonitoringDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 325159)) {
                         return new LogMonitoringDataContract.ConnectorPolicyEntity();
@@ -1065,7 +1065,7 @@ namespace LogMonitoringDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         return (new Fdef("name", PrimitiveType.String, 3373707, false, false));
@@ -1092,7 +1092,7 @@ namespace LogMonitoringDataContract
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         switch (attributeName) {

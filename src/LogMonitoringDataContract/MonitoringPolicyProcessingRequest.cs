@@ -76,7 +76,7 @@ namespace LogMonitoringDataContract
 		/// placeholder with false, and the field itself is left unchanged.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 1:
 			if(fieldId==2620361){
 				if( remoteEntity==null) {			
@@ -111,7 +111,7 @@ namespace LogMonitoringDataContract
 		/// value of the wrong type throws InvalidCastException.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 1:
 			if(fieldId==2620361){
 				remoteEntity = (CvEntitiesDataContract.GenericEntity)fieldValue;
@@ -131,7 +131,7 @@ namespace LogMonitoringDataContract
 		/// null here.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 6:
 			if(fieldId==5653396){
 				return new MonitoringPolicyProps();
@@ -156,7 +156,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 1:
 			if(fieldId==2620361){
 				return new XmlManagedMsg.Fdef("remoteEntity", (XmlManagedMsg.PrimitiveType)13, 2620361, false, false);
@@ -183,7 +183,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 1:
 			if(fieldId==2620361) {
 				switch(attributeName) {

@@ -54,7 +54,7 @@ namespace LogMonitoringDataContract
 		/// check the return value before reading 0 as a result.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10268693){
 				fieldValue = errorCode;
@@ -65,7 +65,7 @@ namespace LogMonitoringDataContract
 		return false;
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10268693){
 				// The unbox accepts only a boxed ulong. A boxed int or long throws
@@ -81,7 +81,7 @@ namespace LogMonitoringDataContract
 		/// There are no list fields, so this always returns null.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		}
 		return null;
 		}
@@ -100,7 +100,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10268693){
 				return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)4, 10268693, false, false);
@@ -117,7 +117,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10268693) {
 				switch(attributeName) {

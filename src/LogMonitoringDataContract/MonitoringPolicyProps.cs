@@ -128,7 +128,7 @@ namespace LogMonitoringDataContract
 		/// always receives a non-null value.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10034053){
 				if( lmODPFileUploadInfo==null) {			
@@ -189,7 +189,7 @@ namespace LogMonitoringDataContract
 		/// throws InvalidCastException. An unknown id is silently ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10034053){
 				lmODPFileUploadInfo = (System.Collections.Generic.List<LogMonitoringODPFileUploadInfo>)fieldValue;
@@ -219,7 +219,7 @@ namespace LogMonitoringDataContract
 		/// LogMonitoringODPFileUploadInfo for each list item it reads. Every other id gives null.
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10034053){
 				return new LogMonitoringODPFileUploadInfo();
@@ -249,7 +249,7 @@ namespace LogMonitoringDataContract
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10034053){
 				// The fourth argument is true only for the list field. getAllFields must carry the
@@ -294,7 +294,7 @@ namespace LogMonitoringDataContract
 		/// combination gives null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch((fieldId%10)) {
+		switch(fieldId%10) {
 		case 3:
 			if(fieldId==10034053) {
 				switch(attributeName) {

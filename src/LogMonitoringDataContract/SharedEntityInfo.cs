@@ -299,7 +299,7 @@ namespace LogMonitoringDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // An unknown id falls out of the switch and returns false, leaving fieldValue as the
             // caller passed it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10899920)) {
                         fieldValue = this.sharedUser;
@@ -390,7 +390,7 @@ namespace LogMonitoringDataContract {
         /// marks it as specified. An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10899920)) {
                         this.sharedUser = ((string)(fieldValue));
@@ -455,7 +455,7 @@ namespace LogMonitoringDataContract {
         /// unknown ids return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11219392)) {
                         return new LogMonitoringDataContract.ShareUserInfo();
@@ -507,7 +507,7 @@ namespace LogMonitoringDataContract {
         /// (sharetype). They must stay in step with the property types and with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10899920)) {
                         return new XmlManagedMsg.Fdef("sharedUser", XmlManagedMsg.PrimitiveType.STRING, 10899920, false, false);
@@ -582,7 +582,7 @@ namespace LogMonitoringDataContract {
         /// field does not carry returns null, for example XmlElement for an attribute-mapped field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10899920)) {
                         switch (attributeName) {

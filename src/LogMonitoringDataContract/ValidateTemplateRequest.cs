@@ -84,7 +84,7 @@ namespace LogMonitoringDataContract {
                 break;
             case 6: // validateInputLine 
                 if (fieldId == 6252136) {
-                    fieldValue = (Object) validateInputLine;
+                    fieldValue = validateInputLine;
                     return validateInputLineFieldSpecified;
                 }
                 break;
