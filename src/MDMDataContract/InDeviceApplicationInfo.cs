@@ -272,7 +272,7 @@ namespace MDMDataContract {
         /// and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     fieldValue = this.type;
@@ -355,7 +355,7 @@ namespace MDMDataContract {
         /// silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     this.type = ((string)(fieldValue));
@@ -414,7 +414,7 @@ namespace MDMDataContract {
         /// a list here; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 2992471)) {
                     return new AppDataContract.AttributeInfo();
@@ -465,7 +465,7 @@ namespace MDMDataContract {
         /// getNameToFieldId; otherwise lookups by name and by id disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 8), 3575610, false, false);
@@ -550,7 +550,7 @@ namespace MDMDataContract {
         /// XMLELEMENT or LIST, or attributes asked for XMLATTRIBUTE.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     switch (attributeName) {

@@ -127,7 +127,7 @@ namespace MDMDataContract {
         /// leaves fieldValue unchanged and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 5420126)) {
                     fieldValue = this.memoryUsed;
@@ -165,7 +165,7 @@ namespace MDMDataContract {
         /// null is stored and marks the field as set. Unknown ids change nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 5420126)) {
                     this.memoryUsed = ((string)(fieldValue));
@@ -196,7 +196,7 @@ namespace MDMDataContract {
         /// No field in this class is a list, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -226,7 +226,7 @@ namespace MDMDataContract {
         /// unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 5420126)) {
                     return new XmlManagedMsg.Fdef("memoryUsed", ((XmlManagedMsg.PrimitiveType) 8), 5420126, false, false);
@@ -273,7 +273,7 @@ namespace MDMDataContract {
         /// IMWSDATAMEMBER, or using an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6:
                 if ((fieldId == 5420126)) {
                     switch (attributeName) {
