@@ -395,7 +395,7 @@ public class AM_ChunkHandler_CopyStreamPairMsg : CSMessageBase
     {
         // Only list-typed fields get an element factory. The deserializer uses the returned object
         // as the next list item.
-        switch ((fieldId%10))
+        switch (fieldId%10)
         {
             case 6:
                 switch (fieldId)
@@ -604,7 +604,7 @@ public class AM_ChunkHandler_CopyStreamPairMsg : CSMessageBase
     {
         // Each field returns only the attribute kinds it carries. Any other kind, or an unknown
         // id, yields null.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 0:
                 switch (fieldId)

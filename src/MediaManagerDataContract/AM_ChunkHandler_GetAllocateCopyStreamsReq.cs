@@ -269,7 +269,7 @@ public class AM_ChunkHandler_GetAllocateCopyStreamsReq : CSMessageBase
     {
         // Only the XmlAttribute and IMWSDataMember kinds exist for these fields. Other kinds
         // return null.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 switch (fieldId)

@@ -321,7 +321,7 @@ public class AM_ChunkHandler_GetAllocateCopyStreamsResp : CSMessageBase
     {
         // Only allocateStreamList is a list field, so only its id produces a new pair instance for
         // each item read.
-        switch ((fieldId%10))
+        switch (fieldId%10)
         {
             case 3:
                 switch (fieldId)
@@ -504,7 +504,7 @@ public class AM_ChunkHandler_GetAllocateCopyStreamsResp : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 switch (fieldId)

@@ -512,7 +512,7 @@ namespace MediaManagerDataContract
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			int index = 	(int)fieldId % 10;
+			int index = 	fieldId % 10;
 				switch (index)
 				{
 					default:

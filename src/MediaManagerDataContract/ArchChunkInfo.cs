@@ -821,7 +821,7 @@ namespace MediaManagerDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // For a negative fieldId, C# % gives a remainder from -9 to 0, so all such identifiers
             // except exact multiples of 10 reach the default branch and return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // fieldValue is assigned before the flag is returned. A caller gets the stored
                     // value, which is 0 for a field never set, even when the return is false, so
@@ -954,7 +954,7 @@ namespace MediaManagerDataContract {
         /// negative one or 0, matches no branch and is ignored without an error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1634680)) {
                         // This is an unboxing cast, so the boxed value must already be a long. A
@@ -1160,7 +1160,7 @@ namespace MediaManagerDataContract {
         /// change together.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1634680)) {
                         return new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.typeLong, 1634680, false, false);
@@ -1298,7 +1298,7 @@ namespace MediaManagerDataContract {
         /// XmlAttribute or DataMember, returns null.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 1634680)) {
                         switch (attributeName) {

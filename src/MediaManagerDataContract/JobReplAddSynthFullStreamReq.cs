@@ -457,7 +457,7 @@ namespace MediaManagerDataContract {
             // Adding a field means placing its id under the case for its last digit. If it goes
             // under the wrong case, it is silently skipped and the method falls through to return
             // false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4271561)) {
                         fieldValue = this.sClientName;
@@ -569,7 +569,7 @@ namespace MediaManagerDataContract {
         /// for a string field is stored, and the field is still marked as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4271561)) {
                         this.sClientName = ((string)(fieldValue));
@@ -748,7 +748,7 @@ namespace MediaManagerDataContract {
         /// JINT for int, JSTRING for string), because setFieldValue unboxes to exactly that type.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4271561)) {
                         return new XmlManagedMsg.Fdef("sClientName", XmlManagedMsg.PrimitiveType.JSTRING, 4271561, false, false);
@@ -862,7 +862,7 @@ namespace MediaManagerDataContract {
         /// other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4271561)) {
                         switch (attributeName) {

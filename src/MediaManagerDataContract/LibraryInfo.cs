@@ -214,7 +214,7 @@ namespace MediaManagerDataContract
         /// This class has no list fields, so no element instance is created.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: return null;
             }
         }

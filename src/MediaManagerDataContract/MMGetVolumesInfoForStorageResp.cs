@@ -106,7 +106,7 @@ namespace MediaManagerDataContract {
         /// wrong bucket, returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -139,7 +139,7 @@ namespace MediaManagerDataContract {
         /// example, a boxed uint sent for errorCode throws. Unknown ids are silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         // Going through the property also sets errorCodeFieldSpecified to true.
@@ -162,7 +162,7 @@ namespace MediaManagerDataContract {
         /// while reading. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5126693)) {
                         return new MMBasicVolInfo();
@@ -194,7 +194,7 @@ namespace MediaManagerDataContract {
         /// volumesInfoList. The ids and types here must match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false);
@@ -229,7 +229,7 @@ namespace MediaManagerDataContract {
         /// that attribute does not apply to the field, or that the id is unknown.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch(attributeName) { 

@@ -127,7 +127,7 @@ namespace MediaManagerDataContract {
         /// field is meant.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 3:
                     if ((fieldId == 11180343)) {
                         // A null object yields a blank StoragePolicyEntity and returns false, so
@@ -174,7 +174,7 @@ namespace MediaManagerDataContract {
         /// selVerfWorkflowJobId throws, because unboxing to long fails.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11180343)) {
                         this.storagePool = ((CvEntitiesDataContract.StoragePolicyEntity)(fieldValue));
@@ -201,7 +201,7 @@ namespace MediaManagerDataContract {
         /// No field in this message is a list, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -229,7 +229,7 @@ namespace MediaManagerDataContract {
         /// None of these fields is repeated, so the list flag is false for all four.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11180343)) {
                         return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 11180343, false, false);
@@ -269,7 +269,7 @@ namespace MediaManagerDataContract {
         /// property attributes above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11180343)) {
                         switch(attributeName) { 

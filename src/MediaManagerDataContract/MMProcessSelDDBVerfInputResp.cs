@@ -118,7 +118,7 @@ namespace MediaManagerDataContract {
         /// the same ids as in MMGetVolumesInfoForStorageResp.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -164,7 +164,7 @@ namespace MediaManagerDataContract {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((ulong)(fieldValue));
@@ -192,7 +192,7 @@ namespace MediaManagerDataContract {
         /// The store list holds ints, so no element object is needed, and this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -220,7 +220,7 @@ namespace MediaManagerDataContract {
         /// Only storesListFromInputFile is repeated. Its element type is INT32, not CLASSOBJECT.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false);
@@ -261,7 +261,7 @@ namespace MediaManagerDataContract {
         /// Attributes for the store list include the list marker with element type "int".
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch(attributeName) { 

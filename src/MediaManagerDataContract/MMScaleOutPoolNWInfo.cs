@@ -91,7 +91,7 @@ namespace MediaManagerDataContract
         /// Gives the layer a new host entry to fill for each nwInfo element it reads.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: if (fieldId == 6609431) return new MMScaleOutHostNWInfo();
                     return null;
                 default: return null;

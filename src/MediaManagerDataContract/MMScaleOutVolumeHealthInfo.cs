@@ -137,7 +137,7 @@ namespace MediaManagerDataContract
         /// element. Non-list fields and unknown ids get null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8: if (fieldId == 1612058) return new MMScaleOutBrickHealthInfo();
                     return null;
                 default: return null;

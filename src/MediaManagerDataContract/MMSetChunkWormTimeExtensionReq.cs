@@ -191,7 +191,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9: if (fieldId == 15157419) return new ChunkTimestamps(); else return null;
             }
@@ -412,7 +412,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -572,7 +572,7 @@ namespace MediaManagerDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -734,7 +734,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6: if (fieldId == 15639306) return new GenericStringKeyValuePair(); else return null;
             }
@@ -895,7 +895,7 @@ namespace MediaManagerDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;

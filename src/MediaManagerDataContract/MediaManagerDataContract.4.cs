@@ -55,7 +55,7 @@ namespace MediaManagerDataContract
             // Fields are dispatched first on the last decimal digit of the id and then on the full
             // id, so 10268693 lands in case 3 because 10268693 % 10 = 3. An unknown id falls
             // through and returns false, with fieldValue left as the caller passed it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -74,7 +74,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -96,7 +96,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -123,7 +123,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -149,7 +149,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -278,7 +278,7 @@ namespace MediaManagerDataContract
         {
             // Here backupPiece (15035980 % 10 = 0) and offSet (3599475 % 10 = 5) sit in separate
             // buckets. A new field must go in the bucket of its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -304,7 +304,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -331,7 +331,7 @@ namespace MediaManagerDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -352,7 +352,7 @@ namespace MediaManagerDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -384,7 +384,7 @@ namespace MediaManagerDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -579,7 +579,7 @@ namespace MediaManagerDataContract
         {
             // Ids resolve as follows: 13733130 to bucket 0, 5714861 to 1, 11270185 to 5, and
             // 12831888 to 8. Each bucket holds exactly one field in this class.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -631,7 +631,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -677,7 +677,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -709,7 +709,7 @@ namespace MediaManagerDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -757,7 +757,7 @@ namespace MediaManagerDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -907,7 +907,7 @@ namespace MediaManagerDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // 5929648 % 10 = 8, which puts the only field of this request in bucket 8.
                 case 8:
@@ -932,7 +932,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     switch (fieldId)
@@ -953,7 +953,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     switch (fieldId)
@@ -979,7 +979,7 @@ namespace MediaManagerDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     switch (fieldId)
@@ -1001,7 +1001,7 @@ namespace MediaManagerDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     switch (fieldId)
@@ -1089,7 +1089,7 @@ namespace MediaManagerDataContract
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // 14006259 % 10 = 9, which puts retStatus in bucket 9.
                 case 9:
@@ -1108,7 +1108,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     switch (fieldId)
@@ -1124,7 +1124,7 @@ namespace MediaManagerDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1143,7 +1143,7 @@ namespace MediaManagerDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     switch (fieldId)
@@ -1165,7 +1165,7 @@ namespace MediaManagerDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     switch (fieldId)
@@ -1259,7 +1259,7 @@ namespace MediaManagerDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 1012830 % 10 = 0, which puts vDiskName in bucket 0.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1277,7 +1277,7 @@ namespace MediaManagerDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1294,7 +1294,7 @@ namespace MediaManagerDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             // MPExProperty has no list fields, so there is never an element to create.
@@ -1314,7 +1314,7 @@ namespace MediaManagerDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1336,7 +1336,7 @@ namespace MediaManagerDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)

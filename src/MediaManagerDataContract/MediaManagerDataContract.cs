@@ -251,7 +251,7 @@ namespace MediaManagerDataContract
         /// getAllFields, or it stays unreachable by id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         // A null complex field never reaches the caller. It gets a fresh empty
@@ -339,7 +339,7 @@ namespace MediaManagerDataContract
         /// An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         // This goes through the property setter, so sessionFieldSpecified becomes
@@ -394,7 +394,7 @@ namespace MediaManagerDataContract
         /// No field in this class has a case here, so this always returns null whatever the id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -435,7 +435,7 @@ namespace MediaManagerDataContract
         /// used in getAllFields, so the two must be edited together.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         return new Fdef("session", PrimitiveType.Complex, 5276310, false, false);
@@ -508,7 +508,7 @@ namespace MediaManagerDataContract
         /// must stay in step with the attributes on the properties.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5276310)) {
                         switch (attributeName) {
@@ -733,7 +733,7 @@ namespace MediaManagerDataContract
         /// 3465869 to case 9. The header id is the same value used in the request class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         // A null error is reported as a fresh empty QErrorMsg with false, so
@@ -779,7 +779,7 @@ namespace MediaManagerDataContract
         /// even when the value is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((QErrorMsg)(fieldValue));
@@ -802,7 +802,7 @@ namespace MediaManagerDataContract
         /// No field of this reply has a case, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -824,7 +824,7 @@ namespace MediaManagerDataContract
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         return new Fdef("error", PrimitiveType.Complex, 12898824, false, false);
@@ -861,7 +861,7 @@ namespace MediaManagerDataContract
         /// Asking for the other kind on any of them returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {

@@ -747,7 +747,7 @@ namespace MediaManagerDataContract {
             // For example, 7759941 % 10 = 1 sends driveId to case 1. A new id must go under the
             // case that matches its last digit, or it will never be found. A negative id gives a
             // negative remainder, matches no case and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3214320)) // mediaAttrId
                     {
@@ -960,7 +960,7 @@ namespace MediaManagerDataContract {
         /// also sets the matching specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3214320)) // mediaAttrId
                     {
@@ -1240,7 +1240,7 @@ namespace MediaManagerDataContract {
         /// together.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3214320)) // mediaAttrId
                     {
@@ -1440,7 +1440,7 @@ namespace MediaManagerDataContract {
         /// element field, or XMLELEMENT on an attribute field, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3214320)) // mediaAttrId
                     {

@@ -76,7 +76,7 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 4:
-		            if ((int)fieldId == 12898824) 
+		            if (fieldId == 12898824) 
                     {
 		                // When the element is unset, the caller receives an empty instance instead
 		                // of null, and false reports that nothing was sent.
@@ -100,7 +100,7 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 9:
-		            if ((int)fieldId == 3465869) 
+		            if (fieldId == 3465869) 
                     {
 		                if ((Object)this.header == null) 
 		                {
@@ -128,7 +128,7 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 4:
-		            if ((int)fieldId == 12898824) 
+		            if (fieldId == 12898824) 
                     {
 			             // A value of any type other than QErrorMsg throws InvalidCastException.
 			             // Null is accepted and marks the field as specified.
@@ -136,7 +136,7 @@ namespace MediaManagerDataContract {
                     }
                     break;
                 case 9:
-		            if ((int)fieldId == 3465869) 
+		            if (fieldId == 3465869) 
                     {
 			             this.header = (QHeaderMsg)fieldValue;
                     }
@@ -178,7 +178,7 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 4:
-		            if ((int)fieldId == 12898824) 
+		            if (fieldId == 12898824) 
                     {
                         // The name, type and ID must match the entries in getAllFields and
                         // getNameToFieldId.
@@ -186,7 +186,7 @@ namespace MediaManagerDataContract {
                     }
                     return null;
                 case 9:
-		            if ((int)fieldId == 3465869) 
+		            if (fieldId == 3465869) 
                     {
                         return new Fdef("header", PrimitiveType.Elem, 3465869, false, false);
                     }
@@ -211,7 +211,7 @@ namespace MediaManagerDataContract {
             switch(fid)
             {
                 case 4:
-		            if ((int)fieldId == 12898824) 
+		            if (fieldId == 12898824) 
                     {
                         switch (attributeName)
                         {
@@ -230,7 +230,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 9:
-		            if ((int)fieldId == 3465869) 
+		            if (fieldId == 3465869) 
                     {
                         switch (attributeName)
                         {

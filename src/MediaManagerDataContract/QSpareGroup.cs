@@ -160,7 +160,7 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 1:
-		            if ((int)fieldId == 2992471) 
+		            if (fieldId == 2992471) 
                     {
 		                // The int is boxed into fieldValue. The return value, not the value
 		                // itself, tells whether the field was sent.
@@ -173,13 +173,13 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 2:
-		            if ((int)fieldId == 7465782) 
+		            if (fieldId == 7465782) 
                     {
 		                fieldValue = this.libraryId;
 		                return this.libraryIdFieldSpecified;
                     }
 		            else 
-		            if ((int)fieldId == 15325072) 
+		            if (fieldId == 15325072) 
                     {
 		                fieldValue = this.lowWaterMark;
 		                return this.lowWaterMarkFieldSpecified;
@@ -189,7 +189,7 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 4:
-		            if ((int)fieldId == 1199144) 
+		            if (fieldId == 1199144) 
                     {
 		                // This can yield null while still returning true, if null was assigned
 		                // explicitly.
@@ -201,7 +201,7 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 5:
-		            if ((int)fieldId == 2096275) 
+		            if (fieldId == 2096275) 
                     {
 		                fieldValue = this.spareGroupName;
 		                return this.spareGroupNameFieldSpecified;
@@ -211,13 +211,13 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 8:
-		            if ((int)fieldId == 2298178) 
+		            if (fieldId == 2298178) 
                     {
 		                fieldValue = this.spareGroupType;
 		                return this.spareGroupTypeFieldSpecified;
                     }
 		            else 
-		            if ((int)fieldId == 10245378) 
+		            if (fieldId == 10245378) 
                     {
 		                fieldValue = this.highWaterMark;
 		                return this.highWaterMarkFieldSpecified;
@@ -227,7 +227,7 @@ namespace MediaManagerDataContract {
 		                return false;
 		            }
                 case 9:
-		            if ((int)fieldId == 11890979) 
+		            if (fieldId == 11890979) 
                     {
 		                fieldValue = this.spareGroupId;
 		                return this.spareGroupIdFieldSpecified;
@@ -249,7 +249,7 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 1:
-		            if ((int)fieldId == 2992471) 
+		            if (fieldId == 2992471) 
                     {
 			             // This goes through the property, so it also sets
 			             // attributesFieldSpecified.
@@ -257,42 +257,42 @@ namespace MediaManagerDataContract {
                     }
                     break;
                 case 2:
-		            if ((int)fieldId == 7465782) 
+		            if (fieldId == 7465782) 
                     {
 			             this.libraryId = (int)fieldValue;
                     }
                     else
-		            if ((int)fieldId == 15325072) 
+		            if (fieldId == 15325072) 
                     {
 			             this.lowWaterMark = (int)fieldValue;
                     }
                     break;
                 case 4:
-		            if ((int)fieldId == 1199144) 
+		            if (fieldId == 1199144) 
                     {
 			             // Null is accepted here and marks the name as specified.
 			             this.defaultMediaTypeName = (string)fieldValue;
                     }
                     break;
                 case 5:
-		            if ((int)fieldId == 2096275) 
+		            if (fieldId == 2096275) 
                     {
 			             this.spareGroupName = (string)fieldValue;
                     }
                     break;
                 case 8:
-		            if ((int)fieldId == 2298178) 
+		            if (fieldId == 2298178) 
                     {
 			             this.spareGroupType = (int)fieldValue;
                     }
                     else
-		            if ((int)fieldId == 10245378) 
+		            if (fieldId == 10245378) 
                     {
 			             this.highWaterMark = (int)fieldValue;
                     }
                     break;
                 case 9:
-		            if ((int)fieldId == 11890979) 
+		            if (fieldId == 11890979) 
                     {
 			             this.spareGroupId = (int)fieldValue;
                     }
@@ -357,18 +357,18 @@ namespace MediaManagerDataContract {
 	        switch(fid)
             {
                 case 1:
-		            if ((int)fieldId == 2992471) 
+		            if (fieldId == 2992471) 
                     {
                         return new Fdef("attributes", PrimitiveType.Int, 2992471, false, false);
                     }
                     return null;
                 case 2:
-		            if ((int)fieldId == 7465782) 
+		            if (fieldId == 7465782) 
                     {
                         return new Fdef("libraryId", PrimitiveType.Int, 7465782, false, false);
                     }
                     else
-		            if ((int)fieldId == 15325072) 
+		            if (fieldId == 15325072) 
                     {
                         return new Fdef("lowWaterMark", PrimitiveType.Int, 15325072, false, false);
                     }
@@ -376,24 +376,24 @@ namespace MediaManagerDataContract {
                     // lowWaterMark.
                     return null;
                 case 4:
-		            if ((int)fieldId == 1199144) 
+		            if (fieldId == 1199144) 
                     {
                         return new Fdef("defaultMediaTypeName", PrimitiveType.String, 1199144, false, false);
                     }
                     return null;
                 case 5:
-		            if ((int)fieldId == 2096275) 
+		            if (fieldId == 2096275) 
                     {
                         return new Fdef("spareGroupName", PrimitiveType.String, 2096275, false, false);
                     }
                     return null;
                 case 8:
-		            if ((int)fieldId == 2298178) 
+		            if (fieldId == 2298178) 
                     {
                         return new Fdef("spareGroupType", PrimitiveType.Int, 2298178, false, false);
                     }
                     else
-		            if ((int)fieldId == 10245378) 
+		            if (fieldId == 10245378) 
                     {
                         return new Fdef("highWaterMark", PrimitiveType.Int, 10245378, false, false);
                     }
@@ -401,7 +401,7 @@ namespace MediaManagerDataContract {
                     // highWaterMark.
                     return null;
                 case 9:
-		            if ((int)fieldId == 11890979) 
+		            if (fieldId == 11890979) 
                     {
                         return new Fdef("spareGroupId", PrimitiveType.Int, 11890979, false, false);
                     }
@@ -434,7 +434,7 @@ namespace MediaManagerDataContract {
             switch(fid)
             {
                 case 1:
-		            if ((int)fieldId == 2992471) 
+		            if (fieldId == 2992471) 
                     {
                         switch (attributeName)
                         {
@@ -450,7 +450,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 2:
-		            if ((int)fieldId == 7465782) 
+		            if (fieldId == 7465782) 
                     {
                         switch (attributeName)
                         {
@@ -462,7 +462,7 @@ namespace MediaManagerDataContract {
                         return null;
                     }
 		            else 
-		            if ((int)fieldId == 15325072) 
+		            if (fieldId == 15325072) 
                     {
                         switch (attributeName)
                         {
@@ -478,7 +478,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 4:
-		            if ((int)fieldId == 1199144) 
+		            if (fieldId == 1199144) 
                     {
                         switch (attributeName)
                         {
@@ -494,7 +494,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 5:
-		            if ((int)fieldId == 2096275) 
+		            if (fieldId == 2096275) 
                     {
                         switch (attributeName)
                         {
@@ -510,7 +510,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 8:
-		            if ((int)fieldId == 2298178) 
+		            if (fieldId == 2298178) 
                     {
                         switch (attributeName)
                         {
@@ -522,7 +522,7 @@ namespace MediaManagerDataContract {
                         return null;
                     }
 		            else 
-		            if ((int)fieldId == 10245378) 
+		            if (fieldId == 10245378) 
                     {
                         switch (attributeName)
                         {
@@ -538,7 +538,7 @@ namespace MediaManagerDataContract {
                         return null;
 		            }
                 case 9:
-		            if ((int)fieldId == 11890979) 
+		            if (fieldId == 11890979) 
                     {
                         switch (attributeName)
                         {

@@ -506,7 +506,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 36901) {
@@ -597,7 +597,7 @@ namespace MediaManagerDataContract {
         /// attribute instance is created on each call.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 36901) {
                         switch ((attributeName)) {
