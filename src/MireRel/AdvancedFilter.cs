@@ -292,7 +292,7 @@ namespace MireRel
             // For example, 14744061 % 10 is 1, so it lands in case 1. Ids sharing a last digit
             // must share a case, as 13377166 and 7274796 do under case 6. A new field id has to go
             // into the case of its last digit, or it will never be reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // A fieldId whose last digit matches but whose full value does not returns
@@ -404,7 +404,7 @@ namespace MireRel
         {
             // The dispatch must mirror getFieldValue exactly. An id placed under the wrong last
             // digit here would be read but silently never written.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 88620))
@@ -475,7 +475,7 @@ namespace MireRel
         {
             // Only the two list fields have element instances. Every other id, including
             // groupByPagingData, yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 14744061))
@@ -530,7 +530,7 @@ namespace MireRel
             // The PrimitiveType codes and the two trailing flags must match getAllFields. The list
             // fields pass true as the first flag, and requestFileTypes alone passes true as the
             // second.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 88620))
@@ -621,7 +621,7 @@ namespace MireRel
         {
             // The same last-digit dispatch is used here. An id whose digit matches but whose value
             // does not falls through to break and then to the final return null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 88620))

@@ -845,7 +845,7 @@ namespace MireRel {
             // ids. For example, 3575610 % 10 = 0 selects case 0, and 13824 % 10 = 4 selects case
             // 4. A new id must go in the case matching its last digit, or it is never found. A
             // negative id gives a negative remainder and falls to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -1048,7 +1048,7 @@ namespace MireRel {
         /// unboxed, while null for a string, list or UserInfo is stored as null and marked set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         this.type = ((SearchProvider)(fieldValue));
@@ -1297,7 +1297,7 @@ namespace MireRel {
         /// an unsigned value.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, 3575610, false, true);
@@ -1491,7 +1491,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

@@ -773,7 +773,7 @@ namespace MireRel {
             // In C#, % keeps the sign of the left operand. A negative id gives a remainder from 0
             // down to -9, for example -5 % 10 = -5. Only a multiple of 10 reaches case 0; every
             // other negative id falls to default and returns false.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 
                 // The ushort-typed case labels are constants that convert to int, so they compare
@@ -983,7 +983,7 @@ namespace MireRel {
             // A new field must be added to the bucket for its id's last digit. The same applies to
             // getFieldValue, getFieldDef and getFieldAttribute, and the field must also appear in
             // getNameToFieldId and getAllFields. Otherwise some lookup paths will not see it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 
                 case (ushort)0:
@@ -1251,7 +1251,7 @@ namespace MireRel {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 
                 case (ushort)0:
@@ -1539,7 +1539,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 
                 case (ushort)0:

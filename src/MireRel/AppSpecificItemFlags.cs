@@ -549,7 +549,7 @@ namespace MireRel {
         /// does an id that is not listed.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 7249322)) {
                         switch (attributeName) {

@@ -96,7 +96,7 @@ namespace MireRel
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 10749264 ends in 4 and 14134157 ends in 7, which selects the cases below.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10749264))
@@ -132,7 +132,7 @@ namespace MireRel
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Unknown ids are ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10749264))
@@ -159,7 +159,7 @@ namespace MireRel
         public override object getElementInstance(int fieldId)
         {
             // There are no list members, so every id yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -188,7 +188,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10749264))
@@ -235,7 +235,7 @@ namespace MireRel
         {
             // These fields map to XmlAttribute, not XmlElement, so asking for XmlElement returns
             // null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10749264))

@@ -70,7 +70,7 @@ namespace MireRel
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // The single field id 8811220 ends in 0, so it is dispatched under case 0.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8811220))
@@ -101,7 +101,7 @@ namespace MireRel
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Only 8811220 is accepted. Anything else is ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8811220))
@@ -120,7 +120,7 @@ namespace MireRel
         public override object getElementInstance(int fieldId)
         {
             // The request has no list field, so there is never an element instance to create.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -147,7 +147,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8811220))
@@ -181,7 +181,7 @@ namespace MireRel
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // An unknown id or attribute kind falls through to null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8811220))

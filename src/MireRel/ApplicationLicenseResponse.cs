@@ -137,7 +137,7 @@ namespace MireRel
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // The last digits are 1 for 4092141, 2 for 14336002 and 5 for 4422865.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4092141))
@@ -195,7 +195,7 @@ namespace MireRel
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Unknown ids are ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4092141))
@@ -227,7 +227,7 @@ namespace MireRel
         {
             // Only the list field has an element type, and this returns a fresh item for the
             // messaging layer to fill.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 4422865))
@@ -268,7 +268,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4092141))
@@ -322,7 +322,7 @@ namespace MireRel
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4092141))

@@ -196,7 +196,7 @@ namespace MireRel {
             // Field ids are bucketed by their last decimal digit before the exact compare. For
             // example, 3575610 % 10 = 0, so type lives under case 0. Any new id must go under the
             // case for its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The exact compare is still needed because several ids can share a last
                     // digit, as in case 5.
@@ -265,7 +265,7 @@ namespace MireRel {
             // Values are cast straight to the property type. A wrong type throws
             // InvalidCastException, and null for eventId or type fails when unboxed. Ids that
             // match no field are silently ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Assigning through the property rather than the backing field is what
@@ -310,7 +310,7 @@ namespace MireRel {
         public override System.Object getElementInstance(int fieldId) {
             // Only the list-of-enum field paramList has an element template here. ParamName.None
             // gives the element type, and every other id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 7548619)) {
                         return ParamName.None;
@@ -359,7 +359,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // This follows the same last-digit dispatch as getFieldValue. A new field needs its
             // Fdef added both here and in getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // The fourth argument is true only for the list fields, and the fifth only
@@ -430,7 +430,7 @@ namespace MireRel {
             // Each field returns only the attribute kinds it is declared with: XmlAttribute for
             // scalars, XmlElementAttribute and ListAttribute for lists, and IMWSDataMember for all
             // of them. Other kinds fall through to null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

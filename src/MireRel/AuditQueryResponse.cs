@@ -111,7 +111,7 @@ namespace MireRel {
         ///<param name="fieldValue">Parameter.</param>
         ///<returns>Returned value.</returns>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4246323)) {
                         // A null list is returned as a new empty list with false, even if the
@@ -159,7 +159,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // The cast is unchecked, so a wrong type throws InvalidCastException. Null is accepted
             // for all three fields and still marks them as specified. Unmatched ids are ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4246323)) {
                         paramDetailsList = ((System.Collections.Generic.List<ParamDetails>)(fieldValue));
@@ -187,7 +187,7 @@ namespace MireRel {
         public override System.Object getElementInstance(int fieldId) {
             // Only paramDetailsList has an element template. A new ParamDetails tells the
             // serializer what to build for each list entry.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4246323)) {
                         return new ParamDetails();
@@ -226,7 +226,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // The list of messages has the fourth argument true, and err is a single message with
             // it false. This must agree with getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4246323)) {
                         return (new XmlManagedMsg.Fdef("paramDetailsList", XmlManagedMsg.PrimitiveType.Message, 4246323, true, false));
@@ -273,7 +273,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // paramDetailsList and err are elements and containerGuid is an attribute. Asking for
             // an attribute kind a field does not carry returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4246323)) {
                         switch (attributeName) {

@@ -158,7 +158,7 @@ namespace MireRel {
         /// gives null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     break;
             }
@@ -490,7 +490,7 @@ namespace MireRel {
         /// for each list item it reads. Every other id gives null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7: {
                     if (fieldId == 14331607) {
                         return new EDiscoveryChildInfo ();

@@ -134,7 +134,7 @@ namespace MireRel
             // Dispatches on the last decimal digit of the id before the exact compare, e.g.
             // 4422601 % 10 = 1. Each field id must land in the case for its last digit, or it will
             // never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     // The digit matched but the id did not, so the id is unknown here and the call
@@ -202,7 +202,7 @@ namespace MireRel
         {
             // Uses the same last-digit dispatch as getFieldValue. Unknown ids are ignored without
             // error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4422601))
@@ -234,7 +234,7 @@ namespace MireRel
         {
             // None of these fields is a list, so there is no element type to create and every id
             // yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -266,7 +266,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4422601))
@@ -323,7 +323,7 @@ namespace MireRel
         {
             // Each returned attribute mirrors the one declared on the property. An unknown id or
             // attribute kind yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4422601))

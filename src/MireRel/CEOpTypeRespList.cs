@@ -46,7 +46,7 @@ namespace MireRel {
             // Dispatch is by the last decimal digit of the id, then an exact match. For example,
             // 14614967 % 10 = 7. An id ending in 7 that is not 14614967 falls through to "not
             // found".
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 14614967)) {
@@ -76,7 +76,7 @@ namespace MireRel {
         /// marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 14614967)) {
@@ -92,7 +92,7 @@ namespace MireRel {
         /// time. Any other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 14614967)) {
@@ -119,7 +119,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 14614967)) {
@@ -147,7 +147,7 @@ namespace MireRel {
         /// ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 14614967)) {

@@ -94,7 +94,7 @@ namespace MireRel {
             // Cases are keyed by the last digit of each id: 10432360 gives 0, 12335291 gives 1,
             // and 5263846 gives 6. A new field whose id ends in one of these digits must be added
             // inside the matching case with its own exact check.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10432360)) {
@@ -136,7 +136,7 @@ namespace MireRel {
         /// null throws NullReferenceException, because null cannot be unboxed to an enum.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10432360)) {
@@ -163,7 +163,7 @@ namespace MireRel {
         /// No field here is a list, so there is never an element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -191,7 +191,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10432360)) {
@@ -231,7 +231,7 @@ namespace MireRel {
         /// for one a field lacks returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10432360)) {

@@ -118,7 +118,7 @@ namespace MireRel {
         /// selects the list branch.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11003230)) {
                         // A null list is handed out as a new empty list but reported as unset, so
@@ -156,7 +156,7 @@ namespace MireRel {
         /// NullReferenceException. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11003230)) {
                         this.listOfCIServer = ((System.Collections.Generic.List<CIServer>)(fieldValue));
@@ -210,7 +210,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11003230)) {
                         // The fourth argument is true only for list fields, matching the repeated
@@ -250,7 +250,7 @@ namespace MireRel {
         /// listed here returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11003230)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlElement)) {

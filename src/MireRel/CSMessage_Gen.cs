@@ -1220,7 +1220,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4: {
                     switch(fieldId) {
                         case 6098204 : { // mailContentType

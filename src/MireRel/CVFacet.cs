@@ -300,7 +300,7 @@ namespace MireRel {
         /// Only bins is a list, so only its id yields a new element; every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     switch (fieldId) {
                         case 3023948:

@@ -196,7 +196,7 @@ namespace MireRel {
 		/// list.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 13136803)) {
 						return new Error();
@@ -225,7 +225,7 @@ namespace MireRel {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2854331)) {
 						// The fourth argument is true for the two list fields and false for
@@ -257,7 +257,7 @@ namespace MireRel {
 		}
 		
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2854331)) {
 						switch (attributeName) {

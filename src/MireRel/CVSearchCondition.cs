@@ -110,7 +110,7 @@ namespace MireRel {
         /// case for its own last digit or it will never be found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8664760))
@@ -155,7 +155,7 @@ namespace MireRel {
         /// property setters also marks the field as set, and unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8664760))
@@ -183,7 +183,7 @@ namespace MireRel {
         /// conditionOP is not a list, so it yields null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8664760)) return new MireRel.CVSearchCondition();
                     break;
@@ -207,7 +207,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // The two flags mark conditions as a list and not an enum, the opposite of
                     // conditionOP.
@@ -236,7 +236,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8664760)) {
                         switch(attributeName) {

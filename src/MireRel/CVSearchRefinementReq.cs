@@ -178,7 +178,7 @@ namespace MireRel {
         /// field was set; an unknown id returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14970360)) {
                         fieldValue = this.facetOp;
@@ -231,7 +231,7 @@ namespace MireRel {
         /// flag is raised.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14970360)) {
                         this.facetOp = ((IRBooleanOperator)(fieldValue));
@@ -270,7 +270,7 @@ namespace MireRel {
         /// item at a time; returns null for any id that is not a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9683356)) {
                         return new CVQueryFacet();
@@ -308,7 +308,7 @@ namespace MireRel {
         /// property but is described as Binary here, which affects how the layer encodes it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14970360)) {
                         return new XmlManagedMsg.Fdef("facetOp", XmlManagedMsg.PrimitiveType.Enum, 14970360, false, true);
@@ -361,7 +361,7 @@ namespace MireRel {
         /// An attribute kind a field does not carry yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14970360)) {
                         switch (attributeName) {

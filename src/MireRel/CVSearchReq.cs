@@ -732,7 +732,7 @@ namespace MireRel {
         /// fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 6067210:
@@ -868,7 +868,7 @@ namespace MireRel {
         /// reference types. An unknown id is ignored without any error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 6067210:
@@ -958,7 +958,7 @@ namespace MireRel {
         /// other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11003230:
@@ -1015,7 +1015,7 @@ namespace MireRel {
         /// listOfCIServer has the fourth argument set to true. An unknown id returns null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 6067210:
@@ -1112,7 +1112,7 @@ namespace MireRel {
         /// new attribute object.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 6067210:

@@ -121,7 +121,7 @@ namespace MireRel {
         /// case. Unknown ids return false and leave fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2331)) {
                         fieldValue = this.ID;
@@ -161,7 +161,7 @@ namespace MireRel {
         /// unboxing. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2331)) {
                         this.ID = ((string)(fieldValue));
@@ -189,7 +189,7 @@ namespace MireRel {
         /// Blank facet for the layer to populate while reading the list; null for other ids.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 9683356)) {
                         return new CVResponseFacet();
@@ -221,7 +221,7 @@ namespace MireRel {
         /// keep these in step with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2331)) {
                         return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.String, 2331, false, false);
@@ -256,7 +256,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2331)) {
                         switch (attributeName) {

@@ -152,7 +152,7 @@ namespace MireRel {
             // Ids are bucketed by last digit before the exact match. For example, 12837820 % 10 =
             // 0, 7639925 and 1849735 both give 5, and 12835017 and 4358297 both give 7. A new id
             // must be placed in the bucket of its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12837820)) {
                         // The long value is boxed into fieldValue, so callers receive a boxed
@@ -195,7 +195,7 @@ namespace MireRel {
         /// Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12837820)) {
                         // Unboxing requires a boxed long exactly. A boxed int or double throws
@@ -261,7 +261,7 @@ namespace MireRel {
         /// equal the matching entry in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12837820)) {
                         return new XmlManagedMsg.Fdef("totalNumberOfItems", XmlManagedMsg.PrimitiveType.Long, 12837820, false, false);
@@ -310,7 +310,7 @@ namespace MireRel {
         /// member, and any other requested kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12837820)) {
                         switch (attributeName) {

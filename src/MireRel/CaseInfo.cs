@@ -917,7 +917,7 @@ namespace MireRel {
         /// unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 9211567) {
                         return new XmlManagedMsg.Fdef("caseCriteria", XmlManagedMsg.PrimitiveType.ComplexType, 9211567, true, false);

@@ -107,7 +107,7 @@ namespace MireRel {
             // Ids are bucketed by their last decimal digit before the exact comparison. For
             // example, 5574582 % 10 = 2, and 3599307 and 14743167 both give 7. A new id must land
             // in a bucket that checks for it, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5574582)) {
                         fieldValue = this.capabilities;
@@ -146,7 +146,7 @@ namespace MireRel {
         /// flag is raised. Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5574582)) {
                         // Unboxing requires a boxed long exactly. A boxed int throws
@@ -199,7 +199,7 @@ namespace MireRel {
         /// with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5574582)) {
                         return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Int64, 5574582, false, false);
@@ -237,7 +237,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5574582)) {
                         switch (attributeName) {

@@ -52,7 +52,7 @@ namespace MireRel {
 		/// false and leaves fieldValue as it was.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 8:
 					if ((fieldId == 11332098)) {
 						fieldValue = this.isContentIndexed;
@@ -68,7 +68,7 @@ namespace MireRel {
 		/// Unknown ids are ignored. The value must be a boxed int, or the unbox throws.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 8:
 					if ((fieldId == 11332098)) {
 						this.isContentIndexed = ((int)(fieldValue));
@@ -103,7 +103,7 @@ namespace MireRel {
 		}
 		
 		public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 8:
 					if ((fieldId == 11332098)) {
 						return new global::XmlManagedMsg.Fdef("isContentIndexed", global::XmlManagedMsg.PrimitiveType.PT_INT, 11332098, false, false);
@@ -120,7 +120,7 @@ namespace MireRel {
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 8:
 					if ((fieldId == 11332098)) {
 						switch (attributeName) {

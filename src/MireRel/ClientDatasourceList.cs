@@ -85,7 +85,7 @@ namespace MireRel {
         /// fill it before adding it to the list.
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 5: 
                     if((fieldId==2238435)){
                         return new ClientDatasource();

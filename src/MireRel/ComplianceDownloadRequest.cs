@@ -372,7 +372,7 @@ public class ComplianceDownloadRequest : CSMessageBase {
         /// The empty switch always falls through to null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
             }
             return null;
         }
@@ -412,7 +412,7 @@ public class ComplianceDownloadRequest : CSMessageBase {
         /// fields. The last flag is true only for the enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId==6233880)) {
                         return new XmlManagedMsg.Fdef("originatingContainer", ((XmlManagedMsg.PrimitiveType) 13), 6233880, false, false);

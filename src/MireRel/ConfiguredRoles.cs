@@ -81,7 +81,7 @@ namespace MireRel {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 14313844)) {
                         // A null list yields a new empty list and false, so callers always receive
@@ -116,7 +116,7 @@ namespace MireRel {
         /// generic List type, for example an int array.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 14313844)) {
                         this.availableRoles = ((System.Collections.Generic.List<EngineRole>)(fieldValue));
@@ -159,7 +159,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 14313844)) {
                         return new XmlManagedMsg.Fdef("availableRoles", XmlManagedMsg.PrimitiveType.TypeRef, 14313844, true, false);
@@ -188,7 +188,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 14313844)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlElement)) {

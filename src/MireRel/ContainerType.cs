@@ -106,7 +106,7 @@ namespace MireRel {
             {
 
             case 0x9: // container
-                if ((8473729 == (fieldId)))
+                if ((8473729 == fieldId))
                 {
                     // A null container yields a fresh empty instance and false, so callers never
                     // get a null object. Because of this check, a container explicitly set to null
@@ -127,7 +127,7 @@ namespace MireRel {
                     return false;
                 }
             case 0x8: // tagSetsAndItems
-                if ((16702548 == (fieldId)))
+                if ((16702548 == fieldId))
                 {
                     // A null list yields an empty list and false. An assigned but empty list
                     // returns that list and true.
@@ -160,13 +160,13 @@ namespace MireRel {
             {
 
             case 0x9: // container
-                if ((8473729 == (fieldId)))
+                if ((8473729 == fieldId))
                 {
                     this.container = ((Container)(fieldValue));
                 }
                 break;
             case 0x8: // tagSetsAndItems
-                if ((16702548 == (fieldId)))
+                if ((16702548 == fieldId))
                 {
                     this.tagSetsAndItems = ((System.Collections.Generic.List<ContainerTags>)(fieldValue));
                 }
@@ -179,11 +179,11 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             case 0x8: // tagSetsAndItems
-                if ((16702548 == (fieldId)))
+                if ((16702548 == fieldId))
                 {
                     return new ContainerTags();
                 }
@@ -216,7 +216,7 @@ namespace MireRel {
             switch (fieldId % 10)
             {
             case 0x9: // container
-                if ((8473729 == (fieldId)))
+                if ((8473729 == fieldId))
                 {
                     // The fourth Fdef argument is true only for the list field in this class.
                     return new Fdef(
@@ -231,7 +231,7 @@ namespace MireRel {
                     return null;
                 }
             case 0x8: // tagSetsAndItems
-                if ((16702548 == (fieldId)))
+                if ((16702548 == fieldId))
                 {
                     return new Fdef(
                         "tagSetsAndItems", 
@@ -278,7 +278,7 @@ namespace MireRel {
             {
 
             case 0x9: // container
-                if ((8473729 == (fieldId)))
+                if ((8473729 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -292,7 +292,7 @@ namespace MireRel {
                 }
                 break;
             case 0x8: // tagSetsAndItems
-                if ((16702548 == (fieldId)))
+                if ((16702548 == fieldId))
                 {
                     switch (attributeName)
                     {

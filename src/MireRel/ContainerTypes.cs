@@ -78,7 +78,7 @@ namespace MireRel {
             {
 
             case 0x0: // containerTypesList
-                if ((10808630 == (fieldId)))
+                if ((10808630 == fieldId))
                 {
                     if ((this.containerTypesList == null))
                     {
@@ -108,7 +108,7 @@ namespace MireRel {
             {
 
             case 0x0: // containerTypesList
-                if ((10808630 == (fieldId)))
+                if ((10808630 == fieldId))
                 {
                     this.containerTypesList = ((System.Collections.Generic.List<ContainerType>)(fieldValue));
                 }
@@ -121,11 +121,11 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
             case 0x0: // containerTypesList
-                if ((10808630 == (fieldId)))
+                if ((10808630 == fieldId))
                 {
                     return new ContainerType();
                 }
@@ -155,7 +155,7 @@ namespace MireRel {
             switch (fieldId % 10)
             {
             case 0x0: // containerTypesList
-                if ((10808630 == (fieldId)))
+                if ((10808630 == fieldId))
                 {
                     return new Fdef(
                         "containerTypesList", 
@@ -195,7 +195,7 @@ namespace MireRel {
             {
 
             case 0x0: // containerTypesList
-                if ((10808630 == (fieldId)))
+                if ((10808630 == fieldId))
                 {
                     switch (attributeName)
                     {

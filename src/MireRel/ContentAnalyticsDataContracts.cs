@@ -44,7 +44,7 @@ namespace MireRel {
             // compared. For example, 3874730 % 10 is 0, so this field is only checked under case
             // 0. A new field id must go under the case for its own last digit, or it will never be
             // found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3874730)) {
                         // A null list is reported as unset and handed back as a new empty list, so
@@ -70,7 +70,7 @@ namespace MireRel {
         /// wrong type throws InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3874730)) {
                         // Goes through the property setter so the specified flag is set as well. A
@@ -88,7 +88,7 @@ namespace MireRel {
         /// other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3874730)) {
                         return new DownloadItemHashInfo();
@@ -113,7 +113,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3874730)) {
                         // The two flags passed to Fdef are set differently here from the scalar
@@ -141,7 +141,7 @@ namespace MireRel {
         /// can see them. Any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3874730)) {
                         switch (attributeName) {
@@ -457,7 +457,7 @@ namespace MireRel {
         /// 2929776 all end in 6, so they share case 6 and are told apart by exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         // The int is boxed into fieldValue even when the field is unset. The
@@ -527,7 +527,7 @@ namespace MireRel {
         /// fields. Passing null for an int field throws NullReferenceException when it is unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((int)(fieldValue));
@@ -584,7 +584,7 @@ namespace MireRel {
         /// There are no list fields in this message, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -624,7 +624,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.FIXEDINT, 10268693, false, false);
@@ -700,7 +700,7 @@ namespace MireRel {
         /// kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
@@ -932,7 +932,7 @@ namespace MireRel {
         /// Both ids end in 6 (4239216 and 6893746), so only case 6 can match.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 4239216)) {
                         // 0 is returned for an unassigned copyId. Check the returned flag before
@@ -954,7 +954,7 @@ namespace MireRel {
         /// An unknown id is ignored silently. A non-int value throws when it is cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 4239216)) {
                         this.copyId = ((int)(fieldValue));
@@ -972,7 +972,7 @@ namespace MireRel {
         /// There are no list fields, so no element instance is ever created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -993,7 +993,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 4239216)) {
                         return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.FIXEDINT, 4239216, false, false);
@@ -1018,7 +1018,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 4239216)) {
                         switch (attributeName) {

@@ -140,7 +140,7 @@ namespace MireRel {
             // Field ids are bucketed by their last decimal digit before the exact id is compared,
             // e.g. 13488114 % 10 = 4. Changing an id means moving its case to the bucket for the
             // new last digit.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         // status is an enum, so it is never null; the return value tells the
@@ -202,7 +202,7 @@ namespace MireRel {
             // Each cast throws InvalidCastException when fieldValue has the wrong type, and a null
             // for the enum status throws NullReferenceException. Assigning through the property
             // also sets the Specified flag.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         this.status = ((CEOpTypeRespStatus)(fieldValue));
@@ -232,7 +232,7 @@ namespace MireRel {
         public override System.Object getElementInstance(int fieldId) {
             // Only the responses list has an element type, so only its id yields a new item; every
             // other id gives null.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 6:
                     if ((fieldId == 2847826)) {
                         return new CEOpTypeResponse();
@@ -268,7 +268,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // The fourth Fdef argument is true only for the list field responses. The fifth is
             // true only for status, the one field serialized as an XML attribute.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
@@ -311,7 +311,7 @@ namespace MireRel {
         /// Get the given attribute for the specified field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         switch (attributeName) {

@@ -1002,7 +1002,7 @@ namespace MireRel
         {
             // Every id handled below has to sit under the case equal to its last decimal digit. If
             // an id is moved to another case, it is never found.
-            switch(((int)fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if (fieldId == 5930240) 
@@ -1286,7 +1286,7 @@ namespace MireRel
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch(((int)fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if (fieldId == 5930240) 
@@ -1428,7 +1428,7 @@ namespace MireRel
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch(((int)fieldId % 10))
+            switch(fieldId % 10)
             {
                 // This case holds only eventOrganizersDisp. The other ids ending in 0 are not
                 // lists.
@@ -1503,7 +1503,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch(((int)fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     
@@ -1624,7 +1624,7 @@ namespace MireRel
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch(((int)fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                             if (fieldId == 5930240) 

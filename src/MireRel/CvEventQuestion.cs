@@ -224,7 +224,7 @@ namespace MireRel {
             // so each id must sit under the case matching id % 10. For example, 10635860 % 10 is 0
             // and 2636219 % 10 is 9. A new id filed under the wrong digit case can never be
             // reached.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
                         case 10635860:
@@ -307,7 +307,7 @@ namespace MireRel {
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
                         case 10635860:
@@ -362,7 +362,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     switch(fieldId) {
                         case 3953118:
@@ -413,7 +413,7 @@ namespace MireRel {
         /// getAllFields. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
                         case 10635860:
@@ -481,7 +481,7 @@ namespace MireRel {
         /// for an attribute a field does not carry returns null, and so does an unknown id.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
                         case 10635860:

@@ -189,7 +189,7 @@ namespace MireRel {
         /// was assigned; ids that are not known return false and leave fieldValue alone.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8212710)) {
                         fieldValue = this.runid;
@@ -247,7 +247,7 @@ namespace MireRel {
         /// setter, so the Specified flag is raised.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8212710)) {
                         this.runid = ((int)(fieldValue));
@@ -286,7 +286,7 @@ namespace MireRel {
         /// scalar fields and unknown ids get null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 16729103)) {
                         return new DM2CmdParameter();
@@ -329,7 +329,7 @@ namespace MireRel {
         /// that getElementInstance supplies element instances for.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8212710)) {
                         return new XmlManagedMsg.Fdef("runid", XmlManagedMsg.PrimitiveType.Int32, 8212710, false, false);
@@ -383,7 +383,7 @@ namespace MireRel {
         /// XmlElement with ListAttribute, and unasked attribute kinds give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 8212710)) {
                         switch (attributeName) {

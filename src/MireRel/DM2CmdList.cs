@@ -56,7 +56,7 @@ namespace MireRel {
         /// back as a new empty list with false so the caller never has to check for null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     if ((fieldId == 1444488)) {
                         if ((this.commands == null)) {
@@ -76,7 +76,7 @@ namespace MireRel {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     if ((fieldId == 1444488)) {
                         this.commands = ((System.Collections.Generic.List<DM2CmdDetail>)(fieldValue));
@@ -89,7 +89,7 @@ namespace MireRel {
         /// Supplies a fresh DM2CmdDetail for each "commands" element as it is read.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     if ((fieldId == 1444488)) {
                         return new DM2CmdDetail();
@@ -112,7 +112,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     if ((fieldId == 1444488)) {
                         return new XmlManagedMsg.Fdef("commands", XmlManagedMsg.PrimitiveType.MessageType, 1444488, true, false);
@@ -133,7 +133,7 @@ namespace MireRel {
         /// attribute; keep both as they are unless the serializer is changed to match.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8:
                     if ((fieldId == 1444488)) {
                         switch (attributeName) {

@@ -151,7 +151,7 @@ namespace MireRel {
         /// back as a new empty list with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 13510504)) {
                         fieldValue = this.forceADLookup;
@@ -197,7 +197,7 @@ namespace MireRel {
         /// matched value goes through its setter, which raises the field's Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 13510504)) {
                         this.forceADLookup = ((bool)(fieldValue));
@@ -230,7 +230,7 @@ namespace MireRel {
         /// Gives element instances only for users (DM2CmdTarget) and commands (DM2CmdDetail).
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         return new DM2CmdTarget();
@@ -267,7 +267,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 13510504)) {
                         return new XmlManagedMsg.Fdef("forceADLookup", XmlManagedMsg.PrimitiveType.Bool, 13510504, false, false);
@@ -312,7 +312,7 @@ namespace MireRel {
         /// ListAttribute with DM2ContentIndexingMsg type names.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 13510504)) {
                         switch (attributeName) {

@@ -190,7 +190,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -258,7 +258,7 @@ namespace MireRel {
         /// result is the same as an unknown attribute name.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3: 
                     switch (fieldId) {
@@ -408,7 +408,7 @@ namespace MireRel {
         /// each list element before filling it.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: 
                     switch (fieldId) {
                         case 2274661: 
@@ -454,7 +454,7 @@ namespace MireRel {
 
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     switch (fieldId) {
@@ -677,7 +677,7 @@ namespace MireRel {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -736,7 +736,7 @@ namespace MireRel {
 
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     switch (fieldId) {

@@ -328,7 +328,7 @@ namespace MireRel {
             // field must go under the case equal to its id modulo 10; for example 3552281 % 10 is
             // 1, so tags lives under case 1. An id placed under the wrong bucket is never found
             // and falls through to return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -444,7 +444,7 @@ namespace MireRel {
         /// NullReferenceException on unboxing. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -519,7 +519,7 @@ namespace MireRel {
         /// reviewSetIdList holds strings and returns null like every other id.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -576,7 +576,7 @@ namespace MireRel {
         /// getFieldAttribute; changing a field id means editing every one of those switches.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -665,7 +665,7 @@ namespace MireRel {
         /// return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3552281:
@@ -886,7 +886,7 @@ namespace MireRel {
         /// and an unknown id returns false without touching fieldValue.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 13136803:
@@ -919,7 +919,7 @@ namespace MireRel {
         /// A non-matching value type throws InvalidCastException; unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 13136803:
@@ -942,7 +942,7 @@ namespace MireRel {
         /// factory.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 13136803:
@@ -971,7 +971,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 13136803:
@@ -1000,7 +1000,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 13136803:

@@ -177,7 +177,7 @@ namespace MireRel {
             // only compares ids ending in that digit. For example, 4705221 % 10 = 1 and 12426197 %
             // 10 = 7. A new field id must be added under the case for its own last digit, or it
             // will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // A matching id returns the stored value even when unset. In that case the
                     // result is false and the value is the type default, here null.
@@ -243,7 +243,7 @@ namespace MireRel {
         /// fieldValue has the wrong runtime type.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4705221)) {
                         this.apiName = ((string)(fieldValue));
@@ -333,7 +333,7 @@ namespace MireRel {
         /// getAllFields for the same field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4705221)) {
                         return new Fdef("apiName", PrimitiveType.TypeString, 4705221, false, false);
@@ -388,7 +388,7 @@ namespace MireRel {
         /// the field does not carry that kind, for example an XmlElement on an XML attribute field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4705221)) {
                         switch (attributeName) {
@@ -642,7 +642,7 @@ namespace MireRel {
         /// 2.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15522751)) {
                         // An unset nested API comes back as a new, empty WebServiceApi with false,
@@ -705,7 +705,7 @@ namespace MireRel {
         /// The int and enum casts need a boxed value of exactly that type; a null there throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15522751)) {
                         this.stopJobApi = ((WebServiceApi)(fieldValue));
@@ -743,7 +743,7 @@ namespace MireRel {
         /// This class has no list fields, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -771,7 +771,7 @@ namespace MireRel {
         /// Must agree with getAllFields, including the primitive type used for each id.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15522751)) {
                         return new Fdef("stopJobApi", PrimitiveType.TypeObject, 15522751, false, false);
@@ -819,7 +819,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15522751)) {
                         switch (attributeName) {
@@ -975,7 +975,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

@@ -96,7 +96,7 @@ namespace MireRel {
 		}
 		
 		public override Object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					// Supplies a blank DataSourceDetailsInfo for each list element the generic
 					// reader fills in.
@@ -119,7 +119,7 @@ namespace MireRel {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 5472374)) {
 						// The fourth argument is true here, as it is for the list fields in
@@ -139,7 +139,7 @@ namespace MireRel {
 		}
 		
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 5472374)) {
 						switch (attributeName) {

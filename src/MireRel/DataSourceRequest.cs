@@ -210,7 +210,7 @@ namespace MireRel {
         /// This message has no element-typed fields, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             }
             return null;
         }

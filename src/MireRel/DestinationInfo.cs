@@ -45,7 +45,7 @@ namespace MireRel {
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 6:
           if ((fieldId == 8913526)) {
             // A missing value is returned as a new empty CloudDestDetailInfo with false, so
@@ -67,7 +67,7 @@ namespace MireRel {
     /// Unknown ids are silently ignored, and a value of the wrong type throws InvalidCastException.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 6:
           if ((fieldId == 8913526)) {
             this.cloudDestDetailInfo = ((AppDataContract.CloudDestDetailInfo)(fieldValue));
@@ -77,7 +77,7 @@ namespace MireRel {
     }
     
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         default:
             return null;
         }
@@ -99,7 +99,7 @@ namespace MireRel {
     /// Type code 13 is the same one used for other nested message fields such as searchRequest.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 6:
           if ((fieldId == 8913526)) {
             return new XmlManagedMsg.Fdef("cloudDestDetailInfo",((XmlManagedMsg.PrimitiveType) 13),8913526,false,false);
@@ -117,7 +117,7 @@ namespace MireRel {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 6:
           if ((fieldId == 8913526)) {
             switch (attributeName) {

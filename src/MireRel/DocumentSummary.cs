@@ -182,7 +182,7 @@ namespace MireRel {
 		/// has to be added under the case for its own last digit.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					// Returns the current value together with its specified flag. A false result
 					// with a value filled in means the value is only the default.
@@ -231,7 +231,7 @@ namespace MireRel {
 		/// the long fields, or a null, throws InvalidCastException or NullReferenceException.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 6811691)) {
 						// totalCount is the only int field here. Every other field is unboxed as
@@ -311,7 +311,7 @@ namespace MireRel {
 		/// and PT_I64 for the rest.
 		/// </summary>
 		public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 6811691)) {
 						return new global::XmlManagedMsg.Fdef("totalCount", global::XmlManagedMsg.PrimitiveType.PT_INT, 6811691, false, false);
@@ -364,7 +364,7 @@ namespace MireRel {
 		/// id, gives null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 6811691)) {
 						switch (attributeName) {

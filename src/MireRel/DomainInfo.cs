@@ -466,7 +466,7 @@ namespace MireRel
             // silently be treated as unknown. For example 3446913 % 10 is 3, so port sits under
             // case 3. A negative id gives a negative remainder, which matches no case and falls to
             // the default.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3240730))
@@ -582,7 +582,7 @@ namespace MireRel
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3240730))
@@ -722,7 +722,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3240730))
@@ -834,7 +834,7 @@ namespace MireRel
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3240730))

@@ -147,7 +147,7 @@ using CommonDataContract;
            // under its last decimal digit. For example, 15415250 % 10 = 0, so it sits under case
            // 0, and 3433509 % 10 = 9, so it sits under case 9. An id filed under the wrong case is
            // never found, and the call returns false.
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                 case 0: { 
                     // For value-type fields the current value is copied out even when it was never
                     // set, so the caller must check the returned flag. Without that check, an
@@ -197,7 +197,7 @@ using CommonDataContract;
        /// field throws NullReferenceException on unboxing.
        /// </summary>
        public override void setFieldValue(int fieldId, object fieldValue) { 
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                 case 0: { 
                     if ((fieldId == 15415250)) {  this.credentialId = (System.Int32) fieldValue;  }
                     break; 
@@ -275,7 +275,7 @@ using CommonDataContract;
        } 
        
        public override Fdef getFieldDef(int fieldId) {
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                case 0: { 
                    if ((fieldId == 15415250)) {  return new Fdef("credentialId", PrimitiveType.tInt, 15415250, false, false);  }
                    return null; 
@@ -578,7 +578,7 @@ using CommonDataContract;
        public override bool getFieldValue(int fieldId, ref object fieldValue) { 
            // Bucketing works as it does in the input class. For example, 6019742 and 6389062 both
            // end in 2, so they share case 2 and are told apart by exact comparison.
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                 case 1: { 
                     // A null member yields a new empty EDiscoveryBrowseFSClientDetail together
                     // with false, so callers always receive an object and must rely on the flag.
@@ -603,7 +603,7 @@ using CommonDataContract;
         } 
        
        public override void setFieldValue(int fieldId, object fieldValue) { 
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                 case 1: { 
                     if ((fieldId == 4841711)) {  this.fsBackup = (EDiscoveryBrowseFSClientDetail) fieldValue;  }
                     break; 
@@ -646,7 +646,7 @@ using CommonDataContract;
        } 
        
        public override Fdef getFieldDef(int fieldId) {
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                case 1: { 
                    if ((fieldId == 4841711)) {  return new Fdef("fsBackup", PrimitiveType.tClass, 4841711, false, false);  }
                    return null; 

@@ -247,7 +247,7 @@ namespace MireRel {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             bool _result;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 5559150 % 10 is 0; that is the only id ending in 0.
                 case 0:
                     if ((fieldId == 5559150)) {
@@ -332,7 +332,7 @@ namespace MireRel {
         /// a boxed int, and a boxed long throws InvalidCastException. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5559150)) {
                         this.cloudConnectionId = ((int)(fieldValue));
@@ -608,7 +608,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5559150)) {
                         switch (attributeName) {

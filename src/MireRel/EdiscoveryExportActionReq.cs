@@ -98,7 +98,7 @@ namespace MireRel {
     /// 9. A new id must go under the case for its own last digit, or lookups will miss it.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 9287280)) {
             // A null destInfo is returned as an empty DestinationInfo reported as unset, so
@@ -139,7 +139,7 @@ namespace MireRel {
     /// unboxed. Unknown ids are ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 9287280)) {
             this.destInfo = ((DestinationInfo)(fieldValue));
@@ -159,7 +159,7 @@ namespace MireRel {
     }
     
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         default:
             return null;
         }
@@ -182,7 +182,7 @@ namespace MireRel {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 9287280)) {
             return new XmlManagedMsg.Fdef("destInfo",((XmlManagedMsg.PrimitiveType) 13),9287280,false,false);
@@ -219,7 +219,7 @@ namespace MireRel {
     /// destInfo are unqualified elements.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 9287280)) {
             switch (attributeName) {

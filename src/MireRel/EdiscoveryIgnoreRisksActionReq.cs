@@ -139,7 +139,7 @@ namespace MireRel {
         /// Ids are grouped by fieldId % 10. For example, 4668889 % 10 = 9 selects the list case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 2175081)) {
                         fieldValue = this.dsType;
@@ -183,7 +183,7 @@ namespace MireRel {
         /// this message.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 2175081)) {
                         this.dsType = ((MireRel.SEDSType)(fieldValue));
@@ -240,7 +240,7 @@ namespace MireRel {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 2175081)) {
                         return new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081, false, true);
@@ -278,7 +278,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 2175081)) {
                         switch(attributeName) {

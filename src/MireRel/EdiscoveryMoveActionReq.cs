@@ -165,7 +165,7 @@ namespace MireRel {
         /// username 2722006 both end in 6. Each pair is checked in order within its case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         fieldValue = this.credentialId;
@@ -201,7 +201,7 @@ namespace MireRel {
         /// null and is still marked as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     // The else-if chain means only one field is set per call, even when ids share
                     // a remainder.
@@ -260,7 +260,7 @@ namespace MireRel {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         // The ints are described as UInt32, so negative ids do not fit that wire
@@ -306,7 +306,7 @@ namespace MireRel {
         /// return a value.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         switch(attributeName) {

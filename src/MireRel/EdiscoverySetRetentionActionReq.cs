@@ -176,7 +176,7 @@ namespace MireRel {
         /// untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 7964380)) {
                         fieldValue = this.numOfMonthsRemain;
@@ -218,7 +218,7 @@ namespace MireRel {
         /// Unknown ids are ignored silently. Every successful set marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 7964380)) {
                         this.numOfMonthsRemain = ((int)(fieldValue));
@@ -279,7 +279,7 @@ namespace MireRel {
         /// in one place breaks lookups in the others.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 7964380)) {
                         // The wire type is UInt32 while the property is int. Negative values
@@ -331,7 +331,7 @@ namespace MireRel {
         /// Any other kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 7964380)) {
                         switch(attributeName) {

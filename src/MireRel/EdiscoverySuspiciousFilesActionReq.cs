@@ -286,7 +286,7 @@ namespace MireRel {
     /// An unknown id returns false and leaves fieldValue as it was.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 1:
           if ((fieldId == 2175081)) {
             fieldValue = this.dsType;
@@ -366,7 +366,7 @@ namespace MireRel {
     /// through the properties also raises the matching Specified flag. Unknown ids are ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 1:
           if ((fieldId == 2175081)) {
             this.dsType = ((SEDSType)(fieldValue));
@@ -417,7 +417,7 @@ namespace MireRel {
     /// No field here needs a per-item element instance, so every id gives null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         default:
             return null;
         }
@@ -460,7 +460,7 @@ namespace MireRel {
     /// list and enum fields.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 1:
           if ((fieldId == 2175081)) {
             return new XmlManagedMsg.Fdef("dsType",((XmlManagedMsg.PrimitiveType) 17),2175081,false,true);
@@ -531,7 +531,7 @@ namespace MireRel {
     /// property's attributes change. Unsupported combinations return null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 1:
           if ((fieldId == 2175081)) {
             switch (attributeName) {

@@ -124,7 +124,7 @@ public class EditDownloadReq : CSMessageBase {
         }
         
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
             }
             return null;
         }
@@ -147,7 +147,7 @@ public class EditDownloadReq : CSMessageBase {
         /// Code 13 is used for both complex fields here, consistent with getAllFields below.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId==8240345)) {
                         return new XmlManagedMsg.Fdef("downloadContainer", ((XmlManagedMsg.PrimitiveType) 13), 8240345, false, false);

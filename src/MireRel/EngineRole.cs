@@ -80,7 +80,7 @@ namespace MireRel {
         /// return false and leave fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 1655841)) {
                         fieldValue = this.roleName;
@@ -105,7 +105,7 @@ namespace MireRel {
         /// unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 1655841)) {
                         this.roleName = ((string)(fieldValue));
@@ -147,7 +147,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 1655841)) {
                         // roleName uses PrimitiveType.String while CIServers.errorString uses
@@ -177,7 +177,7 @@ namespace MireRel {
         /// are answered.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 1655841)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttribute)) {

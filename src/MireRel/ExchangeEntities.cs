@@ -86,7 +86,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are bucketed by their last digit: 4320811 falls in bucket 1 and 14194535 in
             // bucket 5.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         // A null subClient is reported as a new empty SubClientEntity with false,
@@ -118,7 +118,7 @@ namespace MireRel {
         /// Set the field value given field id.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         this.subClient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
@@ -138,7 +138,7 @@ namespace MireRel {
         /// Get instance of element    
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     // Supplies a blank MailboxGUID for each item filled into the mbxGUIDs list.
                     if ((fieldId == 14194535)) {
@@ -167,7 +167,7 @@ namespace MireRel {
         /// Get the field definition for the given field id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Class, 4320811, false, false);
@@ -198,7 +198,7 @@ namespace MireRel {
         /// Get the given attribute for the specified field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 4320811)) {
                         switch (attributeName) {

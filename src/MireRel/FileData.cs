@@ -191,7 +191,7 @@ namespace MireRel
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3076010))
@@ -239,7 +239,7 @@ namespace MireRel
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3076010))
@@ -314,7 +314,7 @@ namespace MireRel
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3076010))
@@ -369,7 +369,7 @@ namespace MireRel
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3076010))

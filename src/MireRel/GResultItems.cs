@@ -90,7 +90,7 @@ namespace MireRel {
         /// GResultItem per call for the resultItem id. Every other id gets null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if (fieldId == /* Dm2ContentIndexing_GResultItems.mdefResultItemId */ 15032528) {
                         return new GResultItem();
@@ -132,7 +132,7 @@ namespace MireRel {
         /// property attribute names MireRel.GResultItem.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if (fieldId == /* Dm2ContentIndexing_GResultItems.mdefResultItemId */ 15032528) {
                         switch (attributeName) {

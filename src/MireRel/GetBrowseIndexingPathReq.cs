@@ -111,7 +111,7 @@ namespace MireRel {
         /// added under the case for its own last digit, or it will never be found.
         /// </summary>
         public override bool getFieldValue(int fieldId,ref object fieldValue ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==4050670 )  {    // BrowseReqType
                         fieldValue = this.BrowseReqType;
@@ -154,7 +154,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId,object fieldValue ) {
             // Going through the property setters marks each field as set. Unknown ids are ignored
             // silently.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==4050670 )  {    // BrowseReqType
                         this.BrowseReqType = ((MireRel.CIBrowseReqType)fieldValue);
@@ -177,7 +177,7 @@ namespace MireRel {
         /// None of these fields is a repeated element, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : 
                     return null;
             }
@@ -225,7 +225,7 @@ namespace MireRel {
         /// </returns>
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==4050670 )  {    // BrowseReqType
                         // The last flag set to true marks an enum-typed field.
@@ -267,7 +267,7 @@ namespace MireRel {
         /// on its property. Any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==4050670 )  {    /// BrowseReqType
                         switch (attributeName) {

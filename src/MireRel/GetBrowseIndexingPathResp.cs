@@ -78,7 +78,7 @@ namespace MireRel {
         /// in 6, so each has its own case.
         /// </summary>
         public override bool getFieldValue(int fieldId,ref object fieldValue ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4 : 
                     if (fieldId==16751174 )  {    // ClientID
                         fieldValue = this.ClientID;
@@ -110,7 +110,7 @@ namespace MireRel {
         /// </param>
 
         public override void setFieldValue(int fieldId,object fieldValue ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4 : 
                     if (fieldId==16751174 )  {    // ClientID
                         // Unboxing with (int) throws InvalidCastException if the boxed value is
@@ -128,7 +128,7 @@ namespace MireRel {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : 
                     return null;
             }
@@ -173,7 +173,7 @@ namespace MireRel {
         /// </returns>
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4 : 
                     if (fieldId==16751174 )  {    // ClientID
                         // INT with the last flag false marks ClientID as a plain integer, not an
@@ -207,7 +207,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4 : 
                     if (fieldId==16751174 )  {    /// ClientID
                         switch (attributeName) {

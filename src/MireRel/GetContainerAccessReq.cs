@@ -176,7 +176,7 @@ namespace MireRel {
         /// case.
         /// </summary>
         public override bool getFieldValue(int fieldId,ref object fieldValue ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==15623870 )  {    // accessType
                         fieldValue = this.accessType;
@@ -242,7 +242,7 @@ namespace MireRel {
         /// </param>
 
         public override void setFieldValue(int fieldId,object fieldValue ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==15623870 )  {    // accessType
                         this.accessType = ((MireRel.Container_Access)fieldValue);
@@ -280,7 +280,7 @@ namespace MireRel {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : 
                     return null;
             }
@@ -335,7 +335,7 @@ namespace MireRel {
         /// </returns>
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==15623870 )  {    // accessType
                         return new Fdef("accessType",PrimitiveType.Enum,15623870,false,true);
@@ -393,7 +393,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 : 
                     if (fieldId==15623870 )  {    /// accessType
                         switch (attributeName) {

@@ -228,7 +228,7 @@ namespace MireRel {
             {
 
             case 0x0: // pagingData, requestId
-                if ((9950550 == (fieldId)))
+                if ((9950550 == fieldId))
                 {
                     // Object fields that are null return a fresh empty instance and false. String
                     // fields instead return the raw value, which can be null.
@@ -243,7 +243,7 @@ namespace MireRel {
                         return this.pagingDataFieldSpecified;
                     }
                 }
-                else if ((6067210 == (fieldId)))
+                else if ((6067210 == fieldId))
                 {
                     fieldValue = this.requestId;
                     return this.requestIdFieldSpecified;
@@ -253,7 +253,7 @@ namespace MireRel {
                     return false;
                 }
             case 0x2: // entityId
-                if ((11829342 == (fieldId)))
+                if ((11829342 == fieldId))
                 {
                     fieldValue = this.entityId;
                     return this.entityIdFieldSpecified;
@@ -263,7 +263,7 @@ namespace MireRel {
                     return false;
                 }
             case 0x4: // operateOnEntityType
-                if ((8705184 == (fieldId)))
+                if ((8705184 == fieldId))
                 {
                     fieldValue = this.operateOnEntityType;
                     return this.operateOnEntityTypeFieldSpecified;
@@ -273,7 +273,7 @@ namespace MireRel {
                     return false;
                 }
             case 0x6: // filter, fetchFromDefaultContainer
-                if ((576376 == (fieldId)))
+                if ((576376 == fieldId))
                 {
                     if ((this.filter == null))
                     {
@@ -286,7 +286,7 @@ namespace MireRel {
                         return this.filterFieldSpecified;
                     }
                 }
-                else if ((2060516 == (fieldId)))
+                else if ((2060516 == fieldId))
                 {
                     // The bool is boxed into fieldValue. When it is unset, this returns the
                     // default false together with a false presence flag.
@@ -298,7 +298,7 @@ namespace MireRel {
                     return false;
                 }
             case 0x8: // containerOpReq
-                if ((1885948 == (fieldId)))
+                if ((1885948 == fieldId))
                 {
                     if ((this.containerOpReq == null))
                     {
@@ -328,40 +328,40 @@ namespace MireRel {
             {
 
             case 0x0: // pagingData, requestId
-                if ((9950550 == (fieldId)))
+                if ((9950550 == fieldId))
                 {
                     this.pagingData = ((PagingData)(fieldValue));
                 }
-                else if ((6067210 == (fieldId)))
+                else if ((6067210 == fieldId))
                 {
                     this.requestId = ((string)(fieldValue));
                 }
                 break;
             case 0x2: // entityId
-                if ((11829342 == (fieldId)))
+                if ((11829342 == fieldId))
                 {
                     this.entityId = ((string)(fieldValue));
                 }
                 break;
             case 0x4: // operateOnEntityType
-                if ((8705184 == (fieldId)))
+                if ((8705184 == fieldId))
                 {
                     this.operateOnEntityType = ((DM2EntityType)(fieldValue));
                 }
                 break;
             case 0x6: // filter, fetchFromDefaultContainer
-                if ((576376 == (fieldId)))
+                if ((576376 == fieldId))
                 {
                     this.filter = ((AdvancedFilter)(fieldValue));
                 }
-                else if ((2060516 == (fieldId)))
+                else if ((2060516 == fieldId))
                 {
                     // An unboxing cast. A null fieldValue throws NullReferenceException here.
                     this.fetchFromDefaultContainer = ((bool)(fieldValue));
                 }
                 break;
             case 0x8: // containerOpReq
-                if ((1885948 == (fieldId)))
+                if ((1885948 == fieldId))
                 {
                     this.containerOpReq = ((ContainerOperationReq)(fieldValue));
                 }
@@ -374,7 +374,7 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -411,7 +411,7 @@ namespace MireRel {
             switch (fieldId % 10)
             {
             case 0x0: // pagingData, requestId
-                if ((9950550 == (fieldId)))
+                if ((9950550 == fieldId))
                 {
                     return new Fdef(
                         "pagingData", 
@@ -420,7 +420,7 @@ namespace MireRel {
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
-                else if ((6067210 == (fieldId)))
+                else if ((6067210 == fieldId))
                 {
                     return new Fdef(
                         "requestId", 
@@ -434,7 +434,7 @@ namespace MireRel {
                     return null;
                 }
             case 0x2: // entityId
-                if ((11829342 == (fieldId)))
+                if ((11829342 == fieldId))
                 {
                     return new Fdef(
                         "entityId", 
@@ -448,7 +448,7 @@ namespace MireRel {
                     return null;
                 }
             case 0x4: // operateOnEntityType
-                if ((8705184 == (fieldId)))
+                if ((8705184 == fieldId))
                 {
                     // The fifth Fdef argument is true only for this enum field. Its type is also
                     // primEnum, not primObject.
@@ -464,7 +464,7 @@ namespace MireRel {
                     return null;
                 }
             case 0x6: // filter, fetchFromDefaultContainer
-                if ((576376 == (fieldId)))
+                if ((576376 == fieldId))
                 {
                     return new Fdef(
                         "filter", 
@@ -473,7 +473,7 @@ namespace MireRel {
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
-                else if ((2060516 == (fieldId)))
+                else if ((2060516 == fieldId))
                 {
                     return new Fdef(
                         "fetchFromDefaultContainer", 
@@ -487,7 +487,7 @@ namespace MireRel {
                     return null;
                 }
             case 0x8: // containerOpReq
-                if ((1885948 == (fieldId)))
+                if ((1885948 == fieldId))
                 {
                     return new Fdef(
                         "containerOpReq", 
@@ -560,7 +560,7 @@ namespace MireRel {
             {
 
             case 0x0: // pagingData, requestId
-                if ((9950550 == (fieldId)))
+                if ((9950550 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -574,7 +574,7 @@ namespace MireRel {
                 }
                 // This is reached only when the pagingData check above did not match, because
                 // every branch inside that check returns.
-                if ((6067210 == (fieldId)))
+                if ((6067210 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -590,7 +590,7 @@ namespace MireRel {
                 }
                 break;
             case 0x2: // entityId
-                if ((11829342 == (fieldId)))
+                if ((11829342 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -604,7 +604,7 @@ namespace MireRel {
                 }
                 break;
             case 0x4: // operateOnEntityType
-                if ((8705184 == (fieldId)))
+                if ((8705184 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -618,7 +618,7 @@ namespace MireRel {
                 }
                 break;
             case 0x6: // filter, fetchFromDefaultContainer
-                if ((576376 == (fieldId)))
+                if ((576376 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -630,7 +630,7 @@ namespace MireRel {
                         return null;
                     }
                 }
-                if ((2060516 == (fieldId)))
+                if ((2060516 == fieldId))
                 {
                     switch (attributeName)
                     {
@@ -644,7 +644,7 @@ namespace MireRel {
                 }
                 break;
             case 0x8: // containerOpReq
-                if ((1885948 == (fieldId)))
+                if ((1885948 == fieldId))
                 {
                     switch (attributeName)
                     {

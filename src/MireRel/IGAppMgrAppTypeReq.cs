@@ -105,7 +105,7 @@ namespace MireRel {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 1:
 					if ((fieldId == 12006521))
@@ -148,7 +148,7 @@ namespace MireRel {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 1:
 					if ((fieldId == 12006521))
@@ -208,7 +208,7 @@ namespace MireRel {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 1:
 					if ((fieldId == 12006521))
@@ -255,7 +255,7 @@ namespace MireRel {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 1:
 					if ((fieldId == 12006521))

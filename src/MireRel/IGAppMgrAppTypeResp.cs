@@ -106,7 +106,7 @@ namespace MireRel {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 3:
 					if ((fieldId == 10268693))
@@ -141,7 +141,7 @@ namespace MireRel {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 3:
 					if ((fieldId == 10268693))
@@ -200,7 +200,7 @@ namespace MireRel {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 3:
 					if ((fieldId == 10268693))
@@ -245,7 +245,7 @@ namespace MireRel {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId %  10))
+			switch (fieldId %  10)
 			{
 				case 3:
 					if ((fieldId == 10268693))

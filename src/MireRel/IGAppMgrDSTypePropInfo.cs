@@ -74,7 +74,7 @@ namespace MireRel {
         /// under the case for its own last digit, or it will never match.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return false;
                 case 3 : 
                     switch (fieldId) {
@@ -97,7 +97,7 @@ namespace MireRel {
         /// int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     switch (fieldId) {
                         case 9306163: this.dsTypeAttribute = (int)fieldValue; break;
@@ -135,7 +135,7 @@ namespace MireRel {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return null;
                 case 3 : 
                     switch (fieldId) {
@@ -168,7 +168,7 @@ namespace MireRel {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default : return null;
                 case 3 : 

@@ -84,7 +84,7 @@ namespace MireRel {
         /// other. An unknown id returns false with fieldValue left unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7723520)) {
                         fieldValue = this.propertyName;
@@ -116,7 +116,7 @@ namespace MireRel {
         /// whose last digit is not 0 or 6, is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7723520)) {
                         this.propertyName = ((string)(fieldValue));
@@ -163,7 +163,7 @@ namespace MireRel {
         /// The entries must agree with getAllFields and getNameToFieldId. Unknown ids give null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7723520)) {
                         return new XmlManagedMsg.Fdef("propertyName", XmlManagedMsg.PrimitiveType.PT_String, 7723520, false, false);
@@ -202,7 +202,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7723520)) {
                         switch (attributeName) {

@@ -94,7 +94,7 @@ namespace MireRel {
         /// once.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return false;
                 case 0 : 
                     switch (fieldId) {
@@ -121,7 +121,7 @@ namespace MireRel {
         /// null string for type is accepted and marks type as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0 :
                     switch (fieldId) {
                         case 3575610: this.type = (string)fieldValue; break;
@@ -164,7 +164,7 @@ namespace MireRel {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return null;
                 case 0 : 
                     switch (fieldId) {
@@ -201,7 +201,7 @@ namespace MireRel {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default : return null;
                 case 0 : 

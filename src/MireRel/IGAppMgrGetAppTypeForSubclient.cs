@@ -77,19 +77,19 @@ namespace MireRel {
         {
             // 8329382 ends in 2 and 5889887 ends in 7, which decides the case each field sits
             // under. A new ID must go under the case for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int
                     if (fieldId == 8329382)  {
-                        fieldValue = (Object)this.subClientId;
+                        fieldValue = this.subClientId;
                         return subClientIdFieldSpecified;
                     }
                     return false;
                 case 7:
                     // criteria, type int
                     if (fieldId == 5889887)  {
-                        fieldValue = (Object)this.criteria;
+                        fieldValue = this.criteria;
                         // Returns the Specified flag. When criteria was never set, fieldValue
                         // still receives 0.
                         return criteriaFieldSpecified;
@@ -105,7 +105,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
             // An unknown ID is ignored. A value that is not a boxed int throws on the cast.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int
@@ -156,7 +156,7 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int

@@ -199,7 +199,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative fieldId gives a negative remainder in C#. No case matches it, so it falls
             // to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         fieldValue = this.coreName;
@@ -276,7 +276,7 @@ namespace MireRel {
         /// field. A null given for a string field is stored and marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         // The assignment goes through the property, so coreNameFieldSpecified
@@ -362,7 +362,7 @@ namespace MireRel {
         /// getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.PT_String, 2406090, false, false);
@@ -442,7 +442,7 @@ namespace MireRel {
         /// [DataMember] on the properties. Any other attribute, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         switch (attributeName) {

@@ -105,12 +105,12 @@ namespace MireRel {
             // The last decimal digit of the ID picks a bucket, and the full ID is then compared.
             // For example 12536274 % 10 is 4, which reaches the cloudPropertyMap branch. A new
             // field ID must go under the case for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693)  {
-                        fieldValue = (Object)this.errorCode;
+                        fieldValue = this.errorCode;
                         // The return value is the Specified flag, not whether a value exists. An
                         // unset errorCode still writes 0 into fieldValue but returns false.
                         return errorCodeFieldSpecified;
@@ -135,7 +135,7 @@ namespace MireRel {
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727)  {
-                        fieldValue = (Object)this.errorMessage;
+                        fieldValue = this.errorMessage;
                         return errorMessageFieldSpecified;
                     }
                     return false;
@@ -150,7 +150,7 @@ namespace MireRel {
         {
             // An unknown field ID falls through and is ignored without error. A value of the wrong
             // type makes the cast throw InvalidCastException.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int
@@ -186,7 +186,7 @@ namespace MireRel {
         {
             // cloudPropertyMap is the only repeated field here. A reader calls this method to
             // create each NameValueMap element it fills.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     // cloudPropertyMap, type NameValueMap
@@ -223,7 +223,7 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int

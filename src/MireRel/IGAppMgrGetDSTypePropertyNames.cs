@@ -52,7 +52,7 @@ namespace MireRel {
         /// false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return false;
                 case 7 : 
                     switch (fieldId) {
@@ -67,7 +67,7 @@ namespace MireRel {
         /// throws InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7 :
                     switch (fieldId) {
                         case 11358437: this.typeName = (string)fieldValue; break;
@@ -102,7 +102,7 @@ namespace MireRel {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return null;
                 case 7 : 
                     switch (fieldId) {
@@ -124,7 +124,7 @@ namespace MireRel {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default : return null;
                 case 7 : 

@@ -96,7 +96,7 @@ namespace MireRel {
         /// and dsTypePropList 10451498 in bucket 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return false;
                 case 3 : 
                     switch (fieldId) {
@@ -125,7 +125,7 @@ namespace MireRel {
         /// must be exactly a List of IGAppMgrDSTypePropInfo.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3 :
                     switch (fieldId) {
                         case 10268693: this.errorCode = (uint)fieldValue; break;
@@ -175,7 +175,7 @@ namespace MireRel {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default : return null;
                 case 3 : 
                     switch (fieldId) {
@@ -215,7 +215,7 @@ namespace MireRel {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default : return null;
                 case 3 : 

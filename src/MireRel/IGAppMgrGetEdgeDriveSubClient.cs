@@ -55,12 +55,12 @@ namespace MireRel {
         {
             // 2829894 % 10 is 4, so the userId branch is in case 4, and the full ID is then
             // checked.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     // userId, type int
                     if (fieldId == 2829894)  {
-                        fieldValue = (Object)this.userId;
+                        fieldValue = this.userId;
                         // Returns false when userId was never assigned, although 0 has already
                         // been written into fieldValue.
                         return userIdFieldSpecified;
@@ -75,7 +75,7 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     // userId, type int
@@ -119,7 +119,7 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     // userId, type int

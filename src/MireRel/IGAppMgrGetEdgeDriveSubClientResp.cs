@@ -99,12 +99,12 @@ namespace MireRel {
             // The buckets are chosen by the last decimal digit: 8329382 gives 2, 10268693 gives 3
             // and 12053727 gives 7. Each field must be added under the case for its own last
             // digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int
                     if (fieldId == 8329382)  {
-                        fieldValue = (Object)this.subClientId;
+                        fieldValue = this.subClientId;
                         // Returns the Specified flag. fieldValue receives the current value even
                         // when that flag is false.
                         return subClientIdFieldSpecified;
@@ -113,14 +113,14 @@ namespace MireRel {
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693)  {
-                        fieldValue = (Object)this.errorCode;
+                        fieldValue = this.errorCode;
                         return errorCodeFieldSpecified;
                     }
                     return false;
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727)  {
-                        fieldValue = (Object)this.errorMessage;
+                        fieldValue = this.errorMessage;
                         return errorMessageFieldSpecified;
                     }
                     return false;
@@ -134,7 +134,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
             // An unknown ID changes nothing. A value of the wrong boxed type throws on the cast.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int
@@ -195,7 +195,7 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // subClientId, type int

@@ -107,7 +107,7 @@ namespace MireRel {
         /// they end in different digits.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         fieldValue = this.datasourceIds;
@@ -153,7 +153,7 @@ namespace MireRel {
         /// null is given for datasourceId.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         this.datasourceIds = ((string)(fieldValue));
@@ -211,7 +211,7 @@ namespace MireRel {
         /// Returns null for unknown ids, including every id whose last digit is 8.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         return new XmlManagedMsg.Fdef("datasourceIds", XmlManagedMsg.PrimitiveType.PT_String, 11996211, false, false);
@@ -263,7 +263,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         switch (attributeName) {

@@ -311,7 +311,7 @@ namespace MireRel {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9935860)) {
                         // A null address returns a fresh empty CvEventAddress with false, so
@@ -395,7 +395,7 @@ namespace MireRel {
         /// error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9935860)) {
                         // A null here clears the address but still marks it as specified, because
@@ -464,7 +464,7 @@ namespace MireRel {
         /// so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -509,7 +509,7 @@ namespace MireRel {
         /// the fourth is true only for list fields and the fifth is true only for the enum field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9935860)) {
                         return new XmlManagedMsg.Fdef("address", XmlManagedMsg.PrimitiveType.CSMessageBase, 9935860, false, false);
@@ -588,7 +588,7 @@ namespace MireRel {
         /// and attribute fields answer XmlAttr.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9935860)) {
                         switch (attributeName) {
@@ -796,7 +796,7 @@ namespace MireRel {
         /// back on this instance.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5034362)) {
                         if (this.recipients == null) {
@@ -815,7 +815,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5034362)) {
                         this.recipients = ((System.Collections.Generic.List<EmailAppRecipient>)(fieldValue));
@@ -830,7 +830,7 @@ namespace MireRel {
         /// Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5034362)) {
                         return new EmailAppRecipient();
@@ -855,7 +855,7 @@ namespace MireRel {
         /// The fourth Fdef argument is true because this field is a list of CSMessageBase elements.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5034362)) {
                         return new XmlManagedMsg.Fdef("recipients", XmlManagedMsg.PrimitiveType.CSMessageBase, 5034362, true, false);
@@ -872,7 +872,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5034362)) {
                         switch (attributeName) {
@@ -946,7 +946,7 @@ namespace MireRel {
         /// instance.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         if (this.users == null) {
@@ -961,7 +961,7 @@ namespace MireRel {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         this.users = ((System.Collections.Generic.List<CvEventUser>)(fieldValue));
@@ -976,7 +976,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         return new CvEventUser();
@@ -1001,7 +1001,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.CSMessageBase, 10915336, true, false);
@@ -1018,7 +1018,7 @@ namespace MireRel {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         switch (attributeName) {

@@ -471,7 +471,7 @@ namespace MireRel {
         /// No field of this class needs an element instance, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -519,7 +519,7 @@ namespace MireRel {
         /// argument is true only for fileAccessList, the one list-valued field here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1350402)) {
                         return new XmlManagedMsg.Fdef("fileAccessIntraOperator",XmlManagedMsg.PrimitiveType.INT,1350402,false,false);
@@ -613,7 +613,7 @@ namespace MireRel {
         /// attributes change, this switch has to be changed with them.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1350402)) {
                         switch (attributeName) {
@@ -905,7 +905,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default: 
                     return null;
             }
@@ -929,7 +929,7 @@ namespace MireRel {
         /// Both fields are nested messages, so their type is CLASS and they are not lists.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13548151)) {
                         return new XmlManagedMsg.Fdef("files",XmlManagedMsg.PrimitiveType.CLASS,13548151,false,false);
@@ -961,7 +961,7 @@ namespace MireRel {
         /// XmlAttributeAttribute gives null for them.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 13548151)) {
                         switch (attributeName) {

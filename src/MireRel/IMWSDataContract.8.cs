@@ -329,7 +329,7 @@ namespace MireRel
 		/// and leaves fieldValue unchanged.
 		/// </summary>
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue){
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10506371)) {
 						fieldValue = destFilePath;
@@ -449,7 +449,7 @@ namespace MireRel
 		/// so it also marks the field as set, even for a null reference.
 		/// </summary>
 		public override void setFieldValue(Int32 fieldId, Object fieldValue){
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10506371)) {
 						destFilePath = ((string)(fieldValue));
@@ -516,7 +516,7 @@ namespace MireRel
 		/// No field here is a list, so this always returns null.
 		/// </summary>
 		public override Object getElementInstance(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 				return null;
 		}
@@ -560,7 +560,7 @@ namespace MireRel
 		/// path.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10506371)) {
 						return new XmlManagedMsg.Fdef("destFilePath", XmlManagedMsg.PrimitiveType.prPath, 10506371, false, false);
@@ -638,7 +638,7 @@ namespace MireRel
 		/// Requesting a kind the field does not have returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10506371)) {
 						switch (attributeName) {
@@ -894,7 +894,7 @@ namespace MireRel
 		/// match falls through to return false with fieldValue untouched.
 		/// </summary>
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue){
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 4114170)) {
 						fieldValue = cloudUrl;
@@ -951,7 +951,7 @@ namespace MireRel
 		/// so it marks the field as set even when the value is null.
 		/// </summary>
 		public override void setFieldValue(Int32 fieldId, Object fieldValue){
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 4114170)) {
 						cloudUrl = ((string)(fieldValue));
@@ -982,7 +982,7 @@ namespace MireRel
 		/// list entry at a time. Every other id, including the scalar fields, returns null.
 		/// </summary>
 		public override Object getElementInstance(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 13136803)) {
 						return new MireRel.Error();
@@ -1012,7 +1012,7 @@ namespace MireRel
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 4114170)) {
 						return new XmlManagedMsg.Fdef("cloudUrl", XmlManagedMsg.PrimitiveType.prString, 4114170, false, false);
@@ -1049,7 +1049,7 @@ namespace MireRel
 		}
 
 		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 4114170)) {
 						switch (attributeName) {

@@ -332,9 +332,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -347,9 +347,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -362,9 +362,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -374,9 +374,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -395,11 +395,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.DataContractFormat:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PagingConfig") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PagingConfig") { Namespace = "", IsNullable = false };
                 default:
                     return null;
             }
@@ -553,11 +553,11 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("traversalContextList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("traversalContextList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
-                                return (System.Attribute)new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.QueryResultsContext");
+                                return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.QueryResultsContext");
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -572,11 +572,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.DataContractFormat:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_QueryResultsContextList") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_QueryResultsContextList") { Namespace = "", IsNullable = false };
                 default:
                     return null;
             }
@@ -1050,9 +1050,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1062,9 +1062,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1077,9 +1077,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1092,9 +1092,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1107,9 +1107,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1122,9 +1122,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1139,11 +1139,11 @@ namespace MireRel
                             // vals is written as repeated unqualified elements, while every other
                             // field in this class is an XML attribute.
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("vals") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("vals") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
-                                return (System.Attribute)new XmlManagedMsg.ListAttribute("String");
+                                return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1161,11 +1161,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.DataContractFormat:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVFacetBin") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVFacetBin") { Namespace = "", IsNullable = false };
                 default:
                     return null;
             }

@@ -386,9 +386,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -399,9 +399,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -412,9 +412,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -425,9 +425,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (Attribute)new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -438,9 +438,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -451,9 +451,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -468,11 +468,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializeAttribute:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (Attribute)new XmlRootAttribute("DM2ContentIndexing_IOCFileHashDetails") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("DM2ContentIndexing_IOCFileHashDetails") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute)null;
             }

@@ -56,7 +56,7 @@ namespace MireRel
 		{
 			// Ids are bucketed by their last decimal digit, so 6107766 lands in case 6; a new id
 			// must go in the case for its own last digit.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6:
 					if ((fieldId == 6107766)) {
 						// A null list returns an empty list with false, so callers never get null,
@@ -75,7 +75,7 @@ namespace MireRel
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6:
 					if ((fieldId == 6107766)) {
 						// Goes through the property, so setting by id also marks the field as
@@ -93,7 +93,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6:
 					if ((fieldId == 6107766)) {
 						return new ScaleIndexReq();
@@ -117,7 +117,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6:
 					if ((fieldId == 6107766)) {
 						// The true flag here matches the list field; getAllFields repeats this
@@ -139,7 +139,7 @@ namespace MireRel
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 6:
 					if ((fieldId == 6107766)) {
 						switch (attributeName) {

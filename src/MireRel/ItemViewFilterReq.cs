@@ -53,7 +53,7 @@ namespace MireRel
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 1090555))
@@ -77,7 +77,7 @@ namespace MireRel
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 1090555))
@@ -98,7 +98,7 @@ namespace MireRel
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 1090555))
@@ -125,7 +125,7 @@ namespace MireRel
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 1090555))
@@ -148,7 +148,7 @@ namespace MireRel
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 1090555))

@@ -56,7 +56,7 @@ namespace MireRel {
         /// unset field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         fieldValue = searchRequestId;
@@ -74,7 +74,7 @@ namespace MireRel {
         /// The cast requires a string or null. Other types throw, and unknown IDs are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         this.searchRequestId = ((string)(fieldValue));
@@ -84,7 +84,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -103,7 +103,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.@string, 15215426, false, false);
@@ -127,7 +127,7 @@ namespace MireRel {
         /// is null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         switch(attributeName) {

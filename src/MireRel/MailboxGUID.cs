@@ -86,7 +86,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Both ids end in 7 (2199177 and 10575007), so one bucket holds both and the exact
             // comparison picks the field.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId == 2199177)) {
                         fieldValue = this.GUID;
@@ -105,7 +105,7 @@ namespace MireRel {
         /// Set the field value given field id.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId == 2199177)) {
                         this.GUID = ((string)(fieldValue));
@@ -124,7 +124,7 @@ namespace MireRel {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             // This class has no list fields, so no id produces an element instance.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -148,7 +148,7 @@ namespace MireRel {
         /// Get the field definition for the given field id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId == 2199177)) {
                         return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
@@ -176,7 +176,7 @@ namespace MireRel {
         /// Get the given attribute for the specified field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     if ((fieldId == 2199177)) {
                         switch (attributeName) {

@@ -502,7 +502,7 @@ namespace MireRel
         {
             // This class has no list fields, so no element type exists to create, and every ID
             // yields null.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                default: 
                     return null;
@@ -896,7 +896,7 @@ namespace MireRel
         {
             // The list elements are WebServerCloudStorageConfigResp, so a reader asking for field
             // 16491694 gets a fresh item to fill. Any other ID gets null.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if (16491694 == fieldId)
@@ -1136,7 +1136,7 @@ namespace MireRel
         public override object getElementInstance(int fieldId)
         {
             // This class has no list fields, so no element instance is ever produced.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                default: 
                     return null;

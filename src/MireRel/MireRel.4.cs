@@ -542,7 +542,7 @@ namespace MireRel {
         /// does not carry, or an unknown id, falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 203480)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
@@ -927,7 +927,7 @@ namespace MireRel {
         /// answered. Any other request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5794233)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {

@@ -95,7 +95,7 @@ namespace MireRel {
         /// unset field yields false while fieldValue still receives the default 0.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 10173885)) {
                          fieldValue = this.entityType;
@@ -121,7 +121,7 @@ namespace MireRel {
         /// unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 10173885)) {
                          this.entityType = ((int)(fieldValue));
@@ -141,7 +141,7 @@ namespace MireRel {
         /// No field of this class holds nested objects, so there is never an element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                      break;
                   }
@@ -168,7 +168,7 @@ namespace MireRel {
         /// in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 10173885)) {
                          return new Fdef("entityType", PrimitiveType.Int, 10173885, false, false);
@@ -205,7 +205,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
         {
-         switch ((fieldId % 10)) {
+         switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 10173885)) {
                               switch (attributeName) {
@@ -385,7 +385,7 @@ namespace MireRel {
         /// 13656796 % 10 = 6 for hashInfo.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                      if ((fieldId == 9971982)) {
                          fieldValue = this.entityName;
@@ -421,7 +421,7 @@ namespace MireRel {
         /// mismatched boxed type.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                      if ((fieldId == 9971982)) {
                          this.entityName = ((string)(fieldValue));
@@ -451,7 +451,7 @@ namespace MireRel {
         /// The record has only scalar fields, so no element instance is ever produced.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                      break;
                   }
@@ -474,7 +474,7 @@ namespace MireRel {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                      if ((fieldId == 9971982)) {
                          return new Fdef("entityName", PrimitiveType.String, 9971982, false, false);
@@ -521,7 +521,7 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
         {
-         switch ((fieldId % 10)) {
+         switch (fieldId % 10) {
                 case 2:
                      if ((fieldId == 9971982)) {
                               switch (attributeName) {
@@ -703,7 +703,7 @@ namespace MireRel {
         /// first.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 13334585)) {
                          fieldValue = this.errorString;
@@ -736,7 +736,7 @@ namespace MireRel {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 13334585)) {
                          this.errorString = ((string)(fieldValue));
@@ -766,7 +766,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                      if ((fieldId == 2089213)) {
                          return new EntityHashInfo();
@@ -792,7 +792,7 @@ namespace MireRel {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 13334585)) {
                          return new Fdef("errorString", PrimitiveType.Str, 13334585, false, false);
@@ -833,7 +833,7 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
         {
-         switch ((fieldId % 10)) {
+         switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 13334585)) {
                               switch (attributeName) {
@@ -976,7 +976,7 @@ namespace MireRel {
         /// labels are the reverse of the property order.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 14388115)) {
                          fieldValue = this.entityId1;
@@ -1000,7 +1000,7 @@ namespace MireRel {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 14388115)) {
                          this.entityId1 = ((int)(fieldValue));
@@ -1017,7 +1017,7 @@ namespace MireRel {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                      break;
                   }
@@ -1039,7 +1039,7 @@ namespace MireRel {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 14388115)) {
                          return new Fdef("entityId1", PrimitiveType.Int, 14388115, false, false);
@@ -1072,7 +1072,7 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) 
         {
-         switch ((fieldId % 10)) {
+         switch (fieldId % 10) {
                 case 5:
                      if ((fieldId == 14388115)) {
                               switch (attributeName) {

@@ -90,7 +90,7 @@ namespace MireRel
             // Field ids are dispatched on their last decimal digit first, then matched exactly;
             // for example 2406090 % 10 is 0 and 10956336 % 10 is 6. An id whose last digit matches
             // but whose value does not returns false with fieldValue untouched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         fieldValue = this.coreName;
@@ -119,7 +119,7 @@ namespace MireRel
         /// accepted for coreName and still marks it set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Each branch goes through the public property rather than the backing field,
                     // so a value set by id is also marked specified and will report true from
@@ -146,7 +146,7 @@ namespace MireRel
         /// create and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -172,7 +172,7 @@ namespace MireRel
         /// response, which passes true for the first to mark a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, 2406090, false, false);
@@ -210,7 +210,7 @@ namespace MireRel
         /// here, with DataMember answered by IMWSDataMember. Any other attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2406090)) {
                         switch (attributeName) {
@@ -363,7 +363,7 @@ namespace MireRel
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         // When the list is null the caller still gets an empty list, never null,
@@ -393,7 +393,7 @@ namespace MireRel
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         this.datasourceIds = ((System.Collections.Generic.List<int>)(fieldValue));
@@ -413,7 +413,7 @@ namespace MireRel
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -431,7 +431,7 @@ namespace MireRel
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         // The first true marks datasourceIds as a list whose items are Int,
@@ -469,7 +469,7 @@ namespace MireRel
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11996211)) {
                         switch (attributeName) {
@@ -588,7 +588,7 @@ namespace MireRel
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10956336)) {
                         fieldValue = this.cloudId;
@@ -606,7 +606,7 @@ namespace MireRel
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10956336)) {
                         this.cloudId = ((int)(fieldValue));
@@ -621,7 +621,7 @@ namespace MireRel
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -637,7 +637,7 @@ namespace MireRel
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10956336)) {
                         return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false);
@@ -660,7 +660,7 @@ namespace MireRel
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10956336)) {
                         switch (attributeName) {
@@ -759,7 +759,7 @@ namespace MireRel
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         fieldValue = this.status;
@@ -780,7 +780,7 @@ namespace MireRel
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         this.status = ((int)(fieldValue));
@@ -795,7 +795,7 @@ namespace MireRel
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -811,7 +811,7 @@ namespace MireRel
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
@@ -834,7 +834,7 @@ namespace MireRel
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 13488114)) {
                         switch (attributeName) {

@@ -318,7 +318,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			int fNumber = (int) fieldId%10;
+			int fNumber = fieldId%10;
 			switch (fNumber)
 			{
 				default:

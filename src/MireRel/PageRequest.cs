@@ -109,7 +109,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A new field's ID must land in the case that matches its last digit. Otherwise every
             // lookup for it falls through to default.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 1838042)) {
                         fieldValue = fromResultOffset;
@@ -143,7 +143,7 @@ namespace MireRel {
         /// Unknown IDs are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 1838042)) {
                         this.fromResultOffset = ((long)(fieldValue));
@@ -164,7 +164,7 @@ namespace MireRel {
         /// No field here is a nested element, so every ID yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -191,7 +191,7 @@ namespace MireRel {
         /// Each field ID, name and type here must agree with getAllFields and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 1838042)) {
                         return new XmlManagedMsg.Fdef("fromResultOffset", XmlManagedMsg.PrimitiveType.int64, 1838042, false, false);
@@ -230,7 +230,7 @@ namespace MireRel {
         /// unknown ID, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 1838042)) {
                         switch(attributeName) {

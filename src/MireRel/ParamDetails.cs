@@ -207,7 +207,7 @@ namespace MireRel {
             // Dispatch is on the last decimal digit. For example, 106079 % 10 = 9, which shares
             // case 9 with createDateTime, 14186679. Only the exact compare tells such fields
             // apart.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     // userGuid uses the same id, 1579252, as in AuditQueryRequest. Ids are
                     // resolved per class, so the overlap is only within separate classes.
@@ -268,7 +268,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // Casts are unchecked. A wrong type throws, and null for key or name fails on
             // unboxing. Unmatched ids are ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1579252)) {
                         userGuid = ((string)(fieldValue));
@@ -316,7 +316,7 @@ namespace MireRel {
         public override System.Object getElementInstance(int fieldId) {
             // This class has no list fields, so no element template exists and every id yields
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -359,7 +359,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // The switch must stay in step with getAllFields. The fifth argument is true only for
             // the enum field name.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1579252)) {
                         return (new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.String, 1579252, false, false));
@@ -430,7 +430,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Every field here is an XML attribute, so only XmlAttribute and IMWSDataMember give
             // non-null results.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1579252)) {
                         switch (attributeName) {

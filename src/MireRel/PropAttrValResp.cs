@@ -101,19 +101,19 @@ namespace MireRel {
         {
             // 13001584 % 10 is 4, so attrVal has its own branch. errorCode uses 3 and errorMessage
             // uses 7.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693)  {
-                        fieldValue = (Object)this.errorCode;
+                        fieldValue = this.errorCode;
                         return errorCodeFieldSpecified;
                     }
                     return false;
                 case 4:
                     // attrVal, type string
                     if (fieldId == 13001584)  {
-                        fieldValue = (Object)this.attrVal;
+                        fieldValue = this.attrVal;
                         // Returns false when attrVal was never assigned, even though fieldValue
                         // has already been overwritten with null.
                         return attrValFieldSpecified;
@@ -122,7 +122,7 @@ namespace MireRel {
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727)  {
-                        fieldValue = (Object)this.errorMessage;
+                        fieldValue = this.errorMessage;
                         return errorMessageFieldSpecified;
                     }
                     return false;
@@ -137,7 +137,7 @@ namespace MireRel {
         {
             // Unknown IDs are ignored without error. For the string fields the cast accepts null,
             // but any non-string value throws.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int
@@ -197,7 +197,7 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     // errorCode, type int

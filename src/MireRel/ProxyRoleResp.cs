@@ -81,7 +81,7 @@ namespace MireRel
 		{
 			// Both ids end in 4, so the last-digit switch cannot tell them apart; the inner id
 			// checks do that.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 10475524)) {
 						// Returned even when unset, so the caller must check the bool result
@@ -108,7 +108,7 @@ namespace MireRel
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 10475524)) {
 						// Unboxing cast: fieldValue must be a boxed ProxyRole, or the cast throws.
@@ -129,7 +129,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					break;
 			}
@@ -151,7 +151,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 10475524)) {
 						// Fields typed MetadataEnumValue are passed with true in the last flag;
@@ -179,7 +179,7 @@ namespace MireRel
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 10475524)) {
 						switch (attributeName) {

@@ -157,7 +157,7 @@ namespace MireRel {
         /// 1838042 to 2, and 15215426 to 6. Returns false for unknown or unset fields.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         fieldValue = pageSize;
@@ -206,7 +206,7 @@ namespace MireRel {
         /// NullReferenceException. Unknown IDs are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         // A boxed int fails here even when its value is non-negative, because the
@@ -236,7 +236,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -268,7 +268,7 @@ namespace MireRel {
         /// int64 for the two longs, and string for the ID.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.uint32, 3790640, false, false);
@@ -323,7 +323,7 @@ namespace MireRel {
         /// attribute or ID is null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         switch(attributeName) {

@@ -100,7 +100,7 @@ namespace MireRel {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             bool _result;
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     // The inner exact-id test is what rejects any other id that merely ends in 2.
                     if ((fieldId == 633272)) {
@@ -139,7 +139,7 @@ namespace MireRel {
         /// value has the wrong type; a boxed int, for instance, does not unbox to long.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         this.jobId = ((long)(fieldValue));
@@ -245,7 +245,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {

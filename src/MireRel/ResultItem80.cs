@@ -628,7 +628,7 @@ namespace MireRel {
             // Ids are grouped by their last decimal digit before the exact id is compared. For
             // example, 8158450 % 10 = 0 and 2475559 % 10 = 9. A new id must go under the case that
             // matches its last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // In C# a negative id gives a remainder from -9 to 0. Ids from -9 to -1 match no
                 // case and return false. Other negative ids may reach a case but match no positive
                 // id, so they also return false.
@@ -777,7 +777,7 @@ namespace MireRel {
         /// as well. Ids this class does not know are ignored without an error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8158450)) {
                         // The cast unboxes, so fieldValue must be a boxed long of exactly that
@@ -904,7 +904,7 @@ namespace MireRel {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new GTag();
@@ -978,7 +978,7 @@ namespace MireRel {
         /// row in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8158450)) {
                         return new XmlManagedMsg.Fdef("ciJobId", XmlManagedMsg.PrimitiveType.EI8D, 8158450, false, false);
@@ -1117,7 +1117,7 @@ namespace MireRel {
         /// know also return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8158450)) {
                         return getXmlAttributeMemberAttribute(attributeName);

@@ -762,7 +762,7 @@ namespace MireRel
             // The buckets here must match those in setFieldValue, getFieldDef, getElementInstance
             // and getFieldAttribute. Each new id has to be placed under its own last digit in all
             // of them, or it will be found in one method and missed in another.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15415250))
@@ -965,7 +965,7 @@ namespace MireRel
         {
             // The dispatch by last digit mirrors getFieldValue. The nested else-ifs stop at the
             // first exact match, so the order of ids within a bucket does not change the result.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15415250))
@@ -1139,7 +1139,7 @@ namespace MireRel
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5770662))
@@ -1234,7 +1234,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15415250))
@@ -1398,7 +1398,7 @@ namespace MireRel
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15415250))

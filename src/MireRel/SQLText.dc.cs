@@ -204,7 +204,7 @@ namespace MireRel
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     if ((4635026 == fieldId))
@@ -239,7 +239,7 @@ namespace MireRel
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
 
@@ -286,7 +286,7 @@ namespace MireRel
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 0:

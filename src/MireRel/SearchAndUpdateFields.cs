@@ -79,7 +79,7 @@ namespace MireRel
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 10005223)) {
 						// A missing nested message comes back as a blank UpdateTagIds with false,
@@ -110,7 +110,7 @@ namespace MireRel
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 10005223)) {
 						updateTagIds = ((UpdateTagIds)(fieldValue));
@@ -130,7 +130,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					break;
 				case 8:
@@ -157,7 +157,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 10005223)) {
 						return new XmlManagedMsg.Fdef("updateTagIds", XmlManagedMsg.PrimitiveType.complexType, 10005223, false, false);
@@ -185,7 +185,7 @@ namespace MireRel
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 10005223)) {
 						switch (attributeName) {

@@ -104,7 +104,7 @@ namespace MireRel {
         /// exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5773453))
@@ -140,7 +140,7 @@ namespace MireRel {
         /// Casts throw on a wrong type; unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5773453))
@@ -184,7 +184,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 5773453)) return new XmlManagedMsg.Fdef("param", XmlManagedMsg.PrimitiveType.String, 5773453, false, false);
                     break;
@@ -209,7 +209,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 5773453)) {
                         switch(attributeName) {

@@ -158,7 +158,7 @@ namespace MireRel {
         /// 11225198 in 8. Cases 2 and 3 hold no ids and fall through to false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5418180))
@@ -222,7 +222,7 @@ namespace MireRel {
         /// resultOffset, throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5418180))
@@ -267,7 +267,7 @@ namespace MireRel {
         /// Only the two list fields get element instances; scalar ids yield null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5418180)) return new MireRel.PagingConfig();
                     break;
@@ -296,7 +296,7 @@ namespace MireRel {
         /// Flags: list fields are true/false and scalars false/false, none being an enum.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5418180)) return new XmlManagedMsg.Fdef("sortParams", XmlManagedMsg.PrimitiveType.Message, 5418180, true, false);
                     if ((fieldId == 3790640)) return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.UInt, 3790640, false, false);
@@ -333,7 +333,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 5418180)) {
                         switch(attributeName) {

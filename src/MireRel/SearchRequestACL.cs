@@ -53,7 +53,7 @@ namespace MireRel {
         /// Returns false unless the ID is 15215426 and its value has been set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         fieldValue = searchRequestId;
@@ -71,7 +71,7 @@ namespace MireRel {
         /// A non-string value throws InvalidCastException. Unknown IDs are silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         this.searchRequestId = ((string)(fieldValue));
@@ -81,7 +81,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -100,7 +100,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.@string, 15215426, false, false);
@@ -123,7 +123,7 @@ namespace MireRel {
         /// The single field is an XML attribute and a data member. Every other case is null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         switch(attributeName) {

@@ -77,7 +77,7 @@ namespace MireRel {
         /// false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 16587222:
@@ -97,7 +97,7 @@ namespace MireRel {
         /// InvalidCastException, and an unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 16587222:
@@ -124,7 +124,7 @@ namespace MireRel {
             return 0;
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 16587222:
@@ -142,7 +142,7 @@ namespace MireRel {
             return l;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 16587222:

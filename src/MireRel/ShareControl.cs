@@ -179,7 +179,7 @@ namespace MireRel {
         /// result is null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case /* MDF_USER_FIELD*/ 2:
                     if (fieldId == /* Dm2ContentIndexing_ShareControl.mdefEditId */ 3108362) {
                         switch (attributeName) {

@@ -181,7 +181,7 @@ namespace MireRel {
         /// element type.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == /* Dm2ContentIndexing_ShareEntity.mdefGroupsId */ 4053460) {
                         switch (attributeName) {

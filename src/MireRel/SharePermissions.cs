@@ -238,7 +238,7 @@ namespace MireRel {
         /// attribute not used by that field, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case /* MDF_USER_FIELD*/ 2:
                     if (fieldId == /* Dm2ContentIndexing_SharePermissions.mdefDenyId */ 3079692) {
                         switch (attributeName) {

@@ -56,7 +56,7 @@ namespace MireRel {
         /// the field is unset, though fieldValue is still written.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         fieldValue = searchRequestId;
@@ -75,7 +75,7 @@ namespace MireRel {
         /// field set. Other IDs are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         this.searchRequestId = ((string)(fieldValue));
@@ -85,7 +85,7 @@ namespace MireRel {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 default:
                     return null;
             }
@@ -104,7 +104,7 @@ namespace MireRel {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.@string, 15215426, false, false);
@@ -127,7 +127,7 @@ namespace MireRel {
         /// The only field is an XML attribute and a data member. Other requests give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6:
                     if ((fieldId == 15215426)) {
                         switch(attributeName) {

@@ -283,7 +283,7 @@ namespace MireRel {
 		/// create.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				default:
 					return null;
 			}
@@ -313,7 +313,7 @@ namespace MireRel {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 4070253)) {
 						return new Fdef("isCaseMgrSubclient", PrimitiveType.BOOL, 4070253, false, false);
@@ -368,7 +368,7 @@ namespace MireRel {
 		/// [XmlAttribute] on its property, so all six are written as XML attributes.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 					if ((fieldId == 4070253)) {
 						switch (attributeName) {

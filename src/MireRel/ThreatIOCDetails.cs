@@ -150,15 +150,15 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (Attribute)new XmlElementAttribute("iOCFileHashDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("iOCFileHashDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 // This list attribute names the DM2ContentIndexingMsg namespace,
                                 // while the attribute on the property names
                                 // MireRel. Reflection on the property and
                                 // this lookup therefore report different strings.
-                                return (Attribute)new ListAttribute("DM2ContentIndexingMsg.IOCFileHashDetails");
+                                return new ListAttribute("DM2ContentIndexingMsg.IOCFileHashDetails");
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -173,11 +173,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializeAttribute:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (Attribute)new XmlRootAttribute("DM2ContentIndexing_ThreatIOCDetails") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("DM2ContentIndexing_ThreatIOCDetails") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute)null;
             }

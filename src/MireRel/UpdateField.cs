@@ -137,7 +137,7 @@ namespace MireRel
 		{
 			// Each of the four ids has a different last digit (1, 4, 5, 9), so every case holds
 			// only one id check.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14197381)) {
 						fieldValue = this.FieldName;
@@ -176,7 +176,7 @@ namespace MireRel
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14197381)) {
 						this.FieldName = ((string)(fieldValue));
@@ -207,7 +207,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					break;
 				case 4:
@@ -239,7 +239,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14197381)) {
 						return new XmlManagedMsg.Fdef("FieldName", XmlManagedMsg.PrimitiveType.tstr, 14197381, false, false);
@@ -280,7 +280,7 @@ namespace MireRel
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((fieldId % 10))) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14197381)) {
 						return this.getAttributeAttribute(attributeName);

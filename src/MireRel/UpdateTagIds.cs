@@ -112,7 +112,7 @@ namespace MireRel
 		{
 			// The three ids end in 1, 4 and 6, one per case; adding an id with a used last digit
 			// needs an extra id check in that case.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 12335291)) {
 						fieldValue = opType;
@@ -145,7 +145,7 @@ namespace MireRel
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 12335291)) {
 						// Needs a boxed UpdateTagIdsOp; unboxing a value of another type throws
@@ -172,7 +172,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					break;
 				case 4:
@@ -200,7 +200,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 12335291)) {
 						return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 12335291, false, true);
@@ -236,7 +236,7 @@ namespace MireRel
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 12335291)) {
 						switch (attributeName) {

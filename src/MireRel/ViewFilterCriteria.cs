@@ -256,7 +256,7 @@ namespace MireRel
         {
             // A new field id must go under the case for its last digit, and must use the same
             // number in getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute.
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10652470))
@@ -321,7 +321,7 @@ namespace MireRel
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10652470))
@@ -420,7 +420,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10652470))
@@ -492,7 +492,7 @@ namespace MireRel
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10652470))

@@ -187,7 +187,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -252,7 +252,7 @@ namespace MireRel {
         /// owners is an XML element and a list; sample and caseInSensitive are XML attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2778144)) {
                         switch (attributeName) {

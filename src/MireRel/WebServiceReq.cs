@@ -420,7 +420,7 @@ namespace MireRel {
         /// No field needs an element instance created for it, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -532,7 +532,7 @@ namespace MireRel {
         /// attributes on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9783500)) {
                         switch (attributeName) {

@@ -385,9 +385,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -398,9 +398,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -411,9 +411,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -424,9 +424,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -435,9 +435,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -448,9 +448,9 @@ namespace MireRel
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
 
@@ -465,11 +465,11 @@ namespace MireRel
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializeAttribute:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (Attribute)new XmlRootAttribute("DM2ContentIndexing_YaraRulesDetails") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("DM2ContentIndexing_YaraRulesDetails") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute)null;
             }

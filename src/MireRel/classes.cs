@@ -579,7 +579,7 @@ namespace MireRel {
         /// one. dynamicInfo is the only list here. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9437581)) {
                         return new NameValueMaps();
@@ -634,7 +634,7 @@ namespace MireRel {
         /// fifth is true only for "type", the only Enum field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
@@ -731,7 +731,7 @@ namespace MireRel {
         /// field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {
@@ -1039,7 +1039,7 @@ namespace MireRel {
         /// Gives the layer a blank CvEventGroup to fill for each list item.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4053460)) {
                         return new CvEventGroup();
@@ -1064,7 +1064,7 @@ namespace MireRel {
         /// The fourth Fdef argument is true because this field is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4053460)) {
                         return new Fdef("groups", XmlManagedMsg.PrimitiveType.CLASS, 4053460, true, false);
@@ -1085,7 +1085,7 @@ namespace MireRel {
         /// other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4053460)) {
                         switch (attributeName) {

@@ -200,7 +200,7 @@ namespace MireRel {
             // Ids are bucketed by their last decimal digit, then matched exactly. For example,
             // 10794118 % 10 = 8, so it lands in case 8, which holds three ids. A new field must be
             // added to the bucket for its own last digit, or lookups for it fall through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     // An id whose last digit matches a bucket but which is not listed there
                     // returns false and leaves fieldValue untouched.
@@ -261,7 +261,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Same last-digit bucketing as getFieldValue. There is no bucket for digit 5 or 9
             // here, so those ids hit neither case and return without change.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         this.coreType = ((string)(fieldValue));
@@ -339,7 +339,7 @@ namespace MireRel {
         /// getAllFields and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false);
@@ -398,7 +398,7 @@ namespace MireRel {
         /// properties, so the two must be changed together.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         switch (attributeName) {
@@ -649,7 +649,7 @@ namespace MireRel {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         fieldValue = this.coreType;
@@ -698,7 +698,7 @@ namespace MireRel {
         /// ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         this.coreType = ((string)(fieldValue));
@@ -759,7 +759,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false);
@@ -806,7 +806,7 @@ namespace MireRel {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 2607993)) {
                         switch (attributeName) {
@@ -999,7 +999,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Bucketed by the last digit: 2829894 → 4, 10173885 → 5, and 13342538 and 5690468 both
             // → 8. Any other id returns false without setting fieldValue.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         fieldValue = this.userId;
@@ -1032,7 +1032,7 @@ namespace MireRel {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         this.userId = ((int)(fieldValue));
@@ -1079,7 +1079,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, false, false);
@@ -1120,7 +1120,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
