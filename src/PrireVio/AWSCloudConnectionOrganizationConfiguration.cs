@@ -91,7 +91,7 @@ namespace PrireVio {
         /// before treating the instance as real data.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 12006521 % 10 is 1, so content lives under case 1; 8790276 falls under 6 and
                 // 7266677 under 7.
                 case 1:
@@ -132,7 +132,7 @@ namespace PrireVio {
         /// null succeeds, and it marks them as specified. For enableOwnerDetection, a null throws.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12006521)) {
                         this.content = ((AWSCloudConnectionOrganizationContent)(fieldValue));
@@ -178,7 +178,7 @@ namespace PrireVio {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12006521)) {
                         return new Fdef("content", XmlManagedMsg.PrimitiveType.PrimitiveClass, 12006521, false, false);
@@ -216,7 +216,7 @@ namespace PrireVio {
         /// Asking for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12006521)) {
                         switch (attributeName) {

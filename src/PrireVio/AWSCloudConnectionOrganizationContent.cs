@@ -71,7 +71,7 @@ namespace PrireVio {
         /// 11189502 % 10 is 2 and 10337254 % 10 is 4; those are the only two buckets.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11189502)) {
                         fieldValue = this.discoverAllAccounts;
@@ -97,7 +97,7 @@ namespace PrireVio {
         }
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11189502)) {
                         this.discoverAllAccounts = ((bool)(fieldValue));
@@ -141,7 +141,7 @@ namespace PrireVio {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11189502)) {
                         return new Fdef("discoverAllAccounts", XmlManagedMsg.PrimitiveType.PrimitiveBool, 11189502, false, false);
@@ -167,7 +167,7 @@ namespace PrireVio {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11189502)) {
                         switch (attributeName) {

@@ -70,7 +70,7 @@ namespace PrireVio {
         /// that case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5448583)) {
                         fieldValue = this.identityCenterRegion;
@@ -95,7 +95,7 @@ namespace PrireVio {
         }
 
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5448583)) {
                         this.identityCenterRegion = ((string)(fieldValue));
@@ -133,7 +133,7 @@ namespace PrireVio {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5448583)) {
                         return new Fdef("identityCenterRegion", XmlManagedMsg.PrimitiveType.PrimitiveString, 5448583, false, false);
@@ -159,7 +159,7 @@ namespace PrireVio {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 5448583)) {
                         switch (attributeName) {

@@ -101,7 +101,7 @@ namespace PrireVio
 			// Each switch branches on the last decimal digit of the id, then confirms the full id.
 			// Example: 16464702 % 10 = 2. A new field must go in the case for its own last digit,
 			// or lookups for it fall through to the default result.
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 2:
 				{
@@ -150,7 +150,7 @@ namespace PrireVio
 		}
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 2:
 				{
@@ -188,7 +188,7 @@ namespace PrireVio
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 2:
 				{
@@ -226,7 +226,7 @@ namespace PrireVio
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 2:
 				{
@@ -275,7 +275,7 @@ namespace PrireVio
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch (((int)(fieldId % 10)))
+			switch (fieldId % 10)
 			{
 				case 2:
 				{

@@ -84,7 +84,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative fieldId gives a negative remainder in C#. That never matches a case, so
             // the call returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10785122)) {
                         fieldValue = this.errorType;
@@ -109,7 +109,7 @@ namespace PrireVio {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10785122)) {
                         this.errorType = ((AWSOrganizationErrorType)(fieldValue));
@@ -126,7 +126,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -148,7 +148,7 @@ namespace PrireVio {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10785122)) {
                         return new Fdef("errorType", PrimitiveType.UnixMillisUTC_Type, 10785122, false, true);
@@ -176,7 +176,7 @@ namespace PrireVio {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 10785122)) {
                         switch (attributeName) {

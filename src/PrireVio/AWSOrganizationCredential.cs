@@ -131,7 +131,7 @@ namespace PrireVio {
         /// digit would need to be told apart by the full comparison inside the case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         fieldValue = this.credentialId;
@@ -167,7 +167,7 @@ namespace PrireVio {
         /// Ids that are not recognized are dropped silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         // Unboxing a null into int throws NullReferenceException. A value boxed as
@@ -199,7 +199,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -228,7 +228,7 @@ namespace PrireVio {
         /// name, type and id used by the messaging layer.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         return new Fdef("credentialId", PrimitiveType.Int_Type, 15415250, false, false);
@@ -272,7 +272,7 @@ namespace PrireVio {
         /// unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15415250)) {
                         switch (attributeName) {

@@ -146,7 +146,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 5508049) {

@@ -90,7 +90,7 @@ namespace PrireVio
         }
 
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         fieldValue = this.uniqueIdentifier;
@@ -114,7 +114,7 @@ namespace PrireVio
         }
 
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         this.uniqueIdentifier = ((System.String)(fieldValue));
@@ -134,7 +134,7 @@ namespace PrireVio
         }
 
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -152,7 +152,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         return new XmlManagedMsg.Fdef("uniqueIdentifier",XmlManagedMsg.PrimitiveType.String,8733530,false,false);
@@ -181,7 +181,7 @@ namespace PrireVio
         }
 
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                     switch (attributeName) {

@@ -103,7 +103,7 @@ namespace PrireVio {
         {
             // Two ids share case 5: 3355 % 10 and 11309425 % 10 are both 5. The else-if tells them
             // apart, and both branches must stay in that case.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -132,7 +132,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -160,7 +160,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -188,7 +188,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -222,7 +222,7 @@ namespace PrireVio {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     // Every field in this class has the same pair of attributes, XML attribute and

@@ -155,7 +155,7 @@ namespace PrireVio {
         {
             // Field ids are bucketed by last digit. 7909738 and 715588 both end in 8, and 3355 and
             // 11309425 both end in 5, so each pair shares one case.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -204,7 +204,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -240,7 +240,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 715588))
@@ -278,7 +278,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {
@@ -324,7 +324,7 @@ namespace PrireVio {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3355)) {

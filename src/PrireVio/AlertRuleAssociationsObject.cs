@@ -147,7 +147,7 @@ namespace PrireVio {
         /// so it is checked after 1768694 in case 4. A negative id lands in default.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     // fieldValue is filled even when the field is unset, so only the return value
@@ -189,7 +189,7 @@ namespace PrireVio {
         /// skipped silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){
@@ -224,7 +224,7 @@ namespace PrireVio {
         /// There are no list or message fields, so no id produces an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     return null;
@@ -253,7 +253,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){
@@ -301,7 +301,7 @@ namespace PrireVio {
         /// unknown ids return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){

@@ -153,7 +153,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder and falls to default, so it returns false.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     // The value is written out even when the flag is false. The caller must check
@@ -197,7 +197,7 @@ namespace PrireVio {
         /// set. Unknown ids are ignored without an error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){
@@ -236,7 +236,7 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     return null;
@@ -270,7 +270,7 @@ namespace PrireVio {
         /// does not define.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){
@@ -319,7 +319,7 @@ namespace PrireVio {
         /// on its property. Every other kind, and any unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 3823340)){

@@ -77,7 +77,7 @@ namespace PrireVio {
         {
             // Both ids are grouped by last digit: 2992471 falls under case 1, and 10268693 falls
             // under case 3.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2992471))
@@ -110,7 +110,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2992471))
@@ -136,7 +136,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2992471))
@@ -165,7 +165,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2992471))
@@ -199,7 +199,7 @@ namespace PrireVio {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 2992471))

@@ -43,7 +43,7 @@ namespace PrireVio {
         /// 5420050 % 10 = 0, so the list is found under case 0.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5420050)){
@@ -68,7 +68,7 @@ namespace PrireVio {
         /// throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5420050)){
@@ -82,7 +82,7 @@ namespace PrireVio {
         /// The framework gets a blank item of the list's element type here for each entry it reads.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5420050)){
@@ -109,7 +109,7 @@ namespace PrireVio {
         /// and it is typed m_cmsg rather than a primitive.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5420050)){
@@ -132,7 +132,7 @@ namespace PrireVio {
         /// scalar fields in the item classes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5420050)){

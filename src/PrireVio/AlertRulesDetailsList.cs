@@ -59,7 +59,7 @@ namespace PrireVio {
             // Lookups first branch on the last decimal digit of the id, then compare the full id.
             // For example, 14449833 % 10 is 3. A new field id must be added under the case for its
             // own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 14449833))
@@ -85,7 +85,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 14449833))
@@ -106,7 +106,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 14449833))
@@ -137,7 +137,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 14449833))
@@ -162,7 +162,7 @@ namespace PrireVio {
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 14449833))

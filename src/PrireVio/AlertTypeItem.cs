@@ -272,7 +272,7 @@ namespace PrireVio {
 		/// This type has no list fields, so it never yields an element instance.
 		/// </summary>
 		public override Object getElementInstance(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}

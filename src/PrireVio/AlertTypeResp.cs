@@ -39,7 +39,7 @@ namespace PrireVio {
 		/// it without a null check but can still tell it was unset.
 		/// </summary>
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 14309501) {
 					if ((this.alertTypes == null)) {
@@ -54,7 +54,7 @@ namespace PrireVio {
 			return false;
 		}
 		public override void setFieldValue(Int32 fieldId, Object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 14309501) {
 					// The cast throws unless fieldValue is a List of AlertTypeItem, and a null
@@ -69,7 +69,7 @@ namespace PrireVio {
 		/// is being read; the list attribute names that element type.
 		/// </summary>
 		public override Object getElementInstance(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 14309501) {
 					return new AlertTypeItem();
@@ -87,7 +87,7 @@ namespace PrireVio {
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 14309501) {
 					// The trailing true marks this field as a list, and it must agree with the
@@ -104,7 +104,7 @@ namespace PrireVio {
 			return fieldDefs;
 		}
 		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 14309501) {
 					switch (attributeName) {

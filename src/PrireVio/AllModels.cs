@@ -166,7 +166,7 @@ public partial class ModifyAdditionalSetting : CSMessageBase {
         // Ids are grouped by their last decimal digit before being compared exactly. For example,
         // 3575610 % 10 is 0, so "type" is found under case 0. A negative id gives a negative
         // remainder, matches no case and falls through to false.
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             // The id compared here must equal the one returned by getNameToFieldId, getFieldDef
             // and getAllFields for "type". Change all of them together or name lookups will stop
@@ -223,7 +223,7 @@ public partial class ModifyAdditionalSetting : CSMessageBase {
     /// error.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 3575610)) {
                 // A null or a string is accepted here. Any other object type throws
@@ -307,7 +307,7 @@ public partial class ModifyAdditionalSetting : CSMessageBase {
     /// must agree with the entry for the same id in getAllFields.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 3575610)) {
                 return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);
@@ -367,7 +367,7 @@ public partial class ModifyAdditionalSetting : CSMessageBase {
     /// this class is an XML attribute. Any other attribute kind, or an unknown id, returns null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 3575610)) {
                 switch(attributeName) {
@@ -635,7 +635,7 @@ public partial class AddedEntitySettingInfo : CSMessageBase {
     /// null. Callers can therefore enumerate fieldValue without a null check.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         // Two ids end in 0 here: 15047970 (values) and 3575610 (type). Both must be tested in this
         // case in every switch below.
         case 0 :
@@ -689,7 +689,7 @@ public partial class AddedEntitySettingInfo : CSMessageBase {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 15047970)) {
                 // The cast requires the exact List<EntitySettingsValue> type or null. An array or
@@ -774,7 +774,7 @@ public partial class AddedEntitySettingInfo : CSMessageBase {
     /// field in this class.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 15047970)) {
                 return new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.COMPLEX, 15047970, true, false);
@@ -834,7 +834,7 @@ public partial class AddedEntitySettingInfo : CSMessageBase {
     /// and IMWSDataMember return something. Asking it for XmlAttribute returns null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 0 :
             if ((fieldId == 15047970)) {
                 switch(attributeName) {
@@ -1029,7 +1029,7 @@ public partial class EntitySettingsValue : CSMessageBase {
     /// fieldValue is never null for this id.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 1 :
             if ((fieldId == 10347491)) {
                 // The null check comes before the Specified flag. An entity that was explicitly
@@ -1062,7 +1062,7 @@ public partial class EntitySettingsValue : CSMessageBase {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 1 :
             if ((fieldId == 10347491)) {
                 // The cast requires an EntitySettingIdNameType or null. Any other object throws
@@ -1115,7 +1115,7 @@ public partial class EntitySettingsValue : CSMessageBase {
     /// rather than a list.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 1 :
             if ((fieldId == 10347491)) {
                 return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.COMPLEX, 10347491, false, false);
@@ -1152,7 +1152,7 @@ public partial class EntitySettingsValue : CSMessageBase {
     /// comment and value answer only XmlAttribute and IMWSDataMember.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch((fieldId % 10))  {
+        switch(fieldId % 10)  {
         case 1 :
             if ((fieldId == 10347491)) {
                 switch(attributeName) {

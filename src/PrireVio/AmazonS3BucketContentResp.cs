@@ -446,7 +446,7 @@ public bool isauthenticationSet {
 
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
       {
          case 0:
             if (fieldId == 2602340) {
@@ -561,7 +561,7 @@ public bool isauthenticationSet {
     }
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10))
+      switch(fieldId % 10)
       {
          case 0:
             if (fieldId == 2602340) {

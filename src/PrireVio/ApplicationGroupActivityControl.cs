@@ -49,7 +49,7 @@ namespace PrireVio {
         /// returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 3:
                     if ((fieldId==5970213)) {
                         fieldValue = this.enableBackup;
@@ -65,7 +65,7 @@ namespace PrireVio {
         /// The cast throws if fieldValue is null or not a boxed bool. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 3:
                     if ((fieldId==5970213)) {
                         this.enableBackup = ((bool)(fieldValue));
@@ -75,7 +75,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 3:
                     if ((fieldId==5970213)) {
                         return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.BOOL, 5970213, false, false);
@@ -87,7 +87,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 3:
                     if ((fieldId==5970213)) {
                         switch (attributeName)
@@ -121,7 +121,7 @@ namespace PrireVio {
         /// No list fields, so no element instances are ever created. Every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 default:
                     return null;
             }

@@ -50,7 +50,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // arrayAccessNodes
                 if (fieldId == 4824980) {
                 // A null list gives the caller an empty list and false.
@@ -74,7 +74,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // arrayAccessNodes
                 if (fieldId == 4824980) {
                 this.arrayAccessNodes = (System.Collections.Generic.List<ArrayAccessNodes>)fieldValue;
@@ -88,7 +88,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // arrayAccessNodes
                 if (fieldId == 4824980) {
                     return new ArrayAccessNodes();
@@ -114,7 +114,7 @@ namespace PrireVio {
     
         public override Fdef getFieldDef (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // arrayAccessNodes
                 if (fieldId == 4824980) {
                     return new Fdef("arrayAccessNodes", PrimitiveType.Message, 4824980, true, false);
@@ -134,7 +134,7 @@ namespace PrireVio {
     
         public override Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // arrayAccessNodes
                 if (fieldId == 4824980) {
                     switch (attributeName) {

@@ -124,7 +124,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Case labels must equal each id's last decimal digit, or the full-id check in that
             // case is never reached.
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5457651)) {
                         fieldValue = this.isManagedIdentity;
@@ -159,7 +159,7 @@ namespace PrireVio {
         /// and null throws for the bool fields but is accepted for subscriptionId.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5457651)) {
                         this.isManagedIdentity = ((bool)(fieldValue));
@@ -215,7 +215,7 @@ namespace PrireVio {
         /// getAllFields and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5457651)) {
                         return new XmlManagedMsg.Fdef("isManagedIdentity", XmlManagedMsg.PrimitiveType.BOOL, 5457651, false, false);
@@ -259,7 +259,7 @@ namespace PrireVio {
         /// id or for any other attribute kind.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5457651)) {
                         switch (attributeName) {

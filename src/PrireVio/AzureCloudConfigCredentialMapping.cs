@@ -173,7 +173,7 @@ namespace PrireVio
             // Field IDs are grouped by their last decimal digit before the exact match. For
             // example, 7955803 % 10 = 3, so secretName is looked up in group 3. A negative ID
             // gives a negative remainder, matches no case, and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // secretName (7955803) and password (9026203) both end in 3, so they share this
                 // group and are told apart by the inner switch.
                 case 3:
@@ -232,7 +232,7 @@ namespace PrireVio
         {
             // The grouping must use the same last-digit rule as getFieldValue and getFieldDef, so
             // that a field ID resolves identically in all of them.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 7955803:
@@ -321,7 +321,7 @@ namespace PrireVio
         {
             // Each branch here must carry the same name, type and ID as the corresponding entry in
             // getAllFields. The two are kept as separate literals and have to be edited together.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 7955803:
@@ -393,7 +393,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             // Every field of this class carries the same two attributes. Any other attribute kind,
             // or an unknown ID, yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 7955803:

@@ -99,7 +99,7 @@ namespace PrireVio
             // Groups by the last digit: 6312264 % 10 = 4 and 4598699 % 10 = 9. A new field ID
             // whose last digit is neither 4 nor 9 needs its own case here and in every other
             // ID-based method.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 6312264:
@@ -134,7 +134,7 @@ namespace PrireVio
         {
             // Grouping must match getFieldValue and getFieldDef so an ID maps to the same field
             // everywhere.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 6312264:
@@ -195,7 +195,7 @@ namespace PrireVio
         {
             // Each case must carry the same name, type and ID as the corresponding entry in
             // getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 6312264:
@@ -243,7 +243,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             // Both fields carry only the XmlAttribute and IMWSDataMember attributes. Any other
             // attribute kind or ID returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 6312264:

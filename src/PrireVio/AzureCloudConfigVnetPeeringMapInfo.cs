@@ -166,7 +166,7 @@ namespace PrireVio
         {
             // Groups by the last digit of the field ID. For example, 2772601 % 10 = 1 selects
             // sourceVnetPeeringId, and 5100739 % 10 = 9 selects targetVnetPeeringId.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2772601:
@@ -225,7 +225,7 @@ namespace PrireVio
         {
             // Grouping must match getFieldValue and getFieldDef so that every ID resolves to the
             // same field.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2772601:
@@ -310,7 +310,7 @@ namespace PrireVio
         {
             // Each case must carry the same name, type and ID as the corresponding entry in
             // getAllFields; the literals are duplicated.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2772601:
@@ -380,7 +380,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             // All five fields share the same two attributes. Unknown IDs or other attribute kinds
             // return null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 2772601:

@@ -625,7 +625,7 @@ namespace PrireVio
             // each case holds only the ids ending in that digit. For example, 4896170 % 10 = 0 and
             // 11708022 % 10 = 2. A new field id must be added under the case matching its last
             // digit, or this lookup will never reach it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4896170)) {
                         // For the struct and list fields, a null member does not return null. It
@@ -796,7 +796,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             // This uses the same last-digit bucketing as getFieldValue, and the two switches must
             // keep the same id-to-case layout.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4896170)) {
                         // This is a direct cast. A value of the wrong runtime type throws
@@ -912,7 +912,7 @@ namespace PrireVio
 
         /// fieldId: field id of a list or map field.
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11708022)) {
                         return new AzureDestinationInfoDisk();
@@ -1007,7 +1007,7 @@ namespace PrireVio
         /// the fifth.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4896170)) {
                         return new XmlManagedMsg.Fdef("guestCredentialID", XmlManagedMsg.PrimitiveType.STRUCT, 4896170, false, false);
@@ -1160,7 +1160,7 @@ namespace PrireVio
         /// guestCredentialID answers XmlElement. Any other attribute kind or unknown id gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4896170)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {

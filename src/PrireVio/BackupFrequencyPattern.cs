@@ -272,7 +272,7 @@ namespace PrireVio
 			// The last decimal digit only narrows the search; the inner switch must still match
 			// the full id. For example, 9977773 % 10 is 3, which leads to the dayOfMonth case. A
 			// new field has to go under the bucket of its own last digit.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -341,7 +341,7 @@ namespace PrireVio
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -403,7 +403,7 @@ namespace PrireVio
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 6:
 					switch(fieldId)
@@ -452,7 +452,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -524,7 +524,7 @@ namespace PrireVio
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)

@@ -720,7 +720,7 @@ using XmlManagedMsg;
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             {
                 case 1:
                     switch(fieldId)

@@ -225,7 +225,7 @@ namespace PrireVio
 			// For example, 10481501 % 10 = 1, 3355 % 10 = 5, and 4040477, 12345087, 3373707 and
 			// 10959997 all end in 7. A new id must be added under the case for its last digit, or
 			// it falls through to false.
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{ // T, fieldId
 				case 1:
 					if ((fieldId == 10481501))
@@ -329,7 +329,7 @@ namespace PrireVio
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{ // T, fieldId
 				case 1:
 					if ((fieldId == 10481501))
@@ -389,7 +389,7 @@ namespace PrireVio
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{ // T, fieldId
 				case 4:
 					if ((fieldId == 13852494))
@@ -448,7 +448,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{ // T, fieldId
 				case 1:
 					if ((fieldId == 10481501))
@@ -526,7 +526,7 @@ namespace PrireVio
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10))
+			switch (fieldId % 10)
 			{ // T, fieldId
 				case 1:
 					if ((fieldId == 10481501))

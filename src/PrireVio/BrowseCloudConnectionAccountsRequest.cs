@@ -148,7 +148,7 @@ namespace PrireVio {
         /// that matches no field returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     // The exact id check is needed because several ids can share a last digit, as
                     // 10075919 and 8727469 both do under case 9.
@@ -208,7 +208,7 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The cast fails with InvalidCastException if fieldValue does not have the field's
             // declared type. Going through the property also sets the Specified flag.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 11920184)) {
                         this.connectionType = ((CloudConnectionType)(fieldValue));
@@ -244,7 +244,7 @@ namespace PrireVio {
         /// accessNodes is a list here, and null means the field has no element type.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if (fieldId == 8727469) { 
                         return new AccessNodeItem();
@@ -276,7 +276,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4: 
                     if ((fieldId == 11920184)) {
@@ -322,7 +322,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4: 
                     if ((fieldId == 11920184)) {

@@ -48,7 +48,7 @@ namespace PrireVio {
         /// id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10337254)) { 
                         // A null value gives back an empty list and false. The caller gets
@@ -69,7 +69,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10337254)) {
                         this.accounts = ((List<CloudAccount>)(fieldValue));
@@ -83,7 +83,7 @@ namespace PrireVio {
         /// deserialization.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 10337254) { 
                         return new CloudAccount();
@@ -106,7 +106,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4: 
                     if ((fieldId == 10337254)) {
@@ -124,7 +124,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4: 
                     if ((fieldId == 10337254)) {

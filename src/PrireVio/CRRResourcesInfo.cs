@@ -93,7 +93,7 @@ namespace PrireVio{
 		// Get the field value given an fieldId
 		public override bool getFieldValue(int fieldId,ref object fieldValue)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 1:
 					if(fieldId == 13418021) {
 						// A null list is returned as a new empty list and reported unset, so
@@ -123,7 +123,7 @@ namespace PrireVio{
 		// set the value of the field with fieldId
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 1:
 					if(fieldId == 13418021) {
 						resources = (System.Collections.Generic.List<CRRResourceInfo>) fieldValue; 
@@ -174,7 +174,7 @@ namespace PrireVio{
 		// Return the field definition given a fieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 1:
 					if(fieldId == 13418021) {
 						// The first flag is true only for this field, marking it as repeated.
@@ -204,7 +204,7 @@ namespace PrireVio{
 		// Get the field attribute
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 1:
 					if(fieldId == 13418021) {
 						switch(attributeName) {

@@ -179,7 +179,7 @@ namespace PrireVio{
 		{
 			// Case 0 holds two ids, 4449690 and 8394330, both ending in 0, so each is tested in
 			// turn.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 4449690) {
 						fieldValue = enableThreatScan; 
@@ -223,7 +223,7 @@ namespace PrireVio{
 		// set the value of the field with fieldId
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 4449690) {
 						enableThreatScan = (bool) fieldValue; 
@@ -290,7 +290,7 @@ namespace PrireVio{
 		// Return the field definition given a fieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 4449690) {
 						return new XmlManagedMsg.Fdef("enableThreatScan",XmlManagedMsg.PrimitiveType.BOOLEAN,4449690,false,false);
@@ -340,7 +340,7 @@ namespace PrireVio{
 		// Get the field attribute
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 4449690) {
 						switch(attributeName) {

@@ -72,7 +72,7 @@ namespace PrireVio {
         /// C#, matches no case, and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 6373310)) {
                         fieldValue = this.unconditionalOverwrite;
@@ -101,7 +101,7 @@ namespace PrireVio {
         /// throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 6373310)) {
                         // This goes through the property setter, so the Specified flag is raised
@@ -154,7 +154,7 @@ namespace PrireVio {
         
         #region GET FIELD DEFINITION
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6373310)) {
                         XmlManagedMsg.Fdef fieldDef;
@@ -198,7 +198,7 @@ namespace PrireVio {
         /// attribute name, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6373310)) {
                         switch (attributeName) {
@@ -356,7 +356,7 @@ namespace PrireVio {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 12993550)) {
                         fieldValue = this.destination;
@@ -386,7 +386,7 @@ namespace PrireVio {
         /// as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 12993550)) {
                         this.destination = ((string)(fieldValue));
@@ -443,7 +443,7 @@ namespace PrireVio {
         /// An unknown id, including 0 from an unknown name, gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12993550)) {
                         XmlManagedMsg.Fdef fieldDef;
@@ -495,7 +495,7 @@ namespace PrireVio {
         /// Only the two attribute kinds are described for each id. Anything else gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12993550)) {
                         switch (attributeName) {
@@ -839,7 +839,7 @@ namespace PrireVio {
         /// each id is compared exactly.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 6612580)) {
                         fieldValue = this.sourceSubnetMask;
@@ -911,7 +911,7 @@ namespace PrireVio {
         /// InvalidCastException, and passing null for it throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)){
+            switch (fieldId % 10){
                 case 0:
                     if ((fieldId == 6612580)) {
                         this.sourceSubnetMask = ((string)(fieldValue));
@@ -1027,7 +1027,7 @@ namespace PrireVio {
         /// An unknown id gives null. The checks inside a bucket may be reordered without effect.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6612580)) {
                         XmlManagedMsg.Fdef fieldDef;
@@ -1157,7 +1157,7 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6612580)) {
                         switch (attributeName) {

@@ -72,7 +72,7 @@ namespace PrireVio {
             // full value. For example, 4728564 % 10 = 4 reaches case 4 and then passes the exact
             // check. Any id whose last digit has no case, including the 0 that getNameToFieldId
             // returns for unknown names, falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 4728564)) {
                         // When region is null, the caller gets a new empty IdName rather than
@@ -106,7 +106,7 @@ namespace PrireVio {
         /// ids leave the object unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 4728564)) {
                         // Going through the property rather than the backing field is what marks
@@ -153,7 +153,7 @@ namespace PrireVio {
         /// that field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 4728564)) {
                         return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.ptCLASS, 4728564, false, false);
@@ -185,7 +185,7 @@ namespace PrireVio {
         /// declared on the properties above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 4728564)) {
                         switch (attributeName) {
@@ -353,7 +353,7 @@ namespace PrireVio {
             // Dispatch works as in EntityRegionInfo: last digit first, then the exact id. For
             // example, 6000718 % 10 = 8 selects regionType and 12367871 % 10 = 1 selects regions.
             // No two ids in this class share a last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12367871)) {
                         // When regions is null, the caller gets a new empty list with a false
@@ -397,7 +397,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12367871)) {
                         // The whole list is replaced, not merged. The value must be a
@@ -461,7 +461,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12367871)) {
                         // regions is the only field here whose fourth Fdef argument is true. The
@@ -502,7 +502,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12367871)) {
                         switch (attributeName) {
@@ -657,7 +657,7 @@ namespace PrireVio {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         // The int is boxed into fieldValue even when unset, so an unset field
@@ -688,7 +688,7 @@ namespace PrireVio {
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11829342))
@@ -740,7 +740,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.ptINT, 11829342, false, false);
@@ -773,7 +773,7 @@ namespace PrireVio {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 11829342))

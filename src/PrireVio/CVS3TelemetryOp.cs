@@ -255,7 +255,7 @@ namespace PrireVio {
                     // returns false and leaves fieldValue untouched.
                     case 0:
                         if (fieldId == 2207680) {
-                            fieldValue = (System.Object) requestCount;
+                            fieldValue = requestCount;
                             return requestCountFieldSpecified;
                         }
                         return false;
@@ -276,21 +276,21 @@ namespace PrireVio {
 
                     case 3:
                         if (fieldId == 9891173) {
-                            fieldValue = (System.Object) totalSize;
+                            fieldValue = totalSize;
                             return totalSizeFieldSpecified;
                         }
                         return false;
 
                     case 4:
                         if (fieldId == 8248254) {
-                            fieldValue = (System.Object) averageSize;
+                            fieldValue = averageSize;
                             return averageSizeFieldSpecified;
                         }
                         return false;
 
                     case 5:
                         if (fieldId == 3355) {
-                            fieldValue = (System.Object) id;
+                            fieldValue = id;
                             return idFieldSpecified;
                         }
                         return false;
@@ -299,14 +299,14 @@ namespace PrireVio {
                         if (fieldId == 5160126) {
                             // Value types are boxed into fieldValue; setFieldValue expects the
                             // same boxed type back.
-                            fieldValue = (System.Object) throughputPerSec;
+                            fieldValue = throughputPerSec;
                             return throughputPerSecFieldSpecified;
                         }
                         return false;
 
                     case 7:
                         if (fieldId == 3373707) {
-                            fieldValue = (System.Object) name;
+                            fieldValue = name;
                             return nameFieldSpecified;
                         }
                         return false;
@@ -315,11 +315,11 @@ namespace PrireVio {
                     // giving up.
                     case 8:
                         if (fieldId == 10531578) {
-                            fieldValue = (System.Object) activeUserBytes;
+                            fieldValue = activeUserBytes;
                             return activeUserBytesFieldSpecified;
                         }
                         if (fieldId == 15439238) {
-                            fieldValue = (System.Object) lastRequestTime;
+                            fieldValue = lastRequestTime;
                             return lastRequestTimeFieldSpecified;
                         }
                         return false;

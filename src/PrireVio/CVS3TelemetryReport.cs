@@ -118,14 +118,14 @@ namespace PrireVio {
 
                     case 3:
                         if (fieldId == 10268693) {
-                            fieldValue = (System.Object) errorCode;
+                            fieldValue = errorCode;
                             return errorCodeFieldSpecified;
                         }
                         return false;
 
                     case 5:
                         if (fieldId == 13334585) {
-                            fieldValue = (System.Object) errorString;
+                            fieldValue = errorString;
                             return errorStringFieldSpecified;
                         }
                         return false;

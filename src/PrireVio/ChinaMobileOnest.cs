@@ -441,7 +441,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId) 
 		{
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
 			{
                 case 4:
                     if ((fieldId == 56864))

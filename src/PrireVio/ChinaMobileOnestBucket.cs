@@ -460,7 +460,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId) 
 		{
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
 			{
             }
             return null;

@@ -115,7 +115,7 @@ namespace PrireVio
         /// the return value says whether it was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 7:
 				if((fieldId == 9774467)) {
 					fieldValue = enable;
@@ -155,7 +155,7 @@ namespace PrireVio
         /// ignored. Every successful assignment marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 7:
 				if((fieldId == 9774467)) {
 					this.enable = ((bool)fieldValue);
@@ -183,7 +183,7 @@ namespace PrireVio
         /// Has no list fields, so it always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -207,7 +207,7 @@ namespace PrireVio
         /// storageAcceleratorCredentials is an object type, and none of the fields is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 7:
 				if((fieldId == 9774467)) {
 					return new Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, 9774467, false, false);
@@ -246,7 +246,7 @@ namespace PrireVio
         /// attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 7:
 				if((fieldId == 9774467)) {
 					switch (attributeName) {

@@ -115,7 +115,7 @@ namespace PrireVio {
         /// 16302119, since both end in 9, so each is compared in turn. An unknown id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         fieldValue = this.jobId;
@@ -150,7 +150,7 @@ namespace PrireVio {
         /// InvalidCastException, and null throws as well. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         this.jobId = ((long)(fieldValue));
@@ -202,7 +202,7 @@ namespace PrireVio {
         /// match the property types or the field-id writes will fail to cast.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONGLONG, 633272, false, false);
@@ -244,7 +244,7 @@ namespace PrireVio {
         /// for unknown ids or other attribute kinds.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {

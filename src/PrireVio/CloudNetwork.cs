@@ -117,7 +117,7 @@ namespace PrireVio {
         /// full id. An unknown id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2064116)) {
                         fieldValue = this.label;
@@ -149,7 +149,7 @@ namespace PrireVio {
         /// and wrongly typed values throw InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2064116)) {
                         this.label = ((string)(fieldValue));
@@ -204,7 +204,7 @@ namespace PrireVio {
         /// An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 6: {
                     if ((fieldId == 2064116)) {
                         return new Fdef("label", XmlManagedMsg.PrimitiveType.STRING, 2064116, false, false);
@@ -236,7 +236,7 @@ namespace PrireVio {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6: {
                     if ((fieldId == 2064116)) {
                         switch (attributeName) {

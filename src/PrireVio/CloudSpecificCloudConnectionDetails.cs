@@ -108,7 +108,7 @@ namespace PrireVio {
         /// told apart by the exact id. googleCloud (8293244) ends in 4 and vcf (116569) ends in 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 97021)) { 
                         // A null block returns an empty instance with false, so readers always get
@@ -167,7 +167,7 @@ namespace PrireVio {
         /// field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 97021)) {
                         this.aws = ((AWSCloudConnectionDetails)(fieldValue));
@@ -220,7 +220,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     if ((fieldId == 97021)) {
@@ -262,7 +262,7 @@ namespace PrireVio {
         /// comes from the property name.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     if ((fieldId == 97021)) {

@@ -53,7 +53,7 @@ namespace PrireVio
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -82,7 +82,7 @@ namespace PrireVio
         /// ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -101,7 +101,7 @@ namespace PrireVio
         /// to be created.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default:
@@ -124,7 +124,7 @@ namespace PrireVio
         /// string.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -147,7 +147,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:

@@ -90,7 +90,7 @@ namespace PrireVio
         /// each id's last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:
@@ -134,7 +134,7 @@ namespace PrireVio
         /// The casts throw on a value of the wrong type. Any other id does nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:
@@ -161,7 +161,7 @@ namespace PrireVio
         /// here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:
@@ -193,7 +193,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:
@@ -227,7 +227,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:

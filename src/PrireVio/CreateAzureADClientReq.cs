@@ -106,7 +106,7 @@ namespace PrireVio {
         /// 0 (serverPlan), 2531602 gives 2 (azureApp) and 3373707 gives 7 (name).
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2675980)) {
                         // A null message field returns an empty placeholder and false, so callers
@@ -146,7 +146,7 @@ namespace PrireVio {
         /// Ids that are not recognised are ignored. A value of the wrong type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2675980)) {
                         this.serverPlan = ((IdName)(fieldValue));
@@ -193,7 +193,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2675980)) {
                         return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Message, 2675980, false, false);
@@ -230,7 +230,7 @@ namespace PrireVio {
         /// elements and name is an attribute. Other requests return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2675980)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {

@@ -223,7 +223,7 @@ namespace PrireVio {
         
         /// Get the instance for the collection
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 9:
                 if ((fieldId == 8727469)) {
                     return new ObjectStorageAccessNodes();

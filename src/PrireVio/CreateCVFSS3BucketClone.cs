@@ -213,7 +213,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
             }
-            return (Object)null;
+            return null;
         }
         /// <summary>
         /// Names are case-sensitive; an unknown name returns 0.

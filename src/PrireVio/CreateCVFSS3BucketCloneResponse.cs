@@ -149,7 +149,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
             }
-            return (Object)null;
+            return null;
         }
         /// <summary>
         /// Inverse of the id switch above; an unknown name maps to 0, which no field uses.

@@ -309,7 +309,7 @@ namespace PrireVio
             // ids that share a digit share a case. For example, 12733340 % 10 is 0, so it lands in
             // case 0. A new field must go in the case for its own last digit, or it is never
             // found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 12733340))
@@ -424,7 +424,7 @@ namespace PrireVio
         {
             // The same last-digit dispatch as getFieldValue. An unknown id is dropped without
             // error, and nothing is changed.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 12733340))
@@ -509,7 +509,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 12423312))
@@ -599,7 +599,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 12733340))
@@ -705,7 +705,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 12733340))

@@ -128,7 +128,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 6910370)) {
                         // This null test runs before the Specified flag is read. A list that was
@@ -192,7 +192,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 6910370)) {
                         // The caller's list is stored as is, so later changes to it show up in
@@ -224,7 +224,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldGroup = ((fieldId % 10));
+            int fieldGroup = (fieldId % 10);
             switch (fieldGroup) {
                 case 0:
                     if ((fieldId == 6910370)) {
@@ -253,7 +253,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 6910370)) {
                         // The fourth argument is true only for this list field, which sets it
@@ -304,7 +304,7 @@ namespace PrireVio {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 6910370)) {
                         switch(attributeName) {

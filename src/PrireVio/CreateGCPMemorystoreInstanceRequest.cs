@@ -327,7 +327,7 @@ namespace PrireVio {
         // credential is found under case 1, and 13863469 % 10 = 9 puts account under case 9. A new
         // field must be placed in the case matching its last digit or it will never be matched. A
         // negative id gives a negative remainder in C#, reaches default and returns false.
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 340160)) {
                     // String fields have no null check. A field assigned null comes back as null
@@ -448,7 +448,7 @@ namespace PrireVio {
     public override void setFieldValue(int fieldId, object fieldValue) {
         // Uses the same last-digit buckets as getFieldValue. Moving or adding an id means changing
         // both methods in step.
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 340160)) {
                     instanceName = ((string)(fieldValue));
@@ -521,7 +521,7 @@ namespace PrireVio {
     /// excludeContent hold strings, so they, every scalar field and unknown ids all get null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 8727469)) {
                     return new IdName();
@@ -572,7 +572,7 @@ namespace PrireVio {
     /// content, excludeContent) and false for the rest. Ids that match nothing return null.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 340160)) {
                     return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_String, 340160, false, false);
@@ -661,7 +661,7 @@ namespace PrireVio {
     /// attribute kind gives null, and an unknown id falls through to the final null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 340160)) {
                     switch (attributeName) {

@@ -782,7 +782,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9: 
                     // This only gives the element type for the list. The new instance is not added
@@ -969,7 +969,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0: 
                     if ((fieldId == 340160U)) // instanceName

@@ -399,7 +399,7 @@ namespace PrireVio
             // Field ids are bucketed by their last decimal digit before the exact compare, so each
             // id must appear under the case equal to id % 10. For example, 13107640 % 10 = 0 and
             // 3373707 % 10 = 7. An id added under the wrong case is never matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -594,7 +594,7 @@ namespace PrireVio
         {
             // The buckets here must match getFieldValue, getFieldDef and getFieldAttribute. A
             // field moved in one switch but not the others stops round-tripping.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -749,7 +749,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -833,7 +833,7 @@ namespace PrireVio
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -1171,7 +1171,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {

@@ -593,7 +593,7 @@ namespace PrireVio
             // Only the last decimal digit of the id picks a case, and an exact id compare then
             // picks the field. For example, 13107640 % 10 = 0 and 3209547 % 10 = 7. A new id has
             // to go under the case that matches its last digit, or it will never be found.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:
                 {
                     // If the list is null, an empty list is handed back and the result is false,
@@ -748,7 +748,7 @@ namespace PrireVio
         {
             // This uses the same last-digit dispatch as getFieldValue. The two switches must list
             // the same ids, or a value that can be read could not be written back.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:
                 {
                     if ((fieldId==13107640)) {
@@ -853,7 +853,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:
                 {
                     if ((fieldId==13107640)) {
@@ -959,7 +959,7 @@ namespace PrireVio
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:
                 {
                     if ((fieldId==13107640)) {
@@ -1088,7 +1088,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:
                 {
                     if ((fieldId==13107640)) {

@@ -155,7 +155,7 @@ namespace PrireVio
             // For example, 4251422 % 10 == 2 and 11180343 % 10 == 3, so each case holds only the
             // ids ending in that digit. A new field must go under the case for its own last digit,
             // or it will never be reached.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // An id that lands in a known case but matches no field returns false and
@@ -211,7 +211,7 @@ namespace PrireVio
         {
             // Uses the same last-digit dispatch as getFieldValue. Any id that matches no field is
             // ignored silently rather than raising an error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 2:
@@ -503,7 +503,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
             // Only the last digits 0 and 5 are used here. 7813020 % 10 == 0 and 5401285 % 10 == 5.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 7813020)
@@ -533,7 +533,7 @@ namespace PrireVio
         /// <param name="fieldValue">field value</param>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 0:
@@ -926,7 +926,7 @@ namespace PrireVio
             // Two fields share last digit 1 (11986821, 7318921) and two share digit 2 (13605452,
             // 12889282). Within a case they are told apart by exact comparison, so any new id
             // ending in 1 or 2 needs its own else-if branch.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 11986821)
@@ -990,7 +990,7 @@ namespace PrireVio
         /// <param name="fieldValue">field value</param>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 1:

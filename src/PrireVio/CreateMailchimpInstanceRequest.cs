@@ -573,7 +573,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Object getElementInstance(Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if (fieldId == 8727469)

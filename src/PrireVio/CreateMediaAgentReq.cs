@@ -100,7 +100,7 @@ namespace PrireVio
             // Field ids are bucketed by their last decimal digit, so each case only holds ids
             // ending in that digit; a new field must go in the case matching its id's last digit,
             // e.g. 4075283 % 10 = 3.
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 4075283 )
@@ -132,7 +132,7 @@ namespace PrireVio
 
         public override void setFieldValue( int fieldId, object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 4075283 )
@@ -224,7 +224,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 4075283 )
@@ -468,7 +468,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 1234683 )
@@ -509,7 +509,7 @@ namespace PrireVio
 
         public override void setFieldValue( int fieldId, object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 1234683 )
@@ -590,7 +590,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef( int fieldId )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 1234683 )
@@ -641,7 +641,7 @@ namespace PrireVio
 
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 3:
                     if( fieldId == 1234683 )
@@ -812,7 +812,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 9:
                     // path shares id 3433509 with IndexCache.path; ids only need to be unique
@@ -826,7 +826,7 @@ namespace PrireVio
 
         public override void setFieldValue( int fieldId, object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 9:
 
@@ -867,7 +867,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef( int fieldId )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 9:
 
@@ -895,7 +895,7 @@ namespace PrireVio
 
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 9:
 
@@ -1098,7 +1098,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue( int fieldId, ref object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 4:
 
@@ -1152,7 +1152,7 @@ namespace PrireVio
 
         public override void setFieldValue( int fieldId, object fieldValue )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 4:
 
@@ -1227,7 +1227,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef( int fieldId )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 4:
 
@@ -1282,7 +1282,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, AttributeEnum attributeName )
         {
-            switch( (fieldId) % 10 )
+            switch( fieldId % 10 )
             {
                 case 4:
 

@@ -570,26 +570,26 @@ namespace PrireVio {
                             // For value-typed members the value is boxed and returned even when
                             // unset. The caller must check the result to tell a default from a
                             // real value.
-                            fieldValue = (Object)isMirrorCopy; //isMirrorCopy
+                            fieldValue = isMirrorCopy; //isMirrorCopy
                             return isMirrorCopyFieldSpecified;
                         case 7733110:
-                            fieldValue = (Object)retentionPeriodDays; //retentionPeriodDays
+                            fieldValue = retentionPeriodDays; //retentionPeriodDays
                             return retentionPeriodDaysFieldSpecified;
                         case 2447170:
-                            fieldValue = (Object)snapRecoveryPoints; //snapRecoveryPoints
+                            fieldValue = snapRecoveryPoints; //snapRecoveryPoints
                             return snapRecoveryPointsFieldSpecified;
                         case 1636040:
-                            fieldValue = (Object)optimizeForInstantClone; //optimizeForInstantClone
+                            fieldValue = optimizeForInstantClone; //optimizeForInstantClone
                             return optimizeForInstantCloneFieldSpecified;
                         case 9444930:
-                            fieldValue = (Object)netAppCloudTarget; //netAppCloudTarget
+                            fieldValue = netAppCloudTarget; //netAppCloudTarget
                             return netAppCloudTargetFieldSpecified;
                     }
                     break;
                 case 1:
                     switch(fieldId){
                         case 5197931:
-                            fieldValue = (Object)isConfiguredForReplication; //isConfiguredForReplication
+                            fieldValue = isConfiguredForReplication; //isConfiguredForReplication
                             return isConfiguredForReplicationFieldSpecified;
                         // Class-typed members never hand back null. When the member is null, a new
                         // empty instance is returned with false, so callers can use fieldValue
@@ -603,24 +603,24 @@ namespace PrireVio {
                             }
                             return crossAccountReplicationFieldSpecified;
                         case 11309141:
-                            fieldValue = (Object)storageType; //storageType
+                            fieldValue = storageType; //storageType
                             return storageTypeFieldSpecified;
                     }
                     break;
                 case 2:
                     switch(fieldId){
                         case 5439892:
-                            fieldValue = (Object)retentionRuleType; //retentionRuleType
+                            fieldValue = retentionRuleType; //retentionRuleType
                             return retentionRuleTypeFieldSpecified;
                     }
                     break;
                 case 3:
                     switch(fieldId){
                         case 6681313:
-                            fieldValue = (Object)backupsToCopy; //backupsToCopy
+                            fieldValue = backupsToCopy; //backupsToCopy
                             return backupsToCopyFieldSpecified;
                         case 9756793:
-                            fieldValue = (Object)useExtendedRetentionRules; //useExtendedRetentionRules
+                            fieldValue = useExtendedRetentionRules; //useExtendedRetentionRules
                             return useExtendedRetentionRulesFieldSpecified;
                         // When the list is null, an empty list is returned and the member is
                         // reported as unset. An empty but non-null list is returned as is, with
@@ -694,14 +694,14 @@ namespace PrireVio {
                             }
                             return storagePolicyFieldSpecified;
                         case 10274217:
-                            fieldValue = (Object)isSnapCopy; //isSnapCopy
+                            fieldValue = isSnapCopy; //isSnapCopy
                             return isSnapCopyFieldSpecified;
                     }
                     break;
                 case 8:
                     switch(fieldId){
                         case 1430648:
-                            fieldValue = (Object)fullBackupTypesToCopy; //fullBackupTypesToCopy
+                            fieldValue = fullBackupTypesToCopy; //fullBackupTypesToCopy
                             return fullBackupTypesToCopyFieldSpecified;
                     }
                     break;
@@ -710,13 +710,13 @@ namespace PrireVio {
                         case 11682199:
                             // This string member has no null branch, so a null name comes back as
                             // null with whatever the flag says.
-                            fieldValue = (Object)backupDestinationName; //backupDestinationName
+                            fieldValue = backupDestinationName; //backupDestinationName
                             return backupDestinationNameFieldSpecified;
                         case 2264749:
-                            fieldValue = (Object)backupStartTime; //backupStartTime
+                            fieldValue = backupStartTime; //backupStartTime
                             return backupStartTimeFieldSpecified;
                         case 8042229:
-                            fieldValue = (Object)overrideRetentionSettings; //overrideRetentionSettings
+                            fieldValue = overrideRetentionSettings; //overrideRetentionSettings
                             return overrideRetentionSettingsFieldSpecified;
                     }
                     break;

@@ -384,7 +384,7 @@ namespace PrireVio
             // A new field must be added under the case for its last digit, here and in
             // setFieldValue, getFieldDef, getFieldAttribute, getNameToFieldId and getAllFields.
             // Otherwise one path will silently ignore the field.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -587,7 +587,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -808,7 +808,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -971,7 +971,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {

@@ -141,7 +141,7 @@ namespace PrireVio
         /// <returns>Return</returns>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 6:
 					switch(fieldId)
@@ -173,7 +173,7 @@ namespace PrireVio
         /// <returns>Return</returns>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 6:
 					switch(fieldId)

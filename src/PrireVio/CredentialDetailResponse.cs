@@ -59,7 +59,7 @@ namespace PrireVio
 							{
 								// Yields the boxed 0 when id is unset, and the method then returns
 								// false.
-								fieldValue = (Object)this.id;
+								fieldValue = this.id;
 								return this.idFieldSpecified;
 							}
 							else
@@ -94,7 +94,7 @@ namespace PrireVio
 					switch (num)
 					{
 						default:
-							return (System.Object) null;
+							return null;
 					}
 				}
 

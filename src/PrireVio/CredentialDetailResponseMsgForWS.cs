@@ -1834,7 +1834,7 @@ namespace PrireVio {
             // inside each case short. For example, 10026910 % 10 = 0 and 3355 % 10 = 5. A negative
             // id gives a negative remainder in C#, so it falls through to default and returns
             // false.
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     // Each id must sit in the case equal to its last digit. If an id is moved to
                     // another case, it is never found.
@@ -2217,7 +2217,7 @@ namespace PrireVio {
         /// becomes true. An id that matches no field is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10026910)) {
                         // This is an unboxing cast. A null fieldValue throws a
@@ -2769,7 +2769,7 @@ namespace PrireVio {
         /// this message.
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10026910)) {
                         return new global::XmlManagedMsg.Fdef("useSSHKey", global::XmlManagedMsg.PrimitiveType.kBool, 10026910, false, false);
@@ -3139,7 +3139,7 @@ namespace PrireVio {
         /// xmlWsDataMember. Any other kind, or an unknown id, returns null.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10026910)) {
                         switch (attributeName) {

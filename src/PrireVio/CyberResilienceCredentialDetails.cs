@@ -45,7 +45,7 @@ namespace PrireVio
         /// 10.
         /// </summary>
         public override bool     getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
 
                 // configured
@@ -152,7 +152,7 @@ namespace PrireVio
         /// type, and unboxing any other type throws.
         /// </summary>
         public override         void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
 
                 // configured
@@ -249,7 +249,7 @@ namespace PrireVio
 
         
         public override Fdef     getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
 
                 // configured
@@ -335,7 +335,7 @@ namespace PrireVio
         /// other kind returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
 
                 // configured

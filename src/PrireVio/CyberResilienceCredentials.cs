@@ -29,7 +29,7 @@ namespace PrireVio
         /// 3744508 % 10 is 8, so only case 8 is checked.
         /// </summary>
         public override bool     getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 8:
 
                 // credentials
@@ -58,7 +58,7 @@ namespace PrireVio
         /// specified.
         /// </summary>
         public override         void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 8:
 
                 // credentials
@@ -76,7 +76,7 @@ namespace PrireVio
         /// Supplies one new list element for generic code that fills credentials item by item.
         /// </summary>
         public override         object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 8:
 
                 // credentials
@@ -102,7 +102,7 @@ namespace PrireVio
 
         
         public override Fdef     getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 8:
 
                 // credentials
@@ -128,7 +128,7 @@ namespace PrireVio
 
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 8:
 
                 // credentials

@@ -459,7 +459,7 @@ namespace PrireVio
 						// Value-type fields have no null branch: the boxed current value is always
 						// handed back, and only the Specified flag says whether it was ever
 						// assigned. An unset id therefore reads as 0 with false.
-						fieldValue = (Object)(this.id);
+						fieldValue = this.id;
 						return this.idFieldSpecified;
 					}
 					return false;
@@ -496,7 +496,7 @@ namespace PrireVio
 					{
 						// An assigned null string is returned as null with true, unlike class
 						// fields, which get an empty instance when null.
-						fieldValue = (Object)(this.name);
+						fieldValue = this.name;
 						return this.nameFieldSpecified;
 					}
 					else if (fieldId == 6708287)	//contentAnalyzer
@@ -518,7 +518,7 @@ namespace PrireVio
 				{
 					if (fieldId == 11594518)	//threatAnalysis
 					{
-						fieldValue = (Object)(this.threatAnalysis);
+						fieldValue = this.threatAnalysis;
 						return this.threatAnalysisFieldSpecified;
 					}
 					return false;
@@ -542,7 +542,7 @@ namespace PrireVio
 					{
 						// A non-nullable enum, like id and threatAnalysis: the boxed value is
 						// returned even when unset.
-						fieldValue = (Object)(this.targetApplication);
+						fieldValue = this.targetApplication;
 						return this.targetApplicationFieldSpecified;
 					}
 					else if (fieldId == 15076629)	//threatIndicator

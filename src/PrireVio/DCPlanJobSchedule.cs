@@ -131,7 +131,7 @@ namespace PrireVio
         /// false. Integer fields return their current value even when unset.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14216080)) {
                         if ((this.pattern == null)) {
@@ -180,7 +180,7 @@ namespace PrireVio
         /// while unboxing, and a wrong type for pattern or name throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14216080)) {
                         this.pattern = ((ContentIndexingFrequencyPattern)(fieldValue));
@@ -205,7 +205,7 @@ namespace PrireVio
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -230,7 +230,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14216080)) {
                         return new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.IMWSDataContractI, 14216080, false, false);
@@ -281,7 +281,7 @@ namespace PrireVio
         /// policyId, scheduleId and name are XML attributes. Other attribute kinds return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14216080)) {
                         switch (attributeName) {

@@ -108,7 +108,7 @@ namespace PrireVio
               // exactly. For example, 13987691 % 10 = 1 and 3443497 % 10 = 7. A new field id must
               // be added under the case that matches its own last digit, or it will never be
               // found.
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
                  case 1 : 
@@ -158,7 +158,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
 
@@ -185,7 +185,7 @@ namespace PrireVio
          /// </summary>
          public override  System.Object getElementInstance(int fieldId) 
         {
-               switch((fieldId%10))
+               switch(fieldId%10)
               {
                 
                  case 1 : 
@@ -225,7 +225,7 @@ namespace PrireVio
        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
        {
           
-          switch((fieldId%10))
+          switch(fieldId%10)
           {
               
                  case 1 : 
@@ -281,7 +281,7 @@ namespace PrireVio
      /// </summary>
      public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
      {
-        switch((fieldId%10))
+        switch(fieldId%10)
           {
               
                  case 1 :
@@ -453,7 +453,7 @@ namespace PrireVio
         {
               // The same last-digit bucketing is used here: 13987691 falls under case 1 and
               // 3443497 falls under case 7.
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
                  case 1 : 
@@ -497,7 +497,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
 
@@ -523,7 +523,7 @@ namespace PrireVio
          /// </summary>
          public override  System.Object getElementInstance(int fieldId) 
         {
-               switch((fieldId%10))
+               switch(fieldId%10)
               {
                 
                  case 1 : 
@@ -558,7 +558,7 @@ namespace PrireVio
        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
        {
           
-          switch((fieldId%10))
+          switch(fieldId%10)
           {
               
                  case 1 : 
@@ -612,7 +612,7 @@ namespace PrireVio
      /// </summary>
      public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
      {
-        switch((fieldId%10))
+        switch(fieldId%10)
           {
               
                  case 1 :
@@ -747,7 +747,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
               // 3076010 % 10 = 0, so the single field falls under case 0.
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
                  case 0 : 
@@ -776,7 +776,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
 
@@ -816,7 +816,7 @@ namespace PrireVio
        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
        {
           
-          switch((fieldId%10))
+          switch(fieldId%10)
           {
               
                  case 0 : 
@@ -850,7 +850,7 @@ namespace PrireVio
      /// </summary>
      public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
      {
-        switch((fieldId%10))
+        switch(fieldId%10)
           {
               
                  case 0 :
@@ -994,7 +994,7 @@ namespace PrireVio
         {
               // 6143316 % 10 = 6 and 4091428 % 10 = 8, which decides the case each field falls
               // under.
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
                  case 6 : 
@@ -1029,7 +1029,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-              switch((fieldId%10))
+              switch(fieldId%10)
               {
               
 
@@ -1083,7 +1083,7 @@ namespace PrireVio
        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
        {
           
-          switch((fieldId%10))
+          switch(fieldId%10)
           {
               
                  case 6 : 
@@ -1137,7 +1137,7 @@ namespace PrireVio
      /// </summary>
      public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
      {
-        switch((fieldId%10))
+        switch(fieldId%10)
           {
               
                  case 6 :

@@ -236,7 +236,7 @@ namespace PrireVio {
         /// which leads to diskSize. An unknown id returns false without touching fieldValue.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // snapshotId and diskType share the final digit 1.
                     if ((fieldId == 10255871)) {
@@ -287,7 +287,7 @@ namespace PrireVio {
         /// ignored, and a value of the wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10255871)) {
                         this.snapshotId = ((string)(fieldValue));
@@ -382,7 +382,7 @@ namespace PrireVio {
         /// class. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1: {
                     if ((fieldId == 10255871)) {
                         return new Fdef("snapshotId", XmlManagedMsg.PrimitiveType.STRING, 10255871, false, false);
@@ -445,7 +445,7 @@ namespace PrireVio {
         /// DATAMEMBER. Other kinds, and unknown ids, yield null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1: {
                     if ((fieldId == 10255871)) {
                         switch (attributeName) {

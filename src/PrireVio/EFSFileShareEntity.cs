@@ -129,7 +129,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10329150)) {
                         fieldValue = fileShareId;
@@ -172,7 +172,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10329150)) {
                         fileShareId = ((string)(fieldValue));
@@ -202,7 +202,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldGroup = ((fieldId % 10));
+            int fieldGroup = (fieldId % 10);
             switch (fieldGroup) {
             }
             return null;
@@ -230,7 +230,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10329150)) {
                         return new XmlManagedMsg.Fdef("fileShareId", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 10329150, false, false);
@@ -283,7 +283,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10329150)) {
                         switch(attributeName) {

@@ -207,7 +207,7 @@ namespace PrireVio
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -323,7 +323,7 @@ namespace PrireVio
         /// wrong value type throws InvalidCastException, and an unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -375,7 +375,7 @@ namespace PrireVio
         /// Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 6:
                         if ((fieldId == 5662146))
@@ -415,7 +415,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -479,7 +479,7 @@ namespace PrireVio
         /// answers XMLLIST, because it is the only list field in this class.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))

@@ -193,7 +193,7 @@ namespace PrireVio
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -286,7 +286,7 @@ namespace PrireVio
         /// workloadType throws as well. An unknown id is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -334,7 +334,7 @@ namespace PrireVio
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     default:
                         break;
@@ -373,7 +373,7 @@ namespace PrireVio
         /// false here for every field, and only the enum field passes true as the fifth.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))
@@ -430,7 +430,7 @@ namespace PrireVio
         /// rather than XMLELEM, matching its XmlAttribute declaration.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 1:
                         if ((fieldId == 10347491))

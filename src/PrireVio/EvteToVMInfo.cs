@@ -409,7 +409,7 @@ namespace PrireVio
       // example, 13639250 % 10 is 0, so esxHost is found in case 0, and 3381099 % 10 is 9, so nics
       // is found in case 9. A new id must go under the case for its own last digit, or it will
       // never be reached.
-      switch ((fieldId % 10)){
+      switch (fieldId % 10){
         case 0:{
           // Ids sharing a last digit are tested one after another. Their order does not matter,
           // because each comparison is exact.
@@ -560,7 +560,7 @@ namespace PrireVio
     /// even when fieldValue is null.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)){
+      switch (fieldId % 10){
         case 0:{
           if (fieldId == 13639250) {
             this.esxHost = ((string)(fieldValue));
@@ -647,7 +647,7 @@ namespace PrireVio
     /// GuidName fields return null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)){
+      switch (fieldId % 10){
         case 1:{
           if (fieldId == 7158911) {
             return new NameValue();
@@ -749,7 +749,7 @@ namespace PrireVio
     /// the list fields, while GuidName fields are OBJECT but not lists.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)){
+      switch (fieldId % 10){
         case 0:{
           if (fieldId == 13639250) {
             // The last two arguments are false for every field in this class.
@@ -869,7 +869,7 @@ namespace PrireVio
     /// also answer CONTAINED_TYPE.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)){
+      switch (fieldId % 10){
         case 0:{
           if (fieldId == 13639250) {
             switch (attributeName) {

@@ -634,7 +634,7 @@ namespace PrireVio
         /// new IdNameValue for each item being read. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new IdNameValue();
@@ -689,7 +689,7 @@ namespace PrireVio
         /// null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10418750)) {
                         return new Fdef("configured", PrimitiveType.Bool, 10418750, false, false);
@@ -776,7 +776,7 @@ namespace PrireVio
         /// Asking for an attribute a field does not carry returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10418750)) {
                         switch ((attributeName)) {

@@ -137,10 +137,10 @@ namespace PrireVio
                             case AttributeEnum.XmlAttribute:
                                 // Both fields are written as XML attributes, not child elements.
                                 // This matches the attributes declared on the properties.
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -150,10 +150,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -167,13 +167,13 @@ namespace PrireVio
             switch (attributeName)
             {
                 case AttributeEnum.DataContract:
-                    return (Attribute) new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.Serializable:
-                    return (Attribute) new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:
                     // This repeats the XmlRoot declared on the class, and the two must be changed
                     // together.
-                    return (Attribute) new XmlRootAttribute("CVModels_FusionComputeHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("CVModels_FusionComputeHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute) null;
             }

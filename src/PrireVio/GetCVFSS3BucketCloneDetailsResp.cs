@@ -252,7 +252,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
             }
-            return (Object)null;
+            return null;
         }
         /// <summary>
         /// The misspelt copyPrecedenece is the only name accepted; the spelling used in the create

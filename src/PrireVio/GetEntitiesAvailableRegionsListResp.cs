@@ -55,7 +55,7 @@ namespace PrireVio
         /// not stored on this instance, and the return value is false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 9:
                         if ((fieldId == 11814849))
@@ -77,7 +77,7 @@ namespace PrireVio
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 9:
                         if ((fieldId == 11814849))
@@ -96,7 +96,7 @@ namespace PrireVio
         /// time. Unknown ids return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 9:
                         if ((fieldId == 11814849))
@@ -120,7 +120,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 9:
                         if ((fieldId == 11814849))
@@ -140,7 +140,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                     case 9:
                         if ((fieldId == 11814849))

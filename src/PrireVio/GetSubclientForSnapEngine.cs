@@ -56,7 +56,7 @@ namespace PrireVio
         /// false tells callers to skip the field rather than send an empty list.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 10171831)) {
                         if ((this.subclientDetails == null)) {
@@ -78,7 +78,7 @@ namespace PrireVio
         /// is stored and still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 10171831)) {
                         this.subclientDetails = ((System.Collections.Generic.List<subclientDetails>)(fieldValue));
@@ -91,7 +91,7 @@ namespace PrireVio
         /// Supplies a fresh, empty list element for the framework to fill while it reads each item.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 10171831)) {
                         return new subclientDetails();
@@ -112,7 +112,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 10171831)) {
                         return new XmlManagedMsg.Fdef("subclientDetails",XmlManagedMsg.PrimitiveType.Obj,10171831,true,false);
@@ -129,7 +129,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 10171831)) {
                         switch (attributeName) {

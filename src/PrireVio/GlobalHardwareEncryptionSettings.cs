@@ -141,7 +141,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11966120)) {
                         fieldValue = preventChangesToHWEncSettings;
@@ -187,7 +187,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11966120)) {
                         preventChangesToHWEncSettings = ((bool)(fieldValue));
@@ -219,7 +219,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldGroup = ((fieldId % 10));
+            int fieldGroup = (fieldId % 10);
             switch (fieldGroup) {
             }
             return null;
@@ -247,7 +247,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11966120)) {
                         return new XmlManagedMsg.Fdef("preventChangesToHWEncSettings", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 11966120, false, false);
@@ -302,7 +302,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11966120)) {
                         switch(attributeName) {

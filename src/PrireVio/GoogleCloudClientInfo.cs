@@ -94,7 +94,7 @@ namespace PrireVio {
         /// as it was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 298712)) {
                         fieldValue = this.useInstanceAttachedServiceAccount;
@@ -122,7 +122,7 @@ namespace PrireVio {
         /// throws on the cast, and null throws for the bool field.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 298712)) {
                         this.useInstanceAttachedServiceAccount = ((bool)(fieldValue));
@@ -169,7 +169,7 @@ namespace PrireVio {
         /// Returns null for an unknown id; the case label must be the id's last digit.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 298712)) {
                         return new XmlManagedMsg.Fdef("useInstanceAttachedServiceAccount", XmlManagedMsg.PrimitiveType.BOOL, 298712, false, false);
@@ -207,7 +207,7 @@ namespace PrireVio {
         /// unknown ids give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 298712)) {
                         switch (attributeName) {

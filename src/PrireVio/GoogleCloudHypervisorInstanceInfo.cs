@@ -200,10 +200,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -213,10 +213,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -226,10 +226,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -239,10 +239,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -252,10 +252,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -269,12 +269,12 @@ namespace PrireVio
             switch (attributeName)
             {
                 case AttributeEnum.DataContract:
-                    return (Attribute) new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.Serializable:
-                    return (Attribute) new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:
                     // This has to match the XmlRoot attribute declared on the class.
-                    return (Attribute) new XmlRootAttribute("CVModels_GoogleCloudHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("CVModels_GoogleCloudHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute) null;
             }

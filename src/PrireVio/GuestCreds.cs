@@ -262,9 +262,9 @@ namespace PrireVio {
                         case 15415250:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -274,9 +274,9 @@ namespace PrireVio {
                         case 9026203:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -286,9 +286,9 @@ namespace PrireVio {
                         case 1768694:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -298,9 +298,9 @@ namespace PrireVio {
                         case 1271878:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }

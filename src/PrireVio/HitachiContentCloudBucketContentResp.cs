@@ -405,7 +405,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, which no case matches, so it falls
             // to default and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         fieldValue = this.access;
@@ -532,7 +532,7 @@ namespace PrireVio {
         /// for port, id or enable fails on unboxing with NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         // AccessType is cast from object. The boxed value must be exactly
@@ -607,7 +607,7 @@ namespace PrireVio {
         /// 7307381, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7307381)) {
                         return new CloudAccessPathsResp();
@@ -666,7 +666,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         // These argument values must match the matching entry in getAllFields. The
@@ -775,7 +775,7 @@ namespace PrireVio {
         /// different XML.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         switch(attributeName) {

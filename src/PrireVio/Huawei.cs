@@ -203,7 +203,7 @@ namespace PrireVio {
       // For example, 14305770 % 10 = 0 and 3373707 % 10 = 7. A new field id must go under the case
       // for its own last digit, or it will never match. Negative ids give a negative remainder,
       // which matches no case and returns false.
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0: {
           if ((fieldId == 14305770)) {
             fieldValue = this.bucket;
@@ -280,7 +280,7 @@ namespace PrireVio {
     /// and sets no flag. Because the setters are used, every match marks its field as specified.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0: {
           if ((fieldId == 14305770)) {
             this.bucket = ((string)(fieldValue));
@@ -335,7 +335,7 @@ namespace PrireVio {
     /// DedupePath item as it reads the list. Every other id returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 4: {
           if ((fieldId == 56864)) {
             return new DedupePath();
@@ -369,7 +369,7 @@ namespace PrireVio {
     /// than throwing.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0: {
           switch (fieldId) {
             case 14305770: return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.stringType, 14305770, false, false);
@@ -440,7 +440,7 @@ namespace PrireVio {
     /// kind not listed for a field, and any unknown id, falls through to null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0: {
           if ((fieldId == 14305770)) {
             switch (attributeName) {

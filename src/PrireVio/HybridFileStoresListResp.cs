@@ -77,7 +77,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 10349418 % 10 = 8, so this field is the only one handled in case 8.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 10349418))
@@ -109,7 +109,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // IDs that are not recognized leave the object unchanged.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 10349418))
@@ -131,7 +131,7 @@ namespace PrireVio
         {
             // The message layer uses this to create each list entry it reads. It returns null for
             // any other ID.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 10349418))
@@ -164,7 +164,7 @@ namespace PrireVio
         /// <remarks/>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 10349418))
@@ -194,7 +194,7 @@ namespace PrireVio
         /// <remarks/>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if ((fieldId == 10349418))

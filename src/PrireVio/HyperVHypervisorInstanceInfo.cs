@@ -133,10 +133,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -146,10 +146,10 @@ namespace PrireVio
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute) new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMember:
-                                return (Attribute) new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -163,12 +163,12 @@ namespace PrireVio
             switch (attributeName)
             {
                 case AttributeEnum.DataContract:
-                    return (Attribute) new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.Serializable:
-                    return (Attribute) new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:
                     // Has to match the XmlRoot attribute on the class.
-                    return (Attribute) new XmlRootAttribute("CVModels_HyperVHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("CVModels_HyperVHypervisorInstanceInfo") { Namespace = "", IsNullable = false };
                 default:
                     return (Attribute) null;
             }

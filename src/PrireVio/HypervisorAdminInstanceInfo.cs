@@ -129,7 +129,7 @@ namespace PrireVio {
         /// <remarks>Only applies to CSMessageBase derived children.</remarks>
         public override object getElementInstance(int fieldId) {
             // No nested message fields; always null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -187,7 +187,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only RUNTIME and DATAMEMBER are answered; other kinds and unknown ids return null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10937601)) {
                         switch (attributeName) {

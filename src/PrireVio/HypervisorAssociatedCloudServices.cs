@@ -54,7 +54,7 @@ namespace PrireVio {
         /// <param name="fieldValue"> is set to the current value of the field</param>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 2248115 % 10 is 5, so the only field sits under case 5.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2248115)) {
                         // A null list is replaced by a new empty list for the caller and reported
@@ -81,7 +81,7 @@ namespace PrireVio {
         /// <param name="fieldId"> is a valid field id from the id2names.h file</param>
         /// <param name="fieldValue"> is set to the desired value of the field</param>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2248115)) {
                         // A direct cast: null is accepted and marks the field as set, while any
@@ -100,7 +100,7 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId) {
             // Element factory for the list: gives a new, empty HypervisorCloudServiceInfo for each
             // item of cloudServices.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2248115)) {
                         return new HypervisorCloudServiceInfo();
@@ -129,7 +129,7 @@ namespace PrireVio {
         /// </summary>
         /// <param name="fieldId"> is a valid XmlManagedMsg field id</param>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2248115)) {
                         // The fourth argument is true only for this list field, unlike the scalar
@@ -155,7 +155,7 @@ namespace PrireVio {
         /// <para>fieldId is the field id of the given field.</para>
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 2248115)) {
                         switch (attributeName) {

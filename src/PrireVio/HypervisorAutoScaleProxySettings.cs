@@ -164,7 +164,7 @@ namespace PrireVio {
         /// <remarks>Only applies to CSMessageBase derived children.</remarks>
         public override object getElementInstance(int fieldId) {
             // No nested message fields; always null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -231,7 +231,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only RUNTIME and DATAMEMBER are answered; case 4 checks both of its ids before
             // giving up.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15673860)) {
                         switch (attributeName) {

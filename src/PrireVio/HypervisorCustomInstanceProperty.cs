@@ -130,7 +130,7 @@ namespace PrireVio {
         /// <remarks>Only applies to CSMessageBase derived children.</remarks>
         public override object getElementInstance(int fieldId) {
             // No nested message fields, so this always returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -189,7 +189,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only RUNTIME and DATAMEMBER get an answer; other kinds and unknown ids return null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11309425)) {
                         switch (attributeName) {

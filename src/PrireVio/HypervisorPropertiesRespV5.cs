@@ -1153,7 +1153,7 @@ namespace PrireVio {
             {
                 // The bucket digit and the id tested inside each case must agree. An id moved to
                 // the wrong case is never found, and the method quietly reports it as unset.
-                switch (((fieldId % 10))) {
+                switch (fieldId % 10) {
                     case 0: {
                         if ((fieldId == 11357490)) {
                             // A null list is handed out as a new empty list rather than null, so
@@ -1581,7 +1581,7 @@ namespace PrireVio {
             {
                 // This uses the same last-digit bucketing as getFieldValue. Both switches, and
                 // getFieldDef and getFieldAttribute, must place every id under the same digit.
-                switch (((fieldId % 10))) {
+                switch (fieldId % 10) {
                     case 0: {
                         if ((fieldId == 11357490)) {
                             // Assigning null through this path still marks the list as set.
@@ -1866,7 +1866,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             {
-                switch (((fieldId % 10))) {
+                switch (fieldId % 10) {
                     case 0: {
                         if ((fieldId == 11357490)) {
                             // The element type here must match the list's generic argument and the
@@ -2065,7 +2065,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             XmlManagedMsg.Fdef fdef = null;
             {
-                switch (((fieldId % 10))) {
+                switch (fieldId % 10) {
                     case 0: {
                         if ((fieldId == 11357490)) {
                             // The fourth argument is true only for the three List-typed
@@ -2382,7 +2382,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             {
-                switch (((fieldId % 10))) {
+                switch (fieldId % 10) {
                     case 0: {
                         if ((fieldId == 11357490)) {
                             if ((attributeName == XmlManagedMsg.AttributeEnum.aXmlElem)) {

@@ -126,7 +126,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 if ((fieldId == 9745042))
@@ -164,7 +164,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 if ((fieldId == 9745042))
@@ -192,7 +192,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -222,7 +222,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 if ((fieldId == 9745042))
@@ -263,7 +263,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                 if ((fieldId == 9745042))
@@ -502,7 +502,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                 if ((fieldId == 2586214))
@@ -566,7 +566,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                 if ((fieldId == 2586214))
@@ -600,7 +600,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                 if ((fieldId == 2586214))
@@ -655,7 +655,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                 if ((fieldId == 2586214))
@@ -704,7 +704,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                 if ((fieldId == 2586214))
@@ -994,7 +994,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // 15464150 % 10 = 0, so destinationHost lands in case 0. The getNameToFieldId miss
                 // value 0 also reaches this case but fails the full comparison.
@@ -1056,7 +1056,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 if ((fieldId == 15464150))
@@ -1105,7 +1105,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1136,7 +1136,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 if ((fieldId == 15464150))
@@ -1195,7 +1195,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 if ((fieldId == 15464150))

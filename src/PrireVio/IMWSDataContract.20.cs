@@ -131,7 +131,7 @@ namespace PrireVio
         }
 
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         fieldValue = this.uniqueIdentifier;
@@ -165,7 +165,7 @@ namespace PrireVio
         }
 
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         this.uniqueIdentifier = ((System.String)(fieldValue));
@@ -195,7 +195,7 @@ namespace PrireVio
         }
 
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -217,7 +217,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                         return new XmlManagedMsg.Fdef("uniqueIdentifier",XmlManagedMsg.PrimitiveType.String,8733530,false,false);
@@ -256,7 +256,7 @@ namespace PrireVio
         }
 
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                 if ((fieldId == 8733530)) {
                     switch (attributeName) {
@@ -383,7 +383,7 @@ namespace PrireVio
         }
 
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                 if ((fieldId == 3754324)) {
                         fieldValue = this.arrayId;
@@ -401,7 +401,7 @@ namespace PrireVio
         }
 
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                 if ((fieldId == 3754324)) {
                         this.arrayId = ((System.Int32)(fieldValue));
@@ -416,7 +416,7 @@ namespace PrireVio
         }
 
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -432,7 +432,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                 if ((fieldId == 3754324)) {
                         return new XmlManagedMsg.Fdef("arrayId",XmlManagedMsg.PrimitiveType.Int32,3754324,false,false);
@@ -455,7 +455,7 @@ namespace PrireVio
         }
 
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                 if ((fieldId == 3754324)) {
                     switch (attributeName) {
@@ -576,7 +576,7 @@ namespace PrireVio
         }
 
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 10268693)) {
                         fieldValue = this.errorCode;
@@ -604,7 +604,7 @@ namespace PrireVio
         }
 
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 10268693)) {
                         this.errorCode = ((System.Int32)(fieldValue));
@@ -624,7 +624,7 @@ namespace PrireVio
         }
 
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                 if ((fieldId == 3542857)) {
                         return new ArraySvmDiscoveryItem();
@@ -647,7 +647,7 @@ namespace PrireVio
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 10268693)) {
                         return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false);
@@ -674,7 +674,7 @@ namespace PrireVio
         }
 
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                 if ((fieldId == 10268693)) {
                     switch (attributeName) {

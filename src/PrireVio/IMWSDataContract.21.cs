@@ -225,7 +225,7 @@ namespace PrireVio
       // example, 15871080 % 10 = 0 lands in case 0 and 2186291 % 10 = 1 lands in case 1. Changing
       // an id means moving its check to the case for its new last digit, or the lookup falls
       // through to false.
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           // Each exact comparison is still needed because one bucket can hold several ids. Case 1
@@ -283,7 +283,7 @@ namespace PrireVio
     {
       // This uses the same last-digit buckets as getFieldValue, so an id must sit in the same case
       // in both methods.
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 15871080))
@@ -370,7 +370,7 @@ namespace PrireVio
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 15871080))
@@ -435,7 +435,7 @@ namespace PrireVio
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 15871080))
@@ -582,7 +582,7 @@ namespace PrireVio
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -603,7 +603,7 @@ namespace PrireVio
     }
     public override void setFieldValue(int fieldId, object fieldValue) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -632,7 +632,7 @@ namespace PrireVio
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -652,7 +652,7 @@ namespace PrireVio
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -757,7 +757,7 @@ namespace PrireVio
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 3970430))
@@ -787,7 +787,7 @@ namespace PrireVio
     }
     public override void setFieldValue(int fieldId, object fieldValue) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 3970430))
@@ -827,7 +827,7 @@ namespace PrireVio
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 3970430))
@@ -856,7 +856,7 @@ namespace PrireVio
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 0:
           if ((fieldId == 3970430))
@@ -947,7 +947,7 @@ namespace PrireVio
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -961,7 +961,7 @@ namespace PrireVio
     }
     public override void setFieldValue(int fieldId, object fieldValue) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -990,7 +990,7 @@ namespace PrireVio
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -1009,7 +1009,7 @@ namespace PrireVio
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 2:
           if ((fieldId == 633272))
@@ -1084,7 +1084,7 @@ namespace PrireVio
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 7:
           if ((fieldId == 11664537))
@@ -1105,7 +1105,7 @@ namespace PrireVio
     }
     public override void setFieldValue(int fieldId, object fieldValue) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 7:
           if ((fieldId == 11664537))
@@ -1143,7 +1143,7 @@ namespace PrireVio
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 7:
           if ((fieldId == 11664537))
@@ -1164,7 +1164,7 @@ namespace PrireVio
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  
     {
-      switch ((fieldId % 10))
+      switch (fieldId % 10)
       {
         case 7:
           if ((fieldId == 11664537))

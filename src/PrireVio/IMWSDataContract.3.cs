@@ -125,7 +125,7 @@ namespace PrireVio
         {
             // No field of this class is a list, so every id gets null here; Commcell is a single
             // object, not a list element.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     return null;
@@ -471,7 +471,7 @@ namespace PrireVio
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if (fieldId == 12423312)
@@ -748,7 +748,7 @@ namespace PrireVio
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if (fieldId == 547330)

@@ -87,7 +87,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             // Each case must list every id that ends in that digit. An id placed under the wrong
             // digit is reported as not set.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1480384)) {
                         // When networkAddressSpace is null, the caller still gets a fresh empty
@@ -126,7 +126,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             // Ids are checked in the same last-digit buckets as in getFieldValue.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1480384)) {
                         // Going through the property instead of the backing field marks the field
@@ -175,7 +175,7 @@ namespace PrireVio {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             // 1480384 ends in 4 and 14867736 ends in 6, which is why each sits under its own case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1480384)) {
                         return new Fdef("networkAddressSpace",  PrimitiveType.pt_complexType, 1480384, false, false);
@@ -208,7 +208,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             // Falls to null for an id whose last digit is not 4 or 6.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1480384)) {
                         switch (attributeName) {
@@ -350,7 +350,7 @@ namespace PrireVio {
             // The ids end in 0 (3575610), 5 (11309425) and 9 (106079), so each case holds exactly
             // one field. Enum and string values are returned as they are. Unlike the complex
             // fields in TargetAdvanced, no default instance is built for null.
-            switch ((fieldId % 10)) {                
+            switch (fieldId % 10) {                
                 case 0:
                     if ((fieldId == 3575610)) {
                         // The enum's default is returned when type was never assigned. Only the
@@ -377,7 +377,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Unboxing to the enum throws if fieldValue is null or is a different
@@ -431,7 +431,7 @@ namespace PrireVio {
         /// false. getAllFields uses the same values.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", PrimitiveType.pt_enum, 3575610, false, true);
@@ -470,7 +470,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             // Falls to null for an id whose last digit is not 0, 5 or 9.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {
@@ -734,7 +734,7 @@ namespace PrireVio {
         /// falling through to false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     // 3348464 % 10 is 4, and it is the only id that ends in 4 in this class.
                     if ((fieldId == 3348464)) {
@@ -787,7 +787,7 @@ namespace PrireVio {
         /// leaves the object unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3348464)) {
                         // The direct cast throws InvalidCastException if fieldValue is not a
@@ -871,7 +871,7 @@ namespace PrireVio {
         /// every string field carries false. This must stay in line with getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3348464)) {
                         return new Fdef("authParamName", PrimitiveType.pt_string, 3348464, false, false);
@@ -929,7 +929,7 @@ namespace PrireVio {
         /// that is not handled falls past each exact-id test to the shared null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3348464)) {
                         switch (attributeName) {

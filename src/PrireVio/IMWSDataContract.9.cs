@@ -127,7 +127,7 @@ namespace PrireVio {
 			// For example, 9057711 % 10 = 1 selects case 1, and the exact check confirms
 			// clientGroupId. An id that shares a last digit but no full match falls through to
 			// false.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9057711)) {
 		// Even when the flag is false, the stored default is copied out. Callers must check the
@@ -165,7 +165,7 @@ namespace PrireVio {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9057711)) {
 		// This is an unboxing cast. fieldValue must be a boxed int. A null, a boxed long or any
@@ -198,7 +198,7 @@ namespace PrireVio {
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -229,7 +229,7 @@ namespace PrireVio {
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9057711)) {
 		return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.Primitive_int, 9057711, false, false);
@@ -275,7 +275,7 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9057711)) {
 		switch (attributeName) {
@@ -438,7 +438,7 @@ namespace PrireVio {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 633272)) {
 		fieldValue = this.jobId;
@@ -464,7 +464,7 @@ namespace PrireVio {
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 633272)) {
 		// The value must be a boxed long. A boxed int throws InvalidCastException here, even
@@ -487,7 +487,7 @@ namespace PrireVio {
 
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -508,7 +508,7 @@ namespace PrireVio {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 633272)) {
 		return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Primitive_Int64, 633272, false, false);
@@ -540,7 +540,7 @@ namespace PrireVio {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 2:
 					if ((fieldId == 633272)) {
 		switch (attributeName) {
@@ -643,7 +643,7 @@ namespace PrireVio {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 3267670)) {
 		// A null list is reported as a new empty list with false, so readers never receive null.
@@ -663,7 +663,7 @@ namespace PrireVio {
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 3267670)) {
 		// Any object that is not a List of CloudConfigJobDetails throws InvalidCastException. A
@@ -681,7 +681,7 @@ namespace PrireVio {
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 3267670)) {
 		return new PrireVio.CloudConfigJobDetails();
@@ -703,7 +703,7 @@ namespace PrireVio {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 3267670)) {
 		// The fourth argument is true only for the list fields shown in this file, which separates
@@ -724,7 +724,7 @@ namespace PrireVio {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 3267670)) {
 		switch (attributeName) {
@@ -864,7 +864,7 @@ namespace PrireVio {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 4728564)) {
 		fieldValue = this.region;
@@ -898,7 +898,7 @@ namespace PrireVio {
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 4728564)) {
 		this.region = ((string)(fieldValue));
@@ -923,7 +923,7 @@ namespace PrireVio {
 
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			return null;
 		}
@@ -946,7 +946,7 @@ namespace PrireVio {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 4728564)) {
 		return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Primitive_string, 4728564, false, false);
@@ -982,7 +982,7 @@ namespace PrireVio {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if ((fieldId == 4728564)) {
 		switch (attributeName) {
@@ -1090,7 +1090,7 @@ namespace PrireVio {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 11904650)) {
 		// As in CloudConfigJobs, a null list yields a new empty list and false. The stored field
@@ -1110,7 +1110,7 @@ namespace PrireVio {
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 11904650)) {
 		// The value must be a List of CloudConfigEntity or null. Assigning null still marks browse
@@ -1123,7 +1123,7 @@ namespace PrireVio {
 
 		public override object getElementInstance(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 11904650)) {
 		// 11904650 % 10 = 0. This is the only id that produces a new resource element.
@@ -1146,7 +1146,7 @@ namespace PrireVio {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 11904650)) {
 		return new XmlManagedMsg.Fdef("browse", XmlManagedMsg.PrimitiveType.ComplexList, 11904650, true, false);
@@ -1165,7 +1165,7 @@ namespace PrireVio {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 11904650)) {
 		switch (attributeName) {

@@ -57,7 +57,7 @@ namespace PrireVio
                     
                     if (fieldId == 2995384)
                     {
-                        fieldValue = (Object)this.Version;
+                        fieldValue = this.Version;
                         return VersionFieldSpecified;
                     }
                     return false;
@@ -221,7 +221,7 @@ namespace PrireVio
                     
                     if (fieldId == 16063704)
                     {
-                        fieldValue = (Object)this.version;
+                        fieldValue = this.version;
                         return versionFieldSpecified;
                     }
                     return false;
@@ -937,7 +937,7 @@ namespace PrireVio
                     
                     if (fieldId == 3184265)
                     {
-                        fieldValue = (Object)this.guid;
+                        fieldValue = this.guid;
                         return guidFieldSpecified;
                     }
                     return false;
@@ -946,7 +946,7 @@ namespace PrireVio
                     
                     if (fieldId == 3373707)
                     {
-                        fieldValue = (Object)this.name;
+                        fieldValue = this.name;
                         return nameFieldSpecified;
                     }
                     return false;

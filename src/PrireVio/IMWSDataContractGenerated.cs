@@ -76,7 +76,7 @@ namespace PrireVio
             // Fields are found by switching on the id's last decimal digit, then matching the full
             // id. For example, 12138531 % 10 is 1, so it lands in case 1. An id with the right
             // digit but no exact match falls through to false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
             {
@@ -128,7 +128,7 @@ namespace PrireVio
         /// </summary>
         public override  void setFieldValue( int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
             {
@@ -164,7 +164,7 @@ namespace PrireVio
         /// </summary>
         public override  object getElementInstance( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -203,7 +203,7 @@ namespace PrireVio
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
             {
@@ -250,7 +250,7 @@ namespace PrireVio
         /// </summary>
         public override  System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 1:
             {
@@ -388,7 +388,7 @@ namespace PrireVio
         public override  bool getFieldValue( int fieldId, ref object fieldValue)
         {
             // 2438694 % 10 is 4, so the clientID id is dispatched through case 4.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 4:
             {
@@ -412,7 +412,7 @@ namespace PrireVio
         
         public override  void setFieldValue( int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 4:
             {
@@ -434,7 +434,7 @@ namespace PrireVio
         /// </summary>
         public override  object getElementInstance( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -459,7 +459,7 @@ namespace PrireVio
         
         public override  XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 4:
             {
@@ -489,7 +489,7 @@ namespace PrireVio
         
         public override  System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 4:
             {
@@ -612,7 +612,7 @@ namespace PrireVio
         
         public override  bool getFieldValue( int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 5:
             {
@@ -666,7 +666,7 @@ namespace PrireVio
         
         public override  void setFieldValue( int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 5:
             {
@@ -699,7 +699,7 @@ namespace PrireVio
         /// </summary>
         public override  object getElementInstance( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 9:
             {
@@ -738,7 +738,7 @@ namespace PrireVio
         
         public override  XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 5:
             {
@@ -778,7 +778,7 @@ namespace PrireVio
         
         public override  System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 5:
             {
@@ -1051,7 +1051,7 @@ namespace PrireVio
             // Each switch case groups fields by the last digit of their id. For example, name
             // (3373707) and GUID (2199177) both end in 7, so they share case 7. guestCredentials
             // (7734788) and existingCredential (4114498) share case 8.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             // 3575610 ends in 0, which is why type is dispatched through case 0.
             case 0:
@@ -1155,7 +1155,7 @@ namespace PrireVio
         {
             // Uses the same last-digit dispatch as getFieldValue. The ids in the two methods must
             // stay in step with each other.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
             {
@@ -1235,7 +1235,7 @@ namespace PrireVio
         /// </summary>
         public override  object getElementInstance( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1294,7 +1294,7 @@ namespace PrireVio
         
         public override  XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
             {
@@ -1388,7 +1388,7 @@ namespace PrireVio
         /// </summary>
         public override  System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
             {

@@ -119,7 +119,7 @@ namespace PrireVio {
 			// Field ids are dispatched on their last decimal digit first, then matched exactly;
 			// e.g. 10959997 % 10 == 7 shares the "name" bucket with 3373707. A new id must go
 			// under the case for its own last digit or it is never reached.
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 1: // displayName
 					if(fieldId==2872941) {
 						fieldValue = this.displayName;
@@ -164,7 +164,7 @@ namespace PrireVio {
 		/// unboxing a null into id throws NullReferenceException. Unknown ids are ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 1: // displayName
 					if((fieldId==2872941)) {
 						this.displayName = ((string)(fieldValue));
@@ -190,7 +190,7 @@ namespace PrireVio {
 		/// company included.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				default:
 					return null;
 			}
@@ -214,7 +214,7 @@ namespace PrireVio {
 		/// field is added or an id changes.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 1: // displayName
 					if((fieldId==2872941)) {
 						return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
@@ -254,7 +254,7 @@ namespace PrireVio {
 		/// kind the property does not carry yields null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 1: // displayName
 					if((fieldId==2872941)) {
 						switch(attributeName) {
@@ -418,7 +418,7 @@ namespace PrireVio {
 		/// shared ids used in the other classes.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if(fieldId==3575610) {
 						fieldValue = this.type;
@@ -446,7 +446,7 @@ namespace PrireVio {
 		/// wrong type or a null id, and unknown ids are ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						this.type = ((string)(fieldValue));
@@ -465,7 +465,7 @@ namespace PrireVio {
 			}
 		}
 		public override object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				default:
 					return null;
 			}
@@ -483,7 +483,7 @@ namespace PrireVio {
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
@@ -514,7 +514,7 @@ namespace PrireVio {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						switch(attributeName) {
@@ -684,7 +684,7 @@ namespace PrireVio {
 		/// apart by an exact comparison.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if(fieldId==3575610) {
 						fieldValue = this.type;
@@ -718,7 +718,7 @@ namespace PrireVio {
 		/// GUID, or a null or non-int for id, throws.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						this.type = ((string)(fieldValue));
@@ -740,7 +740,7 @@ namespace PrireVio {
 			}
 		}
 		public override object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				default:
 					return null;
 			}
@@ -756,7 +756,7 @@ namespace PrireVio {
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
@@ -788,7 +788,7 @@ namespace PrireVio {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0: // type
 					if((fieldId==3575610)) {
 						switch(attributeName) {
@@ -943,7 +943,7 @@ namespace PrireVio {
 		/// count's id 10965263 ends in 3, so it is the only field under case 3.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 3: // count
 					if(fieldId==10965263) {
 						fieldValue = this.count;
@@ -971,7 +971,7 @@ namespace PrireVio {
 		/// converted.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 3: // count
 					if((fieldId==10965263)) {
 						this.count = ((int)(fieldValue));
@@ -990,7 +990,7 @@ namespace PrireVio {
 			}
 		}
 		public override object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				default:
 					return null;
 			}
@@ -1005,7 +1005,7 @@ namespace PrireVio {
 			}
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 3: // count
 					if((fieldId==10965263)) {
 						return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Int, 10965263, false, false);
@@ -1036,7 +1036,7 @@ namespace PrireVio {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 3: // count
 					if((fieldId==10965263)) {
 						switch(attributeName) {

@@ -325,7 +325,7 @@ namespace PrireVio
         {
             // The ID is split by its last digit. For example, 4330161 % 10 = 1 and 2872941 % 10 =
             // 1, so both nodes and displayName are checked exactly within case 1.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4330161))
@@ -396,7 +396,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Unknown IDs are ignored without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4330161))
@@ -452,7 +452,7 @@ namespace PrireVio
         public override object getElementInstance(int fieldId)
         {
             // Only nodes is a list field, so every other ID gets null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4330161))
@@ -494,7 +494,7 @@ namespace PrireVio
         /// <remarks/>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4330161))
@@ -560,7 +560,7 @@ namespace PrireVio
         /// <remarks/>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 4330161))

@@ -81,7 +81,7 @@ namespace PrireVio
         {
             // Field IDs are first grouped by their last decimal digit, then compared exactly. For
             // example, 14350430 % 10 = 0, so it is handled in case 0.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // A different ID that also ends in 0, including the 0 that getNameToFieldId
@@ -116,7 +116,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Unknown IDs are silently ignored, so a bad ID leaves the object unchanged.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14350430))
@@ -138,7 +138,7 @@ namespace PrireVio
         {
             // The message layer calls this to create one element for each list entry it reads. It
             // returns null for any ID that is not a list field.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14350430))
@@ -173,7 +173,7 @@ namespace PrireVio
         /// <remarks/>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14350430))
@@ -204,7 +204,7 @@ namespace PrireVio
         /// <remarks/>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14350430))

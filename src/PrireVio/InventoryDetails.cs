@@ -345,7 +345,7 @@ namespace PrireVio {
 		/// result is always null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			}
 			return null;
 		}

@@ -99,7 +99,7 @@ namespace PrireVio {
 		/// reads it. Any other id returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 6:
 					switch(fieldId) {
 						case 15663866: //inventories

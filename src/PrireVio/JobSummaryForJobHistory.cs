@@ -917,11 +917,11 @@ namespace PrireVio
             // A new or changed ID must sit under the case matching its last digit, or it will
             // never be found. A negative ID gives a negative remainder, falls to default and
             // returns false.
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     // The only ID ending in 0.
-                    if ((((int)fieldId == 2668330)))
+                    if (((fieldId == 2668330)))
                     {
                         fieldValue = this.vsaParentJobID;
                         return this.vsaParentJobIDFieldSpecified;
@@ -931,21 +931,21 @@ namespace PrireVio
                         return false;
                     }
                 case 1:
-                    if ((((int)fieldId == 15478251)))
+                    if (((fieldId == 15478251)))
                     {
                         fieldValue = this.backupSetName;
                         return this.backupSetNameFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 4946071)))
+                        if (((fieldId == 4946071)))
                         {
                             fieldValue = this.jobType;
                             return this.jobTypeFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == 1204601)))
+                            if (((fieldId == 1204601)))
                             {
                                 // A null complex member hands back a fresh empty SimpleClientInfo,
                                 // so callers never receive null, and reports false even if the
@@ -969,14 +969,14 @@ namespace PrireVio
                         }
                     }
                 case 2:
-                    if ((((int)fieldId == 15690212)))
+                    if (((fieldId == 15690212)))
                     {
                         fieldValue = this.totalFailedFolders;
                         return this.totalFailedFoldersFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 7227102)))
+                        if (((fieldId == 7227102)))
                         {
                             fieldValue = this.totalNumOfFiles;
                             return this.totalNumOfFilesFieldSpecified;
@@ -985,28 +985,28 @@ namespace PrireVio
                         {
                             // jobId is boxed as int here. Code reading fieldValue must unbox it as
                             // int, not long.
-                            if ((((int)fieldId == 633272)))
+                            if (((fieldId == 633272)))
                             {
                                 fieldValue = this.jobId;
                                 return this.jobIdFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == 8314952)))
+                                if (((fieldId == 8314952)))
                                 {
                                     fieldValue = this.sizeOfMediaOnDisk;
                                     return this.sizeOfMediaOnDiskFieldSpecified;
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 4977462)))
+                                    if (((fieldId == 4977462)))
                                     {
                                         fieldValue = this.subclientName;
                                         return this.subclientNameFieldSpecified;
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 4685112)))
+                                        if (((fieldId == 4685112)))
                                         {
                                             fieldValue = this.destClientName;
                                             return this.destClientNameFieldSpecified;
@@ -1021,7 +1021,7 @@ namespace PrireVio
                         }
                     }
                 case 3:
-                    if ((((int)fieldId == 8011053)))
+                    if (((fieldId == 8011053)))
                     {
                         fieldValue = this.currentPhaseName;
                         return this.currentPhaseNameFieldSpecified;
@@ -1031,21 +1031,21 @@ namespace PrireVio
                         return false;
                     }
                 case 4:
-                    if ((((int)fieldId == 7896184)))
+                    if (((fieldId == 7896184)))
                     {
                         fieldValue = this.sizeOfApplication;
                         return this.sizeOfApplicationFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 2571884)))
+                        if (((fieldId == 2571884)))
                         {
                             fieldValue = this.jobElapsedTime;
                             return this.jobElapsedTimeFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == 4292134)))
+                            if (((fieldId == 4292134)))
                             {
                                 fieldValue = this.appTypeName;
                                 return this.appTypeNameFieldSpecified;
@@ -1053,14 +1053,14 @@ namespace PrireVio
                             else
                             {
                                 // Boxed as bool.
-                                if ((((int)fieldId == 4405224)))
+                                if (((fieldId == 4405224)))
                                 {
                                     fieldValue = this.isVisible;
                                     return this.isVisibleFieldSpecified;
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 1768694)))
+                                    if (((fieldId == 1768694)))
                                     {
                                         // The same null rule as destinationClient: a new empty
                                         // UserIdName is returned with false.
@@ -1077,14 +1077,14 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 13488114)))
+                                        if (((fieldId == 13488114)))
                                         {
                                             fieldValue = this.status;
                                             return this.statusFieldSpecified;
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == 13835884)))
+                                            if (((fieldId == 13835884)))
                                             {
                                                 fieldValue = this.lastUpdateTime;
                                                 return this.lastUpdateTimeFieldSpecified;
@@ -1100,28 +1100,28 @@ namespace PrireVio
                         }
                     }
                 case 5:
-                    if ((((int)fieldId == 8207035)))
+                    if (((fieldId == 8207035)))
                     {
                         fieldValue = this.pendingReason;
                         return this.pendingReasonFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 12649565)))
+                        if (((fieldId == 12649565)))
                         {
                             fieldValue = this.alertColorLevel;
                             return this.alertColorLevelFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == 15120205)))
+                            if (((fieldId == 15120205)))
                             {
                                 fieldValue = this.localizedStatus;
                                 return this.localizedStatusFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == 15262935)))
+                                if (((fieldId == 15262935)))
                                 {
                                     fieldValue = this.localizedOperationName;
                                     return this.localizedOperationNameFieldSpecified;
@@ -1134,14 +1134,14 @@ namespace PrireVio
                         }
                     }
                 case 6:
-                    if ((((int)fieldId == 4533846)))
+                    if (((fieldId == 4533846)))
                     {
                         fieldValue = this.totalFailedFiles;
                         return this.totalFailedFilesFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 6839186)))
+                        if (((fieldId == 6839186)))
                         {
                             fieldValue = this.localizedBackupLevelName;
                             return this.localizedBackupLevelNameFieldSpecified;
@@ -1152,7 +1152,7 @@ namespace PrireVio
                         }
                     }
                 case 7:
-                    if ((((int)fieldId == 10959997)))
+                    if (((fieldId == 10959997)))
                     {
                         // The same null rule: a new empty CompanyIdName is returned with false.
                         if ((this.company == null))
@@ -1168,14 +1168,14 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 5385357)))
+                        if (((fieldId == 5385357)))
                         {
                             fieldValue = this.backupLevelName;
                             return this.backupLevelNameFieldSpecified;
                         }
                         else
                         {
-                            if ((((int)fieldId == 11806667)))
+                            if (((fieldId == 11806667)))
                             {
                                 fieldValue = this.jobEndTime;
                                 return this.jobEndTimeFieldSpecified;
@@ -1187,14 +1187,14 @@ namespace PrireVio
                         }
                     }
                 case 8:
-                    if ((((int)fieldId == 6091538)))
+                    if (((fieldId == 6091538)))
                     {
                         fieldValue = this.jobStartTime;
                         return this.jobStartTimeFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 7894938)))
+                        if (((fieldId == 7894938)))
                         {
                             fieldValue = this.pendingReasonErrorCode;
                             return this.pendingReasonErrorCodeFieldSpecified;
@@ -1202,7 +1202,7 @@ namespace PrireVio
                         else
                         {
                             // Boxed as float.
-                            if ((((int)fieldId == 9156788)))
+                            if (((fieldId == 9156788)))
                             {
                                 fieldValue = this.percentSavings;
                                 return this.percentSavingsFieldSpecified;
@@ -1214,14 +1214,14 @@ namespace PrireVio
                         }
                     }
                 case 9:
-                    if ((((int)fieldId == 5543569)))
+                    if (((fieldId == 5543569)))
                     {
                         fieldValue = this.statusColor;
                         return this.statusColorFieldSpecified;
                     }
                     else
                     {
-                        if ((((int)fieldId == 14483979)))
+                        if (((fieldId == 14483979)))
                         {
                             // The same null rule: a new empty SubclientInfo is returned with
                             // false.
@@ -1239,14 +1239,14 @@ namespace PrireVio
                         else
                         {
                             // Boxed as int, even though the name reads as a flag.
-                            if ((((int)fieldId == 4451359)))
+                            if (((fieldId == 4451359)))
                             {
                                 fieldValue = this.isPreemptable;
                                 return this.isPreemptableFieldSpecified;
                             }
                             else
                             {
-                                if ((((int)fieldId == 10519439)))
+                                if (((fieldId == 10519439)))
                                 {
                                     fieldValue = this.isAged;
                                     return this.isAgedFieldSpecified;
@@ -1277,28 +1277,28 @@ namespace PrireVio
         {
             // Uses the same last-digit dispatch as getFieldValue. The two switch statements must
             // list the same IDs under the same cases.
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
-                    if ((((int)fieldId == 2668330)))
+                    if (((fieldId == 2668330)))
                     {
                         this.vsaParentJobID = ((long)(fieldValue));
                     }
                     break;
                 case 1:
-                    if ((((int)fieldId == 15478251)))
+                    if (((fieldId == 15478251)))
                     {
                         this.backupSetName = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 4946071)))
+                        if (((fieldId == 4946071)))
                         {
                             this.jobType = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 1204601)))
+                            if (((fieldId == 1204601)))
                             {
                                 this.destinationClient = ((SimpleClientInfo)(fieldValue));
                                 break;
@@ -1307,38 +1307,38 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if ((((int)fieldId == 15690212)))
+                    if (((fieldId == 15690212)))
                     {
                         this.totalFailedFolders = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 7227102)))
+                        if (((fieldId == 7227102)))
                         {
                             this.totalNumOfFiles = ((long)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 633272)))
+                            if (((fieldId == 633272)))
                             {
                                 // Requires a boxed int. A boxed long for jobId throws.
                                 this.jobId = ((int)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == 8314952)))
+                                if (((fieldId == 8314952)))
                                 {
                                     this.sizeOfMediaOnDisk = ((long)(fieldValue));
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 4977462)))
+                                    if (((fieldId == 4977462)))
                                     {
                                         this.subclientName = ((string)(fieldValue));
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 4685112)))
+                                        if (((fieldId == 4685112)))
                                         {
                                             this.destClientName = ((string)(fieldValue));
                                         }
@@ -1349,37 +1349,37 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if ((((int)fieldId == 8011053)))
+                    if (((fieldId == 8011053)))
                     {
                         this.currentPhaseName = ((string)(fieldValue));
                     }
                     break;
                 case 4:
-                    if ((((int)fieldId == 7896184)))
+                    if (((fieldId == 7896184)))
                     {
                         this.sizeOfApplication = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 2571884)))
+                        if (((fieldId == 2571884)))
                         {
                             this.jobElapsedTime = ((long)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 4292134)))
+                            if (((fieldId == 4292134)))
                             {
                                 this.appTypeName = ((string)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == 4405224)))
+                                if (((fieldId == 4405224)))
                                 {
                                     this.isVisible = ((bool)(fieldValue));
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 1768694)))
+                                    if (((fieldId == 1768694)))
                                     {
                                         // A reference cast. A value of the wrong class throws
                                         // InvalidCastException, while null is stored and flagged
@@ -1388,13 +1388,13 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 13488114)))
+                                        if (((fieldId == 13488114)))
                                         {
                                             this.status = ((string)(fieldValue));
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == 13835884)))
+                                            if (((fieldId == 13835884)))
                                             {
                                                 this.lastUpdateTime = ((long)(fieldValue));
                                             }
@@ -1406,25 +1406,25 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if ((((int)fieldId == 8207035)))
+                    if (((fieldId == 8207035)))
                     {
                         this.pendingReason = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 12649565)))
+                        if (((fieldId == 12649565)))
                         {
                             this.alertColorLevel = ((int)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 15120205)))
+                            if (((fieldId == 15120205)))
                             {
                                 this.localizedStatus = ((string)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == 15262935)))
+                                if (((fieldId == 15262935)))
                                 {
                                     this.localizedOperationName = ((string)(fieldValue));
                                 }
@@ -1433,32 +1433,32 @@ namespace PrireVio
                     }
                     break;
                 case 6:
-                    if ((((int)fieldId == 4533846)))
+                    if (((fieldId == 4533846)))
                     {
                         this.totalFailedFiles = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 6839186)))
+                        if (((fieldId == 6839186)))
                         {
                             this.localizedBackupLevelName = ((string)(fieldValue));
                         }
                     }
                     break;
                 case 7:
-                    if ((((int)fieldId == 10959997)))
+                    if (((fieldId == 10959997)))
                     {
                         this.company = ((CompanyIdName)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 5385357)))
+                        if (((fieldId == 5385357)))
                         {
                             this.backupLevelName = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 11806667)))
+                            if (((fieldId == 11806667)))
                             {
                                 this.jobEndTime = ((long)(fieldValue));
                             }
@@ -1466,19 +1466,19 @@ namespace PrireVio
                     }
                     break;
                 case 8:
-                    if ((((int)fieldId == 6091538)))
+                    if (((fieldId == 6091538)))
                     {
                         this.jobStartTime = ((long)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 7894938)))
+                        if (((fieldId == 7894938)))
                         {
                             this.pendingReasonErrorCode = ((string)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 9156788)))
+                            if (((fieldId == 9156788)))
                             {
                                 this.percentSavings = ((float)(fieldValue));
                             }
@@ -1486,26 +1486,26 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if ((((int)fieldId == 5543569)))
+                    if (((fieldId == 5543569)))
                     {
                         this.statusColor = ((string)(fieldValue));
                     }
                     else
                     {
-                        if ((((int)fieldId == 14483979)))
+                        if (((fieldId == 14483979)))
                         {
                             this.subclient = ((SubclientInfo)(fieldValue));
                         }
                         else
                         {
-                            if ((((int)fieldId == 4451359)))
+                            if (((fieldId == 4451359)))
                             {
                                 // Requires a boxed int, not bool.
                                 this.isPreemptable = ((int)(fieldValue));
                             }
                             else
                             {
-                                if ((((int)fieldId == 10519439)))
+                                if (((fieldId == 10519439)))
                                 {
                                     this.isAged = ((bool)(fieldValue));
                                 }
@@ -1522,7 +1522,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tmp = ((int)fieldId % 10);
+            int tmp = (fieldId % 10);
             switch (tmp)
             {
             }
@@ -1624,10 +1624,10 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             // Negative IDs fall to default and return null.
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
-                    if ((((int)fieldId == 2668330)))
+                    if (((fieldId == 2668330)))
                     {
                         return new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType) 3), 2668330, false, false);
                     }
@@ -1636,19 +1636,19 @@ namespace PrireVio
                         return null;
                     }
                 case 1:
-                    if ((((int)fieldId == 15478251)))
+                    if (((fieldId == 15478251)))
                     {
                         return new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType) 8), 15478251, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 4946071)))
+                        if (((fieldId == 4946071)))
                         {
                             return new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType) 8), 4946071, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 1204601)))
+                            if (((fieldId == 1204601)))
                             {
                                 return new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType) 13), 1204601, false, false);
                             }
@@ -1659,19 +1659,19 @@ namespace PrireVio
                         }
                     }
                 case 2:
-                    if ((((int)fieldId == 15690212)))
+                    if (((fieldId == 15690212)))
                     {
                         return new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType) 3), 15690212, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 7227102)))
+                        if (((fieldId == 7227102)))
                         {
                             return new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType) 3), 7227102, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 633272)))
+                            if (((fieldId == 633272)))
                             {
                                 // Code 1 matches the int type of jobId, not the 3 used for the
                                 // other long members.
@@ -1679,19 +1679,19 @@ namespace PrireVio
                             }
                             else
                             {
-                                if ((((int)fieldId == 8314952)))
+                                if (((fieldId == 8314952)))
                                 {
                                     return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType) 3), 8314952, false, false);
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 4977462)))
+                                    if (((fieldId == 4977462)))
                                     {
                                         return new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType) 8), 4977462, false, false);
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 4685112)))
+                                        if (((fieldId == 4685112)))
                                         {
                                             return new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType) 8), 4685112, false, false);
                                         }
@@ -1705,7 +1705,7 @@ namespace PrireVio
                         }
                     }
                 case 3:
-                    if ((((int)fieldId == 8011053)))
+                    if (((fieldId == 8011053)))
                     {
                         return new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType) 8), 8011053, false, false);
                     }
@@ -1714,43 +1714,43 @@ namespace PrireVio
                         return null;
                     }
                 case 4:
-                    if ((((int)fieldId == 7896184)))
+                    if (((fieldId == 7896184)))
                     {
                         return new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType) 3), 7896184, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 2571884)))
+                        if (((fieldId == 2571884)))
                         {
                             return new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType) 3), 2571884, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 4292134)))
+                            if (((fieldId == 4292134)))
                             {
                                 return new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType) 8), 4292134, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == 4405224)))
+                                if (((fieldId == 4405224)))
                                 {
                                     return new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType) 11), 4405224, false, false);
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 1768694)))
+                                    if (((fieldId == 1768694)))
                                     {
                                         return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 13), 1768694, false, false);
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 13488114)))
+                                        if (((fieldId == 13488114)))
                                         {
                                             return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 8), 13488114, false, false);
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == 13835884)))
+                                            if (((fieldId == 13835884)))
                                             {
                                                 return new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType) 3), 13835884, false, false);
                                             }
@@ -1765,25 +1765,25 @@ namespace PrireVio
                         }
                     }
                 case 5:
-                    if ((((int)fieldId == 8207035)))
+                    if (((fieldId == 8207035)))
                     {
                         return new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType) 8), 8207035, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 12649565)))
+                        if (((fieldId == 12649565)))
                         {
                             return new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType) 1), 12649565, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 15120205)))
+                            if (((fieldId == 15120205)))
                             {
                                 return new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType) 8), 15120205, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == 15262935)))
+                                if (((fieldId == 15262935)))
                                 {
                                     return new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType) 8), 15262935, false, false);
                                 }
@@ -1795,13 +1795,13 @@ namespace PrireVio
                         }
                     }
                 case 6:
-                    if ((((int)fieldId == 4533846)))
+                    if (((fieldId == 4533846)))
                     {
                         return new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType) 3), 4533846, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 6839186)))
+                        if (((fieldId == 6839186)))
                         {
                             return new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 6839186, false, false);
                         }
@@ -1811,19 +1811,19 @@ namespace PrireVio
                         }
                     }
                 case 7:
-                    if ((((int)fieldId == 10959997)))
+                    if (((fieldId == 10959997)))
                     {
                         return new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType) 13), 10959997, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 5385357)))
+                        if (((fieldId == 5385357)))
                         {
                             return new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType) 8), 5385357, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 11806667)))
+                            if (((fieldId == 11806667)))
                             {
                                 return new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType) 3), 11806667, false, false);
                             }
@@ -1834,19 +1834,19 @@ namespace PrireVio
                         }
                     }
                 case 8:
-                    if ((((int)fieldId == 6091538)))
+                    if (((fieldId == 6091538)))
                     {
                         return new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType) 3), 6091538, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 7894938)))
+                        if (((fieldId == 7894938)))
                         {
                             return new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType) 8), 7894938, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 9156788)))
+                            if (((fieldId == 9156788)))
                             {
                                 return new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType) 6), 9156788, false, false);
                             }
@@ -1857,25 +1857,25 @@ namespace PrireVio
                         }
                     }
                 case 9:
-                    if ((((int)fieldId == 5543569)))
+                    if (((fieldId == 5543569)))
                     {
                         return new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType) 8), 5543569, false, false);
                     }
                     else
                     {
-                        if ((((int)fieldId == 14483979)))
+                        if (((fieldId == 14483979)))
                         {
                             return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType) 13), 14483979, false, false);
                         }
                         else
                         {
-                            if ((((int)fieldId == 4451359)))
+                            if (((fieldId == 4451359)))
                             {
                                 return new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType) 1), 4451359, false, false);
                             }
                             else
                             {
-                                if ((((int)fieldId == 10519439)))
+                                if (((fieldId == 10519439)))
                                 {
                                     return new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType) 11), 10519439, false, false);
                                 }
@@ -1948,10 +1948,10 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((int)fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
-                    if ((((int)fieldId == 2668330)))
+                    if (((fieldId == 2668330)))
                     {
                         switch (attributeName)
                         {
@@ -1963,7 +1963,7 @@ namespace PrireVio
                     }
                     break;
                 case 1:
-                    if ((((int)fieldId == 15478251)))
+                    if (((fieldId == 15478251)))
                     {
                         switch (attributeName)
                         {
@@ -1975,7 +1975,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 4946071)))
+                        if (((fieldId == 4946071)))
                         {
                             switch (attributeName)
                             {
@@ -1989,7 +1989,7 @@ namespace PrireVio
                         {
                             // A complex member answers kind 37 rather than 36. Asking for 36 here
                             // returns null, matching the XmlElementAttribute on the property.
-                            if ((((int)fieldId == 1204601)))
+                            if (((fieldId == 1204601)))
                             {
                                 switch (attributeName)
                                 {
@@ -2008,7 +2008,7 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if ((((int)fieldId == 15690212)))
+                    if (((fieldId == 15690212)))
                     {
                         switch (attributeName)
                         {
@@ -2020,7 +2020,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 7227102)))
+                        if (((fieldId == 7227102)))
                         {
                             switch (attributeName)
                             {
@@ -2032,7 +2032,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 633272)))
+                            if (((fieldId == 633272)))
                             {
                                 switch (attributeName)
                                 {
@@ -2044,7 +2044,7 @@ namespace PrireVio
                             }
                             else
                             {
-                                if ((((int)fieldId == 8314952)))
+                                if (((fieldId == 8314952)))
                                 {
                                     switch (attributeName)
                                     {
@@ -2056,7 +2056,7 @@ namespace PrireVio
                                 }
                                 else
                                 {
-                                    if ((((int)fieldId == 4977462)))
+                                    if (((fieldId == 4977462)))
                                     {
                                         switch (attributeName)
                                         {
@@ -2068,7 +2068,7 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 4685112)))
+                                        if (((fieldId == 4685112)))
                                         {
                                             switch (attributeName)
                                             {
@@ -2085,7 +2085,7 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if ((((int)fieldId == 8011053)))
+                    if (((fieldId == 8011053)))
                     {
                         switch (attributeName)
                         {
@@ -2097,7 +2097,7 @@ namespace PrireVio
                     }
                     break;
                 case 4:
-                    if ((((int)fieldId == 7896184)))
+                    if (((fieldId == 7896184)))
                     {
                         switch (attributeName)
                         {
@@ -2109,7 +2109,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 2571884)))
+                        if (((fieldId == 2571884)))
                         {
                             switch (attributeName)
                             {
@@ -2121,7 +2121,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 4292134)))
+                            if (((fieldId == 4292134)))
                             {
                                 switch (attributeName)
                                 {
@@ -2133,7 +2133,7 @@ namespace PrireVio
                             }
                             else
                             {
-                                if ((((int)fieldId == 4405224)))
+                                if (((fieldId == 4405224)))
                                 {
                                     switch (attributeName)
                                     {
@@ -2147,7 +2147,7 @@ namespace PrireVio
                                 {
                                     // UserIdName is a complex element, so this member answers kind
                                     // 37 rather than 36.
-                                    if ((((int)fieldId == 1768694)))
+                                    if (((fieldId == 1768694)))
                                     {
                                         switch (attributeName)
                                         {
@@ -2161,7 +2161,7 @@ namespace PrireVio
                                     }
                                     else
                                     {
-                                        if ((((int)fieldId == 13488114)))
+                                        if (((fieldId == 13488114)))
                                         {
                                             switch (attributeName)
                                             {
@@ -2173,7 +2173,7 @@ namespace PrireVio
                                         }
                                         else
                                         {
-                                            if ((((int)fieldId == 13835884)))
+                                            if (((fieldId == 13835884)))
                                             {
                                                 switch (attributeName)
                                                 {
@@ -2191,7 +2191,7 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if ((((int)fieldId == 8207035)))
+                    if (((fieldId == 8207035)))
                     {
                         switch (attributeName)
                         {
@@ -2203,7 +2203,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 12649565)))
+                        if (((fieldId == 12649565)))
                         {
                             switch (attributeName)
                             {
@@ -2215,7 +2215,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 15120205)))
+                            if (((fieldId == 15120205)))
                             {
                                 switch (attributeName)
                                 {
@@ -2227,7 +2227,7 @@ namespace PrireVio
                             }
                             else
                             {
-                                if ((((int)fieldId == 15262935)))
+                                if (((fieldId == 15262935)))
                                 {
                                     switch (attributeName)
                                     {
@@ -2242,7 +2242,7 @@ namespace PrireVio
                     }
                     break;
                 case 6:
-                    if ((((int)fieldId == 4533846)))
+                    if (((fieldId == 4533846)))
                     {
                         switch (attributeName)
                         {
@@ -2254,7 +2254,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 6839186)))
+                        if (((fieldId == 6839186)))
                         {
                             switch (attributeName)
                             {
@@ -2269,7 +2269,7 @@ namespace PrireVio
                 case 7:
                     // The company ID answers kind 37 only, not 36, because the member is a complex
                     // element.
-                    if ((((int)fieldId == 10959997)))
+                    if (((fieldId == 10959997)))
                     {
                         switch (attributeName)
                         {
@@ -2283,7 +2283,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 5385357)))
+                        if (((fieldId == 5385357)))
                         {
                             switch (attributeName)
                             {
@@ -2295,7 +2295,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 11806667)))
+                            if (((fieldId == 11806667)))
                             {
                                 switch (attributeName)
                                 {
@@ -2309,7 +2309,7 @@ namespace PrireVio
                     }
                     break;
                 case 8:
-                    if ((((int)fieldId == 6091538)))
+                    if (((fieldId == 6091538)))
                     {
                         switch (attributeName)
                         {
@@ -2321,7 +2321,7 @@ namespace PrireVio
                     }
                     else
                     {
-                        if ((((int)fieldId == 7894938)))
+                        if (((fieldId == 7894938)))
                         {
                             switch (attributeName)
                             {
@@ -2333,7 +2333,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 9156788)))
+                            if (((fieldId == 9156788)))
                             {
                                 switch (attributeName)
                                 {
@@ -2347,7 +2347,7 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if ((((int)fieldId == 5543569)))
+                    if (((fieldId == 5543569)))
                     {
                         switch (attributeName)
                         {
@@ -2361,7 +2361,7 @@ namespace PrireVio
                     {
                         // The subclient ID answers kind 37 only, not 36, because the member is a
                         // complex element.
-                        if ((((int)fieldId == 14483979)))
+                        if (((fieldId == 14483979)))
                         {
                             switch (attributeName)
                             {
@@ -2375,7 +2375,7 @@ namespace PrireVio
                         }
                         else
                         {
-                            if ((((int)fieldId == 4451359)))
+                            if (((fieldId == 4451359)))
                             {
                                 switch (attributeName)
                                 {
@@ -2387,7 +2387,7 @@ namespace PrireVio
                             }
                             else
                             {
-                                if ((((int)fieldId == 10519439)))
+                                if (((fieldId == 10519439)))
                                 {
                                     switch (attributeName)
                                     {

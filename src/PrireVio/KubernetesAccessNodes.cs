@@ -61,7 +61,7 @@ namespace PrireVio
         /// fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
 
@@ -93,7 +93,7 @@ namespace PrireVio
         /// InvalidCastException, and null is stored and marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
 
@@ -113,7 +113,7 @@ namespace PrireVio
         /// which type to create for each item.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
 
@@ -148,7 +148,7 @@ namespace PrireVio
         /// and the two must be kept in step.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
 
@@ -172,7 +172,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
 

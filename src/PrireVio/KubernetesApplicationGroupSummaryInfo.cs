@@ -414,7 +414,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Returns true only when the field is set and, for reference fields, not null.
             // fieldValue is always filled, even when the method returns false.
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==12006521)) {
                         // When content is null, the caller gets an empty instance to work with,
@@ -562,7 +562,7 @@ namespace PrireVio {
         /// unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==12006521)) {
                         // The cast throws InvalidCastException when the value has the wrong type.
@@ -652,7 +652,7 @@ namespace PrireVio {
         /// class does not know. The fourth argument is true only for the two list fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==12006521)) {
                         return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.OBJECT, 12006521, false, false);
@@ -727,7 +727,7 @@ namespace PrireVio {
         /// XmlElementAttribute, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==12006521)) {
                         switch (attributeName)
@@ -932,7 +932,7 @@ namespace PrireVio {
         /// have element types. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==3552281)) {
                         return new IdNameValue();

@@ -115,7 +115,7 @@ namespace PrireVio
         /// is 12112655 (5) and instance is 1479829 (9).
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -171,7 +171,7 @@ namespace PrireVio
         /// The cast to IdName throws on any other type. Unknown ids change nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -205,7 +205,7 @@ namespace PrireVio
         /// None of the fields is a list, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default:
@@ -234,7 +234,7 @@ namespace PrireVio
         /// All three fields are single CLASS values with the list flag false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:
@@ -279,7 +279,7 @@ namespace PrireVio
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 4:

@@ -110,7 +110,7 @@ namespace PrireVio
         /// substitute, so a null value is passed back as is.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 2:
@@ -147,7 +147,7 @@ namespace PrireVio
         /// Any other id does nothing. A non-string value throws InvalidCastException at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 2:
@@ -178,7 +178,7 @@ namespace PrireVio
         /// No field here is a list, so no element type exists and every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 default:
@@ -208,7 +208,7 @@ namespace PrireVio
         /// get, set and attribute methods, or lookups will miss it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 2:
@@ -252,7 +252,7 @@ namespace PrireVio
         /// attribute returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
 
                 case 2:

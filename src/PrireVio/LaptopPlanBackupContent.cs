@@ -278,7 +278,7 @@ namespace PrireVio {
             // Every field id in this class ends in a distinct last digit except 3 and 4, so
             // switching on fieldId % 10 narrows the lookup before the exact id compare; a new
             // field must go under the case matching its own last digit or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7339983)) {
                         // A null list is reported as an empty new list with false, so callers
@@ -376,7 +376,7 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // Dispatch mirrors getFieldValue, so the id-to-digit grouping must be kept the same in
             // both methods and in getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7339983)) {
                         // Assignment goes through the property, so setting by id also marks the
@@ -461,7 +461,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7339983)) {
                         // The fourth argument is true only for the list fields, which are also
@@ -532,7 +532,7 @@ namespace PrireVio {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 7339983)) {
                         switch (attributeName) {

@@ -70,7 +70,7 @@ namespace PrireVio {
         
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue) {
             // The two ids end in 1 and 2, so each case holds a single field.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1678391)) {
                         // An unset fileVersions yields a fresh default object with false, so
@@ -94,7 +94,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1678391)) {
                         this.fileVersions = ((LaptopPlanRetentionFileVersions)(fieldValue));
@@ -122,7 +122,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1678391)) {
                         // fileVersions is a nested message, typed Object rather than Class, and is
@@ -147,7 +147,7 @@ namespace PrireVio {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1678391)) {
                         switch (attributeName) {

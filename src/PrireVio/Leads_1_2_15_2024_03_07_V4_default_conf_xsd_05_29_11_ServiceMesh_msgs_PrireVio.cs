@@ -294,7 +294,7 @@ namespace PrireVio {
         /// passed.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -330,7 +330,7 @@ namespace PrireVio {
         /// every field of this class.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2180612)) {
                         return new Fdef("serviceDomainName", PrimitiveType.String, 2180612, false, false);
@@ -391,7 +391,7 @@ namespace PrireVio {
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2180612)) {
                         switch (attributeName) {
@@ -774,7 +774,7 @@ namespace PrireVio {
         /// Always returns null, since no field here is an element type.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -804,7 +804,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2180612)) {
                         return new Fdef("serviceDomainName", PrimitiveType.String, 2180612, false, false);
@@ -863,7 +863,7 @@ namespace PrireVio {
         /// Only xl and dm are answered. Any other kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2180612)) {
                         switch (attributeName) {
@@ -1081,7 +1081,7 @@ namespace PrireVio {
         /// Always returns null, since neither field is an element type.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1101,7 +1101,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1768694)) {
                         return new Fdef("userName", PrimitiveType.String, 1768694, false, false);
@@ -1130,7 +1130,7 @@ namespace PrireVio {
         /// Only xl and dm are answered. Any other kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 1768694)) {
                         switch (attributeName) {

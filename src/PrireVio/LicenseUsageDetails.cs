@@ -176,7 +176,7 @@ namespace PrireVio
         /// unknown id returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 10526010)) {
                         fieldValue = this.licenseUsageType;
@@ -230,7 +230,7 @@ namespace PrireVio
         /// NullReferenceException on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 10526010)) {
                         this.licenseUsageType = ((LicenseUsageType)(fieldValue));
@@ -269,7 +269,7 @@ namespace PrireVio
         /// returned.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }
@@ -303,7 +303,7 @@ namespace PrireVio
         /// list fields in the other classes. They must match getAllFields exactly for each id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 10526010)) {
                         return new XmlManagedMsg.Fdef("licenseUsageType",XmlManagedMsg.PrimitiveType.Enum,10526010,false,true);
@@ -356,7 +356,7 @@ namespace PrireVio
         /// every other field is an XML attribute, so asking for the wrong kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 10526010)) {
                         switch (attributeName) {

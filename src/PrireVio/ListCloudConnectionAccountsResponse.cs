@@ -74,7 +74,7 @@ namespace PrireVio {
         /// that case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10724181)) { 
                         // A null list returns an empty list with false, which means absent.
@@ -105,7 +105,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10724181)) {
                         this.accountDetails = ((List<CloudAccountDetails>)(fieldValue));
@@ -124,7 +124,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10724181) { 
                         return new CloudAccountDetails();
@@ -154,7 +154,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     if ((fieldId == 10724181)) {
@@ -182,7 +182,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1: 
                     if ((fieldId == 10724181)) {

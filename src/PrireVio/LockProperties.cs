@@ -206,7 +206,7 @@ namespace PrireVio
         /// <returns>Return</returns>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 3:
 					switch(fieldId)
@@ -254,7 +254,7 @@ namespace PrireVio
         /// <returns>Return</returns>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 3:
 					switch(fieldId)

@@ -241,7 +241,7 @@ using System.Collections.Generic;
             switch(fieldId % 10) {
                         case 1:
                             if((fieldId == 2186291)) {
-                                fieldValue = (System.Object)this.hostname;
+                                fieldValue = this.hostname;
                                 return hostnameFieldSpecified;
                             }
                             else {
@@ -250,12 +250,12 @@ using System.Collections.Generic;
 
                         case 4:
                             if((fieldId == 11732214)) {
-                                fieldValue = (System.Object)this.clientName;
+                                fieldValue = this.clientName;
                                 return clientNameFieldSpecified;
                             }
                             else {
                                 if((fieldId == 3792534)) {
-                                    fieldValue = (System.Object)this.isServiceEnabled;
+                                    fieldValue = this.isServiceEnabled;
                                     return isServiceEnabledFieldSpecified;
                                 }
                                 else {
@@ -265,12 +265,12 @@ using System.Collections.Generic;
 
                         case 5:
                             if((fieldId == 5798815)) {
-                                fieldValue = (System.Object)this.regionName;
+                                fieldValue = this.regionName;
                                 return regionNameFieldSpecified;
                             }
                             else {
                                 if((fieldId == 3355)) {
-                                    fieldValue = (System.Object)this.id;
+                                    fieldValue = this.id;
                                     return idFieldSpecified;
                                 }
                                 else {
@@ -280,7 +280,7 @@ using System.Collections.Generic;
 
                         case 7:
                             if((fieldId == 3373707)) {
-                                fieldValue = (System.Object)this.name;
+                                fieldValue = this.name;
                                 return nameFieldSpecified;
                             }
                             else {
@@ -300,13 +300,13 @@ using System.Collections.Generic;
                                 else {
                                     // The stored instance is returned, not a copy, so changes made
                                     // by the caller show up in this object.
-                                    fieldValue = (System.Object)this.s3EndpointProperties;
+                                    fieldValue = this.s3EndpointProperties;
                                     return s3EndpointPropertiesFieldSpecified;
                                 }
                             }
                             else {
                                 if((fieldId == 14700318)) {
-                                    fieldValue = (System.Object)this.isPackageInstalled;
+                                    fieldValue = this.isPackageInstalled;
                                     return isPackageInstalledFieldSpecified;
                                 }
                                 else {
@@ -316,7 +316,7 @@ using System.Collections.Generic;
 
                         case 9:
                             if((fieldId == 11348759)) {
-                                fieldValue = (System.Object)this.offlineSince;
+                                fieldValue = this.offlineSince;
                                 return offlineSinceFieldSpecified;
                             }
                             else {

@@ -138,7 +138,7 @@ namespace PrireVio
         /// unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 9:
 				if((fieldId == 3433509)) {
 					fieldValue = path;
@@ -193,7 +193,7 @@ namespace PrireVio
         /// value is accepted for these reference-type fields.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 9:
 				if((fieldId == 3433509)) {
 					this.path = ((string)fieldValue);
@@ -223,7 +223,7 @@ namespace PrireVio
         /// that is not a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 9:
 				if((fieldId == 1632659)) {
 					return new MetadataCache();
@@ -253,7 +253,7 @@ namespace PrireVio
         /// match getNameToFieldId.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 9:
 				if((fieldId == 3433509)) {
 					return new Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false);
@@ -294,7 +294,7 @@ namespace PrireVio
         /// listed for a field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 9:
 				if((fieldId == 3433509)) {
 					switch (attributeName) {

@@ -276,7 +276,7 @@ namespace PrireVio
             // Ids are first bucketed by their last decimal digit, then compared exactly. For
             // example, 14305770 % 10 = 0 and 642557 % 10 = 7. A negative id gives a negative
             // remainder and falls through to default.
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -367,7 +367,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -429,7 +429,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 56864))
@@ -477,7 +477,7 @@ namespace PrireVio
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -555,7 +555,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))

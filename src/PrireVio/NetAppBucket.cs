@@ -303,7 +303,7 @@ namespace PrireVio
             // Ids are bucketed by last digit before the exact comparison. bucket (14305770) and
             // proxyAddress (12218790) both end in 0, and password (9026203) and port (3446913)
             // both end in 3. A negative id yields a negative remainder and reaches default.
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -391,7 +391,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -459,7 +459,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 default:
                     break;
@@ -503,7 +503,7 @@ namespace PrireVio
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))
@@ -588,7 +588,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 14305770))

@@ -275,7 +275,7 @@ namespace PrireVio {
             // example, 14305770 % 10 = 0 and 3446913 % 10 = 3. A new field must be placed under
             // the case for its own last digit here, in setFieldValue, in getFieldDef and in
             // getFieldAttribute, or it will not be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         fieldValue = this.bucket;
@@ -363,7 +363,7 @@ namespace PrireVio {
         /// specified. An id that matches no case is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         // Each cast requires fieldValue to have the field's exact type. A wrong
@@ -477,7 +477,7 @@ namespace PrireVio {
         /// same name, type and id as the matching entry in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         return new Fdef("bucket", PrimitiveType.String, 14305770, false, false);
@@ -558,7 +558,7 @@ namespace PrireVio {
         /// does not carry returns null, and so does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         switch (attributeName) {

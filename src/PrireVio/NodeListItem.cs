@@ -625,7 +625,7 @@ namespace PrireVio
                 {
                     // The int is boxed. When the field was never set, the value is 0 and the
                     // result is false, so 0 on its own does not mean "set to zero".
-                    fieldValue = (Object)this.rolesBitMask;
+                    fieldValue = this.rolesBitMask;
                     return this.rolesBitMaskFieldSpecified;
                 }
                 if (fieldId == 14767282)
@@ -682,7 +682,7 @@ namespace PrireVio
                 if (fieldId == 3355)
                 {
                     // Same rule as rolesBitMask: an unset id reads as 0 with false.
-                    fieldValue = (Object)this.id;
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;

@@ -45,7 +45,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Every lookup switches on fieldId % 10 and then checks the full id. For 13936883 the
             // remainder is 3, so only case 3 can match and any other id returns false.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 13936883)) {
                         // A null list is still handed back as a new empty list so the caller never
@@ -71,7 +71,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 13936883)) {
                         // This goes through the property setter, so the field is flagged as
@@ -86,7 +86,7 @@ namespace PrireVio {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 13936883)) {
                         // Returns a fresh element for the caller to fill in and add to the list.
@@ -113,7 +113,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 13936883)) {
                         return new XmlManagedMsg.Fdef("nodeDetail", XmlManagedMsg.PrimitiveType.Object, 13936883, true, false);
@@ -133,7 +133,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 13936883)) {
                         switch(attributeName) {

@@ -295,7 +295,7 @@ namespace PrireVio {
         /// one, this returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 1912378)) {
                         return new NodePatchStatusItem();

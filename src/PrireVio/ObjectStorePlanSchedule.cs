@@ -43,7 +43,7 @@ namespace PrireVio
         /// return false.
         /// </summary>
         public override bool     getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
      
                 // policyId
@@ -125,7 +125,7 @@ namespace PrireVio
         /// fieldValue has the wrong type, and unboxing null into an int field throws as well.
         /// </summary>
         public override         void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
      
                 // policyId
@@ -209,7 +209,7 @@ namespace PrireVio
         /// entries in getAllFields.
         /// </summary>
         public override Fdef     getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
      
                 // policyId
@@ -280,7 +280,7 @@ namespace PrireVio
         /// XmlElement on a field that is an XML attribute, or the reverse, returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
      
                 // policyId

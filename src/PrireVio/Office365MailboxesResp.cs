@@ -89,7 +89,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Dispatches on the last digit of the field id first and then checks the full id, so
             // an unknown id whose last digit matches still falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10249822) {
                         fieldValue = totalRecords;
@@ -116,7 +116,7 @@ namespace PrireVio
         }
         // set field value
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10249822) {
                         // The cast requires a boxed long; a boxed int or other numeric type throws
@@ -168,7 +168,7 @@ namespace PrireVio
         }
         // get the field definition given a field id
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10249822) {
                         // The id here must match getNameToFieldId, getFieldValue, setFieldValue
@@ -199,7 +199,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Returns null for unknown ids and for attribute kinds a field does not carry, for
             // example XmlElement on totalRecords.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10249822) {
                         switch (attributeName) {

@@ -131,7 +131,7 @@ namespace PrireVio
 		/// 5301737, sit in the same case and are told apart by exact comparison.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 8499701)) {
 						fieldValue = this.ifFileExists;
@@ -167,7 +167,7 @@ namespace PrireVio
 		/// unboxing. Unknown ids are silently ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 8499701)) {
 						this.ifFileExists = ((string)(fieldValue));
@@ -197,7 +197,7 @@ namespace PrireVio
 		/// yields null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 			}
 			;
 			return null;
@@ -225,7 +225,7 @@ namespace PrireVio
 		/// Returns null for an unknown id. The definitions must match those in getAllFields.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 8499701)) {
 						return new XmlManagedMsg.Fdef("ifFileExists", XmlManagedMsg.PrimitiveType.kcmoStringType, 8499701, false, false);
@@ -267,7 +267,7 @@ namespace PrireVio
 		/// null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 8499701)) {
 						switch (attributeName) {

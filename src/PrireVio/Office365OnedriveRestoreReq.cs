@@ -183,7 +183,7 @@ namespace PrireVio
 		/// example, 4053460 % 10 = 0 selects groups, and 10915336 % 10 = 6 selects users.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 4053460)) {
 						// A null list is reported as a fresh empty list with false, so callers
@@ -241,7 +241,7 @@ namespace PrireVio
 		/// and marks the field as specified.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 4053460)) {
 						// The list is stored by reference, so later changes to the caller's list
@@ -282,7 +282,7 @@ namespace PrireVio
 		/// Scalar or unknown ids return null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 4053460)) {
 						return new NameGUID();
@@ -325,7 +325,7 @@ namespace PrireVio
 		/// Keep this the same in getAllFields.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 4053460)) {
 						return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.kcmoCollectionType, 4053460, true, false);
@@ -378,7 +378,7 @@ namespace PrireVio
 		/// list attribute for their element type.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 4053460)) {
 						switch (attributeName) {

@@ -154,7 +154,7 @@ namespace PrireVio
 		/// one case.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 2420561)) {
 						fieldValue = this.latestVersion;
@@ -196,7 +196,7 @@ namespace PrireVio
 		/// still marks the field as specified.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 2420561)) {
 						this.latestVersion = ((bool)(fieldValue));
@@ -229,7 +229,7 @@ namespace PrireVio
 		/// This class has no collection fields, so every id returns null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 			}
 			;
 			return null;
@@ -256,7 +256,7 @@ namespace PrireVio
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 2420561)) {
 						return new XmlManagedMsg.Fdef("latestVersion", XmlManagedMsg.PrimitiveType.kcmoBoolType, 2420561, false, false);
@@ -302,7 +302,7 @@ namespace PrireVio
 		/// Every field is an XML attribute and data member. Any other requested kind returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId%10)) {
+			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 2420561)) {
 						switch (attributeName) {

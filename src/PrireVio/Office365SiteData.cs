@@ -481,7 +481,7 @@ namespace PrireVio {
             // For example, 3575610 % 10 = 0 and 8606881 % 10 = 1. A new id must be added under the
             // case for its own last digit, or it will never be found. No shown id ends in 2 or 5,
             // so those digits fall through to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -593,7 +593,7 @@ namespace PrireVio {
         /// makes that field readable but not writable, or the other way round.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Any id that is not listed is ignored silently. No exception is raised
@@ -743,7 +743,7 @@ namespace PrireVio {
         /// Int32, and office365Plan is the only Element.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
@@ -858,7 +858,7 @@ namespace PrireVio {
         /// other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

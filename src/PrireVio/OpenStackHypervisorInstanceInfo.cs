@@ -57,7 +57,7 @@ public class OpenStackHypervisorInstanceInfo : CSMessageBase {
         switch(fieldId%10){
           case 5: switch(fieldId){
             case 14205295:
-              fieldValue = (Object)this.domainName;
+              fieldValue = this.domainName;
               // Returns the specified flag rather than true, so an unset field still yields its
               // value but reports false.
               return domainNameFieldSpecified;

@@ -273,7 +273,7 @@ namespace PrireVio
             // is 0 and 12218790 % 10 is 0, so both share case 0. 9026203, 3446913 and 14102013 all
             // end in 3. A new field id must go in the case for its own last digit, or it will
             // never match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         fieldValue = this.bucket;
@@ -352,7 +352,7 @@ namespace PrireVio
         /// An id that matches no field is ignored without error, and no flag changes.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         // The string casts accept null, and the property setter then marks the
@@ -422,7 +422,7 @@ namespace PrireVio
         /// No field of this class has element instances, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -463,7 +463,7 @@ namespace PrireVio
         /// identical to the entries in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         return new Fdef("bucket", PrimitiveType.String, 14305770, false, false);
@@ -538,7 +538,7 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getFieldAttribute(
                 int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         switch (attributeName) {

@@ -117,7 +117,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Each case label must be the last digit of the ids checked in it. Two ids sharing a
             // digit would need both checks in one case.
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1223762)) {
                         fieldValue = this.useInstancePrincipal;
@@ -152,7 +152,7 @@ namespace PrireVio {
         /// NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1223762)) {
                         this.useInstancePrincipal = ((bool)(fieldValue));
@@ -207,7 +207,7 @@ namespace PrireVio {
         /// Field metadata by id, or null if unknown; names, types and ids must match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1223762)) {
                         return new XmlManagedMsg.Fdef("useInstancePrincipal", XmlManagedMsg.PrimitiveType.BOOL, 1223762, false, false);
@@ -250,7 +250,7 @@ namespace PrireVio {
         /// attribute kinds.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1223762)) {
                         switch (attributeName) {

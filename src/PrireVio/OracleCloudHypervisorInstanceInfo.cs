@@ -101,12 +101,12 @@ public class OracleCloudHypervisorInstanceInfo : CSMessageBase {
         switch(fieldId%10){
           case 0: switch(fieldId){
             case 2606190:
-              fieldValue = (Object)this.serverName;
+              fieldValue = this.serverName;
               // The return value is the specified flag, so a caller can read a value and still
               // learn that it was never set.
               return serverNameFieldSpecified;
             case 863010:
-              fieldValue = (Object)this.identityDomain;
+              fieldValue = this.identityDomain;
               return identityDomainFieldSpecified;
               // An id whose last digit fits a bucket but whose value does not match gives false
               // and leaves fieldValue as it was.
@@ -114,7 +114,7 @@ public class OracleCloudHypervisorInstanceInfo : CSMessageBase {
             }
           case 4: switch(fieldId){
             case 1768694:
-              fieldValue = (Object)this.userName;
+              fieldValue = this.userName;
               return userNameFieldSpecified;
               default: return false;
             }

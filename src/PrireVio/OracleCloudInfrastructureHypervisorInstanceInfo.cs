@@ -199,41 +199,41 @@ public class OracleCloudInfrastructureHypervisorInstanceInfo : CSMessageBase {
           case 2: switch(fieldId){
             case 1223762:
               // The bool gets boxed, so a caller must unbox it as bool and not as string.
-              fieldValue = (Object)this.useInstancePrincipal;
+              fieldValue = this.useInstancePrincipal;
               return useInstancePrincipalFieldSpecified;
               default: return false;
             }
           case 3: switch(fieldId){
             case 16750863:
-              fieldValue = (Object)this.tenancyOCId;
+              fieldValue = this.tenancyOCId;
               return tenancyOCIdFieldSpecified;
               default: return false;
             }
           case 5: switch(fieldId){
             case 5798815:
-              fieldValue = (Object)this.regionName;
+              fieldValue = this.regionName;
               return regionNameFieldSpecified;
             // Two ids share bucket 5, so the inner match on the exact id is what tells them apart.
             case 4193315:
-              fieldValue = (Object)this.privateKeyFileName;
+              fieldValue = this.privateKeyFileName;
               return privateKeyFileNameFieldSpecified;
               default: return false;
             }
           case 6: switch(fieldId){
             case 3799236:
-              fieldValue = (Object)this.fingerPrint;
+              fieldValue = this.fingerPrint;
               return fingerPrintFieldSpecified;
               default: return false;
             }
           case 8: switch(fieldId){
             case 1768538:
-              fieldValue = (Object)this.userOCId;
+              fieldValue = this.userOCId;
               return userOCIdFieldSpecified;
               default: return false;
             }
           case 9: switch(fieldId){
             case 10743959:
-              fieldValue = (Object)this.privateKeyPassword;
+              fieldValue = this.privateKeyPassword;
               return privateKeyPasswordFieldSpecified;
               default: return false;
             }

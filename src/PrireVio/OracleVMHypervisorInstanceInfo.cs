@@ -80,7 +80,7 @@ public class OracleVMHypervisorInstanceInfo : CSMessageBase {
         switch(fieldId%10){
           case 4: switch(fieldId){
             case 1768694:
-              fieldValue = (Object)this.userName;
+              fieldValue = this.userName;
               // Returns the specified flag, so callers must check it before they trust fieldValue.
               return userNameFieldSpecified;
               default: return false;
@@ -88,7 +88,7 @@ public class OracleVMHypervisorInstanceInfo : CSMessageBase {
           // 7192888 ends in 8, so oracleVMManager is found only under bucket 8.
           case 8: switch(fieldId){
             case 7192888:
-              fieldValue = (Object)this.oracleVMManager;
+              fieldValue = this.oracleVMManager;
               return oracleVMManagerFieldSpecified;
               default: return false;
             }

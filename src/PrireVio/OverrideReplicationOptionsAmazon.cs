@@ -638,9 +638,9 @@ namespace PrireVio {
                         case 1270100:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -650,17 +650,17 @@ namespace PrireVio {
                         case 6499801:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 16116811:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                    return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -670,25 +670,25 @@ namespace PrireVio {
                         case 14107612:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 6444622:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                    return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 6269072:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -705,17 +705,17 @@ namespace PrireVio {
                                     // This names "TorlaTiaMsg.SecurityGroup", while the
                                     // ListAttribute on the property names "PrireVio.SecurityGroup",
                                     // so the answer depends on which path a consumer reads.
-                                    return (System.Attribute) new XmlManagedMsg.ListAttribute("TorlaTiaMsg.SecurityGroup");
+                                    return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.SecurityGroup");
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 14768686:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                    return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -725,9 +725,9 @@ namespace PrireVio {
                         case 15612397:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                    return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -737,9 +737,9 @@ namespace PrireVio {
                         case 7720308:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Xml:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 13552948:
@@ -749,17 +749,17 @@ namespace PrireVio {
                                     securityGroups.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return (System.Attribute) securityGroups;
                                 case XmlManagedMsg.AttributeEnum.List:
-                                    return (System.Attribute) new XmlManagedMsg.ListAttribute("TorlaTiaMsg.SecurityGroup");
+                                    return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.SecurityGroup");
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 4523498:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
-                                    return (System.Attribute) new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                    return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -775,9 +775,9 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.DataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute) new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute root = new System.Xml.Serialization.XmlRootAttribute("TorlaTia_OverrideReplicationOptionsAmazon");
                     root.Namespace = "";

@@ -108,7 +108,7 @@ namespace PrireVio {
         /// is never null for a known id. The placeholder is not stored back into the field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         if ((tags == null)) {
@@ -155,7 +155,7 @@ namespace PrireVio {
         /// throws. The list reference is stored as given, so the caller and this object share it.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         this.tags = ((System.Collections.Generic.List<NameValue>)(fieldValue));
@@ -185,7 +185,7 @@ namespace PrireVio {
         /// unknown ids give null, because they are not lists.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new NameValue();
@@ -224,7 +224,7 @@ namespace PrireVio {
         /// on those properties.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281, true, false);
@@ -264,7 +264,7 @@ namespace PrireVio {
         /// and "vmNodeAffinity" are passed explicitly to match the property attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {

@@ -176,7 +176,7 @@ namespace PrireVio {
             // Field ids are bucketed by their last digit before the exact compare; for example
             // 624956 % 10 is 6, so it shares a bucket with 7743256. A new id must go into the case
             // matching its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     //XmlAttribute.PrireVio.PSABillingResp#servicesStatus
                     if ((fieldId == 15044080)) {
@@ -235,7 +235,7 @@ namespace PrireVio {
         /// ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     //CSMessage.PrireVio.PSABillingResp#enum
                     if ((fieldId == 15044080)) {
@@ -285,7 +285,7 @@ namespace PrireVio {
         /// psaServices is a list, so every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 624956)) {
                         return (new PSAService());
@@ -325,7 +325,7 @@ namespace PrireVio {
         /// kept in step.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     //XmlAttribute.PrireVio.PSABillingResp#servicesStatus
                     if ((fieldId == 15044080)) {
@@ -385,7 +385,7 @@ namespace PrireVio {
         /// Returns null both for an unknown id and for an attribute kind the field does not carry.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     //XmlAttribute.PrireVio.PSABillingResp#servicesStatus
                     if ((fieldId == 15044080)) {

@@ -74,7 +74,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 13488114 ends in 4 and 4559428 in 8, which picks the case; any new id must go in the
             // case for its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     //XmlAttribute.PrireVio.PSADiscoverStatus#status
                     if ((fieldId == 13488114)) {
@@ -96,7 +96,7 @@ namespace PrireVio {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     //CSMessage.PrireVio.PSADiscoverStatus#enum
                     if ((fieldId == 13488114)) {
@@ -120,7 +120,7 @@ namespace PrireVio {
         /// No list fields here, so no id ever yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -141,7 +141,7 @@ namespace PrireVio {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     //XmlAttribute.PrireVio.PSADiscoverStatus#status
                     if ((fieldId == 13488114)) {
@@ -174,7 +174,7 @@ namespace PrireVio {
         #region IMessageInterface Attribute Info methods
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     //XmlAttribute.PrireVio.PSADiscoverStatus#status
                     if ((fieldId == 13488114)) {

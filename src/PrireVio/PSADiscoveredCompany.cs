@@ -176,7 +176,7 @@ namespace PrireVio {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // 12804032 and 1495662 both end in 2 and share this case; ids are matched exactly
                 // inside each bucket.
                 case 2:
@@ -251,7 +251,7 @@ namespace PrireVio {
         /// type throws InvalidCastException and unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     //CSMessage.PrireVio.PSADiscoveredCompany#message
                     if ((fieldId == 12804032)) {
@@ -306,7 +306,7 @@ namespace PrireVio {
         /// No list fields, so element instances are never needed and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -341,7 +341,7 @@ namespace PrireVio {
         /// false,false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     //XmlElement.PrireVio.PSADiscoveredCompany#statusInfo
                     if ((fieldId == 12804032)) {
@@ -408,7 +408,7 @@ namespace PrireVio {
         /// null, and attribute fields do the reverse.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     //XmlElement.PrireVio.PSADiscoveredCompany#statusInfo
                     if ((fieldId == 12804032)) {

@@ -94,7 +94,7 @@ namespace PrireVio {
         /// the Specified flag; unknown ids return false and leave fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         fieldValue =  this.errorCode;
@@ -122,7 +122,7 @@ namespace PrireVio {
         /// null and still become specified. Unknown ids do nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         this.errorCode = ((int)(fieldValue));
@@ -163,13 +163,13 @@ namespace PrireVio {
         /// No list fields, so there is no element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         return new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false);
@@ -202,7 +202,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {

@@ -115,7 +115,7 @@ namespace PrireVio
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -146,7 +146,7 @@ namespace PrireVio
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -175,7 +175,7 @@ namespace PrireVio
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 			}
 			return null;
@@ -205,7 +205,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)
@@ -242,7 +242,7 @@ namespace PrireVio
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 1:
 					switch(fieldId)

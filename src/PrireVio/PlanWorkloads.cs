@@ -118,7 +118,7 @@ namespace PrireVio
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -171,7 +171,7 @@ namespace PrireVio
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -207,7 +207,7 @@ namespace PrireVio
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -258,7 +258,7 @@ namespace PrireVio
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -300,7 +300,7 @@ namespace PrireVio
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)

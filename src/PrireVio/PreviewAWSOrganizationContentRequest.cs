@@ -99,7 +99,7 @@ namespace PrireVio {
         /// tagContents (…2), accessNodes (…9).
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         if ((this.credential == null)) {
@@ -142,7 +142,7 @@ namespace PrireVio {
         /// unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         this.credential = ((AWSOrganizationCredential)(fieldValue));
@@ -168,7 +168,7 @@ namespace PrireVio {
         /// Only accessNodes is repeated, so it is the only field with an element factory.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 8727469)) {
                         return new AccessNodeItem();
@@ -196,7 +196,7 @@ namespace PrireVio {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         return new Fdef("credential", PrimitiveType.UserType, 4450391, false, false);
@@ -233,7 +233,7 @@ namespace PrireVio {
         /// Each known field answers XmlElement and DataMember. Only accessNodes also answers List.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         switch (attributeName) {

@@ -73,7 +73,7 @@ namespace PrireVio {
         /// 0, so it lands in case 0. A new field id must go under the case for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11609170)) {
                         fieldValue = this.hypervHost;
@@ -124,7 +124,7 @@ namespace PrireVio {
         /// unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11609170)) {
                         this.hypervHost = ((string)(fieldValue));
@@ -158,7 +158,7 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     return null;
                 case 1:
@@ -210,7 +210,7 @@ namespace PrireVio {
         /// for the text attributes and Class for the nested options object.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11609170)) {
                         return new XmlManagedMsg.Fdef("hypervHost", XmlManagedMsg.PrimitiveType.String, 11609170, false, false);
@@ -261,7 +261,7 @@ namespace PrireVio {
         /// property, keep this method in step with it.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 11609170)) {
                         switch (attributeName) {
@@ -467,7 +467,7 @@ namespace PrireVio {
         /// % 10 is 0. The return value is the specified flag, and an unknown id returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9372680)) {
                         fieldValue = this.registerVMWithFailoverCluster;
@@ -504,7 +504,7 @@ namespace PrireVio {
         /// type throws InvalidCastException. The list reference is stored as given.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9372680)) {
                         this.registerVMWithFailoverCluster = ((string)(fieldValue));
@@ -529,7 +529,7 @@ namespace PrireVio {
         /// returns null, like every other digit.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     return null;
                 case 1:
@@ -578,7 +578,7 @@ namespace PrireVio {
         /// Class as its type. Those two values set the list field apart from the two plain strings.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9372680)) {
                         return new XmlManagedMsg.Fdef("registerVMWithFailoverCluster", XmlManagedMsg.PrimitiveType.String, 9372680, false, false);
@@ -615,7 +615,7 @@ namespace PrireVio {
         /// kind a field doesn't carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9372680)) {
                         switch (attributeName) {
@@ -761,7 +761,7 @@ namespace PrireVio {
         /// leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 5341657)) {
                         fieldValue = this.networkName;
@@ -776,7 +776,7 @@ namespace PrireVio {
         /// A non-string value throws InvalidCastException. An unknown id changes nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 5341657)) {
                         this.networkName = ((string)(fieldValue));
@@ -789,7 +789,7 @@ namespace PrireVio {
         /// This type holds no lists, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     return null;
                 case 1:
@@ -827,7 +827,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 5341657)) {
                         return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false);
@@ -848,7 +848,7 @@ namespace PrireVio {
         /// return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 5341657)) {
                         switch (attributeName) {

@@ -252,7 +252,7 @@ namespace PrireVio
             // example, 2324660 % 10 = 0 goes to evaluatedPlan, and 1479829 % 10 = 9. A new id must
             // go under the case for its last digit, or it will never be found. For a negative id
             // the C# remainder is negative, so no case matches.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 2324660)) {
                             // The empty IdName is only a placeholder for a missing value.
@@ -366,7 +366,7 @@ namespace PrireVio
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 2324660)) {
                     this.evaluatedPlan = ((IdName)(fieldValue));
@@ -416,7 +416,7 @@ namespace PrireVio
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -463,7 +463,7 @@ namespace PrireVio
         /// PrimitiveType.Id here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 2324660)) {
                     return (new XmlManagedMsg.Fdef("evaluatedPlan",XmlManagedMsg.PrimitiveType.Id,2324660,false,false));
@@ -531,7 +531,7 @@ namespace PrireVio
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 2324660)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
@@ -714,7 +714,7 @@ namespace PrireVio
         /// returns false, so a caller can loop over the result without a null check.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 9:
                 if ((fieldId == 11814849)) {
                             if ((this.entities == null)) {
@@ -736,7 +736,7 @@ namespace PrireVio
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 9:
                 if ((fieldId == 11814849)) {
                     this.entities = ((System.Collections.Generic.List<PlanRuleApplicableEntity>)(fieldValue));
@@ -750,7 +750,7 @@ namespace PrireVio
         /// field 11814849.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 9:
                 if ((fieldId == 11814849)) {
                     return new PlanRuleApplicableEntity();
@@ -772,7 +772,7 @@ namespace PrireVio
         /// as a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 9:
                 if ((fieldId == 11814849)) {
                     return (new XmlManagedMsg.Fdef("entities",XmlManagedMsg.PrimitiveType.Id,11814849,true,false));
@@ -789,7 +789,7 @@ namespace PrireVio
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 9:
                 if ((fieldId == 11814849)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
@@ -893,7 +893,7 @@ namespace PrireVio
         /// ends in 0 and belongs to type; 3355 ends in 5 and belongs to id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 3575610)) {
                     fieldValue = this.type;
@@ -919,7 +919,7 @@ namespace PrireVio
         /// InvalidCastException, and null throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 3575610)) {
                     this.type = ((string)(fieldValue));
@@ -937,7 +937,7 @@ namespace PrireVio
         /// Neither member is a list, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -961,7 +961,7 @@ namespace PrireVio
         /// types, not Id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 3575610)) {
                     return (new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String,3575610,false,false));
@@ -988,7 +988,7 @@ namespace PrireVio
         /// declarations. A request for XmlElement returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                 if ((fieldId == 3575610)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {

@@ -137,7 +137,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // An unknown id, whether its digit has a case or not, returns false and leaves
             // fieldValue unchanged.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     // When the field is null, fieldValue gets a new empty instance and the result
@@ -197,7 +197,7 @@ namespace PrireVio {
         /// setter. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     this.type = ((AlertTypeIdName)(fieldValue));
@@ -226,7 +226,7 @@ namespace PrireVio {
         /// criteriaList has one; every other id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 11615389)) {
                     return new AlertCriteriaIdName();
@@ -261,7 +261,7 @@ namespace PrireVio {
         /// fields in these classes. An unknown id gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Object, 3575610, false, false);
@@ -304,7 +304,7 @@ namespace PrireVio {
         /// property. Combinations that are not declared return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3575610)) {
                     switch (attributeName) {
@@ -424,7 +424,7 @@ namespace PrireVio {
         /// null for this id, even when the field was never set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 13488114)) {
                     fieldValue = this.status;
@@ -438,7 +438,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 13488114)) {
                     // Unboxing null throws NullReferenceException, and unboxing a non-int, such as
@@ -453,7 +453,7 @@ namespace PrireVio {
         /// There are no list fields, so this always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -469,7 +469,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 13488114)) {
                     return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Integer, 13488114, false, false);
@@ -486,7 +486,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 13488114)) {
                     switch (attributeName) {
@@ -588,7 +588,7 @@ namespace PrireVio {
         /// full comparison. A third id ending in 9 would also belong here.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 3004869)) {
                     // match is an enum boxed into fieldValue. It is never null and carries no
@@ -613,7 +613,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 3004869)) {
                     // The cast needs a boxed TokenRuleGroupOperation or its underlying type. Any
@@ -635,7 +635,7 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 8210679)) {
                     return new TokenRule();
@@ -658,7 +658,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 3004869)) {
                     // The trailing true marks an enum field. The fourth argument, true, marks the
@@ -681,7 +681,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 9:
                 if ((fieldId == 3004869)) {
                     switch (attributeName) {
@@ -914,7 +914,7 @@ namespace PrireVio {
         /// three ids share 8 (16113878, 7078948 and 10256208). Within a digit, the full id decides.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 7319152)) {
                     // The object-typed ranges fall back to a new empty instance with false when
@@ -978,7 +978,7 @@ namespace PrireVio {
         /// InvalidCastException on a different type.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 7319152)) {
                     this.timeRange = ((TimeRange)(fieldValue));
@@ -1023,7 +1023,7 @@ namespace PrireVio {
         /// TokenRule has no list fields, so no element instances are ever created.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -1055,7 +1055,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 7319152)) {
                     return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Object, 7319152, false, false);
@@ -1112,7 +1112,7 @@ namespace PrireVio {
         /// XmlElementAttribute. This mirrors how each property is declared.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2:
                 if ((fieldId == 7319152)) {
                     switch (attributeName) {

@@ -516,7 +516,7 @@ namespace PrireVio {
 /// No field of this class is dispatched here, so every id returns null.
 /// </summary>
 public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             }
             return null;
         }
@@ -560,7 +560,7 @@ public override int getNameToFieldId(string fieldName) {
 /// returns null.
 /// </summary>
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                     case 7733110: 
@@ -647,7 +647,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         /// kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                     case 7733110: 
@@ -923,7 +923,7 @@ public override XmlManagedMsg.Cdef getClassDef(
 ) {
                 // The dispatch rule is the same: the last digit first. For example, 14715322 % 10
                 // is 2, 82184 % 10 is 4, and 13073537 % 10 is 7.
-                switch ((fieldId % 10)) {
+                switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                     case 14715322: 
@@ -974,7 +974,7 @@ public override XmlManagedMsg.Cdef getClassDef(
         
 public override void setFieldValue(int fieldId, object fieldValue
 ) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                     case 14715322: 
@@ -1006,7 +1006,7 @@ public override void setFieldValue(int fieldId, object fieldValue
 /// This supplies a blank item when reading the fullBackupWindow list. Any other id returns null.
 /// </summary>
 public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 13073537) {
                         return new DayAndTime();
@@ -1029,7 +1029,7 @@ public override int getNameToFieldId(string fieldName) {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                     case 14715322: 
@@ -1068,7 +1068,7 @@ public override int getNameToFieldId(string fieldName) {
         }
         
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                     case 14715322: 

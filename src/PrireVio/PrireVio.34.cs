@@ -272,7 +272,7 @@ namespace PrireVio {
         /// digit bucket, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1 : {
                     if((fieldId == 13418021)) {
                         return new IdName();
@@ -598,7 +598,7 @@ namespace PrireVio {
         /// networkGateway and IdName for serverGroups.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 4 : {
                     if((fieldId == 3036214)) {
                         return new GatewayConnectionInfo();
@@ -923,7 +923,7 @@ namespace PrireVio {
         /// Only disks has an element type, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2 : {
                     if((fieldId == 11708022)) {
                         return new DiskConfiguration();

@@ -182,7 +182,7 @@ namespace PrireVio {
         /// the caller must not build element instances for scalar fields.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10337254))
@@ -490,7 +490,7 @@ namespace PrireVio {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 10337254))
@@ -824,7 +824,7 @@ namespace PrireVio {
         /// list element and is not created here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1158,7 +1158,7 @@ namespace PrireVio {
         /// This type has no list fields, so it always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;

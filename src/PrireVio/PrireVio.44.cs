@@ -224,7 +224,7 @@ namespace PrireVio {
         /// negative remainder in C# and lands in default.
         /// </summary>
         public override bool getFieldValue(Int32 fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // Only 5678294 ends in 4 in this class. Any other id with that last digit falls
                 // through to false.
                 case 4:
@@ -280,7 +280,7 @@ namespace PrireVio {
         public override void setFieldValue(Int32 fieldId, Object fieldValue) {
             // The bucket digits here must match those in getFieldValue and getFieldDef. A new id
             // must be added to the bucket of its own last digit in every one of these methods.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 5678294)) {
                         this.accessKeyId = ((string)(fieldValue));
@@ -323,7 +323,7 @@ namespace PrireVio {
         /// No field in this class is a nested element, so the empty switch always falls to null.
         /// </summary>
         public override Object getElementInstance(Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -363,7 +363,7 @@ namespace PrireVio {
         /// in each Fdef must agree with getNameToFieldId and getAllFields.
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 5678294)) {
                         return new Fdef("accessKeyId", PrimitiveType.StringType, 5678294, false, false);
@@ -420,7 +420,7 @@ namespace PrireVio {
         /// an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     // The inner switch on the full id repeats the last-digit dispatch used
                     // elsewhere. Here 5678294 is the only case under digit 4.
@@ -810,7 +810,7 @@ namespace PrireVio {
         /// in 7. No id here ends in 5, so that digit goes to default.
         /// </summary>
         public override bool getFieldValue(Int32 fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9026203)) {
                         fieldValue = password;
@@ -875,7 +875,7 @@ namespace PrireVio {
             // Adding a field requires putting its id under its last digit here and in
             // getFieldValue, getFieldDef and getFieldAttribute. Otherwise it is silently skipped
             // by the methods that were missed.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9026203)) {
                         this.password = ((string)(fieldValue));
@@ -933,7 +933,7 @@ namespace PrireVio {
         /// No nested element fields exist here, so the result is always null.
         /// </summary>
         public override Object getElementInstance(Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -980,7 +980,7 @@ namespace PrireVio {
         /// Returns null for an unknown id. The definitions must stay consistent with getAllFields.
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9026203)) {
                         return new Fdef("password", PrimitiveType.StringType, 9026203, false, false);
@@ -1047,7 +1047,7 @@ namespace PrireVio {
         /// declarations. Any other kind or an unknown id gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 9026203:

@@ -104,7 +104,7 @@ using System.Xml.Serialization;
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Each case must list the full id as well as its last digit. Two fields sharing a last
             // digit would need both ids checked inside the same case.
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 96673)) {
                         fieldValue = this.all;
@@ -146,7 +146,7 @@ using System.Xml.Serialization;
         /// ignored silently. Going through the property setters marks each field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 96673)) {
                         this.all = ((bool)(fieldValue));
@@ -173,7 +173,7 @@ using System.Xml.Serialization;
         /// time. Only userGroups is a list here. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 9: {
                     if ((fieldId == 5139839)) {
                         return new IdName();
@@ -208,7 +208,7 @@ using System.Xml.Serialization;
         /// name, type or id would let the generic layer read one field and write another.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 96673)) {
                         return new XmlManagedMsg.Fdef(@"all", XmlManagedMsg.PrimitiveType.Bool, 96673, false, false);
@@ -249,7 +249,7 @@ using System.Xml.Serialization;
         /// answer xml, the list answers xmlElement and list, and any other request returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 96673)) {
                         switch (attributeName) {
@@ -434,7 +434,7 @@ using System.Xml.Serialization;
         /// not replaced with an empty value.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3823340)) {
                         fieldValue = this.providerId;
@@ -473,7 +473,7 @@ using System.Xml.Serialization;
         /// the string fields.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3823340)) {
                         this.providerId = ((int)(fieldValue));
@@ -505,7 +505,7 @@ using System.Xml.Serialization;
         /// This class has no list fields, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -533,7 +533,7 @@ using System.Xml.Serialization;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3823340)) {
                         return new XmlManagedMsg.Fdef(@"providerId", XmlManagedMsg.PrimitiveType.Int32, 3823340, false, false);
@@ -572,7 +572,7 @@ using System.Xml.Serialization;
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3823340)) {
                         switch (attributeName) {
@@ -803,7 +803,7 @@ using System.Xml.Serialization;
         /// in one of these digits has to share an existing case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 11575800)) {
                         fieldValue = this.defaultMediaTypeId;
@@ -855,7 +855,7 @@ using System.Xml.Serialization;
         /// the limit as set just as direct assignment does.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 11575800)) {
                         this.defaultMediaTypeId = ((int)(fieldValue));
@@ -899,7 +899,7 @@ using System.Xml.Serialization;
         /// This class has no list fields, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -929,7 +929,7 @@ using System.Xml.Serialization;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 11575800)) {
                         return new XmlManagedMsg.Fdef(@"defaultMediaTypeId", XmlManagedMsg.PrimitiveType.Int32, 11575800, false, false);
@@ -982,7 +982,7 @@ using System.Xml.Serialization;
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 11575800)) {
                         switch (attributeName) {
@@ -1157,7 +1157,7 @@ using System.Xml.Serialization;
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 13230555)) {
                         // A null companies list is reported as unset with an empty list, even if
@@ -1186,7 +1186,7 @@ using System.Xml.Serialization;
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 13230555)) {
                         this.companies = ((List<CompanySummary>)(fieldValue));
@@ -1206,7 +1206,7 @@ using System.Xml.Serialization;
         /// Creates one CompanySummary per incoming list entry. Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 13230555)) {
                         return new CompanySummary();
@@ -1230,7 +1230,7 @@ using System.Xml.Serialization;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 13230555)) {
                         return new XmlManagedMsg.Fdef(@"companies", XmlManagedMsg.PrimitiveType.Class, 13230555, true, false);
@@ -1259,7 +1259,7 @@ using System.Xml.Serialization;
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)fieldId) % 10) {
+            switch (fieldId % 10) {
                 case 5: {
                     if ((fieldId == 13230555)) {
                         switch (attributeName) {

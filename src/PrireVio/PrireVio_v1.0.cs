@@ -114,7 +114,7 @@ namespace PrireVio {
             // Ids are first bucketed by their last decimal digit, then matched exactly. For
             // example, 4960952 % 10 = 2 and 8944697 % 10 = 7. A new field id must go under the
             // case for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* imageRegistry */ 4960952:
@@ -157,7 +157,7 @@ namespace PrireVio {
         /// InvalidCastException from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* imageRegistry */ 4960952:
@@ -181,7 +181,7 @@ namespace PrireVio {
         /// No field of this type is indexed, so there is never an element instance to create and
         /// every id yields null.
         /// </summary>
-        public override object getElementInstance (int fieldId) {  switch((fieldId %10)) {   default:
+        public override object getElementInstance (int fieldId) {  switch(fieldId %10) {   default:
             return null; } 
              } 
         /// <summary>
@@ -201,7 +201,7 @@ namespace PrireVio {
         /// getAllFields and getNameToFieldId. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* imageRegistry */ 4960952: {
@@ -245,7 +245,7 @@ namespace PrireVio {
         /// attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* imageRegistry */ 4960952:
@@ -374,7 +374,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Both ids end in 9 (15229269 and 116079), so they share one bucket and are told apart
             // by the exact match.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case /* pullSecret */ 15229269:
@@ -395,7 +395,7 @@ namespace PrireVio {
         /// field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case /* pullSecret */ 15229269:
@@ -408,7 +408,7 @@ namespace PrireVio {
                 break;
             }
         }
-        public override object getElementInstance (int fieldId) {  switch((fieldId %10)) {   default:
+        public override object getElementInstance (int fieldId) {  switch(fieldId %10) {   default:
             return null; } 
              } 
         public override int getNameToFieldId(string fieldName) {
@@ -419,7 +419,7 @@ namespace PrireVio {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case /* pullSecret */ 15229269: {
@@ -444,7 +444,7 @@ namespace PrireVio {
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case /* pullSecret */ 15229269:
@@ -603,7 +603,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The four ids end in different digits (2, 3, 4 and 6), so each bucket holds exactly
             // one field.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* workerPodStartup */ 2058902:
@@ -646,7 +646,7 @@ namespace PrireVio {
         /// unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* workerPodStartup */ 2058902:
@@ -677,7 +677,7 @@ namespace PrireVio {
                 break;
             }
         }
-        public override object getElementInstance (int fieldId) {  switch((fieldId %10)) {   default:
+        public override object getElementInstance (int fieldId) {  switch(fieldId %10) {   default:
             return null; } 
              } 
         /// <summary>
@@ -693,7 +693,7 @@ namespace PrireVio {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* workerPodStartup */ 2058902: {
@@ -751,7 +751,7 @@ namespace PrireVio {
         /// attribute; any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case /* workerPodStartup */ 2058902:

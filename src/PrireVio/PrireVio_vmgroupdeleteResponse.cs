@@ -249,7 +249,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // fieldId % 10 is negative for negative ids, so those fall through to default.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         fieldValue = this.instanceName;
@@ -314,7 +314,7 @@ namespace PrireVio {
         /// Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         this.instanceName = ((string)(fieldValue));
@@ -399,7 +399,7 @@ namespace PrireVio {
         /// No field of this class is a list, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -409,7 +409,7 @@ namespace PrireVio {
         /// identical to the entries in getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         return new Fdef("instanceName", PrimitiveType.String, 340160, false, false);
@@ -477,7 +477,7 @@ namespace PrireVio {
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 340160)) {
                         switch (attributeName) {
@@ -648,7 +648,7 @@ namespace PrireVio {
         /// usable object instead of null. That throwaway object is not stored.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     // 10347491 ends in 1, the only id in this bucket; errorCode's 10268693 ends in
                     // 3.
@@ -674,7 +674,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // A null here is stored as-is and still marks entity as specified, though
@@ -703,13 +703,13 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // The nested object is described as ArrayList, the same type tag the list
@@ -734,7 +734,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
@@ -825,7 +825,7 @@ namespace PrireVio {
         /// without a null check. Adding to that list does not change this object.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         if ((this.response == null)) {
@@ -843,7 +843,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         this.response = ((System.Collections.Generic.List<vmgroupdeleteResponseItem>)(fieldValue));
@@ -867,7 +867,7 @@ namespace PrireVio {
         /// "response" element.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         return new vmgroupdeleteResponseItem();
@@ -878,7 +878,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         // The true flag marks the field as a list, unlike the single-valued fields
@@ -897,7 +897,7 @@ namespace PrireVio {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3:
                     if ((fieldId == 11998273)) {
                         switch (attributeName) {

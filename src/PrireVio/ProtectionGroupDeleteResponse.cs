@@ -131,7 +131,7 @@ namespace PrireVio {
     {
         // This dispatches on the last digit. 10268693 % 10 = 3 goes to errorCode, while 3187425
         // and 9811665 both end in 5 and are separated by exact comparison.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 3:
                 if (fieldId == 10268693)
@@ -172,7 +172,7 @@ namespace PrireVio {
         {
             // Ids must agree with getFieldValue and getNameToFieldId. An unmatched id is ignored
             // without error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10268693)
@@ -243,7 +243,7 @@ namespace PrireVio {
         /// <returns> definition of the field being queried</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10268693)
@@ -298,7 +298,7 @@ namespace PrireVio {
         {
             // All three fields are XML attributes, so only XMLATTRIBUTEATTRIBUTE and
             // IMWSDATAMEMBER return an instance. Any other request yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10268693)

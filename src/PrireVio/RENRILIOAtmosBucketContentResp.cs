@@ -604,7 +604,7 @@ namespace PrireVio {
         /// to be filled and added, and null for every other id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 7307381)) {
                         return new CloudAccessPathsResp();
@@ -649,7 +649,7 @@ namespace PrireVio {
         /// in step when a field is added or renumbered. Unknown ids give null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         // Of all the fields, only access passes true as the last flag.
@@ -749,7 +749,7 @@ namespace PrireVio {
         /// request, or an unknown id, falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
                         switch (attributeName) {

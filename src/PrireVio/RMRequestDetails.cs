@@ -313,7 +313,7 @@ namespace PrireVio {
             // The switch dispatches on the last digit of the id and then on the exact value. For
             // example, 3355 % 10 = 5, 3575610 % 10 = 0, and 488014, 6501134, 10749264 and 13488114
             // all end in 4. A new id must be placed under the case for its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -421,7 +421,7 @@ namespace PrireVio {
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
             // Each branch goes through the property setter, so the matching Specified flag is
             // raised. An id that reaches its bucket but matches nothing is ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         // Unboxing to an enum or value type throws on null or on a mismatched
@@ -480,7 +480,7 @@ namespace PrireVio {
         public override System.Object getElementInstance(System.Int32 fieldId) {
             // Only the list fields have an element instance: IdName for approvers and reviewers,
             // and NameValues for properties. Every other id returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 488014)) {
                         return new IdName();
@@ -538,7 +538,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
             // The fourth Fdef argument is true only for list fields, and the fifth only for enum
             // fields. Keep these the same as in getAllFields.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 3575610, false, true);
@@ -630,7 +630,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Dispatch follows the same last-digit scheme. An attribute kind that the field does
             // not declare returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

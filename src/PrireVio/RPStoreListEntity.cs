@@ -189,7 +189,7 @@ namespace PrireVio {
 		/// Has no list fields, so this always returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 			}
 			return null;
 		}

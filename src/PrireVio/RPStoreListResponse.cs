@@ -99,7 +99,7 @@ namespace PrireVio {
 		/// Other ids return null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			switch((fieldId % 10)) {
+			switch(fieldId % 10) {
 				case 0:
 					switch(fieldId) {
 						case 13902770: //stores

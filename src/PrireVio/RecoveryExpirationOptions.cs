@@ -153,7 +153,7 @@ namespace PrireVio{
 		{
 			// Ids are bucketed by their last digit: 2822780 goes to 0, 6538151 to 1, 2761244 to 4
 			// and 12909809 to 9. A new field's id must go into the case of its own last digit.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 2822780) {
 						fieldValue = isRescuedCommServe; 
@@ -189,7 +189,7 @@ namespace PrireVio{
 		// set the value of the field with fieldId
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 2822780) {
 						// A null or non-bool value throws on unboxing here, because bool cannot
@@ -251,7 +251,7 @@ namespace PrireVio{
 		// Return the field definition given a fieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 2822780) {
 						return new XmlManagedMsg.Fdef("isRescuedCommServe",XmlManagedMsg.PrimitiveType.BOOLEAN,2822780,false,false);
@@ -294,7 +294,7 @@ namespace PrireVio{
 		// Get the field attribute
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 0:
 					if(fieldId == 2822780) {
 						switch(attributeName) {

@@ -543,7 +543,7 @@ namespace PrireVio {
                 // because the ids differ and each branch returns.
                 case 0:
                     if(fieldId == 5022030) {
-                        fieldValue = (Object)this.runbookType;
+                        fieldValue = this.runbookType;
                         return this.runbookTypeFieldSpecified;
                     }
                     if(fieldId == 15887080) {
@@ -570,16 +570,16 @@ namespace PrireVio {
                         fieldValue = this.runbookAssociation;
                         return this.runbookAssociationFieldSpecified;
                     } else if(fieldId == 11309141) {
-                        fieldValue = (Object)this.storageType;
+                        fieldValue = this.storageType;
                         return this.storageTypeFieldSpecified;
                     }
                 break;
                 case 2:
                     if(fieldId == 2008392) {
-                        fieldValue = (Object)this.vendor;
+                        fieldValue = this.vendor;
                         return this.vendorFieldSpecified;
                     } else if(fieldId == 3112502) {
-                        fieldValue = (Object)this.action;
+                        fieldValue = this.action;
                         return this.actionFieldSpecified;
                     } else if(fieldId == 2915802) {
                         if (this.recoveryExpirationOptions==null) {
@@ -594,28 +594,28 @@ namespace PrireVio {
                         fieldValue = this.commcell;
                         return this.commcellFieldSpecified;
                     } else if(fieldId == 11342612) {
-                        fieldValue = (Object)this.useAutoScale;
+                        fieldValue = this.useAutoScale;
                         return this.useAutoScaleFieldSpecified;
                     }
                 break;
                 case 3:
                     if(fieldId == 13630023) {
-                        fieldValue = (Object)this.recoveryStatusPartialReadyCategory;
+                        fieldValue = this.recoveryStatusPartialReadyCategory;
                         return this.recoveryStatusPartialReadyCategoryFieldSpecified;
                     } else if(fieldId == 11950843) {
-                        fieldValue = (Object)this.recoveryPoint;
+                        fieldValue = this.recoveryPoint;
                         return this.recoveryPointFieldSpecified;
                     } else if(fieldId == 12518353) {
-                        fieldValue = (Object)this.enableAutomaticResourceSync;
+                        fieldValue = this.enableAutomaticResourceSync;
                         return this.enableAutomaticResourceSyncFieldSpecified;
                     }
                 break;
                 case 4:
                     if(fieldId == 14202464) {
-                        fieldValue = (Object)this.powerOffDestinationVMPostRecoveryAndValidation;
+                        fieldValue = this.powerOffDestinationVMPostRecoveryAndValidation;
                         return this.powerOffDestinationVMPostRecoveryAndValidationFieldSpecified;
                     } else if(fieldId == 7239894) {
-                        fieldValue = (Object)this.recoveryMethod;
+                        fieldValue = this.recoveryMethod;
                         return this.recoveryMethodFieldSpecified;
                     } else if(fieldId == 15405904) {
                         if (this.crrResourcesInfo==null) {
@@ -627,10 +627,10 @@ namespace PrireVio {
                 break;
                 case 5:
                     if(fieldId == 10615285) {
-                        fieldValue = (Object)this.delayBetweenPriorityMachines;
+                        fieldValue = this.delayBetweenPriorityMachines;
                         return this.delayBetweenPriorityMachinesFieldSpecified;
                     } else if(fieldId == 3355) {
-                        fieldValue = (Object)this.id;
+                        fieldValue = this.id;
                         return this.idFieldSpecified;
                     }
                 break;
@@ -642,13 +642,13 @@ namespace PrireVio {
                         fieldValue = this.assembly;
                         return this.assemblyFieldSpecified;
                     } else if(fieldId == 10318276) {
-                        fieldValue = (Object)this.continueOnFailure;
+                        fieldValue = this.continueOnFailure;
                         return this.continueOnFailureFieldSpecified;
                     } else if(fieldId == 12522636) {
-                        fieldValue = (Object)this.retainAppGatewayUntilRunbookDeletion;
+                        fieldValue = this.retainAppGatewayUntilRunbookDeletion;
                         return this.retainAppGatewayUntilRunbookDeletionFieldSpecified;
                     } else if(fieldId == 14185196) {
-                        fieldValue = (Object)this.entityCount;
+                        fieldValue = this.entityCount;
                         return this.entityCountFieldSpecified;
                     }
                 break;
@@ -668,7 +668,7 @@ namespace PrireVio {
                     } else if(fieldId == 3373707) {
                         // name is returned as is, including null, because strings are not given a
                         // substitute instance.
-                        fieldValue = (Object)this.name;
+                        fieldValue = this.name;
                         return this.nameFieldSpecified;
                     }
                 break;
@@ -680,7 +680,7 @@ namespace PrireVio {
                         fieldValue = this.guestCredential;
                         return this.guestCredentialFieldSpecified;
                     } else if(fieldId == 10718669) {
-                        fieldValue = (Object)this.recoveryStatusPartialReadyReason;
+                        fieldValue = this.recoveryStatusPartialReadyReason;
                         return this.recoveryStatusPartialReadyReasonFieldSpecified;
                     } else if(fieldId == 8286609) {
                         if (this.target==null) {

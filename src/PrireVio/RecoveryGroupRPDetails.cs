@@ -102,7 +102,7 @@ namespace PrireVio{
 		{
 			// Dispatch on the last decimal digit of the id, then compare the full id; for example,
 			// 11950843 % 10 is 3, so it lands in case 3.
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 3:
 					if(fieldId == 11950843) {
 						fieldValue = recoveryPoint; 
@@ -126,7 +126,7 @@ namespace PrireVio{
 		// set the value of the field with fieldId
 		public override void setFieldValue(int fieldId,object fieldValue)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 3:
 					if(fieldId == 11950843) {
 						// Unboxing cast: a value that is not a boxed int throws
@@ -172,7 +172,7 @@ namespace PrireVio{
 		// Return the field definition given a fieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 3:
 					if(fieldId == 11950843) {
 						return new XmlManagedMsg.Fdef("recoveryPoint",XmlManagedMsg.PrimitiveType.INTEGER,11950843,false,false);
@@ -203,7 +203,7 @@ namespace PrireVio{
 		// Get the field attribute
 		public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
 		{
-			switch((fieldId%10)) {
+			switch(fieldId%10) {
 				case 3:
 					if(fieldId == 11950843) {
 						switch(attributeName) {

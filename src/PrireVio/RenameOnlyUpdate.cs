@@ -82,7 +82,7 @@ namespace PrireVio {
             // The switch buckets ids by their last decimal digit before the exact compare; for
             // example 16304203 % 10 is 3, 3355 % 10 is 5 and 3373707 % 10 is 7. A new field id
             // must go under the case for its own last digit, or it is never matched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         fieldValue = this.newName;
@@ -117,7 +117,7 @@ namespace PrireVio {
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
             // An unknown id falls through every case and is silently ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         // Goes through the property setter so the specified flag is raised too; a
@@ -167,7 +167,7 @@ namespace PrireVio {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
@@ -208,7 +208,7 @@ namespace PrireVio {
         /// properties; an unknown id or attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 16304203)) {
                         switch (attributeName) {

@@ -174,7 +174,7 @@ namespace PrireVio
         /// example, 11814849 % 10 = 9 selects the entities branch.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 8747361)) {
                         fieldValue = this.rebootIfRequired;
@@ -228,7 +228,7 @@ namespace PrireVio
         /// null into a string or list is stored and still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 8747361)) {
                         this.rebootIfRequired = ((bool)(fieldValue));
@@ -267,7 +267,7 @@ namespace PrireVio
         /// entities id has a list, so every other id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId == 11814849)) {
                         return new IdNameGUIDType();
@@ -302,7 +302,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 8747361)) {
                         return new XmlManagedMsg.Fdef("rebootIfRequired",XmlManagedMsg.PrimitiveType.Bool,8747361,false,false);
@@ -355,7 +355,7 @@ namespace PrireVio
         /// only to XmlAttribute and DataMember, and null is returned for any other combination.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 8747361)) {
                         switch (attributeName) {

@@ -87,7 +87,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // repaveCompatibleEntities
                 if (fieldId == 14045480) {
                 // For a null list the caller gets a fresh empty list instead of null, and false,
@@ -136,7 +136,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // repaveCompatibleEntities
                 if (fieldId == 14045480) {
                 this.repaveCompatibleEntities = (System.Collections.Generic.List<IdName>)fieldValue;
@@ -161,7 +161,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // repaveCompatibleEntities
                 if (fieldId == 14045480) {
                     return new IdName();
@@ -206,7 +206,7 @@ namespace PrireVio {
         /// </summary>
         public override Fdef getFieldDef (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // repaveCompatibleEntities
                 if (fieldId == 14045480) {
                     return new Fdef("repaveCompatibleEntities", PrimitiveType.Message, 14045480, true, false);
@@ -242,7 +242,7 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 0:    // repaveCompatibleEntities
                 if (fieldId == 14045480) {
                     switch (attributeName) {

@@ -282,7 +282,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder. That remainder matches no case, so the
             // method returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3223360)) {
                         fieldValue = secondaryZone;
@@ -370,7 +370,7 @@ namespace PrireVio {
         /// bool throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3223360)) {
                         this.secondaryZone = ((string)(fieldValue));
@@ -447,7 +447,7 @@ namespace PrireVio {
         /// always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -489,7 +489,7 @@ namespace PrireVio {
         /// field here. Returns null for unknown ids. Keep these entries in step with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3223360)) {
                         return new XmlManagedMsg.Fdef("secondaryZone", XmlManagedMsg.PrimitiveType.String, 3223360, false, false);
@@ -574,7 +574,7 @@ namespace PrireVio {
         /// field does not carry, or any unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3223360)) {
                         switch (attributeName) {

@@ -81,7 +81,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:    // accessKeyID
                 if (fieldId == 5678262) {
                 // The string fields are returned as they are, so the value may be null while the
@@ -120,7 +120,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:    // accessKeyID
                 if (fieldId == 5678262) {
                 this.accessKeyID = (string)fieldValue;
@@ -144,7 +144,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             default:
                 return null;
             }
@@ -172,7 +172,7 @@ namespace PrireVio {
         /// </summary>
         public override Fdef getFieldDef (int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:    // accessKeyID
                 if (fieldId == 5678262) {
                     return new Fdef("accessKeyID", PrimitiveType.String, 5678262, false, false);
@@ -208,7 +208,7 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:    // accessKeyID
                 if (fieldId == 5678262) {
                     switch (attributeName) {

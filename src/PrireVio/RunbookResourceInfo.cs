@@ -1539,7 +1539,7 @@ namespace PrireVio {
             // comparisons per lookup. For example, 9962880 % 10 = 0 lands in case 0, and 3355 % 10
             // = 5 lands in case 5. A new id must go under the case that matches its last digit, or
             // it will never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9962880))
@@ -2103,7 +2103,7 @@ namespace PrireVio {
         {
             // Uses the same last-digit bucketing as getFieldValue. The ids in each case must match
             // that method's ids exactly, or a value could be read but not written, or the reverse.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9962880))
@@ -2532,7 +2532,7 @@ namespace PrireVio {
         {
             // Uses the same last-digit bucketing. Cases 1, 2, 5, 6 and 7 are left out because none
             // of this class's list ids end in those digits.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15887080))
@@ -2716,7 +2716,7 @@ namespace PrireVio {
         {
             // Uses the same last-digit bucketing as the other lookups. An id missing from this
             // switch returns null even if getFieldValue knows it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9962880))
@@ -3068,7 +3068,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // Uses the same last-digit bucketing and ids as the other lookups.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 9962880))

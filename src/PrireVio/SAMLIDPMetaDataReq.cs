@@ -188,7 +188,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, which matches no case, so it returns
             // false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1946061)) {
                         fieldValue = this.secondaryCertificateData;
@@ -237,7 +237,7 @@ namespace PrireVio {
         /// and marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1946061)) {
                         this.secondaryCertificateData = ((string)(fieldValue));
@@ -306,7 +306,7 @@ namespace PrireVio {
         /// field in this message.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1946061)) {
                         return new Fdef("secondaryCertificateData", PrimitiveType.String, 1946061, false, false);
@@ -359,7 +359,7 @@ namespace PrireVio {
         /// attributes on its property. Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1946061)) {
                         switch (attributeName) {

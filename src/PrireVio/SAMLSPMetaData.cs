@@ -262,7 +262,7 @@ namespace PrireVio {
         /// case for its own last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         fieldValue = this.aliasName;
@@ -338,7 +338,7 @@ namespace PrireVio {
         /// value must be a List&lt;string&gt; or null, or the cast throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         this.aliasName = ((string)(fieldValue));
@@ -424,7 +424,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         return new Fdef("aliasName", PrimitiveType.String, 5954811, false, false);
@@ -494,7 +494,7 @@ namespace PrireVio {
         /// for XmlAttribute therefore returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 5954811)) {
                         switch (attributeName) {

@@ -262,7 +262,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // With a negative id, the remainder is zero or negative, so it reaches either case 0
             // or the default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // field = "associations"
                     if ((fieldId == 5420050)) {
@@ -368,7 +368,7 @@ namespace PrireVio {
         /// set. An id that matches no field is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // field = "associations"
                     if ((fieldId == 5420050)) {
@@ -430,7 +430,7 @@ namespace PrireVio {
         /// one at a time. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // field = "attributeMappings"
                     if ((fieldId == 10662945)) {
@@ -482,7 +482,7 @@ namespace PrireVio {
         /// attributeMappings, the two list-typed fields. An unknown id yields null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // field = "associations"
                     if ((fieldId == 5420050)) {
@@ -585,7 +585,7 @@ namespace PrireVio {
         /// also answer ListAttribute. Every other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // field = "associations"
                     if ((fieldId == 5420050)) {

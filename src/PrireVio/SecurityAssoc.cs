@@ -208,7 +208,7 @@ namespace PrireVio
         /// so a negative id gives a negative remainder, matches no case and also returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 721791)) {
                         fieldValue = this.isCreatorAssociation;
@@ -289,7 +289,7 @@ namespace PrireVio
         /// are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 721791)) {
                         this.isCreatorAssociation = ((bool)(fieldValue));
@@ -327,7 +327,7 @@ namespace PrireVio
         /// here; every other id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 4483853)) {
                         return (new PermissionResp());
@@ -363,7 +363,7 @@ namespace PrireVio
         /// field is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 721791)) {
                         return (new Fdef("isCreatorAssociation", XmlManagedMsg.PrimitiveType._XmlManagedMsg_Boolean, 721791, false, false));
@@ -414,7 +414,7 @@ namespace PrireVio
         /// request for an attribute the field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 721791)) {
                         switch (attributeName) {

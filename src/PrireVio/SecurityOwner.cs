@@ -85,7 +85,7 @@ namespace PrireVio
 								// field as absent.
 								if(this.userGroup != null)
 								{
-									fieldValue = (Object)this.userGroup;
+									fieldValue = this.userGroup;
 									return this.userGroupFieldSpecified;
 								}
 								fieldValue = new SecurityPrincipal();
@@ -100,7 +100,7 @@ namespace PrireVio
 							{
 								if(this.user != null)
 								{
-									fieldValue = (Object)this.user;
+									fieldValue = this.user;
 									return this.userFieldSpecified;
 								}
 								fieldValue = new SecurityPrincipal();
@@ -144,7 +144,7 @@ namespace PrireVio
 					switch (num)
 					{
 						default:
-							return (System.Object) null;
+							return null;
 					}
 				}
 

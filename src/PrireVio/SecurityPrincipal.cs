@@ -79,7 +79,7 @@ namespace PrireVio
 							{
 								// The int is boxed. When id is unset, the value 0 is still
 								// returned, together with false.
-								fieldValue = (Object)this.id;
+								fieldValue = this.id;
 								return this.idFieldSpecified;
 							}
 							else
@@ -89,7 +89,7 @@ namespace PrireVio
 						case 7:
 							if (fieldId == 3373707)
 							{
-								fieldValue = (Object)this.name;
+								fieldValue = this.name;
 								return this.nameFieldSpecified;
 							}
 							else
@@ -130,7 +130,7 @@ namespace PrireVio
 					switch (num)
 					{
 						default:
-							return (System.Object) null;
+							return null;
 					}
 				}
 

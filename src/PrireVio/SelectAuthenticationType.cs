@@ -57,7 +57,7 @@ namespace PrireVio {
             // Dispatch on the last decimal digit of the id, then compare the full id: 3355 ends in
             // 5 and 3373707 ends in 7. Any other id, or an id that shares a last digit but
             // differs, yields false and leaves fieldValue unchanged.
-            switch(((int)((fieldId % 10)))) {
+            switch(((int)(fieldId % 10))) {
                 case 5:
                     if ((fieldId == 3355)) {
                         fieldValue = this.id;
@@ -81,7 +81,7 @@ namespace PrireVio {
         {
             // Same last-digit dispatch as getFieldValue. Unknown ids are silently ignored, and the
             // cast throws InvalidCastException if a non-string value arrives for a known id.
-            switch(((int)((fieldId % 10)))) {
+            switch(((int)(fieldId % 10))) {
                 case 5:
                     if ((fieldId == 3355)) {
                         // Goes through the property setter so idFieldSpecified becomes true, even
@@ -102,7 +102,7 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId)
         {
             // Neither field is a nested element, so every id, known or not, yields null.
-            int localVarSwitchExp = ((int)((fieldId % 10)));
+            int localVarSwitchExp = ((int)(fieldId % 10));
             switch (localVarSwitchExp) {
                 default:
                     return null;
@@ -129,7 +129,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch(((int)((fieldId % 10)))) {
+            switch(((int)(fieldId % 10))) {
                 case 5:
                     if ((fieldId == 3355)) {
                         return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false);
@@ -160,7 +160,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch(((int)((fieldId % 10)))) {
+            switch(((int)(fieldId % 10))) {
                 case 5:
                     if ((fieldId == 3355)) {
                         switch(attributeName) {

@@ -105,7 +105,7 @@ using System.Collections.Generic;
             switch(fieldId % 10) {
                         case 5:
                             if((fieldId == 3355)) {
-                                fieldValue = (System.Object)this.id;
+                                fieldValue = this.id;
                                 return idFieldSpecified;
                             }
                             else {
@@ -114,7 +114,7 @@ using System.Collections.Generic;
 
                         case 7:
                             if((fieldId == 3373707)) {
-                                fieldValue = (System.Object)this.name;
+                                fieldValue = this.name;
                                 return nameFieldSpecified;
                             }
                             else {
@@ -123,7 +123,7 @@ using System.Collections.Generic;
 
                         case 9:
                             if((fieldId == 13611509)) {
-                                fieldValue = (System.Object)this.typeId;
+                                fieldValue = this.typeId;
                                 return typeIdFieldSpecified;
                             }
                             else {

@@ -311,7 +311,7 @@ namespace PrireVio {
         /// elements, so every other id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 10608969)) {
                         return new CustomImage();
@@ -406,7 +406,7 @@ namespace PrireVio {
         /// ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 1088273)) {
                         switch (attributeName) {

@@ -211,7 +211,7 @@ namespace PrireVio {
         /// No field here is a list, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -282,7 +282,7 @@ namespace PrireVio {
         /// way it is declared. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 322321)) {
                         switch (attributeName) {

@@ -182,7 +182,7 @@ namespace PrireVio {
         /// returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // vmName and operatingSystem both end in 0, so both are checked within case 0.
                     if ((fieldId == 8440290)) {
@@ -229,7 +229,7 @@ namespace PrireVio {
         /// ids are ignored silently. A fieldValue of the wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8440290)) {
                         this.vmName = ((string)(fieldValue));
@@ -305,7 +305,7 @@ namespace PrireVio {
         /// setFieldValue, getNameToFieldId and getAllFields. An unknown id returns null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8440290)) {
                         return new Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290, false, false);
@@ -356,7 +356,7 @@ namespace PrireVio {
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 8440290)) {
                         switch (attributeName) {

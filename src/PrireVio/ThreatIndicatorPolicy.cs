@@ -218,7 +218,7 @@ namespace PrireVio
             // Dispatches on the last decimal digit of the id, then compares the full id. For
             // example, 4069771 % 10 = 1. All three ids 7378437, 4172727 and 10511867 end in 7, so
             // they share one case. A negative id gives a negative remainder and falls to default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         if ((this.threatDetection == null)) {
@@ -311,7 +311,7 @@ namespace PrireVio
         /// as well. Ids with no matching field are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         // A value of the wrong type throws InvalidCastException here. A null value
@@ -359,7 +359,7 @@ namespace PrireVio
         /// No field of this class maps to an element instance, so this returns null for every id.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -394,7 +394,7 @@ namespace PrireVio
         /// class return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         return new XmlManagedMsg.Fdef("threatDetection", XmlManagedMsg.PrimitiveType.IMWSDataContractI, 4069771, false, false);
@@ -465,7 +465,7 @@ namespace PrireVio
         /// XmlAttributeAttribute. Any attribute kind not declared on the field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4069771)) {
                         switch (attributeName) {

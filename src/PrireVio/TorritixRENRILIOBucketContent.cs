@@ -406,7 +406,7 @@ namespace PrireVio
             // id, so an unknown id falls through to false. Example: 14305770 % 10 is 0, so bucket
             // is found in case 0. A new field must go under the case matching its id's last digit
             // or it is never found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         fieldValue = this.bucket;
@@ -501,7 +501,7 @@ namespace PrireVio
         {
             // Mirrors getFieldValue's digit dispatch. An unknown id is ignored silently, with no
             // field changed and no exception.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         // Each assignment goes through the property, so it also marks the field as
@@ -621,7 +621,7 @@ namespace PrireVio
             // Each id here must match getNameToFieldId, getFieldValue, setFieldValue,
             // getFieldAttribute and getAllFields; changing one id in one place only breaks lookup
             // by that id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.@String, 14305770, false, false);
@@ -707,7 +707,7 @@ namespace PrireVio
             // CSharpAttribute1 with XmlAttribute, object fields answer CSharpAttribute2 with an
             // unqualified XmlElement, and all answer CSharpAttribute5. Any other pair returns
             // null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 14305770)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.CSharpAttribute1)) {

@@ -384,7 +384,7 @@ namespace PrireVio {
             // every id below must sit under the case equal to its own id % 10. For example,
             // 14999083 % 10 = 3, so it belongs under case 3. An id placed under the wrong case is
             // never found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2637331)) {
                         fieldValue = this.NETBIOSName;
@@ -477,7 +477,7 @@ namespace PrireVio {
         /// instead. Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // Uses the same last-digit split as getFieldValue. The two switches must list
                     // identical ids under identical cases.
@@ -558,7 +558,7 @@ namespace PrireVio {
         /// reading list items. Every other id, including scalar fields, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14999083)) {
                         return new LDAPAttribute();
@@ -623,7 +623,7 @@ namespace PrireVio {
         /// in agreement, and unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2637331)) {
                         return new XmlManagedMsg.Fdef("NETBIOSName", XmlManagedMsg.PrimitiveType.String, 2637331, false, false);
@@ -715,7 +715,7 @@ namespace PrireVio {
         /// Any other pairing, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2637331)) {
                         switch (attributeName) {

@@ -94,7 +94,7 @@ namespace PrireVio
         /// exactly. Null object fields yield a fresh empty instance with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if((fieldId == 14094211)) {
 					if ((this.encryption == null)) {
@@ -130,7 +130,7 @@ namespace PrireVio
         /// ignored, and a value of the wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if((fieldId == 14094211)) {
 					this.encryption = ((Encryption)fieldValue);
@@ -154,7 +154,7 @@ namespace PrireVio
         /// other fields.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 4:
 				if((fieldId == 9598784)) {
 					return new UpdateSecurityAssoc();
@@ -181,7 +181,7 @@ namespace PrireVio
         /// getNameToFieldId and getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if((fieldId == 14094211)) {
 					return new Fdef("encryption", XmlManagedMsg.PrimitiveType.IXmlManagedMsgInterface, 14094211, false, false);
@@ -210,7 +210,7 @@ namespace PrireVio
 		}
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if((fieldId == 14094211)) {
 					switch (attributeName) {

@@ -67,7 +67,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -84,7 +84,7 @@ namespace PrireVio {
         /// null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             }
             return null;
         }

@@ -80,7 +80,7 @@ namespace PrireVio
 							{
 								// When errorCode was never set, the boxed value is 0 and the
 								// method returns false.
-								fieldValue = (Object)this.errorCode;
+								fieldValue = this.errorCode;
 								return this.errorCodeFieldSpecified;
 							}
 							else
@@ -90,7 +90,7 @@ namespace PrireVio
 						case 7:
 							if (fieldId == 12053727)
 							{
-								fieldValue = (Object)this.errorMessage;
+								fieldValue = this.errorMessage;
 								return this.errorMessageFieldSpecified;
 							}
 							else
@@ -131,7 +131,7 @@ namespace PrireVio
 					switch (num)
 					{
 						default:
-							return (System.Object) null;
+							return null;
 					}
 				}
 

@@ -285,7 +285,7 @@ using XmlManagedMsg;
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10)) 
+            switch(fieldId % 10) 
             {
                 case 4:
                     switch(fieldId)

@@ -491,7 +491,7 @@ namespace PrireVio {
         /// gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9: {
                     if (fieldId == 8727469) {
                         return new accessNodeModel();
@@ -635,7 +635,7 @@ namespace PrireVio {
         /// XML elements. Any attribute kind a field does not carry yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2: {
                     if (fieldId == 936782) {
                         switch (attributeName) {

@@ -122,7 +122,7 @@ namespace PrireVio
         // The last decimal digit of the id picks a bucket and the exact id is then compared. For
         // example, 12006521 % 10 = 1, while 3373707 % 10 and 3443497 % 10 are both 7. A new field
         // id must be added to the case for its own last digit, or it will never be reached.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1:
                 if (fieldId == 12006521)
@@ -180,7 +180,7 @@ namespace PrireVio
         {
             // This uses the same last-digit dispatch as getFieldValue, and the ids must match
             // across both methods. An unknown id is ignored without any error.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 12006521)
@@ -251,7 +251,7 @@ namespace PrireVio
         /// <returns> definition of the field being queried</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 12006521)
@@ -307,7 +307,7 @@ namespace PrireVio
         {
             // The attributes returned here mirror the ones declared on each property. name is an
             // XML attribute, while plan and content are unqualified elements.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 12006521)

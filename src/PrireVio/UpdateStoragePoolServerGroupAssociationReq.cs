@@ -149,7 +149,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
                         case 15623870:
@@ -181,7 +181,7 @@ namespace PrireVio {
         /// each serverGroups entry; every other id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 7:
                     switch (fieldId) {
                         case 4667127:

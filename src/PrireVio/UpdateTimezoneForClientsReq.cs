@@ -105,7 +105,7 @@ namespace PrireVio {
             // The switch first dispatches on the last decimal digit of the id and then checks the
             // exact value. For example, 4949512 % 10 = 2 and 13707288 % 10 = 8. A new field id
             // must go under the case for its own last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         // A null list comes back as a fresh empty list together with false, so
@@ -142,7 +142,7 @@ namespace PrireVio {
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
             // Setting a field goes through the property setters, so the Specified flag is updated
             // just as it is on direct assignment. Unknown ids are ignored silently.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         // The cast throws InvalidCastException if the value is not a List<IdName>.
@@ -163,7 +163,7 @@ namespace PrireVio {
         public override System.Object getElementInstance(System.Int32 fieldId) {
             // Only the list field has an element type. For updateAll and for unknown ids, this
             // returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         return new IdName();
@@ -191,7 +191,7 @@ namespace PrireVio {
         // Dynamic interface to get the field definition which can be used as a template definition to create 
         // a field queryable by name. 
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         // The fourth argument is true only for list-typed fields. This is the same
@@ -226,7 +226,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Dispatch follows the same last-digit scheme as getFieldValue. An attribute kind that
             // does not apply to the field returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 4949512)) {
                         switch (attributeName) {

@@ -91,7 +91,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     switch (fieldId) {
                         case 11330258:

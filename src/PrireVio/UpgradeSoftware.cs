@@ -578,7 +578,7 @@ namespace PrireVio {
         /// the list. Only entities is a list here. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 11814849:

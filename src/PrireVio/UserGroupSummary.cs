@@ -531,7 +531,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 10915336: {
@@ -600,7 +600,7 @@ namespace PrireVio {
         /// is true only for serviceType, the single enum field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 1009551: {
@@ -696,7 +696,7 @@ namespace PrireVio {
         /// attribute kind for a known field returns null, as does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 1009551: {

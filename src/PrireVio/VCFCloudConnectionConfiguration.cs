@@ -102,7 +102,7 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // A negative id gives a negative remainder, matches no case and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4083337)) {
                         fieldValue = this.vcfoHostname;
@@ -132,7 +132,7 @@ namespace PrireVio {
         /// the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4083337)) {
                         this.vcfoHostname = ((string)(fieldValue));
@@ -185,7 +185,7 @@ namespace PrireVio {
         /// getNameToFieldId, because the messaging layer looks fields up through either path.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4083337)) {
                         return new Fdef("vcfoHostname", XmlManagedMsg.PrimitiveType.PrimitiveString, 4083337, false, false);
@@ -219,7 +219,7 @@ namespace PrireVio {
         /// attribute changes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4083337)) {
                         switch (attributeName) {

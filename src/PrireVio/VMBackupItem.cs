@@ -76,7 +76,7 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Object getElementInstance(global::System.Int32 fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

@@ -124,7 +124,7 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Object getElementInstance(global::System.Int32 fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 8388597) {
                         return new VMBackupItem();

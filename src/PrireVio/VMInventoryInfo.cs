@@ -720,7 +720,7 @@ namespace PrireVio
             // Only inventoryInfo has a message-typed element, so it is the only id that yields a
             // new element instance. Every other id, including the string list hostnames, returns
             // null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     if (((fieldId == 975914) /* inventoryInfo */))
@@ -780,7 +780,7 @@ namespace PrireVio
         // return the meta-data of a field by its fieldId
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (((fieldId == 3575610) /* type */))
@@ -919,7 +919,7 @@ namespace PrireVio
             // The attributes returned here are meant to mirror the attributes declared on each
             // property. Scalars yield XmlAttribute, lists yield XmlElement plus a ListAttribute,
             // and every field yields IMWSDataMember. Kinds that don't apply return null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if (((fieldId == 3575610) /* type */))

@@ -85,7 +85,7 @@ namespace PrireVio {
             switch (fieldId) {
 	// Same id as status in lastBackup, but here the field carries SLAStatus, not JobStatus.
 	case 13488114:
-		fieldValue = (System.Object)this.status;
+		fieldValue = this.status;
 		return this.statusFieldSpecified;
 	case 5820765:
 		fieldValue = this.slaMayMissReason;

@@ -77,7 +77,7 @@ namespace PrireVio {
         /// this request.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         if ((this.credential == null)) {
@@ -112,7 +112,7 @@ namespace PrireVio {
         /// list.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         this.credential = ((AWSOrganizationCredential)(fieldValue));
@@ -133,7 +133,7 @@ namespace PrireVio {
         /// accessNodes item at a time. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 8727469)) {
                         return new AccessNodeItem();
@@ -156,7 +156,7 @@ namespace PrireVio {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         return new Fdef("credential", PrimitiveType.UserType, 4450391, false, false);
@@ -185,7 +185,7 @@ namespace PrireVio {
         /// DataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4450391)) {
                         switch (attributeName) {

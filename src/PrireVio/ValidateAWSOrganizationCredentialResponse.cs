@@ -47,7 +47,7 @@ namespace PrireVio {
         /// There is only one field, so only the last digit 1 can match. 4517171 % 10 = 1.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4517171)) {
                         // A null organization produces a blank placeholder and false, so callers
@@ -70,7 +70,7 @@ namespace PrireVio {
         /// stored and marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4517171)) {
                         this.organization = ((AWSOrganizationDetails)(fieldValue));
@@ -81,7 +81,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -100,7 +100,7 @@ namespace PrireVio {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4517171)) {
                         return new Fdef("organization", PrimitiveType.UserType, 4517171, false, false);
@@ -121,7 +121,7 @@ namespace PrireVio {
         /// Only the one known id yields attributes. Every other id falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 4517171)) {
                         switch (attributeName) {

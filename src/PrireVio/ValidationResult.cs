@@ -315,7 +315,7 @@ namespace PrireVio {
         /// an instance; every other id gives null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 3885544)) {
                         return new ThreatInfo();
@@ -412,7 +412,7 @@ namespace PrireVio {
         /// on a scalar field, or XmlAttribute on threatInfo, falls through to null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {

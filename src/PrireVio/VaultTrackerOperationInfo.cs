@@ -235,7 +235,7 @@ namespace PrireVio
             switch (fieldId % 10)
             {
             }
-            return (Object)null;
+            return null;
         }
         public override int getNameToFieldId(string fieldName)
         {

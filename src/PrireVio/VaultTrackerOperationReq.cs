@@ -112,11 +112,11 @@ public override Fdef getFieldDef(int fieldId) {
 switch (fieldId % 10) {
 case 1:
 if(fieldId == 12335291)
-	return new Fdef("opType",PrimitiveType.Enum,(fieldId),false,true);
+	return new Fdef("opType",PrimitiveType.Enum,fieldId,false,true);
 break;
 case 8:
 if(fieldId == 11709778)
-	return new Fdef("vtActionList",PrimitiveType.List,(fieldId),true,false);
+	return new Fdef("vtActionList",PrimitiveType.List,fieldId,true,false);
 break;
 }
 return null;

@@ -616,7 +616,7 @@ namespace PrireVio {
             // The ids are grouped by their last decimal digit so each lookup compares against only
             // a few ids. For example, 9510170 % 10 = 0, so it is found under case 0. A new id must
             // go under the case for its own last digit, or it will never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Value-type fields have no null check. The stored value is always returned,
                     // and the flag decides the result.
@@ -814,7 +814,7 @@ namespace PrireVio {
         /// Specified flag becomes true. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9510170)) {
                         // The cast has to match the field type exactly. A boxed value of another
@@ -940,7 +940,7 @@ namespace PrireVio {
         /// it. For non-list fields and unknown ids it returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // Only the five list fields have a case here. A new list field needs an entry
                     // under its id's last digit, or its items cannot be created.
@@ -1053,7 +1053,7 @@ namespace PrireVio {
         /// Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9510170)) {
                         return new XmlManagedMsg.Fdef("allCloudAccounts", XmlManagedMsg.PrimitiveType.BOOL, 9510170, false, false);
@@ -1184,7 +1184,7 @@ namespace PrireVio {
         /// does not need reflection. Any attribute kind a field does not carry gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9510170)) {
                         switch (attributeName) {

@@ -137,7 +137,7 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId) {
             // No field in this class is a nested message, so the switch has no cases and every id
             // yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -198,7 +198,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Only RUNTIME and DATAMEMBER are answered for each field; any other attribute kind,
             // or an unknown id, returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {

@@ -115,7 +115,7 @@ namespace PrireVio
         /// even when unassigned.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10714604)) {
                         fieldValue = this.databackup;
@@ -142,7 +142,7 @@ namespace PrireVio
         /// as specified. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10714604)) {
                         this.databackup = ((bool)(fieldValue));
@@ -164,7 +164,7 @@ namespace PrireVio
         /// No list fields exist in this class, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -184,7 +184,7 @@ namespace PrireVio
             return 0;
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10714604)) {
                         return (new Fdef("databackup", XmlManagedMsg.PrimitiveType._XmlManagedMsg_Boolean, 10714604, false, false));
@@ -219,7 +219,7 @@ namespace PrireVio
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 10714604)) {
                         switch (attributeName) {

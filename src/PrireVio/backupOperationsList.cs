@@ -244,7 +244,7 @@ namespace PrireVio
 		{
 			// Uses the same last-digit grouping as getFieldValue, so a field's id and its case
 			// digit have to change together.
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 2:
 					switch(fieldId)
@@ -297,7 +297,7 @@ namespace PrireVio
 		{
 			// Returns the same attribute kinds that the properties carry, XmlAttribute and
 			// DataMember. Any other attribute kind returns null.
-			switch((fieldId%10))
+			switch(fieldId%10)
 			{
 				case 2:
 					switch(fieldId)

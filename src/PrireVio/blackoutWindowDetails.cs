@@ -247,7 +247,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9323930)) {
                         // An unset list yields an empty list and false, so callers can iterate the
@@ -326,7 +326,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9323930)) {
                         this.doNotRunJob = ((System.Collections.Generic.List<doNotRunJobDetails>)(fieldValue));
@@ -372,7 +372,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9323930)) {
                         return new doNotRunJobDetails();
@@ -414,7 +414,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9323930)) {
                         return new Fdef("doNotRunJob", PrimitiveType.CLASS, 9323930, true, false);
@@ -481,7 +481,7 @@ namespace PrireVio
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9323930)) {
                         switch (attributeName) {

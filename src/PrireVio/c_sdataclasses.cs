@@ -249,7 +249,7 @@ public class SnapshotCopyMapping : CSMessageBase
         // Field ids are grouped by their last decimal digit so each lookup tests only a few ids.
         // For example, 12795848 % 10 is 8, so it reaches only the subclients case. A new field id
         // must go under the case for its own last digit, or every lookup will miss it.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 2008392))
@@ -346,7 +346,7 @@ public class SnapshotCopyMapping : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 2008392))
@@ -399,7 +399,7 @@ public class SnapshotCopyMapping : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 8:
                 if ((fieldId == 12795848))
@@ -450,7 +450,7 @@ public class SnapshotCopyMapping : CSMessageBase
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 2008392))
@@ -522,7 +522,7 @@ public class SnapshotCopyMapping : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 2:
                 if ((fieldId == 2008392))
@@ -833,7 +833,7 @@ public class CrossAccountReplication : CSMessageBase
     {
         // The grouping by last digit is the same as above. Case 1 holds both mode (3357091) and
         // destinationAccount (12702271), so both ids are tested there.
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 13367630))
@@ -884,7 +884,7 @@ public class CrossAccountReplication : CSMessageBase
     
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 13367630))
@@ -924,7 +924,7 @@ public class CrossAccountReplication : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             default:
                 return null;
@@ -959,7 +959,7 @@ public class CrossAccountReplication : CSMessageBase
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 13367630))
@@ -1011,7 +1011,7 @@ public class CrossAccountReplication : CSMessageBase
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 13367630))

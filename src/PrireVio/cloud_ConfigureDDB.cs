@@ -158,7 +158,7 @@ namespace PrireVio
 	    public override object getElementInstance(int fieldId)
 	    {
 
-	        switch((fieldId % 10))
+	        switch(fieldId % 10)
 	        {
 
 	        default:
@@ -494,7 +494,7 @@ namespace PrireVio
 	    public override object getElementInstance(int fieldId)
 	    {
 
-	        switch((fieldId % 10))
+	        switch(fieldId % 10)
 	        {
 
 	        default:
@@ -756,7 +756,7 @@ namespace PrireVio
 	    public override object getElementInstance(int fieldId)
 	    {
 
-	        switch((fieldId % 10))
+	        switch(fieldId % 10)
 	        {
 
 	        default:
@@ -963,7 +963,7 @@ namespace PrireVio
 	    public override object getElementInstance(int fieldId)
 	    {
 
-	        switch((fieldId % 10))
+	        switch(fieldId % 10)
 	        {
 
 	        default:
@@ -1265,7 +1265,7 @@ namespace PrireVio
 	    public override object getElementInstance(int fieldId)
 	    {
 
-	        switch((fieldId % 10))
+	        switch(fieldId % 10)
 	        {
 
             

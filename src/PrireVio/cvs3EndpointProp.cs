@@ -105,7 +105,7 @@ using System.Collections.Generic;
             switch(fieldId % 10) {
                         case 2:
                             if((fieldId == 1002962)) {
-                                fieldValue = (System.Object)this.s3Ports;
+                                fieldValue = this.s3Ports;
                                 return s3PortsFieldSpecified;
                             }
                             else {
@@ -116,12 +116,12 @@ using System.Collections.Generic;
                         // the value is boxed as int rather than long.
                         case 9:
                             if((fieldId == 11348759)) {
-                                fieldValue = (System.Object)this.offlineSince;
+                                fieldValue = this.offlineSince;
                                 return offlineSinceFieldSpecified;
                             }
                             else {
                                 if((fieldId == 1018689)) {
-                                    fieldValue = (System.Object)this.enabled;
+                                    fieldValue = this.enabled;
                                     return enabledFieldSpecified;
                                 }
                                 else {

@@ -159,7 +159,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 9988822)) {
                         // An unset enum list comes back as an empty list with false, never null.
@@ -209,7 +209,7 @@ namespace PrireVio
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 9988822)) {
                         this.onDays = ((System.Collections.Generic.List<DayOfTheWeek>)(fieldValue));
@@ -238,7 +238,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 9988822)) {
                         return DayOfTheWeek.SUNDAY;
@@ -272,7 +272,7 @@ namespace PrireVio
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 9988822)) {
                         // Both enum lists pass true as the fifth Fdef argument, unlike every other
@@ -322,7 +322,7 @@ namespace PrireVio
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 9988822)) {
                         switch (attributeName) {

@@ -140,7 +140,7 @@ namespace PrireVio
         {
             // Any new field id must be added under the case for its own last digit, or lookups
             // will miss it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10047480)) {
                         // A null list comes back as an empty list and false. Callers therefore
@@ -187,7 +187,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10047480)) {
                         this.windowsFilters = ((List<string>)(fieldValue));
@@ -212,7 +212,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -234,7 +234,7 @@ namespace PrireVio
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10047480)) {
                         // The fourth Fdef argument is true only for the list fields here, and
@@ -280,7 +280,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10047480)) {
                         switch (attributeName) {

@@ -129,16 +129,16 @@ namespace PrireVio {
 	// and getFieldAttribute. jobId, time, status and failureReason use the same ids in
 	// lastBackupV5.
 	case 833951:
-		fieldValue = (System.Object)this.lastSuccessfulBackupTime;
+		fieldValue = this.lastSuccessfulBackupTime;
 		return this.lastSuccessfulBackupTimeFieldSpecified;
 	case 3560141:
-		fieldValue = (System.Object)this.time;
+		fieldValue = this.time;
 		return this.timeFieldSpecified;
 	case 633272:
-		fieldValue = (System.Object)this.jobId;
+		fieldValue = this.jobId;
 		return this.jobIdFieldSpecified;
 	case 13488114:
-		fieldValue = (System.Object)this.status;
+		fieldValue = this.status;
 		return this.statusFieldSpecified;
 	case 5890158:
 		fieldValue = this.failureReason;

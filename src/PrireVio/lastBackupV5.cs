@@ -126,16 +126,16 @@ namespace PrireVio {
         public override Boolean getFieldValue(Int32 fieldId, ref object fieldValue) {
             switch (fieldId) {
 	case 3560141:
-		fieldValue = (System.Object)this.time;
+		fieldValue = this.time;
 		return this.timeFieldSpecified;
 	case 633272:
-		fieldValue = (System.Object)this.jobId;
+		fieldValue = this.jobId;
 		return this.jobIdFieldSpecified;
 	case 13488114:
-		fieldValue = (System.Object)this.status;
+		fieldValue = this.status;
 		return this.statusFieldSpecified;
 	case 10729835:
-		fieldValue = (System.Object)this.lastSuccessfullBackupTime;
+		fieldValue = this.lastSuccessfullBackupTime;
 		return this.lastSuccessfullBackupTimeFieldSpecified;
 	case 5890158:
 		fieldValue = this.failureReason;

@@ -201,7 +201,7 @@ namespace PrireVio
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15563291)) {
                         // A null string is handed back as null, with no placeholder. Only the
@@ -257,7 +257,7 @@ namespace PrireVio
         /// int. A wrong type throws an InvalidCastException. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15563291)) {
                         this.updateStatus = ((string)(fieldValue));
@@ -295,7 +295,7 @@ namespace PrireVio
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 8864517)) {
                         return (new IdName());
@@ -325,7 +325,7 @@ namespace PrireVio
             return 0;
         }
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15563291)) {
                         return (new Fdef("updateStatus", XmlManagedMsg.PrimitiveType._XmlManagedMsg_String, 15563291, false, false));
@@ -378,7 +378,7 @@ namespace PrireVio
         /// carries a List attribute. An attribute kind that does not apply returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15563291)) {
                         switch (attributeName) {
