@@ -504,25 +504,25 @@ namespace QSDKLoginDataContract {
         public override System.Object getElementInstance (int fieldId) {
           switch (fieldId % 10) {
             case 0: {
-              return (Object) null;
+              return null;
             }
             case 1: {
-              return (Object) null;
+              return null;
             }
             case 4: {
-              return (Object) null;
+              return null;
             }
             case 5: {
-              return (Object) null;
+              return null;
             }
             case 6: {
-              return (Object) null;
+              return null;
             }
             case 8: {
-              return (Object) null;
+              return null;
             }
             case 9: {
-              return (Object) null;
+              return null;
             }
           } /* end of switch on fieldId % 10 */
           return null;
@@ -1232,10 +1232,10 @@ namespace QSDKLoginDataContract {
         public override System.Object getElementInstance (int fieldId) {
           switch (fieldId % 10) {
             case 0: {
-              return (Object) null;
+              return null;
             }
             case 9: {
-              return (Object) null;
+              return null;
             }
           } /* end of switch on fieldId % 10 */
           return null;
