@@ -120,7 +120,7 @@ namespace ReportPlusDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Any id whose last digit has no case, or that matches no exact id in its case, leaves
             // fieldValue untouched and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         fieldValue = this.entityId;
@@ -154,7 +154,7 @@ namespace ReportPlusDataContract {
         /// at the cast, and a null is stored and still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11829342)) {
                         this.entityId = ((string)(fieldValue));

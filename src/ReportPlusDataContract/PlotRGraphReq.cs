@@ -66,7 +66,7 @@ namespace ReportPlusDataContract {
         /// yields a new empty instance and false, so callers never receive null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10637083)) {
                         if ((this.dataSets == null)) {
@@ -96,7 +96,7 @@ namespace ReportPlusDataContract {
         /// stored and still marks the member as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 10637083)) {
                         this.dataSets = ((DataSets)(fieldValue));

@@ -132,7 +132,7 @@ namespace ReportPlusDataContract {
         /// exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12964370)) {
                         fieldValue = this.includeThisDataSet;
@@ -181,7 +181,7 @@ namespace ReportPlusDataContract {
         /// stored in the two bool fields.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12964370)) {
                         this.includeThisDataSet = ((bool)(fieldValue));

@@ -27,7 +27,7 @@ namespace ReportPlusDataContract
             // Field ids are bucketed by their last decimal digit, then matched exactly. For
             // example, 3298151 % 10 = 1 and 1280985 % 10 = 5. A negative id gives a negative
             // remainder and lands in default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3298151)) {
                     fieldValue = maxPoints;
@@ -58,7 +58,7 @@ namespace ReportPlusDataContract
         {
             // Uses the same last-digit dispatch as getFieldValue. An unknown id is ignored
             // silently.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3298151)) {
                     // Unboxing needs a boxed int: another type throws InvalidCastException and
@@ -113,7 +113,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3298151)) {
                     // The name, type and id here must match getAllFields and getNameToFieldId.
@@ -152,7 +152,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 3298151)) {
                     switch (attributeName) {

@@ -26,7 +26,7 @@ namespace ReportPlusDataContract
             // Dispatches on the last digit of the id. For example, 9708120 % 10 = 0, 2456171 % 10
             // = 1 and 10106608 % 10 = 8. Both expression (16487064) and column (4117334) end in 4,
             // so that bucket tests both ids in turn.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9708120)) {
                     // A missing title hands back a fresh empty RptTitle rather than null, while
@@ -89,7 +89,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9708120)) {
                     // Casting null to RptTitle yields null without error, yet the setter still
@@ -174,7 +174,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9708120)) {
                     // Title is the only nested message field, which is why it is typed MESSAGE
@@ -240,7 +240,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9708120)) {
                     switch (attributeName) {
