@@ -360,7 +360,7 @@ namespace ResourceManagerDataContract {
             // unknown id and a known but unset field both return false; for a known field,
             // fieldValue is still filled with the current value, such as 0 for an int never
             // assigned.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         // The id's last digit picks the outer case, so a new field id must go
@@ -449,7 +449,7 @@ namespace ResourceManagerDataContract {
             // Dispatch uses the same id % 10 grouping as getFieldValue, and the two switches must
             // list the same ids in the same groups. An id that appears in no case is silently
             // ignored.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 633272:
@@ -579,7 +579,7 @@ namespace ResourceManagerDataContract {
         /// String for archGroupName, and Int32 for the rest.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 633272:
@@ -663,7 +663,7 @@ namespace ResourceManagerDataContract {
         /// unqualified form for dbInfo. Asking for a kind a field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
                         case 633272:

@@ -383,7 +383,7 @@ namespace ResourceManagerDataContract {
             // for its own last digit, or this lookup will never reach it. The same bucketing
             // appears in setFieldValue, getElementInstance, getFieldDef and getFieldAttribute, and
             // all five must agree.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10149050)) {
                         fieldValue = this.numStreamsAllocated;
@@ -495,7 +495,7 @@ namespace ResourceManagerDataContract {
             // Assigning through the public properties rather than the backing fields is what also
             // sets each *FieldSpecified flag. A value applied here therefore always counts as set,
             // even when it is 0, false or null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10149050)) {
                         // The unboxing casts require the exact boxed type. A boxed long or a
@@ -587,7 +587,7 @@ namespace ResourceManagerDataContract {
         /// holds ints, so it and every scalar field fall through to null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 973080)) {
                         return new ResourceManagerDataContract.CopyReserveInfo_t();
@@ -649,7 +649,7 @@ namespace ResourceManagerDataContract {
         /// is typed INT by its element type.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10149050)) {
                         return new XmlManagedMsg.Fdef("numStreamsAllocated", XmlManagedMsg.PrimitiveType.INT, 10149050, false, false);
@@ -747,7 +747,7 @@ namespace ResourceManagerDataContract {
         /// returns null for any other kind.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 10149050)) {
                         switch (attributeName) {
