@@ -504,7 +504,7 @@ namespace ResponseFileDataContract {
             // treated as unknown.
             switch(fieldId%10) {
             case 0:
-                if((int)fieldId==11906830) {
+                if(fieldId==11906830) {
                     // Builds a placeholder instead of returning null. The placeholder is not
                     // stored, so the field stays null and unset.
                     if(this.indexPathCreds == null) {
@@ -516,7 +516,7 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 2:
-                if((int)fieldId==13164352) {
+                if(fieldId==13164352) {
                     if(this.backupSet == null) {
                         fieldValue = new CvEntitiesDataContract.BackupSetEntity();
                         return false;
@@ -524,7 +524,7 @@ namespace ResponseFileDataContract {
                     fieldValue = this.backupSet;
                     return this.backupSetFieldSpecified;
                 }
-                if((int)fieldId==11892222) {
+                if(fieldId==11892222) {
                     if(this.fwconfigtocs == null) {
                         fieldValue = new AppDataContract.FWConfigToCS();
                         return false;
@@ -534,13 +534,13 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 3:
-                if((int)fieldId==12413043) {
+                if(fieldId==12413043) {
                     // Enum and bool fields cannot be null, so they are returned as they are, along
                     // with their specified flag.
                     fieldValue = this.platform;
                     return this.platformFieldSpecified;
                 }
-                if((int)fieldId==10467083) {
+                if(fieldId==10467083) {
                     if(this.srcOSSettings == null) {
                         fieldValue = new SourceMachineOSSettings();
                         return false;
@@ -548,7 +548,7 @@ namespace ResponseFileDataContract {
                     fieldValue = this.srcOSSettings;
                     return this.srcOSSettingsFieldSpecified;
                 }
-                if((int)fieldId==2127253) {
+                if(fieldId==2127253) {
                     if(this.platformConfig == null) {
                         fieldValue = new PlatformSpecificConfig();
                         return false;
@@ -558,7 +558,7 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 4:
-                if((int)fieldId==2072254) {
+                if(fieldId==2072254) {
                     if(this.dstClientInfo == null) {
                         fieldValue = new DestinationClientInfo();
                         return false;
@@ -566,7 +566,7 @@ namespace ResponseFileDataContract {
                     fieldValue = this.dstClientInfo;
                     return this.dstClientInfoFieldSpecified;
                 }
-                if((int)fieldId==12207684) {
+                if(fieldId==12207684) {
                     if(this.gateway == null) {
                         // An empty list stands in for a null gateway. It is not assigned back to
                         // the field.
@@ -578,7 +578,7 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 5:
-                if((int)fieldId==1090555) {
+                if(fieldId==1090555) {
                     if(this.filters == null) {
                         fieldValue = new System.Collections.Generic.List<string>();
                         return false;
@@ -586,13 +586,13 @@ namespace ResponseFileDataContract {
                     fieldValue = this.filters;
                     return this.filtersFieldSpecified;
                 }
-                if((int)fieldId==12696085) {
+                if(fieldId==12696085) {
                     // Strings get no null substitution, so fieldValue can be null here while the
                     // call still returns true if null was explicitly assigned.
                     fieldValue = this.indexCachePath;
                     return this.indexCachePathFieldSpecified;
                 }
-                if((int)fieldId==14534565) {
+                if(fieldId==14534565) {
                     // Returns true when the field is unset, because of its initializer; the return
                     // value still reports unset.
                     fieldValue = this.isIndexCacheInUSB;
@@ -600,17 +600,17 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 6:
-                if((int)fieldId==673136) {
+                if(fieldId==673136) {
                     fieldValue = this.firewallCS;
                     return this.firewallCSFieldSpecified;
                 }
                 return false;
             case 7:
-                if((int)fieldId==15565027) {
+                if(fieldId==15565027) {
                     fieldValue = this.isBlockLevelBackup;
                     return this.isBlockLevelBackupFieldSpecified;
                 }
-                if((int)fieldId==13865547) {
+                if(fieldId==13865547) {
                     if(this.firewallLocal == null) {
                         fieldValue = new Firewall();
                         return false;
@@ -618,7 +618,7 @@ namespace ResponseFileDataContract {
                     fieldValue = this.firewallLocal;
                     return this.firewallLocalFieldSpecified;
                 }
-                if((int)fieldId==5694827) {
+                if(fieldId==5694827) {
                     if(this.newclient == null) {
                         fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
@@ -628,7 +628,7 @@ namespace ResponseFileDataContract {
                 }
                 return false;
             case 9:
-                if((int)fieldId==13681439) {
+                if(fieldId==13681439) {
                     if(this.netconfig == null) {
                         fieldValue = new NetworkConfig();
                         return false;
@@ -636,15 +636,15 @@ namespace ResponseFileDataContract {
                     fieldValue = this.netconfig;
                     return this.netconfigFieldSpecified;
                 }
-                if((int)fieldId==14474729) {
+                if(fieldId==14474729) {
                     fieldValue = this.isClientMA;
                     return this.isClientMAFieldSpecified;
                 }
-                if((int)fieldId==10870109) {
+                if(fieldId==10870109) {
                     fieldValue = this.clone;
                     return this.cloneFieldSpecified;
                 }
-                if((int)fieldId==1242059) {
+                if(fieldId==1242059) {
                     if(this.client == null) {
                         fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
@@ -667,77 +667,77 @@ namespace ResponseFileDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
             case 0:
-                if((int)fieldId==11906830) {
+                if(fieldId==11906830) {
                     // A null fieldValue is accepted and marks indexPathCreds as set to null.
                     this.indexPathCreds = (ResponseFileUserCredentials)fieldValue;
                 }
                 break;
             case 2:
-                if((int)fieldId==13164352) {
+                if(fieldId==13164352) {
                     this.backupSet = (CvEntitiesDataContract.BackupSetEntity)fieldValue;
                 }
-                else if((int)fieldId==11892222) {
+                else if(fieldId==11892222) {
                     this.fwconfigtocs = (AppDataContract.FWConfigToCS)fieldValue;
                 }
                 break;
             case 3:
-                if((int)fieldId==12413043) {
+                if(fieldId==12413043) {
                     this.platform = (Platform)fieldValue;
                 }
-                else if((int)fieldId==10467083) {
+                else if(fieldId==10467083) {
                     this.srcOSSettings = (SourceMachineOSSettings)fieldValue;
                 }
-                else if((int)fieldId==2127253) {
+                else if(fieldId==2127253) {
                     this.platformConfig = (PlatformSpecificConfig)fieldValue;
                 }
                 break;
             case 4:
-                if((int)fieldId==2072254) {
+                if(fieldId==2072254) {
                     this.dstClientInfo = (DestinationClientInfo)fieldValue;
                 }
-                else if((int)fieldId==12207684) {
+                else if(fieldId==12207684) {
                     // The caller's list instance is stored directly, not copied.
                     this.gateway = (System.Collections.Generic.List<AppDataContract.ConnectionInfo>)fieldValue;
                 }
                 break;
             case 5:
-                if((int)fieldId==1090555) {
+                if(fieldId==1090555) {
                     this.filters = (System.Collections.Generic.List<string>)fieldValue;
                 }
-                else if((int)fieldId==12696085) {
+                else if(fieldId==12696085) {
                     this.indexCachePath = (string)fieldValue;
                 }
-                else if((int)fieldId==14534565) {
+                else if(fieldId==14534565) {
                     this.isIndexCacheInUSB = (bool)fieldValue;
                 }
                 break;
             case 6:
-                if((int)fieldId==673136) {
+                if(fieldId==673136) {
                     this.firewallCS = (string)fieldValue;
                 }
                 break;
             case 7:
-                if((int)fieldId==15565027) {
+                if(fieldId==15565027) {
                     this.isBlockLevelBackup = (bool)fieldValue;
                 }
-                else if((int)fieldId==13865547) {
+                else if(fieldId==13865547) {
                     this.firewallLocal = (Firewall)fieldValue;
                 }
-                else if((int)fieldId==5694827) {
+                else if(fieldId==5694827) {
                     this.newclient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                 }
                 break;
             case 9:
-                if((int)fieldId==13681439) {
+                if(fieldId==13681439) {
                     this.netconfig = (NetworkConfig)fieldValue;
                 }
-                else if((int)fieldId==14474729) {
+                else if(fieldId==14474729) {
                     this.isClientMA = (bool)fieldValue;
                 }
-                else if((int)fieldId==10870109) {
+                else if(fieldId==10870109) {
                     this.clone = (bool)fieldValue;
                 }
-                else if((int)fieldId==1242059) {
+                else if(fieldId==1242059) {
                     this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                 }
                 break;
@@ -751,7 +751,7 @@ namespace ResponseFileDataContract {
         public override object getElementInstance(int fieldId) {
             switch(fieldId%10) {
             case 4:
-                if((int)fieldId==12207684) {
+                if(fieldId==12207684) {
                     return new AppDataContract.ConnectionInfo();
                 }
                 return null;
@@ -816,79 +816,79 @@ namespace ResponseFileDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
             case 0:
-                if((int)fieldId==11906830) {
+                if(fieldId==11906830) {
                     return new XmlManagedMsg.Fdef("indexPathCreds",XmlManagedMsg.PrimitiveType.CUSTOM,11906830,false,false);
                 }
                 return null;
             case 2:
-                if((int)fieldId==13164352) {
+                if(fieldId==13164352) {
                     return new XmlManagedMsg.Fdef("backupSet",XmlManagedMsg.PrimitiveType.CUSTOM,13164352,false,false);
                 }
-                if((int)fieldId==11892222) {
+                if(fieldId==11892222) {
                     return new XmlManagedMsg.Fdef("fwconfigtocs",XmlManagedMsg.PrimitiveType.CUSTOM,11892222,false,false);
                 }
                 return null;
             case 3:
-                if((int)fieldId==12413043) {
+                if(fieldId==12413043) {
                     return new XmlManagedMsg.Fdef("platform",XmlManagedMsg.PrimitiveType.ENUM,12413043,false,true);
                 }
-                if((int)fieldId==10467083) {
+                if(fieldId==10467083) {
                     return new XmlManagedMsg.Fdef("srcOSSettings",XmlManagedMsg.PrimitiveType.CUSTOM,10467083,false,false);
                 }
-                if((int)fieldId==2127253) {
+                if(fieldId==2127253) {
                     return new XmlManagedMsg.Fdef("platformConfig",XmlManagedMsg.PrimitiveType.CUSTOM,2127253,false,false);
                 }
                 return null;
             case 4:
-                if((int)fieldId==2072254) {
+                if(fieldId==2072254) {
                     return new XmlManagedMsg.Fdef("dstClientInfo",XmlManagedMsg.PrimitiveType.CUSTOM,2072254,false,false);
                 }
-                if((int)fieldId==12207684) {
+                if(fieldId==12207684) {
                     // Type is CUSTOM with the list flag set; each element's type comes from
                     // getElementInstance.
                     return new XmlManagedMsg.Fdef("gateway",XmlManagedMsg.PrimitiveType.CUSTOM,12207684,true,false);
                 }
                 return null;
             case 5:
-                if((int)fieldId==1090555) {
+                if(fieldId==1090555) {
                     // A list of primitive strings, so getElementInstance has no instance to
                     // provide for it.
                     return new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.STRING,1090555,true,false);
                 }
-                if((int)fieldId==12696085) {
+                if(fieldId==12696085) {
                     return new XmlManagedMsg.Fdef("indexCachePath",XmlManagedMsg.PrimitiveType.STRING,12696085,false,false);
                 }
-                if((int)fieldId==14534565) {
+                if(fieldId==14534565) {
                     return new XmlManagedMsg.Fdef("isIndexCacheInUSB",XmlManagedMsg.PrimitiveType.BOOL,14534565,false,false);
                 }
                 return null;
             case 6:
-                if((int)fieldId==673136) {
+                if(fieldId==673136) {
                     return new XmlManagedMsg.Fdef("firewallCS",XmlManagedMsg.PrimitiveType.STRING,673136,false,false);
                 }
                 return null;
             case 7:
-                if((int)fieldId==15565027) {
+                if(fieldId==15565027) {
                     return new XmlManagedMsg.Fdef("isBlockLevelBackup",XmlManagedMsg.PrimitiveType.BOOL,15565027,false,false);
                 }
-                if((int)fieldId==13865547) {
+                if(fieldId==13865547) {
                     return new XmlManagedMsg.Fdef("firewallLocal",XmlManagedMsg.PrimitiveType.CUSTOM,13865547,false,false);
                 }
-                if((int)fieldId==5694827) {
+                if(fieldId==5694827) {
                     return new XmlManagedMsg.Fdef("newclient",XmlManagedMsg.PrimitiveType.CUSTOM,5694827,false,false);
                 }
                 return null;
             case 9:
-                if((int)fieldId==13681439) {
+                if(fieldId==13681439) {
                     return new XmlManagedMsg.Fdef("netconfig",XmlManagedMsg.PrimitiveType.CUSTOM,13681439,false,false);
                 }
-                if((int)fieldId==14474729) {
+                if(fieldId==14474729) {
                     return new XmlManagedMsg.Fdef("isClientMA",XmlManagedMsg.PrimitiveType.BOOL,14474729,false,false);
                 }
-                if((int)fieldId==10870109) {
+                if(fieldId==10870109) {
                     return new XmlManagedMsg.Fdef("clone",XmlManagedMsg.PrimitiveType.BOOL,10870109,false,false);
                 }
-                if((int)fieldId==1242059) {
+                if(fieldId==1242059) {
                     return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.CUSTOM,1242059,false,false);
                 }
                 return null;
@@ -934,7 +934,7 @@ namespace ResponseFileDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
             case 0:
-                if((int)fieldId==11906830) {
+                if(fieldId==11906830) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -947,7 +947,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 2:
-                if((int)fieldId==13164352) {
+                if(fieldId==13164352) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -958,7 +958,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==11892222) {
+                if(fieldId==11892222) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -971,7 +971,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 3:
-                if((int)fieldId==12413043) {
+                if(fieldId==12413043) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -981,7 +981,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==10467083) {
+                if(fieldId==10467083) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -992,7 +992,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==2127253) {
+                if(fieldId==2127253) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -1005,7 +1005,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 4:
-                if((int)fieldId==2072254) {
+                if(fieldId==2072254) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -1016,7 +1016,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==12207684) {
+                if(fieldId==12207684) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("gateway") { 
@@ -1034,7 +1034,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 5:
-                if((int)fieldId==1090555) {
+                if(fieldId==1090555) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("filters") { 
@@ -1047,7 +1047,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==12696085) {
+                if(fieldId==12696085) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1057,7 +1057,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==14534565) {
+                if(fieldId==14534565) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1069,7 +1069,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 6:
-                if((int)fieldId==673136) {
+                if(fieldId==673136) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1081,7 +1081,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 7:
-                if((int)fieldId==15565027) {
+                if(fieldId==15565027) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1091,7 +1091,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==13865547) {
+                if(fieldId==13865547) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -1102,7 +1102,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==5694827) {
+                if(fieldId==5694827) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -1115,7 +1115,7 @@ namespace ResponseFileDataContract {
                 }
                 break;
             case 9:
-                if((int)fieldId==13681439) {
+                if(fieldId==13681439) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 
@@ -1126,7 +1126,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==14474729) {
+                if(fieldId==14474729) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1136,7 +1136,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==10870109) {
+                if(fieldId==10870109) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1146,7 +1146,7 @@ namespace ResponseFileDataContract {
                         return null;
                     }
                 }
-                if((int)fieldId==1242059) {
+                if(fieldId==1242059) {
                     switch ((XmlManagedMsg.AttributeEnum) attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { 

@@ -384,7 +384,7 @@ namespace ResponseFileDataContract
             // A new field's ID must be added under the case for its last digit in this method and
             // in setFieldValue, getFieldDef and getFieldAttribute, or one of them will not
             // recognise it.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if((fieldId == 9061930))
@@ -481,7 +481,7 @@ namespace ResponseFileDataContract
         override
         public void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if((fieldId == 9061930))
@@ -565,7 +565,7 @@ namespace ResponseFileDataContract
         override
         public object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -613,7 +613,7 @@ namespace ResponseFileDataContract
         override
         public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if((fieldId == 9061930))
@@ -719,7 +719,7 @@ namespace ResponseFileDataContract
         override
         public Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if((fieldId == 9061930))

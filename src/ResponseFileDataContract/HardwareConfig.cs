@@ -649,7 +649,7 @@ namespace ResponseFileDataContract
 			// case 0, while 2510891 % 10 = 1 puts mem_size under case 1. A new field id must go
 			// under the case for its own last digit, or lookups will fall through to default and
 			// report it as not set.
-			switch ((int)(fieldId%10))
+			switch (fieldId%10)
 			{
 			case 0:
 				switch (fieldId)
@@ -820,7 +820,7 @@ namespace ResponseFileDataContract
 			// bucket is dropped silently, with no exception. Each cast assumes the caller passes
 			// the exact boxed type. An int box cast to long throws InvalidCastException, so
 			// minMemoryMB and maxMemoryMB need a boxed long.
-			switch ((int)(fieldId%10))
+			switch (fieldId%10)
 			{
 			case 0:
 				switch (fieldId)
@@ -965,7 +965,7 @@ namespace ResponseFileDataContract
 			// cpu_list and ide_disks. Every scalar and single-object id returns null, including
 			// systemDisk. The buckets used here must match the ones in getFieldValue for those
 			// four ids.
-			switch ((int) (fieldId % 10))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)
@@ -1060,7 +1060,7 @@ namespace ResponseFileDataContract
 			// Lists are described as PrimitiveType.CDef with isList true. bootFirmware and
 			// diskType are the only Enum entries, and only those two pass true for isEnum. An
 			// unknown id returns null.
-			switch ((int) (fieldId % 10))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)
@@ -1201,7 +1201,7 @@ namespace ResponseFileDataContract
 			// declared on each property. Attribute attributes are offered only for XML attributes,
 			// and XmlElement plus ListAttribute only for element and list fields. Asking for any
 			// other kind of attribute yields null.
-			switch ((int)(fieldId % 10))
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)

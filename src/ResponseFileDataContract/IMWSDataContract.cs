@@ -420,7 +420,7 @@ namespace ResponseFileDataContract
             // so a field always sits in the bucket of its own last digit. For example, 6409990 %
             // 10 = 0 and 99625 % 10 = 5. A new field must go into the same bucket here, in
             // setFieldValue, getFieldDef and getFieldAttribute.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     switch (fieldId)  {
                         case 6409990: {
@@ -562,7 +562,7 @@ namespace ResponseFileDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     switch (fieldId)  {
                         case 6409990: {
@@ -693,7 +693,7 @@ namespace ResponseFileDataContract
         public override Object getElementInstance(int fieldId)
         {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 3: {
                     switch (fieldId)  {
                         case 4670683: {
@@ -775,7 +775,7 @@ namespace ResponseFileDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     switch (fieldId)  {
                         case 6409990: {
@@ -1323,7 +1323,7 @@ namespace ResponseFileDataContract
             
             // The same last-digit dispatch as in Interface applies here: 7821041 % 10 = 1 and
             // 12073562 % 10 = 2. New fields must follow it in every lookup method.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1: {
                     switch (fieldId)  {
                         case 7821041: {
@@ -1363,7 +1363,7 @@ namespace ResponseFileDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1: {
                     switch (fieldId)  {
                         case 7821041: {
@@ -1401,7 +1401,7 @@ namespace ResponseFileDataContract
         public override Object getElementInstance(int fieldId)
         {
             
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     switch (fieldId)  {
                         case 12073562: {
@@ -1438,7 +1438,7 @@ namespace ResponseFileDataContract
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 1: {
                     switch (fieldId)  {
                         case 7821041: {

@@ -90,7 +90,7 @@ namespace ResponseFileDataContract
         override
         public bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if((fieldId == 11134408))
@@ -116,7 +116,7 @@ namespace ResponseFileDataContract
         override
         public void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if((fieldId == 11134408))
@@ -136,7 +136,7 @@ namespace ResponseFileDataContract
         override
         public object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -161,7 +161,7 @@ namespace ResponseFileDataContract
         override
         public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if((fieldId == 11134408))
@@ -191,7 +191,7 @@ namespace ResponseFileDataContract
         override
         public Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     if((fieldId == 11134408))
