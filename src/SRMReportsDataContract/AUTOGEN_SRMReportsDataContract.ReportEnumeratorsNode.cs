@@ -178,7 +178,7 @@ namespace SRMReportsDataContract
             {
                 case 1:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
@@ -195,7 +195,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 2:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
@@ -207,7 +207,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 6:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
@@ -219,7 +219,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 8:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 15840228: // ReportEnumeratorsNode.Enumerator
                         {
@@ -255,7 +255,7 @@ namespace SRMReportsDataContract
             {
                 case 1:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
@@ -269,7 +269,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 2:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
@@ -280,7 +280,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 6:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
@@ -293,7 +293,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 8:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 15840228: // ReportEnumeratorsNode.Enumerator
                         {
@@ -313,7 +313,7 @@ namespace SRMReportsDataContract
             {
                 case 8:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 15840228: // ReportEnumeratorsNode.Enumerator
                         {
@@ -350,7 +350,7 @@ namespace SRMReportsDataContract
             {
                 case 1:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
@@ -361,7 +361,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 2:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
@@ -372,7 +372,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 6:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
@@ -383,7 +383,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 8:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 15840228: // ReportEnumeratorsNode.Enumerator
                         {
@@ -416,7 +416,7 @@ namespace SRMReportsDataContract
             {
                 case 1:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
@@ -434,7 +434,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 2:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
@@ -450,7 +450,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 6:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
@@ -466,7 +466,7 @@ namespace SRMReportsDataContract
                 } // end of case
                 case 8:
                 {
-                    switch((int)(fieldId))
+                    switch(fieldId)
                     {
                         case 15840228: // ReportEnumeratorsNode.Enumerator
                         {

@@ -71,7 +71,7 @@ namespace SRMReportsDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 896304 % 10 = 4, so only the bucket for 4 can match. Every other id returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -98,7 +98,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -118,7 +118,7 @@ namespace SRMReportsDataContract
         {
             // This is called to create each list element while reading. Only the Application id
             // yields a new ApplicationNode.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -149,7 +149,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -177,7 +177,7 @@ namespace SRMReportsDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // An unknown id or attribute kind gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application

@@ -305,7 +305,7 @@ namespace SRMReportsDataContract
             // Field ids are bucketed by their last decimal digit before the exact id is compared.
             // For example, 2008392 % 10 = 2 selects the vendor case. A negative id gives a
             // negative remainder and falls to default, returning false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2 :
                     // Field vendor
@@ -385,7 +385,7 @@ namespace SRMReportsDataContract
         {
             // The ids are the same as in getFieldValue; each bucket compares the exact id. An
             // unknown id is ignored silently.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2 :
                     // Field vendor
@@ -436,7 +436,7 @@ namespace SRMReportsDataContract
         public override object getElementInstance(int fieldId)
         {
             // This message has no list fields, so every id yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -478,7 +478,7 @@ namespace SRMReportsDataContract
         {
             // The primitive type codes used here are 8 for the string fields, 1 for status and 13
             // for flags. They must match getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2 :
                     // Field vendor
@@ -543,7 +543,7 @@ namespace SRMReportsDataContract
         {
             // The attributes returned here mirror the attributes declared on each property. An
             // unknown id or attribute kind gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2 :
                     // Field vendor

@@ -106,7 +106,7 @@ namespace SRMReportsDataContract
         {
             // Both identifiers end in 7 (10079917 and 8963027), so they share one outer case and
             // are told apart by their exact value.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     switch (fieldId)
@@ -150,7 +150,7 @@ namespace SRMReportsDataContract
         */
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     switch (fieldId)
@@ -181,7 +181,7 @@ namespace SRMReportsDataContract
         */
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -225,7 +225,7 @@ namespace SRMReportsDataContract
         */
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     switch (fieldId)
@@ -277,7 +277,7 @@ namespace SRMReportsDataContract
         */
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     switch (fieldId)

@@ -104,7 +104,7 @@ namespace SRMReportsDataContract
         {
             // clientName (11732214) ends in 4 and clientId (2438726) ends in 6, so each sits in
             // its own outer case.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -144,7 +144,7 @@ namespace SRMReportsDataContract
         */
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -180,7 +180,7 @@ namespace SRMReportsDataContract
         */
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -224,7 +224,7 @@ namespace SRMReportsDataContract
         */
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)
@@ -281,7 +281,7 @@ namespace SRMReportsDataContract
         */
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4:
                     switch (fieldId)

@@ -62,7 +62,7 @@ namespace SRMReportsDataContract {
             // The switch on the last decimal digit narrows the search before the exact id test.
             // For example, 448622 % 10 is 2, so only case 2 is checked. Any id added to this class
             // must go under the case matching its own last digit, or it will never be found.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 448622)) {
                         // A null list returns a fresh empty list and false. Callers always get a
@@ -87,7 +87,7 @@ namespace SRMReportsDataContract {
         /// Set the value for the field
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     // An unknown id falls through without changing anything, so a mismatched id is
                     // ignored silently rather than reported.
@@ -107,7 +107,7 @@ namespace SRMReportsDataContract {
         /// Only applicable if the field is a repeatable field (such as lists)
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 448622)) {
                         // The framework calls this for each list element it reads. The returned
@@ -137,7 +137,7 @@ namespace SRMReportsDataContract {
         /// Return the field definition (Except for the value)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 448622)) {
                         // This definition must match the entry in getAllFields exactly, in name,
@@ -164,7 +164,7 @@ namespace SRMReportsDataContract {
         /// Will return a null if the specific attribute is not present for the given field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 448622)) {
                         switch(attributeName) {
@@ -260,7 +260,7 @@ namespace SRMReportsDataContract {
         /// Return the Value for the given Field (Real Fields or Property Fields) 
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8: {
                     // Same last-digit dispatch as above: 13958758 % 10 is 8, so this id sits under
                     // case 8.
@@ -284,7 +284,7 @@ namespace SRMReportsDataContract {
         /// Set the value for the field
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8: {
                     if ((fieldId == 13958758)) {
                         // The cast throws InvalidCastException for a value of the wrong type, and
@@ -301,7 +301,7 @@ namespace SRMReportsDataContract {
         /// Only applicable if the field is a repeatable field (such as lists)
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8: {
                     if ((fieldId == 13958758)) {
                         return new ReportOBCellNode();
@@ -327,7 +327,7 @@ namespace SRMReportsDataContract {
         /// Return the field definition (Except for the value)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8: {
                     if ((fieldId == 13958758)) {
                         // This must match the getAllFields entry for GB_Cell exactly.
@@ -353,7 +353,7 @@ namespace SRMReportsDataContract {
         /// Will return a null if the specific attribute is not present for the given field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 8: {
                     if ((fieldId == 13958758)) {
                         switch(attributeName) {
@@ -495,7 +495,7 @@ namespace SRMReportsDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Three fields share this switch: 11818862 ends in 2, 16222518 in 8 and 12982929 in 9,
             // so each has a case of its own.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 11818862)) {
                         // Value-type fields are boxed into fieldValue. The return value is only
@@ -528,7 +528,7 @@ namespace SRMReportsDataContract {
         /// Set the value for the field
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 11818862)) {
                         // The unboxing cast requires the boxed value to be this enum or its exact
@@ -562,7 +562,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             // This class has no list fields, so every id returns null.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -587,7 +587,7 @@ namespace SRMReportsDataContract {
         /// Return the field definition (Except for the value)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 11818862)) {
                         // opCode is the only field in this class whose last flag is true. Keep the
@@ -630,7 +630,7 @@ namespace SRMReportsDataContract {
         /// Will return a null if the specific attribute is not present for the given field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 2: {
                     if ((fieldId == 11818862)) {
                         switch(attributeName) {
@@ -875,7 +875,7 @@ namespace SRMReportsDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Three ids end in 0 (3864480, 3575610 and 13395040), and 1212577 and 9985347 both end
             // in 7. Each case tests its ids one after another until one matches.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3864480)) {
                         // Every list field follows the same rule: a null list returns an empty
@@ -940,7 +940,7 @@ namespace SRMReportsDataContract {
         /// Set the value for the field
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     // Each id in this case is tested with its own if and there is no early exit,
                     // but only one can match, so at most one field changes.
@@ -982,7 +982,7 @@ namespace SRMReportsDataContract {
         /// Only applicable if the field is a repeatable field (such as lists)
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     // The element type returned must match the list's declared element type:
                     // ReportFilterItemsNode for Items and StoragePolicyCopyEntity for
@@ -1042,7 +1042,7 @@ namespace SRMReportsDataContract {
         /// Return the field definition (Except for the value)
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3864480)) {
                         return new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType) 13), 3864480, true, false);
@@ -1098,7 +1098,7 @@ namespace SRMReportsDataContract {
         /// Will return a null if the specific attribute is not present for the given field.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0: {
                     if ((fieldId == 3864480)) {
                         switch(attributeName) {

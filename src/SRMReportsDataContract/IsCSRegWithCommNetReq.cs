@@ -26,7 +26,7 @@ public class IsCSRegWithCommNetReq : CSMessageBase
     {
         // The fieldId % 10 dispatch keeps the same shape as the other messages even though no
         // field ids exist here.
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
         default:
             // Always false: there is no field whose value could be reported as set.
@@ -37,7 +37,7 @@ public class IsCSRegWithCommNetReq : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
         default:
             break;
@@ -46,7 +46,7 @@ public class IsCSRegWithCommNetReq : CSMessageBase
     }
     public override object getElementInstance(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -68,7 +68,7 @@ public class IsCSRegWithCommNetReq : CSMessageBase
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -87,7 +87,7 @@ public class IsCSRegWithCommNetReq : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
         default:
             return null;

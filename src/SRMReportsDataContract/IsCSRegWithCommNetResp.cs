@@ -60,7 +60,7 @@ public class IsCSRegWithCommNetResp : CSMessageBase
     {
         // Ids are grouped by their last decimal digit, then matched exactly; 12275200 % 10 is 0,
         // so it lands in case 0.
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 12275200)) //regflag
@@ -81,7 +81,7 @@ public class IsCSRegWithCommNetResp : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 12275200)) //regflag
@@ -98,7 +98,7 @@ public class IsCSRegWithCommNetResp : CSMessageBase
     }
     public override object getElementInstance(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             default:
                 return null;
@@ -122,7 +122,7 @@ public class IsCSRegWithCommNetResp : CSMessageBase
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 12275200)) //regflag
@@ -151,7 +151,7 @@ public class IsCSRegWithCommNetResp : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 12275200)) //regflag

@@ -72,7 +72,7 @@ namespace SRMReportsDataContract
         {
             // 896304 % 10 = 4, so only the bucket for 4 can match. Every other id returns false
             // without touching fieldValue.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -99,7 +99,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -119,7 +119,7 @@ namespace SRMReportsDataContract
         {
             // The messaging layer calls this to create each list element while reading. Only the
             // Application id yields a new ApplicationNode.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -150,7 +150,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -178,7 +178,7 @@ namespace SRMReportsDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // An unknown id or attribute kind gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application

@@ -182,7 +182,7 @@ namespace SRMReportsDataContract
     /// for each list item it reads.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         case 3:
             if ((fieldId == 2330303)) {
                 return new MemorySlotNode();

@@ -113,7 +113,7 @@ namespace SRMReportsDataContract
     /// Neither field holds nested records, so this always returns null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         }
         return null;
     }

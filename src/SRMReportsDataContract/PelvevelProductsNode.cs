@@ -109,7 +109,7 @@ namespace SRMReportsDataContract
         {
             // The two fields fall in different buckets: 896304 % 10 = 4 and 4320376 % 10 = 6. A
             // new field must go in the bucket for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -151,7 +151,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -176,7 +176,7 @@ namespace SRMReportsDataContract
         {
             // Only the list field gets element instances. UpdatesInfo is a single nested message,
             // so its id returns null here.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -211,7 +211,7 @@ namespace SRMReportsDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application
@@ -247,7 +247,7 @@ namespace SRMReportsDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // An unknown id or attribute kind gives null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 4 :
                     // Field Application

@@ -333,7 +333,7 @@ namespace SRMReportsDataContract
     /// and the empty switch always falls through to null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         }
         return null;
     }

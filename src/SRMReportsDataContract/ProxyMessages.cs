@@ -69,7 +69,7 @@ namespace SRMReportsDataContract {
             // The outer switch on the last decimal digit narrows the search before the exact id is
             // matched. For example, 10268693 % 10 is 3 and 13334585 % 10 is 5. A new field id must
             // be placed under the case for its own last digit, or it will never be reached.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 10268693:
@@ -98,7 +98,7 @@ namespace SRMReportsDataContract {
         /// the matching Specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 10268693:
@@ -124,7 +124,7 @@ namespace SRMReportsDataContract {
         /// for any id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -148,7 +148,7 @@ namespace SRMReportsDataContract {
         /// value returned by getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 10268693:
@@ -183,7 +183,7 @@ namespace SRMReportsDataContract {
         /// unknown.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 10268693:
@@ -322,7 +322,7 @@ namespace SRMReportsDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The three ids end in different digits: 92703 % 10 is 3, 1804767 % 10 is 7 and
             // 1864569 % 10 is 9.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 92703:
@@ -356,7 +356,7 @@ namespace SRMReportsDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 92703:
@@ -387,7 +387,7 @@ namespace SRMReportsDataContract {
         /// snapShotId holds strings rather than messages, so no element instance is needed for it.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -405,7 +405,7 @@ namespace SRMReportsDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 92703:
@@ -442,7 +442,7 @@ namespace SRMReportsDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     switch (fieldId) {
                         case 92703:
@@ -567,7 +567,7 @@ namespace SRMReportsDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Both ids end in 9 (6284079 % 10 and 11290429 % 10), so they share one case and are
             // told apart by the inner switch.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 6284079:
@@ -594,7 +594,7 @@ namespace SRMReportsDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 6284079:
@@ -611,7 +611,7 @@ namespace SRMReportsDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -627,7 +627,7 @@ namespace SRMReportsDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 6284079:
@@ -652,7 +652,7 @@ namespace SRMReportsDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 6284079:
@@ -729,7 +729,7 @@ namespace SRMReportsDataContract {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 3465869:
@@ -749,7 +749,7 @@ namespace SRMReportsDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 3465869:
@@ -761,7 +761,7 @@ namespace SRMReportsDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -775,7 +775,7 @@ namespace SRMReportsDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 3465869:
@@ -794,7 +794,7 @@ namespace SRMReportsDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     switch (fieldId) {
                         case 3465869:
@@ -865,7 +865,7 @@ namespace SRMReportsDataContract {
         /// 8423045 % 10 is 5, so this is the only case in use.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 8423045:
@@ -884,7 +884,7 @@ namespace SRMReportsDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 8423045:
@@ -900,7 +900,7 @@ namespace SRMReportsDataContract {
         /// blank RSAccount for each repeated element it reads.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 8423045:
@@ -920,7 +920,7 @@ namespace SRMReportsDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 8423045:
@@ -941,7 +941,7 @@ namespace SRMReportsDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 8423045:
@@ -1038,7 +1038,7 @@ namespace SRMReportsDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 1758567 % 10 is 7 and 11319468 % 10 is 8, which places each field under its own
             // case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 1758567:
@@ -1064,7 +1064,7 @@ namespace SRMReportsDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 1758567:
@@ -1083,7 +1083,7 @@ namespace SRMReportsDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1099,7 +1099,7 @@ namespace SRMReportsDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 1758567:
@@ -1131,7 +1131,7 @@ namespace SRMReportsDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 1758567:

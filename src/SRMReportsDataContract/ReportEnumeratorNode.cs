@@ -112,7 +112,7 @@ namespace SRMReportsDataContract {
         /// the enumeratorId branch.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         fieldValue = this.enumeratorId;
@@ -148,7 +148,7 @@ namespace SRMReportsDataContract {
         /// NullReferenceException when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         this.enumeratorId = ((int)(fieldValue));
@@ -200,7 +200,7 @@ namespace SRMReportsDataContract {
         /// that id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         return new XmlManagedMsg.Fdef("enumeratorId", XmlManagedMsg.PrimitiveType.INT, 8978431, false, false);
@@ -241,7 +241,7 @@ namespace SRMReportsDataContract {
         /// an unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         switch (attributeName) {

@@ -508,7 +508,7 @@ namespace SRMReportsDataContract {
         /// match those in getAllFields exactly, including type and flags.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==4729322)) {
                     return new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.Int32, 4729322, false, false);
@@ -593,7 +593,7 @@ namespace SRMReportsDataContract {
         /// kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 2:
                 if ((fieldId==4729322)) {
                     switch (attributeName) {

@@ -210,7 +210,7 @@ namespace SRMReportsDataContract
         {
             // Neither field is a repeated element, so there is no element instance to supply for
             // any identifier.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -258,7 +258,7 @@ namespace SRMReportsDataContract
         {
             // The same last-digit dispatch as getFieldValue. The identifiers here must match those
             // in getNameToFieldId and getAllFields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -316,7 +316,7 @@ namespace SRMReportsDataContract
         {
             // Rebuilds, per field, the attributes declared on the property, so the messaging layer
             // sees the same XML shape as XmlSerializer.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)

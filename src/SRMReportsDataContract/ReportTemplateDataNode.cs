@@ -228,7 +228,7 @@ namespace SRMReportsDataContract {
         /// branches tests both ids.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11684121)) {
                         fieldValue = this.subCategoryId;
@@ -296,7 +296,7 @@ namespace SRMReportsDataContract {
         /// and null for an int field throws when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11684121)) {
                         this.subCategoryId = ((int)(fieldValue));
@@ -387,7 +387,7 @@ namespace SRMReportsDataContract {
         /// getAllFields and getFieldAttribute, because generic handling moves between them by id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11684121)) {
                         return new XmlManagedMsg.Fdef("subCategoryId", XmlManagedMsg.PrimitiveType.INT, 11684121, false, false);
@@ -459,7 +459,7 @@ namespace SRMReportsDataContract {
         /// name returns null, and an unknown id falls through to the final null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 11684121)) {
                         switch (attributeName) {

@@ -77,7 +77,7 @@ namespace SRMReportsDataContract {
         /// whether fieldValue was written.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14338023)) {
                         fieldValue = this.crReportDymanicQueryId;
@@ -102,7 +102,7 @@ namespace SRMReportsDataContract {
         /// unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14338023)) {
                         this.crReportDymanicQueryId = ((int)(fieldValue));
@@ -142,7 +142,7 @@ namespace SRMReportsDataContract {
         /// getAllFields methods of this class.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14338023)) {
                         return new XmlManagedMsg.Fdef("crReportDymanicQueryId", XmlManagedMsg.PrimitiveType.INT, 14338023, false, false);
@@ -171,7 +171,7 @@ namespace SRMReportsDataContract {
         /// Each field answers only XmlAttribute and IMWSDataMember; any other request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14338023)) {
                         switch (attributeName) {

@@ -188,7 +188,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override object getElementInstance(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		default:
 			break;
@@ -217,7 +217,7 @@ public override int getNameToFieldId(string fieldName)
 
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 0:
 			if (fieldId == 3575610) // type
@@ -366,7 +366,7 @@ public override XmlManagedMsg.Cdef getClassDef()
 
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 5:
 			if (fieldId == 10262915) // enumValues
@@ -408,7 +408,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override object getElementInstance(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 5:
 			if (fieldId == 10262915) // enumValues
@@ -433,7 +433,7 @@ public override int getNameToFieldId(string fieldName)
 
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 5:
 			if (fieldId == 10262915) // enumValues
@@ -660,7 +660,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override object getElementInstance(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		default:
 			break;
@@ -685,7 +685,7 @@ public override int getNameToFieldId(string fieldName)
 
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 5:
 			if (fieldId == 7254085) // isAdmin
@@ -835,7 +835,7 @@ public override XmlManagedMsg.Cdef getClassDef()
 
 public override bool getFieldValue(int fieldId, ref object fieldValue)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 8:
 			if (fieldId == 11319468) // rsAccount
@@ -877,7 +877,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override object getElementInstance(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		default:
 			break;
@@ -898,7 +898,7 @@ public override int getNameToFieldId(string fieldName)
 
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 8:
 			if (fieldId == 11319468) // rsAccount
@@ -1172,7 +1172,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override object getElementInstance(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		default:
 			break;
@@ -1199,7 +1199,7 @@ public override int getNameToFieldId(string fieldName)
 
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 {
-	switch ((fieldId) % 10)
+	switch (fieldId % 10)
 	{
 		case 3:
 			if (fieldId == 127473) // actionFlags

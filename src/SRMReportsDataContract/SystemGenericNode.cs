@@ -196,7 +196,7 @@ namespace SRMReportsDataContract
         {
             // Five fields spread across five outer cases by last digit. For example, 3193881 falls
             // under 1, 16562034 under 4, 14205295 under 5, 16763937 under 7 and 1232979 under 9.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -267,7 +267,7 @@ namespace SRMReportsDataContract
         {
             // Unknown identifiers, and known digits paired with the wrong exact value, both fall
             // through without changing anything.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -327,7 +327,7 @@ namespace SRMReportsDataContract
         */
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -380,7 +380,7 @@ namespace SRMReportsDataContract
         {
             // Each case must agree with getFieldValue and setFieldValue; an identifier missing
             // from one of them would make a field half-reachable.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)
@@ -467,7 +467,7 @@ namespace SRMReportsDataContract
         {
             // Every field here answers only XmlAttribute and the data-member marker; other
             // attribute queries return null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId)

@@ -167,7 +167,7 @@ public class WinFSCapacityByObject : CSMessageBase
         // The case is the id's last digit and the exact id is then compared: 8326650→0,
         // 11395913→3, 3355→5, 4821026→6, 3373707→7. A new field id must not share a last digit
         // unless its case compares both ids.
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -235,7 +235,7 @@ public class WinFSCapacityByObject : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -275,7 +275,7 @@ public class WinFSCapacityByObject : CSMessageBase
     }
     public override object getElementInstance(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             default:
                 return null;
@@ -307,7 +307,7 @@ public class WinFSCapacityByObject : CSMessageBase
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -386,7 +386,7 @@ public class WinFSCapacityByObject : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace

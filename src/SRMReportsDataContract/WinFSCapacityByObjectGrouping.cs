@@ -192,7 +192,7 @@ namespace SRMReportsDataContract {
         /// when the field was never set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         fieldValue = freeSpace;
@@ -246,7 +246,7 @@ namespace SRMReportsDataContract {
         /// InvalidCastException. An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         this.freeSpace = ((int)(fieldValue));
@@ -285,7 +285,7 @@ namespace SRMReportsDataContract {
         /// object is created for that field.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 7856107)) {
                         return new SRMReportsDataContract.WinFSCapacityByObject() ;
@@ -324,7 +324,7 @@ namespace SRMReportsDataContract {
         /// value. Keep these entries identical to the ones in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false);
@@ -379,7 +379,7 @@ namespace SRMReportsDataContract {
         /// unknown field id, through the break.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         switch (((int)(attributeName))) {

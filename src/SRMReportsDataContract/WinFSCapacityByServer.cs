@@ -131,7 +131,7 @@ public class WinFSCapacityByServer : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -197,7 +197,7 @@ public class WinFSCapacityByServer : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -236,7 +236,7 @@ public class WinFSCapacityByServer : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 1:
                 if ((fieldId == 1967711)) //Group
@@ -273,7 +273,7 @@ public class WinFSCapacityByServer : CSMessageBase
     }
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace
@@ -338,7 +338,7 @@ public class WinFSCapacityByServer : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        switch (((int)(fieldId % 10)))
+        switch (fieldId % 10)
         {
             case 0:
                 if ((fieldId == 8326650)) //freeSpace

@@ -262,7 +262,7 @@ namespace SRMReportsDataContract {
         /// two fields. fieldValue is written even when the method returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         fieldValue = freeSpace;
@@ -327,7 +327,7 @@ namespace SRMReportsDataContract {
         /// matches no field is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         this.freeSpace = ((int)(fieldValue));
@@ -380,7 +380,7 @@ namespace SRMReportsDataContract {
         /// This message has no list or child-object fields, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -420,7 +420,7 @@ namespace SRMReportsDataContract {
         /// values and not lists. Keep the type codes in step with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int, 8326650, false, false);
@@ -489,7 +489,7 @@ namespace SRMReportsDataContract {
         /// member. Other codes return null, and unknown ids fall through to the final null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8326650)) {
                         switch (((int)(attributeName))) {
