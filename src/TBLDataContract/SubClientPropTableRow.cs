@@ -249,7 +249,7 @@ namespace TBLDataContract
             // example, 5243593 % 10 = 3, so it is only compared within case 3. A new id must go
             // under the case for its own last digit, or it will never be found. A negative id
             // gives a negative remainder, matches no case, and returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -320,7 +320,7 @@ namespace TBLDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -429,7 +429,7 @@ namespace TBLDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -510,7 +510,7 @@ namespace TBLDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))

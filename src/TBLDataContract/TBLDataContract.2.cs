@@ -341,7 +341,7 @@ namespace TBLDataContract
             // 5243593 % 10 = 3. A new field must go under the case for its own last digit, or it
             // will never be found. For a negative id, C# % gives a negative remainder, so no case
             // matches and the method returns false.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -410,7 +410,7 @@ namespace TBLDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -525,7 +525,7 @@ namespace TBLDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -606,7 +606,7 @@ namespace TBLDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -1034,7 +1034,7 @@ namespace TBLDataContract
         {
             // Buckets by last digit, e.g. 13001584 and 157724 both fall in case 4, 16163939 in
             // case 9. Digits 0, 1, 2 and 8 have no fields in this row.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -1098,7 +1098,7 @@ namespace TBLDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -1203,7 +1203,7 @@ namespace TBLDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
@@ -1276,7 +1276,7 @@ namespace TBLDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 5243593))
