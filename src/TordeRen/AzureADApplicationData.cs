@@ -183,7 +183,7 @@ namespace TordeRen
             // Ids are first bucketed by their last decimal digit, then matched exactly. For
             // example 3396485 % 10 is 5, so it lands in case 5. A new field must go in the bucket
             // for its own last digit or it will never be found.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5:
                 {
@@ -258,7 +258,7 @@ namespace TordeRen
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5:
                 {
@@ -322,7 +322,7 @@ namespace TordeRen
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 default:
                 {
@@ -385,7 +385,7 @@ namespace TordeRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                 {
@@ -467,7 +467,7 @@ namespace TordeRen
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5:
                 {

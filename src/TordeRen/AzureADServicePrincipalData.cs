@@ -180,7 +180,7 @@ namespace TordeRen
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                 {
@@ -265,7 +265,7 @@ namespace TordeRen
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                 {
@@ -336,7 +336,7 @@ namespace TordeRen
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 default:
                 {
@@ -402,7 +402,7 @@ namespace TordeRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -493,7 +493,7 @@ namespace TordeRen
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 0:
                 {

@@ -97,7 +97,7 @@ namespace TordeRen {
 			// Dispatch on the last decimal digit before the exact id check, so 10875171 lands in
 			// case 1, 15831543 in case 3 and 11096389 in case 9. An id with a matching last digit
 			// but a different value, such as 21, still falls through to false.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 10875171)) {
 					fieldValue = this.tagGUID;
@@ -124,7 +124,7 @@ namespace TordeRen {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 10875171)) {
 					// Assigning through the property marks the field as specified even when the
@@ -151,7 +151,7 @@ namespace TordeRen {
 		}
 
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			}
 			// This type has no nested message fields, so every id yields null.
 			return default(CSMessageBase);
@@ -173,7 +173,7 @@ namespace TordeRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 10875171)) {
 					return new XmlManagedMsg.Fdef("tagGUID", XmlManagedMsg.PrimitiveType.PT_string, 10875171, false, false);
@@ -205,7 +205,7 @@ namespace TordeRen {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 10875171)) {
 					switch (attributeName) {

@@ -515,7 +515,7 @@ namespace TordeRen
 
             }
 
-            return (fieldId);
+            return fieldId;
         }
 
         /// <summary>

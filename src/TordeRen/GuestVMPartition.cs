@@ -228,7 +228,7 @@ namespace TordeRen
 
             }
 
-            return (fieldId);
+            return fieldId;
         }
 
         /// <summary>

@@ -403,7 +403,7 @@ namespace TordeRen {
       /// class's fields is a collection or a nested element.
       /// </summary>
       public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
           case 0:
             {
               break;
@@ -931,7 +931,7 @@ namespace TordeRen {
       /// Returns null for every id. None of the children is a collection.
       /// </summary>
       public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
           case 0:
             {
               break;
@@ -1320,7 +1320,7 @@ namespace TordeRen {
       /// Returns null for every id. No field here is a collection.
       /// </summary>
       public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
           case 0:
             {
               break;

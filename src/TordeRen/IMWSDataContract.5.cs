@@ -513,7 +513,7 @@ namespace TordeRen
             // Each field id's last decimal digit picks the case, so a lookup does at most four
             // integer compares. For example, 5081438 % 10 = 8 and 15961279 % 10 = 9. A new field
             // id must be added under the case for its own last digit, or it will never be matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11103601))
@@ -635,7 +635,7 @@ namespace TordeRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11103601))
@@ -751,7 +751,7 @@ namespace TordeRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -810,7 +810,7 @@ namespace TordeRen
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11103601))
@@ -961,7 +961,7 @@ namespace TordeRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 11103601))
@@ -1255,7 +1255,7 @@ namespace TordeRen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 7759941))
@@ -1271,7 +1271,7 @@ namespace TordeRen
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     // Unlike the other class, there is no break inside the if, because the case's
@@ -1286,7 +1286,7 @@ namespace TordeRen
         }
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 default:
                     return null;
@@ -1308,7 +1308,7 @@ namespace TordeRen
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 7759941))
@@ -1331,7 +1331,7 @@ namespace TordeRen
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 7759941))

@@ -53,7 +53,7 @@ namespace TordeRen
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     // 11367467 ends in 7, hence the single case 7.
@@ -81,7 +81,7 @@ namespace TordeRen
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 11367467))
@@ -102,7 +102,7 @@ namespace TordeRen
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch (((fieldId % 10)))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 11367467))
@@ -130,7 +130,7 @@ namespace TordeRen
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 11367467))
@@ -155,7 +155,7 @@ namespace TordeRen
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 7:
                     if ((fieldId == 11367467))

@@ -91,7 +91,7 @@ namespace TordeRen {
             // Switching on the id's last decimal digit narrows the search before the exact
             // comparison. For example, 16400120 % 10 = 0 and 2109042 % 10 = 2. A new id must go
             // under the case for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16400120)) {
                         fieldValue = newDirName;
@@ -165,7 +165,7 @@ namespace TordeRen {
         /// cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16400120)) {
                         // A null value still counts as specified after this assignment.
@@ -215,7 +215,7 @@ namespace TordeRen {
         /// result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -268,7 +268,7 @@ namespace TordeRen {
         /// DT_MESSAGEBASE for nested messages) and its id. It returns null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16400120)) {
                         return new XmlManagedMsg.Fdef("newDirName", XmlManagedMsg.PrimitiveType.DT_CHARP, 16400120, false, false);
@@ -342,7 +342,7 @@ namespace TordeRen {
         /// when the member does not carry the requested attribute kind.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16400120)) {
                         switch (attributeName) {

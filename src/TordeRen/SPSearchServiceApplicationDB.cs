@@ -72,7 +72,7 @@ namespace TordeRen {
         /// other id returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2913868)) {
                         // A null dbInfo is returned as an empty SharePoint_DBInfo, with false
@@ -108,7 +108,7 @@ namespace TordeRen {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2913868)) {
                         this.dbInfo = ((SharePoint_DBInfo)(fieldValue));
@@ -126,7 +126,7 @@ namespace TordeRen {
         /// No list members, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -145,7 +145,7 @@ namespace TordeRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2913868)) {
                         return new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2913868, false, false);
@@ -171,7 +171,7 @@ namespace TordeRen {
         /// dbInfo serializes as an unqualified element, and applicationName as an XML attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 2913868)) {
                         switch (attributeName) {

@@ -525,7 +525,7 @@ namespace TordeRen {
             // The remainder picks the bucket, and each id must sit under the case that equals its
             // own last digit. For example, 15070194 % 10 = 4. An id placed under the wrong case
             // would never be matched and would silently read as unset.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if((fieldId == 2606190)) {
                         fieldValue = this.serverName;
@@ -641,7 +641,7 @@ namespace TordeRen {
             // This uses the same last-digit buckets as getFieldValue. The two switches must list
             // identical ids, or a value could be written that can never be read back, or the
             // reverse.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if((fieldId == 2606190)) {
                         this.serverName = ((string)(fieldValue));
@@ -822,7 +822,7 @@ namespace TordeRen {
             // The bucketing and ids must stay in step with getFieldValue and setFieldValue. The
             // PrimitiveType given here must also match the cast used in setFieldValue, for example
             // Int for msgNumAttachements and Long for msgSize.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if((fieldId == 2606190)) {
                         return new XmlManagedMsg.Fdef(@"serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
@@ -942,7 +942,7 @@ namespace TordeRen {
         /// returns null. A new attribute instance is created on each call.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)  {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if((fieldId == 2606190)) {
                         switch (attributeName) {

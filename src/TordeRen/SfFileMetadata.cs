@@ -143,7 +143,7 @@ namespace TordeRen {
         /// specified flag, not whether the id was found.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2872941)) {
                         fieldValue = displayName;
@@ -181,7 +181,7 @@ namespace TordeRen {
         /// string fields but throws for the long fields. Unknown ids change nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2872941)) {
                         this.displayName = ((string)(fieldValue));
@@ -246,7 +246,7 @@ namespace TordeRen {
         /// ownerId, LongPrim for the rest.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2872941)) {
                         return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.StringPrim, 2872941, false, false);
@@ -292,7 +292,7 @@ namespace TordeRen {
         /// kinds and unknown ids return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2872941)) {
                         switch (attributeName) {

@@ -246,7 +246,7 @@ namespace TordeRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder, which matches no case, so the method falls
             // through to return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3214101)) {
                         fieldValue = isExternal;
@@ -310,7 +310,7 @@ namespace TordeRen {
         /// Unknown ids are ignored silently and leave every specified flag unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3214101)) {
                         // Assigning through the property, not the backing field, is what marks the
@@ -406,7 +406,7 @@ namespace TordeRen {
         /// setFieldValue; the message layer looks up the same field through each of them.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3214101)) {
                         return new XmlManagedMsg.Fdef("isExternal", XmlManagedMsg.PrimitiveType.BoolPrim, 3214101, false, false);
@@ -475,7 +475,7 @@ namespace TordeRen {
         /// declare. Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3214101)) {
                         switch (attributeName) {

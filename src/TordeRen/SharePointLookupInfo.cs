@@ -83,7 +83,7 @@ namespace TordeRen
         {
             // 3184265 ends in 5 and 116079 ends in 9, which is why those are the only cases; a new
             // id must be placed by its last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3184265))
@@ -112,7 +112,7 @@ namespace TordeRen
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3184265))
@@ -156,7 +156,7 @@ namespace TordeRen
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3184265))
@@ -190,7 +190,7 @@ namespace TordeRen
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 3184265))

@@ -59,7 +59,7 @@ namespace TordeRen {
         /// 15199517 % 10 = 7, so the only member sits under case 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15199517)) {
                         // A null list is returned as a new empty list, so callers can iterate it.
@@ -77,7 +77,7 @@ namespace TordeRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15199517)) {
                         // Assigning null still marks the list as specified. A value that is not a
@@ -93,7 +93,7 @@ namespace TordeRen {
         /// returns null for any id other than the list's.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15199517)) {
                         return new TordeRen.SharePoint_DBInfo();
@@ -112,7 +112,7 @@ namespace TordeRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15199517)) {
                         // The fourth argument is true only for this list member. The scalar
@@ -136,7 +136,7 @@ namespace TordeRen {
         /// the list attribute, which names the item type.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 15199517)) {
                         switch (attributeName) {

@@ -72,7 +72,7 @@ namespace TordeRen {
         /// case. Unknown ids return false and leave fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3744508)) {
                         // A null credentials member is returned as an empty SPUserPassword, with
@@ -106,7 +106,7 @@ namespace TordeRen {
         /// and a value of the wrong type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3744508)) {
                         this.credentials = ((SPUserPassword)(fieldValue));
@@ -122,7 +122,7 @@ namespace TordeRen {
         /// No member of this class is a list, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -141,7 +141,7 @@ namespace TordeRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3744508)) {
                         return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 3744508, false, false);
@@ -165,7 +165,7 @@ namespace TordeRen {
         /// Credentials serialize as an unqualified element, and newServiceName as an XML attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 3744508)) {
                         switch (attributeName) {

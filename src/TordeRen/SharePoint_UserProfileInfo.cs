@@ -125,7 +125,7 @@ namespace TordeRen
             // Switching on the last decimal digit narrows the search before the exact id compare;
             // 8075770 % 10 is 0, 7836742 % 10 is 2, 7060876 % 10 is 6. A new id must go under the
             // case for its own last digit.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8075770))
@@ -190,7 +190,7 @@ namespace TordeRen
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8075770))
@@ -249,7 +249,7 @@ namespace TordeRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8075770))
@@ -294,7 +294,7 @@ namespace TordeRen
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 8075770))

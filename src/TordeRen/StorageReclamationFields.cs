@@ -205,7 +205,7 @@ namespace TordeRen {
             // as dateDeleted and deletionSeed both do in case 9. A new field must be added to the
             // case for its own last digit here, in setFieldValue, getFieldDef and
             // getFieldAttribute, or it will be treated as unknown.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9911420)) {
                     fieldValue = this.originalJobEndTime;
@@ -267,7 +267,7 @@ namespace TordeRen {
             // Values are unboxed with direct casts, so the boxed type must match exactly. A boxed
             // int passed for a long field such as originalJobId throws InvalidCastException rather
             // than widening. Unknown ids are ignored with no error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9911420)) {
                     // Assigning through the property rather than the backing field also raises the
@@ -324,7 +324,7 @@ namespace TordeRen {
         
         public override object getElementInstance(int fieldId) {
             // There are no nested element fields in this message, so every id yields null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -362,7 +362,7 @@ namespace TordeRen {
         /// properties and TYPE_STRING for the string properties.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9911420)) {
                     return new XmlManagedMsg.Fdef("originalJobEndTime", XmlManagedMsg.PrimitiveType.TYPE_LONGINT, 9911420, false, false);
@@ -429,7 +429,7 @@ namespace TordeRen {
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9911420)) {
                     switch (attributeName) {

@@ -187,7 +187,7 @@ namespace TordeRen
             // exactly, so 11700371 lands in case 1 and 4091428 in case 8. An id whose digit has no
             // case, or whose digit matches but whose full value differs, falls through to return
             // false and leaves fieldValue unchanged.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     // The return value is the "specified" flag, not whether a value exists, so a
@@ -224,7 +224,7 @@ namespace TordeRen
         {
             // Unknown ids are ignored without any error, so a mistyped id silently drops the
             // value.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     
@@ -309,7 +309,7 @@ namespace TordeRen
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     
@@ -371,7 +371,7 @@ namespace TordeRen
         public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
         {
             
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     

@@ -90,7 +90,7 @@ public class SRMData : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 3:
                  if (fieldId == 8571383)
                  {
@@ -132,7 +132,7 @@ public class SRMData : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 3:
                  if (fieldId == 8571383)
                  {
@@ -154,7 +154,7 @@ public class SRMData : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
         }
         return null;
     }// getElementInstance
@@ -180,7 +180,7 @@ public class SRMData : CSMessageBase
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 3:
                  if (fieldId == 8571383)
                  {
@@ -216,7 +216,7 @@ public class SRMData : CSMessageBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 3:
                  if (fieldId == 8571383)
                  {
@@ -322,7 +322,7 @@ public class OpenBackupMetadata : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 9:
                  if (fieldId == 4859449)
                  {
@@ -345,7 +345,7 @@ public class OpenBackupMetadata : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 9:
                  if (fieldId == 4859449)
                  {
@@ -357,7 +357,7 @@ public class OpenBackupMetadata : CSMessageBase
 
     public override object getElementInstance(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
         }
         return null;
     }// getElementInstance
@@ -373,7 +373,7 @@ public class OpenBackupMetadata : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 9:
                  if (fieldId == 4859449)
                  {
@@ -393,7 +393,7 @@ public class OpenBackupMetadata : CSMessageBase
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 9:
                  if (fieldId == 4859449)
                  {
@@ -484,7 +484,7 @@ public class OpenBackupFileData : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 5:
                  if (fieldId == 10405985)
                  {
@@ -502,7 +502,7 @@ public class OpenBackupFileData : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 5:
                  if (fieldId == 10405985)
                  {
@@ -514,7 +514,7 @@ public class OpenBackupFileData : CSMessageBase
 
     public override object getElementInstance(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
         }
         return null;
     }// getElementInstance
@@ -530,7 +530,7 @@ public class OpenBackupFileData : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 5:
                  if (fieldId == 10405985)
                  {
@@ -550,7 +550,7 @@ public class OpenBackupFileData : CSMessageBase
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 5:
                  if (fieldId == 10405985)
                  {
@@ -690,7 +690,7 @@ public class PostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 6:
                  if (fieldId == 4317186)
                  {
@@ -722,7 +722,7 @@ public class PostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 6:
                  if (fieldId == 4317186)
                  {
@@ -746,7 +746,7 @@ public class PostGresDepObjInfo : CSMessageBase
 
     public override object getElementInstance(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
         }
         return null;
     }// getElementInstance
@@ -766,7 +766,7 @@ public class PostGresDepObjInfo : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 6:
                  if (fieldId == 4317186)
                  {
@@ -804,7 +804,7 @@ public class PostGresDepObjInfo : CSMessageBase
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 6:
                  if (fieldId == 4317186)
                  {
@@ -925,7 +925,7 @@ public class ListPostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 0:
                  if (fieldId == 3163410)
                  {
@@ -944,7 +944,7 @@ public class ListPostGresDepObjInfo : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 0:
                  if (fieldId == 3163410)
                  {
@@ -960,7 +960,7 @@ public class ListPostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 0:
                  if (fieldId == 3163410)
                  {
@@ -986,7 +986,7 @@ public class ListPostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 0:
                  if (fieldId == 3163410)
                  {
@@ -1010,7 +1010,7 @@ public class ListPostGresDepObjInfo : CSMessageBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        switch((fieldId % 10)) {
+        switch(fieldId % 10) {
             case 0:
                  if (fieldId == 3163410)
                  {

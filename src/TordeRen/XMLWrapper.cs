@@ -157,14 +157,14 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("saFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("saFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 // The element type name here is "IdxMetadataMsg.SAFile", while the
                                 // property attribute says "TordeRen.SAFile"; the
                                 // two paths report different strings for the same field.
-                                return (System.Attribute)new ListAttribute("IdxMetadataMsg.SAFile");
+                                return new ListAttribute("IdxMetadataMsg.SAFile");
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     // An attribute kind not handled for a known field falls out of the inner
@@ -179,11 +179,11 @@ switch (fieldId)
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListDocumentumSAFiles") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListDocumentumSAFiles") { Namespace = "", IsNullable = false };
             }
 
             return null;
@@ -794,9 +794,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -806,9 +806,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -818,9 +818,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -830,9 +830,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -842,11 +842,11 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("renditionList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("renditionList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
-                                return (System.Attribute)new ListAttribute("int");
+                                return new ListAttribute("int");
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -856,9 +856,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     if (fieldId == 9266338)
@@ -866,9 +866,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -878,9 +878,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     if (fieldId == 16678089)
@@ -888,13 +888,13 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("saFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("saFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 // The element type name "String" must match the ListAttribute on
                                 // the saFiles property.
-                                return (System.Attribute)new ListAttribute("String");
+                                return new ListAttribute("String");
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     if (fieldId == 6289399)
@@ -902,9 +902,9 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -917,13 +917,13 @@ switch (fieldId)
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     // Namespace is empty and IsNullable false, matching the XmlRoot attribute on
                     // the class.
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentAttributes") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentAttributes") { Namespace = "", IsNullable = false };
             }
 
             return null;
@@ -1067,14 +1067,14 @@ switch (fieldId)
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute("docVersions") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute("docVersions") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 // This reports "IdxMetadataMsg.DocumentAttributes", while the
                                 // attribute on docVersions names
                                 // "TordeRen.DocumentAttributes".
-                                return (System.Attribute)new ListAttribute("IdxMetadataMsg.DocumentAttributes");
+                                return new ListAttribute("IdxMetadataMsg.DocumentAttributes");
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -1087,11 +1087,11 @@ switch (fieldId)
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListAllVersions") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListAllVersions") { Namespace = "", IsNullable = false };
             }
 
             return null;
@@ -1236,9 +1236,9 @@ switch (fieldId)
                             case AttributeEnum.XmlElementAttribute:
                                 // No element name is given, so XML serialization uses the property
                                 // name docVersionList.
-                                return (System.Attribute)new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                         }
                     }
                     break;
@@ -1251,11 +1251,11 @@ switch (fieldId)
             switch (attributeName)
             {
                 case AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
-                    return (System.Attribute)new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumVersions") { Namespace = "", IsNullable = false };
+                    return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumVersions") { Namespace = "", IsNullable = false };
             }
 
             return null;

@@ -38,7 +38,7 @@ namespace TordeRen {
             // id is still compared inside each case. For example, 8191562 % 10 = 2, so it lands in
             // case 2. A negative id gives a negative or zero remainder in C#, never 2, so it falls
             // to default and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8191562)) {
                         fieldValue = this.extentCRC;
@@ -53,7 +53,7 @@ namespace TordeRen {
             }
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     // A null or a string passes this cast, and the setter then marks the field as
                     // specified even when the value is null. Any other type throws
@@ -83,7 +83,7 @@ namespace TordeRen {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8191562)) {
                         return new XmlManagedMsg.Fdef("extentCRC", XmlManagedMsg.PrimitiveType.e_STRING_TYPE, 8191562, false, false);
@@ -101,7 +101,7 @@ namespace TordeRen {
             return a;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 8191562)) {
                         switch (attributeName) {
@@ -423,7 +423,7 @@ namespace TordeRen {
             return new global::XmlManagedMsg.Cdef("AzureADDataV2", "TordeRen", 1695684920);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Ids in this class are spread over last digits 0 to 9 except 4. A case holds
                     // more than one id when their last digits collide, as 11491501, 5132781 and
@@ -559,7 +559,7 @@ namespace TordeRen {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Ids that are not listed, and remainders with no case (4 or negative), are ignored
             // without raising an error.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6534650)) {
                         // A null passes every reference-type cast in this method. The property
@@ -678,7 +678,7 @@ namespace TordeRen {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6534650)) {
                         return new XmlManagedMsg.Fdef("dirRolesData", XmlManagedMsg.PrimitiveType.e_MESSAGE_TYPE, 6534650, false, false);
@@ -762,7 +762,7 @@ namespace TordeRen {
             return a;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 6534650)) {
                         switch (attributeName) {
