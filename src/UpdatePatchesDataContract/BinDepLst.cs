@@ -54,7 +54,7 @@ namespace UpdatePatchesDataContract {
         /// also lands in this case but fails the exact comparison and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 12481110)) {
                     // A null list comes back as an empty new list with false, never as null.
@@ -75,7 +75,7 @@ namespace UpdatePatchesDataContract {
         /// that do not match are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 12481110)) {
                     this.binDepInfo = ((System.Collections.Generic.List<BinDepends>)(fieldValue));
@@ -88,7 +88,7 @@ namespace UpdatePatchesDataContract {
         /// Supplies a fresh BinDepends for generic readers to fill for each list entry.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 12481110)) {
                     return new BinDepends();
@@ -113,7 +113,7 @@ namespace UpdatePatchesDataContract {
         /// PrimitiveType.Class together with true marks this field as a list of message objects.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 12481110)) {
                     return new XmlManagedMsg.Fdef("binDepInfo", XmlManagedMsg.PrimitiveType.Class, 12481110, true, false);
@@ -137,7 +137,7 @@ namespace UpdatePatchesDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 0:
                 if ((fieldId == 12481110)) {
                     switch(attributeName) {

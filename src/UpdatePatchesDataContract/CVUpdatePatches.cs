@@ -91,7 +91,7 @@ namespace UpdatePatchesDataContract
             // The switch on fieldId % 10 only narrows the candidates; each case still compares the
             // full id, so an id with a matching last digit but no exact match returns false and
             // leaves fieldValue untouched.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: {
                 if (fieldId == 16489702) {
                     // A null list hands back a fresh empty list and reports false, so callers
@@ -129,7 +129,7 @@ namespace UpdatePatchesDataContract
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: {
                 if (fieldId == 16489702) {
                     this.RepoVersion = ((System.Collections.Generic.List<RepoVersionCombo>)(fieldValue));
@@ -150,7 +150,7 @@ namespace UpdatePatchesDataContract
 	/// the id is not a list field of this class.
 	/// </summary>
 	public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: {
                 if (fieldId == 16489702) {
                     return new RepoVersionCombo();
@@ -183,7 +183,7 @@ namespace UpdatePatchesDataContract
         /// comments; both list fields are optional and not nillable.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: {
                 if (fieldId == 16489702) {
                     return new Fdef("RepoVersion", XmlManagedMsg.PrimitiveType.PMSG, 16489702, true, false); //optional=true, nillable=false
@@ -216,7 +216,7 @@ namespace UpdatePatchesDataContract
         /// Attribute kinds that do not apply to the field return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 2: {
                 if (fieldId == 16489702) {
                     switch (attributeName) {
@@ -326,7 +326,7 @@ namespace UpdatePatchesDataContract
         /// Only an id ending in 6 can match here; 2040396 % 10 = 6, which is why it sits in case 6.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6: {
                 if (fieldId == 2040396) {
                     // As in RepoPkgCombo, a null list yields an empty list with a false result
@@ -348,7 +348,7 @@ namespace UpdatePatchesDataContract
         /// A null value still sets SupportedListFieldSpecified to true through the property setter.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6: {
                 if (fieldId == 2040396) {
                     this.SupportedList = ((System.Collections.Generic.List<RepoPkgCombo>)(fieldValue));
@@ -359,7 +359,7 @@ namespace UpdatePatchesDataContract
         }
 
 	public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6: {
                 if (fieldId == 2040396) {
                     return new RepoPkgCombo();
@@ -381,7 +381,7 @@ namespace UpdatePatchesDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6: {
                 if (fieldId == 2040396) {
                     return new Fdef("SupportedList", XmlManagedMsg.PrimitiveType.PMSG, 2040396, true, false); //optional=true, nillable=false
@@ -399,7 +399,7 @@ namespace UpdatePatchesDataContract
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 6: {
                 if (fieldId == 2040396) {
                     switch (attributeName) {
@@ -535,7 +535,7 @@ namespace UpdatePatchesDataContract
         /// a new id ending in 1 needs its own check added here and in every other switch below.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: {
                 if (fieldId == 16456651) {
                     if (this.ApplianceList == null) {
@@ -572,7 +572,7 @@ namespace UpdatePatchesDataContract
         /// Ids ending in 1 are compared against both list ids in turn; at most one matches.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: {
                 if (fieldId == 16456651) {
                     this.ApplianceList = ((System.Collections.Generic.List<CVApplianceOSInfo>)(fieldValue));
@@ -598,7 +598,7 @@ namespace UpdatePatchesDataContract
 	/// null.
 	/// </summary>
 	public override Object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: {
                 if (fieldId == 16456651) {
                     return new CVApplianceOSInfo();
@@ -620,7 +620,7 @@ namespace UpdatePatchesDataContract
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: {
                 if (fieldId == 16456651) {
                     return new Fdef("ApplianceList", XmlManagedMsg.PrimitiveType.PMSG, 16456651, true, false); //optional=true, nillable=false
@@ -654,7 +654,7 @@ namespace UpdatePatchesDataContract
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1: {
                 if (fieldId == 16456651) {
                     switch (attributeName) {

@@ -425,7 +425,7 @@ namespace UpdatePatchesDataContract
 					{
                         // Value types are boxed and returned even when unspecified. The caller
                         // then receives the default 0 or false together with a false result.
-                        fieldValue = (Object)(this.nJobId);
+                        fieldValue = this.nJobId;
                         return this.nJobIdFieldSpecified;
                     }
 
@@ -454,7 +454,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 15243791)
 					{
-                        fieldValue = (Object)(this.IsAddSyncMediaEnabled);
+                        fieldValue = this.IsAddSyncMediaEnabled;
                         return this.IsAddSyncMediaEnabledFieldSpecified;
                     }
 
@@ -479,7 +479,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 1394012)
 					{
-                        fieldValue = (Object)(this.nOpcode);
+                        fieldValue = this.nOpcode;
                         return this.nOpcodeFieldSpecified;
                     }
 
@@ -490,7 +490,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 10268693)
 					{
-                        fieldValue = (Object)(this.errorCode);
+                        fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
 
@@ -503,14 +503,14 @@ namespace UpdatePatchesDataContract
 					{
                         // String fields have no null substitution, so a null string comes back as
                         // null with the flag's value.
-                        fieldValue = (Object)(this.JMToken);
+                        fieldValue = this.JMToken;
                         return this.JMTokenFieldSpecified;
                     }
 
                     // Primitive type or bytes (owned)
                     if (fieldId == 14305704)
 					{
-                        fieldValue = (Object)(this.bSupportNewMediaFormat);
+                        fieldValue = this.bSupportNewMediaFormat;
                         return this.bSupportNewMediaFormatFieldSpecified;
                     }
 
@@ -537,7 +537,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 3071236)
 					{
-                        fieldValue = (Object)(this.nOEMId);
+                        fieldValue = this.nOEMId;
                         return this.nOEMIdFieldSpecified;
                     }
 
@@ -556,7 +556,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 15177916)
 					{
-                        fieldValue = (Object)(this.complUpdateCache);
+                        fieldValue = this.complUpdateCache;
                         return this.complUpdateCacheFieldSpecified;
                     }
 
@@ -579,7 +579,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 12053727)
 					{
-                        fieldValue = (Object)(this.errorMessage);
+                        fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
                     }
 
@@ -614,7 +614,7 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 12804598)
 					{
-                        fieldValue = (Object)(this.RCPath);
+                        fieldValue = this.RCPath;
                         return this.RCPathFieldSpecified;
                     }
 
@@ -637,14 +637,14 @@ namespace UpdatePatchesDataContract
                     // Primitive type or bytes (owned)
                     if (fieldId == 195169)
 					{
-                        fieldValue = (Object)(this.UseNewDownload);
+                        fieldValue = this.UseNewDownload;
                         return this.UseNewDownloadFieldSpecified;
                     }
 
                     // Primitive type or bytes (owned)
                     if (fieldId == 952709)
 					{
-                        fieldValue = (Object)(this.CallerType);
+                        fieldValue = this.CallerType;
                         return this.CallerTypeFieldSpecified;
                     }
 

@@ -238,7 +238,7 @@ namespace UpdatePatchesDataContract {
         /// No field of this class needs a per-element instance, so this always returns null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -266,7 +266,7 @@ namespace UpdatePatchesDataContract {
         /// id yields null.
         /// </summary>
         override public Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new Fdef("jobId", PrimitiveType.INT, 633272, false, false);
@@ -311,7 +311,7 @@ namespace UpdatePatchesDataContract {
         /// carry returns null.
         /// </summary>
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
@@ -582,7 +582,7 @@ namespace UpdatePatchesDataContract {
         }
 
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -608,7 +608,7 @@ namespace UpdatePatchesDataContract {
         /// Ids ending in 6 are resolved by exact comparison, because two fields share that digit.
         /// </summary>
         override public Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new Fdef("jobId", PrimitiveType.INT, 633272, false, false);
@@ -644,7 +644,7 @@ namespace UpdatePatchesDataContract {
         }
 
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
@@ -874,7 +874,7 @@ namespace UpdatePatchesDataContract {
         }
 
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -895,7 +895,7 @@ namespace UpdatePatchesDataContract {
         /// Only the exact remainders 5, 8 and 9 are recognised here.
         /// </summary>
         override public Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1632025)) {
                         return new Fdef("userInfo", PrimitiveType.OBJECT, 1632025, false, false);
@@ -928,7 +928,7 @@ namespace UpdatePatchesDataContract {
         }
 
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1632025)) {
                         switch (attributeName) {
@@ -1120,7 +1120,7 @@ namespace UpdatePatchesDataContract {
         /// deserialization. Every other id returns null.
         /// </summary>
         override public object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12258392)) {
                         return new PackageInfo();
@@ -1144,7 +1144,7 @@ namespace UpdatePatchesDataContract {
         /// pkgInfoList is marked as a list of objects; osId is a scalar int.
         /// </summary>
         override public Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12258392)) {
                         return new Fdef("pkgInfoList", PrimitiveType.OBJECT, 12258392, true, false);
@@ -1173,7 +1173,7 @@ namespace UpdatePatchesDataContract {
         /// Attribute lookups for the two fields. A kind a field does not carry returns null.
         /// </summary>
         override public Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12258392)) {
                         switch (attributeName) {

@@ -431,7 +431,7 @@ namespace UpdatePatchesDataContract
         if (fieldId == 11144862) {
         // Value fields are boxed into fieldValue even when their flag is false, so a false return
         // can still come with a default value.
-        fieldValue = (Object) this.DummyPackage;
+        fieldValue = this.DummyPackage;
         return DummyPackageFieldSpecified;
         }
         else {
@@ -439,7 +439,7 @@ namespace UpdatePatchesDataContract
         }
         case 5: 
         if (fieldId == 8798675) {
-        fieldValue = (Object) this.Deprecated;
+        fieldValue = this.Deprecated;
         return DeprecatedFieldSpecified;
         }
         else if (fieldId == 6158695) {
@@ -469,7 +469,7 @@ namespace UpdatePatchesDataContract
         }
         case 6: 
         if (fieldId == 9825676) {
-        fieldValue = (Object) this.SpaceReqd;
+        fieldValue = this.SpaceReqd;
         return SpaceReqdFieldSpecified;
         }
         else {
@@ -477,23 +477,23 @@ namespace UpdatePatchesDataContract
         }
         case 7: 
         if (fieldId == 8316027) {
-        fieldValue = (Object) this.Restricted;
+        fieldValue = this.Restricted;
         return RestrictedFieldSpecified;
         }
         else if (fieldId == 2694177) {
-        fieldValue = (Object) this.License;
+        fieldValue = this.License;
         return LicenseFieldSpecified;
         }
         else if (fieldId == 2275027) {
-        fieldValue = (Object) this.Allowupgrade;
+        fieldValue = this.Allowupgrade;
         return AllowupgradeFieldSpecified;
         }
         else if (fieldId == 4176997) {
-        fieldValue = (Object) this.Standalone;
+        fieldValue = this.Standalone;
         return StandaloneFieldSpecified;
         }
         else if (fieldId == 6060007) {
-        fieldValue = (Object) this.pkgID;
+        fieldValue = this.pkgID;
         return pkgIDFieldSpecified;
         }
         else {
@@ -501,7 +501,7 @@ namespace UpdatePatchesDataContract
         }
         case 8: 
         if (fieldId == 9726758) {
-        fieldValue = (Object) this.Active;
+        fieldValue = this.Active;
         return ActiveFieldSpecified;
         }
         else {
@@ -509,7 +509,7 @@ namespace UpdatePatchesDataContract
         }
         case 9: 
         if (fieldId == 11199429) {
-        fieldValue = (Object) this.Reboot;
+        fieldValue = this.Reboot;
         return RebootFieldSpecified;
         }
         else {
@@ -518,7 +518,7 @@ namespace UpdatePatchesDataContract
         // 2593180 ends in 0, so binarySetId sits under case 0 though it is checked last.
         case 0: 
         if (fieldId == 2593180) {
-        fieldValue = (Object) this.binarySetId;
+        fieldValue = this.binarySetId;
         return binarySetIdFieldSpecified;
         }
         else {

@@ -85,7 +85,7 @@ namespace UpdatePatchesDataContract {
         /// and 12047126 % 10 = 6. An unknown id returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     fieldValue = this.pkgname;
@@ -114,7 +114,7 @@ namespace UpdatePatchesDataContract {
         /// flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     this.pkgname = ((string)(fieldValue));
@@ -132,7 +132,7 @@ namespace UpdatePatchesDataContract {
         /// Neither field holds nested message objects, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             }
             return null;
         }
@@ -152,7 +152,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     // The fourth argument is true only for list-valued fields, matching
@@ -185,7 +185,7 @@ namespace UpdatePatchesDataContract {
         /// declarations above. An attribute kind the field lacks returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     switch(attributeName) {

@@ -54,7 +54,7 @@ namespace UpdatePatchesDataContract {
         /// null list is returned as an empty new list with false, so callers never get null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 11564031)) {
                     if ((this.platSuppInfo == null)) {
@@ -74,7 +74,7 @@ namespace UpdatePatchesDataContract {
         /// Ids that do not match are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 11564031)) {
                     this.platSuppInfo = ((System.Collections.Generic.List<PlatSupported>)(fieldValue));
@@ -88,7 +88,7 @@ namespace UpdatePatchesDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 11564031)) {
                     return new PlatSupported();
@@ -114,7 +114,7 @@ namespace UpdatePatchesDataContract {
         /// rather than strings.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 11564031)) {
                     return new XmlManagedMsg.Fdef("platSuppInfo", XmlManagedMsg.PrimitiveType.Class, 11564031, true, false);
@@ -138,7 +138,7 @@ namespace UpdatePatchesDataContract {
         /// carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 11564031)) {
                     switch(attributeName) {

@@ -73,7 +73,7 @@ namespace UpdatePatchesDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue){
             // C# % keeps the sign of the dividend, so a negative id gives a negative remainder.
             // That remainder reaches the default branch and returns false.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                 {
                     if ((fieldId == 633272)) {
@@ -95,7 +95,7 @@ namespace UpdatePatchesDataContract
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                 {
                     if ((fieldId == 633272)) {
@@ -110,7 +110,7 @@ namespace UpdatePatchesDataContract
         /// This message has no nested element fields, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                 {
                     return null;
@@ -140,7 +140,7 @@ namespace UpdatePatchesDataContract
         /// describe the same field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                 {
                     if ((fieldId == 633272)) {
@@ -169,7 +169,7 @@ namespace UpdatePatchesDataContract
         /// or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 2:
                 {
                     if ((fieldId == 633272)) {

@@ -541,7 +541,7 @@ namespace UpdatePatchesDataContract
         /// never set. In the second case fieldValue receives the current value, which may be null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 // Ids ending in 0. The 0 returned by getNameToFieldId for an unknown name also
                 // lands here, but it matches neither id and returns false.
                 case 0:
@@ -654,7 +654,7 @@ namespace UpdatePatchesDataContract
         /// fieldValue is not a string. A null value is stored as null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 // The nested else chains give the same result as the independent ifs in
                 // getFieldValue, since each id is unique. Both methods must list the same ids
                 // under the same digits.
@@ -759,7 +759,7 @@ namespace UpdatePatchesDataContract
         /// This message has no nested element fields, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                 {
                     return null;
@@ -850,7 +850,7 @@ namespace UpdatePatchesDataContract
         /// getAllFields in name, type, id and flags. An unknown id gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                 {
                     if ((fieldId == 406140)) {
@@ -966,7 +966,7 @@ namespace UpdatePatchesDataContract
         /// another attribute kind gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                 {
                     if ((fieldId == 406140)) {

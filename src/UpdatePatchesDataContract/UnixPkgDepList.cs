@@ -54,7 +54,7 @@ namespace UpdatePatchesDataContract {
         /// list is returned as an empty new list with false, never as null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 5:
                 if ((fieldId == 2311665)) {
                     if ((this.pkgDepInfo == null)) {
@@ -74,7 +74,7 @@ namespace UpdatePatchesDataContract {
         /// Ids that do not match are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 5:
                 if ((fieldId == 2311665)) {
                     this.pkgDepInfo = ((System.Collections.Generic.List<UnixPkgDepends>)(fieldValue));
@@ -87,7 +87,7 @@ namespace UpdatePatchesDataContract {
         /// Supplies a fresh UnixPkgDepends for generic readers to fill for each list entry.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 5:
                 if ((fieldId == 2311665)) {
                     return new UnixPkgDepends();
@@ -112,7 +112,7 @@ namespace UpdatePatchesDataContract {
         /// PrimitiveType.Class together with true marks this field as a list of message objects.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 5:
                 if ((fieldId == 2311665)) {
                     return new XmlManagedMsg.Fdef("pkgDepInfo", XmlManagedMsg.PrimitiveType.Class, 2311665, true, false);
@@ -136,7 +136,7 @@ namespace UpdatePatchesDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 5:
                 if ((fieldId == 2311665)) {
                     switch(attributeName) {

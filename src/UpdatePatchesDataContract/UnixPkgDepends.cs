@@ -82,7 +82,7 @@ namespace UpdatePatchesDataContract {
         /// 1 and 3145755 % 10 = 5. An unknown id returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     fieldValue = this.pkgname;
@@ -110,7 +110,7 @@ namespace UpdatePatchesDataContract {
         /// An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     this.pkgname = ((string)(fieldValue));
@@ -128,7 +128,7 @@ namespace UpdatePatchesDataContract {
         /// Both fields are strings or lists of strings, so no id yields an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             }
             return null;
         }
@@ -147,7 +147,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     return new XmlManagedMsg.Fdef("pkgname", XmlManagedMsg.PrimitiveType.String, 3106391, false, false);
@@ -178,7 +178,7 @@ namespace UpdatePatchesDataContract {
         /// pkgDepends as repeated elements. A kind the field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId%10)) {
+            switch(fieldId%10) {
             case 1:
                 if ((fieldId == 3106391)) {
                     switch(attributeName) {

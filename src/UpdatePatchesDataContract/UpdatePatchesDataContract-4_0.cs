@@ -173,7 +173,7 @@ namespace UpdatePatchesDataContract {
             // The last decimal digit of the id picks a bucket, then exact comparison picks the
             // field. For example, 633272 % 10 = 2 and 9026203 % 10 = 3. A negative id gives a
             // negative remainder, matches no case and falls through to false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         fieldValue = this.jobId;
@@ -218,7 +218,7 @@ namespace UpdatePatchesDataContract {
         /// setter, so the Specified flag is raised as well.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         // Unboxing requires a boxed uint. A boxed int or other numeric type throws
@@ -295,7 +295,7 @@ namespace UpdatePatchesDataContract {
         /// getAllFields. Changing an id in one place only breaks the lookups that rely on it.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false);
@@ -346,7 +346,7 @@ namespace UpdatePatchesDataContract {
         /// imwsDataMember. Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
@@ -537,7 +537,7 @@ namespace UpdatePatchesDataContract {
         /// Buckets here are 0 and 2: 12873970 % 10 = 0, while 423382 % 10 = 2 and 633272 % 10 = 2.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 // An id of 0, as returned by getNameToFieldId for an unknown name, lands in this
                 // bucket. It fails the exact check, so the result is false.
                 case 0:
@@ -565,7 +565,7 @@ namespace UpdatePatchesDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
                         // Unboxing requires a boxed int. A boxed uint or long throws
@@ -619,7 +619,7 @@ namespace UpdatePatchesDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
                         return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.XmlInt, 12873970, false, false);
@@ -657,7 +657,7 @@ namespace UpdatePatchesDataContract {
         /// null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
                         switch (attributeName) {
@@ -872,7 +872,7 @@ namespace UpdatePatchesDataContract {
         /// jmStatus and errorCode share bucket 3: 7768853 % 10 = 3 and 10268693 % 10 = 3.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12335291)) {
                         fieldValue = this.opType;
@@ -916,7 +916,7 @@ namespace UpdatePatchesDataContract {
         /// otherwise the unbox throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12335291)) {
                         this.opType = ((int)(fieldValue));
@@ -983,7 +983,7 @@ namespace UpdatePatchesDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12335291)) {
                         return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XmlInt, 12335291, false, false);
@@ -1034,7 +1034,7 @@ namespace UpdatePatchesDataContract {
         /// Every field is an XML attribute. Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 12335291)) {
                         switch (attributeName) {

@@ -39,7 +39,7 @@ namespace UpdatePatchesDataContract {
       return new Cdef("PackagesAtCache", "UpdatePatchesDataContract", 388391234);
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14610341)) {
             if ((this.eachOS == null)) {
@@ -54,7 +54,7 @@ namespace UpdatePatchesDataContract {
       return false;
     }
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14610341)) {
             this.eachOS = ((List<PackagesForOS>)(fieldValue));
@@ -63,7 +63,7 @@ namespace UpdatePatchesDataContract {
       }
     }
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14610341)) {
             return new PackagesForOS();
@@ -80,7 +80,7 @@ namespace UpdatePatchesDataContract {
       return 0;
     }
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14610341)) {
             return new Fdef("eachOS", PrimitiveType.Class, 14610341, true, false);
@@ -96,7 +96,7 @@ namespace UpdatePatchesDataContract {
     }
     public bool eachOSFieldSpecified; 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14610341)) {
             switch (attributeName) {
@@ -178,7 +178,7 @@ namespace UpdatePatchesDataContract {
       return new Cdef("StopServices", "UpdatePatchesDataContract", 387034784);
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14459911)) {
             fieldValue = this.nonFASTservices;
@@ -195,7 +195,7 @@ namespace UpdatePatchesDataContract {
       return false;
     }
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14459911)) {
             this.nonFASTservices = ((bool)(fieldValue));
@@ -209,7 +209,7 @@ namespace UpdatePatchesDataContract {
       }
     }
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
       }
       return null;
     }
@@ -223,7 +223,7 @@ namespace UpdatePatchesDataContract {
       return 0;
     }
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14459911)) {
             return new Fdef("nonFASTservices", PrimitiveType.Bool, 14459911, false, false);
@@ -246,7 +246,7 @@ namespace UpdatePatchesDataContract {
     public bool FASTservicesFieldSpecified; 
     public bool nonFASTservicesFieldSpecified; 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14459911)) {
             switch (attributeName) {
@@ -338,7 +338,7 @@ namespace UpdatePatchesDataContract {
       return new Cdef("StartServices", "UpdatePatchesDataContract", 392685248);
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14459911)) {
             fieldValue = this.nonFASTservices;
@@ -355,7 +355,7 @@ namespace UpdatePatchesDataContract {
       return false;
     }
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1: 
           if ((fieldId == 14459911)) {
             this.nonFASTservices = ((bool)(fieldValue));
@@ -369,7 +369,7 @@ namespace UpdatePatchesDataContract {
       }
     }
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
       }
       return null;
     }
@@ -383,7 +383,7 @@ namespace UpdatePatchesDataContract {
       return 0;
     }
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14459911)) {
             return new Fdef("nonFASTservices", PrimitiveType.Bool, 14459911, false, false);
@@ -406,7 +406,7 @@ namespace UpdatePatchesDataContract {
     public bool FASTservicesFieldSpecified; 
     public bool nonFASTservicesFieldSpecified; 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 1:
           if ((fieldId == 14459911)) {
             switch (attributeName) {
@@ -533,7 +533,7 @@ namespace UpdatePatchesDataContract {
       return new Cdef("RestartServices", "UpdatePatchesDataContract", 395397997);
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 3: 
           if ((fieldId == 10268693)) {
             fieldValue = this.errorCode;
@@ -562,7 +562,7 @@ namespace UpdatePatchesDataContract {
       return false;
     }
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 3: 
           if ((fieldId == 10268693)) {
             this.errorCode = ((int)(fieldValue));
@@ -586,7 +586,7 @@ namespace UpdatePatchesDataContract {
       }
     }
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
       }
       return null;
     }
@@ -604,7 +604,7 @@ namespace UpdatePatchesDataContract {
       return 0;
     }
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 3:
           if ((fieldId == 10268693)) {
             return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
@@ -641,7 +641,7 @@ namespace UpdatePatchesDataContract {
     public bool errorMsgFieldSpecified; 
     public bool clientHostNameFieldSpecified; 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 3:
           if ((fieldId == 10268693)) {
             switch (attributeName) {
@@ -772,7 +772,7 @@ namespace UpdatePatchesDataContract {
       return new Cdef("RemoveUpdatesJobOptionsReq", "UpdatePatchesDataContract", 401621719);
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 2: 
           if ((fieldId == 633272)) {
             fieldValue = this.jobId;
@@ -795,7 +795,7 @@ namespace UpdatePatchesDataContract {
       return false;
     }
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 2: 
           if ((fieldId == 633272)) {
             this.jobId = ((int)(fieldValue));
@@ -814,7 +814,7 @@ namespace UpdatePatchesDataContract {
       }
     }
     public override object getElementInstance(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
       }
       return null;
     }
@@ -830,7 +830,7 @@ namespace UpdatePatchesDataContract {
       return 0;
     }
     public override Fdef getFieldDef(int fieldId) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 2:
           if ((fieldId == 633272)) {
             return new Fdef("jobId", PrimitiveType.Int, 633272, false, false);
@@ -856,7 +856,7 @@ namespace UpdatePatchesDataContract {
     public bool updateOptionFieldSpecified; 
     public bool retractUTCTimeFieldSpecified; 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      switch((fieldId % 10)) {
+      switch(fieldId % 10) {
         case 2:
           if ((fieldId == 633272)) {
             switch (attributeName) {
