@@ -457,7 +457,7 @@ namespace VSSSWProviderDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             default:
                 break;
             }
@@ -498,7 +498,7 @@ namespace VSSSWProviderDataContract {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 11211141)) {
                     return  new Fdef("incrVolumeinDiffArea", PrimitiveType.String, 11211141, false, false);
@@ -589,7 +589,7 @@ namespace VSSSWProviderDataContract {
         /// attribute kind, including XmlElement for a scalar, returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 11211141)) {
                     switch (attributeName) {

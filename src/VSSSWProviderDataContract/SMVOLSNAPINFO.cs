@@ -506,7 +506,7 @@ namespace VSSSWProviderDataContract
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 if (fieldId == 0x868788)
@@ -641,7 +641,7 @@ namespace VSSSWProviderDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 if (fieldId == 0x868788)
@@ -746,7 +746,7 @@ namespace VSSSWProviderDataContract
 
         public override Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 2:
                 if (fieldId == 0x43CAF8)
@@ -806,7 +806,7 @@ namespace VSSSWProviderDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 if (fieldId == 0x868788)
@@ -938,7 +938,7 @@ namespace VSSSWProviderDataContract
 
         public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
                 if (fieldId == 0x868788)

@@ -305,7 +305,7 @@ namespace VSSSWProviderDataContract {
         /// fill each item. Only Backups has such items here. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8837841)) {
                         return new SOLRAZO_BACKUP();
