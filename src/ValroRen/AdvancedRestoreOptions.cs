@@ -95,7 +95,7 @@ namespace ValroRen
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 5510502) {
-                    fieldValue = (Object)this.advancedRestoreType;
+                    fieldValue = this.advancedRestoreType;
                     return this.advancedRestoreTypeFieldSpecified;
                 }
                 return false;
@@ -107,7 +107,7 @@ namespace ValroRen
                         fieldValue = (Object)(new List<AdvancedRestoreSourceItems>());
                         return false;
                     }
-                    fieldValue = (Object)this.advancedRestoreSourceItems;
+                    fieldValue = this.advancedRestoreSourceItems;
                     return this.advancedRestoreSourceItemsFieldSpecified;
                 }
                 return false;

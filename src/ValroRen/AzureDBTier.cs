@@ -180,7 +180,7 @@ namespace ValroRen
         /// lookups by id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10039781)) {
                         return new XmlManagedMsg.Fdef("maxSizeInGB", XmlManagedMsg.PrimitiveType.pt_uint64, 10039781, false, false);
@@ -218,7 +218,7 @@ namespace ValroRen
         /// XmlAttribute and DataMember attributes on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10039781)) {
                         switch (attributeName) {

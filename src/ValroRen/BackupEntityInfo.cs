@@ -102,7 +102,7 @@ namespace ValroRen
         /// holds one field.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 7061692){
                     // A missing list comes back as an empty list with false.
@@ -130,7 +130,7 @@ namespace ValroRen
         /// The casts throw if the types do not match. Ids that match nothing are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 7061692){
                     this.schedules = (List<ValroRen.ScheduleInfo>)fieldValue;
@@ -149,7 +149,7 @@ namespace ValroRen
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 7061692){
                     return new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.ClassType, 7061692, true, false);
@@ -190,7 +190,7 @@ namespace ValroRen
         /// falls through to null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 7061692){
                     return new ValroRen.ScheduleInfo();
@@ -209,7 +209,7 @@ namespace ValroRen
        /// </summary>
        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
 

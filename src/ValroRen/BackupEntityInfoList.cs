@@ -69,7 +69,7 @@ namespace ValroRen
         /// fieldValue as it was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 4840793){
                     // A null list is reported as a new empty list with false, so readers need no
@@ -88,7 +88,7 @@ namespace ValroRen
         /// A value of the wrong type throws InvalidCastException. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 4840793){
                     this.subclientInfo = (List<ValroRen.BackupEntityInfo>)fieldValue;
@@ -100,7 +100,7 @@ namespace ValroRen
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 4840793){
                     return new XmlManagedMsg.Fdef("subclientInfo", XmlManagedMsg.PrimitiveType.ClassType, 4840793, true, false);
@@ -129,7 +129,7 @@ namespace ValroRen
         /// Supplies one new BackupEntityInfo for generic code to populate as a list item.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 4840793){
                     return new ValroRen.BackupEntityInfo();
@@ -146,7 +146,7 @@ namespace ValroRen
        /// </summary>
        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
 

@@ -295,7 +295,7 @@ public class CloneRestoreOptions : CSMessageBase {
     }
     
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         default:
             return null;
         }

@@ -233,7 +233,7 @@ namespace ValroRen {
 		/// field exists and has been assigned.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 9272381) {
 						// A null list yields a fresh empty list, so callers never receive null.
@@ -332,7 +332,7 @@ namespace ValroRen {
 		/// unboxing. Unknown ids are silently ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 9272381) {
 						this.cloudAppGenericAssociations = ((System.Collections.Generic.List<IdaDataContract.CloudAppDiscoveryCommonInfo>)(fieldValue));
@@ -375,7 +375,7 @@ namespace ValroRen {
 		/// fill it and append it. Boolean fields and proxies are not lists and return null here.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 9272381) {
 						return new IdaDataContract.CloudAppDiscoveryCommonInfo();
@@ -422,7 +422,7 @@ namespace ValroRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 9272381) {
 						return new XmlManagedMsg.Fdef("cloudAppGenericAssociations", XmlManagedMsg.PrimitiveType.CLASS, 9272381, true, false);
@@ -486,7 +486,7 @@ namespace ValroRen {
 		/// not carry.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 9272381) {
 						switch (attributeName) {

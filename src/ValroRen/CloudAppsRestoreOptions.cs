@@ -694,7 +694,7 @@ namespace ValroRen {
         /// setFieldValue, getFieldDef and getFieldAttribute exactly.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4029310)) {
                         // When a block is null, callers still get a non-null empty instance, and
@@ -957,7 +957,7 @@ namespace ValroRen {
         /// reference-typed blocks.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Uses the same last-digit buckets as getFieldValue. Each bucket's chain must
                     // list the same ids.
@@ -1184,7 +1184,7 @@ namespace ValroRen {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Builds the definition for one field id, using the same last-digit buckets. Returns
             // null when the id is unknown.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4029310)) {
                         return new XmlManagedMsg.Fdef("jiraRestoreOptions", XmlManagedMsg.PrimitiveType.MessageType, 4029310, false, false);
@@ -1367,7 +1367,7 @@ namespace ValroRen {
             // Returns the serialization attribute of the requested kind for one field. Element
             // fields answer to XmlElementAttributeEnum. Only instanceType answers to
             // XmlAttributeAttributeEnum. Any other kind, or an unknown id, returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 4029310)) {
                         switch (attributeName) {

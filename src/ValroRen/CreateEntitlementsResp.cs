@@ -88,7 +88,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 3:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 11878403:
                     fieldValue = this.success; return this.successFieldSpecified;
@@ -96,7 +96,7 @@ namespace ValroRen {
                     return false;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 15400967:
                     fieldValue = this.message; return this.messageFieldSpecified;
@@ -117,7 +117,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 3:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 11878403:
                     this.success = (bool) fieldValue;
@@ -125,7 +125,7 @@ namespace ValroRen {
                 }
                 break;
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 15400967:
                     this.message = (string) fieldValue;
@@ -163,7 +163,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 3:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 11878403:
                     return new XmlManagedMsg.Fdef ("success", (XmlManagedMsg.PrimitiveType) 11, 11878403, false, false);
@@ -171,7 +171,7 @@ namespace ValroRen {
                     return null;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 15400967:
                     // Type code 9 is used for the string field and 11 for the bool field. These
@@ -201,7 +201,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 3:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 11878403:
                     switch (attributeName)
@@ -217,7 +217,7 @@ namespace ValroRen {
                     return null;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 15400967:
                     switch (attributeName)

@@ -50,7 +50,7 @@ namespace ValroRen {
             // Field ids are bucketed by their last decimal digit before the exact id is compared.
             // For example, 10347491 % 10 is 1, so a different id ending in 1 still reaches this
             // case and then fails the equality test.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // When no entity is present, callers still get a usable empty object, but
@@ -68,7 +68,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // The cast throws InvalidCastException when the value is not a
@@ -81,7 +81,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     return null;
             }
@@ -99,7 +99,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // The entity is a nested message, not a list (fourth argument false) and
@@ -119,7 +119,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {

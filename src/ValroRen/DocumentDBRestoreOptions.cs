@@ -551,14 +551,14 @@ namespace ValroRen {
                     // Value-type fields are boxed. An unset targetPort still yields 0 with a false
                     // result, so callers must check the return value rather than the value.
                     if (fieldId == 16731570) {
-                        fieldValue = (System.Object)this.targetPort;
+                        fieldValue = this.targetPort;
                         return this.targetPortFieldSpecified;
                     }
                     return false;
                     
                 case 1:
                     if (fieldId == 13268071) {
-                        fieldValue = (System.Object)this.targetVpcSecurityGroup;
+                        fieldValue = this.targetVpcSecurityGroup;
                         return this.targetVpcSecurityGroupFieldSpecified;
                     }
                     return false;
@@ -567,7 +567,7 @@ namespace ValroRen {
                     if (fieldId == 14306193) {
                         // numberOfNodes starts at 1, but its flag starts false. An untouched
                         // message therefore reports 1 with a false result.
-                        fieldValue = (System.Object)this.numberOfNodes;
+                        fieldValue = this.numberOfNodes;
                         return this.numberOfNodesFieldSpecified;
                     }
                     if (fieldId == 8619343) {
@@ -577,43 +577,43 @@ namespace ValroRen {
                         return this.serverlessV2ScalingMaxCapacityFieldSpecified;
                     }
                     if (fieldId == 3751543) {
-                        fieldValue = (System.Object)this.isCrossAccountRestore;
+                        fieldValue = this.isCrossAccountRestore;
                         return this.isCrossAccountRestoreFieldSpecified;
                     }
                     if (fieldId == 9054003) {
-                        fieldValue = (System.Object)this.targetEngine;
+                        fieldValue = this.targetEngine;
                         return this.targetEngineFieldSpecified;
                     }
                     if (fieldId == 15701713) {
-                        fieldValue = (System.Object)this.targetSubnetGroup;
+                        fieldValue = this.targetSubnetGroup;
                         return this.targetSubnetGroupFieldSpecified;
                     }
                     return false;
                     
                 case 5:
                     if (fieldId == 268545) {
-                        fieldValue = (System.Object)this.targetInstanceId;
+                        fieldValue = this.targetInstanceId;
                         return this.targetInstanceIdFieldSpecified;
                     }
                     if (fieldId == 11174855) {
-                        fieldValue = (System.Object)this.restoreTags;
+                        fieldValue = this.restoreTags;
                         return this.restoreTagsFieldSpecified;
                     }
                     if (fieldId == 4084845) {
                         // waitForComplete starts true while its flag starts false. Until something
                         // assigns it, this returns true with a false result.
-                        fieldValue = (System.Object)this.waitForComplete;
+                        fieldValue = this.waitForComplete;
                         return this.waitForCompleteFieldSpecified;
                     }
                     if (fieldId == 3822565) {
-                        fieldValue = (System.Object)this.targetRegion;
+                        fieldValue = this.targetRegion;
                         return this.targetRegionFieldSpecified;
                     }
                     return false;
                     
                 case 7:
                     if (fieldId == 5690827) {
-                        fieldValue = (System.Object)this.targetEncryptionKey;
+                        fieldValue = this.targetEncryptionKey;
                         return this.targetEncryptionKeyFieldSpecified;
                     }
                     return false;
@@ -630,22 +630,22 @@ namespace ValroRen {
                         return this.sourceInstanceFieldSpecified;
                     }
                     if (fieldId == 7510058) {
-                        fieldValue = (System.Object)this.enableDeletionProtection;
+                        fieldValue = this.enableDeletionProtection;
                         return this.enableDeletionProtectionFieldSpecified;
                     }
                     if (fieldId == 9063378) {
-                        fieldValue = (System.Object)this.targetInstanceClass;
+                        fieldValue = this.targetInstanceClass;
                         return this.targetInstanceClassFieldSpecified;
                     }
                     return false;
                     
                 case 9:
                     if (fieldId == 2787239) {
-                        fieldValue = (System.Object)this.availabilityZone;
+                        fieldValue = this.availabilityZone;
                         return this.availabilityZoneFieldSpecified;
                     }
                     if (fieldId == 14013229) {
-                        fieldValue = (System.Object)this.restoreSnapshotId;
+                        fieldValue = this.restoreSnapshotId;
                         return this.restoreSnapshotIdFieldSpecified;
                     }
                     if (fieldId == 2275389) {

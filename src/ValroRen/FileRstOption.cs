@@ -387,7 +387,7 @@ namespace ValroRen {
             // Field IDs are bucketed by their last decimal digit, then matched exactly. For
             // example, 12476050 % 10 is 0, so it sits under case 0 with 8491460. A new ID must go
             // under the case for its own last digit, or it will never be reached.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     switch(fieldId)
@@ -557,7 +557,7 @@ namespace ValroRen {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     switch(fieldId)
@@ -668,7 +668,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     break;
@@ -727,7 +727,7 @@ namespace ValroRen {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     switch(fieldId)
@@ -848,7 +848,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     switch(fieldId)

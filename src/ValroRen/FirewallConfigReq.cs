@@ -20,7 +20,7 @@ namespace ValroRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // There are no field cases, so every id reports as not present and fieldValue is left
             // unchanged.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return false;
         }
@@ -29,12 +29,12 @@ namespace ValroRen {
         /// Writes to any id are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -48,7 +48,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -60,7 +60,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

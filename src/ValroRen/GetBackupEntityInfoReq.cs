@@ -65,7 +65,7 @@ namespace ValroRen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 4840793
                 case 3:
@@ -92,7 +92,7 @@ namespace ValroRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 4840793
                 case 3:
@@ -116,7 +116,7 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 4840793
                 case 3:
@@ -151,7 +151,7 @@ namespace ValroRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 4840793
                 case 3:
@@ -178,7 +178,7 @@ namespace ValroRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 4840793
                 case 3:

@@ -88,7 +88,7 @@ namespace ValroRen
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 8984135
                 case 5:
@@ -131,7 +131,7 @@ namespace ValroRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 8984135
                 case 5:
@@ -164,7 +164,7 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 13027859
                 case 9:
@@ -207,7 +207,7 @@ namespace ValroRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 8984135
                 case 5:
@@ -245,7 +245,7 @@ namespace ValroRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 #region field id: 8984135
                 case 5:

@@ -21,7 +21,7 @@ namespace ValroRen {
             // last digit has no case, or that shares a digit but matches no field, returns false
             // and leaves fieldValue untouched. Example: 3575610 % 10 is 0, so "type" is checked in
             // case 0 next to "dataset" (373880).
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         fieldValue = this.type;
@@ -86,7 +86,7 @@ namespace ValroRen {
         /// A non-string fieldValue throws InvalidCastException at the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         this.type = ((string)(fieldValue));
@@ -142,7 +142,7 @@ namespace ValroRen {
         public override object getElementInstance(int fieldId) {
             // No field of this class is a nested element or list, so every id falls through to
             // null.
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -182,7 +182,7 @@ namespace ValroRen {
         /// for every field in this class.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         return new Fdef("type", PrimitiveType.pdtString, 3575610, false, false);
@@ -255,7 +255,7 @@ namespace ValroRen {
         /// return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {
@@ -626,7 +626,7 @@ namespace ValroRen {
         /// item. An entity that was set stays shared by reference.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 2936101)) {
                         // Checked before the specified flag, so an entity explicitly set to null
@@ -659,7 +659,7 @@ namespace ValroRen {
         /// null casts fine and marks the field specified through the property.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 2936101)) {
                         this.destEntity = ((BigQueryRestoreEntity)(fieldValue));
@@ -680,7 +680,7 @@ namespace ValroRen {
         /// getFieldValue instead.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -704,7 +704,7 @@ namespace ValroRen {
         /// pdtElement marks both fields as nested messages rather than primitives.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 2936101)) {
                         return new Fdef("destEntity", PrimitiveType.pdtElement, 2936101, false, false);
@@ -732,7 +732,7 @@ namespace ValroRen {
         /// property attributes below.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 2936101)) {
                         switch (attributeName) {

@@ -127,7 +127,7 @@ namespace ValroRen
             // Field ids are bucketed by their last decimal digit and then matched exactly, so an
             // id whose last digit hits a case but whose value differs still returns false. For
             // example, 12837749 % 10 is 9, which selects the installType branch.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15412300))
@@ -171,7 +171,7 @@ namespace ValroRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15412300))
@@ -233,7 +233,7 @@ namespace ValroRen
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15412300))
@@ -284,7 +284,7 @@ namespace ValroRen
             // Each known field accepts only the XmlAttribute and DataMember attribute kinds, which
             // mirrors the attributes declared on its property. Any other kind, or an unknown id,
             // returns null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 15412300))
@@ -409,7 +409,7 @@ namespace ValroRen
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5578352))
@@ -434,7 +434,7 @@ namespace ValroRen
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5578352))
@@ -449,7 +449,7 @@ namespace ValroRen
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5578352))
@@ -476,7 +476,7 @@ namespace ValroRen
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5578352))
@@ -499,7 +499,7 @@ namespace ValroRen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 5578352))

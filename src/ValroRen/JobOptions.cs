@@ -54,7 +54,7 @@ namespace ValroRen
         {
             // Dispatch first on the last digit of the id, then on the full id. For example,
             // 8816286 % 10 is 6, so this id is handled only under case 6.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 6:
                     switch (fieldId) 
@@ -74,7 +74,7 @@ namespace ValroRen
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) 
@@ -91,7 +91,7 @@ namespace ValroRen
 
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) 
@@ -121,7 +121,7 @@ namespace ValroRen
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 6:
                     switch (fieldId)
@@ -146,7 +146,7 @@ namespace ValroRen
 
         public override System.Attribute getFieldAttribute(int fieldId ,AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 6:
                     switch(fieldId) 

@@ -165,7 +165,7 @@ public class MySqlDatabase : CSMessageBase {
     /// No field of this class needs a new element instance, so every id returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
         default:
             return null;
         }

@@ -403,7 +403,7 @@ namespace ValroRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The same last-digit grouping is used in setFieldValue, getFieldDef and
             // getFieldAttribute. All four methods and getNameToFieldId must agree on every id.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 364981)) {
                         // A missing credential object is still returned as a fresh, empty
@@ -505,7 +505,7 @@ namespace ValroRen {
         /// isApplicationMiningRestore.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // The id checks in each case are separate ifs, not else-ifs. Because ids are
                     // distinct, at most one of them matches.
@@ -617,7 +617,7 @@ namespace ValroRen {
         /// argument; all other fields pass false. An unknown id gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 364981)) {
                         return new XmlManagedMsg.Fdef("userAccountOfSQL", XmlManagedMsg.PrimitiveType.DataContract, 364981, false, false);
@@ -710,7 +710,7 @@ namespace ValroRen {
         /// other kind of attribute, or any unlisted kind, falls through to null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 364981)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.SeXmlElement)) {

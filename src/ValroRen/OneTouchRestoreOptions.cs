@@ -375,7 +375,7 @@ namespace ValroRen
         {
             // Only the list field has an element type. Every other id, including unknown ones,
             // yields null.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 12677003))
@@ -427,7 +427,7 @@ namespace ValroRen
         {
             // Same bucket-then-exact-match scheme as getFieldValue. A null result means the id is
             // not a field of this class.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12940071))
@@ -611,7 +611,7 @@ namespace ValroRen
             // The attributes returned per field mirror the ones declared on the matching property.
             // Scalar fields map to XML attributes, and responseData maps to a repeated unqualified
             // element.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 12940071))

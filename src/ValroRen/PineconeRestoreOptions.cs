@@ -295,7 +295,7 @@ public class PineconeRestoreOptions : CSMessageBase
             if (fieldId == 11681741) {
                 // Boxing copies the int, so changing fieldValue afterwards does not touch this
                 // object.
-                fieldValue = (Object) this.dimensions;
+                fieldValue = this.dimensions;
                 return this.dimensionsFieldSpecified;
             }
             return false;
@@ -345,7 +345,7 @@ public class PineconeRestoreOptions : CSMessageBase
                     fieldValue = (Object) (new CvEntitiesDataContract.CredentialEntity());
                     return false;
                 }
-                fieldValue = (Object) this.overrideCredential;
+                fieldValue = this.overrideCredential;
                 return this.overrideCredentialFieldSpecified;
             }
             return false;
@@ -357,7 +357,7 @@ public class PineconeRestoreOptions : CSMessageBase
 
             }
             if (fieldId == 14392898) {
-                fieldValue = (Object) this.outOfPlace;
+                fieldValue = this.outOfPlace;
                 return this.outOfPlaceFieldSpecified;
             }
             return false;
@@ -369,12 +369,12 @@ public class PineconeRestoreOptions : CSMessageBase
                     fieldValue = (Object) (new List<PineconeRestoreItem>());
                     return false;
                 }
-                fieldValue = (Object) this.pineconeRestoreItems;
+                fieldValue = this.pineconeRestoreItems;
                 return this.pineconeRestoreItemsFieldSpecified;
             }
 
             if (fieldId == 9895819) {
-                fieldValue = (Object) this.overwrite;
+                fieldValue = this.overwrite;
                 return this.overwriteFieldSpecified;
             }
             return false;

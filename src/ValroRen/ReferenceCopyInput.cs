@@ -122,7 +122,7 @@ namespace ValroRen {
             // Ids are grouped by last digit. Both list ids end in 0 (5420050 and 14216080), so
             // they share case 0 and are told apart by exact comparison. toTime ends in 2 and
             // fromTime ends in 7.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         // A null list is reported as an empty new list with false. Because the new
@@ -162,7 +162,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         // Inside case 0, only one of the two list ids can match. Any other id
@@ -191,7 +191,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // Only the list fields return an element factory, giving the item type used
                     // when one list entry is read. Scalar ids and unknown ids return null.
@@ -222,7 +222,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         // The fourth argument true marks associations and pattern as repeated
@@ -259,7 +259,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 5420050)) {
                         switch (attributeName) {

@@ -81,7 +81,7 @@ namespace ValroRen
         /// id is then compared. Any id with no match returns false and leaves fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 2269573){
                     // Callers never get null. A missing list comes back as a new empty list with
@@ -102,7 +102,7 @@ namespace ValroRen
         /// flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 2269573){
                     this.repMonitorDetails = (List<ValroRen.ReplicationMonitorDetails>)fieldValue;
@@ -114,7 +114,7 @@ namespace ValroRen
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 2269573){
                     return new XmlManagedMsg.Fdef("repMonitorDetails", XmlManagedMsg.PrimitiveType.ClassType, 2269573, true, false);
@@ -143,7 +143,7 @@ namespace ValroRen
         /// Gives a fresh element so generic code can fill in one list item.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
                 if(fieldId == 2269573){
                     return new ValroRen.ReplicationMonitorDetails();
@@ -159,7 +159,7 @@ namespace ValroRen
         /// Returns null for any attribute kind this field does not carry and for any unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 3:
         
                 if(fieldId == 2269573){

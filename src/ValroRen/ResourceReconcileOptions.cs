@@ -102,7 +102,7 @@ namespace ValroRen {
             // Dispatch first on the last decimal digit of the id, then on the exact id. Ids
             // 8973403 end in 3, and 15675979 and 7987379 both end in 9, so they share a bucket. A
             // new field id must be added under the case for its last digit.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8973403)) {
                         fieldValue = this.supportUpdation;
@@ -134,7 +134,7 @@ namespace ValroRen {
         /// fieldValue must be a boxed bool, or the cast throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8973403)) {
                         this.supportUpdation = ((bool)(fieldValue));
@@ -162,7 +162,7 @@ namespace ValroRen {
         /// No field holds a nested message element, so every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int tmp = ((int)((fieldId % 10)));
+            int tmp = ((int)(fieldId % 10));
             switch (tmp) {
                 default:
                     return null;
@@ -191,7 +191,7 @@ namespace ValroRen {
         /// getNameToFieldId, since each of them repeats the same name, type and id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8973403)) {
                         return new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,8973403,false,false);
@@ -228,7 +228,7 @@ namespace ValroRen {
         /// other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 8973403)) {
                         switch (attributeName) {

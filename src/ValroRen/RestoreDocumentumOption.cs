@@ -327,7 +327,7 @@ namespace ValroRen {
             // a lookup checks only the ids that share that digit. For example, 1614227 % 10 is 7,
             // so it is compared only with 1614227 and 2429247. Any new field id must be added
             // under the case for its own last digit, or it will never be found.
-            switch ((int)(fieldId%10)){
+            switch (fieldId%10){
                 case 0 :
                     switch(fieldId) {
                         case  3180460 :
@@ -444,7 +444,7 @@ namespace ValroRen {
         /// unboxing throw NullReferenceException. An unknown id is ignored without any error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((int)(fieldId%10)){
+            switch (fieldId%10){
                 case 0 :
                     switch(fieldId) {
                         case  3180460 :
@@ -536,7 +536,7 @@ namespace ValroRen {
         /// destinationDctmClient, gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((int)(fieldId%10)){
+            switch (fieldId%10){
                 case 1 :
                     switch(fieldId) {
                         case  7144691 : 
@@ -604,7 +604,7 @@ namespace ValroRen {
         /// field. An unknown id gives null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((int)(fieldId%10)){
+            switch (fieldId%10){
                 case 0 :
                     switch(fieldId) {
                         case  3180460 :
@@ -703,7 +703,7 @@ namespace ValroRen {
         /// not use, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((int)(fieldId%10)){
+            switch (fieldId%10){
                 case 0 :
                     switch(fieldId) {
                         case  3180460 :

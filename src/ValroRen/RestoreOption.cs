@@ -2057,7 +2057,7 @@ namespace ValroRen
         {
             // The last digit of a new field's id decides which case it must be added to. The same
             // bucket must be used in setFieldValue, getFieldDef and getFieldAttribute.
-            switch ((fieldId % 10) )
+            switch (fieldId % 10)
             {
             case 0:                
                 if(fieldId == 15593210)
@@ -2708,7 +2708,7 @@ namespace ValroRen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             case 0:
                 if (fieldId == 15593210)
@@ -3199,7 +3199,7 @@ namespace ValroRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10) )
+            switch (fieldId % 10)
             {
             case 0:                
                 if(fieldId == 15593210)
@@ -3461,7 +3461,7 @@ namespace ValroRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10) )
+            switch (fieldId % 10)
             {
             case 0:                
                 if(fieldId == 15593210)

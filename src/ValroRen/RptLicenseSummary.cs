@@ -662,7 +662,7 @@ namespace ValroRen {
             // Field ids are bucketed by their last decimal digit, so an id has to be placed under
             // the case equal to fieldId % 10. For example, 4579270 % 10 = 0 and 15121911 % 10 = 1.
             // An id filed under the wrong case is never matched.
-            switch(((fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4579270)) {
                         fieldValue = this.includeMonitoredClientDetails;
@@ -852,7 +852,7 @@ namespace ValroRen {
         /// null or non-bool fieldValue throws, and an unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4579270)) {
                         this.includeMonitoredClientDetails = ((bool)(fieldValue));
@@ -1022,7 +1022,7 @@ namespace ValroRen {
         /// Always returns null for every id. The computed remainder is not used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldIndex = ((fieldId % 10));
+            int fieldIndex = (fieldId % 10);
             return null;
         }
         
@@ -1100,7 +1100,7 @@ namespace ValroRen {
         /// getNameToFieldId and getAllFields use, and the three have to agree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4579270)) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef("includeMonitoredClientDetails", XmlManagedMsg.PrimitiveType.PtBool, 4579270, false, false);
@@ -1317,7 +1317,7 @@ namespace ValroRen {
         /// and unknown ids do the same.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((fieldId % 10))) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 4579270)) {
                         switch(attributeName) {

@@ -848,7 +848,7 @@ namespace ValroRen
             // id, so a new field must go under the case matching its id modulo 10. For example,
             // 10746930 % 10 is 0 and 931589 % 10 is 9. No field id here ends in 8, so that digit
             // falls through to the default case.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 10746930U) {
                         fieldValue = this.restoreParentType;
@@ -1088,7 +1088,7 @@ namespace ValroRen
         /// Unknown ids are ignored without any error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 10746930U) {
                         // The value must be boxed as this enum type or as its underlying integer
@@ -1229,7 +1229,7 @@ namespace ValroRen
         /// complex fields such as syncDatabase.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {/* Non-primitive object instance of the specified field */
+            switch (fieldId % 10) {/* Non-primitive object instance of the specified field */
                 case 2: {
                     if (fieldId == 15041842U) {
                         return new AppDataContract.SalesforceObjectConfig();
@@ -1376,7 +1376,7 @@ namespace ValroRen
         /// fields, and the fifth is true only for the two enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 10746930U) {
                         return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930, false, true);
@@ -1556,7 +1556,7 @@ namespace ValroRen
         /// AppMsg prefix, while the property attributes use AppDataContract.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) { /* Local Identifier with attribute value */
+            switch (fieldId % 10) { /* Local Identifier with attribute value */
                 case 0: {
                     if (fieldId == 10746930U) {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {

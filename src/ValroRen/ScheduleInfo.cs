@@ -232,7 +232,7 @@ namespace ValroRen
         /// apart by exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 16260562){
                 // Value-type fields are always returned boxed, with the flag as the result, even
@@ -284,7 +284,7 @@ namespace ValroRen
         /// jobStartTime throws InvalidCastException on the (int) unbox.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 16260562){
                 this.freqType = (FreqType)fieldValue;
@@ -329,7 +329,7 @@ namespace ValroRen
         /// Returns null for an id outside the seven known fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             case 2:
                 if(fieldId == 16260562){
                     return new XmlManagedMsg.Fdef("freqType", XmlManagedMsg.PrimitiveType.EnumType, 16260562, false, true);
@@ -405,7 +405,7 @@ namespace ValroRen
         /// Always returns null: this type has no list fields, so it has no element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
             default:
                 break;
             }
@@ -418,7 +418,7 @@ namespace ValroRen
        /// </summary>
        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
 

@@ -113,7 +113,7 @@ namespace ValroRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // All four ids end in different last digits (1, 4, 5 and 9), so each case holds
             // exactly one field and one exact-id check.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9686271)) {
                         // The enum is boxed as its own type, so readers must unbox it as
@@ -145,7 +145,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9686271)) {
                         // The cast from object requires a boxed PathLocationType. A boxed int
@@ -177,7 +177,7 @@ namespace ValroRen {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     return null;
                 case 4:
@@ -206,7 +206,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9686271)) {
                         // The fifth argument true marks the two enum fields. The booleans, like
@@ -245,7 +245,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 9686271)) {
                         switch (attributeName) {

@@ -71,7 +71,7 @@ namespace ValroRen {
 		/// its own last digit.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if (fieldId == 14556044) {
 						// A null machine yields a new empty ClientEntity together with false, so
@@ -97,7 +97,7 @@ namespace ValroRen {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if (fieldId == 14556044) {
 						this.stagingMachine = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -115,7 +115,7 @@ namespace ValroRen {
 		/// Neither field is a list, so the switch is empty and this always returns null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int switch_on = ((fieldId % 10));
+			int switch_on = (fieldId % 10);
 
 			switch (switch_on) {
 			}
@@ -132,7 +132,7 @@ namespace ValroRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if (fieldId == 14556044) {
 						return new XmlManagedMsg.Fdef("stagingMachine", XmlManagedMsg.PrimitiveType.CLASS, 14556044, false, false);
@@ -158,7 +158,7 @@ namespace ValroRen {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 4:
 					if (fieldId == 14556044) {
 						switch (attributeName) {

@@ -205,7 +205,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 1:
-                    if (16433311 == (fieldId))
+                    if (16433311 == fieldId)
                     {
                         fieldValue = this.dataCenter;
                         // The value is written to fieldValue whether or not it was set. The return
@@ -215,14 +215,14 @@ namespace ValroRen
                     }
                     return false;
                 case 2:
-                    if (14592562 == (fieldId))
+                    if (14592562 == fieldId)
                     {
                         fieldValue = this.esxhost;
                         return this.esxhostFieldSpecified;
                     }
                     return false;
                 case 7:
-                    if (15889317 == (fieldId))
+                    if (15889317 == fieldId)
                     {
                         fieldValue = this.clusterName;
                         return this.clusterNameFieldSpecified;
@@ -230,14 +230,14 @@ namespace ValroRen
                     // clusterName (15889317) and networkName (5341657) both end in 7, so this case
                     // has to test both full ids. Any new id ending in 7 needs its own check here
                     // and in every other switch on fieldId % 10.
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         fieldValue = this.networkName;
                         return this.networkNameFieldSpecified;
                     }
                     return false;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         fieldValue = this.networkId;
                         return this.networkIdFieldSpecified;
@@ -254,7 +254,7 @@ namespace ValroRen
                 // An id whose last digit matches but whose full id does not is silently ignored,
                 // and no flag changes.
                 case 1:
-                    if (16433311 == (fieldId))
+                    if (16433311 == fieldId)
                     {
                         // The cast accepts null, and a null value still marks the field as set,
                         // because the property setter sets the flag unconditionally. A value that
@@ -263,23 +263,23 @@ namespace ValroRen
                     }
                     break;
                 case 2:
-                    if (14592562 == (fieldId))
+                    if (14592562 == fieldId)
                     {
                         this.esxhost = (string)fieldValue;
                     }
                     break;
                 case 7:
-                    if (15889317 == (fieldId))
+                    if (15889317 == fieldId)
                     {
                         this.clusterName = (string)fieldValue;
                     }
-                    else if (5341657 == (fieldId))
+                    else if (5341657 == fieldId)
                     {
                         this.networkName = (string)fieldValue;
                     }
                     break;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         this.networkId = (string)fieldValue;
                     }
@@ -332,7 +332,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 1:
-                    if (16433311 == (fieldId))
+                    if (16433311 == fieldId)
                     {
                         // The Fdef arguments are the field name, primitive type and id, followed
                         // by two false flags. This entry is the same one getAllFields builds for
@@ -341,23 +341,23 @@ namespace ValroRen
                     }
                     return null;
                 case 2:
-                    if (14592562 == (fieldId))
+                    if (14592562 == fieldId)
                     {
                         return new Fdef("esxhost", XmlManagedMsg.PrimitiveType.STRING, 14592562, false, false);
                     }
                     return null;
                 case 7:
-                    if (15889317 == (fieldId))
+                    if (15889317 == fieldId)
                     {
                         return new Fdef("clusterName", XmlManagedMsg.PrimitiveType.STRING, 15889317, false, false);
                     }
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         return new Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false);
                     }
                     return null;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         return new Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089, false, false);
                     }
@@ -390,7 +390,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 1:
-                    if (16433311 == (fieldId))
+                    if (16433311 == fieldId)
                     {
                         // Only the XML attribute and the data-member attribute are defined for
                         // fields. Any other attribute kind falls through to the final return null,
@@ -407,7 +407,7 @@ namespace ValroRen
                     }
                     break;
                 case 2:
-                    if (14592562 == (fieldId))
+                    if (14592562 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -421,7 +421,7 @@ namespace ValroRen
                     }
                     break;
                 case 7:
-                    if (15889317 == (fieldId))
+                    if (15889317 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -435,7 +435,7 @@ namespace ValroRen
                     }
                     // This check runs only when the clusterName id did not match, or when a
                     // clusterName request asked for an attribute kind that has no case.
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -449,7 +449,7 @@ namespace ValroRen
                     }
                     break;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -620,7 +620,7 @@ namespace ValroRen
             {
                 // vlanId (8094174) is the only id here ending in 4.
                 case 4:
-                    if (8094174 == (fieldId))
+                    if (8094174 == fieldId)
                     {
                         // vlanId is a value type, so it boxes to 0 when it was never set. The
                         // returned flag, not the value, tells unset apart from a real 0.
@@ -629,14 +629,14 @@ namespace ValroRen
                     }
                     return false;
                 case 7:
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         fieldValue = this.networkName;
                         return this.networkNameFieldSpecified;
                     }
                     return false;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         fieldValue = this.networkId;
                         return this.networkIdFieldSpecified;
@@ -651,7 +651,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 4:
-                    if (8094174 == (fieldId))
+                    if (8094174 == fieldId)
                     {
                         // This unboxes to int. A null value throws NullReferenceException, and a
                         // boxed long or short throws InvalidCastException. Only a boxed int is
@@ -660,13 +660,13 @@ namespace ValroRen
                     }
                     break;
                 case 7:
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         this.networkName = (string)fieldValue;
                     }
                     break;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         this.networkId = (string)fieldValue;
                     }
@@ -705,7 +705,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 4:
-                    if (8094174 == (fieldId))
+                    if (8094174 == fieldId)
                     {
                         // vlanId is the only INT field in these contracts, and setFieldValue must
                         // receive a boxed int for it.
@@ -713,13 +713,13 @@ namespace ValroRen
                     }
                     return null;
                 case 7:
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         return new Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false);
                     }
                     return null;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         return new Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089, false, false);
                     }
@@ -746,7 +746,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 4:
-                    if (8094174 == (fieldId))
+                    if (8094174 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -760,7 +760,7 @@ namespace ValroRen
                     }
                     break;
                 case 7:
-                    if (5341657 == (fieldId))
+                    if (5341657 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -774,7 +774,7 @@ namespace ValroRen
                     }
                     break;
                 case 9:
-                    if (15962089 == (fieldId))
+                    if (15962089 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -903,14 +903,14 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 5:
-                    if (11036425 == (fieldId))
+                    if (11036425 == fieldId)
                     {
                         fieldValue = this.gatewayIPAddress;
                         return this.gatewayIPAddressFieldSpecified;
                     }
                     return false;
                 case 7:
-                    if (15852877 == (fieldId))
+                    if (15852877 == fieldId)
                     {
                         fieldValue = this.gatewaySubnetMask;
                         return this.gatewaySubnetMaskFieldSpecified;
@@ -926,13 +926,13 @@ namespace ValroRen
             {
                 // Ids with any other last digit reach the default branch and change nothing.
                 case 5:
-                    if (11036425 == (fieldId))
+                    if (11036425 == fieldId)
                     {
                         this.gatewayIPAddress = (string)fieldValue;
                     }
                     break;
                 case 7:
-                    if (15852877 == (fieldId))
+                    if (15852877 == fieldId)
                     {
                         this.gatewaySubnetMask = (string)fieldValue;
                     }
@@ -970,13 +970,13 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 5:
-                    if (11036425 == (fieldId))
+                    if (11036425 == fieldId)
                     {
                         return new Fdef("gatewayIPAddress", XmlManagedMsg.PrimitiveType.STRING, 11036425, false, false);
                     }
                     return null;
                 case 7:
-                    if (15852877 == (fieldId))
+                    if (15852877 == fieldId)
                     {
                         return new Fdef("gatewaySubnetMask", XmlManagedMsg.PrimitiveType.STRING, 15852877, false, false);
                     }
@@ -1002,7 +1002,7 @@ namespace ValroRen
             switch (fieldId % 10)
             {
                 case 5:
-                    if (11036425 == (fieldId))
+                    if (11036425 == fieldId)
                     {
                         switch (attributeName)
                         {
@@ -1016,7 +1016,7 @@ namespace ValroRen
                     }
                     break;
                 case 7:
-                    if (15852877 == (fieldId))
+                    if (15852877 == fieldId)
                     {
                         switch (attributeName)
                         {

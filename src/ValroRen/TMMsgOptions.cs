@@ -209,7 +209,7 @@ namespace ValroRen {
             // Field ids are split by their last decimal digit first, then matched exactly, so
             // 11752242 goes to case 2 and 9756990 to case 0. A new field must be added to the case
             // for its own last digit, or it will never be found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11752242)) {
                         // spareMediaGroup
@@ -282,7 +282,7 @@ namespace ValroRen {
         /// an int field needs a boxed int. Any other boxed type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11752242)) {
                         // spareMediaGroup
@@ -333,7 +333,7 @@ namespace ValroRen {
         /// always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -368,7 +368,7 @@ namespace ValroRen {
         /// is true only for the enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11752242)) {
                         // spareMediaGroup
@@ -435,7 +435,7 @@ namespace ValroRen {
         /// scalar fields report XmlAttributeAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 11752242)) {
                         // spareMediaGroup
@@ -592,7 +592,7 @@ namespace ValroRen {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The only id ending in 5 is 11096725. Every other id returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11096725)) {
                         // libraryType
@@ -605,7 +605,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     // The cast needs a boxed LibraryType, and it also marks libraryType as
                     // specified.
@@ -618,7 +618,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -632,7 +632,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11096725)) {
                         // libraryType
@@ -650,7 +650,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11096725)) {
                         // libraryType
@@ -778,7 +778,7 @@ namespace ValroRen {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The cases go by last digit: 5602732 goes to 2, 11096725 to 5 and 1314486 to 6.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5602732)) {
                         // fullScan
@@ -805,7 +805,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5602732)) {
                         // fullScan
@@ -828,7 +828,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -846,7 +846,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5602732)) {
                         // fullScan
@@ -878,7 +878,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5602732)) {
                         // fullScan
@@ -977,7 +977,7 @@ namespace ValroRen {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 5218229)) {
                         // location
@@ -994,7 +994,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     // The id 5218229 ends in 9, which is why this class uses case 9 and no other
                     // case.
@@ -1007,7 +1007,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1024,7 +1024,7 @@ namespace ValroRen {
         /// location is an OBJECT field, and both of its flags are false.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 5218229)) {
                         // location
@@ -1042,7 +1042,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if ((fieldId == 5218229)) {
                         // location

@@ -48,7 +48,7 @@ namespace ValroRen {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Lookup branches on the id's last digit, where 6586254 % 10 is 4, and then requires
             // an exact match. Any other id returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6586254)) {
                         // A missing client yields a fresh empty ClientEntity together with false,
@@ -66,7 +66,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6586254)) {
                         // The value must be a ClientEntity or null, otherwise the cast throws. Ids
@@ -78,7 +78,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     return null;
             }
@@ -95,7 +95,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6586254)) {
                         // A single nested message that is neither a list nor an enum. This must
@@ -114,7 +114,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 6586254)) {
                         switch (attributeName) {

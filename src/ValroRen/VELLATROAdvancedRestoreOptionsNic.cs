@@ -563,7 +563,7 @@ namespace ValroRen {
             // goes to case 5. An id that matches no known value in its group returns false and
             // leaves fieldValue unchanged. A negative id gives a negative remainder and falls into
             // default.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The return value reports whether the field was explicitly assigned, not
                     // whether it is non-null. A string set to null through its setter still
@@ -734,7 +734,7 @@ namespace ValroRen {
             // digit in both methods. Unknown ids are ignored silently. Each assignment goes
             // through the public setter, so the matching specified flag becomes true even when
             // fieldValue is null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8992270)) {
                         // The direct cast throws InvalidCastException if fieldValue is not a
@@ -862,7 +862,7 @@ namespace ValroRen {
         /// other id returns null, so null signals "not a list field".
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
                         return new IdaDataContract.ResourceTag();
@@ -962,7 +962,7 @@ namespace ValroRen {
         /// privateIPType. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8992270)) {
                         return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270, false, false);
@@ -1096,7 +1096,7 @@ namespace ValroRen {
         /// not have falls through the inner switch to the break and returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 8992270)) {
                         switch (attributeName) {

@@ -595,7 +595,7 @@ namespace ValroRen
             // Fields are grouped by the last decimal digit of their id, and the exact id is then
             // compared within the group. For example, 7002120 % 10 is 0 and 12814369 % 10 is 9. A
             // new id must go under the case for its own last digit, or it will never be matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -818,7 +818,7 @@ namespace ValroRen
         {
             // Uses the same last-digit grouping as getFieldValue. Both switches must list the same
             // ids in the same cases.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -957,7 +957,7 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                 {
@@ -1053,7 +1053,7 @@ namespace ValroRen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {
@@ -1218,7 +1218,7 @@ namespace ValroRen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 {

@@ -384,7 +384,7 @@ namespace ValroRen
             // by exact id. For example, 3665650 % 10 = 0, so masqueradeGateway is found in case 0.
             // An id whose digit has no case (3, 4 or 8) falls straight through. Any new field id
             // must be added to the bucket matching its own last digit, or it will never be found.
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 0: {
                     if (fieldId == 3665650) {
@@ -474,7 +474,7 @@ namespace ValroRen
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 0: {
                     if (fieldId == 3665650) {
@@ -583,7 +583,7 @@ namespace ValroRen
         /// outside the table.
         /// </summary>
         public override Fdef getFieldDef(int fieldId){
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 0: {
                     if (fieldId == 3665650) {
@@ -701,7 +701,7 @@ namespace ValroRen
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch((fieldId%10))
+            switch(fieldId%10)
             {
                 case 0: {
                     if (fieldId == 3665650) {

@@ -119,7 +119,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 0:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 13299760:
                     // Hands back a fresh empty RestoreOption instead of null, so a caller that
@@ -133,7 +133,7 @@ namespace ValroRen {
                     return false;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 162377:
                     fieldValue = this.treatVSAasFS; return this.treatVSAasFSFieldSpecified;
@@ -141,7 +141,7 @@ namespace ValroRen {
                     return false;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3334739:
                     if ((object) this.scEntity == null)
@@ -166,21 +166,21 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 0:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 13299760:
                     this.restoreOptions = (RestoreOption)fieldValue; break;
                 }
                 break;
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 162377:
                     this.treatVSAasFS = (bool)fieldValue; break;
                 }
                 break;
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3334739:
                     this.scEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue; break;
@@ -223,7 +223,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 0:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 13299760:
                     return new XmlManagedMsg.Fdef ("restoreOptions", (XmlManagedMsg.PrimitiveType) 13, 13299760, false, false);
@@ -231,7 +231,7 @@ namespace ValroRen {
                     return null;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 162377:
                     return new XmlManagedMsg.Fdef ("treatVSAasFS", (XmlManagedMsg.PrimitiveType) 11, 162377, false, false);
@@ -239,7 +239,7 @@ namespace ValroRen {
                     return null;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3334739:
                     return new XmlManagedMsg.Fdef ("scEntity", (XmlManagedMsg.PrimitiveType) 13, 3334739, false, false);
@@ -273,7 +273,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 0:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 13299760:
                     switch (attributeName)
@@ -289,7 +289,7 @@ namespace ValroRen {
                     return null;
                 }
             case 7:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 162377:
                     switch (attributeName)
@@ -305,7 +305,7 @@ namespace ValroRen {
                     return null;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3334739:
                     switch (attributeName)

@@ -218,7 +218,7 @@ namespace ValroRen {
         public override object getElementInstance(int fieldId) {
             // The switch has no field cases, so this always returns null for every id in this
             // message.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -571,7 +571,7 @@ namespace ValroRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -862,7 +862,7 @@ namespace ValroRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }

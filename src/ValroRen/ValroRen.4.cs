@@ -190,7 +190,7 @@ namespace ValroRen {
             // Dispatch buckets each id by its last decimal digit, then compares the whole id, so
             // 15383131 % 10 = 1 lands in case 1. A new id must go under the case matching its last
             // digit, or it is never found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15383131)) {
                         fieldValue = this.shadowId;
@@ -232,7 +232,7 @@ namespace ValroRen {
         /// An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15383131)) {
                         // Unboxing needs an int, so a null or another boxed type throws here.
@@ -300,7 +300,7 @@ namespace ValroRen {
         /// getAllFields and getFieldAttribute. The framework looks fields up by these ids.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15383131)) {
                         return new XmlManagedMsg.Fdef("shadowId", XmlManagedMsg.PrimitiveType.Int, 15383131, false, false);
@@ -349,7 +349,7 @@ namespace ValroRen {
         /// unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 15383131)) {
                         switch (attributeName) {
@@ -473,7 +473,7 @@ namespace ValroRen {
         /// null. That empty list is not stored back.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         if ((this.users == null)) {
@@ -495,7 +495,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         // The value must be a List of ReportUserInfo. Another collection type
@@ -510,7 +510,7 @@ namespace ValroRen {
         /// Builds one empty element for the users list so the framework can fill it and add it.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         return new ReportUserInfo();
@@ -534,7 +534,7 @@ namespace ValroRen {
         /// The fourth argument is true only for list fields, here users.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ArrayType, 10915336, true, false);
@@ -551,7 +551,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 10915336)) {
                         switch (attributeName) {
@@ -634,7 +634,7 @@ namespace ValroRen {
         /// stored.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     // 8457901 % 10 = 1, which is why this id sits under case 1.
                     if ((fieldId == 8457901)) {
@@ -653,7 +653,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8457901)) {
                         // The value must be a List of ReportsUserorGroupsReq, or the cast throws.
@@ -668,7 +668,7 @@ namespace ValroRen {
         /// userorGroupReq.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8457901)) {
                         return new ReportsUserorGroupsReq();
@@ -692,7 +692,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8457901)) {
                         return new XmlManagedMsg.Fdef("userorGroupReq", XmlManagedMsg.PrimitiveType.ArrayType, 8457901, true, false);
@@ -709,7 +709,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8457901)) {
                         switch (attributeName) {
@@ -814,7 +814,7 @@ namespace ValroRen {
         /// listOption ends in 3 and includeAll ends in 5, so each sits alone in its bucket.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11974323)) {
                         // A null list is returned as a new empty list with false, so callers need
@@ -842,7 +842,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11974323)) {
                         // The value must be a List of IdName, or the cast throws.
@@ -863,7 +863,7 @@ namespace ValroRen {
         /// Builds one IdName for each listOption item. includeAll is scalar and gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11974323)) {
                         return new IdName();
@@ -886,7 +886,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11974323)) {
                         return new XmlManagedMsg.Fdef("listOption", XmlManagedMsg.PrimitiveType.ArrayType, 11974323, true, false);
@@ -913,7 +913,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 11974323)) {
                         switch (attributeName) {
@@ -1002,7 +1002,7 @@ namespace ValroRen {
         /// 3193881 % 10 = 1, the only bucket used here.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3193881)) {
                         // A null time zone comes back as a new GardaRex with false, never as
@@ -1022,7 +1022,7 @@ namespace ValroRen {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3193881)) {
                         // The value must be a GardaRex. Null passes the cast and marks the field
@@ -1054,7 +1054,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3193881)) {
                         return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.ArrayType, 3193881, false, false);
@@ -1071,7 +1071,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3193881)) {
                         switch (attributeName) {

@@ -61,7 +61,7 @@ namespace ValroRen {
 			// Field ids are bucketed by their last decimal digit, then matched exactly; 8969640 %
 			// 10 is 0 and 3564601 % 10 is 1. A new field's id must go under the case for its own
 			// last digit, or it will never be found.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 8969640)) {
 						fieldValue = this.fromDB;
@@ -86,7 +86,7 @@ namespace ValroRen {
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			// Assigning through the property also marks the field as set, even when the value is
 			// null. An unknown id is ignored without error.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 8969640)) {
 						// The cast throws InvalidCastException if fieldValue is a non-string
@@ -125,7 +125,7 @@ namespace ValroRen {
 		/// Returns null for an unknown id rather than throwing; callers must check.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 8969640)) {
 						return new XmlManagedMsg.Fdef("fromDB", XmlManagedMsg.PrimitiveType.m_PT_St, 8969640, false, false);
@@ -156,7 +156,7 @@ namespace ValroRen {
 		/// are XML attributes. Any kind not listed yields null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 					if ((fieldId == 8969640)) {
 						switch (attributeName) {
@@ -346,7 +346,7 @@ namespace ValroRen {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Here the last digits are 1, 2 and 9; two fields share bucket 1 (10555451, 2909491)
 			// and two share bucket 9 (6722199, 14179429), so each bucket checks its ids in turn.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10555451)) {
 						// Value-type fields always yield a value, 0 or false when never set, so
@@ -397,7 +397,7 @@ namespace ValroRen {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10555451)) {
 						// Unboxing throws if fieldValue is null or not a boxed int; a boxed long,
@@ -453,7 +453,7 @@ namespace ValroRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10555451)) {
 						return new XmlManagedMsg.Fdef("flaDataSourceID", XmlManagedMsg.PrimitiveType.m_PT_Int, 10555451, false, false);
@@ -499,7 +499,7 @@ namespace ValroRen {
 		/// for the other kind returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 10555451)) {
 						switch (attributeName) {
@@ -708,7 +708,7 @@ namespace ValroRen {
 		/// Buckets here are 1, 4, 5 and 9, with one field each.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2909491)) {
 						if ((this.indexingServer == null)) {
@@ -758,7 +758,7 @@ namespace ValroRen {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2909491)) {
 						this.indexingServer = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -810,7 +810,7 @@ namespace ValroRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2909491)) {
 						return new XmlManagedMsg.Fdef("indexingServer", XmlManagedMsg.PrimitiveType.m_PT_So, 2909491, false, false);
@@ -852,7 +852,7 @@ namespace ValroRen {
 		/// null for all of them.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 2909491)) {
 						switch (attributeName) {

@@ -135,7 +135,7 @@ namespace ValroRen {
                         // default, and the Specified flag alone decides the result.
                         case 11239138:
                             // the field is nullable therefore return the field specified value.
-                            fieldValue = (Object) this.backupLevel;
+                            fieldValue = this.backupLevel;
                             return this.backupLevelFieldSpecified;
 
                         

@@ -204,7 +204,7 @@ namespace ValroRen {
         /// fieldValue unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The bool itself is always written out, even when unset. Callers must check
                     // the return value to tell an explicit false from a field that was never
@@ -308,7 +308,7 @@ namespace ValroRen {
         /// unboxed. Unknown ids are ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9420010)) {
                         this.systemDataBase = ((bool)(fieldValue));
@@ -392,7 +392,7 @@ namespace ValroRen {
         /// CVDate and IdName fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9420010)) {
                         return new XmlManagedMsg.Fdef("systemDataBase", XmlManagedMsg.PrimitiveType.Boolean, 9420010, false, false);
@@ -461,7 +461,7 @@ namespace ValroRen {
         /// any attribute a field does not carry, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9420010)) {
                         switch (attributeName) {

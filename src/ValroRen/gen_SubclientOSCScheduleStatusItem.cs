@@ -120,7 +120,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 4:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 1672124:
                     fieldValue = this.hasOSCSchedule; return this.hasOSCScheduleFieldSpecified;
@@ -128,7 +128,7 @@ namespace ValroRen {
                     return false;
                 }
             case 8:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 10794118:
                     // Boxes the uint. Callers must unbox it as uint, since unboxing it as int
@@ -154,14 +154,14 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 4:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 1672124:
                     this.hasOSCSchedule = (bool)fieldValue; break;
                 }
                 break;
             case 8:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 10794118:
                     this.subclientId = (uint)fieldValue; break;
@@ -210,7 +210,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 4:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 1672124:
                     return new XmlManagedMsg.Fdef ("hasOSCSchedule", (XmlManagedMsg.PrimitiveType) 11, 1672124, false, false);
@@ -218,7 +218,7 @@ namespace ValroRen {
                     return null;
                 }
             case 8:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 10794118:
                     // The subclientId type code is 2, and the two flags are 11. This type code
@@ -257,7 +257,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 4:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 1672124:
                     switch (attributeName)
@@ -273,7 +273,7 @@ namespace ValroRen {
                     return null;
                 }
             case 8:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 10794118:
                     switch (attributeName)
@@ -373,7 +373,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 4600302:
                     if ((object) this.subClientEntity == null)
@@ -396,7 +396,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 4600302:
                     this.subClientEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue; break;
@@ -431,7 +431,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 4600302:
                     return new XmlManagedMsg.Fdef ("subClientEntity", (XmlManagedMsg.PrimitiveType) 13, 4600302, false, false);
@@ -455,7 +455,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 4600302:
                     switch (attributeName)
@@ -574,7 +574,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3496912:
                     if ((object) this.resp == null)
@@ -585,7 +585,7 @@ namespace ValroRen {
                     return false;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 14483979:
                     // An empty list is returned with false, so callers can iterate without a null
@@ -611,14 +611,14 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3496912:
                     this.resp = (GenericResp)fieldValue; break;
                 }
                 break;
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 14483979:
                     this.subclient = (System.Collections.Generic.List<SubclientOSCScheduleStatusItem>)fieldValue; break;
@@ -636,7 +636,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 14483979:
                     return new SubclientOSCScheduleStatusItem();
@@ -664,7 +664,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3496912:
                     return new XmlManagedMsg.Fdef ("resp", (XmlManagedMsg.PrimitiveType) 13, 3496912, false, false);
@@ -672,7 +672,7 @@ namespace ValroRen {
                     return null;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 14483979:
                     // The fourth argument is true only for the list field. Every scalar and
@@ -703,7 +703,7 @@ namespace ValroRen {
             switch (fieldId % 10)
             {
             case 2:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 3496912:
                     switch (attributeName)
@@ -719,7 +719,7 @@ namespace ValroRen {
                     return null;
                 }
             case 9:
-                switch ((int) fieldId)
+                switch (fieldId)
                 {
                 case 14483979:
                     switch (attributeName)
