@@ -144,7 +144,7 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// and returns false for unknown ids.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 10063610)) {
                     // When the list is null, the caller gets an empty list instead of null and the
@@ -195,7 +195,7 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// ignored without an error.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 10063610)) {
                     accessNodeGroups = ((List<CvEntitiesDataContract.ClientGroupEntity>)(fieldValue));
@@ -224,7 +224,7 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// them. For scalar or unknown ids it returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 10063610)) {
                     return new CvEntitiesDataContract.ClientGroupEntity();
@@ -262,7 +262,7 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// fourth argument is true only for the two lists.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 10063610)) {
                     return new XmlManagedMsg.Fdef("accessNodeGroups", (XmlManagedMsg.PrimitiveType) 13, 10063610, true, false);
@@ -306,7 +306,7 @@ public class AWSCloudConnectionAccountDiscoveryDetails : CSMessageBase {
     /// unknown id, gives null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 10063610)) {
                     switch (attributeName) {

@@ -149,7 +149,7 @@ namespace VirtualServerDataContract
             // Ids are bucketed by their last decimal digit before the exact compare: 14352847 and
             // 14118777 both end in 7 and share a case, so a new field id must be added to the case
             // matching its own last digit or it will never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     // Returns the Specified flag rather than true, so a field never assigned
@@ -189,7 +189,7 @@ namespace VirtualServerDataContract
             // Unknown ids are ignored silently. Assigning through the property also sets the
             // Specified flag, so any value written here, including 0, will be reported as set
             // afterwards. A fieldValue that is not a boxed int throws InvalidCastException.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 12757645))
@@ -226,7 +226,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = ((fieldId % 10));
+            int switchExpr0 = (fieldId % 10);
             parentObj = switchExpr0;
             return null;
         }
@@ -258,7 +258,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 12757645))
@@ -307,7 +307,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 12757645))
@@ -466,7 +466,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 5348615))
@@ -492,7 +492,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 5348615))
@@ -516,7 +516,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = ((fieldId % 10));
+            int switchExpr0 = (fieldId % 10);
             parentObj = switchExpr0;
             return null;
         }
@@ -536,7 +536,7 @@ namespace VirtualServerDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 5348615))
@@ -564,7 +564,7 @@ namespace VirtualServerDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if ((fieldId == 5348615))
@@ -692,7 +692,7 @@ namespace VirtualServerDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2517720))
@@ -736,7 +736,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2517720))
@@ -756,7 +756,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = ((fieldId % 10));
+            int switchExpr0 = (fieldId % 10);
             parentObj = switchExpr0;
             // Only fieldId 5617751 (remainder 1) has element objects; the serializer calls this to
             // get a fresh BackupPathInfo for each backupContent entry it reads. Every other id,
@@ -794,7 +794,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2517720))
@@ -822,7 +822,7 @@ namespace VirtualServerDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2517720))

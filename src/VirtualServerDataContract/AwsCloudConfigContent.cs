@@ -71,7 +71,7 @@ namespace VirtualServerDataContract
 
 		public override bool getFieldValue(int fieldId, ref Object fieldValue){
 			// Ids are first narrowed by last digit: 3552281 ends in 1 and 4728564 ends in 4.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if (fieldId == 3552281) {
 						// An unset null list is reported as a new empty list and false, never as
@@ -101,7 +101,7 @@ namespace VirtualServerDataContract
 		/// A value of another type throws InvalidCastException; other ids are ignored.
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue){
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if( fieldId == 3552281 ){
 						tags = (System.Collections.Generic.List<KeyValuePair>) fieldValue;

@@ -104,7 +104,7 @@ namespace VirtualServerDataContract
 			// Field ids are grouped by their last decimal digit before the exact match; for
 			// example 3552281 % 10 is 1, so tags sits under case 1. A new id must go under the
 			// case for its own last digit.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if (fieldId == 3552281) {
 						// A null list yields a fresh empty list and false, so callers never get
@@ -150,7 +150,7 @@ namespace VirtualServerDataContract
 		/// InvalidCastException; unknown ids are ignored without error.
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue){
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if( fieldId == 3552281 ){
 						tags = (System.Collections.Generic.List<KeyValuePair>) fieldValue;

@@ -231,7 +231,7 @@ public class AzureCloudConnection : CSMessageBase {
     /// added to that chain in every method that uses the switch.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 15723890)) {
                     // When the list is null, an empty list is handed back with false, so callers
@@ -319,7 +319,7 @@ public class AzureCloudConnection : CSMessageBase {
     /// unboxing, and any other wrong type throws InvalidCastException. Unknown ids are ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 15723890)) {
                     workloadAppCredentials = ((List<CvEntitiesDataContract.CredentialEntity>)(fieldValue));
@@ -368,7 +368,7 @@ public class AzureCloudConnection : CSMessageBase {
     /// mtaAppCredentials) return null here.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 15723890)) {
                     return new CvEntitiesDataContract.CredentialEntity();
@@ -414,7 +414,7 @@ public class AzureCloudConnection : CSMessageBase {
     /// fields. The fourth argument is true only for appCredentials and workloadAppCredentials.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 15723890)) {
                     return new XmlManagedMsg.Fdef("workloadAppCredentials", (XmlManagedMsg.PrimitiveType) 13, 15723890, true, false);
@@ -482,7 +482,7 @@ public class AzureCloudConnection : CSMessageBase {
     /// apply give null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10)) {
+        switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 15723890)) {
                     switch (attributeName) {

@@ -86,7 +86,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 7:
 					if( fieldId == 2866237 )
@@ -115,7 +115,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 7:
 					if( fieldId == 2866237 )
@@ -133,7 +133,7 @@ namespace VirtualServerDataContract
 
 		public override object getElementInstance( int fieldId )
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 			} 
 			return null;
@@ -157,7 +157,7 @@ namespace VirtualServerDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 7:
 					if( fieldId == 2866237 )
@@ -198,7 +198,7 @@ namespace VirtualServerDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{ 
-			switch( (fieldId%10) ) 
+			switch(fieldId%10) 
 			{
 				case 7:
 					if( fieldId == 2866237 )

@@ -86,7 +86,7 @@ namespace VirtualServerDataContract
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 11708022 )
@@ -121,7 +121,7 @@ namespace VirtualServerDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 11708022 )
@@ -143,7 +143,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override object getElementInstance( int fieldId )
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 11708022 )
@@ -172,7 +172,7 @@ namespace VirtualServerDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 11708022 )
@@ -213,7 +213,7 @@ namespace VirtualServerDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{ 
-			switch( (fieldId%10) ) 
+			switch(fieldId%10) 
 			{
 				case 2:
 					if( fieldId == 11708022 )

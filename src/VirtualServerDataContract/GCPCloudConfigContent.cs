@@ -120,7 +120,7 @@ namespace VirtualServerDataContract
 		public override bool getFieldValue(int fieldId, ref Object fieldValue){
 			// excludeLabels (11198073) and labels (13656063) both end in 3 and share case 3;
 			// projectIDs (9719039) ends in 9 and region (4728564) in 4.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 3: {
 					if (fieldId == 11198073) {
 						// Null becomes a fresh empty list with false, so readers never see null
@@ -175,7 +175,7 @@ namespace VirtualServerDataContract
 		/// id does nothing.
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue){
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 3: {
 					if( fieldId == 11198073 ){
 						excludeLabels = (System.Collections.Generic.List<KeyValuePair>) fieldValue;

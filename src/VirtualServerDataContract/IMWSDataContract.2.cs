@@ -138,7 +138,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) 
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 4930612)) {
                     // A null list is handed back as a new empty list, so callers can iterate
@@ -183,7 +183,7 @@ namespace VirtualServerDataContract {
         /// of the field's type. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 4930612)) {
                     this.hostCredentials = ((System.Collections.Generic.List<HostCredentials>)(fieldValue));
@@ -212,7 +212,7 @@ namespace VirtualServerDataContract {
         /// list. hostCredentials is the only list here; every other id gets null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 4930612)) {
                     return new HostCredentials();
@@ -246,7 +246,7 @@ namespace VirtualServerDataContract {
         /// setFieldValue.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 4930612)) {
                     return new XmlManagedMsg.Fdef("hostCredentials", XmlManagedMsg.PrimitiveType.Object, 4930612, true, false);
@@ -292,7 +292,7 @@ namespace VirtualServerDataContract {
         /// breaks out of the switch and also returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 2:
                 if ((fieldId == 4930612)) {
                     switch(attributeName) {
@@ -471,7 +471,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) 
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if ((fieldId == 10255871)) {
                     fieldValue = this.snapshotId;
@@ -505,7 +505,7 @@ namespace VirtualServerDataContract {
         /// string throws even if the number would fit, and null throws too.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if ((fieldId == 10255871)) {
                     this.snapshotId = ((string)(fieldValue));
@@ -536,7 +536,7 @@ namespace VirtualServerDataContract {
         /// the result is always null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -556,7 +556,7 @@ namespace VirtualServerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if ((fieldId == 10255871)) {
                     return new XmlManagedMsg.Fdef("snapshotId", XmlManagedMsg.PrimitiveType.String, 10255871, false, false);
@@ -599,7 +599,7 @@ namespace VirtualServerDataContract {
         /// such as XmlElement, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 1:
                 if ((fieldId == 10255871)) {
                     switch(attributeName) {
@@ -727,7 +727,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) 
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 12012615)) {
                     // The same null handling as the other list fields: an empty list is returned
@@ -755,7 +755,7 @@ namespace VirtualServerDataContract {
         }
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 12012615)) {
                     this.listLunMapping = ((System.Collections.Generic.List<EvteToMountSnapLunMapping>)(fieldValue));
@@ -774,7 +774,7 @@ namespace VirtualServerDataContract {
         /// and datastore info mappings.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 12012615)) {
                     return new EvteToMountSnapLunMapping();
@@ -800,7 +800,7 @@ namespace VirtualServerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 12012615)) {
                     return new XmlManagedMsg.Fdef("listLunMapping", XmlManagedMsg.PrimitiveType.Object, 12012615, true, false);
@@ -832,7 +832,7 @@ namespace VirtualServerDataContract {
         /// XmlAttribute is not, and yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 12012615)) {
                     switch(attributeName) {
@@ -947,7 +947,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) 
         {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 4:
                 if ((fieldId == 7621474)) {
                     fieldValue = this.strDeviceId;
@@ -969,7 +969,7 @@ namespace VirtualServerDataContract {
         /// set.
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 4:
                 if ((fieldId == 7621474)) {
                     this.strDeviceId = ((string)(fieldValue));
@@ -987,7 +987,7 @@ namespace VirtualServerDataContract {
         /// Neither field is a list, so this always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             }
             return null;
         }
@@ -1006,7 +1006,7 @@ namespace VirtualServerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 4:
                 if ((fieldId == 7621474)) {
                     return new XmlManagedMsg.Fdef("strDeviceId", XmlManagedMsg.PrimitiveType.String, 7621474, false, false);
@@ -1035,7 +1035,7 @@ namespace VirtualServerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
             case 4:
                 if ((fieldId == 7621474)) {
                     switch(attributeName) {

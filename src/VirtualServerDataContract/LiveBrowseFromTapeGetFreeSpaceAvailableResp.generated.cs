@@ -213,7 +213,7 @@ return null;
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 	{//method getFieldDef
 
-		switch((fieldId %10))
+		switch(fieldId %10)
 		{//sw:fieldId%10
 			//-------------------------------------------------------------------------
 			// Instance 2 of field diskSpaceAvailable   aId 9290592

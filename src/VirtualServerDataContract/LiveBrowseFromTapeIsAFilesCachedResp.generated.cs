@@ -235,7 +235,7 @@ return null;
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 	{//method getFieldDef
 
-		switch((fieldId %10))
+		switch(fieldId %10)
 		{//sw:fieldId%10
 			//-------------------------------------------------------------------------
 			// Instance 4 of field errorResp   aId 10706424

@@ -204,7 +204,7 @@ return null;
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 	{//method getFieldDef
 
-		switch((fieldId %10))
+		switch(fieldId %10)
 		{//sw:fieldId%10
 			//-------------------------------------------------------------------------
 			// Instance 6 of field copyId   aId 4239216

@@ -96,7 +96,7 @@ namespace VirtualServerDataContract
 		public override bool getFieldValue(int fieldId, ref Object fieldValue){
 			// Both compartments (807521) and tags (3552281) end in 1, so case 1 must test each
 			// exact id in turn.
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if (fieldId == 807521) {
 						// A null list gives an empty list and false instead of null.
@@ -136,7 +136,7 @@ namespace VirtualServerDataContract
 		/// Wrong value types throw InvalidCastException; ids not listed are silently dropped.
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue){
-			switch ((fieldId % 10)){
+			switch (fieldId % 10){
 				case 1: {
 					if( fieldId == 807521 ){
 						compartments = (System.Collections.Generic.List<Compartment>) fieldValue;

@@ -91,7 +91,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 6297152 )
@@ -116,7 +116,7 @@ namespace VirtualServerDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 6297152 )
@@ -135,7 +135,7 @@ namespace VirtualServerDataContract
 
 		public override object getElementInstance( int fieldId )
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 			} 
 			return null;
@@ -163,7 +163,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 2:
 					if( fieldId == 6297152 )
@@ -200,7 +200,7 @@ namespace VirtualServerDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{ 
-			switch( (fieldId%10) ) 
+			switch(fieldId%10) 
 			{
 				case 2:
 					if( fieldId == 6297152 )

@@ -313,7 +313,7 @@ namespace VirtualServerDataContract {
         /// for its last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3756811)) {
                     fieldValue = this.strEncyptKey;
@@ -386,7 +386,7 @@ namespace VirtualServerDataContract {
         /// nMaxSizeInBytes, isOSDisk or bEncrypted throws NullReferenceException when unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3756811)) {
                     this.strEncyptKey = ((string)(fieldValue));
@@ -451,7 +451,7 @@ namespace VirtualServerDataContract {
         /// elements, so it yields a new VMConfig_Tag; any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3552281)) {
                     return new VMConfig_Tag();
@@ -498,7 +498,7 @@ namespace VirtualServerDataContract {
         /// list with the struct type; every entry must agree with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3756811)) {
                     return new XmlManagedMsg.Fdef("strEncyptKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,3756811,false,false);
@@ -571,7 +571,7 @@ namespace VirtualServerDataContract {
         /// a scalar field, which is written as an XML attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 1:
                 if ((fieldId == 3756811)) {
                     switch (attributeName) {

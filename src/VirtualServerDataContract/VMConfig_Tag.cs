@@ -106,7 +106,7 @@ namespace VirtualServerDataContract {
         /// reports whether its value was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
                 if ((fieldId == 13954670)) {
                     fieldValue = this.strKey;
@@ -135,7 +135,7 @@ namespace VirtualServerDataContract {
         /// non-string value throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
                 if ((fieldId == 13954670)) {
                     this.strKey = ((string)(fieldValue));
@@ -163,7 +163,7 @@ namespace VirtualServerDataContract {
         /// Has no list fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             default:
                 return null;
             }
@@ -189,7 +189,7 @@ namespace VirtualServerDataContract {
         /// Returns null for any id other than the three defined here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
                 if ((fieldId == 13954670)) {
                     return new XmlManagedMsg.Fdef("strKey",XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING,13954670,false,false);
@@ -227,7 +227,7 @@ namespace VirtualServerDataContract {
         /// return a value; every other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
             case 0:
                 if ((fieldId == 13954670)) {
                     switch (attributeName) {

@@ -87,7 +87,7 @@ namespace VirtualServerDataContract
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				// Both ids end in 4 (11827804 and 9340164), so they share one case. That is why
 				// the full-id checks below matter.
@@ -111,7 +111,7 @@ namespace VirtualServerDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 4:
 					if( fieldId == 11827804 )
@@ -129,7 +129,7 @@ namespace VirtualServerDataContract
 
 		public override object getElementInstance( int fieldId )
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 			} 
 			return null;
@@ -153,7 +153,7 @@ namespace VirtualServerDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 4:
 					if( fieldId == 11827804 )
@@ -189,7 +189,7 @@ namespace VirtualServerDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{ 
-			switch( (fieldId%10) ) 
+			switch(fieldId%10) 
 			{
 				case 4:
 					if( fieldId == 11827804 )

@@ -637,37 +637,37 @@ namespace VirtualServerDataContract
         {
             switch (fieldId) {
             case 7689367:
-                return new Fdef("strBrowseOps", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("strBrowseOps", PrimitiveType.CHAR, fieldId, false, false);
             case 15485000:
-                return new Fdef("folderTimestamp", PrimitiveType.UINT4, (int) fieldId, false, false);
+                return new Fdef("folderTimestamp", PrimitiveType.UINT4, fieldId, false, false);
             case 16144083:
-                return new Fdef("cvsHostName", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("cvsHostName", PrimitiveType.CHAR, fieldId, false, false);
             case 11389768:
-                return new Fdef("pvcName", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("pvcName", PrimitiveType.CHAR, fieldId, false, false);
             case 12770180:
-                return new Fdef("strSCEntity", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("strSCEntity", PrimitiveType.CHAR, fieldId, false, false);
             case 1614227:
-                return new Fdef("sourcePaths", PrimitiveType.CHAR, (int) fieldId, true, false);
+                return new Fdef("sourcePaths", PrimitiveType.CHAR, fieldId, true, false);
             case 2592567:
-                return new Fdef("nCommCellID", PrimitiveType.INT4, (int) fieldId, false, false);
+                return new Fdef("nCommCellID", PrimitiveType.INT4, fieldId, false, false);
             case 16502218:
-                return new Fdef("nJobID", PrimitiveType.INT8, (int) fieldId, false, false);
+                return new Fdef("nJobID", PrimitiveType.INT8, fieldId, false, false);
             case 8233774:
-                return new Fdef("nAppID", PrimitiveType.UINT4, (int) fieldId, false, false);
+                return new Fdef("nAppID", PrimitiveType.UINT4, fieldId, false, false);
             case 589567:
-                return new Fdef("sMediaAgentName", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("sMediaAgentName", PrimitiveType.CHAR, fieldId, false, false);
             case 9483751:
-                return new Fdef("destPath", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("destPath", PrimitiveType.CHAR, fieldId, false, false);
             case 12008911:
-                return new Fdef("sJobToken", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("sJobToken", PrimitiveType.CHAR, fieldId, false, false);
             case 16031886:
-                return new Fdef("commServeName", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("commServeName", PrimitiveType.CHAR, fieldId, false, false);
             case 8250848:
-                return new Fdef("vmGuid", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("vmGuid", PrimitiveType.CHAR, fieldId, false, false);
             case 4977462:
-                return new Fdef("subclientName", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("subclientName", PrimitiveType.CHAR, fieldId, false, false);
             case 14638849:
-                return new Fdef("cvsPort", PrimitiveType.CHAR, (int) fieldId, false, false);
+                return new Fdef("cvsPort", PrimitiveType.CHAR, fieldId, false, false);
             default:
                 return null;
             }

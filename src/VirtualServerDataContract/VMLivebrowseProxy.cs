@@ -248,7 +248,7 @@ namespace VirtualServerDataContract {
             // Ids are bucketed by their last decimal digit before the exact compare. For example,
             // 3486422 % 10 = 2 and 4837256 % 10 = 6. A new id must go under the case for its own
             // last digit, or it will never be matched.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // Ids ending in 2: bGiveProxyPreference, proxyClientId, bFBRMA.
                 case 2:
@@ -311,7 +311,7 @@ namespace VirtualServerDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Uses the same last-digit buckets as getFieldValue; both must list the same ids.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3486422))
@@ -432,7 +432,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 3486422))
@@ -501,7 +501,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     // If attributeName is unmatched, the inner switch exits, the remaining id

@@ -926,7 +926,7 @@ namespace VirtualServerDataContract
             // field added here must go under the case equal to its id modulo 10. For example,
             // 10291244 % 10 is 4, so proxyList sits under case 4. An id placed in the wrong bucket
             // is never found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1092,7 +1092,7 @@ namespace VirtualServerDataContract
             // This must use the same modulo-10 bucketing as getFieldValue, getFieldDef and
             // getFieldAttribute. A field filed under different buckets in these methods would read
             // but not write, or the reverse.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1340,7 +1340,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)
@@ -1506,7 +1506,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     switch (fieldId)

@@ -297,7 +297,7 @@ namespace VirtualServerDataContract {
             // share a digit share a case. For example 3991577 % 10 = 7 and 3373707 % 10 = 7, so
             // bkpStatus and name both sit under case 7. A new field must be placed under the case
             // for its own last digit, or it will never be found.
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     // The id 0, which getNameToFieldId returns for an unknown name, lands in case
                     // 0 but fails this exact compare. So an unknown name reads as an unset field.
@@ -370,7 +370,7 @@ namespace VirtualServerDataContract {
         /// specified. This holds even when the value passed is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 2606190)){
                         this.serverName = ((string)(fieldValue));
@@ -472,7 +472,7 @@ namespace VirtualServerDataContract {
         /// before using the result.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 2606190)){
                         return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false);
@@ -554,7 +554,7 @@ namespace VirtualServerDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 0:
                     if ((fieldId == 2606190)){
                         switch(attributeName) {
@@ -753,7 +753,7 @@ namespace VirtualServerDataContract {
         /// in 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 4:
                     if ((fieldId == 634264)){
                         fieldValue = this.jobid;
@@ -780,7 +780,7 @@ namespace VirtualServerDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 4:
                     if ((fieldId == 634264)){
                         // The value must be a boxed uint. A boxed int with the same number fails
@@ -830,7 +830,7 @@ namespace VirtualServerDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 4:
                     if ((fieldId == 634264)){
                         return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UInt, 634264, false, false);
@@ -855,7 +855,7 @@ namespace VirtualServerDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            switch((fieldId % 10)){
+            switch(fieldId % 10){
                 case 4:
                     // jobid is written as an XML attribute like the VMDiscClient fields, so only
                     // XML_ATTRIBUTE and IMWSDATAMEMBER are answered.

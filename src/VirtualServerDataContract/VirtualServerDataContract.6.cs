@@ -125,7 +125,7 @@ namespace VirtualServerDataContract {
 			// example, 395753 % 10 = 3 and 15481769 % 10 = 9. A new field must be added under the
 			// case for its own last digit, here and in setFieldValue, getFieldDef and
 			// getFieldAttribute, or it is never matched.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					fieldValue = this.reservedStr;
@@ -158,7 +158,7 @@ namespace VirtualServerDataContract {
 		/// NullReferenceException.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					this.reservedStr = ((string)(fieldValue));
@@ -190,7 +190,7 @@ namespace VirtualServerDataContract {
 		/// Each digit case exists only to mirror the dispatch used by the other accessors.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				return null;
 				case 9:
@@ -226,7 +226,7 @@ namespace VirtualServerDataContract {
 		/// otherwise name-based and id-based lookups disagree. Unknown ids return null.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					return new XmlManagedMsg.Fdef("reservedStr", XmlManagedMsg.PrimitiveType.STRING, 395753, false, false);
@@ -266,7 +266,7 @@ namespace VirtualServerDataContract {
 		/// null.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					switch (attributeName) {
@@ -447,7 +447,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					fieldValue = this.reservedStr;
@@ -481,7 +481,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					this.reservedStr = ((string)(fieldValue));
@@ -508,7 +508,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				return null;
 				case 4:
@@ -540,7 +540,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					return new XmlManagedMsg.Fdef("reservedStr", XmlManagedMsg.PrimitiveType.STRING, 395753, false, false);
@@ -577,7 +577,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 3:
 				if ((fieldId == 395753)) {
 					switch (attributeName) {
@@ -845,7 +845,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				// Only blobSize ends in 0. An unknown name mapped to 0 lands here but fails the
 				// exact compare and returns false.
 				case 0:
@@ -899,7 +899,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 				if ((fieldId == 4877630)) {
 					// The value must be a boxed long. Passing null throws NullReferenceException.
@@ -947,7 +947,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 				return null;
 				case 2:
@@ -992,7 +992,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 				if ((fieldId == 4877630)) {
 					return new XmlManagedMsg.Fdef("blobSize", XmlManagedMsg.PrimitiveType.LONG, 4877630, false, false);
@@ -1049,7 +1049,7 @@ namespace VirtualServerDataContract {
 		}
 		
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 0:
 				if ((fieldId == 4877630)) {
 					switch (attributeName) {

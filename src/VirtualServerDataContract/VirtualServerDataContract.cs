@@ -118,7 +118,7 @@ namespace VirtualServerDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -332,7 +332,7 @@ namespace VirtualServerDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2423866)) {
                         return new vmBackupMetadataFiles();

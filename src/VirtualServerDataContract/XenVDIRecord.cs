@@ -621,7 +621,7 @@ namespace VirtualServerDataContract {
             // the exact id. For example, 7616210 % 10 = 0 lands in case 0, and 5218229 % 10 = 9
             // lands in case 9. An id placed under the wrong case is never found. A negative id
             // gives a negative remainder in C#, matches no case, and returns false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7616210)) {
                         // A null list is reported as an empty list plus false. This holds even
@@ -776,7 +776,7 @@ namespace VirtualServerDataContract {
         /// null value for a bool or long field throws when it is unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7616210)) {
                         // The list is stored by reference and is not copied, so later changes by
@@ -973,7 +973,7 @@ namespace VirtualServerDataContract {
         /// STRING.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7616210)) {
                         return new XmlManagedMsg.Fdef("vbdguids", XmlManagedMsg.PrimitiveType.STRING, 7616210, true, false) ;
@@ -1109,7 +1109,7 @@ namespace VirtualServerDataContract {
         /// XmlAttributeAttribute gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 7616210)) {
                         switch (attributeName) {

@@ -187,7 +187,7 @@ namespace VirtualServerDataContract
 			// The switch on the last decimal digit only narrows the search, and the full id is
 			// still compared in each case. For example, 13251811 % 10 is 1, which leads to the
 			// hostId case.
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 1:
 					if( fieldId == 13251811 )
@@ -240,7 +240,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 1:
 					if( fieldId == 13251811 )
@@ -276,7 +276,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override object getElementInstance( int fieldId )
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 			} 
 			return null;
@@ -313,7 +313,7 @@ namespace VirtualServerDataContract
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			switch( (fieldId%10) )
+			switch(fieldId%10)
 			{
 				case 1:
 					if( fieldId == 13251811 )
@@ -391,7 +391,7 @@ namespace VirtualServerDataContract
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{ 
-			switch( (fieldId%10) ) 
+			switch(fieldId%10) 
 			{
 				case 1:
 					if( fieldId == 13251811 )
