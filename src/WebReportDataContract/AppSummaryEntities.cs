@@ -141,7 +141,7 @@ public class AppSummaryEntities : CSMessageBase
 	                  XmlManagedMsg.AttributeEnum attributeName) {
              // entities reports three attributes: XmlElement, List and IMWSDataMember. Any other
              // kind, or any other id, yields null.
-             switch ((fieldId % 10)){
+             switch (fieldId % 10){
              case 9:
              if(fieldId == 11814849 /* entities */) {  
                  switch(attributeName) {

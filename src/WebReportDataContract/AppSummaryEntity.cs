@@ -532,7 +532,7 @@ public class AppSummaryEntity : CSMessageBase
         public override System.Attribute getFieldAttribute(
 	                  int fieldId,
 	                  XmlManagedMsg.AttributeEnum attributeName) {
-             switch ((fieldId % 10)){
+             switch (fieldId % 10){
              case 0:
              if(fieldId == 1329600 /* snapSizeMB */) {  
                  switch(attributeName) {

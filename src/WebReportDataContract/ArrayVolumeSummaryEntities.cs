@@ -51,7 +51,7 @@ namespace WebReportDataContract {
             /// stored back on the instance.
             /// </summary>
             public override bool getFieldValue(int fieldId, ref object fieldValue) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 9: 
                   if ((fieldId == 11814849)) {
                     if ((this.entities == null)) {
@@ -71,7 +71,7 @@ namespace WebReportDataContract {
             }
             
             public override void setFieldValue(int fieldId, object fieldValue) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 9: 
                   if ((fieldId == 11814849)) {
                       // The list instance is stored by reference, not copied. A null value is
@@ -87,7 +87,7 @@ namespace WebReportDataContract {
             /// list item as an empty ArrayVolumeSummaryEntity before filling it.
             /// </summary>
             public override object getElementInstance(int fieldId) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 9: 
                   if ((fieldId == 11814849)) {
                     return new ArrayVolumeSummaryEntity();
@@ -108,7 +108,7 @@ namespace WebReportDataContract {
             }
             
             public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 9: 
                   if ((fieldId == 11814849)) {
                     // The fourth argument, true, marks this field as a list. All fields of the
@@ -128,7 +128,7 @@ namespace WebReportDataContract {
             }
             
             public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 9: 
                   if ((fieldId == 11814849)) {
                     switch (attributeName) {

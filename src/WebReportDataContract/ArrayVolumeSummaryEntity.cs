@@ -245,7 +245,7 @@ namespace WebReportDataContract {
               // Dispatch is on the last decimal digit of the field id, then on the exact id. A new
               // field id must be added to the case matching its last digit, or lookups return
               // false for it. For example, 2948942 % 10 is 2.
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 // The only id here ending in 0 is 1329600.
                 case 0: 
                   if ((fieldId == 1329600)) {
@@ -315,7 +315,7 @@ namespace WebReportDataContract {
             /// ids are ignored.
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 0: 
                   if ((fieldId == 1329600)) {
                       this.snapSizeMB = ((long)(fieldValue));
@@ -376,7 +376,7 @@ namespace WebReportDataContract {
             /// element instance to create.
             /// </summary>
             public override object getElementInstance(int fieldId) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 default: 
                   return null;
               }
@@ -418,7 +418,7 @@ namespace WebReportDataContract {
             /// getNameToFieldId. Each lookup method repeats them by hand.
             /// </summary>
             public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 0: 
                   if ((fieldId == 1329600)) {
                     // Type code 5 is shared by all long size fields (snapSizeMB, usedSpaceMB,
@@ -492,7 +492,7 @@ namespace WebReportDataContract {
             /// attribute a field does not carry returns null.
             /// </summary>
             public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-              switch ((fieldId % 10)) {
+              switch (fieldId % 10) {
                 case 0: 
                   if ((fieldId == 1329600)) {
                     switch (attributeName) {

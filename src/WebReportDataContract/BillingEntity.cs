@@ -99,7 +99,7 @@ namespace WebReportDataContract
                                 {
                                     // Boxes the uint; callers get a value even when unset, so they
                                     // must check the returned flag.
-                                    fieldValue = (System.Object) id;
+                                    fieldValue = id;
                                     return idFieldSpecified;
                                 }
                         }

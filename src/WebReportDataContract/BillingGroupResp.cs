@@ -66,7 +66,7 @@ namespace WebReportDataContract {
         /// gets the stored object and its flag.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -98,7 +98,7 @@ namespace WebReportDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -141,7 +141,7 @@ namespace WebReportDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -169,7 +169,7 @@ namespace WebReportDataContract {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1 : 
                 if ((fieldId == 3242771)) {

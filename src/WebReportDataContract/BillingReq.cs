@@ -164,7 +164,7 @@ namespace WebReportDataContract
             // Dispatch on the last decimal digit of the id, then match the exact id. For example,
             // 14872863 % 10 = 3 and 3704893 % 10 = 3, so year and billCycle share case 3. A new id
             // must go under the case for its own last digit, or it will never match.
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 2006670)) {
                         fieldValue = this.reportType;
@@ -204,7 +204,7 @@ namespace WebReportDataContract
         /// NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch((fieldId % 10)) {
+            switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 2006670)) {
                         this.reportType = ((int)(fieldValue));
@@ -275,7 +275,7 @@ namespace WebReportDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2006670))
@@ -331,7 +331,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 2006670))

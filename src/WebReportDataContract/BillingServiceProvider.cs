@@ -145,7 +145,7 @@ namespace WebReportDataContract {
             // The last decimal digit of the id picks a branch and the full id is then compared.
             // For example 3355 % 10 is 5, which leads to id. A new field id must be added under
             // the case for its last digit.
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5 : 
                     if ((fieldId == 3355)) {
@@ -189,7 +189,7 @@ namespace WebReportDataContract {
         /// is wrong, so a uint field needs a boxed uint, not an int. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5 : 
                     if ((fieldId == 3355)) {
@@ -261,7 +261,7 @@ namespace WebReportDataContract {
         /// entry in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 5 : 
                     if ((fieldId == 3355)) {
@@ -312,7 +312,7 @@ namespace WebReportDataContract {
     /// here is an XML attribute and an IMWSDataMember.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 5 : 
                 if ((fieldId == 3355)) {

@@ -66,7 +66,7 @@ namespace WebReportDataContract {
         /// never receives null.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 6 : 
                     if ((fieldId == 16639936)) {
@@ -98,7 +98,7 @@ namespace WebReportDataContract {
         /// of BillingServiceProvider or the cast throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 6 : 
                     if ((fieldId == 16639936)) {
@@ -145,7 +145,7 @@ namespace WebReportDataContract {
         /// The fourth argument is true only for items, which marks it as the list field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 6 : 
                     if ((fieldId == 16639936)) {
@@ -174,7 +174,7 @@ namespace WebReportDataContract {
     /// items property.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             // items (16639936) ends in 6 and msg (108417) ends in 7.
             case 6 : 

@@ -68,7 +68,7 @@ namespace WebReportDataContract {
         /// (3242771) ends in 1 and msg (108417) ends in 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -100,7 +100,7 @@ namespace WebReportDataContract {
         /// still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -146,7 +146,7 @@ namespace WebReportDataContract {
         /// field is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) 
+            switch (fieldId % 10) 
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
@@ -177,7 +177,7 @@ namespace WebReportDataContract {
     /// Both fields are unqualified XML elements, unlike the attributes on BillingServiceProvider.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch ((fieldId % 10))
+        switch (fieldId % 10)
         {
             case 1 : 
                 if ((fieldId == 3242771)) {

@@ -77,7 +77,7 @@ namespace WebReportDataContract {
 			// Every lookup first switches on the last decimal digit of the field id, then compares
 			// the full id. For example, 14921781 % 10 is 1 and 8864517 % 10 is 7. An id placed
 			// under the wrong case is never matched.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					// The bool returned is the field's specified flag, not whether the id matched.
 					// A known field that was never assigned still copies its current default value
@@ -151,7 +151,7 @@ namespace WebReportDataContract {
 		public override void  setFieldValue(int fieldId, object fieldValue) {			
 			// This uses the same last-digit dispatch as getFieldValue. An unknown id falls through
 			// and leaves the object unchanged, without error.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14921781)) {
 						// Each cast unboxes or casts from object without conversion. A value boxed
@@ -219,7 +219,7 @@ namespace WebReportDataContract {
 		public override object getElementInstance(int fieldId) {			
 			// Only the agent list has an element type. The serializer gets a new CCAppType for
 			// each list item, and null for every scalar field.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 7:
 					if ((fieldId == 8864517)) {
 						return new CCAppType();
@@ -276,7 +276,7 @@ namespace WebReportDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {			
 			// Each Fdef here must carry the same name, type and id as its entry in getAllFields
 			// and getNameToFieldId. Nothing ties these tables together except this code.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14921781)) {
 						return new XmlManagedMsg.Fdef("logDeleted", XmlManagedMsg.PrimitiveType.BOOL, 14921781, false, false);
@@ -352,7 +352,7 @@ namespace WebReportDataContract {
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {			
 			// Scalar fields answer XmlAttribute and IMWSDataMember, and return null for any other
 			// attribute kind. Only agent answers XmlElements and ListAttribute.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 14921781)) {
 						switch (attributeName) {

@@ -100,7 +100,7 @@ namespace WebReportDataContract {
 			switch (fieldId % 10) {
 				case 0: // instanceName
 					if (fieldId != 340160) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.instanceName;
+					fieldValue = this.instanceName;
 					return this.instanceNameFieldSpecified;
 				case 4: // backupset
 					if (fieldId != 13195104) break; // don't do a switch here since we need to break out of both switches
@@ -110,11 +110,11 @@ namespace WebReportDataContract {
 						fieldValue = new List<CCBackupSet>();
 						return false;
 					}
-					fieldValue = (System.Object)this.backupset;
+					fieldValue = this.backupset;
 					return this.backupsetFieldSpecified;
 				case 8: // instanceId
 					if (fieldId != 12831888) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.instanceId;
+					fieldValue = this.instanceId;
 					return this.instanceIdFieldSpecified;
 				default:
 					break;

@@ -55,7 +55,7 @@ namespace WebReportDataContract {
 		public override bool  getFieldValue(int fieldId, ref object fieldValue) {		
 			// The dispatch works as in CCClient. For example, 1242059 % 10 is 9 and 9997738 % 10
 			// is 8, so each id must stay under the case for its own last digit.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					// The result is the field's specified flag. A known field that was never
 					// assigned returns false even though its default value is copied out.
@@ -112,7 +112,7 @@ namespace WebReportDataContract {
 		public override void  setFieldValue(int fieldId, object fieldValue) {			
 			// An unknown id is ignored without error. Casts from object throw InvalidCastException
 			// if the boxed type differs, for example an int given for a uint field.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9769611)) {
 						this.groupFlag = ((uint)(fieldValue));
@@ -160,7 +160,7 @@ namespace WebReportDataContract {
 		public override object getElementInstance(int fieldId) {			
 			// Only the client list has an element type. A new CCClient is supplied for each list
 			// item, and null for every scalar field.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 9:
 					if ((fieldId == 1242059)) {
 						return new CCClient();
@@ -206,7 +206,7 @@ namespace WebReportDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {			
 			// Each name, type and id here must stay identical to the entries in getAllFields and
 			// getNameToFieldId.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9769611)) {
 						return new XmlManagedMsg.Fdef("groupFlag", XmlManagedMsg.PrimitiveType.UINT, 9769611, false, false);
@@ -264,7 +264,7 @@ namespace WebReportDataContract {
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {			
 			// Scalar fields answer XmlAttribute and IMWSDataMember only. The client list answers
 			// XmlElements, ListAttribute and IMWSDataMember, and null for anything else.
-			switch ((fieldId % 10)) {
+			switch (fieldId % 10) {
 				case 1:
 					if ((fieldId == 9769611)) {
 						switch (attributeName) {

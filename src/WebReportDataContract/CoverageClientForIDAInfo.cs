@@ -158,7 +158,7 @@ namespace WebReportDataContract
 
             // The switch is on the last digit of the id: 2438726 % 10 = 6, 11732214 and 13488114
             // both give 4, and 14483979 gives 9. Both ids ending in 4 share one inner switch.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
@@ -232,7 +232,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
@@ -284,7 +284,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     {
@@ -354,7 +354,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {
@@ -432,7 +432,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     {

@@ -122,7 +122,7 @@ namespace WebReportDataContract
 
             // Ids are dispatched by last digit: 11371771 % 10 = 1, 11595545 % 10 = 5 and 13488114
             // % 10 = 4.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -196,7 +196,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -242,7 +242,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -303,7 +303,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {
@@ -375,7 +375,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     {

@@ -121,7 +121,7 @@ namespace WebReportDataContract
 							fieldValue = new List<WebReportDataContract.CoverageIDAInfo>();
 							return false;
 						}
-						fieldValue = (Object)this.appType;
+						fieldValue = this.appType;
                         return this.appTypeFieldSpecified;
                     }
                     return false;
@@ -132,7 +132,7 @@ namespace WebReportDataContract
 							fieldValue = new List<WebReportDataContract.CoverageStatus>();
 							return false;
 						}
-						fieldValue = (Object)this.status;
+						fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                     return false;
@@ -143,7 +143,7 @@ namespace WebReportDataContract
 							fieldValue = new List<WebReportDataContract.CoverageClientInfo>();
 							return false;
 						}
-						fieldValue = (Object)this.client;
+						fieldValue = this.client;
                         return this.clientFieldSpecified;
                     }
                     if (fieldId == 9861069)
@@ -155,7 +155,7 @@ namespace WebReportDataContract
 							fieldValue = new WebReportDataContract.ClientGroup();
 							return false;
 						}
-						fieldValue = (Object)this.groupInfo;
+						fieldValue = this.groupInfo;
                         return this.groupInfoFieldSpecified;
                     }
                     return false;

@@ -161,7 +161,7 @@ namespace WebReportDataContract
             // Ids are grouped by their last decimal digit before the exact match. For example,
             // 6306678 % 10 = 8 and 13488114 % 10 = 4. A new id must be added under the case for
             // its own last digit, or it will never be found.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     {
@@ -235,7 +235,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     {
@@ -287,7 +287,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     {
@@ -356,7 +356,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     {
@@ -434,7 +434,7 @@ namespace WebReportDataContract
 
         {
 
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 8:
                     {

@@ -117,7 +117,7 @@ namespace WebReportDataContract
                 case 4:
                     if (fieldId == 4292134)
                     {
-                        fieldValue = (Object)this.appTypeName;
+                        fieldValue = this.appTypeName;
                         return this.appTypeNameFieldSpecified;
                     }
                     if (fieldId == 13488114)
@@ -129,7 +129,7 @@ namespace WebReportDataContract
 							fieldValue = new List<WebReportDataContract.CoverageStatus>();
 							return false;
 						}
-						fieldValue = (Object)this.status;
+						fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                     return false;
@@ -149,7 +149,7 @@ namespace WebReportDataContract
 							fieldValue = new List<WebReportDataContract.CoverageClientForIDAInfo>();
 							return false;
 						}
-						fieldValue = (Object)this.client;
+						fieldValue = this.client;
                         return this.clientFieldSpecified;
                     }
                     return false;

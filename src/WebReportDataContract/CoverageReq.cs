@@ -985,7 +985,7 @@ namespace WebReportDataContract
         {
             // Only the filters list needs element objects. Every other ID returns null, including
             // IDs of non-list message fields.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                     if (fieldId == 1090555)

@@ -320,7 +320,7 @@ namespace WebReportDataContract {
         /// No field needs an element instance here, so this always returns null for any ID.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }

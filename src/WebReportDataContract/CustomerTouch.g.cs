@@ -302,7 +302,7 @@ namespace WebReportDataContract {
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 5381810)) {
             if ((this.submittedBy == null)) {
@@ -417,7 +417,7 @@ namespace WebReportDataContract {
     }
     
     public override void setFieldValue(int fieldId, object fieldValue) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 5381810)) {
             this.submittedBy = ((CvEntitiesDataContract.UserEntity)(fieldValue));
@@ -523,7 +523,7 @@ namespace WebReportDataContract {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 5381810)) {
             return new XmlManagedMsg.Fdef ( "submittedBy", XmlManagedMsg.PrimitiveType.ObjectType, 5381810, false, false);
@@ -627,7 +627,7 @@ namespace WebReportDataContract {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      switch ((fieldId % 10)) {
+      switch (fieldId % 10) {
         case 0:
           if ((fieldId == 5381810)) {
             switch (attributeName) {

@@ -151,7 +151,7 @@ namespace WebReportDataContract
             // Dispatch on the last decimal digit of the id first, then compare the full id. For
             // example, 10037040 % 10 is 0 and 9962661 % 10 is 1. A new field id must go under the
             // case for its own last digit, or it will never be matched.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     // The value is written even when agentName was never set. The return value,
@@ -199,7 +199,7 @@ namespace WebReportDataContract
         {
             // The same last-digit dispatch as getFieldValue. An unknown id is ignored silently and
             // nothing is marked as set.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {        
                 case 0:
                     // The cast throws InvalidCastException if fieldValue is not a string. A null
@@ -240,7 +240,7 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 default:
                     return null;
@@ -274,7 +274,7 @@ namespace WebReportDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10037040))
@@ -328,7 +328,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 10037040))
@@ -560,7 +560,7 @@ namespace WebReportDataContract
         {
             // weekDay and startDate share last digit 6, since 2094856 % 10 and 927536 % 10 are
             // both 6. Both are therefore checked inside one case.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 6953041))
@@ -606,7 +606,7 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {        
                 case 1:
                     if ((fieldId == 6953041))
@@ -644,7 +644,7 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 6953041))
@@ -677,7 +677,7 @@ namespace WebReportDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 6953041))
@@ -725,7 +725,7 @@ namespace WebReportDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 1:
                     if ((fieldId == 6953041))
@@ -923,7 +923,7 @@ namespace WebReportDataContract
         {
             // The three ids end in different digits (2, 4 and 5), so each case needs only one
             // comparison.
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1495662))
@@ -973,7 +973,7 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {        
                 case 2:
                     if ((fieldId == 1495662))
@@ -1005,7 +1005,7 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 11630554))
@@ -1043,7 +1043,7 @@ namespace WebReportDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1495662))
@@ -1081,7 +1081,7 @@ namespace WebReportDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch((fieldId % 10))
+            switch(fieldId % 10)
             {
                 case 2:
                     if ((fieldId == 1495662))

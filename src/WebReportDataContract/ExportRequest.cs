@@ -440,7 +440,7 @@ namespace WebReportDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
            // C# remainder keeps the sign of the dividend, so a negative id gives a negative
            // remainder. That value matches no case and falls to the default, which returns false.
-           switch ((fieldId % 10)) {
+           switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         // For all other fields, fieldValue is filled even when the field was never
@@ -551,7 +551,7 @@ namespace WebReportDataContract {
         /// accepted and still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 2006670: // reportType
@@ -717,7 +717,7 @@ namespace WebReportDataContract {
             // definition here must equal the matching entry in getAllFields and getNameToFieldId.
             // An id that is missing or different in one of them makes that field unreachable
             // through that path.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
 
@@ -878,7 +878,7 @@ namespace WebReportDataContract {
         public override System.Attribute getFieldAttribute(int fieldId,
         
                 XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 2006670: // reportType

@@ -942,7 +942,7 @@ namespace WebReportDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // All field ids are positive, so the remainder is always 0 to 9. A negative id would
             // give a negative remainder, hit default, and return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         // Value-typed fields always hand back their current value, default
@@ -1203,7 +1203,7 @@ namespace WebReportDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit bucketing as getFieldValue. The two switches must list
             // the same ids under the same cases.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         this.pageSize = ((long)(fieldValue));
@@ -1385,7 +1385,7 @@ namespace WebReportDataContract {
         /// (1090555) is a list, so it gets a new ReportFilters. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 1090555)) {
                         return new ReportFilters();
@@ -1487,7 +1487,7 @@ namespace WebReportDataContract {
         /// exactly for the enum-typed fields. An unknown id returns default(Fdef).
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         // The name, type and id here must match getAllFields and getNameToFieldId
@@ -1681,7 +1681,7 @@ namespace WebReportDataContract {
         /// unknown id, breaks out of the switch and returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         switch (attributeName) {

@@ -35,7 +35,7 @@ namespace WebReportDataContract
 		{ 
 			// Ids are bucketed by last digit, then matched exactly: 3076014 % 10 = 4 and 11309425
 			// % 10 = 5. A new id must land in the case for its own last digit.
-			switch (( fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 				{
@@ -63,7 +63,7 @@ namespace WebReportDataContract
 		}
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{ 
-			switch (( fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 				{
@@ -113,7 +113,7 @@ namespace WebReportDataContract
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (( fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 				{
@@ -146,7 +146,7 @@ namespace WebReportDataContract
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch (( fieldId % 10))
+			switch (fieldId % 10)
 			{
 				case 4:
 				{

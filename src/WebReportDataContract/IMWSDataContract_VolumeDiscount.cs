@@ -118,7 +118,7 @@ namespace WebReportDataContract
             // example, 3648106 % 10 is 6 and reaches the lowerThreshold case, while 15427259 and
             // 11223529 both end in 9 and share a bucket. A new id must be placed under the case
             // for its own last digit, or it is never found.
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 6:
                 switch(fieldId)
@@ -160,7 +160,7 @@ namespace WebReportDataContract
         /// </summary>
         public override void setFieldValue( int fieldId, Object fieldValue)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 6:
                 switch(fieldId)
@@ -199,7 +199,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Object getElementInstance( int fieldId)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             }
             return( null );
@@ -224,7 +224,7 @@ namespace WebReportDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 6:
                 switch(fieldId)
@@ -271,7 +271,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 6:
                 switch(fieldId)
@@ -490,7 +490,7 @@ namespace WebReportDataContract
             // Ids are grouped by last digit: 2006670 lands in case 0, 12694211 in case 1 and
             // 9167215 in case 5. Any id added here must go under the case matching its final
             // digit.
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 switch(fieldId)
@@ -537,7 +537,7 @@ namespace WebReportDataContract
 
         public override void setFieldValue( int fieldId, Object fieldValue)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 switch(fieldId)
@@ -582,7 +582,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Object getElementInstance( int fieldId)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 1:
                 switch(fieldId)
@@ -614,7 +614,7 @@ namespace WebReportDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 switch(fieldId)
@@ -664,7 +664,7 @@ namespace WebReportDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch( (fieldId % 10))
+            switch(fieldId % 10)
             {
             case 0:
                 switch(fieldId)

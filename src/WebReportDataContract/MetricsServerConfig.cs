@@ -153,7 +153,7 @@ namespace WebReportDataContract
             switch (fieldId % 10)
             {
             }
-            return (Object) null;
+            return null;
           }
 
           /// <summary>
@@ -216,9 +216,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -228,9 +228,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -243,12 +243,12 @@ namespace WebReportDataContract
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DataContract:
-              return (Attribute) new XmlManagedMsg.IMWSDataContract();
+              return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.Serializable:
-              return (Attribute) new SerializableAttribute();
+              return new SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
               // Must match the XmlRoot attribute on the class.
-              return (Attribute) new XmlRootAttribute("WebReport_MetricsServerConfig") { Namespace = "", IsNullable = false };
+              return new XmlRootAttribute("WebReport_MetricsServerConfig") { Namespace = "", IsNullable = false };
             default:
               return (Attribute) null;
             }

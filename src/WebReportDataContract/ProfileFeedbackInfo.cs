@@ -204,7 +204,7 @@ namespace WebReportDataContract {
         /// end in 7.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {
@@ -287,7 +287,7 @@ namespace WebReportDataContract {
         /// throws instead of being treated as false.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {
@@ -331,7 +331,7 @@ namespace WebReportDataContract {
         /// others give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 9:
                     if ((fieldId == 2973779)) {
@@ -367,7 +367,7 @@ namespace WebReportDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {
@@ -427,7 +427,7 @@ namespace WebReportDataContract {
         /// branch for the second id.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {

@@ -60,7 +60,7 @@ namespace WebReportDataContract {
 						fieldValue = new List<CvEntitiesDataContract.GenericEntity>();
 						return false;
 					}
-					fieldValue = (System.Object)this.subclientFilterList;
+					fieldValue = this.subclientFilterList;
 					return this.subclientFilterListFieldSpecified;
 				default:
 					break;

@@ -98,15 +98,15 @@ namespace WebReportDataContract {
 				case 1: // columnName
 					// Any other id ending in 1 breaks out here and getFieldValue returns false.
 					if (fieldId != 8267521) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.columnName;
+					fieldValue = this.columnName;
 					return this.columnNameFieldSpecified;
 				case 3: // filterCondition
 					if (fieldId != 3418243) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.filterCondition;
+					fieldValue = this.filterCondition;
 					return this.filterConditionFieldSpecified;
 				case 5: // filterValue
 					if (fieldId != 7160025) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.filterValue;
+					fieldValue = this.filterValue;
 					return this.filterValueFieldSpecified;
 				default:
 					break;

@@ -171,7 +171,7 @@ namespace WebReportDataContract {
 						fieldValue = new CvEntitiesDataContract.GardaRex();
 						return false;
 					}
-					fieldValue = (System.Object)this.timeZone;
+					fieldValue = this.timeZone;
 					return this.timeZoneFieldSpecified;
 				case 4: // preferences
 					if (fieldId != 10149624) break; // don't do a switch here since we need to break out of both switches
@@ -179,21 +179,21 @@ namespace WebReportDataContract {
 						fieldValue = new CommonDataContract.CVUserPreferences();
 						return false;
 					}
-					fieldValue = (System.Object)this.preferences;
+					fieldValue = this.preferences;
 					return this.preferencesFieldSpecified;
 				// bias is returned boxed as an Int32, and getFieldDef describes it as
 				// PrimitiveType.Int.
 				case 5: // bias
 					if (fieldId != 3023545) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.bias;
+					fieldValue = this.bias;
 					return this.biasFieldSpecified;
 				case 7: // currency
 					if (fieldId != 4976657) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.currency;
+					fieldValue = this.currency;
 					return this.currencyFieldSpecified;
 				case 8: // linkToDocumentatin
 					if (fieldId != 3286248) break; // don't do a switch here since we need to break out of both switches
-					fieldValue = (System.Object)this.linkToDocumentatin;
+					fieldValue = this.linkToDocumentatin;
 					return this.linkToDocumentatinFieldSpecified;
 				default:
 					break;

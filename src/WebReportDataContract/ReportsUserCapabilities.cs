@@ -248,7 +248,7 @@ namespace WebReportDataContract
             switch (fieldId % 10)
             {
             }
-            return (Object) null;
+            return null;
           }
 
           /// <summary>
@@ -333,9 +333,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -345,9 +345,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -357,9 +357,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -369,9 +369,9 @@ namespace WebReportDataContract
               switch (attributeName)
               {
               case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                return (Attribute) new XmlAttributeAttribute();
+                return new XmlAttributeAttribute();
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                return (Attribute) new XmlManagedMsg.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return (Attribute) null;
               }
@@ -384,12 +384,12 @@ namespace WebReportDataContract
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DataContract:
-              return (Attribute) new XmlManagedMsg.IMWSDataContract();
+              return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.Serializable:
-              return (Attribute) new SerializableAttribute();
+              return new SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
               // Must keep the same root name as the XmlRoot attribute on the class.
-              return (Attribute) new XmlRootAttribute("WebReport_ReportsUserCapabilities") { Namespace = "", IsNullable = false };
+              return new XmlRootAttribute("WebReport_ReportsUserCapabilities") { Namespace = "", IsNullable = false };
             default:
               return (Attribute) null;
             }

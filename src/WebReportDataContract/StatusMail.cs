@@ -209,7 +209,7 @@ namespace WebReportDataContract {
         /// flag is set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // A null object field yields an empty UserEntity and false, so callers get a
                 // non-null value yet can tell the field was absent.
@@ -292,7 +292,7 @@ namespace WebReportDataContract {
         /// NullReferenceException when unboxed to int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {
@@ -336,7 +336,7 @@ namespace WebReportDataContract {
         /// fill and add, and null for every other id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 3:
                     if ((fieldId == 949333)) {
@@ -382,7 +382,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {
@@ -442,7 +442,7 @@ namespace WebReportDataContract {
         /// return null, as do unknown ids.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     if ((fieldId == 5381810)) {

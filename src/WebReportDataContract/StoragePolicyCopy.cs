@@ -125,7 +125,7 @@ namespace WebReportDataContract {
             // Field ids are bucketed by their last digit before the exact comparison, e.g.
             // 10037741 % 10 = 1 and 4239216 % 10 = 6. A new field id must go under the case
             // matching its last digit or it will never be found.
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==10037741)) {
                         fieldValue = policyId;
@@ -163,7 +163,7 @@ namespace WebReportDataContract {
         /// throws as well.
         /// </summary>
         public override void setFieldValue( int fieldId, System.Object fieldValue) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==10037741)) {
                         this.policyId = ((int)(fieldValue));
@@ -193,7 +193,7 @@ namespace WebReportDataContract {
         /// No field here has nested element instances, so this always returns null.
         /// </summary>
         public override System.Object getElementInstance( int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 default:
                     return null;
             }
@@ -223,7 +223,7 @@ namespace WebReportDataContract {
         /// match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==10037741)) {
                         return new XmlManagedMsg.Fdef("policyId", ((XmlManagedMsg.PrimitiveType) 1), 10037741, false, false);
@@ -265,7 +265,7 @@ namespace WebReportDataContract {
         /// data-member marker. Any other code, or an unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 1:
                     if ((fieldId==10037741)) {
                         switch (attributeName) {

@@ -67,7 +67,7 @@ namespace WebReportDataContract {
         }
         
         public override bool getFieldValue( int fieldId, ref System.Object fieldValue) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 5:
                     if ((fieldId==1280985)) {
                         fieldValue = includeAll;
@@ -96,7 +96,7 @@ namespace WebReportDataContract {
         /// and a null value for includeAll throws when unboxed to bool.
         /// </summary>
         public override void setFieldValue( int fieldId, System.Object fieldValue) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 5:
                     if ((fieldId==1280985)) {
                         this.includeAll = ((bool)(fieldValue));
@@ -117,7 +117,7 @@ namespace WebReportDataContract {
         /// every other id gets null.
         /// </summary>
         public override System.Object getElementInstance( int fieldId) {
-            switch ((fieldId%10)) {
+            switch (fieldId%10) {
                 case 9:
                     if ((fieldId==11814849)) {
                         return new StoragePolicyCopy();
@@ -144,7 +144,7 @@ namespace WebReportDataContract {
         /// apart as the collection field. These must match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 5:
                     if ((fieldId==1280985)) {
                         return new XmlManagedMsg.Fdef("includeAll", ((XmlManagedMsg.PrimitiveType) 11), 1280985, false, false);
@@ -172,7 +172,7 @@ namespace WebReportDataContract {
         /// data-member marker; other codes return null.
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch( (fieldId%10)) {
+            switch(fieldId%10) {
                 case 5:
                     if ((fieldId==1280985)) {
                         switch (attributeName) {

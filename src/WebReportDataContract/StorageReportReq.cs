@@ -2317,7 +2317,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 5:
                 if (1090555 == fieldId)
@@ -2797,7 +2797,7 @@ namespace WebReportDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                 if (3790640 == fieldId)

@@ -46,7 +46,7 @@ public class StorageSummaryMatrix : CSMessageBase {
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
     	// The switch on fieldId % 10 is a first filter; only the exact id 9279425 (9279425 % 10 ==
     	// 5) matches, so any other id ending in 5 falls through to false.
-    	switch ((fieldId % 10)){
+    	switch (fieldId % 10){
     		case 5:
    			if ((fieldId == 9279425)){  // matrix
 				// A null list hands back a fresh empty list but returns false, so callers see the
@@ -65,7 +65,7 @@ public class StorageSummaryMatrix : CSMessageBase {
 		return false;
 	}
 	public override void setFieldValue(int fieldId, object fieldValue) {
-    	switch ((fieldId % 10)){
+    	switch (fieldId % 10){
     		case 5:
    			if ((fieldId == 9279425)){  // matrix
 				// Goes through the property setter so matrixFieldSpecified becomes true, even when
@@ -77,7 +77,7 @@ public class StorageSummaryMatrix : CSMessageBase {
 	}
 
 	public override object getElementInstance(int fieldId) {
-    	switch ((fieldId % 10)){
+    	switch (fieldId % 10){
     		case 5:
    			if ((fieldId == 9279425)){  // matrix
         		// Returns one list element, not the list, so a reader can fill matrix item by
@@ -99,7 +99,7 @@ public class StorageSummaryMatrix : CSMessageBase {
 	}
 
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-		switch ((fieldId % 10)){
+		switch (fieldId % 10){
     		case 5:
    			if ((fieldId == 9279425)){  // matrix
    				return new XmlManagedMsg.Fdef("matrix", XmlManagedMsg.PrimitiveType.CS_CLASS, 9279425, true, false);
@@ -116,7 +116,7 @@ public class StorageSummaryMatrix : CSMessageBase {
 	}
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-		switch ((fieldId % 10)){
+		switch (fieldId % 10){
     		case 5:
    			if ((fieldId == 9279425)){  // matrix
 				switch (attributeName){

@@ -1187,7 +1187,7 @@ namespace WebReportDataContract {
             // Only reviews, the one list field, gets an element factory. It returns one new
             // StoreItemReview per call. Every other id, including the two version composites,
             // returns null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 9:
                     if (fieldId == reviews_Id) {
                         return new WebReportDataContract.StoreItemReview();
@@ -1272,7 +1272,7 @@ namespace WebReportDataContract {
             // Builds a new Fdef per call with the same arguments as the matching entry in
             // getAllFields. The two must be kept identical when a field changes. Unknown ids fall
             // through to null.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == reservedDouble1Field_Id) {
                         return new XmlManagedMsg.Fdef("reservedDouble1", XmlManagedMsg.PrimitiveType.Double, reservedDouble1Field_Id, false, false);
@@ -1438,7 +1438,7 @@ namespace WebReportDataContract {
             // Returns only the annotations that the property declarations carry. Asking an
             // attribute field for XmlElementAttribute, or a composite for XmlAttributeAttribute,
             // yields null. The property attributes and this table must change together.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if (fieldId == reservedDouble1Field_Id) {
                         switch (attributeName) {

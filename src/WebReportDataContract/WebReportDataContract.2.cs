@@ -114,7 +114,7 @@ namespace WebReportDataContract {
             // 10880176 % 10 = 6. An id placed under the wrong case is never found. Any id that
             // matches nothing, including the 0 that getNameToFieldId gives for an unknown name,
             // falls out with false and leaves fieldValue as the caller passed it.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The return value is the field's Specified flag, not whether the id was
                     // recognised. A known field that was never assigned also yields false, while
@@ -146,7 +146,7 @@ namespace WebReportDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Unknown ids, and ids ending in a digit with no case, are silently ignored. Nothing
             // is thrown and no flag changes.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15732480)) { // totalMedia
                             // This is an unboxing cast, so fieldValue must be a boxed uint
@@ -181,7 +181,7 @@ namespace WebReportDataContract {
         /// at a time. Every other id, including the scalar ones, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 209342)) { // mediaDetails
                             return new MediaDetailItem();
@@ -210,7 +210,7 @@ namespace WebReportDataContract {
         /// so a uint_as_ui4 field expects a boxed uint.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15732480)) { // totalMedia
                             return new XmlManagedMsg.Fdef("totalMedia", XmlManagedMsg.PrimitiveType.uint_as_ui4, 15732480, false, false);
@@ -253,7 +253,7 @@ namespace WebReportDataContract {
         /// properties and need editing together with them.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 15732480)) { // totalMedia
                             switch (attributeName) {
@@ -553,7 +553,7 @@ namespace WebReportDataContract {
             // Same last-digit grouping as above. Case 1 holds 10037741, 11309141 and 5386121, and
             // case 6 holds 4239216, 13949856 and 1982736. No field ends in 0, 3, 4 or 5, so such
             // ids always return false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) { // policyId
                             {fieldValue = policyId; return policyIdFieldSpecified;};
@@ -607,7 +607,7 @@ namespace WebReportDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) { // policyId
                             // These are unboxing casts again. policyId, storageType, libraryId,
@@ -712,7 +712,7 @@ namespace WebReportDataContract {
         /// in setFieldValue for that field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) { // policyId
                             return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.uint_as_ui4, 10037741, false, false);
@@ -791,7 +791,7 @@ namespace WebReportDataContract {
         /// unknown ids give null, and the answers must track the attributes on the properties.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10037741)) { // policyId
                             switch (attributeName) {

@@ -156,7 +156,7 @@ namespace WebReportDataContract {
             // Field IDs are dispatched on their last decimal digit first, then matched exactly. A
             // new field's ID must be added under the case for its own last digit, e.g. 2606190 %
             // 10 = 0 and 12345684 % 10 = 4, or it is never found.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     // The return value reports whether the field was explicitly set, not whether a
                     // value was written. fieldValue is always filled for a known ID, so a caller
@@ -223,7 +223,7 @@ namespace WebReportDataContract {
         /// value is null or the default.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         this.serverName = ((string)(fieldValue));
@@ -257,7 +257,7 @@ namespace WebReportDataContract {
         /// element of the list's item type, for a reader to fill before adding it to the list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12345684)) {
                         return new ReportFilterClientGroupNode();
@@ -299,7 +299,7 @@ namespace WebReportDataContract {
         /// fields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         return new Fdef("serverName", ((PrimitiveType) 8), 2606190, false, false);
@@ -348,7 +348,7 @@ namespace WebReportDataContract {
         /// or passing an unknown ID, returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {
@@ -546,7 +546,7 @@ namespace WebReportDataContract {
         /// two are told apart by the exact ID.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         fieldValue = this.enumeratorId;
@@ -576,7 +576,7 @@ namespace WebReportDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         this.enumeratorId = ((int)(fieldValue));
@@ -604,7 +604,7 @@ namespace WebReportDataContract {
         /// None of this class's fields are lists, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -628,7 +628,7 @@ namespace WebReportDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         return new Fdef("enumeratorId", ((PrimitiveType) 1), 8978431, false, false);
@@ -663,7 +663,7 @@ namespace WebReportDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 8978431)) {
                         switch (attributeName) {
@@ -791,7 +791,7 @@ namespace WebReportDataContract {
         /// 3355 % 10 = 5 and 3373707 % 10 = 7, which gives the two cases below.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         fieldValue = this.id;
@@ -809,7 +809,7 @@ namespace WebReportDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         this.id = ((int)(fieldValue));
@@ -827,7 +827,7 @@ namespace WebReportDataContract {
         /// No list fields, so there is never an element instance to return.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -844,7 +844,7 @@ namespace WebReportDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         return new Fdef("id", ((PrimitiveType) 1), 3355, false, false);
@@ -867,7 +867,7 @@ namespace WebReportDataContract {
         }
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 3355)) {
                         switch (attributeName) {
@@ -999,7 +999,7 @@ namespace WebReportDataContract {
         /// by the exact comparison.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13627015)) {
                         fieldValue = this.flags;
@@ -1027,7 +1027,7 @@ namespace WebReportDataContract {
         /// being ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13627015)) {
                         this.flags = ((int)(fieldValue));
@@ -1047,7 +1047,7 @@ namespace WebReportDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -1066,7 +1066,7 @@ namespace WebReportDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13627015)) {
                         return new Fdef("flags", ((PrimitiveType) 1), 13627015, false, false);
@@ -1103,7 +1103,7 @@ namespace WebReportDataContract {
         /// attribute kind returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13627015)) {
                         switch (attributeName) {

@@ -73,7 +73,7 @@ namespace WebReportDataContract {
         /// example, 108417 % 10 = 7. Returns true only when the field was explicitly specified.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     // A null message yields a fresh empty instance and false, so callers always
@@ -96,7 +96,7 @@ namespace WebReportDataContract {
         /// from the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     // Goes through the property, so the specified flag is set too.
@@ -113,7 +113,7 @@ namespace WebReportDataContract {
         /// This type has no list fields, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -137,7 +137,7 @@ namespace WebReportDataContract {
         /// type and id must match getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false);
@@ -162,7 +162,7 @@ namespace WebReportDataContract {
         /// does not carry.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     switch (attributeName) {
@@ -274,7 +274,7 @@ namespace WebReportDataContract {
         /// ReportName is returned as null, not replaced.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 15558143)) {
                     fieldValue = this.ReportName;
@@ -296,7 +296,7 @@ namespace WebReportDataContract {
         /// On an id mismatch inside a bucket, the value is dropped.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 15558143)) {
                     this.ReportName = ((string)(fieldValue));
@@ -318,7 +318,7 @@ namespace WebReportDataContract {
         /// Neither field is a list, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -340,7 +340,7 @@ namespace WebReportDataContract {
         /// and getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 15558143)) {
                     return new Fdef("ReportName", XmlManagedMsg.PrimitiveType.STRING, 15558143, false, false);
@@ -368,7 +368,7 @@ namespace WebReportDataContract {
         /// returned.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 15558143)) {
                     switch (attributeName) {
@@ -491,7 +491,7 @@ namespace WebReportDataContract {
         /// list with false, so callers can iterate without a null check.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14863630)) {
                     if ((this.customReports == null)) {
@@ -520,7 +520,7 @@ namespace WebReportDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14863630)) {
                     // Stores the caller's list reference and marks it specified; a null value is
@@ -545,7 +545,7 @@ namespace WebReportDataContract {
         /// Report.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14863630)) {
                     return new Report();
@@ -580,7 +580,7 @@ namespace WebReportDataContract {
         /// elsewhere pass false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14863630)) {
                     return new Fdef("customReports", XmlManagedMsg.PrimitiveType.MSG, 14863630, true, false);
@@ -607,7 +607,7 @@ namespace WebReportDataContract {
         /// Each list field also exposes a listAttribute so the serializer knows the item type.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 14863630)) {
                     switch (attributeName) {
@@ -703,7 +703,7 @@ namespace WebReportDataContract {
         /// ExcludeReportInfo with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 4251098)) {
                     if ((this.exclude == null)) {
@@ -724,7 +724,7 @@ namespace WebReportDataContract {
         /// match are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 4251098)) {
                     this.exclude = ((ExcludeReportInfo)(fieldValue));
@@ -740,7 +740,7 @@ namespace WebReportDataContract {
         /// exclude is a single message, so no element instance is ever needed.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -756,7 +756,7 @@ namespace WebReportDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 4251098)) {
                     return new Fdef("exclude", XmlManagedMsg.PrimitiveType.MSG, 4251098, false, false);
@@ -774,7 +774,7 @@ namespace WebReportDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 8:
                 if ((fieldId == 4251098)) {
                     switch (attributeName) {
@@ -853,7 +853,7 @@ namespace WebReportDataContract {
         /// As in the other responses, a null msg comes back as an empty GenericResp with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     if ((this.msg == null)) {
@@ -873,7 +873,7 @@ namespace WebReportDataContract {
         /// Assignment goes through the property, which sets msgFieldSpecified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     this.msg = ((AppDataContract.GenericResp)(fieldValue));
@@ -886,7 +886,7 @@ namespace WebReportDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -902,7 +902,7 @@ namespace WebReportDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     return new Fdef("msg", XmlManagedMsg.PrimitiveType.MSG, 108417, false, false);
@@ -920,7 +920,7 @@ namespace WebReportDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 7:
                 if ((fieldId == 108417)) {
                     switch (attributeName) {
@@ -1006,7 +1006,7 @@ namespace WebReportDataContract {
         /// in that case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 1280985)) {
                     fieldValue = this.includeAll;
@@ -1022,7 +1022,7 @@ namespace WebReportDataContract {
         /// Unboxing requires a boxed bool; null or another type throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 1280985)) {
                     // Setting includeAll, even to its default of true, marks it specified.
@@ -1036,7 +1036,7 @@ namespace WebReportDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             default:
                 return null;
             }
@@ -1059,7 +1059,7 @@ namespace WebReportDataContract {
         /// getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 1280985)) {
                     return new Fdef("includeAll", XmlManagedMsg.PrimitiveType.BOOLEAN, 1280985, false, false);
@@ -1077,7 +1077,7 @@ namespace WebReportDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (((int)(fieldId % 10))) {
+            switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 1280985)) {
                     switch (attributeName) {
