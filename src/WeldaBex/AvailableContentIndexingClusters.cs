@@ -122,7 +122,7 @@ namespace WeldaBex
                     case 0:
                         if(fieldId==16091220)
                         {
-                            fieldValue=(System.Object)clusterType;
+                            fieldValue=clusterType;
                             // The result is the specified flag, not whether the value is
                             // non-default. An unassigned clusterType yields null and false.
                             return clusterTypeFieldSpecified;
@@ -132,7 +132,7 @@ namespace WeldaBex
                     case 6:
                         if(fieldId==756466)
                         {
-                            fieldValue=(System.Object)searchPortNumber;
+                            fieldValue=searchPortNumber;
                             return searchPortNumberFieldSpecified;
                         }
                         return false;
@@ -148,7 +148,7 @@ namespace WeldaBex
                                 fieldValue=new CvEntitiesDataContract.ContentIndexingClusterEntity();
                                 return false;
                             }
-                            fieldValue=(System.Object)contentIndexingCluster;
+                            fieldValue=contentIndexingCluster;
                             return contentIndexingClusterFieldSpecified;
                         }
                         return false;

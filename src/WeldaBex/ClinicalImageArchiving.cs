@@ -44,7 +44,7 @@ namespace WeldaBex {
         /// so every other remainder returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4213197)) {
                         fieldValue = clinicalArchivingPort;
@@ -59,7 +59,7 @@ namespace WeldaBex {
         /// Unknown ids are ignored. A null or non-int value throws on the unboxing cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4213197)) {
                         clinicalArchivingPort = ((int)(fieldValue));
@@ -68,7 +68,7 @@ namespace WeldaBex {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -85,7 +85,7 @@ namespace WeldaBex {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4213197)) {
                         return new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.PrimInt, 4213197, false, false);
@@ -105,7 +105,7 @@ namespace WeldaBex {
         /// Everything else returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 4213197)) {
                         switch (attributeName) {

@@ -66,7 +66,7 @@ namespace WeldaBex {
         /// flag, and fieldValue is written even when that flag is false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         fieldValue = name;
@@ -88,7 +88,7 @@ namespace WeldaBex {
         /// marks the name as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         name = ((string)(fieldValue));
@@ -102,7 +102,7 @@ namespace WeldaBex {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -121,7 +121,7 @@ namespace WeldaBex {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimString, 3373707, false, false);
@@ -146,7 +146,7 @@ namespace WeldaBex {
         /// Both fields return only the xo and dm markers. Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
                         switch (attributeName) {

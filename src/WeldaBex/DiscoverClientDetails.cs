@@ -111,7 +111,7 @@ namespace WeldaBex {
         /// in 9. Case 7 matches no field and falls through to return false.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11364371) {
                         // A null clientAuth comes back as a new empty UserPassword with false, so
@@ -149,7 +149,7 @@ namespace WeldaBex {
             return false;
         }
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11364371) {
                         this.clientAuth = ((CommonDataContract.UserPassword)(fieldValue));
@@ -180,7 +180,7 @@ namespace WeldaBex {
         /// single nested object.
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -203,7 +203,7 @@ namespace WeldaBex {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11364371) {
                         return new XmlManagedMsg.Fdef(@"clientAuth", XmlManagedMsg.PrimitiveType.CLAZZ, 11364371, false, false);
@@ -246,7 +246,7 @@ namespace WeldaBex {
         /// other three report XmlAttribute. Unlisted attribute kinds return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11364371) {
                         switch (attributeName) {

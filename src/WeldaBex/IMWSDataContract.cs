@@ -72,7 +72,7 @@ namespace WeldaBex {
         /// reached and falls through to the false return.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId) {
@@ -109,7 +109,7 @@ namespace WeldaBex {
         /// unchanged.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId) {
@@ -135,7 +135,7 @@ namespace WeldaBex {
         /// No field has element instances, so this always returns null for any id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -157,7 +157,7 @@ namespace WeldaBex {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId) {
@@ -197,7 +197,7 @@ namespace WeldaBex {
         /// that do not apply to a field return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 1:
                     switch (fieldId) {
@@ -298,7 +298,7 @@ namespace WeldaBex {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 // 13986786 % 10 is 6, which is why the only outer case is 6.
                 case 6:
@@ -324,7 +324,7 @@ namespace WeldaBex {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -340,7 +340,7 @@ namespace WeldaBex {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -356,7 +356,7 @@ namespace WeldaBex {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -378,7 +378,7 @@ namespace WeldaBex {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -454,7 +454,7 @@ namespace WeldaBex {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -476,7 +476,7 @@ namespace WeldaBex {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -489,7 +489,7 @@ namespace WeldaBex {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -505,7 +505,7 @@ namespace WeldaBex {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -524,7 +524,7 @@ namespace WeldaBex {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -598,7 +598,7 @@ namespace WeldaBex {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -620,7 +620,7 @@ namespace WeldaBex {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -633,7 +633,7 @@ namespace WeldaBex {
         }
 
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -649,7 +649,7 @@ namespace WeldaBex {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {
@@ -668,7 +668,7 @@ namespace WeldaBex {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 6:
                     switch (fieldId) {

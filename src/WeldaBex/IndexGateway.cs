@@ -89,7 +89,7 @@ namespace WeldaBex {
         /// value then reports false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9604060)) {
                         fieldValue = webSitePort;
@@ -115,7 +115,7 @@ namespace WeldaBex {
         /// strings. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9604060)) {
                         webSitePort = ((int)(fieldValue));
@@ -134,7 +134,7 @@ namespace WeldaBex {
             }
         }
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -155,7 +155,7 @@ namespace WeldaBex {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9604060)) {
                         return new XmlManagedMsg.Fdef("webSitePort", XmlManagedMsg.PrimitiveType.PrimInt, 9604060, false, false);
@@ -187,7 +187,7 @@ namespace WeldaBex {
         /// An unknown id or any attribute kind other than xo or dm returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9604060)) {
                         switch (attributeName) {

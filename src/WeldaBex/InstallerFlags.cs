@@ -2144,42 +2144,42 @@ namespace WeldaBex {
                 case 0:
                     if (fieldId == 4602910)
                     {
-                        fieldValue = (Object)this.autoRebootPassiveNodes;
+                        fieldValue = this.autoRebootPassiveNodes;
                         return this.autoRebootPassiveNodesFieldSpecified;
                     } 
                     if (fieldId == 8124170)
                     {
-                        fieldValue = (Object)this.runDBMaintenance;
+                        fieldValue = this.runDBMaintenance;
                         return this.runDBMaintenanceFieldSpecified;
                     } 
                     if (fieldId == 4679660)
                     {
-                        fieldValue = (Object)this.disableOSFirewall;
+                        fieldValue = this.disableOSFirewall;
                         return this.disableOSFirewallFieldSpecified;
                     } 
                     if (fieldId == 9132580)
                     {
-                        fieldValue = (Object)this.launchConsole;
+                        fieldValue = this.launchConsole;
                         return this.launchConsoleFieldSpecified;
                     } 
                     if (fieldId == 5553310)
                     {
-                        fieldValue = (Object)this.stopOracleServices;
+                        fieldValue = this.stopOracleServices;
                         return this.stopOracleServicesFieldSpecified;
                     } 
                     if (fieldId == 5199790)
                     {
-                        fieldValue = (Object)this.launchRegisterMe;
+                        fieldValue = this.launchRegisterMe;
                         return this.launchRegisterMeFieldSpecified;
                     }
                     if (fieldId == 1578210)
                     {
-                        fieldValue = (Object)this.selectedRoles;
+                        fieldValue = this.selectedRoles;
                         return this.selectedRolesFieldSpecified;
                     }
                     if (fieldId == 668400)
                     {
-                        fieldValue = (Object)this.HPKNumberToBeInstalled;
+                        fieldValue = this.HPKNumberToBeInstalled;
                         return this.HPKNumberToBeInstalledFieldSpecified;
                     };
                     // Reached when the id ends in 0 but matches no known field. fieldValue is left
@@ -2201,235 +2201,235 @@ namespace WeldaBex {
                     } 
                     if (fieldId == 753451)
                     {
-                        fieldValue = (Object)this.install32Base;
+                        fieldValue = this.install32Base;
                         return this.install32BaseFieldSpecified;
                     } 
                     if (fieldId == 916261)
                     {
-                        fieldValue = (Object)this.installWinOSUpdates;
+                        fieldValue = this.installWinOSUpdates;
                         return this.installWinOSUpdatesFieldSpecified;
                     } 
                     if (fieldId == 6371401)
                     {
-                        fieldValue = (Object)this.whitelistValues;
+                        fieldValue = this.whitelistValues;
                         return this.whitelistValuesFieldSpecified;
                     } 
                     if (fieldId == 6177641)
                     {
-                        fieldValue = (Object)this.installOSUpdatesOnHyperScaleNodes;
+                        fieldValue = this.installOSUpdatesOnHyperScaleNodes;
                         return this.installOSUpdatesOnHyperScaleNodesFieldSpecified;
                     } 
                     if (fieldId == 11141851)
                     {
-                        fieldValue = (Object)this.startCVDOnly;
+                        fieldValue = this.startCVDOnly;
                         return this.startCVDOnlyFieldSpecified;
                     } 
                     if (fieldId == 7510021)
                     {
-                        fieldValue = (Object)this.overrideClientInfo;
+                        fieldValue = this.overrideClientInfo;
                         return this.overrideClientInfoFieldSpecified;
                     } 
                     if (fieldId == 6907381)
                     {
-                        fieldValue = (Object)this.registerExplorerPlugIn;
+                        fieldValue = this.registerExplorerPlugIn;
                         return this.registerExplorerPlugInFieldSpecified;
                     } 
                     if (fieldId == 4295671)
                     {
-                        fieldValue = (Object)this.deletePackagesAfterInstall;
+                        fieldValue = this.deletePackagesAfterInstall;
                         return this.deletePackagesAfterInstallFieldSpecified;
                     } 
                     if (fieldId == 15539281)
                     {
-                        fieldValue = (Object)this.unixTempDirectory;
+                        fieldValue = this.unixTempDirectory;
                         return this.unixTempDirectoryFieldSpecified;
                     } 
                     if (fieldId == 12846101)
                     {
-                        fieldValue = (Object)this.matadorInstall;
+                        fieldValue = this.matadorInstall;
                         return this.matadorInstallFieldSpecified;
                     };
                     return false;
                 case 2:
                     if (fieldId == 8343922)
                     {
-                        fieldValue = (Object)this.autoRegister;
+                        fieldValue = this.autoRegister;
                         return this.autoRegisterFieldSpecified;
                     } 
                     if (fieldId == 12030382)
                     {
-                        fieldValue = (Object)this.PQCEnabledOnCS;
+                        fieldValue = this.PQCEnabledOnCS;
                         return this.PQCEnabledOnCSFieldSpecified;
                     } 
                     if (fieldId == 13803752)
                     {
-                        fieldValue = (Object)this.loadWAToKernel;
+                        fieldValue = this.loadWAToKernel;
                         return this.loadWAToKernelFieldSpecified;
                     } 
                     if (fieldId == 11834092)
                     {
-                        fieldValue = (Object)this.preferredIPFamily;
+                        fieldValue = this.preferredIPFamily;
                         return this.preferredIPFamilyFieldSpecified;
                     } 
                     if (fieldId == 951152)
                     {
-                        fieldValue = (Object)this.forceIPV4;
+                        fieldValue = this.forceIPV4;
                         return this.forceIPV4FieldSpecified;
                     } 
                     if (fieldId == 13271902)
                     {
-                        fieldValue = (Object)this.activateUser;
+                        fieldValue = this.activateUser;
                         return this.activateUserFieldSpecified;
                     } 
                     if (fieldId == 15058552)
                     {
-                        fieldValue = (Object)this.overrideUnixGroupAndPermissions;
+                        fieldValue = this.overrideUnixGroupAndPermissions;
                         return this.overrideUnixGroupAndPermissionsFieldSpecified;
                     } 
                     if (fieldId == 2243552)
                     {
-                        fieldValue = (Object)this.ImageInstall;
+                        fieldValue = this.ImageInstall;
                         return this.ImageInstallFieldSpecified;
                     } 
                     if (fieldId == 7296432)
                     {
-                        fieldValue = (Object)this.skipFileCopy;
+                        fieldValue = this.skipFileCopy;
                         return this.skipFileCopyFieldSpecified;
                     } 
                     if (fieldId == 13774392)
                     {
-                        fieldValue = (Object)this.LooseUpdatesOnly;
+                        fieldValue = this.LooseUpdatesOnly;
                         return this.LooseUpdatesOnlyFieldSpecified;
                     }
                     if (fieldId == 1501672)
                     {
-                        fieldValue = (Object)this.installOSUpdatesOnFRELClient;
+                        fieldValue = this.installOSUpdatesOnFRELClient;
                         return this.installOSUpdatesOnFRELClientFieldSpecified;
                     };
                     return false;
                 case 3:
                     if (fieldId == 580153)
                     {
-                        fieldValue = (Object)this.versionStr;
+                        fieldValue = this.versionStr;
                         return this.versionStrFieldSpecified;
                     } 
                     if (fieldId == 3315543)
                     {
-                        fieldValue = (Object)this.ignoreJobsRunning;
+                        fieldValue = this.ignoreJobsRunning;
                         return this.ignoreJobsRunningFieldSpecified;
                     }
                     if (fieldId == 7612703)
                     {
-                        fieldValue = (Object)this.installOSUpdatesOnHSSingleNode;
+                        fieldValue = this.installOSUpdatesOnHSSingleNode;
                         return this.installOSUpdatesOnHSSingleNodeFieldSpecified;
                     } 
                     if (fieldId == 982403)
                     {
-                        fieldValue = (Object)this.launchRolesManager;
+                        fieldValue = this.launchRolesManager;
                         return this.launchRolesManagerFieldSpecified;
                     } 
                     if (fieldId == 14720863)
                     {
-                        fieldValue = (Object)this.allowNewerCommserve;
+                        fieldValue = this.allowNewerCommserve;
                         return this.allowNewerCommserveFieldSpecified;
                     } 
                     if (fieldId == 958413)
                     {
-                        fieldValue = (Object)this.rootUser;
+                        fieldValue = this.rootUser;
                         return this.rootUserFieldSpecified;
                     } 
                     if (fieldId == 2422243)
                     {
-                        fieldValue = (Object)this.eventLogDir;
+                        fieldValue = this.eventLogDir;
                         return this.eventLogDirFieldSpecified;
                     } 
                     if (fieldId == 3088073)
                     {
-                        fieldValue = (Object)this.createVMClientFlags;
+                        fieldValue = this.createVMClientFlags;
                         return this.createVMClientFlagsFieldSpecified;
                     };
                     return false;
                 case 4:
                     if (fieldId == 8647564)
                     {
-                        fieldValue = (Object)this.seedJob;
+                        fieldValue = this.seedJob;
                         return this.seedJobFieldSpecified;
                     } 
                     if (fieldId == 8963744)
                     {
-                        fieldValue = (Object)this.includeDiags;
+                        fieldValue = this.includeDiags;
                         return this.includeDiagsFieldSpecified;
                     } 
                     if (fieldId == 348784)
                     {
-                        fieldValue = (Object)this.forceReboot;
+                        fieldValue = this.forceReboot;
                         return this.forceRebootFieldSpecified;
                     }
                     if (fieldId == 2573144)
                     {
-                        fieldValue = (Object)this.installStorageUpdatesOnHSXNodesInDisruptiveMode;
+                        fieldValue = this.installStorageUpdatesOnHSXNodesInDisruptiveMode;
                         return this.installStorageUpdatesOnHSXNodesInDisruptiveModeFieldSpecified;
                     } 
                     if (fieldId == 8252924)
                     {
-                        fieldValue = (Object)this.vmFullyQualifiedHostName;
+                        fieldValue = this.vmFullyQualifiedHostName;
                         return this.vmFullyQualifiedHostNameFieldSpecified;
                     } 
                     if (fieldId == 8768524)
                     {
-                        fieldValue = (Object)this.installLatestServicePack;
+                        fieldValue = this.installLatestServicePack;
                         return this.installLatestServicePackFieldSpecified;
                     } 
                     if (fieldId == 15841554)
                     {
-                        fieldValue = (Object)this.addToFirewallExclusion;
+                        fieldValue = this.addToFirewallExclusion;
                         return this.addToFirewallExclusionFieldSpecified;
                     };
                     return false;
                 case 5:
                     if (fieldId == 1425925)
                     {
-                        fieldValue = (Object)this.allowMultipleInstances;
+                        fieldValue = this.allowMultipleInstances;
                         return this.allowMultipleInstancesFieldSpecified;
                     } 
                     if (fieldId == 12187305)
                     {
-                        fieldValue = (Object)this.osReboot;
+                        fieldValue = this.osReboot;
                         return this.osRebootFieldSpecified;
                     } 
                     if (fieldId == 13193435)
                     {
-                        fieldValue = (Object)this.registrationAuthType;
+                        fieldValue = this.registrationAuthType;
                         return this.registrationAuthTypeFieldSpecified;
                     }
                     if (fieldId == 2974305)
                     {
-                        fieldValue = (Object)this.installResultLogLocation;
+                        fieldValue = this.installResultLogLocation;
                         return this.installResultLogLocationFieldSpecified;
                     } 
                     if (fieldId == 6080545)
                     {
-                        fieldValue = (Object)this.whitelistType;
+                        fieldValue = this.whitelistType;
                         return this.whitelistTypeFieldSpecified;
                     } 
                     if (fieldId == 9799195)
                     {
-                        fieldValue = (Object)this.unixGroupAccess;
+                        fieldValue = this.unixGroupAccess;
                         return this.unixGroupAccessFieldSpecified;
                     } 
                     if (fieldId == 4334035)
                     {
-                        fieldValue = (Object)this.numberOfStreams;
+                        fieldValue = this.numberOfStreams;
                         return this.numberOfStreamsFieldSpecified;
                     } 
                     if (fieldId == 4645335)
                     {
-                        fieldValue = (Object)this.skipConfigureLaptopBackupMonitor;
+                        fieldValue = this.skipConfigureLaptopBackupMonitor;
                         return this.skipConfigureLaptopBackupMonitorFieldSpecified;
                     } 
                     if (fieldId == 7127245)
                     {
-                        fieldValue = (Object)this.installStorageUpdatesOnHSXNodes;
+                        fieldValue = this.installStorageUpdatesOnHSXNodes;
                         return this.installStorageUpdatesOnHSXNodesFieldSpecified;
                     } 
                     if (fieldId == 10614295)
@@ -2446,210 +2446,210 @@ namespace WeldaBex {
                     } 
                     if (fieldId == 711135)
                     {
-                        fieldValue = (Object)this.upgradeMode;
+                        fieldValue = this.upgradeMode;
                         return this.upgradeModeFieldSpecified;
                     } 
                     if (fieldId == 10917445)
                     {
-                        fieldValue = (Object)this.skipConfigureProcessManager;
+                        fieldValue = this.skipConfigureProcessManager;
                         return this.skipConfigureProcessManagerFieldSpecified;
                     } 
                     if (fieldId == 6120355)
                     {
-                        fieldValue = (Object)this.activateAllUserProfiles;
+                        fieldValue = this.activateAllUserProfiles;
                         return this.activateAllUserProfilesFieldSpecified;
                     };
                     return false;
                 case 6:
                     if (fieldId == 5799746)
                     {
-                        fieldValue = (Object)this.useExsitingCSdump;
+                        fieldValue = this.useExsitingCSdump;
                         return this.useExsitingCSdumpFieldSpecified;
                     }
                     if (fieldId == 3601176)
                     {
-                        fieldValue = (Object)this.decoupledInstall;
+                        fieldValue = this.decoupledInstall;
                         return this.decoupledInstallFieldSpecified;
                     } 
                     if (fieldId == 4601866)
                     {
-                        fieldValue = (Object)this.install64Base;
+                        fieldValue = this.install64Base;
                         return this.install64BaseFieldSpecified;
                     } 
                     if (fieldId == 4355346)
                     {
-                        fieldValue = (Object)this.removeIntersectingDiag;
+                        fieldValue = this.removeIntersectingDiag;
                         return this.removeIntersectingDiagFieldSpecified;
                     }
                     if (fieldId == 13787056)
                     {
-                        fieldValue = (Object)this.skipClientsOfCS;
+                        fieldValue = this.skipClientsOfCS;
                         return this.skipClientsOfCSFieldSpecified;
                     } 
                     if (fieldId == 16689036)
                     {
-                        fieldValue = (Object)this.sapHomeDirectory;
+                        fieldValue = this.sapHomeDirectory;
                         return this.sapHomeDirectoryFieldSpecified;
                     } 
                     if (fieldId == 13895596)
                     {
-                        fieldValue = (Object)this.containerClient;
+                        fieldValue = this.containerClient;
                         return this.containerClientFieldSpecified;
                     } 
                     if (fieldId == 4608726)
                     {
-                        fieldValue = (Object)this.autoInstallPassiveNodes;
+                        fieldValue = this.autoInstallPassiveNodes;
                         return this.autoInstallPassiveNodesFieldSpecified;
                     } 
                     if (fieldId == 2049676)
                     {
-                        fieldValue = (Object)this.autoPowerOnVM;
+                        fieldValue = this.autoPowerOnVM;
                         return this.autoPowerOnVMFieldSpecified;
                     } 
                     if (fieldId == 15324246)
                     {
-                        fieldValue = (Object)this.clientAuthMode;
+                        fieldValue = this.clientAuthMode;
                         return this.clientAuthModeFieldSpecified;
                     } 
                     if (fieldId == 13256196)
                     {
-                        fieldValue = (Object)this.cleanupExistingInstance;
+                        fieldValue = this.cleanupExistingInstance;
                         return this.cleanupExistingInstanceFieldSpecified;
                     } 
                     if (fieldId == 11104116)
                     {
-                        fieldValue = (Object)this.singleInterfaceBinding;
+                        fieldValue = this.singleInterfaceBinding;
                         return this.singleInterfaceBindingFieldSpecified;
                     } 
                     if (fieldId == 3910356)
                     {
-                        fieldValue = (Object)this.hideApps;
+                        fieldValue = this.hideApps;
                         return this.hideAppsFieldSpecified;
                     }
                     if (fieldId == 11327326)
                     {
-                        fieldValue = (Object)this.doNotPatchDB;
+                        fieldValue = this.doNotPatchDB;
                         return this.doNotPatchDBFieldSpecified;
                     };
                     return false;
                 case 7:
                     if (fieldId == 2781757)
                     {
-                        fieldValue = (Object)this.useNewOS;
+                        fieldValue = this.useNewOS;
                         return this.useNewOSFieldSpecified;
                     } 
                     if (fieldId == 767767)
                     {
-                        fieldValue = (Object)this.installSQLUpdates;
+                        fieldValue = this.installSQLUpdates;
                         return this.installSQLUpdatesFieldSpecified;
                     } 
                     if (fieldId == 6889817)
                     {
-                        fieldValue = (Object)this.sWebConsoleURL;
+                        fieldValue = this.sWebConsoleURL;
                         return this.sWebConsoleURLFieldSpecified;
                     } 
                     if (fieldId == 12305207)
                     {
-                        fieldValue = (Object)this.skipConfigureMigrationAssistant;
+                        fieldValue = this.skipConfigureMigrationAssistant;
                         return this.skipConfigureMigrationAssistantFieldSpecified;
                     } 
                     if (fieldId == 1321907)
                     {
-                        fieldValue = (Object)this.servicePackPath;
+                        fieldValue = this.servicePackPath;
                         return this.servicePackPathFieldSpecified;
                     } 
                     if (fieldId == 15922507)
                     {
-                        fieldValue = (Object)this.enableFileTypePermissions;
+                        fieldValue = this.enableFileTypePermissions;
                         return this.enableFileTypePermissionsFieldSpecified;
                     }
                     if (fieldId == 9547647)
                     {
-                        fieldValue = (Object)this.noStartSvc;
+                        fieldValue = this.noStartSvc;
                         return this.noStartSvcFieldSpecified;
                     } 
                     if (fieldId == 15746057)
                     {
-                        fieldValue = (Object)this.checkUserCredentials;
+                        fieldValue = this.checkUserCredentials;
                         return this.checkUserCredentialsFieldSpecified;
                     };
                     return false;
                 case 8:
                     if (fieldId == 6351468)
                     {
-                        fieldValue = (Object)this.showFirewallConfigDialogs;
+                        fieldValue = this.showFirewallConfigDialogs;
                         return this.showFirewallConfigDialogsFieldSpecified;
                     } 
                     if (fieldId == 5658458)
                     {
-                        fieldValue = (Object)this.currentOwnerOfTheCluster;
+                        fieldValue = this.currentOwnerOfTheCluster;
                         return this.currentOwnerOfTheClusterFieldSpecified;
                     } 
                     if (fieldId == 1052168)
                     {
-                        fieldValue = (Object)this.restoreOnlyAgents;
+                        fieldValue = this.restoreOnlyAgents;
                         return this.restoreOnlyAgentsFieldSpecified;
                     } 
                     if (fieldId == 14555888)
                     {
-                        fieldValue = (Object)this.RepairMode;
+                        fieldValue = this.RepairMode;
                         return this.RepairModeFieldSpecified;
                     } 
                     if (fieldId == 3006078)
                     {
-                        fieldValue = (Object)this.runServiceAsRoot;
+                        fieldValue = this.runServiceAsRoot;
                         return this.runServiceAsRootFieldSpecified;
                     } 
                     if (fieldId == 1433248)
                     {
-                        fieldValue = (Object)this.dbDumpFolder;
+                        fieldValue = this.dbDumpFolder;
                         return this.dbDumpFolderFieldSpecified;
                     } 
                     if (fieldId == 8727878)
                     {
-                        fieldValue = (Object)this.useExistingDump;
+                        fieldValue = this.useExistingDump;
                         return this.useExistingDumpFieldSpecified;
                     } 
                     if (fieldId == 2661868)
                     {
-                        fieldValue = (Object)this.unixOtherAccess;
+                        fieldValue = this.unixOtherAccess;
                         return this.unixOtherAccessFieldSpecified;
                     } 
                     if (fieldId == 14330908)
                     {
-                        fieldValue = (Object)this.advancedOptions;
+                        fieldValue = this.advancedOptions;
                         return this.advancedOptionsFieldSpecified;
                     };
                     return false;
                 case 9:
                     if (fieldId == 5051509)
                     {
-                        fieldValue = (Object)this.patchStandbyCS;
+                        fieldValue = this.patchStandbyCS;
                         return this.patchStandbyCSFieldSpecified;
                     } 
                     if (fieldId == 8854969)
                     {
-                        fieldValue = (Object)this.registerActiveCS;
+                        fieldValue = this.registerActiveCS;
                         return this.registerActiveCSFieldSpecified;
                     } 
                     if (fieldId == 1731649)
                     {
-                        fieldValue = (Object)this.restartExplorerPlugin;
+                        fieldValue = this.restartExplorerPlugin;
                         return this.restartExplorerPluginFieldSpecified;
                     } 
                     if (fieldId == 11965129)
                     {
-                        fieldValue = (Object)this.VMImageDeployment;
+                        fieldValue = this.VMImageDeployment;
                         return this.VMImageDeploymentFieldSpecified;
                     } 
                     if (fieldId == 5890519)
                     {
-                        fieldValue = (Object)this.unixGroup;
+                        fieldValue = this.unixGroup;
                         return this.unixGroupFieldSpecified;
                     } 
                     if (fieldId == 807059)
                     {
-                        fieldValue = (Object)this.killBrowserProcesses;
+                        fieldValue = this.killBrowserProcesses;
                         return this.killBrowserProcessesFieldSpecified;
                     } 
                     if (fieldId == 12230779)
@@ -2666,7 +2666,7 @@ namespace WeldaBex {
                     } 
                     if (fieldId == 347619)
                     {
-                        fieldValue = (Object)this.dataDirectory;
+                        fieldValue = this.dataDirectory;
                         return this.dataDirectoryFieldSpecified;
                     } 
                     if (fieldId == 1604589)

@@ -236,7 +236,7 @@ namespace WeldaBex {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, which matches no case and falls to
             // default, returning false.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6620712)) {
                         fieldValue = messagequeueStompPort;
@@ -294,7 +294,7 @@ namespace WeldaBex {
         /// null passed for an int field throws NullReferenceException on unboxing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6620712)) {
                         messagequeueStompPort = ((int)(fieldValue));
@@ -347,7 +347,7 @@ namespace WeldaBex {
         /// None of these fields has a nested element type, so this returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 default:
                     return null;
             }
@@ -385,7 +385,7 @@ namespace WeldaBex {
         /// getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6620712)) {
                         return new XmlManagedMsg.Fdef("messagequeueStompPort", XmlManagedMsg.PrimitiveType.PrimInt, 6620712, false, false);
@@ -447,7 +447,7 @@ namespace WeldaBex {
         /// data member. Any other attribute kind, or an unknown id, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 6620712)) {
                         switch (attributeName) {

@@ -144,7 +144,7 @@ namespace WeldaBex {
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // The return value is the field's Specified flag, not whether the id was known. An
             // unknown id returns false and leaves fieldValue as it was passed in.
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 3955073) {
                         fieldValue = this.RegistryDataType;
@@ -180,7 +180,7 @@ namespace WeldaBex {
         /// through the property also sets the Specified flag.
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 3955073) {
                         // Unboxing to RegDataType requires the boxed value to be that enum (or its
@@ -211,7 +211,7 @@ namespace WeldaBex {
         /// create and null is always returned.
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -241,7 +241,7 @@ namespace WeldaBex {
         /// breaks reading or writing that field.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 3955073) {
                         // RegistryDataType is the only field here whose last flag is true, and it
@@ -286,7 +286,7 @@ namespace WeldaBex {
         /// data member. Attribute kinds not listed return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 3955073) {
                         switch (attributeName) {

@@ -44,7 +44,7 @@ namespace WeldaBex {
         /// empty list is not stored on this instance.
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12807121) {
                         // For a non-null list the same instance is handed out, so changes made
@@ -61,7 +61,7 @@ namespace WeldaBex {
             return false;
         }
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12807121) {
                         // The list passed in is stored as is, not copied. A value that is not a
@@ -76,7 +76,7 @@ namespace WeldaBex {
         /// registryKeys; any other id gives null.
         /// </summary>
         public override System.Object getElementInstance(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12807121) {
                         return new RegistryKeyData();
@@ -94,7 +94,7 @@ namespace WeldaBex {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12807121) {
                         // The fourth argument is true only for this list field, and the type is
@@ -111,7 +111,7 @@ namespace WeldaBex {
             return fields;
         }
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % 10)) {
+            switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12807121) {
                         switch (attributeName) {

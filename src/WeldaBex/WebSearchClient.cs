@@ -189,7 +189,7 @@ namespace WeldaBex
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Selects the branch by the last decimal digit of the id. For example, 2644520,
 			// 3767810 and 5522200 all end in 0 and share case 0.
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 2644520) { // webSearchClientPort
@@ -231,7 +231,7 @@ namespace WeldaBex
         /// Setting through the properties marks each field specified. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 2644520) { // webSearchClientPort
@@ -268,7 +268,7 @@ namespace WeldaBex
         /// There are no element fields in this class, so this always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 			}
 			return null;
@@ -293,7 +293,7 @@ namespace WeldaBex
         /// Returns null for an unknown id, using the same last-digit dispatch as the other methods.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 2644520) { //webSearchClientPort
@@ -345,7 +345,7 @@ namespace WeldaBex
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch((fieldId % 10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					if(fieldId == 2644520) { // webSearchClientPort

@@ -114,7 +114,7 @@ namespace WeldaBex {
         {
             // Must stay in step with setFieldValue, getFieldDef, getFieldAttribute,
             // getNameToFieldId and getAllFields, which all use the same ids.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -154,7 +154,7 @@ namespace WeldaBex {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -193,7 +193,7 @@ namespace WeldaBex {
         public override object getElementInstance(int fieldId)
         {
             int parentClassDescriptor;
-            int l = ((fieldId % 10));
+            int l = (fieldId % 10);
             parentClassDescriptor = l;
             return null;
         }
@@ -223,7 +223,7 @@ namespace WeldaBex {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -272,7 +272,7 @@ namespace WeldaBex {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 2:
                     {
@@ -680,7 +680,7 @@ namespace WeldaBex {
         {
             // portNumber uses 2374442 here as in ProxyInfo, so the same field name maps to the
             // same id in both types.
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -805,7 +805,7 @@ namespace WeldaBex {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -916,7 +916,7 @@ namespace WeldaBex {
         public override object getElementInstance(int fieldId)
         {
             int parentClassDescriptor;
-            int l = ((fieldId % 10));
+            int l = (fieldId % 10);
             parentClassDescriptor = l;
             switch (parentClassDescriptor) {
                 case 8: {
@@ -973,7 +973,7 @@ namespace WeldaBex {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
@@ -1094,7 +1094,7 @@ namespace WeldaBex {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch ((fieldId % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {
