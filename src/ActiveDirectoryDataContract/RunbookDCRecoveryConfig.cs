@@ -265,9 +265,9 @@ namespace ActiveDirectoryDataContract
 		            switch (fieldId) {
 		                case 15079611: // ID for domainControllerId
 			                switch(attributeName) {
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+		                        case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 			                        return new System.Xml.Serialization.XmlAttributeAttribute();
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataMember:
+		                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 			                        return new XmlManagedMsg.IMWSDataMember();
 		                        default:
 			                        break;
@@ -279,9 +279,9 @@ namespace ActiveDirectoryDataContract
 		            switch (fieldId) {
 		                case 7295915: // ID for runbookDCOptions
 			                switch(attributeName) {
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+		                        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 			                        return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataMember:
+		                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 			                        return new XmlManagedMsg.IMWSDataMember();
 		                        default:
 			                        break;
@@ -301,11 +301,11 @@ namespace ActiveDirectoryDataContract
             // These values mirror the attributes on the class declaration. The root name and empty
             // namespace must match that XmlRoot, or the two serialization paths will disagree.
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ActiveDirectory_RunbookDCRecoveryConfig") { Namespace = "", IsNullable = false };
            }
            return null;

@@ -313,13 +313,13 @@ namespace ActiveDirectoryDataContract
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                switch(attributeName) {
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+		                        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 			                        return new System.Xml.Serialization.XmlElementAttribute("dcRecoveryConfigs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ListAttribute:
+		                        case XmlManagedMsg.AttributeEnum.ListAttribute:
 			                        // The type name passed here differs from the one on the
 			                        // ListAttribute of the property declaration.
 			                        return new XmlManagedMsg.ListAttribute("ActiveDirectoryMsg.RunbookDCRecoveryConfig");
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataMember:
+		                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 			                        return new XmlManagedMsg.IMWSDataMember();
 		                        default:
 			                        break;
@@ -331,9 +331,9 @@ namespace ActiveDirectoryDataContract
 		            switch (fieldId) {
 		                case 4683458: // ID for runbookInfo
 			                switch(attributeName) {
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+		                        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 			                        return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataMember:
+		                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 			                        return new XmlManagedMsg.IMWSDataMember();
 		                        default:
 			                        break;
@@ -345,9 +345,9 @@ namespace ActiveDirectoryDataContract
 		            switch (fieldId) {
 		                case 8652339: // ID for commonOptions
 			                switch(attributeName) {
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+		                        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 			                        return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-		                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataMember:
+		                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 			                        return new XmlManagedMsg.IMWSDataMember();
 		                        default:
 			                        break;
@@ -365,11 +365,11 @@ namespace ActiveDirectoryDataContract
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ActiveDirectory_RunbookDCRecoveryReq") { Namespace = "", IsNullable = false };
            }
            return null;
