@@ -310,9 +310,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -325,9 +325,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -340,11 +340,11 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlElement):
+					case AttributeEnum.XmlElement:
 					return new XmlElementAttribute("vmGuids") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case (AttributeEnum.Collection):
+					case AttributeEnum.Collection:
 					return new XmlManagedMsg.ListAttribute("String");
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -357,9 +357,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -381,11 +381,11 @@ namespace ApiDataContract
 		{
 			switch(attributeName)
 			{
-				case (AttributeEnum.WSDataContract):
+				case AttributeEnum.WSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					return new XmlRootAttribute("Api_AlternateViewsFetchRequest"){Namespace ="", IsNullable = false };
 				default:
 					return null;

@@ -325,9 +325,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -340,9 +340,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -355,13 +355,13 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlElement):
+					case AttributeEnum.XmlElement:
 					return new XmlElementAttribute("children") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case (AttributeEnum.Collection):
+					case AttributeEnum.Collection:
 					// This type name differs from the one on the children property above, so the
 					// two sources of attributes for this field do not agree.
 					return new XmlManagedMsg.ListAttribute("ApiMsg.AlternateViewsFetchResponse");
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -371,9 +371,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -395,11 +395,11 @@ namespace ApiDataContract
 		{
 			switch(attributeName)
 			{
-				case (AttributeEnum.WSDataContract):
+				case AttributeEnum.WSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					return new XmlRootAttribute("Api_AlternateViewsFetchResponse"){Namespace ="", IsNullable = false };
 				default:
 					return null;

@@ -346,9 +346,9 @@ namespace ApiDataContract {
           case 0: // userDisplayName
             if (fieldId == 4969890) { // userDisplayName
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -357,9 +357,9 @@ namespace ApiDataContract {
           case 2: // itemGuid
             if (fieldId == 2737212) { // itemGuid
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -368,9 +368,9 @@ namespace ApiDataContract {
           case 4: // userName
             if (fieldId == 1768694) { // userName
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -379,9 +379,9 @@ namespace ApiDataContract {
           case 6: // created
             if (fieldId == 5144296) { // created
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -390,17 +390,17 @@ namespace ApiDataContract {
           case 9: // fileName parentName
             if (fieldId == 2475559) { // fileName
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
             if (fieldId == 6787669) { // parentName
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -412,13 +412,13 @@ namespace ApiDataContract {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch(attributeName) {
-          case (XmlManagedMsg.AttributeEnum.DataContract):
+          case XmlManagedMsg.AttributeEnum.DataContract:
             return new XmlManagedMsg.IMWSDataContract();
 
-          case (XmlManagedMsg.AttributeEnum.Serializable):
+          case XmlManagedMsg.AttributeEnum.Serializable:
             return new System.SerializableAttribute();
 
-          case (XmlManagedMsg.AttributeEnum.XmlRoot):
+          case XmlManagedMsg.AttributeEnum.XmlRoot:
             // The root name and settings repeat the XmlRoot attribute on the class declaration;
             // both must change together or the two serialization paths will name the element
             // differently.
@@ -593,9 +593,9 @@ namespace ApiDataContract {
           case 3: // activity
             if (fieldId == 4977423) { // activity
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                case XmlManagedMsg.AttributeEnum.XmlElement:
                   return new XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -604,14 +604,14 @@ namespace ApiDataContract {
           case 4: // shares
             if (fieldId == 2403444) { // shares
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                case XmlManagedMsg.AttributeEnum.XmlElement:
                   return new XmlElementAttribute("shares") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (XmlManagedMsg.AttributeEnum.List):
+                case XmlManagedMsg.AttributeEnum.List:
                   // The element type named here uses the CvEntitiesMsg prefix, while the
                   // ListAttribute on the shares property uses CvEntitiesDataContract; anything
                   // comparing the two will see different strings.
                   return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ShareFolderEntity");
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -623,13 +623,13 @@ namespace ApiDataContract {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch(attributeName) {
-          case (XmlManagedMsg.AttributeEnum.DataContract):
+          case XmlManagedMsg.AttributeEnum.DataContract:
             return new XmlManagedMsg.IMWSDataContract();
 
-          case (XmlManagedMsg.AttributeEnum.Serializable):
+          case XmlManagedMsg.AttributeEnum.Serializable:
             return new System.SerializableAttribute();
 
-          case (XmlManagedMsg.AttributeEnum.XmlRoot):
+          case XmlManagedMsg.AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("Api_ShareAlertNotificationMsg") {Namespace="", IsNullable=false};
       }
       return null ;
@@ -733,9 +733,9 @@ namespace ApiDataContract {
           case 2: // edgeClient
             if (fieldId == 10177512) { // edgeClient
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                case XmlManagedMsg.AttributeEnum.XmlElement:
                   return new XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -747,13 +747,13 @@ namespace ApiDataContract {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch(attributeName) {
-          case (XmlManagedMsg.AttributeEnum.DataContract):
+          case XmlManagedMsg.AttributeEnum.DataContract:
             return new XmlManagedMsg.IMWSDataContract();
 
-          case (XmlManagedMsg.AttributeEnum.Serializable):
+          case XmlManagedMsg.AttributeEnum.Serializable:
             return new System.SerializableAttribute();
 
-          case (XmlManagedMsg.AttributeEnum.XmlRoot):
+          case XmlManagedMsg.AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("Api_GetEdgeAuditNotificationFlagsRequest") {Namespace="", IsNullable=false};
       }
       return null ;
@@ -910,9 +910,9 @@ namespace ApiDataContract {
           case 4: // error
             if (fieldId == 12898824) { // error
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                case XmlManagedMsg.AttributeEnum.XmlElement:
                   return new XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -923,9 +923,9 @@ namespace ApiDataContract {
           case 5: // flags
             if (fieldId == 13627015) { // flags
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -937,13 +937,13 @@ namespace ApiDataContract {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch(attributeName) {
-          case (XmlManagedMsg.AttributeEnum.DataContract):
+          case XmlManagedMsg.AttributeEnum.DataContract:
             return new XmlManagedMsg.IMWSDataContract();
 
-          case (XmlManagedMsg.AttributeEnum.Serializable):
+          case XmlManagedMsg.AttributeEnum.Serializable:
             return new System.SerializableAttribute();
 
-          case (XmlManagedMsg.AttributeEnum.XmlRoot):
+          case XmlManagedMsg.AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("Api_GetEdgeAuditNotificationFlagsResponse") {Namespace="", IsNullable=false};
       }
       return null ;
@@ -1095,9 +1095,9 @@ namespace ApiDataContract {
           case 0: // hash
             if (fieldId == 3195150) { // hash
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -1106,9 +1106,9 @@ namespace ApiDataContract {
           case 9: // hashMode
             if (fieldId == 13776849) { // hashMode
               switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                   return new XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.DataMember):
+                case XmlManagedMsg.AttributeEnum.DataMember:
                   return new XmlManagedMsg.IMWSDataMember() ;
               }
             }
@@ -1120,13 +1120,13 @@ namespace ApiDataContract {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch(attributeName) {
-          case (XmlManagedMsg.AttributeEnum.DataContract):
+          case XmlManagedMsg.AttributeEnum.DataContract:
             return new XmlManagedMsg.IMWSDataContract();
 
-          case (XmlManagedMsg.AttributeEnum.Serializable):
+          case XmlManagedMsg.AttributeEnum.Serializable:
             return new System.SerializableAttribute();
 
-          case (XmlManagedMsg.AttributeEnum.XmlRoot):
+          case XmlManagedMsg.AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("Api_FileHash") {Namespace="", IsNullable=false};
       }
       return null ;

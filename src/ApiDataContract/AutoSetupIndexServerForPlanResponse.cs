@@ -291,28 +291,28 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 13995973)) {
-                        return new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), 13995973, false, false);
+                        return new XmlManagedMsg.Fdef("indexingStatusMessage", PrimitiveType.IMWS_string, 13995973, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 16254434)) {
                         // Only the enum field passes true as the last flag. All the others pass
                         // false.
-                        return new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), 16254434, false, true);
+                        return new XmlManagedMsg.Fdef("indexingStatus", PrimitiveType.IMWS_enum, 16254434, false, true);
                     }
                     else {
                         if ((fieldId == 12898824)) {
-                            return new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), 12898824, false, false);
+                            return new XmlManagedMsg.Fdef("error", PrimitiveType.IMWS_class, 12898824, false, false);
                         }
                     }
                     break;
                 case 7:
                     if ((fieldId == 4251317)) {
-                        return new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), 4251317, false, false);
+                        return new XmlManagedMsg.Fdef("indexServer", PrimitiveType.IMWS_class, 4251317, false, false);
                     }
                     else {
                         if ((fieldId == 15828167)) {
-                            return new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), 15828167, false, false);
+                            return new XmlManagedMsg.Fdef("isIndexingEnabled", PrimitiveType.IMWS_bool, 15828167, false, false);
                         }
                     }
                     break;
@@ -326,11 +326,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), 13995973, false, false));
-            result.Add(new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), 15828167, false, false));
-            result.Add(new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), 16254434, false, true));
-            result.Add(new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), 4251317, false, false));
-            result.Add(new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), 12898824, false, false));
+            result.Add(new XmlManagedMsg.Fdef("indexingStatusMessage", PrimitiveType.IMWS_string, 13995973, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isIndexingEnabled", PrimitiveType.IMWS_bool, 15828167, false, false));
+            result.Add(new XmlManagedMsg.Fdef("indexingStatus", PrimitiveType.IMWS_enum, 16254434, false, true));
+            result.Add(new XmlManagedMsg.Fdef("indexServer", PrimitiveType.IMWS_class, 4251317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.IMWS_class, 12898824, false, false));
             return result;
         }
         

@@ -187,17 +187,17 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 14423632)) {
-                        return new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), 14423632, false, false);
+                        return new XmlManagedMsg.Fdef("updatePlanDetails", PrimitiveType.IMWS_bool, 14423632, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 6551253)) {
-                        return new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), 6551253, false, false);
+                        return new XmlManagedMsg.Fdef("updateEntityAssociation", PrimitiveType.IMWS_bool, 6551253, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3443497)) {
-                        return new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), 3443497, false, false);
+                        return new XmlManagedMsg.Fdef("plan", PrimitiveType.IMWS_class, 3443497, false, false);
                     }
                     break;
             }
@@ -209,9 +209,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), 6551253, false, false));
-            result.Add(new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), 14423632, false, false));
-            result.Add(new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), 3443497, false, false));
+            result.Add(new XmlManagedMsg.Fdef("updateEntityAssociation", PrimitiveType.IMWS_bool, 6551253, false, false));
+            result.Add(new XmlManagedMsg.Fdef("updatePlanDetails", PrimitiveType.IMWS_bool, 14423632, false, false));
+            result.Add(new XmlManagedMsg.Fdef("plan", PrimitiveType.IMWS_class, 3443497, false, false));
             return result;
         }
         

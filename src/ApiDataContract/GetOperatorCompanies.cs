@@ -80,9 +80,9 @@ namespace ApiDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.MiraTo:
                     return new XmlManagedMsg.MiraTo();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute();
                     xmlRootAttribute.ElementName = "Api_GetOperatorCompanies";
                     xmlRootAttribute.Namespace = "";

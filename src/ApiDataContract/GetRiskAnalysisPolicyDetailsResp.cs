@@ -309,9 +309,9 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -323,9 +323,9 @@ namespace ApiDataContract {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE):
+                            case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -337,9 +337,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 7185714)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -351,9 +351,9 @@ namespace ApiDataContract {
                 case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE):
+                            case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -372,11 +372,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWS_MESSAGE_ATTRIBUTE):
+                case AttributeEnum.IMWS_MESSAGE_ATTRIBUTE:
                     return new IMWSDataContract();
-                case (AttributeEnum.SERIALIZABLE_ATTRIBUTE):
+                case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XML_ROOT_ATTRIBUTE):
+                case AttributeEnum.XML_ROOT_ATTRIBUTE:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetRiskAnalysisPolicyDetailsResp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

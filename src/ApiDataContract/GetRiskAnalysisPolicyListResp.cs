@@ -453,11 +453,11 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 // Created without a name, so the property name is used as the
                                 // element name.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -469,9 +469,9 @@ namespace ApiDataContract {
                 case 3:
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE):
+                            case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -483,9 +483,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 16067504)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE):
+                            case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -497,11 +497,11 @@ namespace ApiDataContract {
                 case 6:
                     if ((fieldId == 16244976)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute("policyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.LIST_ATTRIBUTE):
+                            case AttributeEnum.LIST_ATTRIBUTE:
                                 return new ListAttribute("AppMsg.RiskAnalysisPolicyInfo");
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -513,9 +513,9 @@ namespace ApiDataContract {
                 case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE):
+                            case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -527,9 +527,9 @@ namespace ApiDataContract {
                 case 8:
                     if ((fieldId == 10111578)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -549,11 +549,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWS_MESSAGE_ATTRIBUTE):
+                case AttributeEnum.IMWS_MESSAGE_ATTRIBUTE:
                     return new IMWSDataContract();
-                case (AttributeEnum.SERIALIZABLE_ATTRIBUTE):
+                case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XML_ROOT_ATTRIBUTE):
+                case AttributeEnum.XML_ROOT_ATTRIBUTE:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetRiskAnalysisPolicyListResp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

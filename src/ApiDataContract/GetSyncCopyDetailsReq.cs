@@ -212,9 +212,9 @@ namespace ApiDataContract {
                     case 1: 
                         if ((fieldId == 12336991)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE): 
+                                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -224,9 +224,9 @@ namespace ApiDataContract {
                     case 2: 
                         if ((fieldId == 633272)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE): 
+                                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -236,9 +236,9 @@ namespace ApiDataContract {
                     case 9: 
                         if ((fieldId == 14483979)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ELEMENT): 
+                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT: 
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -251,13 +251,13 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT): 
+                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE): 
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_ROOT): 
+                case XmlManagedMsg.AttributeEnum.XML_ROOT: 
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetSyncCopyDetailsReq") { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum.STORED_PROCEDURE): 
+                case XmlManagedMsg.AttributeEnum.STORED_PROCEDURE: 
                     // Only this request names a stored procedure; the response class returns null
                     // for it.
                     return new XmlManagedMsg.StoredProcedureAttribute() { name="AppGetSyncCopyDetails" };

@@ -192,9 +192,9 @@ namespace ApiDataContract {
                     case 3: 
                         if ((fieldId == 3059573)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ELEMENT): 
+                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT: 
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -204,9 +204,9 @@ namespace ApiDataContract {
                     case 7: 
                         if ((fieldId == 7732497)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE): 
+                                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -214,9 +214,9 @@ namespace ApiDataContract {
                         }
                         if ((fieldId == 6802317)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ELEMENT): 
+                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT: 
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -229,11 +229,11 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT): 
+                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE): 
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_ROOT): 
+                case XmlManagedMsg.AttributeEnum.XML_ROOT: 
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetSyncCopyDetailsResp") { Namespace="", IsNullable=false};
             }
             return null;

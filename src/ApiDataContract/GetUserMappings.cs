@@ -880,75 +880,75 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 13783740) {
-                        return new XmlManagedMsg.Fdef("isReseller", (XmlManagedMsg.PrimitiveType.Bool), 13783740, false, false);
+                        return new XmlManagedMsg.Fdef("isReseller", XmlManagedMsg.PrimitiveType.Bool, 13783740, false, false);
                     }
                     if (fieldId == 3823340) {
-                        return new XmlManagedMsg.Fdef("providerId", (XmlManagedMsg.PrimitiveType.Int), 3823340, false, false);			
+                        return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.Int, 3823340, false, false);			
                     }
                     if (fieldId == 7590030) {
-                        return new XmlManagedMsg.Fdef("isLoggedInUserReseller", (XmlManagedMsg.PrimitiveType.Bool), 7590030, false, false);
+                        return new XmlManagedMsg.Fdef("isLoggedInUserReseller", XmlManagedMsg.PrimitiveType.Bool, 7590030, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 11010311) {
-                        return new XmlManagedMsg.Fdef("deactivatedOperatorCompanies", (XmlManagedMsg.PrimitiveType.Struct), 11010311, true, false);
+                        return new XmlManagedMsg.Fdef("deactivatedOperatorCompanies", XmlManagedMsg.PrimitiveType.Struct, 11010311, true, false);
                     }
                     if (fieldId == 7355461) {
-                        return new XmlManagedMsg.Fdef("defaultLandingPage", (XmlManagedMsg.PrimitiveType.String), 7355461, false, false);
+                        return new XmlManagedMsg.Fdef("defaultLandingPage", XmlManagedMsg.PrimitiveType.String, 7355461, false, false);
                     }
                     if (fieldId == 1901281) {
-                        return new XmlManagedMsg.Fdef("userRole", (XmlManagedMsg.PrimitiveType.Enum), 1901281, false, true);
+                        return new XmlManagedMsg.Fdef("userRole", XmlManagedMsg.PrimitiveType.Enum, 1901281, false, true);
                     }
                     if (fieldId == 7462701) {
-                        return new XmlManagedMsg.Fdef("disableTFAForCriticalTasks", (XmlManagedMsg.PrimitiveType.Bool), 7462701, false, false);
+                        return new XmlManagedMsg.Fdef("disableTFAForCriticalTasks", XmlManagedMsg.PrimitiveType.Bool, 7462701, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 6824833) {
-                        return new XmlManagedMsg.Fdef("hasCompaniesToView", (XmlManagedMsg.PrimitiveType.Bool), 6824833, false, false);
+                        return new XmlManagedMsg.Fdef("hasCompaniesToView", XmlManagedMsg.PrimitiveType.Bool, 6824833, false, false);
                     }
                     if (fieldId == 9140563) {
-                        return new XmlManagedMsg.Fdef("skipPasswordValidation", (XmlManagedMsg.PrimitiveType.Bool), 9140563, false, false);
+                        return new XmlManagedMsg.Fdef("skipPasswordValidation", XmlManagedMsg.PrimitiveType.Bool, 9140563, false, false);
                     }
                     if (fieldId == 741783) {
                         // Same flag pattern as the other list members: true in the fourth position
                         // marks a repeated field.
-                        return new XmlManagedMsg.Fdef("operatorCompanies", (XmlManagedMsg.PrimitiveType.Struct), 741783, true, false);
+                        return new XmlManagedMsg.Fdef("operatorCompanies", XmlManagedMsg.PrimitiveType.Struct, 741783, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10133784) {
-                        return new XmlManagedMsg.Fdef("deniedNavItems", (XmlManagedMsg.PrimitiveType.String), 10133784, false, false);
+                        return new XmlManagedMsg.Fdef("deniedNavItems", XmlManagedMsg.PrimitiveType.String, 10133784, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 4362757) {
-                        return new XmlManagedMsg.Fdef("defaultOperator", (XmlManagedMsg.PrimitiveType.Struct), 4362757, false, false);
+                        return new XmlManagedMsg.Fdef("defaultOperator", XmlManagedMsg.PrimitiveType.Struct, 4362757, false, false);
                     }
                     if (fieldId == 9248037) {
-                        return new XmlManagedMsg.Fdef("includeNavItems", (XmlManagedMsg.PrimitiveType.String), 9248037, false, false);
+                        return new XmlManagedMsg.Fdef("includeNavItems", XmlManagedMsg.PrimitiveType.String, 9248037, false, false);
                     }
                     if (fieldId == 5486177) {
-                        return new XmlManagedMsg.Fdef("isGlobalNavSettingPresent", (XmlManagedMsg.PrimitiveType.Bool), 5486177, false, false);
+                        return new XmlManagedMsg.Fdef("isGlobalNavSettingPresent", XmlManagedMsg.PrimitiveType.Bool, 5486177, false, false);
                     }
                     if (fieldId == 2279477) {
-                        return new XmlManagedMsg.Fdef("showDistributedStorage", (XmlManagedMsg.PrimitiveType.Bool), 2279477, false, false);
+                        return new XmlManagedMsg.Fdef("showDistributedStorage", XmlManagedMsg.PrimitiveType.Bool, 2279477, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 7042058) {
-                        return new XmlManagedMsg.Fdef("originalUserInfo", (XmlManagedMsg.PrimitiveType.Struct), 7042058, false, false);
+                        return new XmlManagedMsg.Fdef("originalUserInfo", XmlManagedMsg.PrimitiveType.Struct, 7042058, false, false);
                     }
                     if (fieldId == 9737958) {
-                        return new XmlManagedMsg.Fdef("isAllowedtoCreateCompanies", (XmlManagedMsg.PrimitiveType.Bool), 9737958, false, false);
+                        return new XmlManagedMsg.Fdef("isAllowedtoCreateCompanies", XmlManagedMsg.PrimitiveType.Bool, 9737958, false, false);
                     }
                     if (fieldId == 13375038) {
-                        return new XmlManagedMsg.Fdef("restrictConsoleTypes", (XmlManagedMsg.PrimitiveType.Struct), 13375038, false, false);
+                        return new XmlManagedMsg.Fdef("restrictConsoleTypes", XmlManagedMsg.PrimitiveType.Struct, 13375038, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 2942089) {
-                        return new XmlManagedMsg.Fdef("operatorCompaniesNew", (XmlManagedMsg.PrimitiveType.Struct), 2942089, true, false);
+                        return new XmlManagedMsg.Fdef("operatorCompaniesNew", XmlManagedMsg.PrimitiveType.Struct, 2942089, true, false);
                     }
                     break;
                 default:
@@ -964,27 +964,27 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("deniedNavItems", (XmlManagedMsg.PrimitiveType.String), 10133784, false, false));
-            l.Add(new XmlManagedMsg.Fdef("includeNavItems", (XmlManagedMsg.PrimitiveType.String), 9248037, false, false));
-            l.Add(new XmlManagedMsg.Fdef("hasCompaniesToView", (XmlManagedMsg.PrimitiveType.Bool), 6824833, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isReseller", (XmlManagedMsg.PrimitiveType.Bool), 13783740, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isGlobalNavSettingPresent", (XmlManagedMsg.PrimitiveType.Bool), 5486177, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isAllowedtoCreateCompanies", (XmlManagedMsg.PrimitiveType.Bool), 9737958, false, false));
-            l.Add(new XmlManagedMsg.Fdef("defaultLandingPage", (XmlManagedMsg.PrimitiveType.String), 7355461, false, false));
-            l.Add(new XmlManagedMsg.Fdef("providerId", (XmlManagedMsg.PrimitiveType.Int), 3823340, false, false));
-            l.Add(new XmlManagedMsg.Fdef("showDistributedStorage", (XmlManagedMsg.PrimitiveType.Bool), 2279477, false, false));
-            l.Add(new XmlManagedMsg.Fdef("skipPasswordValidation", (XmlManagedMsg.PrimitiveType.Bool), 9140563, false, false));
+            l.Add(new XmlManagedMsg.Fdef("deniedNavItems", XmlManagedMsg.PrimitiveType.String, 10133784, false, false));
+            l.Add(new XmlManagedMsg.Fdef("includeNavItems", XmlManagedMsg.PrimitiveType.String, 9248037, false, false));
+            l.Add(new XmlManagedMsg.Fdef("hasCompaniesToView", XmlManagedMsg.PrimitiveType.Bool, 6824833, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isReseller", XmlManagedMsg.PrimitiveType.Bool, 13783740, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isGlobalNavSettingPresent", XmlManagedMsg.PrimitiveType.Bool, 5486177, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isAllowedtoCreateCompanies", XmlManagedMsg.PrimitiveType.Bool, 9737958, false, false));
+            l.Add(new XmlManagedMsg.Fdef("defaultLandingPage", XmlManagedMsg.PrimitiveType.String, 7355461, false, false));
+            l.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.Int, 3823340, false, false));
+            l.Add(new XmlManagedMsg.Fdef("showDistributedStorage", XmlManagedMsg.PrimitiveType.Bool, 2279477, false, false));
+            l.Add(new XmlManagedMsg.Fdef("skipPasswordValidation", XmlManagedMsg.PrimitiveType.Bool, 9140563, false, false));
             // The extra true flag appears on this member only, and getFieldDef gives the same
             // descriptor.
-            l.Add(new XmlManagedMsg.Fdef("userRole", (XmlManagedMsg.PrimitiveType.Enum), 1901281, false, true));
-            l.Add(new XmlManagedMsg.Fdef("disableTFAForCriticalTasks", (XmlManagedMsg.PrimitiveType.Bool), 7462701, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isLoggedInUserReseller", (XmlManagedMsg.PrimitiveType.Bool), 7590030, false, false));
-            l.Add(new XmlManagedMsg.Fdef("originalUserInfo", (XmlManagedMsg.PrimitiveType.Struct), 7042058, false, false));
-            l.Add(new XmlManagedMsg.Fdef("operatorCompaniesNew", (XmlManagedMsg.PrimitiveType.Struct), 2942089, true, false));
-            l.Add(new XmlManagedMsg.Fdef("defaultOperator", (XmlManagedMsg.PrimitiveType.Struct), 4362757, false, false));
-            l.Add(new XmlManagedMsg.Fdef("deactivatedOperatorCompanies", (XmlManagedMsg.PrimitiveType.Struct), 11010311, true, false));
-            l.Add(new XmlManagedMsg.Fdef("restrictConsoleTypes", (XmlManagedMsg.PrimitiveType.Struct), 13375038, false, false));
-            l.Add(new XmlManagedMsg.Fdef("operatorCompanies", (XmlManagedMsg.PrimitiveType.Struct), 741783, true, false));
+            l.Add(new XmlManagedMsg.Fdef("userRole", XmlManagedMsg.PrimitiveType.Enum, 1901281, false, true));
+            l.Add(new XmlManagedMsg.Fdef("disableTFAForCriticalTasks", XmlManagedMsg.PrimitiveType.Bool, 7462701, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isLoggedInUserReseller", XmlManagedMsg.PrimitiveType.Bool, 7590030, false, false));
+            l.Add(new XmlManagedMsg.Fdef("originalUserInfo", XmlManagedMsg.PrimitiveType.Struct, 7042058, false, false));
+            l.Add(new XmlManagedMsg.Fdef("operatorCompaniesNew", XmlManagedMsg.PrimitiveType.Struct, 2942089, true, false));
+            l.Add(new XmlManagedMsg.Fdef("defaultOperator", XmlManagedMsg.PrimitiveType.Struct, 4362757, false, false));
+            l.Add(new XmlManagedMsg.Fdef("deactivatedOperatorCompanies", XmlManagedMsg.PrimitiveType.Struct, 11010311, true, false));
+            l.Add(new XmlManagedMsg.Fdef("restrictConsoleTypes", XmlManagedMsg.PrimitiveType.Struct, 13375038, false, false));
+            l.Add(new XmlManagedMsg.Fdef("operatorCompanies", XmlManagedMsg.PrimitiveType.Struct, 741783, true, false));
             return l;
         }
         /// <summary>

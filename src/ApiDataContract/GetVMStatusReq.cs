@@ -100,9 +100,9 @@ namespace ApiDataContract {
                     case 2: 
                         if ((fieldId == 633272)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE): 
+                                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -115,13 +115,13 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT): 
+                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE): 
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_ROOT): 
+                case XmlManagedMsg.AttributeEnum.XML_ROOT: 
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetVMStatusReq") { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum.STORED_PROCEDURE): 
+                case XmlManagedMsg.AttributeEnum.STORED_PROCEDURE: 
                     // Names the stored procedure that serves this request.
                     return new XmlManagedMsg.StoredProcedureAttribute() { name="AppGetVMStatusForJob" };
             }

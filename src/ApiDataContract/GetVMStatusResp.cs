@@ -117,14 +117,14 @@ namespace ApiDataContract {
                     case 5: 
                         if ((fieldId == 14127575)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ELEMENT): 
+                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT: 
                                     return new System.Xml.Serialization.XmlElementAttribute("vmStatusInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.LIST_TYPE): 
+                                case XmlManagedMsg.AttributeEnum.LIST_TYPE: 
                                     // This list type name uses the AppMsg prefix while the
                                     // property attribute names AppDataContract.VMStatusInfo; the
                                     // two are returned as written.
                                     return new XmlManagedMsg.ListAttribute("AppMsg.VMStatusInfo");
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -137,11 +137,11 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT): 
+                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE): 
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_ROOT): 
+                case XmlManagedMsg.AttributeEnum.XML_ROOT: 
                     return new System.Xml.Serialization.XmlRootAttribute("Api_GetVMStatusResp") { Namespace="", IsNullable=false};
             }
             return null;

@@ -152,12 +152,12 @@ namespace ApiDataContract
             {
                 case 7:
                 if (fieldId == 8864517) //agent
-                    return new Fdef("agent", (PrimitiveType.List), 8864517, true, false);
+                    return new Fdef("agent", PrimitiveType.List, 8864517, true, false);
                 else
                     return null;    //Field Not Found
                 case 2:
                 if (fieldId == 3202682) //agentGroup
-                    return new Fdef("agentGroup", (PrimitiveType.List), 3202682, true, false);
+                    return new Fdef("agentGroup", PrimitiveType.List, 3202682, true, false);
                 else
                     return null;    //Field Not Found
                 default:
@@ -169,8 +169,8 @@ namespace ApiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			ls.Add(new XmlManagedMsg.Fdef("agent", (PrimitiveType.List), 8864517, true, false));
-			ls.Add(new XmlManagedMsg.Fdef("agentGroup", (PrimitiveType.List), 3202682, true, false));
+			ls.Add(new XmlManagedMsg.Fdef("agent", PrimitiveType.List, 8864517, true, false));
+			ls.Add(new XmlManagedMsg.Fdef("agentGroup", PrimitiveType.List, 3202682, true, false));
 			return ls;
         }
         /// <summary>
@@ -338,7 +338,7 @@ namespace ApiDataContract
             {
                 case 7:
                 if (fieldId == 3443497) //plan
-                    return new Fdef("plan", (PrimitiveType.List), 3443497, true, false);
+                    return new Fdef("plan", PrimitiveType.List, 3443497, true, false);
                 else
                     return null;    //Field Not Found
                 default:
@@ -347,7 +347,7 @@ namespace ApiDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			ls.Add(new XmlManagedMsg.Fdef("plan", (PrimitiveType.List), 3443497, true, false));
+			ls.Add(new XmlManagedMsg.Fdef("plan", PrimitiveType.List, 3443497, true, false));
 			return ls;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -487,7 +487,7 @@ namespace ApiDataContract
             {
                 case 6:
                 if (fieldId == 114586) //tag
-                    return new Fdef("tag", (PrimitiveType.List), 114586, true, false);
+                    return new Fdef("tag", PrimitiveType.List, 114586, true, false);
                 else
                     return null;    //Field Not Found
                 default:
@@ -496,7 +496,7 @@ namespace ApiDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			ls.Add(new XmlManagedMsg.Fdef("tag", (PrimitiveType.List), 114586, true, false));
+			ls.Add(new XmlManagedMsg.Fdef("tag", PrimitiveType.List, 114586, true, false));
 			return ls;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -691,17 +691,17 @@ namespace ApiDataContract
                 // and false for the list flag; the false flag is what separates them from real
                 // lists.
                 if (fieldId == 3512060) //rule
-                    return new Fdef("rule", (PrimitiveType.List), 3512060, false, false);
+                    return new Fdef("rule", PrimitiveType.List, 3512060, false, false);
                 else
                     return null;    //Field Not Found
                 case 8:
                 if (fieldId == 3492908) //rank
-                    return new Fdef("rank", (PrimitiveType.Integer), 3492908, false, false);
+                    return new Fdef("rank", PrimitiveType.Integer, 3492908, false, false);
                 else
                     return null;    //Field Not Found
                 case 4:
                 if (fieldId == 7185714) //policy
-                    return new Fdef("policy", (PrimitiveType.List), 7185714, false, false);
+                    return new Fdef("policy", PrimitiveType.List, 7185714, false, false);
                 else
                     return null;    //Field Not Found
                 default:
@@ -714,9 +714,9 @@ namespace ApiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			ls.Add(new XmlManagedMsg.Fdef("rank", (PrimitiveType.Integer), 3492908, false, false));
-			ls.Add(new XmlManagedMsg.Fdef("rule", (PrimitiveType.List), 3512060, false, false));
-			ls.Add(new XmlManagedMsg.Fdef("policy", (PrimitiveType.List), 7185714, false, false));
+			ls.Add(new XmlManagedMsg.Fdef("rank", PrimitiveType.Integer, 3492908, false, false));
+			ls.Add(new XmlManagedMsg.Fdef("rule", PrimitiveType.List, 3512060, false, false));
+			ls.Add(new XmlManagedMsg.Fdef("policy", PrimitiveType.List, 7185714, false, false));
 			return ls;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -884,7 +884,7 @@ namespace ApiDataContract
             {
                 case 9:
                 if (fieldId == 8210679) //rules
-                    return new Fdef("rules", (PrimitiveType.List), 8210679, true, false);
+                    return new Fdef("rules", PrimitiveType.List, 8210679, true, false);
                 else
                     return null;    //Field Not Found
                 default:
@@ -893,7 +893,7 @@ namespace ApiDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			ls.Add(new XmlManagedMsg.Fdef("rules", (PrimitiveType.List), 8210679, true, false));
+			ls.Add(new XmlManagedMsg.Fdef("rules", PrimitiveType.List, 8210679, true, false));
 			return ls;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

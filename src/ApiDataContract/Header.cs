@@ -163,9 +163,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -175,9 +175,9 @@ namespace ApiDataContract {
                 case 9:
                     if ((fieldId == 4974869)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -190,11 +190,11 @@ namespace ApiDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_Header") { Namespace = "", IsNullable = false };
             }
             return null;

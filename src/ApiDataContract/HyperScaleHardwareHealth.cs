@@ -769,14 +769,14 @@ namespace ApiDataContract {
                 if ((fieldId == 15202501))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 // Every property is decorated with XmlAttributeAttribute, so that
                                 // is returned here. This keeps the
                                 // metadata consistent with how the properties actually serialize.
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -797,11 +797,11 @@ namespace ApiDataContract {
                 if ((fieldId == 16404382))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -816,11 +816,11 @@ namespace ApiDataContract {
                         if ((fieldId == 10675162))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             {
                                     return new XmlManagedMsg.DORMENODataMember();
                                 }
@@ -835,11 +835,11 @@ namespace ApiDataContract {
                             if ((fieldId == 15416432))
                             {
                                 switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 {
                                         return new XmlManagedMsg.DORMENODataMember();
                                     }
@@ -854,11 +854,11 @@ namespace ApiDataContract {
                                 if ((fieldId == 13052252))
                                 {
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
                                             return new XmlManagedMsg.DORMENODataMember();
                                         }
@@ -873,11 +873,11 @@ namespace ApiDataContract {
                                     if ((fieldId == 4598872))
                                     {
                                         switch (attributeName) {
-                                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                         {
                                                 return new XmlManagedMsg.DORMENODataMember();
                                             }
@@ -899,11 +899,11 @@ namespace ApiDataContract {
                 if ((fieldId == 16618313))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -918,11 +918,11 @@ namespace ApiDataContract {
                         if ((fieldId == 15187583))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             {
                                     return new XmlManagedMsg.DORMENODataMember();
                                 }
@@ -940,11 +940,11 @@ namespace ApiDataContract {
                 if ((fieldId == 13705965))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -959,11 +959,11 @@ namespace ApiDataContract {
                         if ((fieldId == 14542595))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             {
                                     return new XmlManagedMsg.DORMENODataMember();
                                 }
@@ -981,11 +981,11 @@ namespace ApiDataContract {
                 if ((fieldId == 12965516))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -1002,11 +1002,11 @@ namespace ApiDataContract {
                 if ((fieldId == 9184819))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         {
                                 return new XmlManagedMsg.DORMENODataMember();
                             }
@@ -1029,15 +1029,15 @@ namespace ApiDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.MIRATO):
+                case XmlManagedMsg.AttributeEnum.MIRATO:
             {
                     return new XmlManagedMsg.MiraTo();
                 }
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
             {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XMLROOT):
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
             {
                     // Must mirror the XmlRootAttribute on the class declaration: same element
                     // name, empty namespace, not nullable. A change to one should be made to the

@@ -237,9 +237,9 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 4497981)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -249,9 +249,9 @@ namespace ApiDataContract {
                 case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -259,9 +259,9 @@ namespace ApiDataContract {
                     }
                     if ((fieldId == 2030652)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -280,11 +280,11 @@ namespace ApiDataContract {
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("Api_GetUserSIDListRequest"){Namespace="", IsNullable=false};
                 default:
                     return null;
@@ -477,13 +477,13 @@ namespace ApiDataContract {
                 case 5:
                     if ((fieldId == 13230555)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 // The explicit element name "companies" matches the declared
                                 // XmlElementAttribute on the property.
                                 return new XmlElementAttribute("companies"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("CvEntitiesMsg.ProviderEntity");
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -491,9 +491,9 @@ namespace ApiDataContract {
                     }
                     if ((fieldId == 6616655)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -507,11 +507,11 @@ namespace ApiDataContract {
 
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("Api_AssociateCompaniesWithEntityReq"){Namespace="", IsNullable=false};
                 default:
                     return null;
@@ -747,11 +747,11 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 14135251)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 // No element name is given, so the XML element takes the property
                                 // name, as on the declared attribute.
                                 return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -761,9 +761,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -773,11 +773,11 @@ namespace ApiDataContract {
                 case 5:
                     if ((fieldId == 13230555)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("companies"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("CvEntitiesMsg.ProviderEntity");
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -791,11 +791,11 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("Api_CompaniesAssociatedWithEntityResponse"){Namespace="", IsNullable=false};
                 default:
                     return null;
@@ -975,9 +975,9 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -987,9 +987,9 @@ namespace ApiDataContract {
                 case 7:
                     if ((fieldId == 10959997)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -1006,11 +1006,11 @@ namespace ApiDataContract {
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("Api_LeaseEntityReq"){Namespace="", IsNullable=false};
                 default:
                     return null;

@@ -132,10 +132,10 @@ namespace ApiDataContract {
                     switch (fieldId) {
                         case 2438726:  // clientId
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // 0x24
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DORMENODataMember):
+                                case XmlManagedMsg.AttributeEnum.DORMENODataMember:
                                     return new XmlManagedMsg.DORMENODataMember();
                                 default:
                                     break;
@@ -155,9 +155,9 @@ namespace ApiDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.MiraTo:
                     return new XmlManagedMsg.MiraTo();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute();
                     xmlRootAttribute.ElementName = "Api_IsValidMongoClientReq";
                     xmlRootAttribute.Namespace = "";

@@ -191,13 +191,13 @@ namespace ApiDataContract {
                 case 1:
                     if ((fieldId == 12570781)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("sessions") { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 // The list type given here is ApiMsg.SessionAudit, while the List
                                 // attribute on the property names ApiDataContract.SessionAudit.
                                 return new ListAttribute("ApiMsg.SessionAudit");
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -207,9 +207,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -222,11 +222,11 @@ namespace ApiDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_LogoffUsersResponse") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -212,9 +212,9 @@ namespace ApiDataContract {
                 case 0:
                     if ((fieldId == 12263650)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -224,9 +224,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -236,9 +236,9 @@ namespace ApiDataContract {
                 case 6:
                     if ((fieldId == 2976316)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -251,15 +251,15 @@ namespace ApiDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_MMSetAuditRequestWrap") { Namespace = "", IsNullable = false };
                 // The stored procedure name is returned only for this attribute kind; the other
                 // messages return null for it.
-                case (XmlManagedMsg.AttributeEnum.StoredProcedureAttribute):
+                case XmlManagedMsg.AttributeEnum.StoredProcedureAttribute:
                     return new XmlManagedMsg.StoredProcedureAttribute() {
                             name = "MMSetGuiAuditTrail"
                         };

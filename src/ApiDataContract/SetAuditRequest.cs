@@ -354,9 +354,9 @@ namespace ApiDataContract {
                 case 0:
                     if ((fieldId == 12263650)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -366,9 +366,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 9086064)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -376,9 +376,9 @@ namespace ApiDataContract {
                     }
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -388,9 +388,9 @@ namespace ApiDataContract {
                 case 6:
                     if ((fieldId == 2976316)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -400,9 +400,9 @@ namespace ApiDataContract {
                 case 7:
                     if ((fieldId == 6950667)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -412,9 +412,9 @@ namespace ApiDataContract {
                         switch (attributeName) {
                             // newXml is an XML attribute, while its neighbour in the same case,
                             // alertMessage, is an element.
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -427,11 +427,11 @@ namespace ApiDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_SetAuditRequest") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -178,17 +178,17 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9068920)) {
-                        return new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), 9068920, false, false);
+                        return new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", PrimitiveType.IMWS_bool, 9068920, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 218608)) {
-                        return new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), 218608, false, false);
+                        return new XmlManagedMsg.Fdef("canGeneratePIN", PrimitiveType.IMWS_bool, 218608, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 15418259)) {
-                        return new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), 15418259, false, false);
+                        return new XmlManagedMsg.Fdef("isTFAEmailDisabled", PrimitiveType.IMWS_bool, 15418259, false, false);
                     }
                     break;
             }
@@ -200,9 +200,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), 9068920, false, false));
-            result.Add(new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), 218608, false, false));
-            result.Add(new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), 15418259, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", PrimitiveType.IMWS_bool, 9068920, false, false));
+            result.Add(new XmlManagedMsg.Fdef("canGeneratePIN", PrimitiveType.IMWS_bool, 218608, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isTFAEmailDisabled", PrimitiveType.IMWS_bool, 15418259, false, false));
             return result;
         }
         

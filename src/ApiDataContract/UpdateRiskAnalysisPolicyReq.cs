@@ -140,9 +140,9 @@ namespace ApiDataContract {
                 case 4:
                     if ((fieldId == 7185714)) {
                         switch (attributeName) {
-                            case (AttributeEnum.XML_ELEMENT_ATTRIBUTE):
+                            case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.DATA_MEMBER_ATTRIBUTE):
+                            case AttributeEnum.DATA_MEMBER_ATTRIBUTE:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -161,11 +161,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWS_MESSAGE_ATTRIBUTE):
+                case AttributeEnum.IMWS_MESSAGE_ATTRIBUTE:
                     return new IMWSDataContract();
-                case (AttributeEnum.SERIALIZABLE_ATTRIBUTE):
+                case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XML_ROOT_ATTRIBUTE):
+                case AttributeEnum.XML_ROOT_ATTRIBUTE:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_UpdateRiskAnalysisPolicyReq") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -114,15 +114,15 @@ namespace ApiDataContract {
                     case 1: 
                         if ((fieldId == 12304191)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XML_ELEMENT): 
+                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT: 
                                     return new System.Xml.Serialization.XmlElementAttribute("userGroupAssocList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.LIST_TYPE): 
+                                case XmlManagedMsg.AttributeEnum.LIST_TYPE: 
                                     // The list type name here uses the ApiMsg prefix while the
                                     // property attribute names
                                     // ApiDataContract.UpdateUsersGroupRequest; each is returned as
                                     // written.
                                     return new XmlManagedMsg.ListAttribute("ApiMsg.UpdateUsersGroupRequest");
-                                case (XmlManagedMsg.AttributeEnum.DATA_MEMBER): 
+                                case XmlManagedMsg.AttributeEnum.DATA_MEMBER: 
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 
                                     return null;
@@ -135,11 +135,11 @@ namespace ApiDataContract {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT): 
+                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE): 
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_ROOT): 
+                case XmlManagedMsg.AttributeEnum.XML_ROOT: 
                     return new System.Xml.Serialization.XmlRootAttribute("Api_UpdateUsersGroupListRequest") { Namespace="", IsNullable=false};
             }
             return null;

@@ -376,9 +376,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -388,9 +388,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -403,9 +403,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -418,9 +418,9 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.Search):
+					case AttributeEnum.Search:
 					return new XmlAttributeAttribute();
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -433,11 +433,11 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlElement):
+					case AttributeEnum.XmlElement:
 					// No element name is given, matching the property attribute, so the serializer
 					// falls back to the property name.
 					return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case (AttributeEnum.WSDataMember):
+					case AttributeEnum.WSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 					default:
 					break;
@@ -465,11 +465,11 @@ namespace ApiDataContract
 		{
 			switch(attributeName)
 			{
-				case (AttributeEnum.WSDataContract):
+				case AttributeEnum.WSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					return new XmlRootAttribute("Api_VMModifierAPIReq"){Namespace ="", IsNullable = false };
 				default:
 					return null;
