@@ -293,7 +293,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 11732214))
                 {
-                    return new Fdef("clientName", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11732214, false, false);
+                    return new Fdef("clientName", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11732214, false, false);
                 }
                 break;
                 }
@@ -301,7 +301,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 7683125))
                 {
-                    return new Fdef("cockroachdbConfig", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 7683125, false, false);
+                    return new Fdef("cockroachdbConfig", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 7683125, false, false);
                 }
                 else if ((fieldId == 6051235))
                 {
@@ -313,7 +313,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 3443497))
                 {
-                    return new Fdef("plan", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 3443497, false, false);
+                    return new Fdef("plan", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 3443497, false, false);
                 }
                 break;
                 }
@@ -328,9 +328,9 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefVector = new List<Fdef>();
-            fieldDefVector.Add(new Fdef("cockroachdbConfig", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 7683125, false, false));
-            fieldDefVector.Add(new Fdef("clientName", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11732214, false, false));
-            fieldDefVector.Add(new Fdef("plan", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 3443497, false, false));
+            fieldDefVector.Add(new Fdef("cockroachdbConfig", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 7683125, false, false));
+            fieldDefVector.Add(new Fdef("clientName", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11732214, false, false));
+            fieldDefVector.Add(new Fdef("plan", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 3443497, false, false));
             fieldDefVector.Add(new Fdef("dataAccessNodes", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 6051235, true, false));
             return fieldDefVector;
         }
@@ -597,7 +597,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 11998273))
                 {
-                    return new Fdef("response", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11998273, false, false);
+                    return new Fdef("response", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11998273, false, false);
                 }
                 break;
                 }
@@ -608,7 +608,7 @@ namespace AppDataContract
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefVector = new List<Fdef>();
-            fieldDefVector.Add(new Fdef("response", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11998273, false, false));
+            fieldDefVector.Add(new Fdef("response", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11998273, false, false));
             return fieldDefVector;
         }
 
@@ -1074,7 +1074,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 15079483))
                 {
-                    return new Fdef("staging", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 15079483, false, false);
+                    return new Fdef("staging", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 15079483, false, false);
                 }
                 break;
                 }
@@ -1082,7 +1082,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 11732214))
                 {
-                    return new Fdef("clientName", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11732214, false, false);
+                    return new Fdef("clientName", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11732214, false, false);
                 }
                 break;
                 }
@@ -1090,7 +1090,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 6051235))
                 {
-                    return new Fdef("dataAccessNodes", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 6051235, false, false);
+                    return new Fdef("dataAccessNodes", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 6051235, false, false);
                 }
                 break;
                 }
@@ -1098,7 +1098,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 5662146))
                 {
-                    return new Fdef("regionInfo", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 5662146, false, false);
+                    return new Fdef("regionInfo", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 5662146, false, false);
                 }
                 break;
                 }
@@ -1106,7 +1106,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 3443497))
                 {
-                    return new Fdef("plan", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 3443497, false, false);
+                    return new Fdef("plan", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 3443497, false, false);
                 }
                 break;
                 }
@@ -1114,7 +1114,7 @@ namespace AppDataContract
                 {
                 if ((fieldId == 14731998))
                 {
-                    return new Fdef("databricksConfig", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 14731998, false, false);
+                    return new Fdef("databricksConfig", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 14731998, false, false);
                 }
                 break;
                 }
@@ -1130,12 +1130,12 @@ namespace AppDataContract
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefVector = new List<Fdef>();
             fieldDefVector.Add(new Fdef("aiAppInstanceType", XmlManagedMsg.PrimitiveType.Enum, 1425640, false, true));
-            fieldDefVector.Add(new Fdef("regionInfo", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 5662146, false, false));
-            fieldDefVector.Add(new Fdef("clientName", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11732214, false, false));
-            fieldDefVector.Add(new Fdef("plan", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 3443497, false, false));
-            fieldDefVector.Add(new Fdef("staging", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 15079483, false, false));
-            fieldDefVector.Add(new Fdef("databricksConfig", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 14731998, false, false));
-            fieldDefVector.Add(new Fdef("dataAccessNodes", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 6051235, false, false));
+            fieldDefVector.Add(new Fdef("regionInfo", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 5662146, false, false));
+            fieldDefVector.Add(new Fdef("clientName", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 11732214, false, false));
+            fieldDefVector.Add(new Fdef("plan", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 3443497, false, false));
+            fieldDefVector.Add(new Fdef("staging", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 15079483, false, false));
+            fieldDefVector.Add(new Fdef("databricksConfig", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 14731998, false, false));
+            fieldDefVector.Add(new Fdef("dataAccessNodes", XmlManagedMsg.PrimitiveType.TypeGenericEntity, 6051235, false, false));
             return fieldDefVector;
         }
 

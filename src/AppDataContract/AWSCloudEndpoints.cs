@@ -276,23 +276,23 @@ namespace AppDataContract
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId == 16161621) { 
-                        return new XmlManagedMsg.Fdef("organizationsEndpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 16161621, false, false);
+                        return new XmlManagedMsg.Fdef("organizationsEndpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 16161621, false, false);
                     }
                     else if (fieldId == 10515721) { 
-                        return new XmlManagedMsg.Fdef("ec2Endpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 10515721, false, false);
+                        return new XmlManagedMsg.Fdef("ec2Endpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 10515721, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 6681354) { 
-                        return new XmlManagedMsg.Fdef("iamEndpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 6681354, false, false);
+                        return new XmlManagedMsg.Fdef("iamEndpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 6681354, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 4288469) { 
-                        return new XmlManagedMsg.Fdef("s3Endpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 4288469, false, false);
+                        return new XmlManagedMsg.Fdef("s3Endpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 4288469, false, false);
                     }
                     else if (fieldId == 9364539) { 
-                        return new XmlManagedMsg.Fdef("endpointPattern", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 9364539, false, false);
+                        return new XmlManagedMsg.Fdef("endpointPattern", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 9364539, false, false);
                     }
                     break;
             }
@@ -303,11 +303,11 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("organizationsEndpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 16161621, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("s3Endpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 4288469, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("endpointPattern", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 9364539, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ec2Endpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 10515721, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("iamEndpoint", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 6681354, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("organizationsEndpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 16161621, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("s3Endpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 4288469, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("endpointPattern", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 9364539, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ec2Endpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 10515721, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("iamEndpoint", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 6681354, false, false));
             return fields;
         }
         /// <summary>

@@ -99,13 +99,13 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == 10347491)
-                        return new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 10347491, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false);
                     // An id that shares the last digit but is not a known field yields null, the
                     // same as an unknown bucket.
                     return null;
                 case 7:
                     if (fieldId == 14904597)
-                        return new XmlManagedMsg.Fdef("entityNetworkThrottle", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 14904597, false, false);
+                        return new XmlManagedMsg.Fdef("entityNetworkThrottle", XmlManagedMsg.PrimitiveType.Message, 14904597, false, false);
                     return null;
             }
             return null;
@@ -117,8 +117,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("entityNetworkThrottle", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 14904597, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 10347491, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("entityNetworkThrottle", XmlManagedMsg.PrimitiveType.Message, 14904597, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false));
             return fieldDefs;
         }
         /// <summary>
@@ -302,7 +302,7 @@ namespace AppDataContract
             {
                 case 2:
                     if (fieldId == 4949512)
-                        return new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 4949512, true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Message, 4949512, true, false);
                     return null;
             }
             return null;
@@ -310,7 +310,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 4949512, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Message, 4949512, true, false));
             return fieldDefs;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -478,11 +478,11 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == 10147801)
-                        return new XmlManagedMsg.Fdef("commonAgents", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 10147801, true, false);
+                        return new XmlManagedMsg.Fdef("commonAgents", XmlManagedMsg.PrimitiveType.Message, 10147801, true, false);
                     return null;
                 case 9:
                     if (fieldId == 13895439)
-                        return new XmlManagedMsg.Fdef("allAgents", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 13895439, true, false);
+                        return new XmlManagedMsg.Fdef("allAgents", XmlManagedMsg.PrimitiveType.Message, 13895439, true, false);
                     return null;
             }
             return null;
@@ -490,8 +490,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("commonAgents", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 10147801, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("allAgents", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Message), 13895439, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("commonAgents", XmlManagedMsg.PrimitiveType.Message, 10147801, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("allAgents", XmlManagedMsg.PrimitiveType.Message, 13895439, true, false));
             return fieldDefs;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -820,29 +820,29 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == 10022461)
-                        return new XmlManagedMsg.Fdef("cv_defined", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Bool), 10022461, false, false);
+                        return new XmlManagedMsg.Fdef("cv_defined", XmlManagedMsg.PrimitiveType.Bool, 10022461, false, false);
                     return null;
                 case 3:
                     if (fieldId == 4067183)
-                        return new XmlManagedMsg.Fdef("funcName", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 4067183, false, false);
+                        return new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.String, 4067183, false, false);
                     return null;
                 case 4:
                     if (fieldId == 1616934)
-                        return new XmlManagedMsg.Fdef("isComplex", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Bool), 1616934, false, false);
+                        return new XmlManagedMsg.Fdef("isComplex", XmlManagedMsg.PrimitiveType.Bool, 1616934, false, false);
                     return null;
                 case 5:
                     if (fieldId == 3355)
-                        return new XmlManagedMsg.Fdef("id", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Int), 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     if (fieldId == 12991805)
-                        return new XmlManagedMsg.Fdef("propType", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Enum), 12991805, false, true);
+                        return new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.Enum, 12991805, false, true);
                     return null;
                 case 6:
                     if (fieldId == 2064116)
-                        return new XmlManagedMsg.Fdef("label", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 2064116, false, false);
+                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false);
                     return null;
                 case 7:
                     if (fieldId == 3373707)
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     return null;
             }
             return null;
@@ -850,13 +850,13 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("funcName", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 4067183, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cv_defined", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Bool), 10022461, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 3373707, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("id", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Int), 3355, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("propType", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Enum), 12991805, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("label", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.String), 2064116, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isComplex", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Bool), 1616934, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.String, 4067183, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cv_defined", XmlManagedMsg.PrimitiveType.Bool, 10022461, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.Enum, 12991805, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isComplex", XmlManagedMsg.PrimitiveType.Bool, 1616934, false, false));
             return fieldDefs;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

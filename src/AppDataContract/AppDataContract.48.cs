@@ -333,8 +333,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 1495662 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                       case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                       case AttributeEnum.USER2 : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -348,8 +348,8 @@ namespace AppDataContract {
                     // includeAutoCreated reports XMLATTRIBUTE, not XMLELEMENT, which matches its
                     // [XmlAttribute] declaration. Asking for XMLELEMENT on this field returns
                     // null.
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                       case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                       case AttributeEnum.USER2 : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -360,8 +360,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 14220294 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                       case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                       case AttributeEnum.USER2 : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -372,8 +372,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 8473729 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                       case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                       case AttributeEnum.USER2 : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -390,20 +390,20 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute (AttributeEnum attributeName) {
             switch (attributeName) {
-            case (AttributeEnum.USER1) : 
+            case AttributeEnum.USER1 : 
                 {
     
                     XmlManagedMsg.IMWSDataContract obAttr = new XmlManagedMsg.IMWSDataContract ();
     
                     return (XmlManagedMsg.IMWSDataContract) obAttr;
                 }
-            case (AttributeEnum.TYPESERIALIZABLE) : 
+            case AttributeEnum.TYPESERIALIZABLE : 
                 {
                     SerializableAttribute obAttr = new SerializableAttribute ();
     
                     return (SerializableAttribute) obAttr;
                 }
-            case (AttributeEnum.XMLROOTATTRIBUTE) : 
+            case AttributeEnum.XMLROOTATTRIBUTE : 
                 {
                     XmlRootAttribute obAttr = new XmlRootAttribute ("App_GetContainersRequest");
                     obAttr.Namespace = "";
@@ -548,12 +548,12 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 11027474 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute("containers") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute("containers") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                            // The element type given here, AppMsg.ContainerDetails, differs from
                            // the AppDataContract.ContainerDetails declared on the property. Edit
                            // both together so they stay consistent.
-                           case (AttributeEnum.USER35) : return (XmlManagedMsg.ListAttribute) new XmlManagedMsg.ListAttribute ("AppMsg.ContainerDetails") {};
-                           case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
+                           case AttributeEnum.USER35 : return (XmlManagedMsg.ListAttribute) new XmlManagedMsg.ListAttribute ("AppMsg.ContainerDetails") {};
+                           case AttributeEnum.USER2 : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -566,20 +566,20 @@ namespace AppDataContract {
         }
         public override System.Attribute getClassAttribute (AttributeEnum attributeName) {
             switch (attributeName) {
-            case (AttributeEnum.USER1) : 
+            case AttributeEnum.USER1 : 
                 {
     
                     XmlManagedMsg.IMWSDataContract obAttr = new XmlManagedMsg.IMWSDataContract ();
     
                     return (XmlManagedMsg.IMWSDataContract) obAttr;
                 }
-            case (AttributeEnum.TYPESERIALIZABLE) : 
+            case AttributeEnum.TYPESERIALIZABLE : 
                 {
                     SerializableAttribute obAttr = new SerializableAttribute ();
     
                     return (SerializableAttribute) obAttr;
                 }
-            case (AttributeEnum.XMLROOTATTRIBUTE) : 
+            case AttributeEnum.XMLROOTATTRIBUTE : 
                 {
                     XmlRootAttribute obAttr = new XmlRootAttribute ("App_GetContainersResponse");
                     obAttr.Namespace = "";

@@ -243,9 +243,9 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -255,9 +255,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 1135157)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -267,10 +267,10 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 3744508)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlElementAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -287,11 +287,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataContract)):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.SerializableAttribute)):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlRootAttribute)):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_AzureDataLake") {
                         Namespace = "", IsNullable = false};
             }
@@ -485,9 +485,9 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 2606190)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -497,9 +497,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 1135157)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -509,10 +509,10 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 3744508)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlElementAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -525,11 +525,11 @@ namespace AppDataContract {
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataContract)):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.SerializableAttribute)):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlRootAttribute)):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_AzureFiles") {
                         Namespace = "", IsNullable = false};
             }
@@ -905,10 +905,10 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 8430584)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlElementAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -916,9 +916,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 16063704)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -928,9 +928,9 @@ namespace AppDataContract {
                 case 6:
                     if ((fieldId == 6812886)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -938,9 +938,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 11974606)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -948,9 +948,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 7943396)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -960,9 +960,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 8164007)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -972,9 +972,9 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 3556908)) {
                         switch (attributeName) {
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataMember)):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -991,11 +991,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.IMWSDataContract)):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.SerializableAttribute)):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case ((XmlManagedMsg.AttributeEnum)(XmlManagedMsg.AttributeEnum.XmlRootAttribute)):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_S3Compatible") {
                         Namespace = "", IsNullable = false};
             }

@@ -162,11 +162,11 @@ namespace AppDataContract {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElement) : // XML Serializer
+                            case XmlManagedMsg.AttributeEnum.xmlElement : // XML Serializer
                                 // No name is given, so the serializer takes the element name from
                                 // the property, "response".
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.dataMember) : // Data contract
+                            case XmlManagedMsg.AttributeEnum.dataMember : // Data contract
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -178,13 +178,13 @@ namespace AppDataContract {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElement) : // XML Serializer
+                            case XmlManagedMsg.AttributeEnum.xmlElement : // XML Serializer
                                 return new XmlElementAttribute("exchDb") { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.list) :
+                            case XmlManagedMsg.AttributeEnum.list :
                                 // This type name uses the AppMsg namespace, while the property's
                                 // ListAttribute uses AppDataContract.
                                 return new XmlManagedMsg.ListAttribute("AppMsg.AdminConsoleExchDbClient");
-                            case (XmlManagedMsg.AttributeEnum.dataMember) : // Data contract
+                            case XmlManagedMsg.AttributeEnum.dataMember : // Data contract
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -198,11 +198,11 @@ namespace AppDataContract {
 
         override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.dataContract): // Data contract
+                case XmlManagedMsg.AttributeEnum.dataContract: // Data contract
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) : // XML Serializer class attribute
+                case XmlManagedMsg.AttributeEnum.serializable : // XML Serializer class attribute
                     return new SerializableAttribute() ;
-                case (XmlManagedMsg.AttributeEnum.xmlRoot) : // XML Serializer
+                case XmlManagedMsg.AttributeEnum.xmlRoot : // XML Serializer
                     return new XmlRootAttribute("App_AppGetExchDatabasesByClientResp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -259,11 +259,11 @@ namespace AppDataContract {
 
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
-				case (AttributeEnum.XmlManagedMsgIMWSDataContract):
+				case AttributeEnum.XmlManagedMsgIMWSDataContract:
 					return new IMWSDataContract();
-				case (AttributeEnum.SystemSerializableAttribute):
+				case AttributeEnum.SystemSerializableAttribute:
 					return new SerializableAttribute();
-				case (AttributeEnum.SystemXmlSerializationXmlRootAttribute):
+				case AttributeEnum.SystemXmlSerializationXmlRootAttribute:
 					return new XmlRootAttribute("App_AuditArgumentInfoXML") { Namespace = "", IsNullable = false };
 			}
 			return null;

@@ -149,9 +149,9 @@ namespace AppDataContract {
                 case 6:
                     if ((fieldId == 11170926)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -166,11 +166,11 @@ namespace AppDataContract {
 
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute ("App_AuthConfig"){ Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -569,118 +569,118 @@ public class AzureInfo : CSMessageBase {
  { switch (fieldId%10) {
    case 1:
     if (fieldId==1469711) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 2:
     if (fieldId==4606952) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement:
      System.Xml.Serialization.XmlElementAttribute temp_attribute = new System.Xml.Serialization.XmlElementAttribute();
      temp_attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
      return temp_attribute;
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==13643212) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 4:
     if (fieldId==8386324) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==11020534) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 5:
     if (fieldId==4507885) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement:
      System.Xml.Serialization.XmlElementAttribute temp_attribute = new System.Xml.Serialization.XmlElementAttribute();
      temp_attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
      return temp_attribute;
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==11032455) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==15897415) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==4562905) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlElement:
      System.Xml.Serialization.XmlElementAttribute temp_attribute = new System.Xml.Serialization.XmlElementAttribute();
      temp_attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
      return temp_attribute;
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 7:
     if (fieldId==10466967) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 8:
     if (fieldId==12898148) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==3038888) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     break;
    case 9:
     if (fieldId==3350939) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
     if (fieldId==8895989) {switch (attributeName)
-    { case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute):
+    { case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlAttribute:
      return new System.Xml.Serialization.XmlAttributeAttribute();
-     case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember):
+     case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataMember:
      return new XmlManagedMsg.IMWSDataMember();
     }
     }
@@ -694,11 +694,11 @@ public class AzureInfo : CSMessageBase {
     /// </summary>
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
  { switch (attributeName)
- { case (XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataContract):
+ { case XmlManagedMsg.AttributeEnum.eIMWSDataContractMessagesIMWSDataContract:
   return new XmlManagedMsg.IMWSDataContract();
-  case (XmlManagedMsg.AttributeEnum.eSystemSerializable):
+  case XmlManagedMsg.AttributeEnum.eSystemSerializable:
   return new System.SerializableAttribute();
-  case (XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlRoot):
+  case XmlManagedMsg.AttributeEnum.eSystemXmlSerializationXmlRoot:
   System.Xml.Serialization.XmlRootAttribute temp_attribute = new System.Xml.Serialization.XmlRootAttribute("App_AzureInfo");
   temp_attribute.Namespace="";
   temp_attribute.IsNullable = false;

@@ -240,10 +240,10 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { switch (fieldId%10)
             {
-                case 1: if (fieldId == 13987691) { return new XmlManagedMsg.Fdef("errors", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13987691 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
+                case 1: if (fieldId == 13987691) { return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13987691 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
                 case 3: if (fieldId == 5022633) { return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633 /*fieldId*/, false /*isList*/, false /*isArray*/); } else { if (fieldId == 10268693) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; } }
-                case 7: if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.WSTR /*wide string*/, 12053727 /*fieldId*/, false /*isList*/, false /*isArray*/); } else { if (fieldId == 6447307) { return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STR /*string*/, 6447307 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; } }
-                case 8: if (fieldId == 1936168) { return new XmlManagedMsg.Fdef("reserved", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.ARRAY_UINT8 /*unsigned char[]*/, 1936168 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
+                case 7: if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WSTR /*wide string*/, 12053727 /*fieldId*/, false /*isList*/, false /*isArray*/); } else { if (fieldId == 6447307) { return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STR /*string*/, 6447307 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; } }
+                case 8: if (fieldId == 1936168) { return new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.ARRAY_UINT8 /*unsigned char[]*/, 1936168 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
             }
             return null;
         }
@@ -256,11 +256,11 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserved", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.ARRAY_UINT8 /*unsigned char[]*/, 1936168 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.WSTR /*wide string*/, 12053727 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.ARRAY_UINT8 /*unsigned char[]*/, 1936168 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WSTR /*wide string*/, 12053727 /*fieldId*/, false /*isList*/, false /*isArray*/));
             fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STR /*string*/, 6447307 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("errors", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13987691 /*fieldId*/, true /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STR /*string*/, 6447307 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13987691 /*fieldId*/, true /*isList*/, false /*isArray*/));
             return fieldList;
         }
         /// <summary>

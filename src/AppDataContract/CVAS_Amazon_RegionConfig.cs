@@ -469,10 +469,10 @@ namespace AppDataContract
 			#region case0
 			if (fieldId == 1140910) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -485,10 +485,10 @@ namespace AppDataContract
 			#region case1
 			if (fieldId == 6499801) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlAttribute) : {
+					case AttributeEnum.xmlAttribute : {
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -501,10 +501,10 @@ namespace AppDataContract
 			#region case3
 			if (fieldId == 15767833) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -517,10 +517,10 @@ namespace AppDataContract
 			#region case4
 			if (fieldId == 8253384) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlAttribute) : {
+					case AttributeEnum.xmlAttribute : {
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -533,10 +533,10 @@ namespace AppDataContract
 			#region case7
 			if (fieldId == 2332487) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -549,15 +549,15 @@ namespace AppDataContract
 			#region case8
 			if (fieldId == 13552948) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute("securityGroups"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.list) : {
+					case AttributeEnum.list : {
 						// The type name given here differs from the one in the ListAttribute
 						// declared on the securityGroups property.
 						return new XmlManagedMsg.ListAttribute("AppMsg.CVAS_Amazon_SecurityGroupDetails");
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -570,10 +570,10 @@ namespace AppDataContract
 			#region case9
 			if (fieldId == 4273189) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -581,10 +581,10 @@ namespace AppDataContract
 			}
 			if (fieldId == 2753059) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -602,13 +602,13 @@ namespace AppDataContract
 	/// </summary>
 	public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 		switch (attributeName) {
-			case (AttributeEnum.dataContract) : {
+			case AttributeEnum.dataContract : {
 				return new IMWSDataContract();
 			} 
-			case (AttributeEnum.serializable) : {
+			case AttributeEnum.serializable : {
 				return new System.SerializableAttribute();
 			} 
-			case (AttributeEnum.xmlRoot) : {
+			case AttributeEnum.xmlRoot : {
 				return new System.Xml.Serialization.XmlRootAttribute("App_CVAS_Amazon_RegionConfig"){Namespace = "", IsNullable = false};
 			} 
 		}

@@ -196,9 +196,9 @@ if(fieldId == 14969982) //appKey
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLATTRIBUTE):
+case AttributeEnum.XMLATTRIBUTE:
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -210,9 +210,9 @@ if(fieldId == 5740963) //encryptedMessage
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLATTRIBUTE):
+case AttributeEnum.XMLATTRIBUTE:
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -226,11 +226,11 @@ return null;
         {
 switch(attributeName)
 {
-case (AttributeEnum.IMWSDATACONTRACT):
+case AttributeEnum.IMWSDATACONTRACT:
 return new IMWSDataContract();
-case (AttributeEnum.SERIALIZABLE):
+case AttributeEnum.SERIALIZABLE:
 return new System.SerializableAttribute();
-case (AttributeEnum.XMLROOT):
+case AttributeEnum.XMLROOT:
 return new XmlRootAttribute("App_CheckThirdPartyLoginReq") { Namespace = "", IsNullable = false};
 }
             return null;

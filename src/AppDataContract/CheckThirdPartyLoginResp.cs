@@ -176,9 +176,9 @@ switch(attributeName)
 {
 // The error is a child element rather than an attribute, so it answers to XMLELEMENT and not to
 // XMLATTRIBUTE.
-case (AttributeEnum.XMLELEMENT):    
+case AttributeEnum.XMLELEMENT:    
 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -188,9 +188,9 @@ if(fieldId == 1768694) //userName
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLATTRIBUTE):
+case AttributeEnum.XMLATTRIBUTE:
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -207,11 +207,11 @@ return null;
         {
 switch(attributeName)
 {
-case (AttributeEnum.IMWSDATACONTRACT):
+case AttributeEnum.IMWSDATACONTRACT:
 return new IMWSDataContract();
-case (AttributeEnum.SERIALIZABLE):
+case AttributeEnum.SERIALIZABLE:
 return new System.SerializableAttribute();
-case (AttributeEnum.XMLROOT):
+case AttributeEnum.XMLROOT:
 return new XmlRootAttribute("App_CheckThirdPartyLoginResp") { Namespace = "", IsNullable = false};
 }
             return null;

@@ -369,10 +369,10 @@ namespace AppDataContract
 			#region case0
 			if (fieldId == 3575610) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlAttribute) : {
+					case AttributeEnum.xmlAttribute : {
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -385,10 +385,10 @@ namespace AppDataContract
 			#region case1
 			if (fieldId == 772851) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -401,10 +401,10 @@ namespace AppDataContract
 			#region case2
 			if (fieldId == 5469322) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -417,10 +417,10 @@ namespace AppDataContract
 			#region case6
 			if (fieldId == 10120666) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlAttribute) : {
+					case AttributeEnum.xmlAttribute : {
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -428,10 +428,10 @@ namespace AppDataContract
 			}
 			if (fieldId == 12841356) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlElement) : {
+					case AttributeEnum.xmlElement : {
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -444,10 +444,10 @@ namespace AppDataContract
 			#region case9
 			if (fieldId == 16488499) {
 				switch (attributeName) {
-					case (AttributeEnum.xmlAttribute) : {
+					case AttributeEnum.xmlAttribute : {
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					} 
-					case (AttributeEnum.dataMember) : {
+					case AttributeEnum.dataMember : {
 						return new IMWSDataMember();
 					} 
 				}
@@ -465,13 +465,13 @@ namespace AppDataContract
 	/// </summary>
 	public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 		switch (attributeName) {
-			case (AttributeEnum.dataContract) : {
+			case AttributeEnum.dataContract : {
 				return new IMWSDataContract();
 			} 
-			case (AttributeEnum.serializable) : {
+			case AttributeEnum.serializable : {
 				return new System.SerializableAttribute();
 			} 
-			case (AttributeEnum.xmlRoot) : {
+			case AttributeEnum.xmlRoot : {
 				return new System.Xml.Serialization.XmlRootAttribute("App_CloudScaleComputeInfo"){Namespace = "", IsNullable = false};
 			} 
 		}

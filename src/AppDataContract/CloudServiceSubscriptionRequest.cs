@@ -232,9 +232,9 @@ if(fieldId == 7389941) //subscriberCompany
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLELEMENT):    
+case AttributeEnum.XMLELEMENT:    
 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -246,9 +246,9 @@ if(fieldId == 7351676) //thirdpartyAppReq
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLELEMENT):    
+case AttributeEnum.XMLELEMENT:    
 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -262,9 +262,9 @@ switch(attributeName)
 {
 // activationKey is the only field here that answers to XMLATTRIBUTE; the other two answer to
 // XMLELEMENT.
-case (AttributeEnum.XMLATTRIBUTE):
+case AttributeEnum.XMLATTRIBUTE:
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -281,11 +281,11 @@ return null;
         {
 switch(attributeName)
 {
-case (AttributeEnum.IMWSDATACONTRACT):
+case AttributeEnum.IMWSDATACONTRACT:
 return new IMWSDataContract();
-case (AttributeEnum.SERIALIZABLE):
+case AttributeEnum.SERIALIZABLE:
 return new System.SerializableAttribute();
-case (AttributeEnum.XMLROOT):
+case AttributeEnum.XMLROOT:
 return new XmlRootAttribute("App_CloudServiceSubscriptionRequest") { Namespace = "", IsNullable = false};
 }
             return null;

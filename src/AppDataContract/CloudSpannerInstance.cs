@@ -633,10 +633,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -649,10 +649,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -665,10 +665,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -681,10 +681,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -697,10 +697,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -715,10 +715,10 @@ namespace AppDataContract
                         {
                             // Only this message field and credentials carry XmlElement. Asking
                             // them for XmlAttribute returns null.
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -729,10 +729,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -745,10 +745,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -759,10 +759,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMemberAttribute();
                         }
 
@@ -782,13 +782,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new IMWSDataContractAttribute();
 
-                case (XmlManagedMsg.AttributeEnum.XmlSerializable):
+                case XmlManagedMsg.AttributeEnum.XmlSerializable:
                     return new System.SerializableAttribute();
 
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root name and settings must stay identical to the XmlRoot attribute on
                     // the class. If they differ, the reflected and the reported definitions
                     // disagree.

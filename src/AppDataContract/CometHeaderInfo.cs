@@ -144,11 +144,11 @@ namespace AppDataContract
 			
 			if (fieldId == 846883) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute0 = new XmlElementAttribute();
 						attribute0.Form = XmlSchemaForm.Unqualified;
 						return (attribute0);
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -158,11 +158,11 @@ namespace AppDataContract
 			
 			if (fieldId == 7436355) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute2 = new XmlElementAttribute();
 						attribute2.Form = XmlSchemaForm.Unqualified;
 						return (attribute2);
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -174,11 +174,11 @@ namespace AppDataContract
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return (new IMWSDataContract());
-				case (AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return (new System.SerializableAttribute());
-				case (AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					XmlRootAttribute attribute4 = new XmlRootAttribute("App_CometHeaderInfo");
 					attribute4.Namespace = "";
 					attribute4.IsNullable = false;

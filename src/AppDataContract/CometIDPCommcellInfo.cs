@@ -223,11 +223,11 @@ namespace AppDataContract
 			
 			if (fieldId == 846883) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute0 = new XmlElementAttribute();
 						attribute0.Form = XmlSchemaForm.Unqualified;
 						return (attribute0);
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -239,13 +239,13 @@ namespace AppDataContract
 			// fields get an unnamed unqualified element.
 			if (fieldId == 7436355) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute2 = new XmlElementAttribute("serviceCommcell");
 						attribute2.Form = XmlSchemaForm.Unqualified;
 						return (attribute2);
-					case (AttributeEnum.ListAttribute):
+					case AttributeEnum.ListAttribute:
 						return (new ListAttribute("AppMsg.CometCommCellInfo"));
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -255,13 +255,13 @@ namespace AppDataContract
 			
 			if (fieldId == 13202647) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute4 = new XmlElementAttribute("routerCommcell");
 						attribute4.Form = XmlSchemaForm.Unqualified;
 						return (attribute4);
-					case (AttributeEnum.ListAttribute):
+					case AttributeEnum.ListAttribute:
 						return (new ListAttribute("AppMsg.CometCommCellInfo"));
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -271,11 +271,11 @@ namespace AppDataContract
 			
 			if (fieldId == 15579418) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute6 = new XmlElementAttribute();
 						attribute6.Form = XmlSchemaForm.Unqualified;
 						return (attribute6);
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -287,11 +287,11 @@ namespace AppDataContract
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return (new IMWSDataContract());
-				case (AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return (new System.SerializableAttribute());
-				case (AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					XmlRootAttribute attribute8 = new XmlRootAttribute("App_CometIDPCommcellInfo");
 					attribute8.Namespace = "";
 					attribute8.IsNullable = false;

@@ -198,9 +198,9 @@ namespace AppDataContract
 			
 			if (fieldId == 3575610) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return (new System.Xml.Serialization.XmlAttributeAttribute());
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -210,9 +210,9 @@ namespace AppDataContract
 			
 			if (fieldId == 2870541) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return (new System.Xml.Serialization.XmlAttributeAttribute());
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -222,11 +222,11 @@ namespace AppDataContract
 			
 			if (fieldId == 274467) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute0 = new XmlElementAttribute();
 						attribute0.Form = XmlSchemaForm.Unqualified;
 						return (attribute0);
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -236,9 +236,9 @@ namespace AppDataContract
 			
 			if (fieldId == 897448) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return (new System.Xml.Serialization.XmlAttributeAttribute());
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -250,11 +250,11 @@ namespace AppDataContract
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return (new IMWSDataContract());
-				case (AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return (new System.SerializableAttribute());
-				case (AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					XmlRootAttribute attribute2 = new XmlRootAttribute("App_CometSubscriptionInfo");
 					attribute2.Namespace = "";
 					attribute2.IsNullable = false;

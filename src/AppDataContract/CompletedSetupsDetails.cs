@@ -226,9 +226,9 @@ if(fieldId == 1369954) //cloudServiceDetails
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLELEMENT):    
+case AttributeEnum.XMLELEMENT:    
 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -238,9 +238,9 @@ if(fieldId == 12898824) //error
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLELEMENT):    
+case AttributeEnum.XMLELEMENT:    
 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -253,9 +253,9 @@ if(fieldId == 2872257) //completedSetups
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLATTRIBUTE):
+case AttributeEnum.XMLATTRIBUTE:
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -272,11 +272,11 @@ return null;
         {
 switch(attributeName)
 {
-case (AttributeEnum.IMWSDATACONTRACT):
+case AttributeEnum.IMWSDATACONTRACT:
 return new IMWSDataContract();
-case (AttributeEnum.SERIALIZABLE):
+case AttributeEnum.SERIALIZABLE:
 return new System.SerializableAttribute();
-case (AttributeEnum.XMLROOT):
+case AttributeEnum.XMLROOT:
 return new XmlRootAttribute("App_CompletedSetupsDetails") { Namespace = "", IsNullable = false};
 }
             return null;

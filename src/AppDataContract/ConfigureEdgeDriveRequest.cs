@@ -119,9 +119,9 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             // calbeTiaType is the only string field in these messages, so it is registered as
             // StrType while the others are CompType.
-            fields.Add(new XmlManagedMsg.Fdef("calbeTiaType", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.StrType, 2459458, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientInfo", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 11595545, false, false)); // Class Def
-            fields.Add(new XmlManagedMsg.Fdef("clientToUse", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 535553, false, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("calbeTiaType", XmlManagedMsg.PrimitiveType.StrType, 2459458, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.CompType, 11595545, false, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("clientToUse", XmlManagedMsg.PrimitiveType.CompType, 535553, false, false)); // Class Def
 
             return fields;
         }
@@ -148,21 +148,21 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 535553: // Field Name: clientToUse
-                            return new XmlManagedMsg.Fdef("clientToUse", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 535553, false, false);
+                            return new XmlManagedMsg.Fdef("clientToUse", XmlManagedMsg.PrimitiveType.CompType, 535553, false, false);
 
                         default: return null; } // if/else
                 case 5:
                     switch (fieldId)
                     {
                         case 11595545: // Field Name: clientInfo
-                            return new XmlManagedMsg.Fdef("clientInfo", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 11595545, false, false);
+                            return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.CompType, 11595545, false, false);
 
                         default: return null; } // if/else
                 case 8:
                     switch (fieldId)
                     {
                         case 2459458: // Field Name: calbeTiaType
-                            return new XmlManagedMsg.Fdef("calbeTiaType", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.StrType, 2459458, false, false);
+                            return new XmlManagedMsg.Fdef("calbeTiaType", XmlManagedMsg.PrimitiveType.StrType, 2459458, false, false);
 
                         default: return null; } // if/else
                 default: return null;

@@ -467,8 +467,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 1571020 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -479,8 +479,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 9107681 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -491,8 +491,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 11359794 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -503,15 +503,15 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 3507196 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
                 case 16061626 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -522,8 +522,8 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 13084868 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -534,15 +534,15 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 8473729 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLELEMENT : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
                 case 7856929 : 
                     switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+                    case AttributeEnum.XMLATTRIBUTE : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case AttributeEnum.USER2 : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
@@ -559,20 +559,20 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute (AttributeEnum attributeName) {
             switch (attributeName) {
-            case (AttributeEnum.USER1) : 
+            case AttributeEnum.USER1 : 
                 {
     
                     IMWSDataContract obAttr = new IMWSDataContract ();
     
                     return (IMWSDataContract) obAttr;
                 }
-            case (AttributeEnum.TYPESERIALIZABLE) : 
+            case AttributeEnum.TYPESERIALIZABLE : 
                 {
                     SerializableAttribute obAttr = new SerializableAttribute ();
     
                     return (SerializableAttribute) obAttr;
                 }
-            case (AttributeEnum.XMLROOTATTRIBUTE) : 
+            case AttributeEnum.XMLROOTATTRIBUTE : 
                 {
                     XmlRootAttribute obAttr = new XmlRootAttribute ("App_ContainerDetails");
                     obAttr.Namespace = "";

@@ -197,9 +197,9 @@ namespace AppDataContract {
         				case 6586254 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlElement) :
+								case AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -221,11 +221,11 @@ namespace AppDataContract {
         {
         	switch (attributeName)
         	{
-				case (AttributeEnum.IMWSDataContract) :
+				case AttributeEnum.IMWSDataContract :
 					return new IMWSDataContract();
-				case (AttributeEnum.Serializable) :
+				case AttributeEnum.Serializable :
 					return new System.SerializableAttribute();
-				case (AttributeEnum.XmlRoot) :
+				case AttributeEnum.XmlRoot :
 					return new System.Xml.Serialization.XmlRootAttribute("App_DAGPseudoClientPropsReq"){Namespace="", IsNullable=false};
         		default:
         			return null;

@@ -248,9 +248,9 @@ namespace AppDataContract {
         				case 10043822 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlAttribute) :
+								case AttributeEnum.XmlAttribute :
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -266,9 +266,9 @@ namespace AppDataContract {
         				case 11955475 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlElement) :
+								case AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -287,11 +287,11 @@ namespace AppDataContract {
         {
         	switch (attributeName)
         	{
-				case (AttributeEnum.IMWSDataContract) :
+				case AttributeEnum.IMWSDataContract :
 					return new IMWSDataContract();
-				case (AttributeEnum.Serializable) :
+				case AttributeEnum.Serializable :
 					return new System.SerializableAttribute();
-				case (AttributeEnum.XmlRoot) :
+				case AttributeEnum.XmlRoot :
 					return new System.Xml.Serialization.XmlRootAttribute("App_DAGPseudoClientPropsResp"){Namespace="", IsNullable=false};
         		default:
         			return null;

@@ -332,10 +332,10 @@ namespace AppDataContract
                 case 5022633:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a1 = new XmlAttributeAttribute();
                             return a1;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a2 = new IMWSDataMember();
                             return a2;
 
@@ -345,17 +345,17 @@ namespace AppDataContract
                 case 15831086:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlElementAttribute):
+                        case AttributeEnum.XmlElementAttribute:
                             // The element name and Unqualified form repeat the declaration on
                             // errorArguments and must change together with it.
                             XmlElementAttribute a3 = new XmlElementAttribute("errorArguments");
                             a3.Form = XmlSchemaForm.Unqualified;
                             return a3;
-                        case (AttributeEnum.ListAttribute):
+                        case AttributeEnum.ListAttribute:
                             ListAttribute a4 = new ListAttribute("String");
 
                             return a4;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a5 = new IMWSDataMember();
                             return a5;
 
@@ -365,10 +365,10 @@ namespace AppDataContract
                 case 12053727:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a6 = new XmlAttributeAttribute();
                             return a6;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a7 = new IMWSDataMember();
                             return a7;
 
@@ -378,10 +378,10 @@ namespace AppDataContract
                 case 10268693:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a8 = new XmlAttributeAttribute();
                             return a8;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a9 = new IMWSDataMember();
                             return a9;
 
@@ -391,10 +391,10 @@ namespace AppDataContract
                 case 6447307:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a10 = new XmlAttributeAttribute();
                             return a10;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a11 = new IMWSDataMember();
                             return a11;
 
@@ -412,13 +412,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     IMWSDataContract a1 = new IMWSDataContract();
                     return a1;
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     SerializableAttribute a2 = new SerializableAttribute();
                     return a2;
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     XmlRootAttribute a3 = new XmlRootAttribute("App_DCError");
                     a3.Namespace = "";
                     a3.IsNullable = false;

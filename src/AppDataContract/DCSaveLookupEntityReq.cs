@@ -240,18 +240,18 @@ namespace AppDataContract
                 case 5254585:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlElementAttribute):
+                        case AttributeEnum.XmlElementAttribute:
                             XmlElementAttribute a1 = new XmlElementAttribute("entitiesToSave");
                             a1.Form = XmlSchemaForm.Unqualified;
                             return a1;
-                        case (AttributeEnum.ListAttribute):
+                        case AttributeEnum.ListAttribute:
                             // The type name here differs from the one declared on the
                             // entitiesToSave property; anyone using this method reads this value,
                             // not the property attribute.
                             ListAttribute a2 = new ListAttribute("AppMsg.DCLookupEntity");
 
                             return a2;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a3 = new IMWSDataMember();
                             return a3;
 
@@ -261,12 +261,12 @@ namespace AppDataContract
                 case 3599307:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlElementAttribute):
+                        case AttributeEnum.XmlElementAttribute:
                             // No name is given, so XML serialization uses the property name user.
                             XmlElementAttribute a4 = new XmlElementAttribute();
                             a4.Form = XmlSchemaForm.Unqualified;
                             return a4;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a5 = new IMWSDataMember();
                             return a5;
 
@@ -276,10 +276,10 @@ namespace AppDataContract
                 case 1758567:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a6 = new XmlAttributeAttribute();
                             return a6;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a7 = new IMWSDataMember();
                             return a7;
 
@@ -294,13 +294,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     IMWSDataContract a1 = new IMWSDataContract();
                     return a1;
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     SerializableAttribute a2 = new SerializableAttribute();
                     return a2;
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     XmlRootAttribute a3 = new XmlRootAttribute("App_DCSaveLookupEntityReq");
                     a3.Namespace = "";
                     a3.IsNullable = false;

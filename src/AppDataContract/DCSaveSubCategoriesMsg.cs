@@ -283,10 +283,10 @@ namespace AppDataContract
                 case 5097501:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a1 = new XmlAttributeAttribute();
                             return a1;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a2 = new IMWSDataMember();
                             return a2;
 
@@ -296,11 +296,11 @@ namespace AppDataContract
                 case 3599307:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlElementAttribute):
+                        case AttributeEnum.XmlElementAttribute:
                             XmlElementAttribute a3 = new XmlElementAttribute();
                             a3.Form = XmlSchemaForm.Unqualified;
                             return a3;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a4 = new IMWSDataMember();
                             return a4;
 
@@ -310,10 +310,10 @@ namespace AppDataContract
                 case 1758567:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                             XmlAttributeAttribute a5 = new XmlAttributeAttribute();
                             return a5;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a6 = new IMWSDataMember();
                             return a6;
 
@@ -323,17 +323,17 @@ namespace AppDataContract
                 case 11669628:
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlElementAttribute):
+                        case AttributeEnum.XmlElementAttribute:
                             XmlElementAttribute a7 = new XmlElementAttribute("subCategories");
                             a7.Form = XmlSchemaForm.Unqualified;
                             return a7;
-                        case (AttributeEnum.ListAttribute):
+                        case AttributeEnum.ListAttribute:
                             // The type name here differs from the one declared on the
                             // subCategories property; callers of this method read this value.
                             ListAttribute a8 = new ListAttribute("AppMsg.DCSubCategory");
 
                             return a8;
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                             IMWSDataMember a9 = new IMWSDataMember();
                             return a9;
 
@@ -348,13 +348,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     IMWSDataContract a1 = new IMWSDataContract();
                     return a1;
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     SerializableAttribute a2 = new SerializableAttribute();
                     return a2;
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     XmlRootAttribute a3 = new XmlRootAttribute("App_DCSaveSubCategoriesMsg");
                     a3.Namespace = "";
                     a3.IsNullable = false;

@@ -449,42 +449,42 @@ public class DCSoftwareStoreGroup: CSMessageBase {
                 if (fieldId == 9002990) {
                     // The fourth argument marks the field as a list; only relatedEntity sets it,
                     // matching getAllFields.
-                    return new XmlManagedMsg.Fdef("relatedEntity", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 9002990, true, false);
+                    return new XmlManagedMsg.Fdef("relatedEntity", PrimitiveType.E_OBJECT, 9002990, true, false);
                 }else  if (fieldId == 13085340) {
-                    return new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 13085340, false, false);
+                    return new XmlManagedMsg.Fdef("attribute", PrimitiveType.E_INT32, 13085340, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 11684121) {
-                    return new XmlManagedMsg.Fdef("subCategoryId", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 11684121, false, false);
+                    return new XmlManagedMsg.Fdef("subCategoryId", PrimitiveType.E_INT32, 11684121, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 10173885) {
                     // entityType is the only field whose fifth argument is true, and the only
                     // enum.
-                    return new XmlManagedMsg.Fdef("entityType", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_ENUM, 10173885, false, true);
+                    return new XmlManagedMsg.Fdef("entityType", PrimitiveType.E_ENUM, 10173885, false, true);
                 }else  if (fieldId == 6303865) {
-                    return new XmlManagedMsg.Fdef("errorDetail", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 6303865, false, false);
+                    return new XmlManagedMsg.Fdef("errorDetail", PrimitiveType.E_OBJECT, 6303865, false, false);
                 }else  if (fieldId == 3355) {
-                    return new XmlManagedMsg.Fdef("id", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", PrimitiveType.E_INT32, 3355, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 3507196) {
-                    return new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3507196, false, false);
+                    return new XmlManagedMsg.Fdef("description", PrimitiveType.E_STRING, 3507196, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 3373707) {
-                    return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", PrimitiveType.E_STRING, 3373707, false, false);
                 }else  if (fieldId == 13471027) {
-                    return new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 13471027, false, false);
+                    return new XmlManagedMsg.Fdef("properties", PrimitiveType.E_OBJECT, 13471027, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3739368) {
-                    return new XmlManagedMsg.Fdef("internalName", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3739368, false, false);
+                    return new XmlManagedMsg.Fdef("internalName", PrimitiveType.E_STRING, 3739368, false, false);
                 }
                 break;
         }
@@ -498,16 +498,16 @@ public class DCSoftwareStoreGroup: CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()  {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> _retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        _retList.Add(new XmlManagedMsg.Fdef("internalName", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3739368, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("entityType", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_ENUM, 10173885, false, true));
-        _retList.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3373707, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_STRING, 3507196, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("id", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 3355, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 13085340, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("subCategoryId", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_INT32, 11684121, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("relatedEntity", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 9002990, true, false));
-        _retList.Add(new XmlManagedMsg.Fdef("errorDetail", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 6303865, false, false));
-        _retList.Add(new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)PrimitiveType.E_OBJECT, 13471027, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("internalName", PrimitiveType.E_STRING, 3739368, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("entityType", PrimitiveType.E_ENUM, 10173885, false, true));
+        _retList.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.E_STRING, 3373707, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.E_STRING, 3507196, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.E_INT32, 3355, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("attribute", PrimitiveType.E_INT32, 13085340, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("subCategoryId", PrimitiveType.E_INT32, 11684121, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("relatedEntity", PrimitiveType.E_OBJECT, 9002990, true, false));
+        _retList.Add(new XmlManagedMsg.Fdef("errorDetail", PrimitiveType.E_OBJECT, 6303865, false, false));
+        _retList.Add(new XmlManagedMsg.Fdef("properties", PrimitiveType.E_OBJECT, 13471027, false, false));
         return _retList;
     }
     

@@ -570,10 +570,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -586,10 +586,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -600,10 +600,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -616,10 +616,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -632,10 +632,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -648,10 +648,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -662,10 +662,10 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -690,13 +690,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
 
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute();
 
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_AdvancedClientProperties"){Namespace = "", IsNullable = false};
 
                 default:
@@ -1018,13 +1018,13 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute()
                                 {
                                     Form = XmlSchemaForm.Unqualified
                                 };
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -1037,13 +1037,13 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute()
                                 {
                                     Form = XmlSchemaForm.Unqualified
                                 };
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -1056,13 +1056,13 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute()
                                 {
                                     Form = XmlSchemaForm.Unqualified
                                 };
 
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
 
                             default:
@@ -1086,13 +1086,13 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
 
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute();
 
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_VpnSettings"){Namespace = "", IsNullable = false};
 
                 default:

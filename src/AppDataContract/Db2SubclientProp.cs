@@ -1071,7 +1071,7 @@ namespace AppDataContract
                 case 0:  // skipLogsInBackupImage(4617510)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 4617510))
                             {
@@ -1080,7 +1080,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 4617510))
                             {
@@ -1094,7 +1094,7 @@ namespace AppDataContract
                 case 1:  // db2DisableSwitchCurrentLog(11319891)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 11319891))
                             {
@@ -1103,7 +1103,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 11319891))
                             {
@@ -1117,7 +1117,7 @@ namespace AppDataContract
                 case 3:  // db2DeleteLogFilesAfterTime(7813623), db2UseCompression(6718963), db2DpfStreams(1210573)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 7813623))
                             {
@@ -1134,7 +1134,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 7813623))
                             {
@@ -1156,7 +1156,7 @@ namespace AppDataContract
                 case 4:  // db2UseDedupeDevice(3701904), db2BackupData(16303904)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 3701904))
                             {
@@ -1169,7 +1169,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 3701904))
                             {
@@ -1187,7 +1187,7 @@ namespace AppDataContract
                 case 5:  // db2BackupMode(16584985)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 16584985))
                             {
@@ -1196,7 +1196,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 16584985))
                             {
@@ -1210,7 +1210,7 @@ namespace AppDataContract
                 case 6:  // db2Parallelism(12782856), db2DeleteLogFilesAfter(4622346)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 12782856))
                             {
@@ -1223,7 +1223,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 12782856))
                             {
@@ -1241,7 +1241,7 @@ namespace AppDataContract
                 case 7:  // db2BackupLogFiles(2539017), db2BufferSize(4941557)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 2539017))
                             {
@@ -1254,7 +1254,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 2539017))
                             {
@@ -1272,7 +1272,7 @@ namespace AppDataContract
                 case 8:  // db2BackupType(26288), db2NumberofBuffer(12797908)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 26288))
                             {
@@ -1285,7 +1285,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 26288))
                             {
@@ -1303,7 +1303,7 @@ namespace AppDataContract
                 case 9:  // numberOfBackupStreams(3440049), enableTableBrowse(1654389)
                     switch (attributeName)
                     {
-                        case (AttributeEnum.XmlAttributeAttribute):
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             if ((fieldId == 3440049))
                             {
@@ -1316,7 +1316,7 @@ namespace AppDataContract
                             break;
                         }
 
-                        case (AttributeEnum.IMWSDataMember):
+                        case AttributeEnum.IMWSDataMember:
                         {
                             if ((fieldId == 3440049))
                             {
@@ -1343,17 +1343,17 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                 {
                     return new IMWSDataContract();
                 }
 
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                 {
                     return new SerializableAttribute();
                 }
 
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                 {
                     // Must stay equal to the XmlRootAttribute on the class, or the two views of
                     // the root element name will disagree.

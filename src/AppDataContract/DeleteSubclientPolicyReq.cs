@@ -127,11 +127,11 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 11461984)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -148,11 +148,11 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_DeleteSubclientPolicyReq") {
                         Namespace = "",
                         IsNullable = false,

@@ -143,9 +143,9 @@ namespace AppDataContract {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute) : // XML Serializer
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute : // XML Serializer
                                 return new XmlAttributeAttribute(); // Empty attribute
-                            case (XmlManagedMsg.AttributeEnum.dataMember) : // Data contract
+                            case XmlManagedMsg.AttributeEnum.dataMember : // Data contract
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -157,9 +157,9 @@ namespace AppDataContract {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute) : // XML Serializer
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute : // XML Serializer
                                 return new XmlAttributeAttribute(); // Empty attribute
-                            case (XmlManagedMsg.AttributeEnum.dataMember) : // Data contract
+                            case XmlManagedMsg.AttributeEnum.dataMember : // Data contract
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -173,11 +173,11 @@ namespace AppDataContract {
 
         override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.dataContract): // Data contract
+                case XmlManagedMsg.AttributeEnum.dataContract: // Data contract
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) : // XML Serializer class attribute
+                case XmlManagedMsg.AttributeEnum.serializable : // XML Serializer class attribute
                     return new SerializableAttribute() ;
-                case (XmlManagedMsg.AttributeEnum.xmlRoot) : // XML Serializer
+                case XmlManagedMsg.AttributeEnum.xmlRoot : // XML Serializer
                     // This must match the XmlRoot attribute on the class.
                     return new XmlRootAttribute("App_FSBLRVolumeSubclientPair") { Namespace = "", IsNullable = false };
                 default:

@@ -208,15 +208,15 @@ namespace AppDataContract {
 				case 2:
 					if (fieldId == 4949512) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute("clients") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.LIST):
+							case XmlManagedMsg.AttributeEnum.LIST:
 								// The list type name here uses the CvEntitiesMsg prefix, while the
 								// ListAttribute on the property names CvEntitiesDataContract.
 								// Callers reading the list type from this method get the
 								// CvEntitiesMsg form.
 								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -228,11 +228,11 @@ namespace AppDataContract {
 				case 3:
 					if (fieldId == 292223) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute("clientGroups") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.LIST):
+							case XmlManagedMsg.AttributeEnum.LIST:
 								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -248,11 +248,11 @@ namespace AppDataContract {
 
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DTA_CONTRACT):
+				case XmlManagedMsg.AttributeEnum.DTA_CONTRACT:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE):
+				case XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE:
 					return new System.SerializableAttribute();
-				case (XmlManagedMsg.AttributeEnum.XMLROOT):
+				case XmlManagedMsg.AttributeEnum.XMLROOT:
 					return new System.Xml.Serialization.XmlRootAttribute("App_FirewallEnabledEntitiesResp") { Namespace="", IsNullable=false };
 				}
 			return null;

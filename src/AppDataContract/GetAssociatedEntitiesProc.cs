@@ -193,11 +193,11 @@ namespace AppDataContract {
         				case 3112398 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlElement) :
+								case AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("individualReqs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (AttributeEnum.List) :
+								case AttributeEnum.List :
 									return new XmlManagedMsg.ListAttribute("AppMsg.GetAssociatedEntitiesProcIndividualReq");
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -220,13 +220,13 @@ namespace AppDataContract {
         {
         	switch (attributeName)
         	{
-				case (AttributeEnum.IMWSDataContract) :
+				case AttributeEnum.IMWSDataContract :
 					return new IMWSDataContract();
-				case (AttributeEnum.Serializable) :
+				case AttributeEnum.Serializable :
 					return new System.SerializableAttribute();
-				case (AttributeEnum.XmlRoot) :
+				case AttributeEnum.XmlRoot :
 					return new System.Xml.Serialization.XmlRootAttribute("App_GetAssociatedEntitiesProc"){Namespace="", IsNullable=false};
-				case (AttributeEnum.StoredProcedure) :
+				case AttributeEnum.StoredProcedure :
 					return new XmlManagedMsg.StoredProcedureAttribute(){name="GetStartedEntitiesProc"};
         		default:
         			return null;

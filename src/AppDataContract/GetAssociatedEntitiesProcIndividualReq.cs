@@ -463,11 +463,11 @@ namespace AppDataContract {
         				case 10347491 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlElement) :
+								case AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("entity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (AttributeEnum.List) :
+								case AttributeEnum.List :
 									return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -483,9 +483,9 @@ namespace AppDataContract {
         				case 14343434 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlAttribute) :
+								case AttributeEnum.XmlAttribute :
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -494,11 +494,11 @@ namespace AppDataContract {
         				case 10212714 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlElement) :
+								case AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("attributeInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (AttributeEnum.List) :
+								case AttributeEnum.List :
 									return new XmlManagedMsg.ListAttribute("AppMsg.AttributeInfo");
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -514,9 +514,9 @@ namespace AppDataContract {
         				case 16473945 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlAttribute) :
+								case AttributeEnum.XmlAttribute :
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -525,9 +525,9 @@ namespace AppDataContract {
         				case 8723895 :
 							switch (attributeName)
 							{
-								case (AttributeEnum.XmlAttribute) :
+								case AttributeEnum.XmlAttribute :
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case (AttributeEnum.IMWSDataMember) :
+								case AttributeEnum.IMWSDataMember :
 									return new IMWSDataMember();
 								default:
 									return null;
@@ -550,11 +550,11 @@ namespace AppDataContract {
         {
         	switch (attributeName)
         	{
-				case (AttributeEnum.IMWSDataContract) :
+				case AttributeEnum.IMWSDataContract :
 					return new IMWSDataContract();
-				case (AttributeEnum.Serializable) :
+				case AttributeEnum.Serializable :
 					return new System.SerializableAttribute();
-				case (AttributeEnum.XmlRoot) :
+				case AttributeEnum.XmlRoot :
 					return new System.Xml.Serialization.XmlRootAttribute("App_GetAssociatedEntitiesProcIndividualReq"){Namespace="", IsNullable=false};
         		default:
         			return null;

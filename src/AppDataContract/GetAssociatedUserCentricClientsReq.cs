@@ -232,9 +232,9 @@ namespace AppDataContract {
                 case 0: 
                     if(fieldId == 3575610){
                         switch (attributeName){
-                            case (AttributeEnum.xmlAttribute): 
+                            case AttributeEnum.xmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.dataMember): 
+                            case AttributeEnum.dataMember: 
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -243,9 +243,9 @@ namespace AppDataContract {
                 case 4: 
                     if(fieldId == 6763004){
                         switch (attributeName){
-                            case (AttributeEnum.xmlAttribute): 
+                            case AttributeEnum.xmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.dataMember): 
+                            case AttributeEnum.dataMember: 
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -254,9 +254,9 @@ namespace AppDataContract {
                 case 7: 
                     if(fieldId == 3599307){
                         switch (attributeName){
-                            case (AttributeEnum.xmlElement): 
+                            case AttributeEnum.xmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.dataMember): 
+                            case AttributeEnum.dataMember: 
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -268,13 +268,13 @@ namespace AppDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
-                case (AttributeEnum.dataContract): 
+                case AttributeEnum.dataContract: 
                     return new IMWSDataContract();
-                case (AttributeEnum.serializable): 
+                case AttributeEnum.serializable: 
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xmlRoot): 
+                case AttributeEnum.xmlRoot: 
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetAssociatedUserCentricClientsReq") { Namespace = "", IsNullable = false };
-                case (AttributeEnum.storedProcedure): 
+                case AttributeEnum.storedProcedure: 
                     // This attribute ties the request to the GetUserCentricClientAssociation
                     // stored procedure.
                     return new StoredProcedureAttribute() { name = "GetUserCentricClientAssociation" };

@@ -182,9 +182,9 @@ namespace AppDataContract {
                     
                     if(fieldId == 12898824){
                         switch (attributeName){
-                            case (AttributeEnum.xmlElement): 
+                            case AttributeEnum.xmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.dataMember): 
+                            case AttributeEnum.dataMember: 
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -192,14 +192,14 @@ namespace AppDataContract {
                     
                     if(fieldId == 9418274){
                         switch (attributeName){
-                            case (AttributeEnum.xmlElement): 
+                            case AttributeEnum.xmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("associatedClients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.list): 
+                            case AttributeEnum.list: 
                                 // The element type string here uses the CvEntitiesMsg namespace,
                                 // while the property's ListAttribute names CvEntitiesDataContract.
                                 // These two names differ.
                                 return new ListAttribute("CvEntitiesMsg.ClientEntity");
-                            case (AttributeEnum.dataMember): 
+                            case AttributeEnum.dataMember: 
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -215,11 +215,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
-                case (AttributeEnum.dataContract): 
+                case AttributeEnum.dataContract: 
                     return new IMWSDataContract();
-                case (AttributeEnum.serializable): 
+                case AttributeEnum.serializable: 
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xmlRoot): 
+                case AttributeEnum.xmlRoot: 
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetAssociatedUserCentricClientsResponse") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -153,13 +153,13 @@ if(fieldId == 4533057) //completedSetupsDetails
 {
 switch(attributeName)
 {
-case (AttributeEnum.XMLELEMENT):
+case AttributeEnum.XMLELEMENT:
 return new System.Xml.Serialization.XmlElementAttribute("completedSetupsDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-case (AttributeEnum.LIST):
+case AttributeEnum.LIST:
 // The type name passed here differs from the one in the ListAttribute on the property; callers
 // that read it through this method get this string.
 return new XmlManagedMsg.ListAttribute("AppMsg.CompletedSetupsDetails");
-case (AttributeEnum.IMWSDATAMEMBER):
+case AttributeEnum.IMWSDATAMEMBER:
 return new IMWSDataMember();
 default:
 return null;
@@ -177,11 +177,11 @@ return null;
         {
 switch(attributeName)
 {
-case (AttributeEnum.IMWSDATACONTRACT):
+case AttributeEnum.IMWSDATACONTRACT:
 return new IMWSDataContract();
-case (AttributeEnum.SERIALIZABLE):
+case AttributeEnum.SERIALIZABLE:
 return new System.SerializableAttribute();
-case (AttributeEnum.XMLROOT):
+case AttributeEnum.XMLROOT:
 return new XmlRootAttribute("App_GetCompletedSetupsResp") { Namespace = "", IsNullable = false};
 }
             return null;

@@ -121,13 +121,13 @@ namespace AppDataContract
 			
 			if (fieldId == 9920289) {
 				switch (attributeName) {
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						XmlElementAttribute attribute0 = new XmlElementAttribute("entityList");
 						attribute0.Form = XmlSchemaForm.Unqualified;
 						return (attribute0);
-					case (AttributeEnum.ListAttribute):
+					case AttributeEnum.ListAttribute:
 						return (new ListAttribute("CvEntitiesMsg.GenericEntity"));
-					case (AttributeEnum.IMWSDataMember):
+					case AttributeEnum.IMWSDataMember:
 						return (new IMWSDataMember());
 				}
 			}
@@ -139,11 +139,11 @@ namespace AppDataContract
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return (new IMWSDataContract());
-				case (AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return (new System.SerializableAttribute());
-				case (AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					XmlRootAttribute attribute2 = new XmlRootAttribute("App_GetEntitiesWithBackupDisabledResp");
 					attribute2.Namespace = "";
 					attribute2.IsNullable = false;

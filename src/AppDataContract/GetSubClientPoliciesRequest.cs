@@ -83,11 +83,11 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetSubClientPoliciesRequest") {
                         Namespace = "",
                         IsNullable = false,

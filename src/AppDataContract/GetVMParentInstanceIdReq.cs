@@ -132,12 +132,12 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 16691476:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(
                                         ) {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -149,11 +149,11 @@ namespace AppDataContract {
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute(
                         "App_GetVMParentInstanceIdReq"
                         ) {
@@ -162,7 +162,7 @@ namespace AppDataContract {
                     };
                 // Only this class answers the stored procedure query, with the name
                 // AppGetVMParentInstanceId. The other message classes return null for it.
-                case (XmlManagedMsg.AttributeEnum.StoredProcedureAttribute):
+                case XmlManagedMsg.AttributeEnum.StoredProcedureAttribute:
                     return new XmlManagedMsg.StoredProcedureAttribute() {
                         name = "AppGetVMParentInstanceId",
                     };

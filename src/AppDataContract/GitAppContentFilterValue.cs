@@ -196,9 +196,9 @@ namespace AppDataContract
         public override Attribute getClassAttribute ( AttributeEnum attributeName )
         { switch ( attributeName )
           {
-            case ( AttributeEnum.DataContract ) : { return new XmlManagedMsg.IMWSDataContract( ); }
-            case ( AttributeEnum.Serializable ) : {  return new System.SerializableAttribute ( ); }
-            case ( AttributeEnum.XmlRoot ) : { return new System.Xml.Serialization.XmlRootAttribute ( "App_GitAppContentFilterValue" ) {Namespace = "",
+            case AttributeEnum.DataContract : { return new XmlManagedMsg.IMWSDataContract( ); }
+            case AttributeEnum.Serializable : {  return new System.SerializableAttribute ( ); }
+            case AttributeEnum.XmlRoot : { return new System.Xml.Serialization.XmlRootAttribute ( "App_GitAppContentFilterValue" ) {Namespace = "",
                                                                                                                                          IsNullable = false }; }
           }
           return null;

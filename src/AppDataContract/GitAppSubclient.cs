@@ -294,9 +294,9 @@ namespace AppDataContract
         public override Attribute getClassAttribute ( AttributeEnum attributeName )
         { switch ( attributeName )
           {
-            case ( AttributeEnum.DataContract ) : { return new XmlManagedMsg.IMWSDataContract( ); }
-            case ( AttributeEnum.Serializable ) : {  return new System.SerializableAttribute ( ); }
-            case ( AttributeEnum.XmlRoot ) : { return new System.Xml.Serialization.XmlRootAttribute ( "App_GitAppSubclient" ) {Namespace = "",
+            case AttributeEnum.DataContract : { return new XmlManagedMsg.IMWSDataContract( ); }
+            case AttributeEnum.Serializable : {  return new System.SerializableAttribute ( ); }
+            case AttributeEnum.XmlRoot : { return new System.Xml.Serialization.XmlRootAttribute ( "App_GitAppSubclient" ) {Namespace = "",
                                                                                                                                IsNullable = false }; }
           }
           return null;

@@ -115,7 +115,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 // The true flag marks this field as a list.
-                case 5: if (fieldId == 562365) { return new XmlManagedMsg.Fdef("filers", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 562365, true, false); } return null;
+                case 5: if (fieldId == 562365) { return new XmlManagedMsg.Fdef("filers", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 562365, true, false); } return null;
             }
             return null;
         }
@@ -126,7 +126,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("filers", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 562365, true, false));
+                ret.Add(new XmlManagedMsg.Fdef("filers", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 562365, true, false));
             return ret;
         }
         /// <summary>

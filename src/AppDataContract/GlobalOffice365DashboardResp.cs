@@ -656,9 +656,9 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 5782840)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -666,16 +666,16 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 10591620)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name is given explicitly, as on the property, and
                                 // the form is unqualified, so child elements carry no namespace
                                 // prefix.
                                 XmlElementAttribute tmp = new XmlElementAttribute("commcellResponses");
                                 tmp.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp;
-                            case (XmlManagedMsg.AttributeEnum.MsgList):
+                            case XmlManagedMsg.AttributeEnum.MsgList:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardResp");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -685,9 +685,9 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 2922143)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -695,9 +695,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 5022633)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -705,9 +705,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -717,13 +717,13 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 14649325)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // No name is passed here. The serializer then uses the member
                                 // name, "solutionSummary", for the element.
                                 XmlElementAttribute tmp = new XmlElementAttribute();
                                 tmp.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -733,9 +733,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -743,9 +743,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 6447307)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -753,9 +753,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 9493017)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -765,13 +765,13 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 16322058)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 XmlElementAttribute tmp = new XmlElementAttribute("lastBackupStatus");
                                 tmp.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp;
-                            case (XmlManagedMsg.AttributeEnum.MsgList):
+                            case XmlManagedMsg.AttributeEnum.MsgList:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardLastBackupStatus");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -781,11 +781,11 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 4084159)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 XmlElementAttribute tmp = new XmlElementAttribute();
                                 tmp.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -793,13 +793,13 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 3964129)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 XmlElementAttribute tmp = new XmlElementAttribute("agentSummary");
                                 tmp.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return tmp;
-                            case (XmlManagedMsg.AttributeEnum.MsgList):
+                            case XmlManagedMsg.AttributeEnum.MsgList:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardAgentSummary");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -819,11 +819,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute tmp = new XmlRootAttribute("App_GlobalOffice365DashboardResp");
                     tmp.Namespace = "";
                     tmp.IsNullable = false;

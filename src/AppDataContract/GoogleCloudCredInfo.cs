@@ -744,79 +744,79 @@ namespace AppDataContract
                 case 0:
                     if((fieldId == 9830220))
                     {
-                        return(new Fdef("backupServiceAccountPrefix", (PrimitiveType.DT_String), 9830220, false, false));
+                        return(new Fdef("backupServiceAccountPrefix", PrimitiveType.DT_String, 9830220, false, false));
                     }
                     return(null);
                 
                 case 1:
                     if((fieldId == 6242711))
                     {
-                        return(new Fdef("certificate", (PrimitiveType.DT_Binary), 6242711, false, false));
+                        return(new Fdef("certificate", PrimitiveType.DT_Binary, 6242711, false, false));
                     }
                     return(null);
                 
                 case 2:
                     if((fieldId == 13641972))
                     {
-                        return(new Fdef("tokenId", (PrimitiveType.DT_String), 13641972, false, false));
+                        return(new Fdef("tokenId", PrimitiveType.DT_String, 13641972, false, false));
                     }
                     else if((fieldId == 3329082))
                     {
-                        return(new Fdef("discoveryServiceAccountPrefix", (PrimitiveType.DT_String), 3329082, false, false));
+                        return(new Fdef("discoveryServiceAccountPrefix", PrimitiveType.DT_String, 3329082, false, false));
                     }
                     else if((fieldId == 8601172))
                     {
-                        return(new Fdef("scope", (PrimitiveType.DT_String), 8601172, false, false));
+                        return(new Fdef("scope", PrimitiveType.DT_String, 8601172, false, false));
                     }
                     return(null);
                 
                 case 3:
                     if((fieldId == 6723333))
                     {
-                        return(new Fdef("allowSAImpersonation", (PrimitiveType.DT_Boolean), 6723333, false, false));
+                        return(new Fdef("allowSAImpersonation", PrimitiveType.DT_Boolean, 6723333, false, false));
                     }
                     else if((fieldId == 3482803))
                     {
-                        return(new Fdef("tokenUri", (PrimitiveType.DT_String), 3482803, false, false));
+                        return(new Fdef("tokenUri", PrimitiveType.DT_String, 3482803, false, false));
                     }
                     return(null);
                 
                 case 4:
                     if((fieldId == 4728564))
                     {
-                        return(new Fdef("region", (PrimitiveType.DT_CLASS), 4728564, false, false));
+                        return(new Fdef("region", PrimitiveType.DT_CLASS, 4728564, false, false));
                     }
                     return(null);
                 
                 case 5:
                     if((fieldId == 1309625))
                     {
-                        return(new Fdef("resourceName", (PrimitiveType.DT_String), 1309625, false, false));
+                        return(new Fdef("resourceName", PrimitiveType.DT_String, 1309625, false, false));
                     }
                     else if((fieldId == 3224965))
                     {
-                        return(new Fdef("storageServiceAccountPrefix", (PrimitiveType.DT_String), 3224965, false, false));
+                        return(new Fdef("storageServiceAccountPrefix", PrimitiveType.DT_String, 3224965, false, false));
                     }
                     return(null);
                 
                 case 6:
                     if((fieldId == 6159896))
                     {
-                        return(new Fdef("restoreServiceAccountPrefix", (PrimitiveType.DT_String), 6159896, false, false));
+                        return(new Fdef("restoreServiceAccountPrefix", PrimitiveType.DT_String, 6159896, false, false));
                     }
                     else if((fieldId == 13986786))
                     {
-                        return(new Fdef("userAccount", (PrimitiveType.DT_CLASS), 13986786, false, false));
+                        return(new Fdef("userAccount", PrimitiveType.DT_CLASS, 13986786, false, false));
                     }
                     else if((fieldId == 6212866))
                     {
                         // authType is one of only two fields flagged as a key. Key status here is
                         // declared independently of getFieldAttribute.
-                        return(new Fdef("authType", (PrimitiveType.DT_ENUM), 6212866, false, true));
+                        return(new Fdef("authType", PrimitiveType.DT_ENUM, 6212866, false, true));
                     }
                     else if((fieldId == 11137556))
                     {
-                        return(new Fdef("projectId", (PrimitiveType.DT_String), 11137556, false, false));
+                        return(new Fdef("projectId", PrimitiveType.DT_String, 11137556, false, false));
                     }
                     return(null);
                 
@@ -825,14 +825,14 @@ namespace AppDataContract
                     {
                         // protectionLevel is the other key field, matching the isKey value in
                         // getAllFields.
-                        return(new Fdef("protectionLevel", (PrimitiveType.DT_ENUM), 16216107, false, true));
+                        return(new Fdef("protectionLevel", PrimitiveType.DT_ENUM, 16216107, false, true));
                     }
                     return(null);
                 
                 case 9:
                     if((fieldId == 5056069))
                     {
-                        return(new Fdef("adminSmtp", (PrimitiveType.DT_String), 5056069, false, false));
+                        return(new Fdef("adminSmtp", PrimitiveType.DT_String, 5056069, false, false));
                     }
                     return(null);
                 
@@ -850,39 +850,39 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
             
-            fdefList.Add(new Fdef("allowSAImpersonation", (PrimitiveType.DT_Boolean), 6723333, false, false));
+            fdefList.Add(new Fdef("allowSAImpersonation", PrimitiveType.DT_Boolean, 6723333, false, false));
             
-            fdefList.Add(new Fdef("tokenId", (PrimitiveType.DT_String), 13641972, false, false));
+            fdefList.Add(new Fdef("tokenId", PrimitiveType.DT_String, 13641972, false, false));
             
-            fdefList.Add(new Fdef("restoreServiceAccountPrefix", (PrimitiveType.DT_String), 6159896, false, false));
+            fdefList.Add(new Fdef("restoreServiceAccountPrefix", PrimitiveType.DT_String, 6159896, false, false));
             
-            fdefList.Add(new Fdef("tokenUri", (PrimitiveType.DT_String), 3482803, false, false));
+            fdefList.Add(new Fdef("tokenUri", PrimitiveType.DT_String, 3482803, false, false));
             
-            fdefList.Add(new Fdef("certificate", (PrimitiveType.DT_Binary), 6242711, false, false));
+            fdefList.Add(new Fdef("certificate", PrimitiveType.DT_Binary, 6242711, false, false));
             
-            fdefList.Add(new Fdef("adminSmtp", (PrimitiveType.DT_String), 5056069, false, false));
+            fdefList.Add(new Fdef("adminSmtp", PrimitiveType.DT_String, 5056069, false, false));
             
-            fdefList.Add(new Fdef("discoveryServiceAccountPrefix", (PrimitiveType.DT_String), 3329082, false, false));
+            fdefList.Add(new Fdef("discoveryServiceAccountPrefix", PrimitiveType.DT_String, 3329082, false, false));
             
-            fdefList.Add(new Fdef("resourceName", (PrimitiveType.DT_String), 1309625, false, false));
+            fdefList.Add(new Fdef("resourceName", PrimitiveType.DT_String, 1309625, false, false));
             
-            fdefList.Add(new Fdef("storageServiceAccountPrefix", (PrimitiveType.DT_String), 3224965, false, false));
+            fdefList.Add(new Fdef("storageServiceAccountPrefix", PrimitiveType.DT_String, 3224965, false, false));
             
-            fdefList.Add(new Fdef("scope", (PrimitiveType.DT_String), 8601172, false, false));
+            fdefList.Add(new Fdef("scope", PrimitiveType.DT_String, 8601172, false, false));
             
-            fdefList.Add(new Fdef("backupServiceAccountPrefix", (PrimitiveType.DT_String), 9830220, false, false));
+            fdefList.Add(new Fdef("backupServiceAccountPrefix", PrimitiveType.DT_String, 9830220, false, false));
             
             // The isKey flags must match getFieldDef, or generic handlers will see different keys
             // depending on which method they use.
-            fdefList.Add(new Fdef("authType", (PrimitiveType.DT_ENUM), 6212866, false, true));
+            fdefList.Add(new Fdef("authType", PrimitiveType.DT_ENUM, 6212866, false, true));
             
-            fdefList.Add(new Fdef("protectionLevel", (PrimitiveType.DT_ENUM), 16216107, false, true));
+            fdefList.Add(new Fdef("protectionLevel", PrimitiveType.DT_ENUM, 16216107, false, true));
             
-            fdefList.Add(new Fdef("projectId", (PrimitiveType.DT_String), 11137556, false, false));
+            fdefList.Add(new Fdef("projectId", PrimitiveType.DT_String, 11137556, false, false));
             
-            fdefList.Add(new Fdef("userAccount", (PrimitiveType.DT_CLASS), 13986786, false, false));
+            fdefList.Add(new Fdef("userAccount", PrimitiveType.DT_CLASS, 13986786, false, false));
             
-            fdefList.Add(new Fdef("region", (PrimitiveType.DT_CLASS), 4728564, false, false));
+            fdefList.Add(new Fdef("region", PrimitiveType.DT_CLASS, 4728564, false, false));
             
             return(fdefList);
         }

@@ -497,9 +497,9 @@ namespace AppDataContract
                     { //credentialId
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -509,9 +509,9 @@ namespace AppDataContract
                     { //secret
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -521,9 +521,9 @@ namespace AppDataContract
                     { //credentialName
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -537,9 +537,9 @@ namespace AppDataContract
                     { //description
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -551,9 +551,9 @@ namespace AppDataContract
                     { //credentialType
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -565,9 +565,9 @@ namespace AppDataContract
                     { //sourceName
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlAttribute):
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -579,11 +579,11 @@ namespace AppDataContract
                     { //additionalCredInfo
                         switch (attributeName)
                         {
-                        case (AttributeEnum.XmlElement):
+                        case AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() {
                             Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
-                        case (AttributeEnum.DataMember):
+                        case AttributeEnum.DataMember:
                             return new DORMENODataMember();
                         default:
                             return null;
@@ -599,11 +599,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     return new XmlManagedMsg.MiraTo();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     // Namespace "" and IsNullable false repeat the XmlRoot attribute on the class,
                     // so reflection and serialization see the same root.
                     return new System.Xml.Serialization.XmlRootAttribute("App_GoogleCredentialDetails") {

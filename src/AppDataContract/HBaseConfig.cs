@@ -436,18 +436,18 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 9010142)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     } else if ((fieldId == 10018642)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -458,18 +458,18 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 4209284)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     } else if ((fieldId == 3978374)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -480,18 +480,18 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 5349735)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     } else if ((fieldId == 7969205)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -502,9 +502,9 @@ namespace AppDataContract {
                 case 6:
                     if ((fieldId == 9299866)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -515,9 +515,9 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 14732329)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -535,11 +535,11 @@ namespace AppDataContract {
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute ("App_HBaseConfig"){ Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -504,9 +504,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -516,9 +516,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -528,14 +528,14 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("subClients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.InternalType):
+                            case XmlManagedMsg.AttributeEnum.InternalType:
                                 // The type name reported here differs from the one in the
                                 // property's ListAttribute. Whatever reads InternalType gets this
                                 // string, not the declared one.
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.SubClientEntity");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -544,9 +544,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -557,9 +557,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -570,9 +570,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -590,11 +590,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.Rootatt):
+                case XmlManagedMsg.AttributeEnum.Rootatt:
                     return new System.Xml.Serialization.XmlRootAttribute("App_ReassociateStoragePolicyReq") { Namespace = "", IsNullable = false };
-                case (XmlManagedMsg.AttributeEnum.IMWSContractAttName):
+                case XmlManagedMsg.AttributeEnum.IMWSContractAttName:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializableatt):
+                case XmlManagedMsg.AttributeEnum.Serializableatt:
                     return new System.SerializableAttribute();
             }
             return null;
@@ -1021,9 +1021,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1033,9 +1033,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1044,9 +1044,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1056,9 +1056,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1068,9 +1068,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1080,9 +1080,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1095,11 +1095,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.Rootatt):
+                case XmlManagedMsg.AttributeEnum.Rootatt:
                     return new System.Xml.Serialization.XmlRootAttribute("App_CopyPromotionOptions") { Namespace = "", IsNullable = false };
-                case (XmlManagedMsg.AttributeEnum.IMWSContractAttName):
+                case XmlManagedMsg.AttributeEnum.IMWSContractAttName:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializableatt):
+                case XmlManagedMsg.AttributeEnum.Serializableatt:
                     return new System.SerializableAttribute();
             }
             return null;
@@ -1357,9 +1357,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1370,9 +1370,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1383,9 +1383,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1398,11 +1398,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.Rootatt):
+                case XmlManagedMsg.AttributeEnum.Rootatt:
                     return new System.Xml.Serialization.XmlRootAttribute("App_AirgapConfigReq") { Namespace = "", IsNullable = false };
-                case (XmlManagedMsg.AttributeEnum.IMWSContractAttName):
+                case XmlManagedMsg.AttributeEnum.IMWSContractAttName:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializableatt):
+                case XmlManagedMsg.AttributeEnum.Serializableatt:
                     return new System.SerializableAttribute();
             }
             return null;

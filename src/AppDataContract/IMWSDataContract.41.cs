@@ -133,12 +133,12 @@ namespace AppDataContract {
                 if(fieldId == 2360817) { // provider
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         // These values mirror the XmlElement and DataMember attributes on the
                         // property. The serializer reads these instead of reflection, so a change
                         // to one needs the same change to the other.
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -149,11 +149,11 @@ namespace AppDataContract {
          public override Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName)
                 {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     // These values mirror the XmlRoot attribute on the class; an empty Namespace
                     // and IsNullable false must match it.
                     return new XmlRootAttribute("App_GetTwoFactorAuthenticationDetailsRequest"){ Namespace = "" , IsNullable = false};
@@ -299,9 +299,9 @@ namespace AppDataContract {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -311,9 +311,9 @@ namespace AppDataContract {
                 if(fieldId == 12898824) { // error
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -324,11 +324,11 @@ namespace AppDataContract {
          public override Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName)
                 {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_GetTwoFactorAuthenticationDetailsResponse"){ Namespace = "" , IsNullable = false};
                 default: return null;} }
     }
@@ -466,9 +466,9 @@ namespace AppDataContract {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -478,9 +478,9 @@ namespace AppDataContract {
                 if(fieldId == 2360817) { // provider
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -491,11 +491,11 @@ namespace AppDataContract {
          public override Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName)
                 {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_UpdateTwoFactorAuthenticationDetailsRequest"){ Namespace = "" , IsNullable = false};
                 default: return null;} }
     }
@@ -594,9 +594,9 @@ namespace AppDataContract {
                 if(fieldId == 12898824) { // error
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlElement):
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -607,11 +607,11 @@ namespace AppDataContract {
          public override Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName)
                 {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_UpdateTwoFactorAuthenticationDetailsResponse"){ Namespace = "" , IsNullable = false};
                 default: return null;} }
     }
@@ -834,12 +834,12 @@ namespace AppDataContract {
                 if(fieldId == 3831472) { // accountLockDurationIncrements
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlAttribute):
+                    case AttributeEnum.XmlAttribute:
                         // These values mirror the XmlAttribute on each property. Returning
                         // XmlElement here instead would make the serializer disagree with the
                         // declared attribute.
                         return new XmlAttributeAttribute();
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -849,9 +849,9 @@ namespace AppDataContract {
                 if(fieldId == 16376733) { // failedLoginAttemptsWithin
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlAttribute):
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -861,9 +861,9 @@ namespace AppDataContract {
                 if(fieldId == 14884524) { // accountLockDuration
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlAttribute):
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -873,9 +873,9 @@ namespace AppDataContract {
                 if(fieldId == 13614138) { // failedLoginAttemptLimit
                     switch (attributeName)
                     {
-                    case(AttributeEnum.XmlAttribute):
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
-                    case(AttributeEnum.IMWSDataMember):
+                    case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default: return null;} }
                 return null;
@@ -886,11 +886,11 @@ namespace AppDataContract {
          public override Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName)
                 {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_AccountLockSettings"){ Namespace = "" , IsNullable = false};
                 default: return null;} }
     }

@@ -217,15 +217,15 @@ namespace AppDataContract
             switch(fieldId % 10) {
                 case 5: 
                     if (fieldId == 6232725) {
-                        return new Fdef("isEvteToVM", (PrimitiveType)PrimitiveType.BOOL, 6232725, false, false);
+                        return new Fdef("isEvteToVM", PrimitiveType.BOOL, 6232725, false, false);
                     }
                     return null;
                 case 9: 
                     if (fieldId == 4786129) {
-                        return new Fdef("vCenterClientId", (PrimitiveType)PrimitiveType.UINT64, 4786129, false, false);
+                        return new Fdef("vCenterClientId", PrimitiveType.UINT64, 4786129, false, false);
                     }
                     if (fieldId == 1018689) {
-                        return new Fdef("enabled", (PrimitiveType)PrimitiveType.BOOL, 1018689, false, false);
+                        return new Fdef("enabled", PrimitiveType.BOOL, 1018689, false, false);
                     }
                     return null;
                 default:
@@ -821,44 +821,44 @@ namespace AppDataContract
             switch(fieldId % 10) {
                 case 0: 
                     if (fieldId == 11194210) {
-                        return new Fdef("diskPath", (PrimitiveType)PrimitiveType.STRING, 11194210, false, false);
+                        return new Fdef("diskPath", PrimitiveType.STRING, 11194210, false, false);
                     }
                     if (fieldId == 10156710) {
-                        return new Fdef("numOfPartitions", (PrimitiveType)PrimitiveType.INT32, 10156710, false, false);
+                        return new Fdef("numOfPartitions", PrimitiveType.INT32, 10156710, false, false);
                     }
                     if (fieldId == 15053480) {
-                        return new Fdef("partitionList", (PrimitiveType)PrimitiveType.CLASS, 15053480, true, false);
+                        return new Fdef("partitionList", PrimitiveType.CLASS, 15053480, true, false);
                     }
                     return null;
                 case 3: 
                     if (fieldId == 2496823) {
-                        return new Fdef("totalSpaceMB", (PrimitiveType)PrimitiveType.INT64, 2496823, false, false);
+                        return new Fdef("totalSpaceMB", PrimitiveType.INT64, 2496823, false, false);
                     }
                     return null;
                 case 4: 
                     if (fieldId == 10625944) {
-                        return new Fdef("diskId", (PrimitiveType)PrimitiveType.INT32, 10625944, false, false);
+                        return new Fdef("diskId", PrimitiveType.INT32, 10625944, false, false);
                     }
                     if (fieldId == 13488114) {
-                        return new Fdef("status", (PrimitiveType)PrimitiveType.UINT32, 13488114, false, false);
+                        return new Fdef("status", PrimitiveType.UINT32, 13488114, false, false);
                     }
                     return null;
                 case 5: 
                     if (fieldId == 11595545) {
-                        return new Fdef("clientInfo", (PrimitiveType)PrimitiveType.CLASS, 11595545, false, false);
+                        return new Fdef("clientInfo", PrimitiveType.CLASS, 11595545, false, false);
                     }
                     return null;
                 case 6: 
                     if (fieldId == 2080036) {
-                        return new Fdef("disabledForNewDDBs", (PrimitiveType)PrimitiveType.BOOL, 2080036, false, false);
+                        return new Fdef("disabledForNewDDBs", PrimitiveType.BOOL, 2080036, false, false);
                     }
                     return null;
                 case 7: 
                     if (fieldId == 2633747) {
-                        return new Fdef("consumedSpaceMB", (PrimitiveType)PrimitiveType.INT64, 2633747, false, false);
+                        return new Fdef("consumedSpaceMB", PrimitiveType.INT64, 2633747, false, false);
                     }
                     if (fieldId == 15958287) {
-                        return new Fdef("freeSpaceMB", (PrimitiveType)PrimitiveType.INT64, 15958287, false, false);
+                        return new Fdef("freeSpaceMB", PrimitiveType.INT64, 15958287, false, false);
                     }
                     return null;
                 default:

@@ -369,9 +369,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -383,9 +383,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -395,9 +395,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -407,9 +407,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -421,9 +421,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1032,15 +1032,15 @@ namespace AppDataContract
                             // For list fields, the XmlArray tag is answered with an
                             // XmlElementAttribute naming the repeated element. This matches the
                             // property attribute and keeps the items unwrapped.
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlArray):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlArray:
                                 return new System.Xml.Serialization.XmlElementAttribute("commcellResponses") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.Tag_container):
+                            case XmlManagedMsg.AttributeEnum.Tag_container:
                                 // This container type name uses the AppMsg prefix, while the
                                 // ListAttribute on the property names
                                 // AppDataContract.ActiveDirectoryDashboardResp. Lookups that go
                                 // through the metadata will see this string.
                                 return new XmlManagedMsg.ListAttribute("AppMsg.ActiveDirectoryDashboardResp");
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1052,9 +1052,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1064,9 +1064,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1078,11 +1078,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlArray):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlArray:
                                 // For a single nested message, only an unnamed unqualified element
                                 // is returned, so the element name defaults to the property name.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1094,9 +1094,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1106,9 +1106,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1118,9 +1118,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlAttrib):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlAttrib:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1132,9 +1132,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlArray):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlArray:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1144,11 +1144,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Tag_XmlArray):
+                            case XmlManagedMsg.AttributeEnum.Tag_XmlArray:
                                 return new System.Xml.Serialization.XmlElementAttribute("agentSummary") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.Tag_container):
+                            case XmlManagedMsg.AttributeEnum.Tag_container:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardAgentSummary");
-                            case (XmlManagedMsg.AttributeEnum.Tag_DataMember):
+                            case XmlManagedMsg.AttributeEnum.Tag_DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;

@@ -225,9 +225,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -241,9 +241,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -264,11 +264,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.cdcont) :
+                case XmlManagedMsg.AttributeEnum.cdcont :
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) :
+                case XmlManagedMsg.AttributeEnum.serializable :
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlroot) :
+                case XmlManagedMsg.AttributeEnum.xmlroot :
                     return new XmlRootAttribute("App_UpdateSyslogCACertReq") { Namespace = "", IsNullable = false };
                 default:
                     return null;
@@ -412,9 +412,9 @@ namespace AppDataContract
                         {
                             // This field is an element rather than an attribute, so it answers the
                             // xmlel kind and not xml; asking for xml returns null.
-                            case (XmlManagedMsg.AttributeEnum.xmlel) :
+                            case XmlManagedMsg.AttributeEnum.xmlel :
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -431,11 +431,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.cdcont) :
+                case XmlManagedMsg.AttributeEnum.cdcont :
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) :
+                case XmlManagedMsg.AttributeEnum.serializable :
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlroot) :
+                case XmlManagedMsg.AttributeEnum.xmlroot :
                     return new XmlRootAttribute("App_UpdateServiceCommcellPropertiesReq") { Namespace = "", IsNullable = false };
                 default:
                     return null;
@@ -572,9 +572,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlel) :
+                            case XmlManagedMsg.AttributeEnum.xmlel :
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -591,15 +591,15 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.cdcont) :
+                case XmlManagedMsg.AttributeEnum.cdcont :
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) :
+                case XmlManagedMsg.AttributeEnum.serializable :
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlroot) :
+                case XmlManagedMsg.AttributeEnum.xmlroot :
                     return new XmlRootAttribute("App_GetStoragePoolIdReq") { Namespace = "", IsNullable = false };
                 // Only this request answers the stproc kind; the other messages return null for
                 // it.
-                case (XmlManagedMsg.AttributeEnum.stproc) :
+                case XmlManagedMsg.AttributeEnum.stproc :
                     return new XmlManagedMsg.StoredProcedureAttribute { name = "AppGetStoragePoolIdReq" };
                 default:
                     return null;
@@ -925,9 +925,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -937,9 +937,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -949,9 +949,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlel) :
+                            case XmlManagedMsg.AttributeEnum.xmlel :
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -965,9 +965,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -977,9 +977,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xml):
+                            case XmlManagedMsg.AttributeEnum.xml:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.sbase):
+                            case XmlManagedMsg.AttributeEnum.sbase:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -996,11 +996,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.cdcont) :
+                case XmlManagedMsg.AttributeEnum.cdcont :
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) :
+                case XmlManagedMsg.AttributeEnum.serializable :
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlroot) :
+                case XmlManagedMsg.AttributeEnum.xmlroot :
                     return new XmlRootAttribute("App_GetStoragePoolIdResp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -728,75 +728,75 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId) {
                         case 3252440:  // RMessage::dbType =  3252440
-                            return new XmlManagedMsg.Fdef("dbType", (XmlManagedMsg.PrimitiveType.eIntegerType), 3252440, false, false);
+                            return new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.eIntegerType, 3252440, false, false);
                         case 3620650:  // RMessage::lastBackupJobStartTime = 3620650
-                            return new XmlManagedMsg.Fdef("lastBackupJobStartTime", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 3620650, false, false);
+                            return new XmlManagedMsg.Fdef("lastBackupJobStartTime", XmlManagedMsg.PrimitiveType.eUnsignedLongLongType, 3620650, false, false);
                         default:
                             return null;
                     }
                 case 1:
                     switch(fieldId) {
                         case 3893991:  // RMessage::currentIdxServer =     3893991
-                            return new XmlManagedMsg.Fdef("currentIdxServer", (XmlManagedMsg.PrimitiveType.eStringType), 3893991, false, false);
+                            return new XmlManagedMsg.Fdef("currentIdxServer", XmlManagedMsg.PrimitiveType.eStringType, 3893991, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch(fieldId) {
                         case 7774072:  // RMessage::isSplitAllowed = 7774072
-                            return new XmlManagedMsg.Fdef("isSplitAllowed", (XmlManagedMsg.PrimitiveType.eBooleanType), 7774072, false, false);
+                            return new XmlManagedMsg.Fdef("isSplitAllowed", XmlManagedMsg.PrimitiveType.eBooleanType, 7774072, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch(fieldId) {
                         case 15257033:  // RMessage::   backupSetGUID = 15257033
-                            return new XmlManagedMsg.Fdef("backupSetGUID", (XmlManagedMsg.PrimitiveType.eStringType), 15257033, false, false);
+                            return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eStringType, 15257033, false, false);
                         case 12907523:  // RMessage::isCloudRecallRunning = 12907523
-                            return new XmlManagedMsg.Fdef("isCloudRecallRunning", (XmlManagedMsg.PrimitiveType.eBooleanType), 12907523, false, false);
+                            return new XmlManagedMsg.Fdef("isCloudRecallRunning", XmlManagedMsg.PrimitiveType.eBooleanType, 12907523, false, false);
                         case 6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
-                            return new XmlManagedMsg.Fdef("copyTransactionFromBackupset", (XmlManagedMsg.PrimitiveType.eIntegerType), 6674733, false, false);
+                            return new XmlManagedMsg.Fdef("copyTransactionFromBackupset", XmlManagedMsg.PrimitiveType.eIntegerType, 6674733, false, false);
                         case 1944983:  //  subclientInfoList = 1944983
                             // eClassType, with the flag set, marks a list of
                             // GetSubClientRetentionPropsResp. Elements come from
                             // getElementInstance.
-                            return new XmlManagedMsg.Fdef("subclientInfoList", (XmlManagedMsg.PrimitiveType.eClassType), 1944983, true, false);
+                            return new XmlManagedMsg.Fdef("subclientInfoList", XmlManagedMsg.PrimitiveType.eClassType, 1944983, true, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch(fieldId) {
                         case 10308945:  //    isSubclientIndex = 10308945
-                            return new XmlManagedMsg.Fdef("isSubclientIndex", (XmlManagedMsg.PrimitiveType.eIntegerType), 10308945, false, false);
+                            return new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.eIntegerType, 10308945, false, false);
                         case 15654525:  //    committedTransactionId= 15654525
-                            return new XmlManagedMsg.Fdef("committedTransactionId", (XmlManagedMsg.PrimitiveType.eLongLongType), 15654525, false, false);
+                            return new XmlManagedMsg.Fdef("committedTransactionId", XmlManagedMsg.PrimitiveType.eLongLongType, 15654525, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch(fieldId) {
                         case 9974476:  //  lastValidCheckpointTimeForDb =     9974476
-                            return new XmlManagedMsg.Fdef("lastValidCheckpointTimeForDb", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 9974476, false, false);
+                            return new XmlManagedMsg.Fdef("lastValidCheckpointTimeForDb", XmlManagedMsg.PrimitiveType.eUnsignedLongLongType, 9974476, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch(fieldId) {
                         case 9400687:  // RMessage::skipConsistencyCheck = 9400687
-                            return new XmlManagedMsg.Fdef("skipConsistencyCheck", (XmlManagedMsg.PrimitiveType.eIntegerType), 9400687, false, false);
+                            return new XmlManagedMsg.Fdef("skipConsistencyCheck", XmlManagedMsg.PrimitiveType.eIntegerType, 9400687, false, false);
                         case 3050537:  // RMessage::dbName =   3050537
-                            return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType.eStringType), 3050537, false, false);
+                            return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.eStringType, 3050537, false, false);
                         case 13699227:  // RMessage::backupsetId =  13699227
-                            return new XmlManagedMsg.Fdef("backupsetId", (XmlManagedMsg.PrimitiveType.eIntegerType), 13699227, false, false);
+                            return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.eIntegerType, 13699227, false, false);
                         case 10046887:  //  backupsetSplitNumberOfCycles = 10046887
-                            return new XmlManagedMsg.Fdef("backupsetSplitNumberOfCycles", (XmlManagedMsg.PrimitiveType.eIntegerType), 10046887, false, false);
+                            return new XmlManagedMsg.Fdef("backupsetSplitNumberOfCycles", XmlManagedMsg.PrimitiveType.eIntegerType, 10046887, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch(fieldId) {
                         case 5424058:  // RMessage::idxServerType =    5424058
-                            return new XmlManagedMsg.Fdef("idxServerType", (XmlManagedMsg.PrimitiveType.eIntegerType), 5424058, false, false);
+                            return new XmlManagedMsg.Fdef("idxServerType", XmlManagedMsg.PrimitiveType.eIntegerType, 5424058, false, false);
                         default:
                             return null;
                     }
@@ -811,24 +811,24 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("skipConsistencyCheck", (XmlManagedMsg.PrimitiveType.eIntegerType), 9400687, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupSetGUID", (XmlManagedMsg.PrimitiveType.eStringType), 15257033, false, false));
-            list.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType.eStringType), 3050537, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isCloudRecallRunning", (XmlManagedMsg.PrimitiveType.eBooleanType), 12907523, false, false));
-            list.Add(new XmlManagedMsg.Fdef("idxServerType", (XmlManagedMsg.PrimitiveType.eIntegerType), 5424058, false, false));
-            list.Add(new XmlManagedMsg.Fdef("copyTransactionFromBackupset", (XmlManagedMsg.PrimitiveType.eIntegerType), 6674733, false, false));
-            list.Add(new XmlManagedMsg.Fdef("dbType", (XmlManagedMsg.PrimitiveType.eIntegerType), 3252440, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupsetId", (XmlManagedMsg.PrimitiveType.eIntegerType), 13699227, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isSubclientIndex", (XmlManagedMsg.PrimitiveType.eIntegerType), 10308945, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isSplitAllowed", (XmlManagedMsg.PrimitiveType.eBooleanType), 7774072, false, false));
-            list.Add(new XmlManagedMsg.Fdef("committedTransactionId", (XmlManagedMsg.PrimitiveType.eLongLongType), 15654525, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastValidCheckpointTimeForDb", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 9974476, false, false));
-            list.Add(new XmlManagedMsg.Fdef("currentIdxServer", (XmlManagedMsg.PrimitiveType.eStringType), 3893991, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastBackupJobStartTime", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 3620650, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupsetSplitNumberOfCycles", (XmlManagedMsg.PrimitiveType.eIntegerType), 10046887, false, false));
+            list.Add(new XmlManagedMsg.Fdef("skipConsistencyCheck", XmlManagedMsg.PrimitiveType.eIntegerType, 9400687, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eStringType, 15257033, false, false));
+            list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.eStringType, 3050537, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isCloudRecallRunning", XmlManagedMsg.PrimitiveType.eBooleanType, 12907523, false, false));
+            list.Add(new XmlManagedMsg.Fdef("idxServerType", XmlManagedMsg.PrimitiveType.eIntegerType, 5424058, false, false));
+            list.Add(new XmlManagedMsg.Fdef("copyTransactionFromBackupset", XmlManagedMsg.PrimitiveType.eIntegerType, 6674733, false, false));
+            list.Add(new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.eIntegerType, 3252440, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.eIntegerType, 13699227, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.eIntegerType, 10308945, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isSplitAllowed", XmlManagedMsg.PrimitiveType.eBooleanType, 7774072, false, false));
+            list.Add(new XmlManagedMsg.Fdef("committedTransactionId", XmlManagedMsg.PrimitiveType.eLongLongType, 15654525, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastValidCheckpointTimeForDb", XmlManagedMsg.PrimitiveType.eUnsignedLongLongType, 9974476, false, false));
+            list.Add(new XmlManagedMsg.Fdef("currentIdxServer", XmlManagedMsg.PrimitiveType.eStringType, 3893991, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastBackupJobStartTime", XmlManagedMsg.PrimitiveType.eUnsignedLongLongType, 3620650, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupsetSplitNumberOfCycles", XmlManagedMsg.PrimitiveType.eIntegerType, 10046887, false, false));
             // The list field is added last, after all scalar fields, so they come before it
             // wherever this order is used.
-            list.Add(new XmlManagedMsg.Fdef("subclientInfoList", (XmlManagedMsg.PrimitiveType.eClassType), 1944983, true, false));
+            list.Add(new XmlManagedMsg.Fdef("subclientInfoList", XmlManagedMsg.PrimitiveType.eClassType, 1944983, true, false));
             return list;
         }
 

@@ -161,7 +161,7 @@ namespace AppDataContract {
                         if (fieldId == 11371771) {
                             return	new Fdef(
                                         "appType",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                                        PrimitiveType.kInt32,
                                         11371771,
                                         false,
                                         false
@@ -173,7 +173,7 @@ namespace AppDataContract {
                         if (fieldId == 2672902) {
                             return	new Fdef(
                                         "cloudAppType",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                                        PrimitiveType.kInt32,
                                         2672902,
                                         false,
                                         false
@@ -195,7 +195,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "appType",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                            PrimitiveType.kInt32,
                             11371771,
                             false,
                             false
@@ -204,7 +204,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "cloudAppType",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                            PrimitiveType.kInt32,
                             2672902,
                             false,
                             false

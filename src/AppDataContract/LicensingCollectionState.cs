@@ -448,9 +448,9 @@ namespace AppDataContract {
                 case 1:
                     if (fieldId == 10330721) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -461,9 +461,9 @@ namespace AppDataContract {
                     // this test.
                     if (fieldId == 400651) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -473,9 +473,9 @@ namespace AppDataContract {
                 case 3:
                     if (fieldId == 10268693) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -485,9 +485,9 @@ namespace AppDataContract {
                 case 6:
                     if (fieldId == 3426896) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -497,9 +497,9 @@ namespace AppDataContract {
                 case 7:
                     if (fieldId == 12053727) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -509,9 +509,9 @@ namespace AppDataContract {
                 case 8:
                     if (fieldId == 9322478) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -535,11 +535,11 @@ namespace AppDataContract {
             // Must stay consistent with the attributes on the class declaration, including the
             // root name.
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.XAT_IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.XAT_SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.XAT_SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XAT_XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XAT_XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_LicensingCollectionState") { Namespace = "", IsNullable = false };
                 default:
                     break;

@@ -119,7 +119,7 @@ namespace AppDataContract {
                         if (fieldId == 12570781) {
                             return	new Fdef(
                                         "sessions",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
+                                        PrimitiveType.kComplexType,
                                         12570781,
                                         true,
                                         false
@@ -138,7 +138,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "sessions",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
+                            PrimitiveType.kComplexType,
                             12570781,
                             true,
                             false

@@ -264,18 +264,18 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 5713390:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 9273990:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -286,9 +286,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 14569844:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -299,9 +299,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 9103716:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -317,11 +317,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.imwsDataContractAttributeType):
+                case AttributeEnum.imwsDataContractAttributeType:
                     return new IMWSDataContract();
-                case (AttributeEnum.serializableAttributeType):
+                case AttributeEnum.serializableAttributeType:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xmlRootAttributeType):
+                case AttributeEnum.xmlRootAttributeType:
                     return new System.Xml.Serialization.XmlRootAttribute("App_LoginProps") { Namespace="", IsNullable=false };
                 default:
                     return null;

@@ -354,9 +354,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 3575610:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 // Any other attribute kind is reported as absent for this field.
                                 default:
@@ -368,9 +368,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 2872941:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -381,27 +381,27 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 12039424:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 4058934:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 9799674:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -412,9 +412,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 6661897:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -431,11 +431,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.imwsDataContractAttributeType):
+                case AttributeEnum.imwsDataContractAttributeType:
                     return new IMWSDataContract();
-                case (AttributeEnum.serializableAttributeType):
+                case AttributeEnum.serializableAttributeType:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xmlRootAttributeType):
+                case AttributeEnum.xmlRootAttributeType:
                     return new System.Xml.Serialization.XmlRootAttribute("App_MFAAuthenticatorBasicDetails") { Namespace="", IsNullable=false };
                 default:
                     return null;

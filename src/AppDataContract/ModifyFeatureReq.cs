@@ -213,15 +213,15 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 11330621:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(
                                          "features"
                                         ) {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
-                                case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                                case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     return new XmlManagedMsg.ListAttribute("AppMsg.FeatureDetails");
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -231,12 +231,12 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 1242059:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(
                                         ) {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -251,11 +251,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute(
                         "App_ModifyFeatureReq"
                         ) {

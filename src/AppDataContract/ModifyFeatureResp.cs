@@ -136,12 +136,12 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 12898824:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(
                                         ) {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -153,11 +153,11 @@ namespace AppDataContract {
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute(
                         "App_ModifyFeatureResp"
                         ) {

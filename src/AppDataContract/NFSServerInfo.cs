@@ -1012,9 +1012,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1022,9 +1022,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1032,9 +1032,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1042,9 +1042,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1054,13 +1054,13 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_element):
+                            case AttributeEnum.AttributeEnum_xml_element:
                                 // Element name, Form and list type must stay in step with the
                                 // attributes on the groupIds property.
                                 return new System.Xml.Serialization.XmlElementAttribute("groupIds") { Form = XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.AttributeEnum_list):
+                            case AttributeEnum.AttributeEnum_list:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1070,9 +1070,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1080,9 +1080,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1092,11 +1092,11 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_element):
+                            case AttributeEnum.AttributeEnum_xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute("nfsClients") { Form = XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.AttributeEnum_list):
+                            case AttributeEnum.AttributeEnum_list:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1104,9 +1104,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_element):
+                            case AttributeEnum.AttributeEnum_xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1116,9 +1116,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1126,9 +1126,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1138,9 +1138,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_element):
+                            case AttributeEnum.AttributeEnum_xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1148,9 +1148,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1160,9 +1160,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1172,9 +1172,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1182,9 +1182,9 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_attribute):
+                            case AttributeEnum.AttributeEnum_xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1192,11 +1192,11 @@ namespace AppDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.AttributeEnum_xml_element):
+                            case AttributeEnum.AttributeEnum_xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute("userIds") { Form = XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.AttributeEnum_list):
+                            case AttributeEnum.AttributeEnum_list:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (AttributeEnum.AttributeEnum_data_member):
+                            case AttributeEnum.AttributeEnum_data_member:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1213,11 +1213,11 @@ namespace AppDataContract {
         {
             switch (attributeName)
             {
-                case (AttributeEnum.AttributeEnum_data_contract):
+                case AttributeEnum.AttributeEnum_data_contract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.AttributeEnum_serializable):
+                case AttributeEnum.AttributeEnum_serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.AttributeEnum_xml_root):
+                case AttributeEnum.AttributeEnum_xml_root:
                     // Must keep the same root name, empty namespace and IsNullable value as the
                     // XmlRootAttribute on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("App_NFSServerInfo") { Namespace = "", IsNullable = false };

@@ -109,7 +109,7 @@ namespace AppDataContract
             switch(fieldId % 10) {
                 case 5:
                     if (fieldId == 8171405) { 
-                        return new XmlManagedMsg.Fdef("nameValues", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY), 8171405, true, false);
+                        return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY, 8171405, true, false);
                     }
                     break;
             }
@@ -117,7 +117,7 @@ namespace AppDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("nameValues", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY), 8171405, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY, 8171405, true, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -608,11 +608,11 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 11475590)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                                 // Form is Unqualified to match the XmlElement attribute declared
                                 // on syntexRegistrationDate.
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -624,9 +624,9 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 7590692)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -636,9 +636,9 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 4193353)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -646,9 +646,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 13686013)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -658,9 +658,9 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 2766214)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -670,9 +670,9 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 3972135)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -680,9 +680,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 175565)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -692,9 +692,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 10725907)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -702,9 +702,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 6869027)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -714,9 +714,9 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 8879909)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -724,9 +724,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 13582619)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -745,7 +745,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.iMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.iMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.serializableAttribute:
                     return new System.SerializableAttribute();

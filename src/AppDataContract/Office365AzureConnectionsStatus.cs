@@ -524,9 +524,9 @@ namespace AppDataContract {
                 case 1:
                     if (fieldId == 10401161) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -536,18 +536,18 @@ namespace AppDataContract {
                 case 3:
                     if (fieldId == 5022633) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
                         }
                     } else if (fieldId == 10268693) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -560,9 +560,9 @@ namespace AppDataContract {
                             // This mirrors the XmlElement declaration on azureAppList, including
                             // the unqualified form. Asking this field for the XML attribute kind
                             // returns null.
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -572,18 +572,18 @@ namespace AppDataContract {
                 case 7:
                     if (fieldId == 12053727) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
                         }
                     } else if (fieldId == 6447307) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -593,9 +593,9 @@ namespace AppDataContract {
                 case 8:
                     if (fieldId == 6257318) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XAT_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.XAT_IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 break;
@@ -620,11 +620,11 @@ namespace AppDataContract {
             // Mirrors the attributes on the class declaration. A new instance is returned on each
             // call.
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XAT_IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.XAT_IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.XAT_SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.XAT_SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XAT_XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XAT_XmlRootAttribute:
                     // The root name and settings must match the XmlRootAttribute on the class, so
                     // that both ways of describing the message agree.
                     return new System.Xml.Serialization.XmlRootAttribute("App_Office365AzureConnectionsStatus") { Namespace = "", IsNullable = false };

@@ -420,36 +420,36 @@ namespace AppDataContract
             case 1:
                 switch(fieldId) {
                     case 16185461:
-                        return new XmlManagedMsg.Fdef("enableOneNote",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 16185461, false, false);
+                        return new XmlManagedMsg.Fdef("enableOneNote",XmlManagedMsg.PrimitiveType.Boolean, 16185461, false, false);
                     case 5919871:
-                        return new XmlManagedMsg.Fdef("deleteAllRegExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 5919871, false, false);
+                        return new XmlManagedMsg.Fdef("deleteAllRegExp",XmlManagedMsg.PrimitiveType.Boolean, 5919871, false, false);
                     default:
                         return null;
                 }
             case 2:
                 switch(fieldId) {
                     case 11750452:
-                        return new XmlManagedMsg.Fdef("autoAddNewMailboxes",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 11750452, false, false);
+                        return new XmlManagedMsg.Fdef("autoAddNewMailboxes",XmlManagedMsg.PrimitiveType.Boolean, 11750452, false, false);
                     default:
                         return null;
                 }
             case 7:
                 switch(fieldId) {
                     case 13138347:
-                        return new XmlManagedMsg.Fdef("isRegularExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 13138347, false, false);
+                        return new XmlManagedMsg.Fdef("isRegularExp",XmlManagedMsg.PrimitiveType.Boolean, 13138347, false, false);
                     case 9580587:
-                        return new XmlManagedMsg.Fdef("isEnterprise",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 9580587, false, false);
+                        return new XmlManagedMsg.Fdef("isEnterprise",XmlManagedMsg.PrimitiveType.Boolean, 9580587, false, false);
                     case 687377:
-                        return new XmlManagedMsg.Fdef("discoveredContent",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.ObjRef, 687377, true, false);
+                        return new XmlManagedMsg.Fdef("discoveredContent",XmlManagedMsg.PrimitiveType.ObjRef, 687377, true, false);
                     case 6126817:
-                        return new XmlManagedMsg.Fdef("regularExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 6126817, true, false);
+                        return new XmlManagedMsg.Fdef("regularExp",XmlManagedMsg.PrimitiveType.String, 6126817, true, false);
                     default:
                         return null;
                 }
             case 8:
                 switch(fieldId) {
                     case 11541508:
-                        return new XmlManagedMsg.Fdef("userCount",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.UInt64, 11541508, false, false);
+                        return new XmlManagedMsg.Fdef("userCount",XmlManagedMsg.PrimitiveType.UInt64, 11541508, false, false);
                     default:
                         return null;
                 }
@@ -463,14 +463,14 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> ls = new System.Collections.Generic.List<Fdef>();
-            ls.Add(new XmlManagedMsg.Fdef("isRegularExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 13138347, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("enableOneNote",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 16185461, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("userCount",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.UInt64, 11541508, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("deleteAllRegExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 5919871, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("autoAddNewMailboxes",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 11750452, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("isEnterprise",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 9580587, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("discoveredContent",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.ObjRef, 687377, true, false));
-            ls.Add(new XmlManagedMsg.Fdef("regularExp",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 6126817, true, false));
+            ls.Add(new XmlManagedMsg.Fdef("isRegularExp",XmlManagedMsg.PrimitiveType.Boolean, 13138347, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("enableOneNote",XmlManagedMsg.PrimitiveType.Boolean, 16185461, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("userCount",XmlManagedMsg.PrimitiveType.UInt64, 11541508, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("deleteAllRegExp",XmlManagedMsg.PrimitiveType.Boolean, 5919871, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("autoAddNewMailboxes",XmlManagedMsg.PrimitiveType.Boolean, 11750452, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("isEnterprise",XmlManagedMsg.PrimitiveType.Boolean, 9580587, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("discoveredContent",XmlManagedMsg.PrimitiveType.ObjRef, 687377, true, false));
+            ls.Add(new XmlManagedMsg.Fdef("regularExp",XmlManagedMsg.PrimitiveType.String, 6126817, true, false));
             return ls;
         }
         /// <summary>

@@ -212,21 +212,21 @@ namespace AppDataContract
             case 0:
                 switch(fieldId) {
                     case 15207970:
-                        return new XmlManagedMsg.Fdef("keepForever",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 15207970, false, false);
+                        return new XmlManagedMsg.Fdef("keepForever",XmlManagedMsg.PrimitiveType.Boolean, 15207970, false, false);
                     default:
                         return null;
                 }
             case 5:
                 switch(fieldId) {
                     case 10592835:
-                        return new XmlManagedMsg.Fdef("includeDatabase",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 10592835, false, false);
+                        return new XmlManagedMsg.Fdef("includeDatabase",XmlManagedMsg.PrimitiveType.Boolean, 10592835, false, false);
                     default:
                         return null;
                 }
             case 6:
                 switch(fieldId) {
                     case 12483606:
-                        return new XmlManagedMsg.Fdef("autoUpdateList",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 12483606, false, false);
+                        return new XmlManagedMsg.Fdef("autoUpdateList",XmlManagedMsg.PrimitiveType.Boolean, 12483606, false, false);
                     default:
                         return null;
                 }
@@ -239,9 +239,9 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> ls = new System.Collections.Generic.List<Fdef>();
-            ls.Add(new XmlManagedMsg.Fdef("includeDatabase",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 10592835, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("autoUpdateList",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 12483606, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("keepForever",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Boolean, 15207970, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("includeDatabase",XmlManagedMsg.PrimitiveType.Boolean, 10592835, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("autoUpdateList",XmlManagedMsg.PrimitiveType.Boolean, 12483606, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("keepForever",XmlManagedMsg.PrimitiveType.Boolean, 15207970, false, false));
             return ls;
         }
         /// <summary>

@@ -705,11 +705,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -726,11 +726,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -741,11 +741,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -760,11 +760,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -779,11 +779,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -794,11 +794,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -813,11 +813,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -832,11 +832,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -847,11 +847,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -866,11 +866,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -881,11 +881,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -896,11 +896,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -921,15 +921,15 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     {
                         return new IMWSDataContract();
                     }
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     {
                         return new SerializableAttribute();
                     }
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     {
                         return new XmlRootAttribute("App_PSTArchClientJobProgressInfo"){Namespace = "", IsNullable = false};
                     }

@@ -148,12 +148,12 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case 0: if (fieldId == 9436820) { return new XmlManagedMsg.Fdef("UserMachineAssocId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 9436820, false, false); } return null;
+                case 0: if (fieldId == 9436820) { return new XmlManagedMsg.Fdef("UserMachineAssocId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 9436820, false, false); } return null;
                 // Both ids ending in 6 are resolved here. Removing either check makes its field
                 // undiscoverable by id.
                 case 6:
-                    if (fieldId == 15859956) { return new XmlManagedMsg.Fdef("UserGUID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 15859956, false, false); }
-                    if (fieldId == 16751206) { return new XmlManagedMsg.Fdef("ClientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 16751206, false, false); }
+                    if (fieldId == 15859956) { return new XmlManagedMsg.Fdef("UserGUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 15859956, false, false); }
+                    if (fieldId == 16751206) { return new XmlManagedMsg.Fdef("ClientId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 16751206, false, false); }
                     return null;
             }
             return null;
@@ -166,9 +166,9 @@ namespace AppDataContract
         {
             // The fields are listed in declaration order, not in id order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("UserGUID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 15859956, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("ClientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 16751206, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("UserMachineAssocId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 9436820, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("UserGUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 15859956, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("ClientId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 16751206, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("UserMachineAssocId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 9436820, false, false));
             return ret;
         }
         /// <summary>

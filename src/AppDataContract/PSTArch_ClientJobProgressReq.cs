@@ -256,11 +256,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElementAttribute):
+                                case AttributeEnum.XmlElementAttribute:
                                     {
                                         return new XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -277,11 +277,11 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     {
                                         return new XmlAttributeAttribute();
                                     }
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     {
                                         return new IMWSDataMember();
                                     }
@@ -302,15 +302,15 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     {
                         return new IMWSDataContract();
                     }
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     {
                         return new SerializableAttribute();
                     }
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     {
                         // An empty namespace and IsNullable false match the class attribute, and
                         // XML output depends on this match.

@@ -135,8 +135,8 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 // The nested info is a complex, non-list field, so both trailing flags are false.
-                case 0: if (fieldId == 3561580) { return new XmlManagedMsg.Fdef("UserMachineAssocInInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 3561580, false, false); } return null;
-                case 9: if (fieldId == 2403779) { return new XmlManagedMsg.Fdef("Mode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2403779, false, false); } return null;
+                case 0: if (fieldId == 3561580) { return new XmlManagedMsg.Fdef("UserMachineAssocInInfo", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 3561580, false, false); } return null;
+                case 9: if (fieldId == 2403779) { return new XmlManagedMsg.Fdef("Mode", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2403779, false, false); } return null;
             }
             return null;
         }
@@ -147,8 +147,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("Mode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2403779, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("UserMachineAssocInInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 3561580, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("Mode", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2403779, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("UserMachineAssocInInfo", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 3561580, false, false));
             return ret;
         }
         /// <summary>

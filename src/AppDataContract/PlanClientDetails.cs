@@ -201,9 +201,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 9774467:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -213,12 +213,12 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 1242059:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(
                                         ) {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -233,11 +233,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute(
                         "App_PlanClientDetails"
                         ) {

@@ -133,15 +133,15 @@ namespace AppDataContract {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlElement) : // XML Serializer
+                            case XmlManagedMsg.AttributeEnum.xmlElement : // XML Serializer
                                 // The element name has to match the property's XmlElementAttribute
                                 // and the schema name "providerTypes".
                                 return new XmlElementAttribute("providerTypes") { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.list) :
+                            case XmlManagedMsg.AttributeEnum.list :
                                 // This type name uses the AppMsg namespace, while the property's
                                 // ListAttribute uses AppDataContract.
                                 return new XmlManagedMsg.ListAttribute("AppMsg.ProviderTypeDef");
-                            case (XmlManagedMsg.AttributeEnum.dataMember) : // Data contract
+                            case XmlManagedMsg.AttributeEnum.dataMember : // Data contract
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -155,11 +155,11 @@ namespace AppDataContract {
 
         override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.dataContract): // Data contract
+                case XmlManagedMsg.AttributeEnum.dataContract: // Data contract
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable) : // XML Serializer class attribute
+                case XmlManagedMsg.AttributeEnum.serializable : // XML Serializer class attribute
                     return new SerializableAttribute() ;
-                case (XmlManagedMsg.AttributeEnum.xmlRoot) : // XML Serializer
+                case XmlManagedMsg.AttributeEnum.xmlRoot : // XML Serializer
                     return new XmlRootAttribute("App_ProviderTypeList") { Namespace = "", IsNullable = false };
                 default:
                     return null;

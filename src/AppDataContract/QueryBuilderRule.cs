@@ -250,9 +250,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -260,9 +260,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -273,9 +273,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -283,9 +283,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -296,9 +296,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -311,11 +311,11 @@ namespace AppDataContract
 		{
 			switch(attributeName)
 			{
-			case (AttributeEnum.IMWSDataContract):
+			case AttributeEnum.IMWSDataContract:
 				return new IMWSDataContract();
-			case (AttributeEnum.SerializableAttribute):
+			case AttributeEnum.SerializableAttribute:
 				return new SerializableAttribute();
-			case (AttributeEnum.XmlRootAttribute):
+			case AttributeEnum.XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute ("App_QueryBuilderRule"){Namespace="", IsNullable=false};
 			}
 			return null;

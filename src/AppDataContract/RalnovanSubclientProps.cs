@@ -184,17 +184,17 @@ namespace AppDataContract {
                             case 13268151 : {
                                     /* contentList */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlElement) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                                                 return new System.Xml.Serialization.XmlElementAttribute("contentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.List) : {
+                                        case XmlManagedMsg.AttributeEnum.List : {
                                                 // The list type name here uses the AppMsg form,
                                                 // while the property attribute uses
                                                 // AppDataContract.RalnovanItem. Callers get whichever
                                                 // form the path they take provides.
                                                 return new XmlManagedMsg.ListAttribute("AppMsg.RalnovanItem");
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -215,13 +215,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract : {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable) : {
+                case XmlManagedMsg.AttributeEnum.Serializable : {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.XmlRoot : {
                         // Must match the class XmlRoot of App_RalnovanSubclientProps.
                         return new System.Xml.Serialization.XmlRootAttribute("App_RalnovanSubclientProps") { Namespace = "", IsNullable = false };
                     }

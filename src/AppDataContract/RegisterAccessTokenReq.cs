@@ -355,7 +355,7 @@ namespace AppDataContract {
                         if (fieldId == 4918011) {
                             return	new Fdef(
                                         "tokenExpires",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
+                                        PrimitiveType.kComplexType,
                                         4918011,
                                         false,
                                         false
@@ -367,7 +367,7 @@ namespace AppDataContract {
                         if (fieldId == 8601172) {
                             return	new Fdef(
                                         "scope",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                                        PrimitiveType.kInt32,
                                         8601172,
                                         false,
                                         false
@@ -379,7 +379,7 @@ namespace AppDataContract {
                         if (fieldId == 8215546) {
                             return	new Fdef(
                                         "groupId",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                                        PrimitiveType.kInt32,
                                         8215546,
                                         false,
                                         false
@@ -389,7 +389,7 @@ namespace AppDataContract {
                         if (fieldId == 784516) {
                             return	new Fdef(
                                         "apiEndpoints",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                                        PrimitiveType.kString,
                                         784516,
                                         true,
                                         false
@@ -401,7 +401,7 @@ namespace AppDataContract {
                         if (fieldId == 9997738) {
                             return	new Fdef(
                                         "groupName",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                                        PrimitiveType.kString,
                                         9997738,
                                         false,
                                         false
@@ -411,7 +411,7 @@ namespace AppDataContract {
                         if (fieldId == 7078948) {
                             return	new Fdef(
                                         "tokenName",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                                        PrimitiveType.kString,
                                         7078948,
                                         false,
                                         false
@@ -435,7 +435,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "groupName",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                            PrimitiveType.kString,
                             9997738,
                             false,
                             false
@@ -444,7 +444,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "scope",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                            PrimitiveType.kInt32,
                             8601172,
                             false,
                             false
@@ -453,7 +453,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "groupId",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
+                            PrimitiveType.kInt32,
                             8215546,
                             false,
                             false
@@ -462,7 +462,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "tokenName",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                            PrimitiveType.kString,
                             7078948,
                             false,
                             false
@@ -471,7 +471,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "tokenExpires",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
+                            PrimitiveType.kComplexType,
                             4918011,
                             false,
                             false
@@ -480,7 +480,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "apiEndpoints",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                            PrimitiveType.kString,
                             784516,
                             true,
                             false

@@ -250,7 +250,7 @@ namespace AppDataContract {
                         if (fieldId == 3817041) {
                             return	new Fdef(
                                         "sessionId",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                                        PrimitiveType.kString,
                                         3817041,
                                         false,
                                         false
@@ -262,7 +262,7 @@ namespace AppDataContract {
                         if (fieldId == 10268693) {
                             return	new Fdef(
                                         "errorCode",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt64)),
+                                        PrimitiveType.kInt64,
                                         10268693,
                                         false,
                                         false
@@ -274,7 +274,7 @@ namespace AppDataContract {
                         if (fieldId == 13334585) {
                             return	new Fdef(
                                         "errorString",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kRawString)),
+                                        PrimitiveType.kRawString,
                                         13334585,
                                         false,
                                         false
@@ -286,7 +286,7 @@ namespace AppDataContract {
                         if (fieldId == 9878009) {
                             return	new Fdef(
                                         "token",
-                                        ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                                        PrimitiveType.kString,
                                         9878009,
                                         false,
                                         false
@@ -310,7 +310,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "errorString",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kRawString)),
+                            PrimitiveType.kRawString,
                             13334585,
                             false,
                             false
@@ -319,7 +319,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "errorCode",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt64)),
+                            PrimitiveType.kInt64,
                             10268693,
                             false,
                             false
@@ -328,7 +328,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "sessionId",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                            PrimitiveType.kString,
                             3817041,
                             false,
                             false
@@ -337,7 +337,7 @@ namespace AppDataContract {
             fieldList.Add(
                 new Fdef(
                             "token",
-                            ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
+                            PrimitiveType.kString,
                             9878009,
                             false,
                             false

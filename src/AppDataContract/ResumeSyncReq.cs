@@ -98,8 +98,8 @@ namespace AppDataContract
             // Each entry gives the name, the composite type, the field ID, and two false flags;
             // the flag that is true for the response list in ResumeSyncResp is false here, so
             // neither field is a list.
-            fields.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 1242059, false, false)); // Class Def
-            fields.Add(new XmlManagedMsg.Fdef("syncWebFolder", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CompType, 1242059, false, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("syncWebFolder", XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false)); // Class Def
 
             return fields;
         }
@@ -127,7 +127,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 8112263: // Field Name: syncWebFolder
-                            return new XmlManagedMsg.Fdef("syncWebFolder", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false);
+                            return new XmlManagedMsg.Fdef("syncWebFolder", XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false);
 
                         // An ID whose last digit matches but whose full value is not known returns
                         // null instead of falling through to another case.
@@ -136,7 +136,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 1242059: // Field Name: client
-                            return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 1242059, false, false);
+                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CompType, 1242059, false, false);
 
                         default: return null; } // if/else
                 default: return null;

@@ -91,8 +91,8 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             // Here the fourth argument is true, which marks response as a list, while it is false
             // for syncWebFolder.
-            fields.Add(new XmlManagedMsg.Fdef("response", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 11998273, true, false)); // Class Def
-            fields.Add(new XmlManagedMsg.Fdef("syncWebFolder", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CompType, 11998273, true, false)); // Class Def
+            fields.Add(new XmlManagedMsg.Fdef("syncWebFolder", XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false)); // Class Def
 
             return fields;
         }
@@ -117,10 +117,10 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 11998273: // Field Name: response
-                            return new XmlManagedMsg.Fdef("response", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 11998273, true, false);
+                            return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CompType, 11998273, true, false);
 
                         case 8112263: // Field Name: syncWebFolder
-                            return new XmlManagedMsg.Fdef("syncWebFolder", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false);
+                            return new XmlManagedMsg.Fdef("syncWebFolder", XmlManagedMsg.PrimitiveType.CompType, 8112263, false, false);
 
                         default: return null; } // if/else
                 default: return null;

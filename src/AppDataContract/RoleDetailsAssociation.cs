@@ -245,9 +245,9 @@ namespace AppDataContract {
 				case 1:
 					if (fieldId == 10347491) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -259,9 +259,9 @@ namespace AppDataContract {
 				case 2:
 					if (fieldId == 15319412) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -273,9 +273,9 @@ namespace AppDataContract {
 				case 7:
 					if (fieldId == 3599307) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -291,11 +291,11 @@ namespace AppDataContract {
 
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DTA_CONTRACT):
+				case XmlManagedMsg.AttributeEnum.DTA_CONTRACT:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE):
+				case XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE:
 					return new System.SerializableAttribute();
-				case (XmlManagedMsg.AttributeEnum.XMLROOT):
+				case XmlManagedMsg.AttributeEnum.XMLROOT:
 					return new System.Xml.Serialization.XmlRootAttribute("App_RoleDetailsAssociation") { Namespace="", IsNullable=false };
 				}
 			return null;

@@ -376,11 +376,11 @@ namespace AppDataContract {
 
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
-				case (AttributeEnum.XmlManagedMsgIMWSDataContract):
+				case AttributeEnum.XmlManagedMsgIMWSDataContract:
 					return new IMWSDataContract();
-				case (AttributeEnum.SystemSerializableAttribute):
+				case AttributeEnum.SystemSerializableAttribute:
 					return new SerializableAttribute();
-				case (AttributeEnum.SystemXmlSerializationXmlRootAttribute):
+				case AttributeEnum.SystemXmlSerializationXmlRootAttribute:
 					// Must match the XmlRoot declared on the class.
 					return new XmlRootAttribute("App_SCOMSetupDetails") { Namespace = "", IsNullable = false };
 			}

@@ -174,9 +174,9 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 10511072)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -184,11 +184,11 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 14483979)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -204,11 +204,11 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_SCPolicy") {
                         Namespace = "",
                         IsNullable = false,

@@ -188,11 +188,11 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 1438525)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -200,16 +200,16 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 8247979)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("assocBackupSet") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 // The type name given here is CvEntitiesMsg.GenericEntity, while
                                 // the attribute on the property names
                                 // CvEntitiesDataContract.GenericEntity.
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -225,11 +225,11 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_SCPolicyInfo") {
                         Namespace = "",
                         IsNullable = false,

@@ -1031,11 +1031,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1050,11 +1050,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1067,13 +1067,13 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 // Nested objects are emitted as unqualified child elements,
                                 // matching the XmlElement attribute on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1087,11 +1087,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1106,11 +1106,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1123,11 +1123,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1142,11 +1142,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1159,11 +1159,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1176,11 +1176,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1194,11 +1194,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1210,11 +1210,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1229,11 +1229,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1247,11 +1247,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1264,11 +1264,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1281,11 +1281,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1297,11 +1297,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1316,11 +1316,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1333,11 +1333,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -1362,15 +1362,15 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     // The root element name is "App_SMTPInfo", not the class name.
                     return new System.Xml.Serialization.XmlRootAttribute("App_SMTPInfo") {Namespace = "", IsNullable = false};

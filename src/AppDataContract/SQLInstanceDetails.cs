@@ -731,9 +731,9 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
            if ( fieldId == 3562740 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     // Returns the message layer's own data-member attribute, not the
                     // System.Runtime.Serialization one placed on the property.
                     return new XmlManagedMsg.IMWSDataMember();
@@ -741,9 +741,9 @@ namespace AppDataContract {
            } 
            if ( fieldId == 10280857 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
@@ -751,121 +751,121 @@ namespace AppDataContract {
            // Asking for XsAttribute on auth gives null.
            if ( fieldId == 3005864 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XmlElement) :
+                  case XmlManagedMsg.AttributeEnum.XmlElement :
                     return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 113960 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 6143316 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 15318400 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 16063704 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 12636877 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 16473513 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 4298324 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 9962894 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 2808093 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 4091428 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 9754319 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 1416937 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 97502 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
            if ( fieldId == 13488114 ) {
              switch( attributeName ) {
-                  case (XmlManagedMsg.AttributeEnum.XsAttribute) :
+                  case XmlManagedMsg.AttributeEnum.XsAttribute :
                     return new System.Xml.Serialization.XmlAttributeAttribute ();
-                  case (XmlManagedMsg.AttributeEnum.DataMemberAttribute) :
+                  case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
                     return new XmlManagedMsg.IMWSDataMember();
              } // end of switch for each ATTRIBUTE
            } 
@@ -875,13 +875,13 @@ namespace AppDataContract {
         //overridden method
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch( attributeName ) {
-            case ( XmlManagedMsg.AttributeEnum.DataContractAttribute): 
+            case XmlManagedMsg.AttributeEnum.DataContractAttribute: 
                 // Returns the message layer's own data-contract attribute, not the
                 // System.Runtime.Serialization DataContractAttribute placed on the class.
                 return new XmlManagedMsg.IMWSDataContract();
-            case ( XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                 return new System.SerializableAttribute();
-            case ( XmlManagedMsg.AttributeEnum.XmlRoot): 
+            case XmlManagedMsg.AttributeEnum.XmlRoot: 
                 return new System.Xml.Serialization.XmlRootAttribute( "App_SQLInstanceDetails" ) {
                     Namespace= "",
                     IsNullable= false                  };

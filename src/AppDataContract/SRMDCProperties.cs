@@ -361,9 +361,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -375,9 +375,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -389,9 +389,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -403,9 +403,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -417,9 +417,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -438,11 +438,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.eSerializable):
+                case XmlManagedMsg.AttributeEnum.eSerializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.eXmlRoot):
+                case XmlManagedMsg.AttributeEnum.eXmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_SRMDCProperties") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -142,8 +142,8 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { switch (fieldId%10)
             {
-                case 2: if (fieldId == 13764892) { return new XmlManagedMsg.Fdef("connResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
-                case 5: if (fieldId == 11916265) { return new XmlManagedMsg.Fdef("syncDbResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
+                case 2: if (fieldId == 13764892) { return new XmlManagedMsg.Fdef("connResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
+                case 5: if (fieldId == 11916265) { return new XmlManagedMsg.Fdef("syncDbResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
                 case 7: if (fieldId == 13699227) { return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
             }
             return null;
@@ -156,8 +156,8 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("syncDbResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/));
-            fieldList.Add(new XmlManagedMsg.Fdef("connResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("syncDbResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("connResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/));
             return fieldList;
         }
         /// <summary>

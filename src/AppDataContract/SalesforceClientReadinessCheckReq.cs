@@ -88,7 +88,7 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { switch (fieldId%10)
             {
-                case 7: if (fieldId == 6064637) { return new XmlManagedMsg.Fdef("instAndBackupsetInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 6064637 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
+                case 7: if (fieldId == 6064637) { return new XmlManagedMsg.Fdef("instAndBackupsetInfo", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 6064637 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
             }
             return null;
         }
@@ -99,7 +99,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("instAndBackupsetInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 6064637 /*fieldId*/, true /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("instAndBackupsetInfo", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 6064637 /*fieldId*/, true /*isList*/, false /*isArray*/));
             return fieldList;
         }
         /// <summary>

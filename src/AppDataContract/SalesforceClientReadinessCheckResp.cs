@@ -85,7 +85,7 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         { switch (fieldId%10)
             {
-                case 6: if (fieldId == 2616666) { return new XmlManagedMsg.Fdef("readinessResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 2616666 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
+                case 6: if (fieldId == 2616666) { return new XmlManagedMsg.Fdef("readinessResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 2616666 /*fieldId*/, true /*isList*/, false /*isArray*/); }else { return null; }
             }
             return null;
         }
@@ -96,7 +96,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("readinessResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 2616666 /*fieldId*/, true /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("readinessResp", XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 2616666 /*fieldId*/, true /*isList*/, false /*isArray*/));
             return fieldList;
         }
         /// <summary>

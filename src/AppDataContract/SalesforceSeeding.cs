@@ -406,9 +406,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -416,9 +416,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -426,9 +426,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -439,9 +439,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -451,9 +451,9 @@ namespace AppDataContract
 					{
 					// queryBlock is emitted as an unqualified child element, not an attribute,
 					// because it is a complex type.
-					case (AttributeEnum.XmlElementAttribute):
+					case AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -464,9 +464,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -474,9 +474,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -489,11 +489,11 @@ namespace AppDataContract
 					{
 					// excludedObjects repeats an "excludedObjects" element for each item. The
 					// ListAttribute records the item type as String.
-					case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("excludedObjects"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case (XmlManagedMsg.AttributeEnum.ListAttribute):
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
 						return new XmlManagedMsg.ListAttribute("String");
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -501,9 +501,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -514,9 +514,9 @@ namespace AppDataContract
 				{
 					switch(attributeName)
 					{
-					case (AttributeEnum.XmlAttributeAttribute):
+					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.IMWSDataMemberAttribute):
+					case AttributeEnum.IMWSDataMemberAttribute:
 						return new IMWSDataMember();
 					}
 				}
@@ -531,11 +531,11 @@ namespace AppDataContract
 			{
 			// These must match the attributes on the class declaration, including the root name
 			// App_SalesforceSeeding with an empty namespace and IsNullable false.
-			case (AttributeEnum.IMWSDataContract):
+			case AttributeEnum.IMWSDataContract:
 				return new IMWSDataContract();
-			case (AttributeEnum.SerializableAttribute):
+			case AttributeEnum.SerializableAttribute:
 				return new SerializableAttribute();
-			case (AttributeEnum.XmlRootAttribute):
+			case AttributeEnum.XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute ("App_SalesforceSeeding"){Namespace="", IsNullable=false};
 			}
 			return null;

@@ -236,17 +236,17 @@ namespace AppDataContract
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 16592600) { 
-                        return new XmlManagedMsg.Fdef("isSet", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BOOLEAN), 16592600, false, false);
+                        return new XmlManagedMsg.Fdef("isSet", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BOOLEAN, 16592600, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 11309425) { 
-                        return new XmlManagedMsg.Fdef("value", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BYTE_ARRAY), 11309425, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BYTE_ARRAY, 11309425, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707) { 
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 3373707, false, false);
                     }
                     break;
             }
@@ -257,9 +257,9 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("isSet", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BOOLEAN), 16592600, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING), 3373707, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("value", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BYTE_ARRAY), 11309425, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isSet", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BOOLEAN, 16592600, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_BYTE_ARRAY, 11309425, false, false));
             return fields;
         }
         /// <summary>
@@ -433,7 +433,7 @@ namespace AppDataContract
                     if (fieldId == 8171405) { 
                         // The first true flag marks this field as a list, matching
                         // getElementInstance for the same id.
-                        return new XmlManagedMsg.Fdef("nameValues", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY), 8171405, true, false);
+                        return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY, 8171405, true, false);
                     }
                     break;
             }
@@ -441,7 +441,7 @@ namespace AppDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("nameValues", (XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY), 8171405, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.PRIMITIVETYPE_OBJECT_ARRAY, 8171405, true, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

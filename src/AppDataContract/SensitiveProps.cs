@@ -300,9 +300,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 16469680:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -313,18 +313,18 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 127433:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 78603:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -335,9 +335,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 10137394:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -348,9 +348,9 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 3522646:
                             switch (attributeName) {
-                                case (AttributeEnum.xmlAttributeAttributeType):
+                                case AttributeEnum.xmlAttributeAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.imwsDataMemberAttributeType):
+                                case AttributeEnum.imwsDataMemberAttributeType:
                                     return new IMWSDataMember();
                                 default:
                                     return null;
@@ -366,11 +366,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.imwsDataContractAttributeType):
+                case AttributeEnum.imwsDataContractAttributeType:
                     return new IMWSDataContract();
-                case (AttributeEnum.serializableAttributeType):
+                case AttributeEnum.serializableAttributeType:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xmlRootAttributeType):
+                case AttributeEnum.xmlRootAttributeType:
                     return new System.Xml.Serialization.XmlRootAttribute("App_SensitiveProps") { Namespace="", IsNullable=false };
                 default:
                     return null;

@@ -471,76 +471,76 @@
 			switch(fid) {
 					case 1:{
 						if(fieldId == 5954811){
-							return new Fdef( "aliasName", (PrimitiveType)PrimitiveType.String, 5954811, false, false);
+							return new Fdef( "aliasName", PrimitiveType.String, 5954811, false, false);
 						}
 					if(fieldId == 3193881){
-						return new Fdef( "timeZone", (PrimitiveType)PrimitiveType.String, 3193881, false, false);
+						return new Fdef( "timeZone", PrimitiveType.String, 3193881, false, false);
 					}
 					if(fieldId == 14094211){
-						return new Fdef( "encryption", (PrimitiveType)PrimitiveType.String, 14094211, false, false);
+						return new Fdef( "encryption", PrimitiveType.String, 14094211, false, false);
 					}
 					if(fieldId == 6677241){
-						return new Fdef( "csGUID", (PrimitiveType)PrimitiveType.String, 6677241, false, false);
+						return new Fdef( "csGUID", PrimitiveType.String, 6677241, false, false);
 					}
 					break;}
 
 					case 2:{
 						if(fieldId == 6208732){
-							return new Fdef( "permanentLicenseNumber", (PrimitiveType)PrimitiveType.Int, 6208732, false, false);
+							return new Fdef( "permanentLicenseNumber", PrimitiveType.Int, 6208732, false, false);
 						}
 					if(fieldId == 3871652){
-						return new Fdef( "ccOpMode", (PrimitiveType)PrimitiveType.Int, 3871652, false, false);
+						return new Fdef( "ccOpMode", PrimitiveType.Int, 3871652, false, false);
 					}
 					break;}
 
 					case 3:{
 						if(fieldId == 6642893){
-							return new Fdef( "ipAddress", (PrimitiveType)PrimitiveType.String, 6642893, false, false);
+							return new Fdef( "ipAddress", PrimitiveType.String, 6642893, false, false);
 						}
 					if(fieldId == 9026203){
-						return new Fdef( "password", (PrimitiveType)PrimitiveType.Binary, 9026203, false, false);
+						return new Fdef( "password", PrimitiveType.Binary, 9026203, false, false);
 					}
 					if(fieldId == 14790623){
-						return new Fdef( "drIpAddress", (PrimitiveType)PrimitiveType.String, 14790623, false, false);
+						return new Fdef( "drIpAddress", PrimitiveType.String, 14790623, false, false);
 					}
 					break;}
 
 					case 4:{
 						if(fieldId == 682434){
-							return new Fdef( "lastReferenceTime", (PrimitiveType)PrimitiveType.UInt64, 682434, false, false);
+							return new Fdef( "lastReferenceTime", PrimitiveType.UInt64, 682434, false, false);
 						}
 					if(fieldId == 1768694){
-						return new Fdef( "userName", (PrimitiveType)PrimitiveType.String, 1768694, false, false);
+						return new Fdef( "userName", PrimitiveType.String, 1768694, false, false);
 					}
 					break;}
 
 					case 5:{
 						if(fieldId == 13627015){
-							return new Fdef( "flags", (PrimitiveType)PrimitiveType.Int, 13627015, false, false);
+							return new Fdef( "flags", PrimitiveType.Int, 13627015, false, false);
 						}
 					break;}
 
 					case 7:{
 						if(fieldId == 2830637){
-							return new Fdef( "parentEntity", (PrimitiveType)PrimitiveType.Composite, 2830637, false, false);
+							return new Fdef( "parentEntity", PrimitiveType.Composite, 2830637, false, false);
 						}
 					break;}
 
 					case 8:{
 						if(fieldId == 10961158){
-							return new Fdef( "serverEntity", (PrimitiveType)PrimitiveType.Composite, 10961158, false, false);
+							return new Fdef( "serverEntity", PrimitiveType.Composite, 10961158, false, false);
 						}
 					if(fieldId == 12008758){
-						return new Fdef( "modifiedTime", (PrimitiveType)PrimitiveType.UInt64, 12008758, false, false);
+						return new Fdef( "modifiedTime", PrimitiveType.UInt64, 12008758, false, false);
 					}
 					break;}
 
 					case 9:{
 						if(fieldId == 2622059){
-							return new Fdef( "serverVendor", (PrimitiveType)PrimitiveType.Int, 2622059, false, false);
+							return new Fdef( "serverVendor", PrimitiveType.Int, 2622059, false, false);
 						}
 					if(fieldId == 4878649){
-						return new Fdef( "smtpServer", (PrimitiveType)PrimitiveType.String, 4878649, false, false);
+						return new Fdef( "smtpServer", PrimitiveType.String, 4878649, false, false);
 					}
 					break;}
 
@@ -554,23 +554,23 @@
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fieldDefs = new List<Fdef>();
-			fieldDefs.Add(new Fdef( "aliasName", (PrimitiveType)PrimitiveType.String, 5954811, false, false));
-			fieldDefs.Add(new Fdef( "modifiedTime", (PrimitiveType)PrimitiveType.UInt64, 12008758, false, false));
-			fieldDefs.Add(new Fdef( "permanentLicenseNumber", (PrimitiveType)PrimitiveType.Int, 6208732, false, false));
-			fieldDefs.Add(new Fdef( "serverVendor", (PrimitiveType)PrimitiveType.Int, 2622059, false, false));
-			fieldDefs.Add(new Fdef( "flags", (PrimitiveType)PrimitiveType.Int, 13627015, false, false));
-			fieldDefs.Add(new Fdef( "lastReferenceTime", (PrimitiveType)PrimitiveType.UInt64, 682434, false, false));
-			fieldDefs.Add(new Fdef( "ipAddress", (PrimitiveType)PrimitiveType.String, 6642893, false, false));
-			fieldDefs.Add(new Fdef( "timeZone", (PrimitiveType)PrimitiveType.String, 3193881, false, false));
-			fieldDefs.Add(new Fdef( "userName", (PrimitiveType)PrimitiveType.String, 1768694, false, false));
-			fieldDefs.Add(new Fdef( "password", (PrimitiveType)PrimitiveType.Binary, 9026203, false, false));
-			fieldDefs.Add(new Fdef( "smtpServer", (PrimitiveType)PrimitiveType.String, 4878649, false, false));
-			fieldDefs.Add(new Fdef( "encryption", (PrimitiveType)PrimitiveType.String, 14094211, false, false));
-			fieldDefs.Add(new Fdef( "csGUID", (PrimitiveType)PrimitiveType.String, 6677241, false, false));
-			fieldDefs.Add(new Fdef( "drIpAddress", (PrimitiveType)PrimitiveType.String, 14790623, false, false));
-			fieldDefs.Add(new Fdef( "ccOpMode", (PrimitiveType)PrimitiveType.Int, 3871652, false, false));
-			fieldDefs.Add(new Fdef( "serverEntity", (PrimitiveType)PrimitiveType.Composite, 10961158, false, false));
-			fieldDefs.Add(new Fdef( "parentEntity", (PrimitiveType)PrimitiveType.Composite, 2830637, false, false));
+			fieldDefs.Add(new Fdef( "aliasName", PrimitiveType.String, 5954811, false, false));
+			fieldDefs.Add(new Fdef( "modifiedTime", PrimitiveType.UInt64, 12008758, false, false));
+			fieldDefs.Add(new Fdef( "permanentLicenseNumber", PrimitiveType.Int, 6208732, false, false));
+			fieldDefs.Add(new Fdef( "serverVendor", PrimitiveType.Int, 2622059, false, false));
+			fieldDefs.Add(new Fdef( "flags", PrimitiveType.Int, 13627015, false, false));
+			fieldDefs.Add(new Fdef( "lastReferenceTime", PrimitiveType.UInt64, 682434, false, false));
+			fieldDefs.Add(new Fdef( "ipAddress", PrimitiveType.String, 6642893, false, false));
+			fieldDefs.Add(new Fdef( "timeZone", PrimitiveType.String, 3193881, false, false));
+			fieldDefs.Add(new Fdef( "userName", PrimitiveType.String, 1768694, false, false));
+			fieldDefs.Add(new Fdef( "password", PrimitiveType.Binary, 9026203, false, false));
+			fieldDefs.Add(new Fdef( "smtpServer", PrimitiveType.String, 4878649, false, false));
+			fieldDefs.Add(new Fdef( "encryption", PrimitiveType.String, 14094211, false, false));
+			fieldDefs.Add(new Fdef( "csGUID", PrimitiveType.String, 6677241, false, false));
+			fieldDefs.Add(new Fdef( "drIpAddress", PrimitiveType.String, 14790623, false, false));
+			fieldDefs.Add(new Fdef( "ccOpMode", PrimitiveType.Int, 3871652, false, false));
+			fieldDefs.Add(new Fdef( "serverEntity", PrimitiveType.Composite, 10961158, false, false));
+			fieldDefs.Add(new Fdef( "parentEntity", PrimitiveType.Composite, 2830637, false, false));
 			return fieldDefs;
 		}
 		// Custom attributes support.

@@ -402,9 +402,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 0:  // fieldNum
                 if (fieldId == 6157930) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
                             return (System.Xml.Serialization.XmlElementAttribute)new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -412,9 +412,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 2:  // fieldNum
                 if (fieldId == 10177512) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -423,9 +423,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 3:  // fieldNum
                 if (fieldId == 9026203) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
                             return (System.Xml.Serialization.XmlElementAttribute)new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -433,9 +433,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 4:  // fieldNum
                 if (fieldId == 2761244) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
                             return (System.Xml.Serialization.XmlElementAttribute)new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -444,9 +444,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 6:  // fieldNum
                 if (fieldId == 10956336) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -454,9 +454,9 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 7:  // fieldNum
                 if (fieldId == 11934117) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -464,23 +464,23 @@ public partial class ShareBrowseInfo : CSMessageBase {
             case 8:  // fieldNum
                 if (fieldId == 5775598) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
                             // The "paths" element name must match the name given in the property's
                             // XmlElementAttribute.
                             return (System.Xml.Serialization.XmlElementAttribute)new System.Xml.Serialization.XmlElementAttribute("paths"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case (XmlManagedMsg.AttributeEnum.LISTATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
                             // This type name differs from the one in the List attribute on the
                             // paths property.
                             return (XmlManagedMsg.ListAttribute)new XmlManagedMsg.ListAttribute("AppMsg.ShareBrowsePath");
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
                 if (fieldId == 2459458) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -492,11 +492,11 @@ public partial class ShareBrowseInfo : CSMessageBase {
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) 
         {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACTATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACTATTRIBUTE:
                 return (XmlManagedMsg.IMWSDataContract)new XmlManagedMsg.IMWSDataContract();
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLEATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLEATTRIBUTE:
                 return (System.SerializableAttribute)new System.SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.XMLROOTATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.XMLROOTATTRIBUTE:
                 // This copy must match the XmlRootAttribute on the class. The element name and the
                 // empty namespace decide the root of the serialized XML.
                 return (System.Xml.Serialization.XmlRootAttribute)new System.Xml.Serialization.XmlRootAttribute("App_ShareBrowseInfo"){Namespace = "", IsNullable = false};

@@ -167,9 +167,9 @@ public partial class ShareEntity : CSMessageBase {
             case 2:  // fieldNum
                 if (fieldId == 11258882) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -177,9 +177,9 @@ public partial class ShareEntity : CSMessageBase {
             case 4:  // fieldNum
                 if (fieldId == 13488114) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE:
                             return (System.Xml.Serialization.XmlAttributeAttribute)new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return (XmlManagedMsg.IMWSDataMember)new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -191,11 +191,11 @@ public partial class ShareEntity : CSMessageBase {
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) 
         {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACTATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACTATTRIBUTE:
                 return (XmlManagedMsg.IMWSDataContract)new XmlManagedMsg.IMWSDataContract();
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLEATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLEATTRIBUTE:
                 return (System.SerializableAttribute)new System.SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.XMLROOTATTRIBUTE):
+            case XmlManagedMsg.AttributeEnum.XMLROOTATTRIBUTE:
                 // This copy must match the XmlRootAttribute on the class, because it sets the root
                 // element name and the empty namespace.
                 return (System.Xml.Serialization.XmlRootAttribute)new System.Xml.Serialization.XmlRootAttribute("App_ShareEntity"){Namespace = "", IsNullable = false};

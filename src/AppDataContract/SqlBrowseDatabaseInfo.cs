@@ -415,7 +415,7 @@ namespace AppDataContract {
                      case 0: 
                              switch(fieldId) {
                                case 10668710:
-                                 return new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710, false, false);
+                                 return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false);
                                default:
                                  break;
                              }
@@ -423,7 +423,7 @@ namespace AppDataContract {
                      case 2: 
                              switch(fieldId) {
                                case 6255402:
-                                 return new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402, false, false);
+                                 return new XmlManagedMsg.Fdef("sqlVersion", XmlManagedMsg.PrimitiveType.String, 6255402, false, false);
                                default:
                                  break;
                              }
@@ -431,7 +431,7 @@ namespace AppDataContract {
                      case 5: 
                              switch(fieldId) {
                                case 719075:
-                                 return new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075, true, false);
+                                 return new XmlManagedMsg.Fdef("dbChain", XmlManagedMsg.PrimitiveType.CSharpMsgBase, 719075, true, false);
                                default:
                                  break;
                              }
@@ -439,9 +439,9 @@ namespace AppDataContract {
                      case 6: 
                              switch(fieldId) {
                                case 2819866:
-                                 return new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866, true, false);
+                                 return new XmlManagedMsg.Fdef("dbFile", XmlManagedMsg.PrimitiveType.CSharpMsgBase, 2819866, true, false);
                                case 15180916:
-                                 return new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916, false, false);
+                                 return new XmlManagedMsg.Fdef("sqlNameId", XmlManagedMsg.PrimitiveType.Int, 15180916, false, false);
                                default:
                                  break;
                              }
@@ -449,7 +449,7 @@ namespace AppDataContract {
                      case 8: 
                              switch(fieldId) {
                                case 11184118:
-                                 return new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118, false, false);
+                                 return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Int, 11184118, false, false);
                                default:
                                  break;
                              }
@@ -457,7 +457,7 @@ namespace AppDataContract {
                      case 9: 
                              switch(fieldId) {
                                case 3077699:
-                                 return new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699, false, false);
+                                 return new XmlManagedMsg.Fdef("backupFinishDate", XmlManagedMsg.PrimitiveType.Ulong, 3077699, false, false);
                                default:
                                  break;
                              }
@@ -473,13 +473,13 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866, true, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075, true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("sqlNameId", XmlManagedMsg.PrimitiveType.Int, 15180916, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("sqlVersion", XmlManagedMsg.PrimitiveType.String, 6255402, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Int, 11184118, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("backupFinishDate", XmlManagedMsg.PrimitiveType.Ulong, 3077699, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dbFile", XmlManagedMsg.PrimitiveType.CSharpMsgBase, 2819866, true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dbChain", XmlManagedMsg.PrimitiveType.CSharpMsgBase, 719075, true, false));
             return tmpList;
         }
         

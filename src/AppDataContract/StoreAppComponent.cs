@@ -708,18 +708,18 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.Xml_ELEMENT:
                                 // The element name "props" is passed explicitly, matching the
                                 // XmlElement on the property, while msg and metaData take their
                                 // XML names from the property names.
                                 return new System.Xml.Serialization.XmlElementAttribute("props"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.LIST):
+                            case XmlManagedMsg.AttributeEnum.LIST:
                                 // The type name given here is "AppMsg.DCArgNameValue", while the
                                 // ListAttribute on the props property names
                                 // "AppDataContract.DCArgNameValue"; callers resolving the element
                                 // type by name get a different string from each source.
                                 return new XmlManagedMsg.ListAttribute("AppMsg.DCArgNameValue");
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -729,9 +729,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.Xml_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -741,9 +741,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -753,9 +753,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -765,9 +765,9 @@ namespace AppDataContract {
                         {
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                                case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -778,9 +778,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -790,9 +790,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -802,9 +802,9 @@ namespace AppDataContract {
                         {
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Xml_ELEMENT):
+                                case XmlManagedMsg.AttributeEnum.Xml_ELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -815,9 +815,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -827,9 +827,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -839,9 +839,9 @@ namespace AppDataContract {
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                            case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                            case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -851,9 +851,9 @@ namespace AppDataContract {
                         {
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE):
+                                case XmlManagedMsg.AttributeEnum.Xml_ATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER):
+                                case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_MEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -865,13 +865,13 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
             switch(attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.Xml_ROOT):
+                case XmlManagedMsg.AttributeEnum.Xml_ROOT:
                     // The root name, empty namespace and IsNullable=false repeat the attributes on
                     // the class so reflection-free callers see the same XML shape.
                     return new System.Xml.Serialization.XmlRootAttribute("App_StoreAppComponent"){Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_CLASS):
+                case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT_CLASS:
                     return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

@@ -165,9 +165,9 @@ namespace AppDataContract
             {
                 // The last two Fdef arguments are false for every field of this class. The list
                 // field in the response class passes true as the first of them.
-                case 1: if (fieldId == 10347491) { return new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 10347491, false, false); } return null;
-                case 4: if (fieldId == 2829894) { return new XmlManagedMsg.Fdef("userId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2829894, false, false); } return null;
-                case 9: if (fieldId == 4974869) { return new XmlManagedMsg.Fdef("localeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 4974869, false, false); } return null;
+                case 1: if (fieldId == 10347491) { return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 10347491, false, false); } return null;
+                case 4: if (fieldId == 2829894) { return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2829894, false, false); } return null;
+                case 9: if (fieldId == 4974869) { return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 4974869, false, false); } return null;
             }
             return null;
         }
@@ -179,9 +179,9 @@ namespace AppDataContract
         {
             // The fields are listed in declaration order, not in id order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("userId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2829894, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("localeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 4974869, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 10347491, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 2829894, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_UINT64, 4974869, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 10347491, false, false));
             return ret;
         }
         /// <summary>

@@ -118,7 +118,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 // The first flag is true here, matching this field being a list.
-                case 4: if (fieldId == 16504744) { return new XmlManagedMsg.Fdef("subClients", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 16504744, true, false); } return null;
+                case 4: if (fieldId == 16504744) { return new XmlManagedMsg.Fdef("subClients", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 16504744, true, false); } return null;
             }
             return null;
         }
@@ -129,7 +129,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("subClients", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 16504744, true, false));
+                ret.Add(new XmlManagedMsg.Fdef("subClients", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_COMPLEX, 16504744, true, false));
             return ret;
         }
         /// <summary>

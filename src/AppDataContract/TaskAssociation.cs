@@ -258,16 +258,16 @@ namespace AppDataContract {
                             case 5082214 : {
                                     /* taskEntities */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlElement) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                                                 return new System.Xml.Serialization.XmlElementAttribute("taskEntities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.List) : {
+                                        case XmlManagedMsg.AttributeEnum.List : {
                                                 // The list type name here uses the CvEntitiesMsg
                                                 // form, while the property attribute uses
                                                 // CvEntitiesDataContract.TaskEntity.
                                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.TaskEntity");
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -284,10 +284,10 @@ namespace AppDataContract {
                             case 9301599 : {
                                     /* taskType */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -310,13 +310,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract : {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable) : {
+                case XmlManagedMsg.AttributeEnum.Serializable : {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.XmlRoot : {
                         // Must match the class XmlRoot of App_TaskAssociation.
                         return new System.Xml.Serialization.XmlRootAttribute("App_TaskAssociation") { Namespace = "", IsNullable = false };
                     }

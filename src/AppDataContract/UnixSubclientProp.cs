@@ -457,9 +457,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -471,9 +471,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -483,9 +483,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -497,9 +497,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlElement):
+                            case XmlManagedMsg.AttributeEnum.eXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -511,9 +511,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -523,9 +523,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -537,9 +537,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.eXmlElement):
+                            case XmlManagedMsg.AttributeEnum.eXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -558,11 +558,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.eSerializable):
+                case XmlManagedMsg.AttributeEnum.eSerializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.eXmlRoot):
+                case XmlManagedMsg.AttributeEnum.eXmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_UnixSubclientProp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -290,9 +290,9 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 5022633)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -300,9 +300,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 10268693)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -312,9 +312,9 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 2766214)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -324,9 +324,9 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -334,9 +334,9 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 6447307)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -354,7 +354,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.iMWSDataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.iMWSDataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.serializableAttribute:
                     return new System.SerializableAttribute();

@@ -302,10 +302,10 @@ namespace AppDataContract {
                             case 3118062 : {
                                     /* vmExcludedCount */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -316,10 +316,10 @@ namespace AppDataContract {
                             case 16293772 : {
                                     /* vmMetSLACount */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -338,10 +338,10 @@ namespace AppDataContract {
                             case 8710937 : {
                                     /* vmMissedSLACount */
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : {
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
                                         default : {
@@ -362,13 +362,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract : {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable) : {
+                case XmlManagedMsg.AttributeEnum.Serializable : {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.XmlRoot : {
                         // Must match the XmlRoot on the class itself, including the App_ prefix,
                         // so that reflective and generic serialization produce the same root
                         // element.

@@ -414,9 +414,9 @@ namespace AppDataContract {
 				case 0:
 					if (fieldId == 9065700) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -428,9 +428,9 @@ namespace AppDataContract {
 				case 3:
 					if (fieldId == 8092363) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -439,9 +439,9 @@ namespace AppDataContract {
 					else {
 						if (fieldId == 9246313) {
 							switch (attributeName) {
-								case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+								case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+								case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 									return new XmlManagedMsg.IMWSDataMember();
 								default:
 									return null;
@@ -454,9 +454,9 @@ namespace AppDataContract {
 				case 6:
 					if (fieldId == 13875266) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+							case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -465,9 +465,9 @@ namespace AppDataContract {
 					else {
 						if (fieldId == 13030516) {
 							switch (attributeName) {
-								case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+								case XmlManagedMsg.AttributeEnum.XMLELEMENT:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+								case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 									return new XmlManagedMsg.IMWSDataMember();
 								default:
 									return null;
@@ -480,9 +480,9 @@ namespace AppDataContract {
 				case 9:
 					if (fieldId == 13660179) {
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+							case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.DTA_MEMBER):
+							case XmlManagedMsg.AttributeEnum.DTA_MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -498,11 +498,11 @@ namespace AppDataContract {
 
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DTA_CONTRACT):
+				case XmlManagedMsg.AttributeEnum.DTA_CONTRACT:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE):
+				case XmlManagedMsg.AttributeEnum.DTA_SERIALIZABLE:
 					return new System.SerializableAttribute();
-				case (XmlManagedMsg.AttributeEnum.XMLROOT):
+				case XmlManagedMsg.AttributeEnum.XMLROOT:
 					return new System.Xml.Serialization.XmlRootAttribute("App_WildcardDIPWorkqueueParams") { Namespace="", IsNullable=false };
 				}
 			return null;

@@ -315,11 +315,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute("errors") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EXMLARRAY):
+                            case AttributeEnum.EXMLARRAY:
                                 return new ListAttribute("AppMsg.GenericEntityResponse");
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -329,11 +329,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute("backupsetProperties") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EXMLARRAY):
+                            case AttributeEnum.EXMLARRAY:
                                 return new ListAttribute("AppMsg.BackupSetInfo");
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -343,9 +343,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -362,11 +362,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.EIMWSDT):
+                case AttributeEnum.EIMWSDT:
                     return new IMWSDataContract();
-                case (AttributeEnum.ESOAPSERIAL):
+                case AttributeEnum.ESOAPSERIAL:
                     return new SerializableAttribute();
-                case (AttributeEnum.EXMLROOT):
+                case AttributeEnum.EXMLROOT:
                     return new XmlRootAttribute("App_GetBackupsetPropertiesResponse") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -645,9 +645,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -657,9 +657,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -669,9 +669,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -684,11 +684,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.EIMWSDT):
+                case AttributeEnum.EIMWSDT:
                     return new IMWSDataContract();
-                case (AttributeEnum.ESOAPSERIAL):
+                case AttributeEnum.ESOAPSERIAL:
                     return new SerializableAttribute();
-                case (AttributeEnum.EXMLROOT):
+                case AttributeEnum.EXMLROOT:
                     return new XmlRootAttribute("App_GetBackupsetPropertiesRequest") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -1032,11 +1032,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute("entity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EXMLARRAY):
+                            case AttributeEnum.EXMLARRAY:
                                 return new ListAttribute("CvEntitiesMsg.GenericEntity");
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1046,9 +1046,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLATTR):
+                            case AttributeEnum.EXMLATTR:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1058,9 +1058,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLATTR):
+                            case AttributeEnum.EXMLATTR:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1070,11 +1070,11 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute("filter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EXMLARRAY):
+                            case AttributeEnum.EXMLARRAY:
                                 return new ListAttribute("AppMsg.AssociatedEntitiesFilters");
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1087,11 +1087,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.EIMWSDT):
+                case AttributeEnum.EIMWSDT:
                     return new IMWSDataContract();
-                case (AttributeEnum.ESOAPSERIAL):
+                case AttributeEnum.ESOAPSERIAL:
                     return new SerializableAttribute();
-                case (AttributeEnum.EXMLROOT):
+                case AttributeEnum.EXMLROOT:
                     return new XmlRootAttribute("App_GetAssociatedEntities") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -1304,9 +1304,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1316,9 +1316,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.EXMLELEM):
+                            case AttributeEnum.EXMLELEM:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.EIMWSDM):
+                            case AttributeEnum.EIMWSDM:
                                 return new IMWSDataMember();
                         }
                     }
@@ -1331,11 +1331,11 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.EIMWSDT):
+                case AttributeEnum.EIMWSDT:
                     return new IMWSDataContract();
-                case (AttributeEnum.ESOAPSERIAL):
+                case AttributeEnum.ESOAPSERIAL:
                     return new SerializableAttribute();
-                case (AttributeEnum.EXMLROOT):
+                case AttributeEnum.EXMLROOT:
                     return new XmlRootAttribute("App_GetClientPropertiesReq") { Namespace = "", IsNullable = false };
             }
             return null;
