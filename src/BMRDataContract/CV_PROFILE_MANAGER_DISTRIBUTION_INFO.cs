@@ -391,10 +391,10 @@ namespace BMRDataContract {
                 case 2: {
                     if(fieldId == 3727692) {       //nOsType
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -405,10 +405,10 @@ namespace BMRDataContract {
                 case 3: {
                     if(fieldId == 2126513) {       //Desc
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -416,10 +416,10 @@ namespace BMRDataContract {
                     }
                     if(fieldId == 7602233) {       //FolderName
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -430,10 +430,10 @@ namespace BMRDataContract {
                 case 5: {
                     if(fieldId == 3759205) {       //szOstype
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -444,10 +444,10 @@ namespace BMRDataContract {
                 case 6: {
                     if(fieldId == 6123486) {       //distributionType
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -455,10 +455,10 @@ namespace BMRDataContract {
                     }
                     if(fieldId == 12024856) {       //distDlgRequired
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -477,13 +477,13 @@ namespace BMRDataContract {
             // These mirror the attributes on the class declaration. The eXmlRoot name and settings
             // must stay identical to the XmlRootAttribute above.
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract : {
                     return new XmlManagedMsg.IMWSDataContract();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eSerializable) : {
+                case XmlManagedMsg.AttributeEnum.eSerializable : {
                     return new System.SerializableAttribute();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eXmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.eXmlRoot : {
                     return new System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_DISTRIBUTION_INFO") {
                             Namespace = "", IsNullable = false};
                 }  // End case

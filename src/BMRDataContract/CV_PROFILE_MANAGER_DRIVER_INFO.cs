@@ -151,10 +151,10 @@ namespace BMRDataContract {
                 case 3: {
                     if(fieldId == 10626073) {       //folderName
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -173,13 +173,13 @@ namespace BMRDataContract {
             // The eXmlRoot result must match the XmlRootAttribute on the class declaration,
             // including the empty namespace.
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract : {
                     return new XmlManagedMsg.IMWSDataContract();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eSerializable) : {
+                case XmlManagedMsg.AttributeEnum.eSerializable : {
                     return new System.SerializableAttribute();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eXmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.eXmlRoot : {
                     return new System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_DRIVER_INFO") {
                             Namespace = "", IsNullable = false};
                 }  // End case

@@ -317,17 +317,17 @@ namespace BMRDataContract {
                 case 1: {
                     if(fieldId == 15597731) {       // lstDriverInfo
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlElement) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlElement : {
                                 return new System.Xml.Serialization.XmlElementAttribute("lstDriverInfo") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }  // End case
                             // The type name given here is the one the message layer receives for
                             // eMList. The ListAttribute on the lstDriverInfo property is written
                             // separately, so check both when the element type changes.
-                            case (XmlManagedMsg.AttributeEnum.eMList) : {
+                            case XmlManagedMsg.AttributeEnum.eMList : {
                                 return new XmlManagedMsg.ListAttribute("BMRMsg.CV_PROFILE_MANAGER_DRIVER_INFO");
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -340,10 +340,10 @@ namespace BMRDataContract {
                 case 4: {
                     if(fieldId == 1911024) {       //driversPresent
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -354,10 +354,10 @@ namespace BMRDataContract {
                 case 6: {
                     if(fieldId == 559306) {       //primaryDriver
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -368,10 +368,10 @@ namespace BMRDataContract {
                 case 8: {
                     if(fieldId == 371798) {       //driverDlgRequired
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.eXmlAttribute) : {
+                            case XmlManagedMsg.AttributeEnum.eXmlAttribute : {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }  // End case
-                            case (XmlManagedMsg.AttributeEnum.eIMWSDataMember) : {
+                            case XmlManagedMsg.AttributeEnum.eIMWSDataMember : {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }  // End case
                         }  // End switch
@@ -390,13 +390,13 @@ namespace BMRDataContract {
             // The eXmlRoot result must stay identical to the class-level XmlRootAttribute,
             // including IsNullable = false and the empty namespace.
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract) : {
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract : {
                     return new XmlManagedMsg.IMWSDataContract();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eSerializable) : {
+                case XmlManagedMsg.AttributeEnum.eSerializable : {
                     return new System.SerializableAttribute();
                 }  // End case
-                case (XmlManagedMsg.AttributeEnum.eXmlRoot) : {
+                case XmlManagedMsg.AttributeEnum.eXmlRoot : {
                     return new System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_LST_DRIVER_INFO") {
                             Namespace = "", IsNullable = false};
                 }  // End case
