@@ -617,9 +617,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -633,9 +633,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -649,9 +649,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -665,9 +665,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -681,9 +681,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -697,9 +697,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -709,9 +709,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -721,9 +721,9 @@ return networkNameFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -745,15 +745,15 @@ return networkNameFieldSpecified;
         {
             switch(attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACT):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACT:
             {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
             {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XMLROOT):
+            case XmlManagedMsg.AttributeEnum.XMLROOT:
             {
               return new System.Xml.Serialization.XmlRootAttribute ("EVGui_Client") {Namespace = "", IsNullable = false };
             }
@@ -999,9 +999,9 @@ return clientIdFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                     return new System.Xml.Serialization.XmlElementAttribute{Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1015,9 +1015,9 @@ return clientIdFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1035,15 +1035,15 @@ return clientIdFieldSpecified;
         {
             switch(attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACT):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACT:
             {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
             {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XMLROOT):
+            case XmlManagedMsg.AttributeEnum.XMLROOT:
             {
               return new System.Xml.Serialization.XmlRootAttribute ("EVGui_ClientError") {Namespace = "", IsNullable = false };
             }
@@ -1434,13 +1434,13 @@ return headerFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                     // The element name is passed explicitly so that it matches the property's
                     // XmlElement declaration.
                     return new System.Xml.Serialization.XmlElementAttribute("clientList"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (XmlManagedMsg.AttributeEnum.LIST):
+                    case XmlManagedMsg.AttributeEnum.LIST:
                     return new XmlManagedMsg.ListAttribute("EVGuiMsg.ClientError");
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1454,9 +1454,9 @@ return headerFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                     return new System.Xml.Serialization.XmlElementAttribute{Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1470,9 +1470,9 @@ return headerFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1486,9 +1486,9 @@ return headerFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                     return new System.Xml.Serialization.XmlElementAttribute{Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1506,15 +1506,15 @@ return headerFieldSpecified;
         {
             switch(attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACT):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACT:
             {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
             {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XMLROOT):
+            case XmlManagedMsg.AttributeEnum.XMLROOT:
             {
               return new System.Xml.Serialization.XmlRootAttribute ("EVGui_ClientNameControlResp") {Namespace = "", IsNullable = false };
             }
@@ -1681,9 +1681,9 @@ return headerFieldSpecified;
                 {
                     switch(attributeName) 
                     {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                     return new System.Xml.Serialization.XmlElementAttribute{Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER):
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
                     default:
                     return null;
@@ -1701,15 +1701,15 @@ return headerFieldSpecified;
         {
             switch(attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.DATACONTRACT):
+            case XmlManagedMsg.AttributeEnum.DATACONTRACT:
             {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
             {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XMLROOT):
+            case XmlManagedMsg.AttributeEnum.XMLROOT:
             {
               return new System.Xml.Serialization.XmlRootAttribute ("EVGui_GetClientForNameControlReq") {Namespace = "", IsNullable = false };
             }

@@ -270,7 +270,7 @@ namespace BelriTra
 				{
 					if (fieldId == 5756044)
 					{
-					    return new XmlManagedMsg.Fdef("strCSName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false);
+					    return new XmlManagedMsg.Fdef("strCSName", XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false);
 					}
 					 return null;
 				}
@@ -278,12 +278,12 @@ namespace BelriTra
 				{
 					if (fieldId == 3433655)
 					{
-					    return new XmlManagedMsg.Fdef("ccTreeNodeXML", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 3433655, false, false);
+					    return new XmlManagedMsg.Fdef("ccTreeNodeXML", XmlManagedMsg.PrimitiveType.primitive_string, 3433655, false, false);
 					}
 					else
 					if (fieldId == 10316615)
 					{
-					    return new XmlManagedMsg.Fdef("nErrorCode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 10316615, false, false);
+					    return new XmlManagedMsg.Fdef("nErrorCode", XmlManagedMsg.PrimitiveType.primitive_int, 10316615, false, false);
 					}
 					 return null;
 				}
@@ -291,12 +291,12 @@ namespace BelriTra
 				{
 					if (fieldId == 9162578)
 					{
-					    return new XmlManagedMsg.Fdef("bResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_bool, 9162578, false, false);
+					    return new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.primitive_bool, 9162578, false, false);
 					}
 					else
 					if (fieldId == 8353268)
 					{
-					    return new XmlManagedMsg.Fdef("strXmlInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false);
+					    return new XmlManagedMsg.Fdef("strXmlInfo", XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false);
 					}
 					 return null;
 				}
@@ -311,11 +311,11 @@ namespace BelriTra
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-			retList.Add(new XmlManagedMsg.Fdef("ccTreeNodeXML", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 3433655, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("bResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_bool, 9162578, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("nErrorCode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 10316615, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("strCSName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("strXmlInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("ccTreeNodeXML", XmlManagedMsg.PrimitiveType.primitive_string, 3433655, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.primitive_bool, 9162578, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("nErrorCode", XmlManagedMsg.PrimitiveType.primitive_int, 10316615, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("strCSName", XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("strXmlInfo", XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false));
 			return retList;
 		}
 
@@ -682,7 +682,7 @@ namespace BelriTra
 				{
 					if (fieldId == 12160850)
 					{
-					    return new XmlManagedMsg.Fdef("strSchName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 12160850, false, false);
+					    return new XmlManagedMsg.Fdef("strSchName", XmlManagedMsg.PrimitiveType.primitive_string, 12160850, false, false);
 					}
 					 return null;
 				}
@@ -690,12 +690,12 @@ namespace BelriTra
 				{
 					if (fieldId == 5756044)
 					{
-					    return new XmlManagedMsg.Fdef("strCSName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false);
+					    return new XmlManagedMsg.Fdef("strCSName", XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false);
 					}
 					else
 					if (fieldId == 13718414)
 					{
-					    return new XmlManagedMsg.Fdef("nTaskId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 13718414, false, false);
+					    return new XmlManagedMsg.Fdef("nTaskId", XmlManagedMsg.PrimitiveType.primitive_int, 13718414, false, false);
 					}
 					 return null;
 				}
@@ -705,7 +705,7 @@ namespace BelriTra
 					{
 					    // userInfo is the only member typed primitive_class. Its attribute lookup
 					    // below answers xmlElement instead of xmlAttribute.
-					    return new XmlManagedMsg.Fdef("userInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_class, 1632025, false, false);
+					    return new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.primitive_class, 1632025, false, false);
 					}
 					 return null;
 				}
@@ -713,7 +713,7 @@ namespace BelriTra
 				{
 					if (fieldId == 8353268)
 					{
-					    return new XmlManagedMsg.Fdef("strXmlInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false);
+					    return new XmlManagedMsg.Fdef("strXmlInfo", XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false);
 					}
 					 return null;
 				}
@@ -728,11 +728,11 @@ namespace BelriTra
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-			retList.Add(new XmlManagedMsg.Fdef("strCSName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("strSchName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 12160850, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("strXmlInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("nTaskId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 13718414, false, false));
-			retList.Add(new XmlManagedMsg.Fdef("userInfo", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_class, 1632025, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("strCSName", XmlManagedMsg.PrimitiveType.primitive_string, 5756044, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("strSchName", XmlManagedMsg.PrimitiveType.primitive_string, 12160850, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("strXmlInfo", XmlManagedMsg.PrimitiveType.primitive_string, 8353268, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("nTaskId", XmlManagedMsg.PrimitiveType.primitive_int, 13718414, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.primitive_class, 1632025, false, false));
 			return retList;
 		}
 
@@ -970,7 +970,7 @@ namespace BelriTra
 					{
 						if (fieldId == 6088011)
 						{
-						    return new XmlManagedMsg.Fdef("bModified", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_bool, 6088011, false, false);
+						    return new XmlManagedMsg.Fdef("bModified", XmlManagedMsg.PrimitiveType.primitive_bool, 6088011, false, false);
 						}
 						 return null;
 					}
@@ -984,7 +984,7 @@ namespace BelriTra
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-			retList.Add(new XmlManagedMsg.Fdef("bModified", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_bool, 6088011, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("bModified", XmlManagedMsg.PrimitiveType.primitive_bool, 6088011, false, false));
 			return retList;
 		}
 
@@ -1155,7 +1155,7 @@ namespace BelriTra
 					{
 						if (fieldId == 12059816)
 						{
-						    return new XmlManagedMsg.Fdef("dummy", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 12059816, false, false);
+						    return new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.primitive_int, 12059816, false, false);
 						}
 						 return null;
 					}
@@ -1169,7 +1169,7 @@ namespace BelriTra
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-			retList.Add(new XmlManagedMsg.Fdef("dummy", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.primitive_int, 12059816, false, false));
+			retList.Add(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.primitive_int, 12059816, false, false));
 			return retList;
 		}
 

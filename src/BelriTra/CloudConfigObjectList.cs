@@ -182,15 +182,15 @@ namespace BelriTra
                 if(fieldId==3552281)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                         return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                        }
-                    case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         {
                         return new XmlManagedMsg.ListAttribute("EVGuiMsg.CloudConfigTag");
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -203,15 +203,15 @@ namespace BelriTra
                 if(fieldId==9373983)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                         return new System.Xml.Serialization.XmlElementAttribute("cloudObjects") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                        }
-                    case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         {
                         return new XmlManagedMsg.ListAttribute("EVGuiMsg.CloudConfigObjectListItem");
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -232,15 +232,15 @@ namespace BelriTra
         {
             switch (attributeName)
             {
-               case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+               case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                {
                    return new XmlManagedMsg.IMWSDataContract();
                    }
-               case (XmlManagedMsg.AttributeEnum.System_Serizable):
+               case XmlManagedMsg.AttributeEnum.System_Serizable:
                {
                    return new System.SerializableAttribute();
                   }
-               case (XmlManagedMsg.AttributeEnum.XmlRoot):
+               case XmlManagedMsg.AttributeEnum.XmlRoot:
                   {
                    return new XmlRootAttribute("EVGui_CloudConfigObjectList") { Namespace = "", IsNullable = false };
                 }
@@ -454,11 +454,11 @@ namespace BelriTra
                 if(fieldId==4728564)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -471,11 +471,11 @@ namespace BelriTra
                 if(fieldId==2980655)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -486,11 +486,11 @@ namespace BelriTra
                 if(fieldId==3355)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -503,11 +503,11 @@ namespace BelriTra
                 if(fieldId==3373707)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -524,15 +524,15 @@ namespace BelriTra
         {
             switch (attributeName)
             {
-               case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+               case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                {
                    return new XmlManagedMsg.IMWSDataContract();
                    }
-               case (XmlManagedMsg.AttributeEnum.System_Serizable):
+               case XmlManagedMsg.AttributeEnum.System_Serizable:
                {
                    return new System.SerializableAttribute();
                   }
-               case (XmlManagedMsg.AttributeEnum.XmlRoot):
+               case XmlManagedMsg.AttributeEnum.XmlRoot:
                   {
                    return new XmlRootAttribute("EVGui_CloudConfigObjectListItem") { Namespace = "", IsNullable = false };
                 }
@@ -702,11 +702,11 @@ namespace BelriTra
                 if(fieldId==11309425)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -719,11 +719,11 @@ namespace BelriTra
                 if(fieldId==14705979)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -734,11 +734,11 @@ namespace BelriTra
                 if(fieldId==106079)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -755,15 +755,15 @@ namespace BelriTra
         {
             switch (attributeName)
             {
-               case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+               case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                {
                    return new XmlManagedMsg.IMWSDataContract();
                    }
-               case (XmlManagedMsg.AttributeEnum.System_Serizable):
+               case XmlManagedMsg.AttributeEnum.System_Serizable:
                {
                    return new System.SerializableAttribute();
                   }
-               case (XmlManagedMsg.AttributeEnum.XmlRoot):
+               case XmlManagedMsg.AttributeEnum.XmlRoot:
                   {
                    return new XmlRootAttribute("EVGui_CloudConfigTag") { Namespace = "", IsNullable = false };
                 }
@@ -986,11 +986,11 @@ namespace BelriTra
                 if(fieldId==10097566)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -1003,11 +1003,11 @@ namespace BelriTra
                 if(fieldId==10794118)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -1018,11 +1018,11 @@ namespace BelriTra
                 if(fieldId==5572028)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -1035,11 +1035,11 @@ namespace BelriTra
                 if(fieldId==15933819)
                 {
                 switch(attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                        }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                         return new XmlManagedMsg.IMWSDataMember();
                        }
@@ -1056,15 +1056,15 @@ namespace BelriTra
         {
             switch (attributeName)
             {
-               case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+               case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                {
                    return new XmlManagedMsg.IMWSDataContract();
                    }
-               case (XmlManagedMsg.AttributeEnum.System_Serizable):
+               case XmlManagedMsg.AttributeEnum.System_Serizable:
                {
                    return new System.SerializableAttribute();
                   }
-               case (XmlManagedMsg.AttributeEnum.XmlRoot):
+               case XmlManagedMsg.AttributeEnum.XmlRoot:
                   {
                    return new XmlRootAttribute("EVGui_SetVMDynamicContentReq") { Namespace = "", IsNullable = false };
                 }

@@ -236,11 +236,11 @@ namespace BelriTra {
 	     return null;	         }
 	         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		         switch (attributeName) {
-			         case (XmlManagedMsg.AttributeEnum.IMWSDataContract): 
+			         case XmlManagedMsg.AttributeEnum.IMWSDataContract: 
 				         return new XmlManagedMsg.IMWSDataContract();
-			     case (XmlManagedMsg.AttributeEnum.xmlSerializableAttribute): 
+			     case XmlManagedMsg.AttributeEnum.xmlSerializableAttribute: 
 				         return new System.SerializableAttribute();
-			         case (XmlManagedMsg.AttributeEnum.xmlRootAttribute): 
+			         case XmlManagedMsg.AttributeEnum.xmlRootAttribute: 
 				         return new System.Xml.Serialization.XmlRootAttribute("EVGui_DDBEngineInfo") { Namespace = "", IsNullable = false };
 			         default: 
 				         return null; 

@@ -133,9 +133,9 @@ namespace BelriTra
 
                 if (fieldId == 10794118) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlAttribute):        
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:        
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -150,11 +150,11 @@ namespace BelriTra
         {
             switch(attributeName) {
                 
-                case(XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(XmlManagedMsg.AttributeEnum.System_SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
                     return new System.SerializableAttribute();
-                case(XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_GetVMBlockLevelReplicationTaskXMLReq"){ Namespace = "", IsNullable = false};
             }
             return null;

@@ -148,7 +148,7 @@ namespace BelriTra
             {
                  case 0x40b3d4:
 		        {
-                    return new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false);
+                    return new XmlManagedMsg.Fdef("listOfSnaps", XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false);
                 }
             }
             return null;
@@ -161,7 +161,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("listOfSnaps", XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false));
             return fieldDef;
         }
         
@@ -178,18 +178,18 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
                         {
                             System.Xml.Serialization.XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
 		                    attr.ElementName = "listOfSnaps";
 		                    attr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 		                    return attr;
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
                         {
                             return new XmlManagedMsg.ListAttribute("EVGuiMsg.GetSnapsCreatedDuringSnapBackupEntry");
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -425,15 +425,15 @@ namespace BelriTra
             {
                 case 0x253646:
 		        {
-                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
                 case 0x4c5316:
 		        {
-                    return new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false);
+                    return new XmlManagedMsg.Fdef("qrVolumeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false);
                 }
                 case 0x603b76:
 		        {
-                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
             }
             return null;
@@ -446,9 +446,9 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("qrVolumeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false));
             return fieldDef;
         }
         
@@ -465,11 +465,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -480,11 +480,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -495,11 +495,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -763,19 +763,19 @@ namespace BelriTra
             {
                 case 0x253646:
 		        {
-                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
                 case 0xe187b:
 		        {
-                    return new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false);
+                    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false);
                 }
                 case 0x603b76:
 		        {
-                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
                 case 0xa4b486:
 		        {
-                    return new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false);
+                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false);
                 }
             }
             return null;
@@ -788,10 +788,10 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
             return fieldDef;
         }
         
@@ -808,11 +808,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -823,11 +823,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -838,11 +838,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -853,11 +853,11 @@ namespace BelriTra
                 {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.ATTRIBUTE_ATTRIBUTE:
                         {
 		                    return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER_ATTRIBUTE:
                         {
 		                    return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -2099,18 +2099,18 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 15098180: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 9402480: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2122,81 +2122,81 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 15341771: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 10728961: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 7538761: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4313731: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 7028281: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 14053381: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 6641201: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 2484941: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 6767001: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2208,36 +2208,36 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 1742872: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 2681612: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 12222482: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 3877352: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2249,27 +2249,27 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 4799323: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 8885033: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 1397543: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2281,72 +2281,72 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 13845184: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 7728334: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 11732214: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 9585344: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 2143224: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13397654: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 488284: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 1011454: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2358,54 +2358,54 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 4898285: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 5283455: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13627015: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 12386915: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 5661475: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4015555: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2417,58 +2417,58 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 9418756: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlElement): 
+					case AttributeEnum.xmlElement: 
 						// The element name is given explicitly and the form is unqualified,
 						// matching the XmlElement declaration on the property.
 						return new System.Xml.Serialization.XmlElementAttribute("idxAccessPathList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case (AttributeEnum.list): 
+					case AttributeEnum.list: 
 						return new ListAttribute("EVGuiMsg.IdxAccessPath");
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 2516786: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4239216: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 2438726: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13310636: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13949856: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2480,83 +2480,83 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 757637: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4470737: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlElement): 
+					case AttributeEnum.xmlElement: 
 						// No element name is given here, so serializers fall back to the property
 						// name, as the declaration on the property does.
 						return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13406677: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4867967: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 10039767: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 1107017: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 16064017: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4398117: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 15840537: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2568,54 +2568,54 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 13462478: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 13985908: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 15034918: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 10009468: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 6216758: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 16330638: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2627,18 +2627,18 @@ namespace BelriTra {
 				switch(fieldId) { 
 				case 4775009: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
 				    } 
 				case 4728509: 
 					switch (attributeName) { 
-					case (AttributeEnum.xmlAttribute): 
+					case AttributeEnum.xmlAttribute: 
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (AttributeEnum.dataMemberAttribute): 
+					case AttributeEnum.dataMemberAttribute: 
 						return new XmlManagedMsg.IMWSDataMember();
 					default: 
 					    return null;
@@ -2657,13 +2657,13 @@ namespace BelriTra {
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 					switch (attributeName) { 
-					case (AttributeEnum.dataContract): 
+					case AttributeEnum.dataContract: 
 						return new IMWSDataContract();
-					case (AttributeEnum.serializable): 
+					case AttributeEnum.serializable: 
 						return new System.SerializableAttribute();
 					// A new attribute is built on each call, with the same root name, empty
 					// namespace and non-nullable setting as the XmlRoot declaration on the class.
-					case (AttributeEnum.xmlRoot): 
+					case AttributeEnum.xmlRoot: 
 						return new System.Xml.Serialization.XmlRootAttribute("EVGui_IdxSIDBStore") { Namespace = "", IsNullable = false };
 			        } 
 					return null;

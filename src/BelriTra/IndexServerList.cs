@@ -150,13 +150,13 @@ namespace BelriTra
 
                 if (fieldId == 14350430) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlElement):        
+                        case XmlManagedMsg.AttributeEnum.XmlElement:        
                             return new System.Xml.Serialization.XmlElementAttribute("indexServers"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case(XmlManagedMsg.AttributeEnum.List):        
+                        case XmlManagedMsg.AttributeEnum.List:        
                             // This element type name differs from the one on the indexServers
                             // property attribute, so the two lookups do not agree.
                             return new XmlManagedMsg.ListAttribute("EVGuiMsg.AnalyticsEngine");
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -170,11 +170,11 @@ namespace BelriTra
         {
             switch(attributeName) {
                 
-                case(XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(XmlManagedMsg.AttributeEnum.System_SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
                     return new System.SerializableAttribute();
-                case(XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_IndexServerList"){ Namespace = "", IsNullable = false};
             }
             return null;

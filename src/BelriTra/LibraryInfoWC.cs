@@ -1350,13 +1350,13 @@ namespace BelriTra
                      if (fieldId == 5075530) {
                          {
                              switch (attributeName) {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      // Unlike the declared property attribute, this reports the
                                      // field as an XML attribute with no explicit name, so the
                                      // member name is used.
                                      return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
                             }  // end switch
                          }
@@ -1364,27 +1364,27 @@ namespace BelriTra
                      else if (fieldId == 11575800) {
                          {
                              switch (attributeName) {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
                             }  // end switch
                          }
                      }
                      else if (fieldId == 15796520) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute ("DriveList") {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                             case (AttributeEnum.ListElement):
+                             case AttributeEnum.ListElement:
                                  // The type name given here uses the EVGuiMsg namespace, while the
                                  // ListAttribute on the DriveList property names
                                  // BelriTra. Callers reading list types by reflection and
                                  // through this method therefore see different strings.
                                  return new ListAttribute("EVGuiMsg.DriveInfoWC");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
@@ -1392,15 +1392,15 @@ namespace BelriTra
                 case 1:
                    if (fieldId == 14764661) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("storagePoolList") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                            case (AttributeEnum.ListElement):
+                            case AttributeEnum.ListElement:
                                 // The name here is AppMsg.StoragePool, while the property
                                 // attribute names AppDataContract.StoragePool.
                                 return new ListAttribute("AppMsg.StoragePool");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
@@ -1408,22 +1408,22 @@ namespace BelriTra
                 case 2:
                     if (fieldId == 6691422) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 3051542) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("vaultTrackerPolicies") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                            case (AttributeEnum.ListElement):
+                            case AttributeEnum.ListElement:
                                 return new ListAttribute("EVGuiMsg.VaultTrackerPolicy");
 
-                           case (AttributeEnum.DataMember):
+                           case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                        }  // end switch
                    }
@@ -1431,10 +1431,10 @@ namespace BelriTra
                 case 3:
                      if (fieldId == 3406633) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlAttribute):
+                             case AttributeEnum.XmlAttribute:
                                  return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                             case (AttributeEnum.DataMember):
+                             case AttributeEnum.DataMember:
                                  return new IMWSDataMember();
                          }  // end switch
                      }
@@ -1442,19 +1442,19 @@ namespace BelriTra
                  case 4:
                      if (fieldId == 12484464) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlAttribute):
+                             case AttributeEnum.XmlAttribute:
                                  return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                             case (AttributeEnum.DataMember):
+                             case AttributeEnum.DataMember:
                                  return new IMWSDataMember();
                          }  // end switch
                      }
                      else if (fieldId == 13488114) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                      }
@@ -1462,21 +1462,21 @@ namespace BelriTra
                  case 5:
                      if (fieldId == 15213755) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  // Without an element name the XML element takes the member name,
                                  // library.
                                  return new System.Xml .Serialization .XmlElementAttribute {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                             case (AttributeEnum.DataMember):
+                             case AttributeEnum.DataMember:
                                  return new IMWSDataMember();
                          }  // end switch
                      }
                      else if (fieldId == 11096725) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                      }
@@ -1484,49 +1484,49 @@ namespace BelriTra
                 case 6:
                      if (fieldId == 3507196) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlAttribute):
+                             case AttributeEnum.XmlAttribute:
                                  return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 12975436) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 15607676) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute ("MasterPoolList") {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                             case (AttributeEnum.ListElement):
+                             case AttributeEnum.ListElement:
                                  return new ListAttribute("EVGuiMsg.MasterPoolInfoWC");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 5910786) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 11461396) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                           case (AttributeEnum.DataMember):
+                           case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                        }  // end switch
                     }
@@ -1534,19 +1534,19 @@ namespace BelriTra
                  case 7:
                      if (fieldId == 10363857) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlAttribute):
+                             case AttributeEnum.XmlAttribute:
                                  return new System.Xml .Serialization .XmlAttributeAttribute();
 
-                             case (AttributeEnum.DataMember):
+                             case AttributeEnum.DataMember:
                                  return new IMWSDataMember();
                          }  // end switch
                      }
                      else if (fieldId == 15018257) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                      }
@@ -1554,25 +1554,25 @@ namespace BelriTra
                  case 8:
                      if (fieldId == 4346468) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute ("DrivePoolList") {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                             case (AttributeEnum.ListElement):
+                             case AttributeEnum.ListElement:
                                  return new ListAttribute("EVGuiMsg.DrivePoolInfoWC");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
                     else if (fieldId == 15766908) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute ("MountPathList") {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                             case (AttributeEnum.ListElement):
+                             case AttributeEnum.ListElement:
                                  return new ListAttribute("EVGuiMsg.MountPathInfoWC");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                     }
@@ -1580,22 +1580,22 @@ namespace BelriTra
                  case 9:
                      if (fieldId == 3532789) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("libraryControllerList") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                             case (AttributeEnum.ListElement):
+                             case AttributeEnum.ListElement:
                                 return new ListAttribute("EVGuiMsg.LibraryControllerInfo");
 
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                         }  // end switch
                      }
                      else if (fieldId == 11090979) {
                          switch (attributeName) {
-                             case (AttributeEnum.XmlElement):
+                             case AttributeEnum.XmlElement:
                                  return new System.Xml .Serialization .XmlElementAttribute {Form = System.Xml .Schema .XmlSchemaForm .Unqualified};
 
-                           case (AttributeEnum.DataMember):
+                           case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                        }  // end switch
                     }
@@ -1608,15 +1608,15 @@ namespace BelriTra
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
              switch (attributeName) {
-                 case (AttributeEnum.XmlRoot):
+                 case AttributeEnum.XmlRoot:
                      // Must agree with the XmlRoot on the class declaration: root name
                      // EVGui_LibraryInfoWC, empty namespace, not nullable.
                      return new System.Xml.Serialization.XmlRootAttribute("EVGui_LibraryInfoWC"){Namespace = "", IsNullable = false};
 
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
 
-                case (AttributeEnum.DataContract):
+                case AttributeEnum.DataContract:
                     // The data contract is reported as IMWSDataContract here, while the class
                     // itself carries the framework DataContractAttribute.
                     return new IMWSDataContract();

@@ -187,11 +187,11 @@ namespace BelriTra {
 	     /// </summary>
 	     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		     switch (attributeName) {
-			     case (XmlManagedMsg.AttributeEnum.IMWSDataContract): 
+			     case XmlManagedMsg.AttributeEnum.IMWSDataContract: 
 				     return new XmlManagedMsg.IMWSDataContract();
-			     case (XmlManagedMsg.AttributeEnum.xmlSerializableAttribute): 
+			     case XmlManagedMsg.AttributeEnum.xmlSerializableAttribute: 
 				     return new System.SerializableAttribute();
-			     case (XmlManagedMsg.AttributeEnum.xmlRootAttribute): 
+			     case XmlManagedMsg.AttributeEnum.xmlRootAttribute: 
 				     return new System.Xml.Serialization.XmlRootAttribute("EVGui_SetRegistrationInfoReq") { Namespace = "", IsNullable = false };
 			     default: 
 				     return null; 

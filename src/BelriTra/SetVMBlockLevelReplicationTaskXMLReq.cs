@@ -176,9 +176,9 @@ namespace BelriTra
 
                 if (fieldId == 5843517) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlAttribute):        
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:        
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -188,9 +188,9 @@ namespace BelriTra
 
                 if (fieldId == 10794118) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlAttribute):        
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:        
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -205,11 +205,11 @@ namespace BelriTra
         {
             switch(attributeName) {
                 
-                case(XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case(XmlManagedMsg.AttributeEnum.System_SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
                     return new System.SerializableAttribute();
-                case(XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_SetVMBlockLevelReplicationTaskXMLReq"){ Namespace = "", IsNullable = false};
             }
             return null;

@@ -228,9 +228,9 @@ namespace BelriTra
 
                 if (fieldId == 8440290) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlAttribute):        
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:        
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -240,9 +240,9 @@ namespace BelriTra
 
                 if (fieldId == 13488114) {
                     switch(attributeName) {
-                        case(XmlManagedMsg.AttributeEnum.XmlAttribute):        
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:        
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case(XmlManagedMsg.AttributeEnum.IMWSDataMember):        
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:        
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -252,9 +252,9 @@ namespace BelriTra
 
                 if (fieldId == 5787818) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                         default: return null;
                     }
@@ -269,11 +269,11 @@ namespace BelriTra
         {
             switch (attributeName)
             {    
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.System_SerializableAttribute):
+                    case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute):
+                    case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
                         return new System.Xml.Serialization.XmlRootAttribute("EVGui_VMBlockReplConfigStatus")
                         {
                              Namespace = "",
