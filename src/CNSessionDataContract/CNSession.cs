@@ -258,23 +258,23 @@ namespace CNSessionDataContract {
                     if ((fieldId == 13511471)) {
                         // Among this class's fields, only regiType passes true as the last Fdef
                         // argument, and it is also the only one typed TYPE_ENUM.
-                        return new XmlManagedMsg.Fdef("regiType", (XmlManagedMsg.PrimitiveType.TYPE_ENUM), 13511471, false, true);
+                        return new XmlManagedMsg.Fdef("regiType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13511471, false, true);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 554012)) {
-                        return new XmlManagedMsg.Fdef("regiValue", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 554012, false, false);
+                        return new XmlManagedMsg.Fdef("regiValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, 554012, false, false);
                     }
                     if ((fieldId == 12333002)) {
-                        return new XmlManagedMsg.Fdef("regiKey", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 12333002, false, false);
+                        return new XmlManagedMsg.Fdef("regiKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12333002, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10110907)) {
-                        return new XmlManagedMsg.Fdef("ulongData", (XmlManagedMsg.PrimitiveType.TYPE_ULONG64), 10110907, false, false);
+                        return new XmlManagedMsg.Fdef("ulongData", XmlManagedMsg.PrimitiveType.TYPE_ULONG64, 10110907, false, false);
                     }
                     if ((fieldId == 3494747)) {
-                        return new XmlManagedMsg.Fdef("stringData", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 3494747, false, false);
+                        return new XmlManagedMsg.Fdef("stringData", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3494747, false, false);
                     }
                     return null;
                 default:
@@ -290,11 +290,11 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outList;
             outList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            outList.Add(new XmlManagedMsg.Fdef("regiType", (XmlManagedMsg.PrimitiveType.TYPE_ENUM), 13511471, false, true));
-            outList.Add(new XmlManagedMsg.Fdef("ulongData", (XmlManagedMsg.PrimitiveType.TYPE_ULONG64), 10110907, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("regiValue", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 554012, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("regiKey", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 12333002, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("stringData", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 3494747, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("regiType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13511471, false, true));
+            outList.Add(new XmlManagedMsg.Fdef("ulongData", XmlManagedMsg.PrimitiveType.TYPE_ULONG64, 10110907, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("regiValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, 554012, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("regiKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12333002, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("stringData", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3494747, false, false));
             return outList;
         }
         
@@ -532,12 +532,12 @@ namespace CNSessionDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12781682)) {
-                        return new XmlManagedMsg.Fdef("entry", (XmlManagedMsg.PrimitiveType.TYPE_MESSAGE), 12781682, false, false);
+                        return new XmlManagedMsg.Fdef("entry", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 12781682, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10268693, false, false);
                     }
                     return null;
                 default:
@@ -551,8 +551,8 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outList;
             outList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            outList.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 10268693, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("entry", (XmlManagedMsg.PrimitiveType.TYPE_MESSAGE), 12781682, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10268693, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("entry", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 12781682, false, false));
             return outList;
         }
         
@@ -727,12 +727,12 @@ namespace CNSessionDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 12333002)) {
-                        return new XmlManagedMsg.Fdef("regiKey", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 12333002, false, false);
+                        return new XmlManagedMsg.Fdef("regiKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12333002, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9034303)) {
-                        return new XmlManagedMsg.Fdef("recurse", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 9034303, false, false);
+                        return new XmlManagedMsg.Fdef("recurse", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 9034303, false, false);
                     }
                     return null;
                 default:
@@ -743,8 +743,8 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outList;
             outList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            outList.Add(new XmlManagedMsg.Fdef("regiKey", (XmlManagedMsg.PrimitiveType.TYPE_STRING), 12333002, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("recurse", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 9034303, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("regiKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12333002, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("recurse", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 9034303, false, false));
             return outList;
         }
         
@@ -942,12 +942,12 @@ namespace CNSessionDataContract {
                     if ((fieldId == 2262160)) {
                         // The fourth Fdef argument is true only for entries, the one list-valued
                         // field here.
-                        return new XmlManagedMsg.Fdef("entries", (XmlManagedMsg.PrimitiveType.TYPE_MESSAGE), 2262160, true, false);
+                        return new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 2262160, true, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10268693, false, false);
                     }
                     return null;
                 default:
@@ -961,8 +961,8 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outList;
             outList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            outList.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType.TYPE_BOOL), 10268693, false, false));
-            outList.Add(new XmlManagedMsg.Fdef("entries", (XmlManagedMsg.PrimitiveType.TYPE_MESSAGE), 2262160, true, false));
+            outList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10268693, false, false));
+            outList.Add(new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 2262160, true, false));
             return outList;
         }
         

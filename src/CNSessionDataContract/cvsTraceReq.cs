@@ -524,11 +524,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -550,11 +550,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -571,11 +571,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -597,11 +597,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -623,11 +623,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -649,11 +649,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -679,15 +679,15 @@ namespace CNSessionDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     {
                         return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsTraceReq") {
                             Namespace = "",

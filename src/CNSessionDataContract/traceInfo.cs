@@ -692,11 +692,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -718,11 +718,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -739,12 +739,12 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                        case XmlManagedMsg.AttributeEnum.XmlElement:
                                             {
                                                 return new System.Xml.Serialization.XmlElementAttribute("traceInfoList") {
                                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.Array):
+                                        case XmlManagedMsg.AttributeEnum.Array:
                                             {
                                                 // This element type name differs from the one in the
                                                 // List attribute on the property, which is
@@ -753,7 +753,7 @@ namespace CNSessionDataContract
                                                 // names.
                                                 return new XmlManagedMsg.ListAttribute("CNSessionMsg.traceInfo");
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -775,11 +775,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -801,11 +801,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -827,11 +827,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -853,11 +853,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -879,11 +879,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -900,11 +900,11 @@ namespace CNSessionDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
-                                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                             {
                                                 return new XmlManagedMsg.IMWSDataMember();
                                             }
@@ -928,15 +928,15 @@ namespace CNSessionDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     {
                         return new System.Xml.Serialization.XmlRootAttribute("CNSession_traceInfo") {
                             Namespace = "",
