@@ -400,9 +400,9 @@ namespace CalviTec
                 case 1:
                     if((fieldId == 11694041)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -412,9 +412,9 @@ namespace CalviTec
                 case 2:
                     if((fieldId == 8880682)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -422,9 +422,9 @@ namespace CalviTec
                     }
                      if((fieldId == 81822)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -434,9 +434,9 @@ namespace CalviTec
                 case 3:
                     if((fieldId == 3837613)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -444,9 +444,9 @@ namespace CalviTec
                     }
                      if((fieldId == 8538293)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -454,9 +454,9 @@ namespace CalviTec
                     }
                      if((fieldId == 16699993)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -464,9 +464,9 @@ namespace CalviTec
                     }
                      if((fieldId == 318363)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -474,9 +474,9 @@ namespace CalviTec
                     }
                      if((fieldId == 7536573)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -486,9 +486,9 @@ namespace CalviTec
                 case 6:
                     if((fieldId == 1190336)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -508,11 +508,11 @@ namespace CalviTec
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (AttributeEnum.imwsDataContract):
+                case AttributeEnum.imwsDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.serializable):
+                case AttributeEnum.serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.xmlRoot):
+                case AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Zentarix_ScaleSetConfigAttributes") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -312,9 +312,9 @@ namespace CalviTec
                 case 1:
                     if((fieldId == 9249081)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -324,9 +324,9 @@ namespace CalviTec
                 case 3:
                     if((fieldId == 16699993)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -336,9 +336,9 @@ namespace CalviTec
                 case 4:
                     if((fieldId == 9540114)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -346,9 +346,9 @@ namespace CalviTec
                     }
                      if((fieldId == 4728564)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -358,9 +358,9 @@ namespace CalviTec
                 case 7:
                     if((fieldId == 10412087)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -368,9 +368,9 @@ namespace CalviTec
                     }
                      if((fieldId == 9256467)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlAttribute):
+                            case AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.imwsDataMember):
+                            case AttributeEnum.imwsDataMember:
                                 return new IMWSDataMember();
                             default:
                                  return null;
@@ -390,11 +390,11 @@ namespace CalviTec
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (AttributeEnum.imwsDataContract):
+                case AttributeEnum.imwsDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.serializable):
+                case AttributeEnum.serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.xmlRoot):
+                case AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Zentarix_WorkerConfigAttributes") { Namespace = "", IsNullable = false };
                 default:
                     return null;
