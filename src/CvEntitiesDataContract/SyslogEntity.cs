@@ -624,16 +624,16 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 3552281:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlElement):
+          case XmlManagedMsg.AttributeEnum.XmlElement:
             return new System.Xml.Serialization.XmlElementAttribute (
               "tags") {
               Form= System.Xml.Schema.XmlSchemaForm.Unqualified
             };
-          case (XmlManagedMsg.AttributeEnum.List):
+          case XmlManagedMsg.AttributeEnum.List:
             // The list element type named here differs in namespace from the List attribute on the
             // tags property, which names CvEntitiesDataContract.Tag.
             return new XmlManagedMsg.ListAttribute ("CvEntitiesMsg.Tag");
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -645,27 +645,27 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 14146502:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
           }
         case 12041062:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
           }
         case 6055122:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -677,20 +677,20 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 16304203:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
           }
         case 9835313:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlElement):
+          case XmlManagedMsg.AttributeEnum.XmlElement:
             return new System.Xml.Serialization.XmlElementAttribute () {
               Form= System.Xml.Schema.XmlSchemaForm.Unqualified
             };
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -702,22 +702,22 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 13627015:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlElement):
+          case XmlManagedMsg.AttributeEnum.XmlElement:
             return new System.Xml.Serialization.XmlElementAttribute () {
               Form= System.Xml.Schema.XmlSchemaForm.Unqualified
             };
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
           }
         case 12311315:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlElement):
+          case XmlManagedMsg.AttributeEnum.XmlElement:
             return new System.Xml.Serialization.XmlElementAttribute () {
               Form= System.Xml.Schema.XmlSchemaForm.Unqualified
             };
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -729,9 +729,9 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 4872226:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -743,9 +743,9 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 2199177:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -757,9 +757,9 @@ namespace CvEntitiesDataContract {
         switch (fieldId) {
         case 3460778:
           switch (attributeName) {
-          case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+          case XmlManagedMsg.AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
-          case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             return new XmlManagedMsg.IMWSDataMember ();
           default:
             return null;
@@ -778,11 +778,11 @@ namespace CvEntitiesDataContract {
     /// </summary>
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
-      case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+      case XmlManagedMsg.AttributeEnum.IMWSDataContract:
         return new XmlManagedMsg.IMWSDataContract ();
-      case (XmlManagedMsg.AttributeEnum.Serializable):
+      case XmlManagedMsg.AttributeEnum.Serializable:
         return new System.SerializableAttribute ();
-      case (XmlManagedMsg.AttributeEnum.XmlRoot):
+      case XmlManagedMsg.AttributeEnum.XmlRoot:
         return new System.Xml.Serialization.XmlRootAttribute(
           "CvEntities_SyslogEntity") {
           Namespace="", IsNullable=false
