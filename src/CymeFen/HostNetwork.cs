@@ -167,17 +167,17 @@ namespace CymeFen
             switch(fieldId%10) {
                 case 7:
                     if (fieldId == 5341657) {
-                        return new XmlManagedMsg.Fdef("networkName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 5341657, false, false);
+                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false);
                     }
                     if (fieldId == 8467947) {
                         // The true argument marks this field as a list, and the List type tags it
                         // as a list of message objects, not of a primitive.
-                        return new XmlManagedMsg.Fdef("subnetNames", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.List, 8467947, true, false);
+                        return new XmlManagedMsg.Fdef("subnetNames", XmlManagedMsg.PrimitiveType.List, 8467947, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3601339) {
-                        return new XmlManagedMsg.Fdef("uuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 3601339, false, false);
+                        return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339, false, false);
                     }
                     break;
             }
@@ -190,9 +190,9 @@ namespace CymeFen
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("networkName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 5341657, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("uuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 3601339, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("subnetNames", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.List, 8467947, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("subnetNames", XmlManagedMsg.PrimitiveType.List, 8467947, true, false));
             return fdefList;
         }
 

@@ -97,7 +97,7 @@ namespace CymeFen
                     if (fieldId == 8153072) {
 						// The type is given as Int, for the element type, and the true argument
 						// marks the field as a list.
-						return new XmlManagedMsg.Fdef("hostIds", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 8153072, true, false);
+						return new XmlManagedMsg.Fdef("hostIds", XmlManagedMsg.PrimitiveType.Int, 8153072, true, false);
                     }
                     break;
             }
@@ -106,7 +106,7 @@ namespace CymeFen
 
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-			fdefList.Add(new XmlManagedMsg.Fdef("hostIds", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 8153072, true, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("hostIds", XmlManagedMsg.PrimitiveType.Int, 8153072, true, false));
             return fdefList;
         }
 

@@ -97,7 +97,7 @@ namespace CymeFen
                     if (fieldId == 14596538) {
 						// The type is given as String, for the element type, and the true argument
 						// marks the field as a list.
-						return new XmlManagedMsg.Fdef("networkNames", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 14596538, true, false);
+						return new XmlManagedMsg.Fdef("networkNames", XmlManagedMsg.PrimitiveType.String, 14596538, true, false);
                     }
                     break;
             }
@@ -106,7 +106,7 @@ namespace CymeFen
 
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-			fdefList.Add(new XmlManagedMsg.Fdef("networkNames", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 14596538, true, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("networkNames", XmlManagedMsg.PrimitiveType.String, 14596538, true, false));
             return fdefList;
         }
 

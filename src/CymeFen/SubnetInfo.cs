@@ -171,17 +171,17 @@ namespace CymeFen
             switch(fieldId%10) {
                 case 0:
                     if (fieldId == 13477260) {
-                        return new XmlManagedMsg.Fdef("strUuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 13477260, false, false);
+                        return new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.String, 13477260, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2064116) {
-                        return new XmlManagedMsg.Fdef("label", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 2064116, false, false);
+                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
             }
@@ -190,9 +190,9 @@ namespace CymeFen
 
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("strUuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 13477260, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("label", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 2064116, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.String, 13477260, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false));
             return fdefList;
         }
 

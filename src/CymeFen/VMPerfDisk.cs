@@ -554,7 +554,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 9618870:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -564,7 +564,7 @@ namespace CymeFen
                             break;
                         case 5187450:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -578,7 +578,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 2888031:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -592,7 +592,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 8506563:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -606,7 +606,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 3225996:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -616,7 +616,7 @@ namespace CymeFen
                             break;
                         case 3872676:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -630,7 +630,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 10911137:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -644,7 +644,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 4808598:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -658,7 +658,7 @@ namespace CymeFen
                     switch(fieldId) {
                         case 5399379:
                             switch(attributeName){
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -678,11 +678,11 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName){
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("QSMServer_VMPerfDisk"){Namespace = "", IsNullable = false};
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 default:
                     break;

@@ -253,25 +253,25 @@ namespace CymeFen
             switch(fieldId%10) {
                 case 0:
                     if (fieldId == 13477260) {
-                        return new XmlManagedMsg.Fdef("strUuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 13477260, false, false);
+                        return new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.String, 13477260, false, false);
                     }
                     if (fieldId == 10413210) {
-                        return new XmlManagedMsg.Fdef("instanceTypeName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 10413210, false, false);
+                        return new XmlManagedMsg.Fdef("instanceTypeName", XmlManagedMsg.PrimitiveType.String, 10413210, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 5057051) {
-                        return new XmlManagedMsg.Fdef("memoryInMB", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 5057051, false, false);
+                        return new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.Int, 5057051, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 8601707) {
-                        return new XmlManagedMsg.Fdef("numOfCpu", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 8601707, false, false);
+                        return new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.Int, 8601707, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 12566649) {
-                        return new XmlManagedMsg.Fdef("numOfDisks", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 12566649, false, false);
+                        return new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.Int, 12566649, false, false);
                     }
                     break;
             }
@@ -284,11 +284,11 @@ namespace CymeFen
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("strUuid", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 13477260, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("instanceTypeName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, 10413210, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("memoryInMB", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 5057051, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("numOfDisks", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 12566649, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("numOfCpu", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int, 8601707, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.String, 13477260, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("instanceTypeName", XmlManagedMsg.PrimitiveType.String, 10413210, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.Int, 5057051, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.Int, 12566649, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.Int, 8601707, false, false));
             return fdefList;
         }
 

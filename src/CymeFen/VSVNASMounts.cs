@@ -432,9 +432,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -448,9 +448,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -464,9 +464,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -480,9 +480,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -496,9 +496,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -516,11 +516,11 @@ namespace CymeFen
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (AttributeEnum.Serializeable):
+				case AttributeEnum.Serializeable:
 					return new System.SerializableAttribute();
-				case (AttributeEnum.Xmlroot):
+				case AttributeEnum.Xmlroot:
 					return new System.Xml.Serialization.XmlRootAttribute("QSMServer_VSVNASMounts") { Namespace = "", IsNullable = false };
 			}
 			return null;

@@ -533,9 +533,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -549,9 +549,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -565,9 +565,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -576,9 +576,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -592,9 +592,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -608,9 +608,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -619,9 +619,9 @@ namespace CymeFen
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XmlAttribute):
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.DataMember):
+							case AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -639,11 +639,11 @@ namespace CymeFen
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (AttributeEnum.Serializeable):
+				case AttributeEnum.Serializeable:
 					return new System.SerializableAttribute();
-				case (AttributeEnum.Xmlroot):
+				case AttributeEnum.Xmlroot:
 					return new System.Xml.Serialization.XmlRootAttribute("QSMServer_VVideoCard") { Namespace = "", IsNullable = false };
 			}
 			return null;
