@@ -126,7 +126,7 @@ namespace ElleRix
                 case 1:
                     if ((fieldId == 3075641))
                     {
-                        return new XmlManagedMsg.Fdef("dbId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.ULong)), 3075641, false, false);
+                        return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULong, 3075641, false, false);
                     }
                     break;
             }
@@ -137,7 +137,7 @@ namespace ElleRix
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList;
             fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("dbId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.ULong)), 3075641, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULong, 3075641, false, false));
             return fdefList;
         }
         

@@ -147,7 +147,7 @@ namespace ElleRix
                 case 7:
                     if ((fieldId == 10911137))
                     {
-                        return new XmlManagedMsg.Fdef("usage", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 10911137, true, false);
+                        return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.Object, 10911137, true, false);
                     }
                     break;
             }
@@ -158,7 +158,7 @@ namespace ElleRix
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList;
             fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("usage", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 10911137, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.Object, 10911137, true, false));
             return fdefList;
         }
         

@@ -165,13 +165,13 @@ namespace ElleRix {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return  new System.Xml.Serialization.XmlRootAttribute("QSMGui_SRMGetExchMBDBSummaryPagesReq") {
                             Namespace = "",
                             IsNullable = false};
@@ -597,13 +597,13 @@ namespace ElleRix {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return  new System.Xml.Serialization.XmlRootAttribute("QSMGui_SRMGetExchMBDBSummaryPagesResp") {
                             Namespace = "",
                             IsNullable = false};

@@ -410,27 +410,27 @@ fieldNum = (fieldId % 10);
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
 }
 if ((fieldId == 8326650)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
 }
 if ((fieldId == 6871030)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
@@ -439,27 +439,27 @@ return null;
     if ((fieldNum == 3)) {
 if ((fieldId == 11395913)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
 }
 if ((fieldId == 10765393)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
 }
 if ((fieldId == 7072933)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
@@ -468,9 +468,9 @@ return null;
     if ((fieldNum == 4)) {
 if ((fieldId == 8966174)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
@@ -479,9 +479,9 @@ return null;
     if ((fieldNum == 8)) {
 if ((fieldId == 11213218)) {
 switch (attributeName) {
-case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+case XmlManagedMsg.AttributeEnum.XmlAttribute :
 return new System.Xml.Serialization.XmlAttributeAttribute();
-case (XmlManagedMsg.AttributeEnum.IMWSDataMember) :
+case XmlManagedMsg.AttributeEnum.IMWSDataMember :
 return new XmlManagedMsg.IMWSDataMember();
 }
 return null;
@@ -495,11 +495,11 @@ return null;
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract) :
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract :
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute) :
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute :
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute) :
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute :
                     return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMUXFileSystem") { Namespace="", IsNullable=false };
         }
         return null;}

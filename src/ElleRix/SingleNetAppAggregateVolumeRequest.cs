@@ -175,13 +175,13 @@ namespace ElleRix
                 case 0:
                     if ((fieldId == 10142900))
                     {
-                        return new XmlManagedMsg.Fdef("aggregateVolumeId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Int32)), 10142900, false, false);
+                        return new XmlManagedMsg.Fdef("aggregateVolumeId", XmlManagedMsg.PrimitiveType.Int32, 10142900, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 2438726))
                     {
-                        return new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.ULong)), 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                     }
                     break;
             }
@@ -192,8 +192,8 @@ namespace ElleRix
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList;
             fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.ULong)), 2438726, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("aggregateVolumeId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Int32)), 10142900, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("aggregateVolumeId", XmlManagedMsg.PrimitiveType.Int32, 10142900, false, false));
             return fdefList;
         }
         

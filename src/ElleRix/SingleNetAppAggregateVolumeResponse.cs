@@ -413,31 +413,31 @@ namespace ElleRix
                 case 4:
                     if ((fieldId == 8336974))
                     {
-                        return new XmlManagedMsg.Fdef("flexibleVolumes", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 8336974, true, false);
+                        return new XmlManagedMsg.Fdef("flexibleVolumes", XmlManagedMsg.PrimitiveType.Object, 8336974, true, false);
                     }
                     if ((fieldId == 7632274))
                     {
-                        return new XmlManagedMsg.Fdef("distByModTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 7632274, true, false);
+                        return new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.Object, 7632274, true, false);
                     }
                     if ((fieldId == 4187284))
                     {
-                        return new XmlManagedMsg.Fdef("history", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 4187284, true, false);
+                        return new XmlManagedMsg.Fdef("history", XmlManagedMsg.PrimitiveType.Object, 4187284, true, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 11272766))
                     {
-                        return new XmlManagedMsg.Fdef("distBySize", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 11272766, true, false);
+                        return new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.Object, 11272766, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 10414798))
                     {
-                        return new XmlManagedMsg.Fdef("distByAccessTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 10414798, true, false);
+                        return new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.Object, 10414798, true, false);
                     }
                     if ((fieldId == 6277488))
                     {
-                        return new XmlManagedMsg.Fdef("props", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 6277488, false, false);
+                        return new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.Object, 6277488, false, false);
                     }
                     break;
             }
@@ -452,12 +452,12 @@ namespace ElleRix
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList;
             fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("distByAccessTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 10414798, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("flexibleVolumes", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 8336974, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("distBySize", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 11272766, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("distByModTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 7632274, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("history", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 4187284, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("props", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.Object)), 6277488, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.Object, 10414798, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("flexibleVolumes", XmlManagedMsg.PrimitiveType.Object, 8336974, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.Object, 11272766, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.Object, 7632274, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("history", XmlManagedMsg.PrimitiveType.Object, 4187284, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.Object, 6277488, false, false));
             return fdefList;
         }
         
