@@ -671,9 +671,9 @@ namespace FBRDataContract {
                 case 0:
                     if (fieldId == 2543600) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -681,9 +681,9 @@ namespace FBRDataContract {
                     
                     if (fieldId == 2089440) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -693,9 +693,9 @@ namespace FBRDataContract {
                 case 1:
                     if (fieldId == 2483491) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -705,9 +705,9 @@ namespace FBRDataContract {
                 case 3:
                     if (fieldId == 10405293) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -715,16 +715,16 @@ namespace FBRDataContract {
                     
                     if (fieldId == 16119843) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement) :
+                            case AttributeEnum.XmlElement :
                                 // Mirrors the property's XmlElement("changedFiles") attribute.
                                 // Each list item appears as its own repeated changedFiles element
                                 // rather than inside a wrapper.
                                 return new System.Xml.Serialization.XmlElementAttribute ("changedFiles") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.XmlArrayItem) :
+                            case AttributeEnum.XmlArrayItem :
                                 // The XmlArrayItem kind is answered with ListAttribute("String"),
                                 // matching the ListAttribute on the changedFiles property.
                                 return new XmlManagedMsg.ListAttribute ("String");
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -734,9 +734,9 @@ namespace FBRDataContract {
                 case 5:
                     if (fieldId == 5924415) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -744,9 +744,9 @@ namespace FBRDataContract {
                     
                     if (fieldId == 6929635) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -756,9 +756,9 @@ namespace FBRDataContract {
                 case 8:
                     if (fieldId == 2663128) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -766,9 +766,9 @@ namespace FBRDataContract {
                     
                     if (fieldId == 4544678) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -776,9 +776,9 @@ namespace FBRDataContract {
                     
                     if (fieldId == 14063168) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -788,9 +788,9 @@ namespace FBRDataContract {
                 case 9:
                     if (fieldId == 16617279) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -798,11 +798,11 @@ namespace FBRDataContract {
                     
                     if (fieldId == 100709) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement) :
+                            case AttributeEnum.XmlElement :
                                 // No element name is given here, so the member name err applies,
                                 // as on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -819,11 +819,11 @@ namespace FBRDataContract {
         /// </summary>
         public override Attribute getClassAttribute (AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract) :
+                case AttributeEnum.IMWSDataContract :
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable) :
+                case AttributeEnum.Serializable :
                     return new System.SerializableAttribute ();
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
                     return new XmlRootAttribute ("FBR_VSABLKPreScanVMResp") {Namespace = "", IsNullable = false};
             }
             return null;
@@ -1204,9 +1204,9 @@ namespace FBRDataContract {
                 case 0:
                     if (fieldId == 2089440) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1216,9 +1216,9 @@ namespace FBRDataContract {
                 case 1:
                     if (fieldId == 13005561) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1228,9 +1228,9 @@ namespace FBRDataContract {
                 case 2:
                     if (fieldId == 4635032) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1240,9 +1240,9 @@ namespace FBRDataContract {
                 case 3:
                     if (fieldId == 4098803) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1252,9 +1252,9 @@ namespace FBRDataContract {
                 case 4:
                     if (fieldId == 13580724) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1264,9 +1264,9 @@ namespace FBRDataContract {
                 case 6:
                     if (fieldId == 6415056) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :
+                            case AttributeEnum.IMWSDataMember :
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -1282,11 +1282,11 @@ namespace FBRDataContract {
         /// </summary>
         public override Attribute getClassAttribute (AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract) :
+                case AttributeEnum.IMWSDataContract :
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable) :
+                case AttributeEnum.Serializable :
                     return new System.SerializableAttribute ();
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
                     return new XmlRootAttribute ("FBR_VSABLKUnmountVMReq") {Namespace = "", IsNullable = false};
             }
             return null;
