@@ -407,9 +407,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 0:
                     if ((fieldId == 5276310)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -419,9 +419,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 1:
                     if ((fieldId == 11270351)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -433,9 +433,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 8:
                     if ((fieldId == 1236468)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -444,9 +444,9 @@ namespace GalaxyUtilitiesDataContract {
                     else {
                         if ((fieldId == 210628)) {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -457,9 +457,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 3465869)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -478,11 +478,11 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) 
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // Must stay equal to the class's XmlRoot name.
                     return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyReqMsg"){ Namespace = "" , IsNullable = false };
             }

@@ -236,9 +236,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -248,9 +248,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 3465869)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -269,11 +269,11 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) 
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // Must stay equal to the class's XmlRoot name.
                     return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyRespMsg"){ Namespace = "" , IsNullable = false };
             }

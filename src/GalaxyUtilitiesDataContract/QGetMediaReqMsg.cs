@@ -987,11 +987,11 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.eIMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.eSerializable): return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.eIMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.eSerializable: return new System.SerializableAttribute();
                 // These values must stay equal to the XmlRoot attribute on the class so that
                 // generic and attribute-driven XML serialization give the same root element.
-                case (XmlManagedMsg.AttributeEnum.eXMLRoot): return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetMediaReqMsg") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.eXMLRoot: return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetMediaReqMsg") { Namespace = "", IsNullable = false };
                 default: break;
             }
             return null;

@@ -246,7 +246,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -260,7 +260,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }

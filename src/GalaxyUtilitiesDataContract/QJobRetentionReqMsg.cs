@@ -590,7 +590,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -600,7 +600,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -612,7 +612,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -624,7 +624,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -636,7 +636,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -648,7 +648,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -660,7 +660,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -672,7 +672,7 @@ namespace GalaxyUtilitiesDataContract {
                         { 
                             case AttributeEnum.XmlAttributeAttribute :
                                 return new XmlAttributeAttribute ();
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -686,7 +686,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }

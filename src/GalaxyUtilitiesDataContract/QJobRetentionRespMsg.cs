@@ -235,7 +235,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }
@@ -249,7 +249,7 @@ namespace GalaxyUtilitiesDataContract {
                                 return new XmlElementAttribute ()  { 
                                        Form = System.Xml.Schema.XmlSchemaForm.Unqualified 
                                   };
-                            case (AttributeEnum.IMWSDataMember) :  
+                            case AttributeEnum.IMWSDataMember :  
 	                            return new  XmlManagedMsg.IMWSDataMember(); 
                         } // end field switch
                     }

@@ -310,9 +310,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -322,9 +322,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 8:
                     if ((fieldId == 210628)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -334,9 +334,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 3465869)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.Xmlement):
+                            case XmlManagedMsg.AttributeEnum.Xmlement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -355,11 +355,11 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) 
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // Must match the XmlRoot on the class so both paths produce the same root
                     // element name.
                     return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetStoragePoliciesRespMsg"){ Namespace = "" , IsNullable = false };

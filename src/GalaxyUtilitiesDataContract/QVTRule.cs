@@ -766,61 +766,61 @@ namespace GalaxyUtilitiesDataContract {
                 case 0:
                     if ((fieldId == 265780)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 12723090)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 1233380)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 10664860)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 4806870)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -828,13 +828,13 @@ namespace GalaxyUtilitiesDataContract {
                 case 1:
                     if ((fieldId == 2598121)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -842,37 +842,37 @@ namespace GalaxyUtilitiesDataContract {
                 case 3:
                     if ((fieldId == 11258563)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 2077813)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 5643643)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -880,13 +880,13 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     if ((fieldId == 5734944)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -894,37 +894,37 @@ namespace GalaxyUtilitiesDataContract {
                 case 5:
                     if ((fieldId == 9485655)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 2942335)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 9943275)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -932,37 +932,37 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 13877689)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 952309)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     else if ((fieldId == 5835719)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.XmlTypeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
                                 return null;
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -977,13 +977,13 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContractAttribute):
+                case XmlManagedMsg.AttributeEnum.DataContractAttribute:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QVTRule"){Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum.XmlIncludeAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlIncludeAttribute:
                     // No derived types are declared for inclusion.
                     return null;
             }
