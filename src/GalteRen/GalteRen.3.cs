@@ -504,10 +504,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -533,10 +533,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -560,10 +560,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -589,13 +589,13 @@ namespace GalteRen {
                             // Asking for XmlAttribute on props therefore returns null.
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlElement ):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                    return new System.Xml.Serialization.XmlElementAttribute( "props" ) { Form = XmlSchemaForm.Unqualified };
                                 
-                                case ( XmlManagedMsg.AttributeEnum.XmlList ):
+                                case XmlManagedMsg.AttributeEnum.XmlList:
                                     return new XmlManagedMsg.ListAttribute ( "VelraTro.SPAdd" );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -623,13 +623,13 @@ namespace GalteRen {
         /// </summary>
         public override Attribute getClassAttribute( AttributeEnum attributeName ) {
             switch( attributeName ) {
-                case ( XmlManagedMsg.AttributeEnum.IMWSDataContract ):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                   return new XmlManagedMsg.IMWSDataContract( );
 
-                case ( XmlManagedMsg.AttributeEnum.ManagedSerializable ):
+                case XmlManagedMsg.AttributeEnum.ManagedSerializable:
                   return new System.SerializableAttribute( );
 
-                case ( XmlManagedMsg.AttributeEnum.XmlRoot ):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                   return new System.Xml.Serialization.XmlRootAttribute( "LorroTro_SPAddList" ) { Namespace="", IsNullable=false };
 
                 default:
@@ -1607,10 +1607,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1625,10 +1625,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1643,10 +1643,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1661,10 +1661,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1679,10 +1679,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1706,10 +1706,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1733,10 +1733,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1760,10 +1760,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1778,10 +1778,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1805,10 +1805,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1832,10 +1832,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1850,10 +1850,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1877,10 +1877,10 @@ namespace GalteRen {
                         
                             switch (attributeName) { 
                             
-                                case ( XmlManagedMsg.AttributeEnum.XmlAttribute ):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute( );
 
-                                case ( XmlManagedMsg.AttributeEnum.IMWSDataMember ):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                    return new XmlManagedMsg.IMWSDataMember( );
 
                                 default:
@@ -1908,13 +1908,13 @@ namespace GalteRen {
         /// </summary>
         public override Attribute getClassAttribute( AttributeEnum attributeName ) {
             switch( attributeName ) {
-                case ( XmlManagedMsg.AttributeEnum.IMWSDataContract ):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                   return new XmlManagedMsg.IMWSDataContract( );
 
-                case ( XmlManagedMsg.AttributeEnum.ManagedSerializable ):
+                case XmlManagedMsg.AttributeEnum.ManagedSerializable:
                   return new System.SerializableAttribute( );
 
-                case ( XmlManagedMsg.AttributeEnum.XmlRoot ):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                   return new System.Xml.Serialization.XmlRootAttribute( "LorroTro_PowerRstSearchItem" ) { Namespace="", IsNullable=false };
 
                 default:
