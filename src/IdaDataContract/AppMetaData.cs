@@ -205,9 +205,9 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 3575610:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -218,9 +218,9 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 11309425:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -231,9 +231,9 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 3373707:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -249,11 +249,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute attr_0 = new System.Xml.Serialization.XmlRootAttribute("Ida_AppMetaData");
                     attr_0.Namespace="";
                     attr_0.IsNullable=false;

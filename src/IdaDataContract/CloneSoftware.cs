@@ -251,22 +251,22 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 4562905:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_0 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_0.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_0;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 5141795:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_1 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_1.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_1;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -277,9 +277,9 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 11569977:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -290,9 +290,9 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 12805889:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -308,11 +308,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute attr_0 = new System.Xml.Serialization.XmlRootAttribute("Ida_CloneSoftware");
                     attr_0.Namespace="";
                     attr_0.IsNullable=false;

@@ -284,8 +284,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -293,8 +293,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -304,8 +304,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -313,8 +313,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -326,9 +326,9 @@ namespace IdaDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.attDataContract): return new  XmlManagedMsg.IMWSDataContract ();
-                case (AttributeEnum.attSerializable): return new  System.SerializableAttribute ();
-                case (AttributeEnum.attXmlRoot): return new  System.Xml.Serialization.XmlRootAttribute ("Ida_CloudAppDiscoverResponse"){ Namespace = "", IsNullable = false };
+                case AttributeEnum.attDataContract: return new  XmlManagedMsg.IMWSDataContract ();
+                case AttributeEnum.attSerializable: return new  System.SerializableAttribute ();
+                case AttributeEnum.attXmlRoot: return new  System.Xml.Serialization.XmlRootAttribute ("Ida_CloudAppDiscoverResponse"){ Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

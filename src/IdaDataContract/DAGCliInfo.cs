@@ -192,10 +192,10 @@ namespace IdaDataContract {
            case 0:
               if ((fieldId == 13979520)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -217,10 +217,10 @@ namespace IdaDataContract {
            case 6:
               if ((fieldId == 2438726)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -235,13 +235,13 @@ namespace IdaDataContract {
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
            switch (attributeName) {
-           case (XmlManagedMsg.AttributeEnum.dataContracts):
+           case XmlManagedMsg.AttributeEnum.dataContracts:
               return new XmlManagedMsg.IMWSDataContract();
 
-           case (XmlManagedMsg.AttributeEnum.serializable):
+           case XmlManagedMsg.AttributeEnum.serializable:
               return new System.SerializableAttribute();
 
-           case (XmlManagedMsg.AttributeEnum.xmlrootElements):
+           case XmlManagedMsg.AttributeEnum.xmlrootElements:
               return new System.Xml.Serialization.XmlRootAttribute("Ida_DAGCliInfo") { Namespace = "", IsNullable = false };
 
            default:

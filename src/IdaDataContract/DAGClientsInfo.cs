@@ -167,15 +167,15 @@ namespace IdaDataContract {
            case 2:
               if ((fieldId == 11279062)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute("clientsInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.LISTArg):
+                 case XmlManagedMsg.AttributeEnum.LISTArg:
                     // This names the element type under IdaMsg, while the property's ListAttribute
                     // names IdaDataContract.
                     return new XmlManagedMsg.ListAttribute("IdaMsg.DAGCliInfo");
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -198,13 +198,13 @@ namespace IdaDataContract {
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
            switch (attributeName) {
-           case (XmlManagedMsg.AttributeEnum.dataContracts):
+           case XmlManagedMsg.AttributeEnum.dataContracts:
               return new XmlManagedMsg.IMWSDataContract();
 
-           case (XmlManagedMsg.AttributeEnum.serializable):
+           case XmlManagedMsg.AttributeEnum.serializable:
               return new System.SerializableAttribute();
 
-           case (XmlManagedMsg.AttributeEnum.xmlrootElements):
+           case XmlManagedMsg.AttributeEnum.xmlrootElements:
               return new System.Xml.Serialization.XmlRootAttribute("Ida_DAGClientsInfo") { Namespace = "", IsNullable = false };
 
            default:

@@ -297,10 +297,10 @@ namespace IdaDataContract {
            case 3:
               if ((fieldId == 1338913)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -312,10 +312,10 @@ namespace IdaDataContract {
            case 4:
               if ((fieldId == 2113774)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -327,10 +327,10 @@ namespace IdaDataContract {
            case 7:
               if ((fieldId == 9465937)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -342,10 +342,10 @@ namespace IdaDataContract {
            case 8:
               if ((fieldId == 12748388)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -360,13 +360,13 @@ namespace IdaDataContract {
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
            switch (attributeName) {
-           case (XmlManagedMsg.AttributeEnum.dataContracts):
+           case XmlManagedMsg.AttributeEnum.dataContracts:
               return new XmlManagedMsg.IMWSDataContract();
 
-           case (XmlManagedMsg.AttributeEnum.serializable):
+           case XmlManagedMsg.AttributeEnum.serializable:
               return new System.SerializableAttribute();
 
-           case (XmlManagedMsg.AttributeEnum.xmlrootElements):
+           case XmlManagedMsg.AttributeEnum.xmlrootElements:
               return new System.Xml.Serialization.XmlRootAttribute("Ida_DocumentumSubclientProperties") { Namespace = "", IsNullable = false };
 
            default:

@@ -1027,30 +1027,30 @@ namespace IdaDataContract
 						switch (attributeName) {
 							// Fields serialized as XML attributes answer to XmlAttributeAttribute.
 							// Element fields answer to XmlElementAttribute instead.
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 3081701) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 7158911) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								// The element name is given explicitly for list fields, matching
 								// the name on the property declaration. Single-object elements use
 								// the unnamed form.
 								return new System.Xml.Serialization.XmlElementAttribute("vmCustomAttributes"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.ListAttribute) :
+							case AttributeEnum.ListAttribute :
 								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.NameValue");
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1058,25 +1058,25 @@ namespace IdaDataContract
 				case 0:
 					if (fieldId == 13639250) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 7002120) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 1382730) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1084,19 +1084,19 @@ namespace IdaDataContract
 				case 2:
 					if (fieldId == 7561232) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 11708022) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute("disks"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.ListAttribute) :
+							case AttributeEnum.ListAttribute :
 								return new XmlManagedMsg.ListAttribute("IdaMsg.VELLATRODiskInfo");
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1104,9 +1104,9 @@ namespace IdaDataContract
 				case 3:
 					if (fieldId == 16304203) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1114,19 +1114,19 @@ namespace IdaDataContract
 				case 4:
 					if (fieldId == 8618864) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute("vmTags"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.ListAttribute) :
+							case AttributeEnum.ListAttribute :
 								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.NameValue");
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 15105854) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1134,9 +1134,9 @@ namespace IdaDataContract
 				case 5:
 					if (fieldId == 9464945) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1144,9 +1144,9 @@ namespace IdaDataContract
 				case 6:
 					if (fieldId == 6270846) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1154,9 +1154,9 @@ namespace IdaDataContract
 				case 7:
 					if (fieldId == 6802317) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1164,19 +1164,19 @@ namespace IdaDataContract
 				case 8:
 					if (fieldId == 13171918) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute("ipAddressSettingsList"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.ListAttribute) :
+							case AttributeEnum.ListAttribute :
 								return new XmlManagedMsg.ListAttribute("IdaMsg.VMWIPAddressInfo");
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 8250848) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
@@ -1184,27 +1184,27 @@ namespace IdaDataContract
 				case 9:
 					if (fieldId == 844419) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 3381099) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlElementAttribute) :
+							case AttributeEnum.XmlElementAttribute :
 								return new System.Xml.Serialization.XmlElementAttribute("nics"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.ListAttribute) :
+							case AttributeEnum.ListAttribute :
 								return new XmlManagedMsg.ListAttribute("IdaMsg.VMWNICInfo");
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}
 					else if (fieldId == 11424599) {
 						switch (attributeName) {
-							case (AttributeEnum.XmlAttributeAttribute) :
+							case AttributeEnum.XmlAttributeAttribute :
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDataMember) :
+							case AttributeEnum.IMWSDataMember :
 								return new IMWSDataMember();
 						}
 					}

@@ -490,11 +490,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.ClassSerializable):
+                case XmlManagedMsg.AttributeEnum.ClassSerializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlType):
+                case XmlManagedMsg.AttributeEnum.XmlType:
                     System.Xml.Serialization.XmlRootAttribute temp = new System.Xml.Serialization.XmlRootAttribute("Ida_FTISubClientProperties");
                     temp.Namespace = "";
                     temp.IsNullable = false;

@@ -384,9 +384,9 @@ namespace IdaDataContract {
                     case 3:
                         if ((fieldId == 1802173)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     // DataMember is reported through IMWSDataMember rather than
                                     // the System.Runtime.Serialization attribute that is on the
                                     // property.
@@ -398,9 +398,9 @@ namespace IdaDataContract {
                     case 5:
                         if ((fieldId == 4180675)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
@@ -409,18 +409,18 @@ namespace IdaDataContract {
                     case 6:
                         if ((fieldId == 14569976)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
                         }
                         if ((fieldId == 12857016)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
@@ -429,27 +429,27 @@ namespace IdaDataContract {
                     case 8:
                         if ((fieldId == 9616528)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
                         }
                         if ((fieldId == 11964778)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
                         }
                         if ((fieldId == 4522808)) {
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttributeAttribute):
+                                case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMemberAttribute):
+                                case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
                             }
                             return null;
@@ -463,11 +463,11 @@ namespace IdaDataContract {
                 // This mirrors the class-level attributes. The XmlRoot name, the empty namespace
                 // and the non-nullable setting must match the attribute on the class.
                 switch (attributeName) {
-                    case (AttributeEnum.IMWSDataContract):
+                    case AttributeEnum.IMWSDataContract:
                         return new IMWSDataContract();
-                    case (AttributeEnum.SerializableAttribute):
+                    case AttributeEnum.SerializableAttribute:
                         return new System.SerializableAttribute();
-                    case (AttributeEnum.XmlRootAttribute):
+                    case AttributeEnum.XmlRootAttribute:
                         return new System.Xml.Serialization.XmlRootAttribute("Ida_FileSystemLiveSyncShadowInfo") {
                             Namespace = "",
                             IsNullable = false,

@@ -211,14 +211,14 @@ namespace IdaDataContract {
             case 5:
                 if (fieldId == 2306755) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("DataStoreInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                     // The list type name given here is a different string from the one in the
                     // ListAttribute on the property, so code that reads element types can see
                     // different names depending on which path it uses.
-                    case (XmlManagedMsg.AttributeEnum.listAttribute):
+                    case XmlManagedMsg.AttributeEnum.listAttribute:
                         return new XmlManagedMsg.ListAttribute("IdaMsg.DataStoreInfo");
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     // An attribute kind that this field does not carry gives null rather than an
@@ -228,11 +228,11 @@ namespace IdaDataContract {
             case 1:
                 if (fieldId == 14296181) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("DataStoreList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.listAttribute):
+                    case XmlManagedMsg.AttributeEnum.listAttribute:
                         return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.DataStoreEntity");
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -243,13 +243,13 @@ namespace IdaDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case (XmlManagedMsg.AttributeEnum.classSerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.classSerializableAttribute:
                 return new SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.classXmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.classXmlRootAttribute:
                 // The root name carries the Ida_ prefix, unlike the class name, so the wire name
                 // and the Cdef name differ. Both must stay the same as the XmlRoot on the class.
                 return new XmlRootAttribute("Ida_GetDataStoreListResp") { Namespace="", IsNullable=false };
-            case (XmlManagedMsg.AttributeEnum.imwsDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -419,11 +419,11 @@ namespace IdaDataContract {
             case 3:
                 if (fieldId == 8365963) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("ESXServerList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.listAttribute):
+                    case XmlManagedMsg.AttributeEnum.listAttribute:
                         return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ESXServerEntity");
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -433,9 +433,9 @@ namespace IdaDataContract {
                     switch (attributeName) {
                     // This field answers xmlAttributeAttribute, not xmlElementAttribute, to match
                     // how it is declared on the property.
-                    case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -446,11 +446,11 @@ namespace IdaDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case (XmlManagedMsg.AttributeEnum.classSerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.classSerializableAttribute:
                 return new SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.classXmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.classXmlRootAttribute:
                 return new XmlRootAttribute("Ida_GetHostNetworkListReq") { Namespace="", IsNullable=false };
-            case (XmlManagedMsg.AttributeEnum.imwsDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -564,11 +564,11 @@ namespace IdaDataContract {
             case 6:
                 if (fieldId == 13350866) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("HostNetworkInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.listAttribute):
+                    case XmlManagedMsg.AttributeEnum.listAttribute:
                         return new XmlManagedMsg.ListAttribute("IdaMsg.HostNetworkInfo");
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -579,11 +579,11 @@ namespace IdaDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case (XmlManagedMsg.AttributeEnum.classSerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.classSerializableAttribute:
                 return new SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.classXmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.classXmlRootAttribute:
                 return new XmlRootAttribute("Ida_GetHostNetworkListResp") { Namespace="", IsNullable=false };
-            case (XmlManagedMsg.AttributeEnum.imwsDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -744,11 +744,11 @@ namespace IdaDataContract {
             case 4:
                 if (fieldId == 4728564) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         // The element attribute is built without a name, which matches the
                         // property declaration, so the property name is used.
                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -756,9 +756,9 @@ namespace IdaDataContract {
             case 1:
                 if (fieldId == 16433311) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -769,11 +769,11 @@ namespace IdaDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case (XmlManagedMsg.AttributeEnum.classSerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.classSerializableAttribute:
                 return new SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.classXmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.classXmlRootAttribute:
                 return new XmlRootAttribute("Ida_GetVMTemplateListReq") { Namespace="", IsNullable=false };
-            case (XmlManagedMsg.AttributeEnum.imwsDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -890,11 +890,11 @@ namespace IdaDataContract {
             case 7:
                 if (fieldId == 8792207) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.xmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("VMTemplateList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.listAttribute):
+                    case XmlManagedMsg.AttributeEnum.listAttribute:
                         return new XmlManagedMsg.ListAttribute("IdaMsg.VirtualMachine");
-                    case (XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute):
+                    case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -905,11 +905,11 @@ namespace IdaDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case (XmlManagedMsg.AttributeEnum.classSerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.classSerializableAttribute:
                 return new SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.classXmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.classXmlRootAttribute:
                 return new XmlRootAttribute("Ida_GetVMTemplateListResp") { Namespace="", IsNullable=false };
-            case (XmlManagedMsg.AttributeEnum.imwsDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

@@ -194,13 +194,13 @@ namespace IdaDataContract
             case 4: 
                 if (fieldId == 12956734) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlElement) :
+                    case AttributeEnum.eXmlElement :
                         return new System.Xml.Serialization.XmlElementAttribute("streamList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (AttributeEnum.eList) :
+                    case AttributeEnum.eList :
                         // This type name uses a different namespace prefix from the ListAttribute
                         // on the property.
                         return new ListAttribute("IdaMsg.LogBackupToDiskStreamMetadata");
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -210,11 +210,11 @@ namespace IdaDataContract
             case 7: 
                 if (fieldId == 4685517) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlElement) :
+                    case AttributeEnum.eXmlElement :
                         // With no element name, the XML element is named after the member,
                         // oracleMetadata.
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -228,11 +228,11 @@ namespace IdaDataContract
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName) {
-            case (AttributeEnum.eIMWSDataContract) :
+            case AttributeEnum.eIMWSDataContract :
                 return new IMWSDataContract();
-            case (AttributeEnum.eSerializable) :
+            case AttributeEnum.eSerializable :
                 return new System.SerializableAttribute();
-            case (AttributeEnum.eXmlRoot) :
+            case AttributeEnum.eXmlRoot :
                 return new System.Xml.Serialization.XmlRootAttribute("Ida_LogBackuptoDiskIdaMetadata") { Namespace="", IsNullable=false};
             default: 
                 return null;

@@ -379,22 +379,22 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 8665890:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_0 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_0.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_0;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 14515920:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_1 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_1.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_1;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -405,22 +405,22 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 1218641:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_2 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_2.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_2;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 4308861:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_3 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_3.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_3;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -431,11 +431,11 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 15245943:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     System.Xml.Serialization.XmlElementAttribute attr_4 = new System.Xml.Serialization.XmlElementAttribute();
                                     attr_4.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_4;
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -446,18 +446,18 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 6367269:
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     // The element name passed here must match the one on the
                                     // storageVol_list property.
                                     System.Xml.Serialization.XmlElementAttribute attr_5 = new System.Xml.Serialization.XmlElementAttribute("storageVol_list");
                                     attr_5.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return attr_5;
-                                case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                                case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     // This list type name differs from the one declared on the
                                     // storageVol_list property. Anyone comparing the two should
                                     // take it as written.
                                     return new XmlManagedMsg.ListAttribute("IdaMsg.CloudStorageVolume");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -473,11 +473,11 @@ namespace IdaDataContract {
     /// </summary>
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute attr_6 = new System.Xml.Serialization.XmlRootAttribute("Ida_MachineConfiguration");
                     attr_6.Namespace="";
                     attr_6.IsNullable=false;

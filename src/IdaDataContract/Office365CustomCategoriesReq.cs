@@ -561,8 +561,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -572,8 +572,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -583,8 +583,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlElement): return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlElement: return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -592,8 +592,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlAttribute): return new  System.Xml.Serialization.XmlAttributeAttribute ();
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlAttribute: return new  System.Xml.Serialization.XmlAttributeAttribute ();
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -603,9 +603,9 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlElement): return new  System.Xml.Serialization.XmlElementAttribute ("updateCategoryNumbers"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.attList): return new  XmlManagedMsg.ListAttribute ("int");
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlElement: return new  System.Xml.Serialization.XmlElementAttribute ("updateCategoryNumbers"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.attList: return new  XmlManagedMsg.ListAttribute ("int");
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -615,8 +615,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlElement): return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlElement: return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -624,8 +624,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlElement): return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlElement: return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -635,8 +635,8 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.attXmlElement): return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.attDataMember): return new XmlManagedMsg.IMWSDataMember ();
+                            case AttributeEnum.attXmlElement: return new  System.Xml.Serialization.XmlElementAttribute (){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.attDataMember: return new XmlManagedMsg.IMWSDataMember ();
                             default: return null;
                         }
                     }
@@ -652,9 +652,9 @@ namespace IdaDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.attDataContract): return new  XmlManagedMsg.IMWSDataContract ();
-                case (AttributeEnum.attSerializable): return new  System.SerializableAttribute ();
-                case (AttributeEnum.attXmlRoot): return new  System.Xml.Serialization.XmlRootAttribute ("Ida_Office365CustomCategoriesReq"){ Namespace = "", IsNullable = false };
+                case AttributeEnum.attDataContract: return new  XmlManagedMsg.IMWSDataContract ();
+                case AttributeEnum.attSerializable: return new  System.SerializableAttribute ();
+                case AttributeEnum.attXmlRoot: return new  System.Xml.Serialization.XmlRootAttribute ("Ida_Office365CustomCategoriesReq"){ Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

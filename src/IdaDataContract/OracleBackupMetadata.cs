@@ -554,9 +554,9 @@ namespace IdaDataContract
             case 1: 
                 if (fieldId == 5790921) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -566,9 +566,9 @@ namespace IdaDataContract
             case 3: 
                 if (fieldId == 3076633) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -576,9 +576,9 @@ namespace IdaDataContract
                 }
                 else if (fieldId == 10268693) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -586,9 +586,9 @@ namespace IdaDataContract
                 }
                 else if (fieldId == 1411663) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -598,9 +598,9 @@ namespace IdaDataContract
             case 4: 
                 if (fieldId == 14603744) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -608,9 +608,9 @@ namespace IdaDataContract
                 }
                 else if (fieldId == 113694) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -620,9 +620,9 @@ namespace IdaDataContract
             case 5: 
                 if (fieldId == 13334585) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -632,9 +632,9 @@ namespace IdaDataContract
             case 6: 
                 if (fieldId == 10177886) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -644,9 +644,9 @@ namespace IdaDataContract
             case 7: 
                 if (fieldId == 3050537) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -656,9 +656,9 @@ namespace IdaDataContract
             case 8: 
                 if (fieldId == 9322478) {
                     switch (attributeName) {
-                    case (AttributeEnum.eXmlAttribute) :
+                    case AttributeEnum.eXmlAttribute :
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (AttributeEnum.eIMWSDataMember) :
+                    case AttributeEnum.eIMWSDataMember :
                         return new IMWSDataMember();
                     default: 
                         return null;
@@ -676,11 +676,11 @@ namespace IdaDataContract
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName) {
-            case (AttributeEnum.eIMWSDataContract) :
+            case AttributeEnum.eIMWSDataContract :
                 return new IMWSDataContract();
-            case (AttributeEnum.eSerializable) :
+            case AttributeEnum.eSerializable :
                 return new System.SerializableAttribute();
-            case (AttributeEnum.eXmlRoot) :
+            case AttributeEnum.eXmlRoot :
                 return new System.Xml.Serialization.XmlRootAttribute("Ida_OracleBackupMetadata") { Namespace="", IsNullable=false};
             default: 
                 return null;

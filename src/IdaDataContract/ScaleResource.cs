@@ -298,11 +298,11 @@ namespace IdaDataContract {
         {
             switch (attributeName) 
             {
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract) :
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract :
                 return new XmlManagedMsg.IMWSDataContract();
-            case (XmlManagedMsg.AttributeEnum.Serializable) :
+            case XmlManagedMsg.AttributeEnum.Serializable :
                 return new System.SerializableAttribute();
-            case (XmlManagedMsg.AttributeEnum.XmlRoot):
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("Ida_ScaleResource") { Namespace="", IsNullable=false };
             default : return null;
             }
@@ -320,40 +320,40 @@ namespace IdaDataContract {
                 case 3552281:
                         switch (attributeName) 
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlElement) :
+                        case XmlManagedMsg.AttributeEnum.XmlElement :
                                        return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (XmlManagedMsg.AttributeEnum.List):
+                        case XmlManagedMsg.AttributeEnum.List:
                                         return new XmlManagedMsg.ListAttribute("IdaMsg.ResourceTag");
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                         default : return null;
                         }
                 case 6476177:
                         switch (attributeName) 
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlElement) :
+                        case XmlManagedMsg.AttributeEnum.XmlElement :
                                        return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                         default : return null;
                         }
                 case 4039097:
                         switch (attributeName) 
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute) :
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute :
                                        return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                         default : return null;
                         }
                 case 16024047:
                         switch (attributeName) 
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlElement) :
+                        case XmlManagedMsg.AttributeEnum.XmlElement :
                                        return new System.Xml.Serialization.XmlElementAttribute("resourceEntities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (XmlManagedMsg.AttributeEnum.List):
+                        case XmlManagedMsg.AttributeEnum.List:
                                         return new XmlManagedMsg.ListAttribute("IdaMsg.ResourceEntity");
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                         default : return null;
                         }

@@ -679,7 +679,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -689,7 +689,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -723,7 +723,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -733,7 +733,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -767,7 +767,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -777,7 +777,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -811,7 +811,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -821,7 +821,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -865,7 +865,7 @@ namespace IdaDataContract
 
             {
 
-                case (AttributeEnum.DataContractAttribute) :
+                case AttributeEnum.DataContractAttribute :
 
                 {
 
@@ -875,7 +875,7 @@ namespace IdaDataContract
 
 
 
-                case (AttributeEnum.SerializableAttribute) :
+                case AttributeEnum.SerializableAttribute :
 
                 {
 
@@ -883,7 +883,7 @@ namespace IdaDataContract
 
                 }
 
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
 
                 {
 

@@ -441,7 +441,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -451,7 +451,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -485,7 +485,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -495,7 +495,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -539,7 +539,7 @@ namespace IdaDataContract
 
             {
 
-                case (AttributeEnum.DataContractAttribute) :
+                case AttributeEnum.DataContractAttribute :
 
                 {
 
@@ -549,7 +549,7 @@ namespace IdaDataContract
 
 
 
-                case (AttributeEnum.SerializableAttribute) :
+                case AttributeEnum.SerializableAttribute :
 
                 {
 
@@ -557,7 +557,7 @@ namespace IdaDataContract
 
                 }
 
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
 
                 {
 

@@ -444,7 +444,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -454,7 +454,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -488,7 +488,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -498,7 +498,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -542,7 +542,7 @@ namespace IdaDataContract
 
             {
 
-                case (AttributeEnum.DataContractAttribute) :
+                case AttributeEnum.DataContractAttribute :
 
                 {
 
@@ -552,7 +552,7 @@ namespace IdaDataContract
 
 
 
-                case (AttributeEnum.SerializableAttribute) :
+                case AttributeEnum.SerializableAttribute :
 
                 {
 
@@ -560,7 +560,7 @@ namespace IdaDataContract
 
                 }
 
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
 
                 {
 

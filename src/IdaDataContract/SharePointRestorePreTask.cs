@@ -703,7 +703,7 @@ namespace IdaDataContract
 
                             // The element name and form must match the XmlElement attribute on the
                             // websToCreate property.
-                            case (AttributeEnum.XmlElement) :
+                            case AttributeEnum.XmlElement :
 
                             {
 
@@ -717,7 +717,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.ListAttribute) :
+                            case AttributeEnum.ListAttribute :
 
                             {
 
@@ -727,7 +727,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -753,7 +753,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -763,7 +763,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -797,7 +797,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlElement) :
+                            case AttributeEnum.XmlElement :
 
                             {
 
@@ -811,7 +811,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -845,7 +845,7 @@ namespace IdaDataContract
 
                         {
 
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
 
                             {
 
@@ -855,7 +855,7 @@ namespace IdaDataContract
 
 
 
-                            case (AttributeEnum.DataMemberAttribute) :
+                            case AttributeEnum.DataMemberAttribute :
 
                             {
 
@@ -899,7 +899,7 @@ namespace IdaDataContract
 
             {
 
-                case (AttributeEnum.DataContractAttribute) :
+                case AttributeEnum.DataContractAttribute :
 
                 {
 
@@ -909,7 +909,7 @@ namespace IdaDataContract
 
 
 
-                case (AttributeEnum.SerializableAttribute) :
+                case AttributeEnum.SerializableAttribute :
 
                 {
 
@@ -917,7 +917,7 @@ namespace IdaDataContract
 
                 }
 
-                case (AttributeEnum.XmlRootAttribute) :
+                case AttributeEnum.XmlRootAttribute :
 
                 {
 

@@ -401,10 +401,10 @@ namespace IdaDataContract {
            case 1:
               if ((fieldId == 11603251)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -416,10 +416,10 @@ namespace IdaDataContract {
            case 3:
               if ((fieldId == 10344273)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -431,10 +431,10 @@ namespace IdaDataContract {
            case 5:
               if ((fieldId == 4658145)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -444,10 +444,10 @@ namespace IdaDataContract {
 
               if ((fieldId == 2994855)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -459,10 +459,10 @@ namespace IdaDataContract {
            case 6:
               if ((fieldId == 10691976)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlAttributes):
+                 case XmlManagedMsg.AttributeEnum.xmlAttributes:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -474,15 +474,15 @@ namespace IdaDataContract {
            case 8:
               if ((fieldId == 1755898)) {
                  switch (attributeName) {
-                 case (XmlManagedMsg.AttributeEnum.xmlElements):
+                 case XmlManagedMsg.AttributeEnum.xmlElements:
                     return new System.Xml.Serialization.XmlElementAttribute("saClientStreams") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                 case (XmlManagedMsg.AttributeEnum.LISTArg):
+                 case XmlManagedMsg.AttributeEnum.LISTArg:
                     // This names the element type under IdaMsg, while the attribute on the
                     // property names IdaDataContract. The two are reached by different paths.
                     return new XmlManagedMsg.ListAttribute("IdaMsg.SAClientStreams");
 
-                 case (XmlManagedMsg.AttributeEnum.dataMembers):
+                 case XmlManagedMsg.AttributeEnum.dataMembers:
                     return new XmlManagedMsg.IMWSDataMember();
 
                  default:
@@ -497,13 +497,13 @@ namespace IdaDataContract {
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
            switch (attributeName) {
-           case (XmlManagedMsg.AttributeEnum.dataContracts):
+           case XmlManagedMsg.AttributeEnum.dataContracts:
               return new XmlManagedMsg.IMWSDataContract();
 
-           case (XmlManagedMsg.AttributeEnum.serializable):
+           case XmlManagedMsg.AttributeEnum.serializable:
               return new System.SerializableAttribute();
 
-           case (XmlManagedMsg.AttributeEnum.xmlrootElements):
+           case XmlManagedMsg.AttributeEnum.xmlrootElements:
               return new System.Xml.Serialization.XmlRootAttribute("Ida_StorageDeviceSubclientProperties") { Namespace = "", IsNullable = false };
 
            default:

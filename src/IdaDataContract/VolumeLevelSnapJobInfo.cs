@@ -450,82 +450,82 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
                 case 0 : if (fieldId == 9689610) { // reserved2
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          if (fieldId == 13911790) { // indexV2
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 1 : if (fieldId == 15937921) { // mediaAgent
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          if (fieldId == 3984081) { // snapJobList
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLELEMENT) : System.Xml.Serialization.XmlElementAttribute elementAttr = new System.Xml.Serialization.XmlElementAttribute("snapJobList");
+                                 case AttributeEnum.XMLELEMENT : System.Xml.Serialization.XmlElementAttribute elementAttr = new System.Xml.Serialization.XmlElementAttribute("snapJobList");
                                                                    elementAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                                                    return elementAttr;
                                  // This list type name uses the IdaMsg prefix, while the
                                  // ListAttribute on the snapJobList property uses IdaDataContract.
                                  // Code that reads the attribute through this method and code that
                                  // reflects on the property therefore get different strings.
-                                 case (AttributeEnum.LIST) : return new ListAttribute("IdaMsg.SnapJobDetails");
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.LIST : return new ListAttribute("IdaMsg.SnapJobDetails");
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 2 : if (fieldId == 8329382) { // subClientId
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 6 : if (fieldId == 13786846) { // comcellId
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 7 : if (fieldId == 11334527) { // volSizes
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLELEMENT) : System.Xml.Serialization.XmlElementAttribute elementAttr = new System.Xml.Serialization.XmlElementAttribute("volSizes");
+                                 case AttributeEnum.XMLELEMENT : System.Xml.Serialization.XmlElementAttribute elementAttr = new System.Xml.Serialization.XmlElementAttribute("volSizes");
                                                                    elementAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                                                    return elementAttr;
                                  // The same IdaMsg versus IdaDataContract difference as for
                                  // snapJobList applies to volSizes.
-                                 case (AttributeEnum.LIST) : return new ListAttribute("IdaMsg.VolumeSizeInfo");
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.LIST : return new ListAttribute("IdaMsg.VolumeSizeInfo");
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 8 : if (fieldId == 12966088) { // volumeRestoreFromSnap
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
                          break;
                 case 9 : if (fieldId == 9689609) { // reserved1
                              switch (attributeName) {
-                                 case (AttributeEnum.XMLATTRIBUTE) : return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDATAMEMBER) : return new IMWSDataMember();
+                                 case AttributeEnum.XMLATTRIBUTE : return new System.Xml.Serialization.XmlAttributeAttribute();
+                                 case AttributeEnum.IMWSDATAMEMBER : return new IMWSDataMember();
                                  default : return null;
                              }
                          }
@@ -539,9 +539,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
                 switch (attributeName) {
-                    case (AttributeEnum.IMWSDATACONTRACT) : return new IMWSDataContract();
-                    case (AttributeEnum.SERIALIZABLE) : return new System.SerializableAttribute();
-                    case (AttributeEnum.XMLROOT) : System.Xml.Serialization.XmlRootAttribute rootAttr = new System.Xml.Serialization.XmlRootAttribute("Ida_VolumeLevelSnapJobInfo");
+                    case AttributeEnum.IMWSDATACONTRACT : return new IMWSDataContract();
+                    case AttributeEnum.SERIALIZABLE : return new System.SerializableAttribute();
+                    case AttributeEnum.XMLROOT : System.Xml.Serialization.XmlRootAttribute rootAttr = new System.Xml.Serialization.XmlRootAttribute("Ida_VolumeLevelSnapJobInfo");
                                                    rootAttr.Namespace = "";
                                                    rootAttr.IsNullable = false;
                                                    return rootAttr;

@@ -640,65 +640,65 @@ namespace IdaDataContract
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 13639250) {
-                        return new XmlManagedMsg.Fdef("esxHost", (XmlManagedMsg.PrimitiveType.STRING), 13639250, false, false);
+                        return new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.STRING, 13639250, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 2166812) {
-                        return new XmlManagedMsg.Fdef("orgVDCName", (XmlManagedMsg.PrimitiveType.STRING), 2166812, false, false);
+                        return new XmlManagedMsg.Fdef("orgVDCName", XmlManagedMsg.PrimitiveType.STRING, 2166812, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType.STRING), 16304203, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 901644) {
-                        return new XmlManagedMsg.Fdef("addToFailoverCluster", (XmlManagedMsg.PrimitiveType.BOOL), 901644, false, false);
+                        return new XmlManagedMsg.Fdef("addToFailoverCluster", XmlManagedMsg.PrimitiveType.BOOL, 901644, false, false);
                     }
                     if (fieldId == 14164784) {
-                        return new XmlManagedMsg.Fdef("vCloudOrgName", (XmlManagedMsg.PrimitiveType.STRING), 14164784, false, false);
+                        return new XmlManagedMsg.Fdef("vCloudOrgName", XmlManagedMsg.PrimitiveType.STRING, 14164784, false, false);
                     }
                     if (fieldId == 15105854) {
-                        return new XmlManagedMsg.Fdef("osType", (XmlManagedMsg.PrimitiveType.CSMSG), 15105854, false, false);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.CSMSG, 15105854, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 14911035) {
-                        return new XmlManagedMsg.Fdef("restoreVappConfig", (XmlManagedMsg.PrimitiveType.BOOL), 14911035, false, false);
+                        return new XmlManagedMsg.Fdef("restoreVappConfig", XmlManagedMsg.PrimitiveType.BOOL, 14911035, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 11384566) {
-                        return new XmlManagedMsg.Fdef("vAppName", (XmlManagedMsg.PrimitiveType.STRING), 11384566, false, false);
+                        return new XmlManagedMsg.Fdef("vAppName", XmlManagedMsg.PrimitiveType.STRING, 11384566, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 8708767) {
-                        return new XmlManagedMsg.Fdef("isStandAloneRestore", (XmlManagedMsg.PrimitiveType.BOOL), 8708767, false, false);
+                        return new XmlManagedMsg.Fdef("isStandAloneRestore", XmlManagedMsg.PrimitiveType.BOOL, 8708767, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 9633428) {
-                        return new XmlManagedMsg.Fdef("vCloudOwner", (XmlManagedMsg.PrimitiveType.STRING), 9633428, false, false);
+                        return new XmlManagedMsg.Fdef("vCloudOwner", XmlManagedMsg.PrimitiveType.STRING, 9633428, false, false);
                     }
                     if (fieldId == 13171918) {
-                        return new XmlManagedMsg.Fdef("ipAddressSettingsList", (XmlManagedMsg.PrimitiveType.CSMSG), 13171918, true, false);
+                        return new XmlManagedMsg.Fdef("ipAddressSettingsList", XmlManagedMsg.PrimitiveType.CSMSG, 13171918, true, false);
                     }
                     if (fieldId == 8250848) {
-                        return new XmlManagedMsg.Fdef("vmGuid", (XmlManagedMsg.PrimitiveType.STRING), 8250848, false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3381099) {
-                        return new XmlManagedMsg.Fdef("nics", (XmlManagedMsg.PrimitiveType.CSMSG), 3381099, true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CSMSG, 3381099, true, false);
                     }
                     if (fieldId == 11424599) {
-                        return new XmlManagedMsg.Fdef("dataStore", (XmlManagedMsg.PrimitiveType.STRING), 11424599, false, false);
+                        return new XmlManagedMsg.Fdef("dataStore", XmlManagedMsg.PrimitiveType.STRING, 11424599, false, false);
                     }
                     if (fieldId == 14252389) {
-                        return new XmlManagedMsg.Fdef("vCloudCatalogName", (XmlManagedMsg.PrimitiveType.STRING), 14252389, false, false);
+                        return new XmlManagedMsg.Fdef("vCloudCatalogName", XmlManagedMsg.PrimitiveType.STRING, 14252389, false, false);
                     }
                     break;
             }
@@ -712,21 +712,21 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("addToFailoverCluster", (XmlManagedMsg.PrimitiveType.BOOL), 901644, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("esxHost", (XmlManagedMsg.PrimitiveType.STRING), 13639250, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vCloudOwner", (XmlManagedMsg.PrimitiveType.STRING), 9633428, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vCloudOrgName", (XmlManagedMsg.PrimitiveType.STRING), 14164784, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType.STRING), 16304203, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreVappConfig", (XmlManagedMsg.PrimitiveType.BOOL), 14911035, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataStore", (XmlManagedMsg.PrimitiveType.STRING), 11424599, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vAppName", (XmlManagedMsg.PrimitiveType.STRING), 11384566, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isStandAloneRestore", (XmlManagedMsg.PrimitiveType.BOOL), 8708767, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vCloudCatalogName", (XmlManagedMsg.PrimitiveType.STRING), 14252389, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmGuid", (XmlManagedMsg.PrimitiveType.STRING), 8250848, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("orgVDCName", (XmlManagedMsg.PrimitiveType.STRING), 2166812, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ipAddressSettingsList", (XmlManagedMsg.PrimitiveType.CSMSG), 13171918, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("nics", (XmlManagedMsg.PrimitiveType.CSMSG), 3381099, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("osType", (XmlManagedMsg.PrimitiveType.CSMSG), 15105854, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("addToFailoverCluster", XmlManagedMsg.PrimitiveType.BOOL, 901644, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.STRING, 13639250, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vCloudOwner", XmlManagedMsg.PrimitiveType.STRING, 9633428, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vCloudOrgName", XmlManagedMsg.PrimitiveType.STRING, 14164784, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreVappConfig", XmlManagedMsg.PrimitiveType.BOOL, 14911035, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataStore", XmlManagedMsg.PrimitiveType.STRING, 11424599, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vAppName", XmlManagedMsg.PrimitiveType.STRING, 11384566, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isStandAloneRestore", XmlManagedMsg.PrimitiveType.BOOL, 8708767, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vCloudCatalogName", XmlManagedMsg.PrimitiveType.STRING, 14252389, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("orgVDCName", XmlManagedMsg.PrimitiveType.STRING, 2166812, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ipAddressSettingsList", XmlManagedMsg.PrimitiveType.CSMSG, 13171918, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CSMSG, 3381099, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.CSMSG, 15105854, false, false));
             return fields;
         }
         /// <summary>
