@@ -232,9 +232,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 // Both fields return the same attribute pair: an XML attribute and
                                 // a data member.
                                 return new DORMENODataMember();
@@ -250,9 +250,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -273,11 +273,11 @@ namespace IndexingDataContract
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new MiraTo();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					// This root name and its settings match the XmlRoot attribute declared on the
 					// class.
 					return new XmlRootAttribute("Indexing_BackupDoneAck") {Namespace="", IsNullable=false};

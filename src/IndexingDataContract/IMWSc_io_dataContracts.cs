@@ -190,9 +190,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -204,9 +204,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -693,9 +693,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -706,9 +706,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -720,9 +720,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -734,9 +734,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -748,9 +748,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -761,9 +761,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -774,9 +774,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -788,9 +788,9 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute) :
+                            case AttributeEnum.XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;
@@ -976,11 +976,11 @@ namespace IndexingDataContract {
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement) :
+                            case AttributeEnum.XmlElement :
                                 return new System.Xml.Serialization.XmlElementAttribute("subclients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.ListAttribute) :
+                            case AttributeEnum.ListAttribute :
                                 return new ListAttribute("IndexingMsg.ThreatAnalysisEnabledSubclient");
-                            case (AttributeEnum.IMWSDataMember):   
+                            case AttributeEnum.IMWSDataMember:   
                                 return new IMWSDataMember();
                             default :
                                 return null;

@@ -241,10 +241,10 @@ public class IdxConfigurationChanged : CSMessageBase{
 			case 3: {
 				if (fieldId == 7861263) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -259,10 +259,10 @@ public class IdxConfigurationChanged : CSMessageBase{
 			case 5: {
 				if (fieldId == 13627015) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -277,10 +277,10 @@ public class IdxConfigurationChanged : CSMessageBase{
 			case 8: {
 				if (fieldId == 7907268) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -299,15 +299,15 @@ public class IdxConfigurationChanged : CSMessageBase{
 		}
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+				case XmlManagedMsg.AttributeEnum.XmlRoot: {
 						// Mirrors the XmlRoot attribute on the class declaration; the element name
 						// and empty namespace must change together in both places.
 						return new System.Xml.Serialization.XmlRootAttribute ("Indexing_IdxConfigurationChanged") {Namespace = "", IsNullable = false};
 					}
-				case (XmlManagedMsg.AttributeEnum.Serializable): {
+				case XmlManagedMsg.AttributeEnum.Serializable: {
 						return new System.SerializableAttribute();
 					}
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 						return new XmlManagedMsg.IMWSDataContract();
 					}
 			default: {
@@ -574,10 +574,10 @@ public class IndexMigrationEntry : CSMessageBase{
 			case 5: {
 				if (fieldId == 7707335) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -592,10 +592,10 @@ public class IndexMigrationEntry : CSMessageBase{
 			case 6: {
 				if (fieldId == 11256366) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -610,10 +610,10 @@ public class IndexMigrationEntry : CSMessageBase{
 			case 8: {
 				if (fieldId == 10479268) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -628,10 +628,10 @@ public class IndexMigrationEntry : CSMessageBase{
 			case 9: {
 				if (fieldId == 15288809) {
 					switch (attributeName) {
-					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 							return new XmlManagedMsg.IMWSDataMember();
 						}
-					case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+					case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 					default: {
@@ -650,14 +650,14 @@ public class IndexMigrationEntry : CSMessageBase{
 		}
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+				case XmlManagedMsg.AttributeEnum.XmlRoot: {
 						// Must match the XmlRoot attribute on the class declaration.
 						return new System.Xml.Serialization.XmlRootAttribute ("Indexing_IndexMigrationEntry") {Namespace = "", IsNullable = false};
 					}
-				case (XmlManagedMsg.AttributeEnum.Serializable): {
+				case XmlManagedMsg.AttributeEnum.Serializable: {
 						return new System.SerializableAttribute();
 					}
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 						return new XmlManagedMsg.IMWSDataContract();
 					}
 			default: {

@@ -196,9 +196,9 @@ namespace IndexingDataContract {
                 case 2:
                     if (fieldId == 0x9f6a84) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -208,9 +208,9 @@ namespace IndexingDataContract {
                 case 3:
                     if (fieldId == 0xe8cdc9) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -220,9 +220,9 @@ namespace IndexingDataContract {
                 case 7:
                     if (fieldId == 0xd18aeb) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -234,11 +234,11 @@ namespace IndexingDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     // Matches the XmlRoot on the class: empty namespace and not nullable.
                     return new XmlRootAttribute(@"Indexing_CleanupFilter") {Namespace = @"", IsNullable = false};
                 default:
@@ -373,18 +373,18 @@ namespace IndexingDataContract {
                 case 6:
                     if (fieldId == 0x8cb78) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
                         }
                     } else if (fieldId == 0x86869e) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -396,11 +396,11 @@ namespace IndexingDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute(@"Indexing_CleanupReq") {Namespace = @"", IsNullable = false};
                 default:
                     return null;
@@ -610,9 +610,9 @@ namespace IndexingDataContract {
                 case 2:
                     if (fieldId == 0xbf2f54) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -622,9 +622,9 @@ namespace IndexingDataContract {
                 case 3:
                     if (fieldId == 0x4784b9) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -634,18 +634,18 @@ namespace IndexingDataContract {
                 case 8:
                     if (fieldId == 0xc4684e) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
                         }
                     } else if (fieldId == 0x7e3d92) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -657,11 +657,11 @@ namespace IndexingDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute(@"Indexing_DoJobCommit") {Namespace = @"", IsNullable = false};
                 default:
                     return null;
@@ -765,13 +765,13 @@ namespace IndexingDataContract {
                 case 3:
                     if (fieldId == 0x3ef62d) {
                         switch(attributeName) {
-                            case(AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("afileNumbers") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             // Only this field answers ListAttribute, carrying the same element
                             // type name as the property attribute.
-                            case(AttributeEnum.ListAttribute):
+                            case AttributeEnum.ListAttribute:
                                 return new ListAttribute("uint");
-                            case(AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -783,11 +783,11 @@ namespace IndexingDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case(AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case(AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case(AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute(@"Indexing_IdxTmpAfileList") {Namespace = @"", IsNullable = false};
                 default:
                     return null;

@@ -427,18 +427,18 @@ namespace IndexingDataContract {
                 case 1:
                     if (fieldId==(uint)7317271) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
                     if (fieldId==(uint)15657191) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -447,9 +447,9 @@ namespace IndexingDataContract {
                 case 2:
                     if (fieldId==(uint)633272) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -458,27 +458,27 @@ namespace IndexingDataContract {
                 case 7:
                     if (fieldId==(uint)3050537) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
                     if (fieldId==(uint)4724897) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
                     if (fieldId==(uint)754977) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -487,18 +487,18 @@ namespace IndexingDataContract {
                 case 9:
                     if (fieldId==(uint)12316879) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
                     if (fieldId==(uint)9868349) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                            case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -515,11 +515,11 @@ namespace IndexingDataContract {
         /// </summary>
         override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.imwsDataContract):
+                case XmlManagedMsg.AttributeEnum.imwsDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable):
+                case XmlManagedMsg.AttributeEnum.serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlRoot):
+                case XmlManagedMsg.AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Indexing_JobPlaybackDone") {Namespace="", IsNullable=false};
             }
             return null;

@@ -607,8 +607,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -616,8 +616,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -627,8 +627,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -638,9 +638,9 @@ namespace IndexingDataContract
                         {
                             // The element name and unqualified form mirror the XmlElement
                             // attribute on the completeUploads property.
-                            case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute("completeUploads") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("IndexingMsg.LogStashUpload");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("completeUploads") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("IndexingMsg.LogStashUpload");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -648,8 +648,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -659,8 +659,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -672,9 +672,9 @@ namespace IndexingDataContract
                         {
                             // The element name and unqualified form mirror the XmlElement
                             // attribute on the pendingUploads property.
-                            case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute("pendingUploads") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("IndexingMsg.LogStashUpload");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("pendingUploads") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("IndexingMsg.LogStashUpload");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -682,8 +682,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -691,8 +691,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -711,9 +711,9 @@ namespace IndexingDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashInfo") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.Serializable: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashInfo") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

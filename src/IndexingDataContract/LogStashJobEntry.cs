@@ -282,8 +282,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -293,8 +293,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -304,8 +304,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -322,9 +322,9 @@ namespace IndexingDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashJobEntry") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.Serializable: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashJobEntry") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

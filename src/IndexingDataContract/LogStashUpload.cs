@@ -241,8 +241,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -252,8 +252,8 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -270,9 +270,9 @@ namespace IndexingDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashUpload") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.Serializable: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_LogStashUpload") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

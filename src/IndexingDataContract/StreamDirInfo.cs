@@ -462,31 +462,31 @@ namespace IndexingDataContract {
                 if(fieldId == 15778002) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlAttribute):
+                        case XmlManagedMsg.AttributeEnum.anXmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
                 if(fieldId == 4376612) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlElement):
+                        case XmlManagedMsg.AttributeEnum.anXmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("viewsComponents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (XmlManagedMsg.AttributeEnum.anIMWSList):
+                        case XmlManagedMsg.AttributeEnum.anIMWSList:
                             return new XmlManagedMsg.ListAttribute("String");
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
                 if(fieldId == 9559702) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlElement):
+                        case XmlManagedMsg.AttributeEnum.anXmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("aFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (XmlManagedMsg.AttributeEnum.anIMWSList):
+                        case XmlManagedMsg.AttributeEnum.anIMWSList:
                             return new XmlManagedMsg.ListAttribute("uint");
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -495,9 +495,9 @@ namespace IndexingDataContract {
                 if(fieldId == 15977135) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlAttribute):
+                        case XmlManagedMsg.AttributeEnum.anXmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -506,9 +506,9 @@ namespace IndexingDataContract {
                 if(fieldId == 6701736) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlAttribute):
+                        case XmlManagedMsg.AttributeEnum.anXmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -517,9 +517,9 @@ namespace IndexingDataContract {
                 if(fieldId == 13985208) {
                     switch(attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.anXmlAttribute):
+                        case XmlManagedMsg.AttributeEnum.anXmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (XmlManagedMsg.AttributeEnum.anDataMember):
+                        case XmlManagedMsg.AttributeEnum.anDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
@@ -535,11 +535,11 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.anClassDataContract):
+                case XmlManagedMsg.AttributeEnum.anClassDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.anSerializable):
+                case XmlManagedMsg.AttributeEnum.anSerializable:
                 return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.anXmlRoot):
+                case XmlManagedMsg.AttributeEnum.anXmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("Indexing_StreamDirInfo") { Namespace = "", IsNullable = false };
             }
             return null;

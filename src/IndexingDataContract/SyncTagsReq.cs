@@ -285,13 +285,13 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 // tags is written as repeated "tags" elements, while the other
                                 // fields are written as XML attributes.
                                 return new XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("IndexingMsg.registryStruct");
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -305,9 +305,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -319,9 +319,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -342,13 +342,13 @@ namespace IndexingDataContract
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new MiraTo();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					return new XmlRootAttribute("Indexing_SyncTagsReq") {Namespace="", IsNullable=false};
-				case (AttributeEnum.StoredProcedure):
+				case AttributeEnum.StoredProcedure:
 					// SyncTagsReq is the only class here that answers StoredProcedure; the other
 					// classes return null for it.
 					return new StoredProcedureAttribute() {name=""};

@@ -172,9 +172,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -195,11 +195,11 @@ namespace IndexingDataContract
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new MiraTo();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					// This root name and its settings match the XmlRoot attribute on the class.
 					return new XmlRootAttribute("Indexing_SyncTagsResp") {Namespace="", IsNullable=false};
 			}

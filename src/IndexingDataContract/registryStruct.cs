@@ -369,9 +369,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -385,9 +385,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -401,9 +401,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -417,9 +417,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -433,9 +433,9 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (AttributeEnum.DataMember):
+                            case AttributeEnum.DataMember:
                                 return new DORMENODataMember();
 
                             default:
@@ -456,11 +456,11 @@ namespace IndexingDataContract
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.DataContract):
+				case AttributeEnum.DataContract:
 					return new MiraTo();
-				case (AttributeEnum.Serializable):
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case (AttributeEnum.XmlRoot):
+				case AttributeEnum.XmlRoot:
 					// This root name and its settings match the XmlRoot attribute on the class.
 					return new XmlRootAttribute("Indexing_registryStruct") {Namespace="", IsNullable=false};
 			}
