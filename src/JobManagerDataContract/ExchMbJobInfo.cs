@@ -519,9 +519,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -531,9 +531,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -548,9 +548,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -563,9 +563,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -575,9 +575,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -590,9 +590,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -605,15 +605,15 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("SourceMailboxStats") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     // The element type named here uses the JobManagerMsg
                                     // namespace, while the declared List attribute on the property
                                     // uses JobManagerDataContract. The two strings are not the
                                     // same.
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.ExchMbStatusTab");
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -636,13 +636,13 @@ namespace JobManagerDataContract
             {
                 switch (attributeName)
 				{
-                    case (AttributeEnum.DataContract):
+                    case AttributeEnum.DataContract:
                         return new IMWSDataContract();
-                    case (AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("JobManager_ExchMbJobInfo") { Namespace = "", IsNullable = false };
-                    case (AttributeEnum.StoredProcedure):
+                    case AttributeEnum.StoredProcedure:
                         return new XmlManagedMsg.StoredProcedureAttribute() { name = "JMSetExchMBInfo" };
 				    default:
 					    return null;

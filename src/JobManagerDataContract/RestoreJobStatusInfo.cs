@@ -158,9 +158,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -182,11 +182,11 @@ namespace JobManagerDataContract
             {
                 switch (attributeName)
 				{
-                    case (AttributeEnum.DataContract):
+                    case AttributeEnum.DataContract:
                         return new IMWSDataContract();
-                    case (AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("JobManager_RestoreJobStatusInfo") { Namespace = "", IsNullable = false };
 				    default:
 					    return null;

@@ -274,9 +274,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -289,9 +289,9 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -304,14 +304,14 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("db") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     // The element type name here uses the JobManagerMsg namespace,
                                     // while the declared List attribute uses
                                     // JobManagerDataContract.
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.SQLRestoreStatusTab");
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -330,14 +330,14 @@ namespace JobManagerDataContract
             {
                 switch (attributeName)
 				{
-                    case (AttributeEnum.DataContract):
+                    case AttributeEnum.DataContract:
                         return new IMWSDataContract();
-                    case (AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("JobManager_SQLRestoreJobInfo") { Namespace = "", IsNullable = false };
                     // Names the procedure that the messaging layer associates with this record.
-                    case (AttributeEnum.StoredProcedure):
+                    case AttributeEnum.StoredProcedure:
                         return new XmlManagedMsg.StoredProcedureAttribute() { name = "JMSetSqlDBRestoreInfo" };
 				    default:
 					    return null;

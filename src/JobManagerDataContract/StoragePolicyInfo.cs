@@ -156,11 +156,11 @@ namespace JobManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("GACPName") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("String");
-                                case (AttributeEnum.DataMember):
+                                case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
 							    default:
 								    return null;
@@ -179,11 +179,11 @@ namespace JobManagerDataContract
             {
                 switch (attributeName)
 				{
-                    case (AttributeEnum.DataContract):
+                    case AttributeEnum.DataContract:
                         return new IMWSDataContract();
-                    case (AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("JobManager_StoragePolicyInfo") { Namespace = "", IsNullable = false };
 				    default:
 					    return null;
