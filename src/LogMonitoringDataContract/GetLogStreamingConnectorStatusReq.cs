@@ -381,9 +381,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                             // This default returns at once, so for companyid the check for
                             // connectorid below is never reached. That is harmless, because the
@@ -397,9 +397,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -410,9 +410,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -423,9 +423,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -436,9 +436,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }

@@ -233,9 +233,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -246,9 +246,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }

@@ -509,7 +509,7 @@ namespace LogMonitoringDataContract {
                 case 1:
                     switch(fieldId){
                         case 11371771:
-                            return new XmlManagedMsg.Fdef("appType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true);
+                            return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true);
                     }
                     break;
                 case 2:
@@ -547,7 +547,7 @@ namespace LogMonitoringDataContract {
             
             ret.Add(new XmlManagedMsg.Fdef("uploadTag",XmlManagedMsg.PrimitiveType.TYPE_STRING,14347737,false,false));
             ret.Add(new XmlManagedMsg.Fdef("requestId",XmlManagedMsg.PrimitiveType.TYPE_STRING,6067210,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("appType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true));
             ret.Add(new XmlManagedMsg.Fdef("activeUploadsFlag",XmlManagedMsg.PrimitiveType.TYPE_BOOL,9319992,false,false));
             ret.Add(new XmlManagedMsg.Fdef("pageOffset",XmlManagedMsg.PrimitiveType.TYPE_INT,1723394,false,false));
             ret.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.TYPE_INT,2829894,false,false));
@@ -900,13 +900,13 @@ namespace LogMonitoringDataContract {
                 case 1:
                     switch(fieldId){
                         case 11371771:
-                            return new XmlManagedMsg.Fdef("appType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true);
+                            return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true);
                     }
                     break;
                 case 5:
                     switch(fieldId){
                         case 16498545:
-                            return new XmlManagedMsg.Fdef("templateForMonitoringType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,16498545,false,true);
+                            return new XmlManagedMsg.Fdef("templateForMonitoringType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,16498545,false,true);
                     }
                     break;
                 case 7:
@@ -929,9 +929,9 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
             ret.Add(new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.TYPE_INT,3145580,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("appType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,11371771,false,true));
             ret.Add(new XmlManagedMsg.Fdef("includeTemplateXML",XmlManagedMsg.PrimitiveType.TYPE_BOOL,5429109,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("templateForMonitoringType",(XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_ENUM,16498545,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("templateForMonitoringType",XmlManagedMsg.PrimitiveType.TYPE_ENUM,16498545,false,true));
             ret.Add(new XmlManagedMsg.Fdef("templateId",XmlManagedMsg.PrimitiveType.TYPE_INT,12164917,true,false));
 
             return ret;

@@ -536,9 +536,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -549,9 +549,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -562,14 +562,14 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlElementAttribute):
+                            case AttributeEnum.attrib_XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("unsentData") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case(AttributeEnum.attrib_ListAttribute):
+                            case AttributeEnum.attrib_ListAttribute:
                                  // This type name uses a different namespace from the
                                  // ListAttribute on the property. Lookups through this method and
                                  // through reflection therefore see different names.
                                  return new XmlManagedMsg.ListAttribute("LogMonitoringMsg.SyslogUnsentData");
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -580,9 +580,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -593,9 +593,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -606,9 +606,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -619,9 +619,9 @@ namespace LogMonitoringDataContract
                     {
                         switch (attributeName)
                         {
-                            case(AttributeEnum.attrib_XmlAttributeAttribute):
+                            case AttributeEnum.attrib_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case(AttributeEnum.attrib_IMWSDataMember):
+                            case AttributeEnum.attrib_IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }

@@ -112,7 +112,7 @@ namespace LogMonitoringDataContract
         	switch (__tempVariable) {
         	case 8:
         	if (fieldId == 11381238) {
-                return new Fdef("monitoringPolicyProps", (PrimitiveType.ClassType), 11381238, false, false);
+                return new Fdef("monitoringPolicyProps", PrimitiveType.ClassType, 11381238, false, false);
             }
             return null;
         	default:
@@ -125,7 +125,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-                fields.Add(new Fdef("monitoringPolicyProps", (PrimitiveType.ClassType), 11381238, false, false));
+                fields.Add(new Fdef("monitoringPolicyProps", PrimitiveType.ClassType, 11381238, false, false));
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
