@@ -243,8 +243,8 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute_): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute_: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -252,8 +252,8 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute_): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute_: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -263,8 +263,8 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute_): return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlAttribute_: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -272,8 +272,8 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -289,9 +289,9 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchCopyDetailsForAF") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchCopyDetailsForAF") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

@@ -309,9 +309,9 @@ namespace MediaManagerDataContract
                         {
                             // The element name given here must match the XmlElement name on the
                             // property for the reflection and field id paths to agree.
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute("storagePoolList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.StoragePoolEntity");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute("storagePoolList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.StoragePoolEntity");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -321,9 +321,9 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute("regionList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.RegionEntity");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute("regionList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.RegionEntity");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -334,9 +334,9 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute("tagList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.DM2TagEntity");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute("tagList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.DM2TagEntity");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -347,9 +347,9 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute("archFileList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("MediaManagerMsg.ArchCopyDetailsForAF");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute("archFileList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("MediaManagerMsg.ArchCopyDetailsForAF");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -364,9 +364,9 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchGetCopyPrecForAFsAndStorageReq") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchGetCopyPrecForAFsAndStorageReq") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

@@ -140,11 +140,11 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement_): return new System.Xml.Serialization.XmlElementAttribute("archFileList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case AttributeEnum.XmlElement_: return new System.Xml.Serialization.XmlElementAttribute("archFileList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // The type name here uses MediaManagerMsg, while the property
                             // attribute names MediaManagerDataContract.
-                            case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("MediaManagerMsg.ArchCopyDetailsForAF");
-                            case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("MediaManagerMsg.ArchCopyDetailsForAF");
+                            case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
                     }
@@ -159,9 +159,9 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchGetCopyPrecForAFsAndStorageResp") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchGetCopyPrecForAFsAndStorageResp") { Namespace = "", IsNullable = false };
                 default: return null;
             }
         }

@@ -233,18 +233,18 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
                                         return new System.Xml.Serialization.XmlElementAttribute("jobs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     }
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     {
                                         // The list type name uses the "MediaManagerMsg" namespace,
                                         // which is not the "MediaManagerDataContract" namespace on
                                         // the property's ListAttribute.
                                         return new XmlManagedMsg.ListAttribute("MediaManagerMsg.UnCommittedChunkJobMsg");
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         
                                         return new XmlManagedMsg.IMWSDataMember();
@@ -263,11 +263,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -290,15 +290,15 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     return new XmlRootAttribute("MediaManager_GetUncommittedChunksReq") { Namespace = "", IsNullable = false };
                 }

@@ -298,18 +298,18 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
                                         return new System.Xml.Serialization.XmlElementAttribute("jobs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     }
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     {
                                         // The list type name here uses "MediaManagerMsg", while
                                         // the property's ListAttribute names
                                         // "MediaManagerDataContract".
                                         return new XmlManagedMsg.ListAttribute("MediaManagerMsg.UnCommittedChunkJobMsg");
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         
                                         return new XmlManagedMsg.IMWSDataMember();
@@ -328,11 +328,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -350,11 +350,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -379,15 +379,15 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     return new XmlRootAttribute("MediaManager_GetUncommittedChunksResp") { Namespace = "", IsNullable = false };
                 }

@@ -212,10 +212,10 @@ namespace MediaManagerDataContract {
                     /* storeId */
                     if (11554268 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -229,10 +229,10 @@ namespace MediaManagerDataContract {
                     /* volumeId */
                     if (9277909 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -243,10 +243,10 @@ namespace MediaManagerDataContract {
                     /* mountPathId */
                     if (10742169 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -262,13 +262,13 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_MMBasicVolInfo") {Namespace="", IsNullable=false};
                 }
                 default: {

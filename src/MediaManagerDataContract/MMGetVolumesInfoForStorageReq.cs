@@ -227,13 +227,13 @@ namespace MediaManagerDataContract {
                     /* volumesIdList */
                     if (1408594 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("volumesIdList") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("int");
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -247,10 +247,10 @@ namespace MediaManagerDataContract {
                     /* storagePoolId */
                     if (6893746 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -264,10 +264,10 @@ namespace MediaManagerDataContract {
                     /* selVerfWorkflowJobId */
                     if (11409308 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -283,13 +283,13 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_MMGetVolumesInfoForStorageReq") {Namespace="", IsNullable=false};
                 }
                 default: {

@@ -444,20 +444,20 @@ public class PickJobReq : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ELEMENT):
+                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         {
                             // The element name is given explicitly, to match the
                             // XmlElement("jobEntityList") on the property.
                             return new System.Xml.Serialization.XmlElementAttribute("jobEntityList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.LIST):
+                        case XmlManagedMsg.AttributeEnum.LIST:
                         {
                             // The type name passed here is what the message layer sees for list
                             // items at this point. It is kept as written; changing it changes what
                             // that layer receives.
                             return new XmlManagedMsg.ListAttribute("MediaManagerMsg.JobEntity");
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -476,13 +476,13 @@ public class PickJobReq : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             // pickJob and jobOperation are XML attributes, not elements, so they
                             // answer XML_ATTRIBUTE and return null for XML_ELEMENT.
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -496,11 +496,11 @@ public class PickJobReq : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -514,13 +514,13 @@ public class PickJobReq : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ELEMENT):
+                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         {
                             // No name is given, so the element takes the property name, as on the
                             // declared attribute.
                             return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -537,11 +537,11 @@ public class PickJobReq : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ELEMENT):
+                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         {
                             return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -567,15 +567,15 @@ public class PickJobReq : CSMessageBase {
         // XmlRoot on the class, or the two serialization paths will disagree.
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT):
+            case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
         {
                 return new XmlManagedMsg.IMWSDataContract();
         }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
         {
                 return new System.SerializableAttribute();
         }
-            case (XmlManagedMsg.AttributeEnum.XML_ROOT):
+            case XmlManagedMsg.AttributeEnum.XML_ROOT:
         {
                 return new System.Xml.Serialization.XmlRootAttribute("MediaManager_PickJobReq"){Namespace=""
                         , IsNullable=false};
@@ -780,11 +780,11 @@ public class PickJobResp : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ELEMENT):
+                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         {
                             return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -808,15 +808,15 @@ public class PickJobResp : CSMessageBase {
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT):
+            case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
         {
                 return new XmlManagedMsg.IMWSDataContract();
         }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
         {
                 return new System.SerializableAttribute();
         }
-            case (XmlManagedMsg.AttributeEnum.XML_ROOT):
+            case XmlManagedMsg.AttributeEnum.XML_ROOT:
         {
                 // Must match the XmlRoot on the class, element name and empty namespace included.
                 return new System.Xml.Serialization.XmlRootAttribute("MediaManager_PickJobResp"){Namespace=""
@@ -1361,11 +1361,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1379,11 +1379,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1400,11 +1400,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1421,11 +1421,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1442,11 +1442,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1460,11 +1460,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1481,11 +1481,11 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     switch (attributeName)
                     {
-                        case (XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE):
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER):
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -1516,15 +1516,15 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
         // Mirrors the class-level attributes. The root name must match the XmlRoot on the class.
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT):
+            case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
         {
                 return new XmlManagedMsg.IMWSDataContract();
         }
-            case (XmlManagedMsg.AttributeEnum.SERIALIZABLE):
+            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
         {
                 return new System.SerializableAttribute();
         }
-            case (XmlManagedMsg.AttributeEnum.XML_ROOT):
+            case XmlManagedMsg.AttributeEnum.XML_ROOT:
         {
                 return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchUpdateVTLChunkInfo"){Namespace=""
                         , IsNullable=false};

@@ -579,7 +579,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 5276310)
                         {
-                            return new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 5276310, false, false);
+                            return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 5276310, false, false);
                         }
                         return null;
                     }
@@ -587,7 +587,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 13304041)
                         {
-                            return new XmlManagedMsg.Fdef("mediaTypeName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false);
+                            return new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false);
                         }
                         return null;
                     }
@@ -595,18 +595,18 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 15523452)
                         {
-                            return new XmlManagedMsg.Fdef("mediaAgentId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 15523452, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.INT, 15523452, false, false);
                         }
                         else if (fieldId == 7465782)
                         {
-                            return new XmlManagedMsg.Fdef("libraryId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 7465782, false, false);
+                            return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT, 7465782, false, false);
                         }
                         else if (fieldId == 1690942)
                         {
                             // barcodeList is the only field with a true fourth argument and the
                             // only one carrying ListAttribute. Its type is given as STRING, the
                             // item type, not the list type.
-                            return new XmlManagedMsg.Fdef("barcodeList", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STRING, 1690942, true, false);
+                            return new XmlManagedMsg.Fdef("barcodeList", XmlManagedMsg.PrimitiveType.STRING, 1690942, true, false);
                         }
                         return null;
                     }
@@ -614,7 +614,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 11096725)
                         {
-                            return new XmlManagedMsg.Fdef("libraryType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 11096725, false, false);
+                            return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.INT, 11096725, false, false);
                         }
                         return null;
                     }
@@ -622,11 +622,11 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 1107017)
                         {
-                            return new XmlManagedMsg.Fdef("commCellId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 1107017, false, false);
+                            return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false);
                         }
                         else if (fieldId == 1758567)
                         {
-                            return new XmlManagedMsg.Fdef("operation", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 1758567, false, false);
+                            return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false);
                         }
                         return null;
                     }
@@ -634,11 +634,11 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 11890979)
                         {
-                            return new XmlManagedMsg.Fdef("spareGroupId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 11890979, false, false);
+                            return new XmlManagedMsg.Fdef("spareGroupId", XmlManagedMsg.PrimitiveType.INT, 11890979, false, false);
                         }
                         else if (fieldId == 3465869)
                         {
-                            return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false);
+                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false);
                         }
                         return null;
                     }
@@ -658,16 +658,16 @@ namespace MediaManagerDataContract
             // three element fields, which is not declaration order. Each entry must match
             // getFieldDef for the same id.
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("mediaAgentId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 15523452, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("mediaTypeName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("spareGroupId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 11890979, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("libraryId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 7465782, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("commCellId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("libraryType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 11096725, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("operation", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.INT, 1758567, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 5276310, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("barcodeList", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.STRING, 1690942, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.INT, 15523452, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("spareGroupId", XmlManagedMsg.PrimitiveType.INT, 11890979, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT, 7465782, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.INT, 11096725, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 5276310, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("barcodeList", XmlManagedMsg.PrimitiveType.STRING, 1690942, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false));
             return flist;
         }
 

@@ -210,7 +210,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 12898824)
                         {
-                            return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 12898824, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 12898824, false, false);
                         }
                         return null;
                     }
@@ -218,7 +218,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 3465869)
                         {
-                            return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false);
+                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false);
                         }
                         return null;
                     }
@@ -236,8 +236,8 @@ namespace MediaManagerDataContract
         {
             // Builds a new list on each call, with header before error as declared.
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 12898824, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 3465869, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEXFIELD, 12898824, false, false));
             return flist;
         }
 

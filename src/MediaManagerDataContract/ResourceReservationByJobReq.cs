@@ -246,10 +246,10 @@ namespace MediaManagerDataContract {
                     /* clientToken */
                     if (556270 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -263,10 +263,10 @@ namespace MediaManagerDataContract {
                     /* jobId */
                     if (633272 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -280,10 +280,10 @@ namespace MediaManagerDataContract {
                     /* flags */
                     if (13627015 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -299,13 +299,13 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ResourceReservationByJobReq") {Namespace="", IsNullable=false};
                 }
                 default: {

@@ -179,15 +179,15 @@ namespace MediaManagerDataContract {
                     /* resources */
                     if (13418021 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("resources") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.ListAttribute: {
                                 // This namespace string differs from the one in the ListAttribute
                                 // on the resources property.
                                 return new XmlManagedMsg.ListAttribute("MediaManagerMsg.ResourceReservationInfo");
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -201,10 +201,10 @@ namespace MediaManagerDataContract {
                     /* error */
                     if (12898824 == fieldId) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -220,13 +220,13 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ResourceReservationByJobResp") {Namespace="", IsNullable=false};
                 }
                 default: {

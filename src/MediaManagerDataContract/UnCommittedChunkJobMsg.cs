@@ -370,11 +370,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -392,11 +392,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -414,11 +414,11 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -436,15 +436,15 @@ namespace MediaManagerDataContract
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
                                         return new System.Xml.Serialization.XmlElementAttribute("chunks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     }
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     {
                                         return new XmlManagedMsg.ListAttribute("MediaManagerMsg.UnCommittedChunkMsg");
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         
                                         return new XmlManagedMsg.IMWSDataMember();
@@ -469,15 +469,15 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     return new XmlRootAttribute("MediaManager_UnCommittedChunkJobMsg") { Namespace = "", IsNullable = false };
                 }
