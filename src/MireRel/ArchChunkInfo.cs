@@ -841,8 +841,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
                 {
                 	// Mirrors the XmlAttributeAttribute placed on the property, so generic
                 	// handling sees the same serialization form as XmlSerializer.
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -850,8 +850,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -859,8 +859,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -873,8 +873,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -882,8 +882,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -891,8 +891,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -904,8 +904,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -913,8 +913,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -926,8 +926,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -939,8 +939,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -948,8 +948,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -961,8 +961,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -970,8 +970,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -983,8 +983,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -992,8 +992,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1001,8 +1001,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1010,8 +1010,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1023,8 +1023,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1032,8 +1032,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1041,8 +1041,8 @@ public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.Attribute
             {
                 switch(attributeName)
                 {
-                	case (XmlManagedMsg.AttributeEnum.XMLA): { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-                	case (XmlManagedMsg.AttributeEnum.IMWSDataMember): { return new XmlManagedMsg.IMWSDataMember(); }
+                	case XmlManagedMsg.AttributeEnum.XMLA: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                	case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); }
                 }
                 return null;
             }
@@ -1060,11 +1060,11 @@ public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attribut
 {
     switch(attributeName)
     {
-    	case (XmlManagedMsg.AttributeEnum.IMWSDataContract): { return new XmlManagedMsg.IMWSDataContract(); }
-    	case (XmlManagedMsg.AttributeEnum.Serializable): { return new System.SerializableAttribute(); }
+    	case XmlManagedMsg.AttributeEnum.IMWSDataContract: { return new XmlManagedMsg.IMWSDataContract(); }
+    	case XmlManagedMsg.AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
     	// IsNullable false matches the declared root, so a null instance is not written as an
     	// xsi:nil root element.
-    	case (XmlManagedMsg.AttributeEnum.XMLR): { return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchChunkInfo") { Namespace="", IsNullable=false }; }
+    	case XmlManagedMsg.AttributeEnum.XMLR: { return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchChunkInfo") { Namespace="", IsNullable=false }; }
     }
     // Any attribute kind not declared on the class gives null.
     return null;

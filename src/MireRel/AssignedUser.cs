@@ -381,9 +381,9 @@ namespace MireRel
 					case 7763041: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -391,14 +391,14 @@ namespace MireRel
 					case 8457631: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("CITags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.List:
+							case XmlManagedMsg.AttributeEnum.List:
 								// The list element type is given here under the
 								// DM2ContentIndexingMsg namespace. The ListAttribute on the
 								// property itself uses MireRel.
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.Tag");
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -411,9 +411,9 @@ namespace MireRel
 					case 15993418: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() ;
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -426,11 +426,11 @@ namespace MireRel
 					case 13418755: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("ReviewSetTags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.List:
+							case XmlManagedMsg.AttributeEnum.List:
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.Tag");
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -438,9 +438,9 @@ namespace MireRel
 					case 8442425: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -457,11 +457,11 @@ namespace MireRel
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		switch(attributeName)
 		{
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.Serializable:
+		case XmlManagedMsg.AttributeEnum.Serializable:
 			return new global::System.SerializableAttribute();
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRoot:
+		case XmlManagedMsg.AttributeEnum.XmlRoot:
 			return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AssignedUser") { Namespace="", IsNullable=false };
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataContract:
+		case XmlManagedMsg.AttributeEnum.DataContract:
 			return new XmlManagedMsg.IMWSDataContract();
 		default:
 			return null;
@@ -604,11 +604,11 @@ namespace MireRel
 					case 10802873:
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("assignedUser") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.List:
+							case XmlManagedMsg.AttributeEnum.List:
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.AssignedUser");
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -621,11 +621,11 @@ namespace MireRel
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		switch(attributeName)
 		{
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.Serializable:
+		case XmlManagedMsg.AttributeEnum.Serializable:
 			return new global::System.SerializableAttribute();
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRoot:
+		case XmlManagedMsg.AttributeEnum.XmlRoot:
 			return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AssignedUserList") { Namespace="", IsNullable=false };
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataContract:
+		case XmlManagedMsg.AttributeEnum.DataContract:
 			return new XmlManagedMsg.IMWSDataContract();
 		default:
 			return null;

@@ -315,9 +315,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -329,9 +329,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -343,9 +343,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -357,9 +357,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -371,9 +371,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -388,11 +388,11 @@ namespace MireRel
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebConsoleDownloadRequest") {Namespace = "", IsNullable = false};
             }
             return null;
@@ -510,9 +510,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -527,11 +527,11 @@ namespace MireRel
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DownloadOnlineDataRequest") {Namespace = "", IsNullable = false};
             }
             return null;
@@ -856,9 +856,9 @@ namespace MireRel
                         {
                             // Message fields answer only to XmlElement. Asking for XmlAttribute on
                             // them returns null, which is the reverse of the userguid case below.
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -868,9 +868,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -880,9 +880,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -894,9 +894,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -908,9 +908,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -925,11 +925,11 @@ namespace MireRel
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DownloadRequest") {Namespace = "", IsNullable = false};
             }
             return null;
@@ -1055,9 +1055,9 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -1072,11 +1072,11 @@ namespace MireRel
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ComplianceDownloadRetryOptions") {Namespace = "", IsNullable = false};
             }
             return null;

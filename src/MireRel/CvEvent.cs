@@ -1509,64 +1509,64 @@ namespace MireRel
                     
                                     // A TY_COMPLEX field is a nested message. Its contents are
                                     // described by that type's own definitions, not here.
-                                    if (fieldId == 5930240) { return new XmlManagedMsg.Fdef("modifiedBy", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 5930240, false, false); }
-                                    if (fieldId == 14825150) { return new XmlManagedMsg.Fdef("eventOldAddr", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14825150, false, false); }
-                                    if (fieldId == 4369440) { return new XmlManagedMsg.Fdef("eventOrganizersDisp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4369440, true, false); }
-                                    if (fieldId == 5661100) { return new XmlManagedMsg.Fdef("maxUserLimit", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 5661100, false, false); }
+                                    if (fieldId == 5930240) { return new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 5930240, false, false); }
+                                    if (fieldId == 14825150) { return new XmlManagedMsg.Fdef("eventOldAddr", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14825150, false, false); }
+                                    if (fieldId == 4369440) { return new XmlManagedMsg.Fdef("eventOrganizersDisp", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4369440, true, false); }
+                                    if (fieldId == 5661100) { return new XmlManagedMsg.Fdef("maxUserLimit", XmlManagedMsg.PrimitiveType.TY_INT32, 5661100, false, false); }
                                     break;
                 case 1:
                     
-                                    if (fieldId == 14787821) { return new XmlManagedMsg.Fdef("eventOldScheduledTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 14787821, false, false); }
-                                    if (fieldId == 193061) { return new XmlManagedMsg.Fdef("eventStats", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 193061, false, false); }
-                                    if (fieldId == 12532691) { return new XmlManagedMsg.Fdef("eventQuestions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 12532691, true, false); }
-                                    if (fieldId == 9889211) { return new XmlManagedMsg.Fdef("eventExpiryDate", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 9889211, false, false); }
-                                    if (fieldId == 3552281) { return new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 3552281, false, false); }
-                                    if (fieldId == 15538711) { return new XmlManagedMsg.Fdef("guestCount", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 15538711, true, false); }
+                                    if (fieldId == 14787821) { return new XmlManagedMsg.Fdef("eventOldScheduledTime", XmlManagedMsg.PrimitiveType.TY_INT64, 14787821, false, false); }
+                                    if (fieldId == 193061) { return new XmlManagedMsg.Fdef("eventStats", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 193061, false, false); }
+                                    if (fieldId == 12532691) { return new XmlManagedMsg.Fdef("eventQuestions", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 12532691, true, false); }
+                                    if (fieldId == 9889211) { return new XmlManagedMsg.Fdef("eventExpiryDate", XmlManagedMsg.PrimitiveType.TY_INT64, 9889211, false, false); }
+                                    if (fieldId == 3552281) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TY_STRING, 3552281, false, false); }
+                                    if (fieldId == 15538711) { return new XmlManagedMsg.Fdef("guestCount", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 15538711, true, false); }
                                     break;
                 case 2:
                     
-                                    if (fieldId == 438432) { return new XmlManagedMsg.Fdef("eventScheduledTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 438432, false, false); }
-                                    if (fieldId == 2230622) { return new XmlManagedMsg.Fdef("eventOrganizers", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 2230622, true, false); }
-                                    if (fieldId == 4496122) { return new XmlManagedMsg.Fdef("isGuestAllowed", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_BOOL, 4496122, false, false); }
+                                    if (fieldId == 438432) { return new XmlManagedMsg.Fdef("eventScheduledTime", XmlManagedMsg.PrimitiveType.TY_INT64, 438432, false, false); }
+                                    if (fieldId == 2230622) { return new XmlManagedMsg.Fdef("eventOrganizers", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 2230622, true, false); }
+                                    if (fieldId == 4496122) { return new XmlManagedMsg.Fdef("isGuestAllowed", XmlManagedMsg.PrimitiveType.TY_BOOL, 4496122, false, false); }
                                     break;
                 case 3:
                     
-                                    if (fieldId == 16006453) { return new XmlManagedMsg.Fdef("eventID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 16006453, false, false); }
-                                    if (fieldId == 10430103) { return new XmlManagedMsg.Fdef("isDraft", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_BOOL, 10430103, false, false); }
-                                    if (fieldId == 9676573) { return new XmlManagedMsg.Fdef("eventXml", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 9676573, false, false); }
-                                    if (fieldId == 645013) { return new XmlManagedMsg.Fdef("eventScheduledEndTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 645013, false, false); }
+                                    if (fieldId == 16006453) { return new XmlManagedMsg.Fdef("eventID", XmlManagedMsg.PrimitiveType.TY_INT32, 16006453, false, false); }
+                                    if (fieldId == 10430103) { return new XmlManagedMsg.Fdef("isDraft", XmlManagedMsg.PrimitiveType.TY_BOOL, 10430103, false, false); }
+                                    if (fieldId == 9676573) { return new XmlManagedMsg.Fdef("eventXml", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 9676573, false, false); }
+                                    if (fieldId == 645013) { return new XmlManagedMsg.Fdef("eventScheduledEndTime", XmlManagedMsg.PrimitiveType.TY_INT64, 645013, false, false); }
                                     break;
                 case 4:
                     
-                                    if (fieldId == 10070984) { return new XmlManagedMsg.Fdef("eventMailContent", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 10070984, false, false); }
-                                    if (fieldId == 4761434) { return new XmlManagedMsg.Fdef("eventParticipants", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4761434, true, false); }
-                                    if (fieldId == 13721094) { return new XmlManagedMsg.Fdef("eventCreationTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 13721094, false, false); }
-                                    if (fieldId == 14653684) { return new XmlManagedMsg.Fdef("eventType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 14653684, false, false); }
-                                    if (fieldId == 7412744) { return new XmlManagedMsg.Fdef("eventImageFilename", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 7412744, false, false); }
+                                    if (fieldId == 10070984) { return new XmlManagedMsg.Fdef("eventMailContent", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 10070984, false, false); }
+                                    if (fieldId == 4761434) { return new XmlManagedMsg.Fdef("eventParticipants", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4761434, true, false); }
+                                    if (fieldId == 13721094) { return new XmlManagedMsg.Fdef("eventCreationTime", XmlManagedMsg.PrimitiveType.TY_INT64, 13721094, false, false); }
+                                    if (fieldId == 14653684) { return new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.TY_INT32, 14653684, false, false); }
+                                    if (fieldId == 7412744) { return new XmlManagedMsg.Fdef("eventImageFilename", XmlManagedMsg.PrimitiveType.TY_STRING, 7412744, false, false); }
                                     break;
                 case 5:
                     
-                                    if (fieldId == 6303865) { return new XmlManagedMsg.Fdef("errorDetail", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6303865, false, false); }
-                                    if (fieldId == 14067115) { return new XmlManagedMsg.Fdef("eventAddr", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14067115, false, false); }
+                                    if (fieldId == 6303865) { return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6303865, false, false); }
+                                    if (fieldId == 14067115) { return new XmlManagedMsg.Fdef("eventAddr", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14067115, false, false); }
                                     break;
                 case 6:
                     
-                                    if (fieldId == 10155266) { return new XmlManagedMsg.Fdef("eventDescription", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 10155266, false, false); }
-                                    if (fieldId == 6540416) { return new XmlManagedMsg.Fdef("userDiscussions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6540416, true, false); }
-                                    if (fieldId == 11660316) { return new XmlManagedMsg.Fdef("eventParticipantsDisp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 11660316, true, false); }
-                                    if (fieldId == 5861606) { return new XmlManagedMsg.Fdef("isFavorite", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 5861606, false, false); }
+                                    if (fieldId == 10155266) { return new XmlManagedMsg.Fdef("eventDescription", XmlManagedMsg.PrimitiveType.TY_STRING, 10155266, false, false); }
+                                    if (fieldId == 6540416) { return new XmlManagedMsg.Fdef("userDiscussions", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6540416, true, false); }
+                                    if (fieldId == 11660316) { return new XmlManagedMsg.Fdef("eventParticipantsDisp", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 11660316, true, false); }
+                                    if (fieldId == 5861606) { return new XmlManagedMsg.Fdef("isFavorite", XmlManagedMsg.PrimitiveType.TY_INT32, 5861606, false, false); }
                                     break;
                 case 7:
                     
-                                    if (fieldId == 12024227) { return new XmlManagedMsg.Fdef("modifiedType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 12024227, false, false); }
+                                    if (fieldId == 12024227) { return new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.TY_INT64, 12024227, false, false); }
                                     break;
                 case 8:
                     
-                                    if (fieldId == 12008758) { return new XmlManagedMsg.Fdef("modifiedTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 12008758, false, false); }
-                                    if (fieldId == 7431218) { return new XmlManagedMsg.Fdef("eventCreator", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 7431218, false, false); }
-                                    if (fieldId == 806878) { return new XmlManagedMsg.Fdef("eventTitle", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 806878, false, false); }
-                                    if (fieldId == 16606248) { return new XmlManagedMsg.Fdef("eventOldScheduledEndTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 16606248, false, false); }
-                                    if (fieldId == 10325118) { return new XmlManagedMsg.Fdef("minUserLimit", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 10325118, false, false); }
+                                    if (fieldId == 12008758) { return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.TY_INT64, 12008758, false, false); }
+                                    if (fieldId == 7431218) { return new XmlManagedMsg.Fdef("eventCreator", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 7431218, false, false); }
+                                    if (fieldId == 806878) { return new XmlManagedMsg.Fdef("eventTitle", XmlManagedMsg.PrimitiveType.TY_STRING, 806878, false, false); }
+                                    if (fieldId == 16606248) { return new XmlManagedMsg.Fdef("eventOldScheduledEndTime", XmlManagedMsg.PrimitiveType.TY_INT64, 16606248, false, false); }
+                                    if (fieldId == 10325118) { return new XmlManagedMsg.Fdef("minUserLimit", XmlManagedMsg.PrimitiveType.TY_INT32, 10325118, false, false); }
                                     break;
             }
             return null;
@@ -1580,40 +1580,40 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("eventID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 16006453, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modifiedTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 12008758, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isDraft", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_BOOL, 10430103, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventOldScheduledTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 14787821, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventTitle", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 806878, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modifiedType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 12024227, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventOldScheduledEndTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 16606248, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventCreationTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 13721094, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventDescription", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 10155266, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventScheduledEndTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 645013, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("minUserLimit", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 10325118, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventScheduledTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 438432, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventType", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 14653684, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventExpiryDate", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT64, 9889211, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 3552281, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventImageFilename", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_STRING, 7412744, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("maxUserLimit", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 5661100, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isGuestAllowed", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_BOOL, 4496122, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isFavorite", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_INT32, 5861606, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventCreator", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 7431218, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventXml", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 9676573, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventMailContent", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 10070984, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventParticipants", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4761434, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorDetail", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6303865, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modifiedBy", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 5930240, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventOldAddr", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14825150, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventOrganizersDisp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4369440, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("userDiscussions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6540416, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventStats", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 193061, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventQuestions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 12532691, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventParticipantsDisp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 11660316, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("guestCount", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 15538711, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventOrganizers", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 2230622, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("eventAddr", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14067115, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventID", XmlManagedMsg.PrimitiveType.TY_INT32, 16006453, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.TY_INT64, 12008758, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDraft", XmlManagedMsg.PrimitiveType.TY_BOOL, 10430103, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventOldScheduledTime", XmlManagedMsg.PrimitiveType.TY_INT64, 14787821, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventTitle", XmlManagedMsg.PrimitiveType.TY_STRING, 806878, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.TY_INT64, 12024227, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventOldScheduledEndTime", XmlManagedMsg.PrimitiveType.TY_INT64, 16606248, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventCreationTime", XmlManagedMsg.PrimitiveType.TY_INT64, 13721094, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventDescription", XmlManagedMsg.PrimitiveType.TY_STRING, 10155266, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventScheduledEndTime", XmlManagedMsg.PrimitiveType.TY_INT64, 645013, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("minUserLimit", XmlManagedMsg.PrimitiveType.TY_INT32, 10325118, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventScheduledTime", XmlManagedMsg.PrimitiveType.TY_INT64, 438432, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.TY_INT32, 14653684, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventExpiryDate", XmlManagedMsg.PrimitiveType.TY_INT64, 9889211, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TY_STRING, 3552281, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventImageFilename", XmlManagedMsg.PrimitiveType.TY_STRING, 7412744, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("maxUserLimit", XmlManagedMsg.PrimitiveType.TY_INT32, 5661100, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isGuestAllowed", XmlManagedMsg.PrimitiveType.TY_BOOL, 4496122, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isFavorite", XmlManagedMsg.PrimitiveType.TY_INT32, 5861606, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventCreator", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 7431218, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventXml", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 9676573, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventMailContent", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 10070984, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventParticipants", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4761434, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6303865, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 5930240, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventOldAddr", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14825150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventOrganizersDisp", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 4369440, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userDiscussions", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 6540416, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventStats", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 193061, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventQuestions", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 12532691, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventParticipantsDisp", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 11660316, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestCount", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 15538711, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventOrganizers", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 2230622, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("eventAddr", XmlManagedMsg.PrimitiveType.TY_COMPLEX, 14067115, false, false));
             return fields;
         }
         /// <summary>

@@ -902,9 +902,9 @@ namespace MireRel {
                     {
                         case 7309120: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfClient") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     // The List type names returned here use the
                                     // DM2ContentIndexingMsg and AppMsg namespaces, while the List
                                     // attributes on the properties use
@@ -912,7 +912,7 @@ namespace MireRel {
                                     // that reads these names through this method and code that
                                     // reads them through reflection will see different strings.
                                     return new ListAttribute("DM2ContentIndexingMsg.ClientItem");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -921,11 +921,11 @@ namespace MireRel {
                         case 11003230:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfCIServer") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.CIServer");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -940,11 +940,11 @@ namespace MireRel {
                     {
                         case 1934211: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfLegalHold") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.LegalHold");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -959,11 +959,11 @@ namespace MireRel {
                     {
                         case 1043442: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("customPrefList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.CustomPrefValue");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -978,11 +978,11 @@ namespace MireRel {
                     {
                         case 2528423: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfContentEntity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("AppMsg.ContentEntity");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -990,13 +990,13 @@ namespace MireRel {
                             break;
                         case 5173903: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     // request has no explicit element name, so the
                                     // XmlElementAttribute is built with the default constructor
                                     // and the serializer falls back to the member name, matching
                                     // the property declaration.
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1004,11 +1004,11 @@ namespace MireRel {
                             break;
                         case 13136803: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("errList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.Error");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1016,11 +1016,11 @@ namespace MireRel {
                             break;
                         case 12246573: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("userPreferences") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.UserPreferenceValue");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1035,11 +1035,11 @@ namespace MireRel {
                     {
                         case 6708756: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listofContainerItems") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.ContainerItem");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1054,11 +1054,11 @@ namespace MireRel {
                     {
                         case 10719967: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfParameters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.SearchParameter");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1073,9 +1073,9 @@ namespace MireRel {
                     {
                         case 4963538: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1083,9 +1083,9 @@ namespace MireRel {
                             break;
                         case 2838738: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1100,11 +1100,11 @@ namespace MireRel {
                     {
                         case 8955149: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfAppTypes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.AppTypeInfo");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1112,11 +1112,11 @@ namespace MireRel {
                             break;
                         case 1150969: 
                             switch (attributeName) {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfDelegates") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("DM2ContentIndexingMsg.MBUserDelegateMap");
-                                case (AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     break;
@@ -1137,11 +1137,11 @@ namespace MireRel {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                     // An empty namespace, together with IsNullable false, serializes the root
                     // without a namespace and never writes it as a nil element.
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DataServiceResp") { Namespace = "", IsNullable = false };

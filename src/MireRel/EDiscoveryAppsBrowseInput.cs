@@ -397,9 +397,9 @@ namespace MireRel
 						case 923771:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -414,9 +414,9 @@ namespace MireRel
 						case 542063:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -431,12 +431,12 @@ namespace MireRel
 						case 9078544:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlElementAttribute):
+								case AttributeEnum.XmlElementAttribute:
 									// This is an element with no explicit name, the same as the
 									// property attribute. It differs from the list fields
 									// elsewhere, which name their elements.
 									return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -451,9 +451,9 @@ namespace MireRel
 						case 12831888:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -477,11 +477,11 @@ namespace MireRel
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch( attributeName )
 			{
-				case(AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case(AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
-				case(AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EDiscoveryAppsBrowseInput") { Namespace = "", IsNullable = false };
 				default:
 					return null;

@@ -502,14 +502,14 @@ namespace MireRel
 						case 12999523:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlElementAttribute):
+								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute("spItems") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case(AttributeEnum.ListAttribute):
+								case AttributeEnum.ListAttribute:
 									// This list type name uses the "AppMsg" namespace, while the
 									// ListAttribute on the property uses "AppDataContract". The
 									// two values are not the same string.
 									return new XmlManagedMsg.ListAttribute( "AppMsg.SharePointItem" );
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -524,11 +524,11 @@ namespace MireRel
 						case 16504744:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlElementAttribute):
+								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute("subClients") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case(AttributeEnum.ListAttribute):
+								case AttributeEnum.ListAttribute:
 									return new XmlManagedMsg.ListAttribute( "DM2ContentIndexingMsg.EDiscoveryBrowseSubClientDetail" );
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -543,9 +543,9 @@ namespace MireRel
 						case 11769355:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -560,9 +560,9 @@ namespace MireRel
 						case 13699227:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -577,9 +577,9 @@ namespace MireRel
 						case 12831888:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlAttributeAttribute):
+								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -605,11 +605,11 @@ namespace MireRel
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch( attributeName )
 			{
-				case(AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case(AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
-				case(AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					// Keep this in sync with the XmlRootAttribute on the class: same root name,
 					// empty namespace, and not nullable.
 					return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EDiscoveryBrowseBackupSetDetail") { Namespace = "", IsNullable = false };

@@ -214,15 +214,15 @@ namespace MireRel
 						case 5441843:
 							switch( attributeName )
 							{
-								case(AttributeEnum.XmlElementAttribute):
+								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute("backupSets") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case(AttributeEnum.ListAttribute):
+								case AttributeEnum.ListAttribute:
 									// This attribute names the element type under
 									// "DM2ContentIndexingMsg", unlike the
 									// "MireRel" name in the property's
 									// ListAttribute.
 									return new XmlManagedMsg.ListAttribute( "DM2ContentIndexingMsg.EDiscoveryBrowseBackupSetDetail" );
-								case(AttributeEnum.IMWSDataMember):
+								case AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
 
 								default:
@@ -246,11 +246,11 @@ namespace MireRel
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch( attributeName )
 			{
-				case(AttributeEnum.IMWSDataContract):
+				case AttributeEnum.IMWSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case(AttributeEnum.SerializableAttribute):
+				case AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
-				case(AttributeEnum.XmlRootAttribute):
+				case AttributeEnum.XmlRootAttribute:
 					return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EDiscoveryBrowseFSClientDetail") { Namespace = "", IsNullable = false };
 				default:
 					return null;

@@ -116,9 +116,9 @@ namespace MireRel {
                     switch (fieldId) {
                         case 6586622: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -131,11 +131,11 @@ namespace MireRel {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetValidDataSourcesFromList"){
                         Namespace="", 
                         IsNullable=false,};

@@ -219,9 +219,9 @@ namespace MireRel {
                     switch (fieldId) {
                         case 10268693: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -231,9 +231,9 @@ namespace MireRel {
                     switch (fieldId) {
                         case 13334585: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -246,12 +246,12 @@ namespace MireRel {
                                 // The list field answers XmlElementAttribute, ListAttribute and
                                 // IMWSDataMemberAttribute, and not XmlAttribute, matching the
                                 // attributes on the property.
-                                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: 
                                     return new System.Xml.Serialization.XmlElementAttribute("validDSList"){
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified,};
-                                case (XmlManagedMsg.AttributeEnum.ListAttribute): 
+                                case XmlManagedMsg.AttributeEnum.ListAttribute: 
                                     return new XmlManagedMsg.ListAttribute("int");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -264,11 +264,11 @@ namespace MireRel {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetValidDataSourcesFromListResp"){
                         Namespace="", 
                         IsNullable=false,};

@@ -127,9 +127,9 @@ namespace MireRel {
                     switch (fieldId) {
                         case 5798976: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -142,11 +142,11 @@ namespace MireRel {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrIsDefaultHandlerExists"){
                         Namespace="", 
                         IsNullable=false,};

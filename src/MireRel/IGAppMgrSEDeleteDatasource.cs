@@ -284,17 +284,17 @@ namespace MireRel {
                     switch (fieldId) {
                         case 2482294: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 2829894: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -304,17 +304,17 @@ namespace MireRel {
                     switch (fieldId) {
                         case 10956336: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 5798976: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -324,9 +324,9 @@ namespace MireRel {
                     switch (fieldId) {
                         case 4279578: 
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -339,11 +339,11 @@ namespace MireRel {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrSEDeleteDatasource"){
                         Namespace="", 
                         IsNullable=false,};

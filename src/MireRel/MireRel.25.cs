@@ -269,23 +269,23 @@ namespace MireRel {
 					switch(fieldId) {
 
 						case 10268693 :
-							return new Fdef("errorCode", (PrimitiveType)PrimitiveType.Int, 10268693, false, false);
+							return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
 					}
               break;
                     case 6 :
 					switch(fieldId) {
 
 						case 14363496 :
-							return new Fdef("errLogMessage", (PrimitiveType)PrimitiveType.WString, 14363496, false, false);
+							return new Fdef("errLogMessage", PrimitiveType.WString, 14363496, false, false);
 					}
               break;
                     case 9 :
 					switch(fieldId) {
 
 						case 176179 :
-							return new Fdef("sqlServerPortNo", (PrimitiveType)PrimitiveType.Int, 176179, false, false);
+							return new Fdef("sqlServerPortNo", PrimitiveType.Int, 176179, false, false);
 						case 925739 :
-							return new Fdef("customMap", (PrimitiveType)PrimitiveType.Message, 925739, false, false);
+							return new Fdef("customMap", PrimitiveType.Message, 925739, false, false);
 					}
               break;
               }
@@ -297,10 +297,10 @@ namespace MireRel {
           // The list is in declaration order apart from customMap, which is added last. Any code
           // that depends on order sees that sequence.
           List<Fdef> fields = new List<Fdef>();
-                                          fields.Add ( new Fdef("sqlServerPortNo",(PrimitiveType)PrimitiveType.Int, 176179,false, false));
-                      fields.Add ( new Fdef("errLogMessage",(PrimitiveType)PrimitiveType.WString, 14363496,false, false));
-                                        fields.Add ( new Fdef("errorCode",(PrimitiveType)PrimitiveType.Int, 10268693,false, false));
-                      fields.Add ( new Fdef("customMap",(PrimitiveType)PrimitiveType.Message, 925739,false, false));
+                                          fields.Add ( new Fdef("sqlServerPortNo",PrimitiveType.Int, 176179,false, false));
+                      fields.Add ( new Fdef("errLogMessage",PrimitiveType.WString, 14363496,false, false));
+                                        fields.Add ( new Fdef("errorCode",PrimitiveType.Int, 10268693,false, false));
+                      fields.Add ( new Fdef("customMap",PrimitiveType.Message, 925739,false, false));
                                     return fields;
         }
 
@@ -504,7 +504,7 @@ namespace MireRel {
 					switch(fieldId) {
 
 						case 1101729 :
-							return new Fdef("minBackupTime", (PrimitiveType)PrimitiveType.UInt64, 1101729, false, false);
+							return new Fdef("minBackupTime", PrimitiveType.UInt64, 1101729, false, false);
 					}
               break;
               }
@@ -516,7 +516,7 @@ namespace MireRel {
           List<Fdef> fields = new List<Fdef>();
                                             // The Fdef must keep the same id and type as
                                             // getFieldDef, since callers may use either one.
-                                            fields.Add ( new Fdef("minBackupTime",(PrimitiveType)PrimitiveType.UInt64, 1101729,false, false));
+                                            fields.Add ( new Fdef("minBackupTime",PrimitiveType.UInt64, 1101729,false, false));
                       	                return fields;
         }
 
@@ -722,14 +722,14 @@ namespace MireRel {
 						case 3023801 :
 							// The fourth argument is true only for repeated fields. Here that is
 							// groupIds, while criteria, a single message, passes false.
-							return new Fdef("groupIds", (PrimitiveType)PrimitiveType.String, 3023801, true, false);
+							return new Fdef("groupIds", PrimitiveType.String, 3023801, true, false);
 					}
               break;
                     case 7 :
 					switch(fieldId) {
 
 						case 5889887 :
-							return new Fdef("criteria", (PrimitiveType)PrimitiveType.Message, 5889887, false, false);
+							return new Fdef("criteria", PrimitiveType.Message, 5889887, false, false);
 					}
               break;
               }
@@ -739,8 +739,8 @@ namespace MireRel {
         // Get field definitions for all the fields
         public override List<Fdef> getAllFields() {
           List<Fdef> fields = new List<Fdef>();
-                                            fields.Add ( new Fdef("criteria",(PrimitiveType)PrimitiveType.Message, 5889887,false, false));
-                                                fields.Add ( new Fdef("groupIds",(PrimitiveType)PrimitiveType.String, 3023801,true, false));
+                                            fields.Add ( new Fdef("criteria",PrimitiveType.Message, 5889887,false, false));
+                                                fields.Add ( new Fdef("groupIds",PrimitiveType.String, 3023801,true, false));
                                     return fields;
         }
 
@@ -1128,9 +1128,9 @@ namespace MireRel {
 					switch(fieldId) {
 
 						case 7280840 :
-							return new Fdef("query", (PrimitiveType)PrimitiveType.String, 7280840, false, false);
+							return new Fdef("query", PrimitiveType.String, 7280840, false, false);
 						case 1805030 :
-							return new Fdef("groupFieldName", (PrimitiveType)PrimitiveType.String, 1805030, false, false);
+							return new Fdef("groupFieldName", PrimitiveType.String, 1805030, false, false);
 					}
               break;
                     case 1 :
@@ -1139,21 +1139,21 @@ namespace MireRel {
 						case 5363131 :
 							// The true flag marks setFields as repeated. getElementInstance
 							// supplies each element for it.
-							return new Fdef("setFields", (PrimitiveType)PrimitiveType.Message, 5363131, true, false);
+							return new Fdef("setFields", PrimitiveType.Message, 5363131, true, false);
 					}
               break;
                     case 5 :
 					switch(fieldId) {
 
 						case 9901365 :
-							return new Fdef("groupCriterias", (PrimitiveType)PrimitiveType.Message, 9901365, true, false);
+							return new Fdef("groupCriterias", PrimitiveType.Message, 9901365, true, false);
 					}
               break;
                     case 7 :
 					switch(fieldId) {
 
 						case 5889887 :
-							return new Fdef("criteria", (PrimitiveType)PrimitiveType.Message, 5889887, false, false);
+							return new Fdef("criteria", PrimitiveType.Message, 5889887, false, false);
 					}
               break;
               }
@@ -1165,11 +1165,11 @@ namespace MireRel {
           List<Fdef> fields = new List<Fdef>();
                       // Scalar attributes are listed first, then the message fields. The order
                       // differs from the declaration order of the properties.
-                      fields.Add ( new Fdef("query",(PrimitiveType)PrimitiveType.String, 7280840,false, false));
-                      fields.Add ( new Fdef("groupFieldName",(PrimitiveType)PrimitiveType.String, 1805030,false, false));
-                                        fields.Add ( new Fdef("groupCriterias",(PrimitiveType)PrimitiveType.Message, 9901365,true, false));
-                                    fields.Add ( new Fdef("criteria",(PrimitiveType)PrimitiveType.Message, 5889887,false, false));
-                                        fields.Add ( new Fdef("setFields",(PrimitiveType)PrimitiveType.Message, 5363131,true, false));
+                      fields.Add ( new Fdef("query",PrimitiveType.String, 7280840,false, false));
+                      fields.Add ( new Fdef("groupFieldName",PrimitiveType.String, 1805030,false, false));
+                                        fields.Add ( new Fdef("groupCriterias",PrimitiveType.Message, 9901365,true, false));
+                                    fields.Add ( new Fdef("criteria",PrimitiveType.Message, 5889887,false, false));
+                                        fields.Add ( new Fdef("setFields",PrimitiveType.Message, 5363131,true, false));
                                     return fields;
         }
 

@@ -178,16 +178,16 @@ namespace MireRel {
                     switch (fieldId) {
                         case 5158: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute("searchPaths") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.col_attr): {
+                                case XmlManagedMsg.AttributeEnum.col_attr: {
                                     // The element type name given here is written as its own
                                     // literal and is not taken from the property's ListAttribute.
                                     // A change to one of them does not update the other.
                                     return new XmlManagedMsg.ListAttribute(@"DM2ContentIndexingMsg.RstSearchItem");
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -213,13 +213,13 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchPathOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -366,10 +366,10 @@ namespace MireRel {
                     switch (fieldId) {
                         case 2137716: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -390,13 +390,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SaveToFileOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -536,10 +536,10 @@ namespace MireRel {
                     switch (fieldId) {
                         case 5719391: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -560,13 +560,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SendMailOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -704,10 +704,10 @@ namespace MireRel {
                     switch (fieldId) {
                         case 83233: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -728,13 +728,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_TagItemOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -889,15 +889,15 @@ namespace MireRel {
                     switch (fieldId) {
                         case 3552281: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.col_attr): {
+                                case XmlManagedMsg.AttributeEnum.col_attr: {
                                     // This literal is separate from the ListAttribute declared on
                                     // the tags property. Each one has to be edited on its own.
                                     return new XmlManagedMsg.ListAttribute(@"DM2ContentIndexingMsg.TagOperation");
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -918,13 +918,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_TagOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -1062,10 +1062,10 @@ namespace MireRel {
                     switch (fieldId) {
                         case 15845144: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -1086,13 +1086,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LegalHoldOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -1233,10 +1233,10 @@ namespace MireRel {
                     switch (fieldId) {
                         case 3357570: {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.cli): {
+                                case XmlManagedMsg.AttributeEnum.cli: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dm): {
+                                case XmlManagedMsg.AttributeEnum.dm: {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default: {
@@ -1257,13 +1257,13 @@ namespace MireRel {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.cdf): {
+                case XmlManagedMsg.AttributeEnum.cdf: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_MossAction") { Namespace="", IsNullable=false };
                 }
                 default: {

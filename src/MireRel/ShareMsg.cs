@@ -248,15 +248,15 @@ namespace MireRel {
                 case 6:
                     if (fieldId == 13855286) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("userDetailsAndCapabilities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 // This List attribute names the element type with a namespace
                                 // prefix that differs from the one in the List attribute on the
                                 // property above. Callers reading it through this method get this
                                 // string.
                                 return new ListAttribute("DM2ContentIndexingMsg.UserDetailsAndCapabilities");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -264,11 +264,11 @@ namespace MireRel {
                 case 7:
                     if (fieldId == 4631327) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("userGroupDetailsAndCapabilities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("DM2ContentIndexingMsg.UserGroupDetailsAndCapabilities");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -276,11 +276,11 @@ namespace MireRel {
                 case 9:
                     if (fieldId == 3748639) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("externalGroupDetailsAndCapabilities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("DM2ContentIndexingMsg.ExternalGroupDetailsAndCapabilities");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -291,11 +291,11 @@ namespace MireRel {
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     // Must match the XmlRoot attribute on the class, so that both routes give the
                     // same root element name and an empty namespace.
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ShareUserAndGroupCapabilityList") { Namespace="", IsNullable=false };
@@ -555,17 +555,17 @@ namespace MireRel {
                             // Scalar fields are written as XML attributes, while the nested list
                             // object at id 7819208 is written as an element. Asking for the other
                             // kind returns null.
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
                     if (fieldId == 1579252) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -573,9 +573,9 @@ namespace MireRel {
                 case 5:
                     if (fieldId == 10173885) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -583,11 +583,11 @@ namespace MireRel {
                 case 8:
                     if (fieldId == 7819208) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 // No element name is given, so XmlSerializer uses the property
                                 // name shareUserAndGroupCapabilityList.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -598,11 +598,11 @@ namespace MireRel {
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_UpdateShareCapabilitiesOperationReq") { Namespace="", IsNullable=false };
             }
             return null;
@@ -840,17 +840,17 @@ namespace MireRel {
                 case 2:
                     if (fieldId == 11829342) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
                     if (fieldId == 1579252) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -858,9 +858,9 @@ namespace MireRel {
                 case 5:
                     if (fieldId == 10173885) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -870,9 +870,9 @@ namespace MireRel {
                     // fields in this request.
                     if (fieldId == 4974869) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute):
+                            case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                         }
                     }
@@ -883,11 +883,11 @@ namespace MireRel {
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetUserAndGroupListForSharingReq") { Namespace="", IsNullable=false };
             }
             return null;

@@ -199,9 +199,9 @@ namespace MireRel
 					case 1632025: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -214,9 +214,9 @@ namespace MireRel
 					case 10997780: 
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -229,11 +229,11 @@ namespace MireRel
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		switch(attributeName)
 		{
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.Serializable:
+		case XmlManagedMsg.AttributeEnum.Serializable:
 			return new global::System.SerializableAttribute();
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRoot:
+		case XmlManagedMsg.AttributeEnum.XmlRoot:
 			return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_UserCommentInfo") { Namespace="", IsNullable=false };
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataContract:
+		case XmlManagedMsg.AttributeEnum.DataContract:
 			return new XmlManagedMsg.IMWSDataContract();
 		default:
 			return null;

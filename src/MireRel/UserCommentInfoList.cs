@@ -149,14 +149,14 @@ namespace MireRel
 					case 8158946:
 						switch(attributeName)
 						{
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("userCommentInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.List:
+							case XmlManagedMsg.AttributeEnum.List:
 								// The element type is named here under DM2ContentIndexingMsg,
 								// while the property's own ListAttribute uses
 								// MireRel.
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.UserCommentInfo");
-							case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								return new XmlManagedMsg.IMWSDataMember();
 							default:
 								return null;
@@ -169,11 +169,11 @@ namespace MireRel
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		switch(attributeName)
 		{
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.Serializable:
+		case XmlManagedMsg.AttributeEnum.Serializable:
 			return new global::System.SerializableAttribute();
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRoot:
+		case XmlManagedMsg.AttributeEnum.XmlRoot:
 			return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_UserCommentInfoList") { Namespace="", IsNullable=false };
-		case (AttributeEnum)XmlManagedMsg.AttributeEnum.DataContract:
+		case XmlManagedMsg.AttributeEnum.DataContract:
 			return new XmlManagedMsg.IMWSDataContract();
 		default:
 			return null;
