@@ -234,7 +234,7 @@ namespace PrireVio
 					{
 						// The first flag is true only for the list field, which matches the list
 						// field in getAllFields.
-						return new Fdef("awsInstanceInfoList", (XmlManagedMsg.PrimitiveType.XmlObject), 16464702, true, false);
+						return new Fdef("awsInstanceInfoList", XmlManagedMsg.PrimitiveType.XmlObject, 16464702, true, false);
 					}
 					
 					break;
@@ -243,7 +243,7 @@ namespace PrireVio
 				{
 					if ((fieldId == 7670204))
 					{
-						return new Fdef("nameSuffix", (XmlManagedMsg.PrimitiveType.XmlString), 7670204, false, false);
+						return new Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.XmlString, 7670204, false, false);
 					}
 					
 					break;
@@ -252,7 +252,7 @@ namespace PrireVio
 				{
 					if ((fieldId == 2868477))
 					{
-						return new Fdef("namePrefix", (XmlManagedMsg.PrimitiveType.XmlString), 2868477, false, false);
+						return new Fdef("namePrefix", XmlManagedMsg.PrimitiveType.XmlString, 2868477, false, false);
 					}
 					
 					break;
@@ -283,18 +283,18 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 							{
 								return new System.Xml.Serialization.XmlElementAttribute("awsInstanceInfoList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							}
-							case (XmlManagedMsg.AttributeEnum.CSListAttribute):
+							case XmlManagedMsg.AttributeEnum.CSListAttribute:
 							{
 								// This element type name differs from the one on the property's
 								// List attribute, so changing either one does not change the
 								// other.
 								return new XmlManagedMsg.ListAttribute("CVModelsMsg.AWSInstanceInfo");
 							}
-							case (XmlManagedMsg.AttributeEnum.IdentifiableAttribute):
+							case XmlManagedMsg.AttributeEnum.IdentifiableAttribute:
 							{
 								return new XmlManagedMsg.IMWSDataMember();
 							}
@@ -313,11 +313,11 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 							{
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IdentifiableAttribute):
+							case XmlManagedMsg.AttributeEnum.IdentifiableAttribute:
 							{
 								return new XmlManagedMsg.IMWSDataMember();
 							}
@@ -336,11 +336,11 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 							{
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IdentifiableAttribute):
+							case XmlManagedMsg.AttributeEnum.IdentifiableAttribute:
 							{
 								return new XmlManagedMsg.IMWSDataMember();
 							}
@@ -364,15 +364,15 @@ namespace PrireVio
 		{
 			switch (attributeName)
 			{
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 				{
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.CSSerializable):
+				case XmlManagedMsg.AttributeEnum.CSSerializable:
 				{
 					return new SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				{
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_AWSDestinationInfo"){Namespace = "", IsNullable = false};
 				}

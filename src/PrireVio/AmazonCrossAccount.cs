@@ -335,13 +335,13 @@ namespace PrireVio
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
            switch (attributeName) {
-           case (AttributeEnum.dataContract):
+           case AttributeEnum.dataContract:
               IMWSDataContract imwsDataContract = new IMWSDataContract();
               return (System.Attribute)imwsDataContract;
-           case (AttributeEnum.serializable):
+           case AttributeEnum.serializable:
               System.SerializableAttribute SER = new System.SerializableAttribute();
               return (System.Attribute)SER;
-           case (AttributeEnum.xmlRoot):
+           case AttributeEnum.xmlRoot:
               XmlRootAttribute xmlRootAttr = new XmlRootAttribute();
               xmlRootAttr.ElementName = "TorlaTia_AmazonCrossAccount";
               xmlRootAttr.Namespace = "";

@@ -282,25 +282,25 @@ namespace PrireVio {
                     if ((fieldId == 11920184)) {
                         // The enum fields get a final flag of true and the class fields get false.
                         // The fourth argument is true only for the list field.
-                        return new XmlManagedMsg.Fdef("connectionType", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.ENUM)), 11920184, false, true);
+                        return new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.ENUM, 11920184, false, true);
                     }
                     break;
                 case 5: 
                     if ((fieldId == 6918575)) {
-                        return new XmlManagedMsg.Fdef("cloudSpecificConfiguration", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 6918575, false, false);
+                        return new XmlManagedMsg.Fdef("cloudSpecificConfiguration", XmlManagedMsg.PrimitiveType.CLASS, 6918575, false, false);
                     }
                     break;
                 case 8: 
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.CLASS, 3744508, false, false);
                     }
                     break;
                 case 9: 
                     if ((fieldId == 10075919)) {
-                        return new XmlManagedMsg.Fdef("cloudType", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.ENUM)), 10075919, false, true);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.ENUM, 10075919, false, true);
                     }
                     if ((fieldId == 8727469)) {
-                        return new XmlManagedMsg.Fdef("accessNodes", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 8727469, true, false);
+                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false);
                     }
                     break;
             }
@@ -313,11 +313,11 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("cloudType", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.ENUM)), 10075919, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("connectionType", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.ENUM)), 11920184, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("credentials", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 3744508, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cloudSpecificConfiguration", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 6918575, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessNodes", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 8727469, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.ENUM, 10075919, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.ENUM, 11920184, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.CLASS, 3744508, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudSpecificConfiguration", XmlManagedMsg.PrimitiveType.CLASS, 6918575, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false));
             return fields;
         }
         

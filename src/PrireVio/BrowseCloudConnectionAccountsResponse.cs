@@ -110,7 +110,7 @@ namespace PrireVio {
             {
                 case 4: 
                     if ((fieldId == 10337254)) {
-                        return new XmlManagedMsg.Fdef("accounts", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10337254, true, false);
+                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.CLASS, 10337254, true, false);
                     }
                     break;
             }
@@ -119,7 +119,7 @@ namespace PrireVio {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("accounts", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10337254, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.CLASS, 10337254, true, false));
             return fields;
         }
         

@@ -458,8 +458,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -467,8 +467,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -476,8 +476,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -487,8 +487,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlElementAttribute ): return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlElementAttribute: return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -498,8 +498,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -507,8 +507,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -518,8 +518,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -529,8 +529,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -538,8 +538,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -549,8 +549,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlElementAttribute ): return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlElementAttribute: return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -558,8 +558,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlElementAttribute ): return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlElementAttribute: return new XmlElementAttribute () {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -569,8 +569,8 @@ namespace PrireVio
 					{
 						switch(attributeName)
 						{
-							case (AttributeEnum.xmlAttributeAttribute ): return new System.Xml.Serialization.XmlAttributeAttribute ();
-							case (AttributeEnum.dataMember): return new IMWSDataMember();
+							case AttributeEnum.xmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute ();
+							case AttributeEnum.dataMember: return new IMWSDataMember();
 							default : return null;
 						}
 					}
@@ -588,9 +588,9 @@ namespace PrireVio
 		{
 			switch(attributeName)
 			{
-				case (AttributeEnum.dataContract  ) : return new XmlManagedMsg.IMWSDataContract ();
-				case (AttributeEnum.serializable  ) : return new System.SerializableAttribute();
-				case (AttributeEnum.xmlRootAttribute): return new XmlRootAttribute("CVModels_CCLVaultV2BucketContent") {Namespace = "", IsNullable = false};
+				case AttributeEnum.dataContract : return new XmlManagedMsg.IMWSDataContract ();
+				case AttributeEnum.serializable : return new System.SerializableAttribute();
+				case AttributeEnum.xmlRootAttribute: return new XmlRootAttribute("CVModels_CCLVaultV2BucketContent") {Namespace = "", IsNullable = false};
 				default:
 					return null;
 			}

@@ -284,18 +284,18 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("virtualMachines") ;
                         xmlElementAttribute.Form = XmlSchemaForm.Unqualified ;
                         return xmlElementAttribute ;
 
-                    case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         // This type name uses the CVModelsMsg prefix, while the ListAttribute on
                         // the property itself names PrireVio.VirtualMachinecontent.
                         XmlManagedMsg.ListAttribute listAttribute = new XmlManagedMsg.ListAttribute("CVModelsMsg.VirtualMachinecontent");
                         return listAttribute ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembervirtualMachines = new IMWSDataMember();
                         return iMWSDataMembervirtualMachines;
                     }
@@ -309,16 +309,16 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("ruleGroups") ;
                         xmlElementAttribute.Form = XmlSchemaForm.Unqualified ;
                         return xmlElementAttribute ;
 
-                    case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         XmlManagedMsg.ListAttribute listAttribute = new XmlManagedMsg.ListAttribute("CVModelsMsg.RuleGroupContent");
                         return listAttribute ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberruleGroups = new IMWSDataMember();
                         return iMWSDataMemberruleGroups;
                     }
@@ -332,12 +332,12 @@ namespace PrireVio
 
                     // overwrite is an XML attribute, so it answers XmlAttributeAttribute and never
                     // XmlElementAttribute, unlike the two list fields.
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberoverwrite = new IMWSDataMember();
                         return iMWSDataMemberoverwrite;
                     }
@@ -351,15 +351,15 @@ namespace PrireVio
         {
             switch (attributeName) {
 
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                 XmlManagedMsg.IMWSDataContract iMWSDataContract = new XmlManagedMsg.IMWSDataContract();
                 return iMWSDataContract;
 
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 SerializableAttribute serVar = new SerializableAttribute() ;
                 return serVar ;
 
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 XmlRootAttribute xmlRootAttribute = new XmlRootAttribute("CVModels_vmContent") ;
                 // An empty namespace and IsNullable false match the XmlRoot attribute placed on
                 // the class.
@@ -764,12 +764,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembercustomAttributeName = new IMWSDataMember();
                         return iMWSDataMembercustomAttributeName;
                     }
@@ -778,12 +778,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembertype = new IMWSDataMember();
                         return iMWSDataMembertype;
                     }
@@ -795,12 +795,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberop = new IMWSDataMember();
                         return iMWSDataMemberop;
                     }
@@ -812,12 +812,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberdescription = new IMWSDataMember();
                         return iMWSDataMemberdescription;
                     }
@@ -829,12 +829,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberoverwrite = new IMWSDataMember();
                         return iMWSDataMemberoverwrite;
                     }
@@ -846,12 +846,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembername = new IMWSDataMember();
                         return iMWSDataMembername;
                     }
@@ -860,12 +860,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMemberGUID = new IMWSDataMember();
                         return iMWSDataMemberGUID;
                     }
@@ -879,15 +879,15 @@ namespace PrireVio
         {
             switch (attributeName) {
 
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                 XmlManagedMsg.IMWSDataContract iMWSDataContract = new XmlManagedMsg.IMWSDataContract();
                 return iMWSDataContract;
 
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 SerializableAttribute serVar = new SerializableAttribute() ;
                 return serVar ;
 
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 XmlRootAttribute xmlRootAttribute = new XmlRootAttribute("CVModels_vmFilter") ;
                 xmlRootAttribute.Namespace = "" ;
                 xmlRootAttribute.IsNullable = false ;
@@ -1071,13 +1071,13 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         // No element name is given, so the name comes from the member, content.
                         XmlElementAttribute xmlElementAttribute = new XmlElementAttribute() ;
                         xmlElementAttribute.Form = XmlSchemaForm.Unqualified ;
                         return xmlElementAttribute ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembercontent = new IMWSDataMember();
                         return iMWSDataMembercontent;
                     }
@@ -1089,12 +1089,12 @@ namespace PrireVio
                 {
                     switch (attributeName) {
 
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         XmlAttributeAttribute ovVar ;
                         ovVar = new XmlAttributeAttribute() ;
                         return ovVar ;
 
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         XmlManagedMsg.IMWSDataMember iMWSDataMembername = new IMWSDataMember();
                         return iMWSDataMembername;
                     }
@@ -1108,15 +1108,15 @@ namespace PrireVio
         {
             switch (attributeName) {
 
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
                 XmlManagedMsg.IMWSDataContract iMWSDataContract = new XmlManagedMsg.IMWSDataContract();
                 return iMWSDataContract;
 
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 SerializableAttribute serVar = new SerializableAttribute() ;
                 return serVar ;
 
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 XmlRootAttribute xmlRootAttribute = new XmlRootAttribute("CVModels_CloneVMGroupReq") ;
                 xmlRootAttribute.Namespace = "" ;
                 xmlRootAttribute.IsNullable = false ;

@@ -126,15 +126,15 @@ namespace PrireVio
 				case 2: { // ClientListForStorageResp.clients
 					if (fieldId == 4949512) { // ClientListForStorageResp.clients
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
 								return new System.Xml.Serialization.XmlElementAttribute("clients"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 							}
-							case (XmlManagedMsg.AttributeEnum.CollectionAttribute): {
+							case XmlManagedMsg.AttributeEnum.CollectionAttribute: {
 								// Uses the CVModelsMsg namespace, while the property attribute
 								// names PrireVio.IdName.
 								return new XmlManagedMsg.ListAttribute("CVModelsMsg.IdName");
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -147,13 +147,13 @@ namespace PrireVio
 	
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+				case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
 					return new System.SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_ClientListForStorageResp"){Namespace="", IsNullable=false};
 				}
 				default: return null;

@@ -1856,9 +1856,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1870,9 +1870,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1882,9 +1882,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1894,9 +1894,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1906,9 +1906,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1920,12 +1920,12 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlElement):
+                            case XmlManagedMsg.AttributeEnum.xmlElement:
                                 // Form must stay Unqualified to match the property's own
                                 // XmlElementAttribute. Otherwise reflection-based and table-based
                                 // serialization would write different XML.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1935,9 +1935,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1947,9 +1947,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1959,9 +1959,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1971,9 +1971,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1983,9 +1983,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1997,9 +1997,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2009,9 +2009,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2023,9 +2023,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2035,9 +2035,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2047,9 +2047,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2059,9 +2059,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2071,9 +2071,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2083,9 +2083,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2095,9 +2095,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2109,9 +2109,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2121,9 +2121,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2135,9 +2135,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2147,9 +2147,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2159,9 +2159,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2171,9 +2171,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2183,9 +2183,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2195,9 +2195,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2207,9 +2207,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2219,9 +2219,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2231,9 +2231,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2245,9 +2245,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2257,9 +2257,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2269,9 +2269,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2281,9 +2281,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2293,9 +2293,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2307,9 +2307,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2319,9 +2319,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlElement):
+                            case XmlManagedMsg.AttributeEnum.xmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2333,9 +2333,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2345,9 +2345,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2357,9 +2357,9 @@ namespace PrireVio {
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.xmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.imwsDataMember):
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -2379,9 +2379,9 @@ namespace PrireVio {
             {
                 case XmlManagedMsg.AttributeEnum.imwsDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.serializable):
+                case XmlManagedMsg.AttributeEnum.serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.xmlRoot):
+                case XmlManagedMsg.AttributeEnum.xmlRoot:
                     // The root element name differs from the class name. Changing either copy
                     // alone breaks round-tripping with peers.
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_CloudAccountCredentialsMsgForWS") { Namespace = "", IsNullable = false };

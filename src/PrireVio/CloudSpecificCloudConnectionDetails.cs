@@ -224,20 +224,20 @@ namespace PrireVio {
             {
                 case 1: 
                     if ((fieldId == 97021)) {
-                        return new XmlManagedMsg.Fdef("aws", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 97021, false, false);
+                        return new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.CLASS, 97021, false, false);
                     }
                     if ((fieldId == 9446031)) {
-                        return new XmlManagedMsg.Fdef("azure", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 9446031, false, false);
+                        return new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.CLASS, 9446031, false, false);
                     }
                     break;
                 case 4: 
                     if ((fieldId == 8293244)) {
-                        return new XmlManagedMsg.Fdef("googleCloud", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 8293244, false, false);
+                        return new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.CLASS, 8293244, false, false);
                     }
                     break;
                 case 9: 
                     if ((fieldId == 116569)) {
-                        return new XmlManagedMsg.Fdef("vcf", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 116569, false, false);
+                        return new XmlManagedMsg.Fdef("vcf", XmlManagedMsg.PrimitiveType.CLASS, 116569, false, false);
                     }
                     break;
             }
@@ -250,10 +250,10 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("googleCloud", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 8293244, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vcf", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 116569, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("aws", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 97021, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azure", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 9446031, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.CLASS, 8293244, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vcf", XmlManagedMsg.PrimitiveType.CLASS, 116569, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.CLASS, 97021, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.CLASS, 9446031, false, false));
             return fields;
         }
         

@@ -196,10 +196,10 @@ namespace PrireVio
 				case 1: { // CompareXMLReq.NewXML
 					if (fieldId == 14725751) { // CompareXMLReq.NewXML
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -209,10 +209,10 @@ namespace PrireVio
 				case 8: { // CompareXMLReq.OldXML
 					if (fieldId == 15699088) { // CompareXMLReq.OldXML
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -225,13 +225,13 @@ namespace PrireVio
 	
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+				case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
 					return new System.SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
 					// Has to match the XmlRoot element name on the class, or the reflective and
 					// generic paths emit different roots.
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_CompareXMLReq"){Namespace="", IsNullable=false};
@@ -357,10 +357,10 @@ namespace PrireVio
 				case 1: { // CompareXMLResp.result
 					if (fieldId == 5097501) { // CompareXMLResp.result
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -373,13 +373,13 @@ namespace PrireVio
 	
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+				case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
 					return new System.SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_CompareXMLResp"){Namespace="", IsNullable=false};
 				}
 				default: return null;

@@ -136,13 +136,13 @@ namespace PrireVio {
                 case 4:
                     if ((fieldId == 7654134)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xmlElementAttribute):
+                            case AttributeEnum.xmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("subscriptions") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.listAttribute):
+                            case AttributeEnum.listAttribute:
                                 // Unlike the attribute on the property, the element type named
                                 // here is under the TorlaTiaMsg prefix.
                                 return new ListAttribute("TorlaTiaMsg.AzureRoleAssignment");
-                            case (AttributeEnum.imPrimitiveAttribute):
+                            case AttributeEnum.imPrimitiveAttribute:
                                 return new IMWSDataMember();
                         }
                     }
@@ -154,11 +154,11 @@ namespace PrireVio {
 
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.xmlRootAttribute):
+                case AttributeEnum.xmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreateAzureRoleAssignmentResp") { Namespace="", IsNullable=false };
-                case (AttributeEnum.serializableAttribute):
+                case AttributeEnum.serializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.imClassAttribute):
+                case AttributeEnum.imClassAttribute:
                     return new IMWSDataContract();
             }
             return null;

@@ -571,25 +571,25 @@ namespace PrireVio {
             case 1:
                 if ((fieldId == 13923621)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 920401)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 9446031)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlElementAttribute):
+                        case AttributeEnum.xmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
@@ -597,17 +597,17 @@ namespace PrireVio {
             case 5:
                 if ((fieldId == 7090255)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 109845)) { 
                     switch (attributeName) {
-                        case (AttributeEnum.xmlElementAttribute):
+                        case AttributeEnum.xmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
@@ -615,25 +615,25 @@ namespace PrireVio {
             case 7:
                 if ((fieldId == 3373707)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 14316017)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 3209547)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlElementAttribute):
+                        case AttributeEnum.xmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
@@ -641,9 +641,9 @@ namespace PrireVio {
             case 8:
                 if ((fieldId == 3744508)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlElementAttribute):
+                        case AttributeEnum.xmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
@@ -651,23 +651,23 @@ namespace PrireVio {
             case 9:
                 if ((fieldId == 8727469)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlElementAttribute):
+                        case AttributeEnum.xmlElementAttribute:
                             // Only this field names its XML element explicitly and has a list
                             // attribute.
                             return new System.Xml.Serialization.XmlElementAttribute("accessNodes") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case (AttributeEnum.listAttribute):
+                        case AttributeEnum.listAttribute:
                             // The element type is named under the TorlaTiaMsg prefix, unlike the
                             // prefix on the property's attribute.
                             return new ListAttribute("TorlaTiaMsg.accessNodeModel");
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
                 if ((fieldId == 14340849)) {
                     switch (attributeName) {
-                        case (AttributeEnum.xmlAttributeAttribute):
+                        case AttributeEnum.xmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case (AttributeEnum.imPrimitiveAttribute):
+                        case AttributeEnum.imPrimitiveAttribute:
                             return new IMWSDataMember();
                     }
                 }
@@ -683,11 +683,11 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.xmlRootAttribute):
+                case AttributeEnum.xmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreateCloudConfigClientRequest") { Namespace="", IsNullable=false };
-                case (AttributeEnum.serializableAttribute):
+                case AttributeEnum.serializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.imClassAttribute):
+                case AttributeEnum.imClassAttribute:
                     return new IMWSDataContract();
             }
             return null;

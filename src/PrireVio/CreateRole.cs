@@ -309,37 +309,37 @@ namespace PrireVio{
       switch(fieldId % 10) {
         case 3:
           if(fieldId == 4483853) {
-            return new Fdef("permissionList", (PrimitiveType.Msg ), 4483853, true, false);
+            return new Fdef("permissionList", PrimitiveType.Msg, 4483853, true, false);
           }
           break;
 
         case 4:
           if(fieldId == 4174804) {
-            return new Fdef("visibleToAll", (PrimitiveType.PrimOfBool ), 4174804, false, false);
+            return new Fdef("visibleToAll", PrimitiveType.PrimOfBool, 4174804, false, false);
           }
           break;
 
         case 5:
           if(fieldId == 12311315) {
-            return new Fdef("globalConfigInfo", (PrimitiveType.Msg ), 12311315, false, false);
+            return new Fdef("globalConfigInfo", PrimitiveType.Msg, 12311315, false, false);
           }
           break;
 
         case 6:
           if(fieldId == 3507196) {
-            return new Fdef("description", (PrimitiveType.PrimOfString ), 3507196, false, false);
+            return new Fdef("description", PrimitiveType.PrimOfString, 3507196, false, false);
           }
           break;
 
         case 7:
           if(fieldId == 3373707) {
-            return new Fdef("name", (PrimitiveType.PrimOfString ), 3373707, false, false);
+            return new Fdef("name", PrimitiveType.PrimOfString, 3373707, false, false);
           }
           break;
 
         case 9:
           if(fieldId == 1018689) {
-            return new Fdef("enabled", (PrimitiveType.PrimOfBool ), 1018689, false, false);
+            return new Fdef("enabled", PrimitiveType.PrimOfBool, 1018689, false, false);
           }
           break;
       }
@@ -352,12 +352,12 @@ namespace PrireVio{
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> returnList = new List<Fdef>();
-      returnList.Add(new Fdef("name", (PrimitiveType.PrimOfString ), 3373707, false, false));
-      returnList.Add(new Fdef("description", (PrimitiveType.PrimOfString ), 3507196, false, false));
-      returnList.Add(new Fdef("visibleToAll", (PrimitiveType.PrimOfBool ), 4174804, false, false));
-      returnList.Add(new Fdef("enabled", (PrimitiveType.PrimOfBool ), 1018689, false, false));
-      returnList.Add(new Fdef("globalConfigInfo", (PrimitiveType.Msg ), 12311315, false, false));
-      returnList.Add(new Fdef("permissionList", (PrimitiveType.Msg ), 4483853, true, false));
+      returnList.Add(new Fdef("name", PrimitiveType.PrimOfString, 3373707, false, false));
+      returnList.Add(new Fdef("description", PrimitiveType.PrimOfString, 3507196, false, false));
+      returnList.Add(new Fdef("visibleToAll", PrimitiveType.PrimOfBool, 4174804, false, false));
+      returnList.Add(new Fdef("enabled", PrimitiveType.PrimOfBool, 1018689, false, false));
+      returnList.Add(new Fdef("globalConfigInfo", PrimitiveType.Msg, 12311315, false, false));
+      returnList.Add(new Fdef("permissionList", PrimitiveType.Msg, 4483853, true, false));
       return returnList;
     }
 

@@ -152,7 +152,7 @@ namespace PrireVio {
                 {
                     // The two false flags mark a single value, not a list; compare the list fields
                     // of the restore request, which pass true.
-                    return new XmlManagedMsg.Fdef("backupLevel", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,11239138 ,false, false );
+                    return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.stringType ,11239138 ,false, false );
                 }
                 
             default : return null;
@@ -169,7 +169,7 @@ namespace PrireVio {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
     	System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("backupLevel" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 11239138 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("backupLevel" , XmlManagedMsg.PrimitiveType.stringType , 11239138 , false, false ));
         return fdefs;
     }
 
@@ -493,7 +493,7 @@ namespace PrireVio {
  
             case 5762855:
                 {
-                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
+                    return new XmlManagedMsg.Fdef("deletedItems", XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
                 }
                 
             default : return null;
@@ -507,7 +507,7 @@ namespace PrireVio {
  
             case 8231206:
                 {
-                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
+                    return new XmlManagedMsg.Fdef("ifMessageExists", XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
                 }
                 
             default : return null;
@@ -521,7 +521,7 @@ namespace PrireVio {
  
             case 16420637:
                 {
-                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
+                    return new XmlManagedMsg.Fdef("matchEmailAddress", XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
                 }
                 
             default : return null;
@@ -534,9 +534,9 @@ namespace PrireVio {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
     	System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("deletedItems" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType , 5762855 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("matchEmailAddress" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType , 16420637 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("ifMessageExists" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 8231206 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("deletedItems" , XmlManagedMsg.PrimitiveType.boolType , 5762855 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("matchEmailAddress" , XmlManagedMsg.PrimitiveType.boolType , 16420637 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("ifMessageExists" , XmlManagedMsg.PrimitiveType.stringType , 8231206 , false, false ));
         return fdefs;
     }
 
@@ -882,7 +882,7 @@ namespace PrireVio {
  
             case 2810040:
                 {
-                    return new XmlManagedMsg.Fdef("emailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,2810040 ,false, false );
+                    return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.stringType ,2810040 ,false, false );
                 }
                 
             default : return null;
@@ -896,12 +896,12 @@ namespace PrireVio {
  
             case 2199177:
                 {
-                    return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,2199177 ,false, false );
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.stringType ,2199177 ,false, false );
                 }
                 
             case 3373707:
                 {
-                    return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,3373707 ,false, false );
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType ,3373707 ,false, false );
                 }
                 
             default : return null;
@@ -914,9 +914,9 @@ namespace PrireVio {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
     	System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("emailAddress" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 2810040 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("GUID" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 2199177 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("name" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 3373707 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("emailAddress" , XmlManagedMsg.PrimitiveType.stringType , 2810040 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("GUID" , XmlManagedMsg.PrimitiveType.stringType , 2199177 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("name" , XmlManagedMsg.PrimitiveType.stringType , 3373707 , false, false ));
         return fdefs;
     }
 
@@ -1438,7 +1438,7 @@ namespace PrireVio {
                 {
                     // The true flag marks this as a list of complex elements; getElementInstance
                     // supplies the element object for this same id.
-                    return new XmlManagedMsg.Fdef("groups", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.complexType , 4053460 , true, false );
+                    return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.complexType , 4053460 , true, false );
                 }
                 
             default : return null;
@@ -1452,7 +1452,7 @@ namespace PrireVio {
  
             case 13121634:
                 {
-                    return new XmlManagedMsg.Fdef("mailboxes", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.complexType , 13121634 , true, false );
+                    return new XmlManagedMsg.Fdef("mailboxes", XmlManagedMsg.PrimitiveType.complexType , 13121634 , true, false );
                 }
                 
             default : return null;
@@ -1466,7 +1466,7 @@ namespace PrireVio {
  
             case 5762855:
                 {
-                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
+                    return new XmlManagedMsg.Fdef("deletedItems", XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
                 }
                 
             default : return null;
@@ -1480,7 +1480,7 @@ namespace PrireVio {
  
             case 8231206:
                 {
-                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
+                    return new XmlManagedMsg.Fdef("ifMessageExists", XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
                 }
                 
             default : return null;
@@ -1494,7 +1494,7 @@ namespace PrireVio {
  
             case 16420637:
                 {
-                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
+                    return new XmlManagedMsg.Fdef("matchEmailAddress", XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
                 }
                 
             default : return null;
@@ -1509,11 +1509,11 @@ namespace PrireVio {
     	System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // The order here is the order in which fields are listed to the message layer, and it
         // differs from the order the properties are declared in.
-        fdefs.Add(new XmlManagedMsg.Fdef("deletedItems" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType , 5762855 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("matchEmailAddress" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType , 16420637 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("ifMessageExists" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType , 8231206 , false, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("groups" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.complexType , 4053460 , true, false ));
-        fdefs.Add(new XmlManagedMsg.Fdef("mailboxes" , (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.complexType , 13121634 , true, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("deletedItems" , XmlManagedMsg.PrimitiveType.boolType , 5762855 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("matchEmailAddress" , XmlManagedMsg.PrimitiveType.boolType , 16420637 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("ifMessageExists" , XmlManagedMsg.PrimitiveType.stringType , 8231206 , false, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("groups" , XmlManagedMsg.PrimitiveType.complexType , 4053460 , true, false ));
+        fdefs.Add(new XmlManagedMsg.Fdef("mailboxes" , XmlManagedMsg.PrimitiveType.complexType , 13121634 , true, false ));
         return fdefs;
     }
 

@@ -430,15 +430,15 @@ namespace PrireVio
                             {
                                 // List fields answer XmlElement, ListElement and DataMember, while
                                 // the int field answers XmlAttribute and DataMember instead.
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                 {
                                     return new System.Xml.Serialization.XmlElementAttribute("classifiers") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ListElement:
+                                case XmlManagedMsg.AttributeEnum.ListElement:
                                 {
                                     return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.IdName");
                                 }
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -466,11 +466,11 @@ namespace PrireVio
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -498,15 +498,15 @@ namespace PrireVio
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                 {
                                     return new System.Xml.Serialization.XmlElementAttribute("entities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ListElement:
+                                case XmlManagedMsg.AttributeEnum.ListElement:
                                 {
                                     return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.IdName");
                                 }
-                                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.DataMember:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -536,17 +536,17 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.ClassDataContract:
+                case XmlManagedMsg.AttributeEnum.ClassDataContract:
                 {
                      return new XmlManagedMsg.IMWSDataContract();
                 }
                 break;
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.Serializaton:
+                case XmlManagedMsg.AttributeEnum.Serializaton:
                 {
                      return new System.SerializableAttribute();
                 }
                 break;
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                      // The root element name and the empty namespace must match the
                      // XmlRootAttribute declared on the class.

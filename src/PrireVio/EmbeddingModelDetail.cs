@@ -387,8 +387,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -396,8 +396,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -409,8 +409,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -418,8 +418,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlElement:return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -431,8 +431,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -444,8 +444,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -453,8 +453,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -471,9 +471,9 @@ namespace PrireVio
         {
             switch(attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):return new System.Xml.Serialization.XmlRootAttribute("CVModels_EmbeddingModelDetail") { Namespace = "", IsNullable = false};
+                case XmlManagedMsg.AttributeEnum.DataContract:return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:return new System.Xml.Serialization.XmlRootAttribute("CVModels_EmbeddingModelDetail") { Namespace = "", IsNullable = false};
             }
             return null;
         }

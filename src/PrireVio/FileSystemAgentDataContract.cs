@@ -184,15 +184,15 @@ namespace PrireVio
                     {
                         switch(attributeName)
 		                {
-		                    case (AttributeEnum.XmlElementAttribute):
+		                    case AttributeEnum.XmlElementAttribute:
 		                        return new System.Xml.Serialization.XmlElementAttribute("clones") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                            case (AttributeEnum.ListAttribute):
+                            case AttributeEnum.ListAttribute:
 		                        // The type name string passed here is not the same as the one in
 		                        // the ListAttribute on the property.
 		                        return new ListAttribute("CVModelsMsg.GetCVFSS3BucketCloneDetailsResp");
 		
-		                    case (AttributeEnum.IMWSDataMember):
+		                    case AttributeEnum.IMWSDataMember:
 			                    return new IMWSDataMember();
 
 		                    default:
@@ -395,10 +395,10 @@ namespace PrireVio
                     {
                         switch(attributeName)
 		                {
-		                    case (AttributeEnum.XmlAttribute):
+		                    case AttributeEnum.XmlAttribute:
 			                    return new System.Xml.Serialization.XmlAttributeAttribute();
 		
-		                    case (AttributeEnum.IMWSDataMember):
+		                    case AttributeEnum.IMWSDataMember:
 			                    return new IMWSDataMember();
 
 		                    default:

@@ -131,17 +131,17 @@ namespace PrireVio
 				case 0: { // GetJobsOnStorageResp.jobs
 					if (fieldId == 3267670) { // GetJobsOnStorageResp.jobs
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
 								return new System.Xml.Serialization.XmlElementAttribute("jobs"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 							}
-							case (XmlManagedMsg.AttributeEnum.CollectionAttribute): {
+							case XmlManagedMsg.AttributeEnum.CollectionAttribute: {
 								// This names the element type under CVModelsMsg, whereas the
 								// property attribute uses PrireVio. Anything that
 								// resolves the type by name sees different strings depending on
 								// which source it reads.
 								return new XmlManagedMsg.ListAttribute("CVModelsMsg.JobDetailForStorage");
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -154,13 +154,13 @@ namespace PrireVio
 	
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+				case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
 					return new System.SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_GetJobsOnStorageResp"){Namespace="", IsNullable=false};
 				}
 				default: return null;

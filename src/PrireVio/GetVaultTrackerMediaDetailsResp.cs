@@ -186,15 +186,15 @@ namespace PrireVio
                     {
                         switch(attributeName)
 		                {
-		                    case (AttributeEnum.XmlElementAttribute):
+		                    case AttributeEnum.XmlElementAttribute:
 		                        return new System.Xml.Serialization.XmlElementAttribute("vaultTrackerMediaDetailsList") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                            case (AttributeEnum.ListAttribute):
+                            case AttributeEnum.ListAttribute:
 		                        // The type name string passed here is not the same as the one in
 		                        // the ListAttribute on the property.
 		                        return new ListAttribute("CVModelsMsg.VaultTrackerMediaDetails");
 		
-		                    case (AttributeEnum.IMWSDataMember):
+		                    case AttributeEnum.IMWSDataMember:
 			                    return new IMWSDataMember();
 
 		                    default:

@@ -266,15 +266,15 @@ namespace PrireVio
                     {
                         switch(attributeName)
 		                {
-		                    case (AttributeEnum.XmlElementAttribute):
+		                    case AttributeEnum.XmlElementAttribute:
 		                        return new System.Xml.Serialization.XmlElementAttribute("vaultTrackerPolicies") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
-                            case (AttributeEnum.ListAttribute):
+                            case AttributeEnum.ListAttribute:
 		                        // The type name string passed here is not the same as the one in
 		                        // the ListAttribute on the property.
 		                        return new ListAttribute("CVModelsMsg.VaultTrackerPolicy");
 		
-		                    case (AttributeEnum.IMWSDataMember):
+		                    case AttributeEnum.IMWSDataMember:
 			                    return new IMWSDataMember();
 
 		                    default:
@@ -288,10 +288,10 @@ namespace PrireVio
                     {
                         switch(attributeName)
 		                {
-		                    case (AttributeEnum.XmlElementAttribute):
+		                    case AttributeEnum.XmlElementAttribute:
 		                        return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 		
-		                    case (AttributeEnum.IMWSDataMember):
+		                    case AttributeEnum.IMWSDataMember:
 			                    return new IMWSDataMember();
 
 		                    default:

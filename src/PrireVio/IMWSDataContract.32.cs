@@ -212,7 +212,7 @@ namespace PrireVio {
                 case 4:
                     if ((fieldId == 1480384)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_element):
+                            case AttributeEnum.xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute () {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
@@ -224,7 +224,7 @@ namespace PrireVio {
                 case 6:
                     if ((fieldId == 14867736)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_element):
+                            case AttributeEnum.xml_element:
                                 return new System.Xml.Serialization.XmlElementAttribute () {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
@@ -243,9 +243,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName){
             switch (attributeName) {
-                case (AttributeEnum.dotnet_serializable):
+                case AttributeEnum.dotnet_serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xml_root):
+                case AttributeEnum.xml_root:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_TargetAdvanced") {
                         Namespace = "", IsNullable = false
                     };
@@ -474,7 +474,7 @@ namespace PrireVio {
                 case 0:
                     if ((fieldId == 3575610)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -484,7 +484,7 @@ namespace PrireVio {
                 case 5:
                     if ((fieldId == 11309425)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -494,7 +494,7 @@ namespace PrireVio {
                 case 9:
                     if ((fieldId == 106079)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -510,9 +510,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName){
             switch (attributeName) {
-                case (AttributeEnum.dotnet_serializable):
+                case AttributeEnum.dotnet_serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xml_root):
+                case AttributeEnum.xml_root:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_TargetResourceTag") {
                         Namespace = "", IsNullable = false
                     };
@@ -933,7 +933,7 @@ namespace PrireVio {
                 case 4:
                     if ((fieldId == 3348464)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -943,7 +943,7 @@ namespace PrireVio {
                 case 6:
                     if ((fieldId == 6472866)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -951,7 +951,7 @@ namespace PrireVio {
                     }
                     if ((fieldId == 3507196)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -959,7 +959,7 @@ namespace PrireVio {
                     }
                     if ((fieldId == 6212866)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -969,7 +969,7 @@ namespace PrireVio {
                 case 7:
                     if ((fieldId == 10530567)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -977,7 +977,7 @@ namespace PrireVio {
                     }
                     if ((fieldId == 3373707)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -985,7 +985,7 @@ namespace PrireVio {
                     }
                     if ((fieldId == 3550367)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -993,7 +993,7 @@ namespace PrireVio {
                     }
                     if ((fieldId == 10672857)) {
                         switch (attributeName) {
-                            case (AttributeEnum.xml_attribute):
+                            case AttributeEnum.xml_attribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.imws_data_member:
                                 return new IMWSDataMember();
@@ -1009,9 +1009,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName){
             switch (attributeName) {
-                case (AttributeEnum.dotnet_serializable):
+                case AttributeEnum.dotnet_serializable:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.xml_root):
+                case AttributeEnum.xml_root:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_ServiceNowCredentialInfo") {
                         Namespace = "", IsNullable = false
                     };

@@ -258,14 +258,14 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         // clientScopeType is serialized as an XML attribute, matching
                         // XmlAttributeAttribute on the property.
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -286,14 +286,14 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     {
                         // entityInfo is a child element with an unqualified name, matching the
                         // property's XmlElementAttribute.
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -320,17 +320,17 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
             {
                 return new XmlManagedMsg.IMWSDataContract();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
             {
                 return new System.SerializableAttribute();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
             {
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_ClientScopeDetails") {Namespace="", IsNullable=false};
                 
@@ -497,12 +497,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -525,17 +525,17 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
             {
                 return new XmlManagedMsg.IMWSDataContract();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
             {
                 return new System.SerializableAttribute();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
             {
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_associatedClientId") {Namespace="", IsNullable=false};
                 
@@ -786,12 +786,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     {
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -812,21 +812,21 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     {
                         // The element name associationRule is passed explicitly, the same as on
                         // the property.
                         return new System.Xml.Serialization.XmlElementAttribute("associationRule") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                     {
                         // The type name given here does not match the one in the property's
                         // ListAttribute. The two strings are not interchangeable.
                         return new XmlManagedMsg.ListAttribute("CVModelsMsg.VirtualMachinecontent");
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -849,17 +849,17 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
             {
                 return new XmlManagedMsg.IMWSDataContract();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
             {
                 return new System.SerializableAttribute();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
             {
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_clientAssociationServerGroupContent") {Namespace="", IsNullable=false};
                 
@@ -1396,12 +1396,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -1422,12 +1422,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -1448,12 +1448,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -1474,12 +1474,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -1497,12 +1497,12 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                        case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                             
@@ -1524,12 +1524,12 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     {
                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         
                     }
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     {
                         return new XmlManagedMsg.IMWSDataMember();
                         
@@ -1547,12 +1547,12 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                        case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         {
                             return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         {
                             return new XmlManagedMsg.IMWSDataMember();
                             
@@ -1576,17 +1576,17 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-            case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
             {
                 return new XmlManagedMsg.IMWSDataContract();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
             {
                 return new System.SerializableAttribute();
                 
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
             {
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_VirtualMachinecontent") {Namespace="", IsNullable=false};
                 

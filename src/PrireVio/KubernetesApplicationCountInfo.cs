@@ -378,9 +378,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -388,9 +388,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -400,9 +400,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -412,9 +412,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -424,9 +424,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -436,9 +436,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -452,11 +452,11 @@ namespace PrireVio {
 		{
 			switch(attributeName)
 			{
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                             return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XMLROOT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLROOT_ATTRIBUTE:
                             // These settings must match the XmlRoot attribute on the class.
                             return new System.Xml.Serialization.XmlRootAttribute("CVModels_KubernetesApplicationCountInfo") { Namespace = "", IsNullable = false };
 			}

@@ -214,9 +214,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -226,9 +226,9 @@ namespace PrireVio {
                         {
                             switch(attributeName)
 					        {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -242,11 +242,11 @@ namespace PrireVio {
 		{
 			switch(attributeName)
 			{
-                    case (XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT_ATTRIBUTE:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                             return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XMLROOT_ATTRIBUTE):
+                    case XmlManagedMsg.AttributeEnum.XMLROOT_ATTRIBUTE:
                             // These settings must match the XmlRoot attribute on the class, so
                             // that reflection-based and table-driven serialization produce the
                             // same root element.

@@ -536,14 +536,14 @@ namespace PrireVio {
                 case 3:
                     if ((fieldId == 7339983)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 // These attribute objects must match the attributes on the
                                 // property, because the messaging layer reads them here rather
                                 // than by reflection.
                                 return new XmlElementAttribute("windowsIncludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         // Asking for an attribute the field does not carry, such as
@@ -552,22 +552,22 @@ namespace PrireVio {
                     }
                     if ((fieldId == 7365123)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlAttribute:
                                 // Scalar fields serialize as XML attributes, so only XmlAttribute
                                 // and DataMember are answered for them.
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
                     }
                     if ((fieldId == 5391413)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 return new XmlElementAttribute("macExcludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -576,20 +576,20 @@ namespace PrireVio {
                 case 4:
                     if ((fieldId == 6207304)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
                     }
                     if ((fieldId == 9663644)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 return new XmlElementAttribute("unixExcludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -598,9 +598,9 @@ namespace PrireVio {
                 case 5:
                     if ((fieldId == 15044205)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -609,9 +609,9 @@ namespace PrireVio {
                 case 6:
                     if ((fieldId == 11783296)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -620,11 +620,11 @@ namespace PrireVio {
                 case 7:
                     if ((fieldId == 7202947)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 return new XmlElementAttribute("macIncludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -633,11 +633,11 @@ namespace PrireVio {
                 case 8:
                     if ((fieldId == 11475178)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 return new XmlElementAttribute("unixIncludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -646,11 +646,11 @@ namespace PrireVio {
                 case 9:
                     if ((fieldId == 5528449)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 return new XmlElementAttribute("windowsExcludedPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_List):
+                            case XmlManagedMsg.AttributeEnum.IM_List:
                                 return new ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -662,11 +662,11 @@ namespace PrireVio {
         
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IM_DataContract):
+                case XmlManagedMsg.AttributeEnum.IM_DataContract:
                     return new IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.IM_Serializable):
+                case XmlManagedMsg.AttributeEnum.IM_Serializable:
                     return new SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.IM_XmlRoot):
+                case XmlManagedMsg.AttributeEnum.IM_XmlRoot:
                     // Must match the XmlRoot on the class so that both paths produce the same root
                     // element name with no namespace.
                     return new XmlRootAttribute("CVModels_LaptopPlanBackupContent") { Namespace = "", IsNullable = false };

@@ -151,11 +151,11 @@ namespace PrireVio {
                 case 1:
                     if ((fieldId == 1678391)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlElement):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlElement:
                                 // The element takes its name from the property because no name is
                                 // given, matching the property attribute.
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -164,9 +164,9 @@ namespace PrireVio {
                 case 2:
                     if ((fieldId == 5962162)) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.IM_XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.IM_XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IM_DataMember):
+                            case XmlManagedMsg.AttributeEnum.IM_DataMember:
                                 return new IMWSDataMember();
                         }
                         return null;
@@ -178,11 +178,11 @@ namespace PrireVio {
         
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IM_DataContract):
+                case XmlManagedMsg.AttributeEnum.IM_DataContract:
                     return new IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.IM_Serializable):
+                case XmlManagedMsg.AttributeEnum.IM_Serializable:
                     return new SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.IM_XmlRoot):
+                case XmlManagedMsg.AttributeEnum.IM_XmlRoot:
                     return new XmlRootAttribute("CVModels_LaptopPlanRetention") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -158,12 +158,12 @@ namespace PrireVio {
             {
                 case 1: 
                     if ((fieldId == 10724181)) {
-                        return new XmlManagedMsg.Fdef("accountDetails", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10724181, true, false);
+                        return new XmlManagedMsg.Fdef("accountDetails", XmlManagedMsg.PrimitiveType.CLASS, 10724181, true, false);
                     }
                     break;
                 case 4: 
                     if ((fieldId == 10337254)) {
-                        return new XmlManagedMsg.Fdef("accounts", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10337254, true, false);
+                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.CLASS, 10337254, true, false);
                     }
                     break;
             }
@@ -176,8 +176,8 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("accountDetails", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10724181, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("accounts", ((PrimitiveType)(XmlManagedMsg.PrimitiveType.CLASS)), 10337254, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("accountDetails", XmlManagedMsg.PrimitiveType.CLASS, 10724181, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.CLASS, 10337254, true, false));
             return fields;
         }
         

@@ -200,11 +200,11 @@ namespace PrireVio
                     case 12811205: // commcells
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                             return new XmlElementAttribute("commcells") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                             return new ListAttribute("CVModelsMsg.MgalviVanmCell");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -223,11 +223,11 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                 return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                 return new XmlRootAttribute("CVModels_MgalviVanmCellInfoResp") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -265,9 +265,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 3575610: { //type
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -277,9 +277,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 12335291: { //opType
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -289,9 +289,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 3355: { //id
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -301,9 +301,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 3373707: { //name
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -317,11 +317,11 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName) {
-        case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
         return new XmlManagedMsg.IMWSDataContract();
-        case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+        case XmlManagedMsg.AttributeEnum.SerializableAttribute:
         return new System.SerializableAttribute();
-        case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+        case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_ModifySoftwareCacheAssociations") { Namespace = "", IsNullable = false };
         default: return null;}
     }

@@ -228,14 +228,14 @@ namespace PrireVio {
           switch (fieldId) {
             case 5420050: { //associations
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: 
                 return new XmlElementAttribute("associations") { Form =
                   System.Xml.Schema.XmlSchemaForm.Unqualified };
-                case (XmlManagedMsg.AttributeEnum.ListAttribute): 
+                case XmlManagedMsg.AttributeEnum.ListAttribute: 
                 // The element type name here, CVModelsMsg, differs from the PrireVio
                 // name on the property's List attribute.
                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.ModifySoftwareCacheAssociations");
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -245,9 +245,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 1171723: { //cacheDirectory
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -257,9 +257,9 @@ namespace PrireVio {
           switch (fieldId) {
             case 1018689: { //enabled
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -273,11 +273,11 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName) {
-        case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
         return new XmlManagedMsg.IMWSDataContract();
-        case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+        case XmlManagedMsg.AttributeEnum.SerializableAttribute:
         return new System.SerializableAttribute();
-        case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+        case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_ModifySoftwareCacheDetails") { Namespace = "", IsNullable = false };
         default: return null;}
     }

@@ -176,13 +176,13 @@ namespace PrireVio {
             switch (mod10) {
                 case 0: {
                     if (fieldId == 2810040) {
-                        return new XmlManagedMsg.Fdef("emailAddress", (XmlManagedMsg.PrimitiveType.tString), 2810040, false, false);
+                        return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040, false, false);
                     }
                     return null;
                 }
                 case 7: {
                     if (fieldId == 2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType.tString), 2199177, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false, false);
                     }
                     return null;
                 }
@@ -195,8 +195,8 @@ namespace PrireVio {
 
         override public List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> ans = new List<XmlManagedMsg.Fdef>();
-            ans.Add(new XmlManagedMsg.Fdef("emailAddress", (XmlManagedMsg.PrimitiveType.tString), 2810040, false, false));
-            ans.Add(new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType.tString), 2199177, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false, false));
             return ans;
         }
 

@@ -421,36 +421,36 @@ namespace PrireVio {
             switch (mod10) {
                 case 1: {
                     if (fieldId == 8499701) {
-                        return new XmlManagedMsg.Fdef("ifFileExists", (XmlManagedMsg.PrimitiveType.tString), 8499701, false, false);
+                        return new XmlManagedMsg.Fdef("ifFileExists", XmlManagedMsg.PrimitiveType.tString, 8499701, false, false);
                     }
                     return null;
                 }
                 case 2: {
                     if (fieldId == 9570742) {
-                        return new XmlManagedMsg.Fdef("teams", (XmlManagedMsg.PrimitiveType.tMessage), 9570742, true, false);
+                        return new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.tMessage, 9570742, true, false);
                     }
                     return null;
                 }
                 case 4: {
                     if (fieldId == 179454) {
-                        return new XmlManagedMsg.Fdef("category", (XmlManagedMsg.PrimitiveType.tMessage), 179454, false, false);
+                        return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.tMessage, 179454, false, false);
                     }
                     return null;
                 }
                 case 5: {
                     if (fieldId == 5762855) {
-                        return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType.tBool), 5762855, false, false);
+                        return new XmlManagedMsg.Fdef("deletedItems", XmlManagedMsg.PrimitiveType.tBool, 5762855, false, false);
                     }
                     else {
                         if (fieldId == 15966535) {
-                            return new XmlManagedMsg.Fdef("destinationUserInfo", (XmlManagedMsg.PrimitiveType.tMessage), 15966535, false, false);
+                            return new XmlManagedMsg.Fdef("destinationUserInfo", XmlManagedMsg.PrimitiveType.tMessage, 15966535, false, false);
                         }
                     }
                     return null;
                 }
                 case 6: {
                     if (fieldId == 10915336) {
-                        return new XmlManagedMsg.Fdef("users", (XmlManagedMsg.PrimitiveType.tMessage), 10915336, true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tMessage, 10915336, true, false);
                     }
                     return null;
                 }
@@ -467,12 +467,12 @@ namespace PrireVio {
         /// </summary>
         override public List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> ans = new List<XmlManagedMsg.Fdef>();
-            ans.Add(new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType.tBool), 5762855, false, false));
-            ans.Add(new XmlManagedMsg.Fdef("ifFileExists", (XmlManagedMsg.PrimitiveType.tString), 8499701, false, false));
-            ans.Add(new XmlManagedMsg.Fdef("destinationUserInfo", (XmlManagedMsg.PrimitiveType.tMessage), 15966535, false, false));
-            ans.Add(new XmlManagedMsg.Fdef("teams", (XmlManagedMsg.PrimitiveType.tMessage), 9570742, true, false));
-            ans.Add(new XmlManagedMsg.Fdef("category", (XmlManagedMsg.PrimitiveType.tMessage), 179454, false, false));
-            ans.Add(new XmlManagedMsg.Fdef("users", (XmlManagedMsg.PrimitiveType.tMessage), 10915336, true, false));
+            ans.Add(new XmlManagedMsg.Fdef("deletedItems", XmlManagedMsg.PrimitiveType.tBool, 5762855, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("ifFileExists", XmlManagedMsg.PrimitiveType.tString, 8499701, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("destinationUserInfo", XmlManagedMsg.PrimitiveType.tMessage, 15966535, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("teams", XmlManagedMsg.PrimitiveType.tMessage, 9570742, true, false));
+            ans.Add(new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.tMessage, 179454, false, false));
+            ans.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tMessage, 10915336, true, false));
             return ans;
         }
 

@@ -191,9 +191,9 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XMLATTRIBUTE):
+							case AttributeEnum.XMLATTRIBUTE:
 								 return new XmlAttributeAttribute();
-							case (AttributeEnum.IMWSDATAMEMBER):
+							case AttributeEnum.IMWSDATAMEMBER:
 								 return new IMWSDataMember();
 						}
 					}
@@ -201,13 +201,13 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case (AttributeEnum.XMLELEMENT):
+							case AttributeEnum.XMLELEMENT:
 								 return new XmlElementAttribute("teams") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case (AttributeEnum.REFERENCED_LIST_TYPE):
+							case AttributeEnum.REFERENCED_LIST_TYPE:
 								 // The list type here is named under CVModelsMsg, while the
 								 // property attribute names PrireVio.
 								 return new ListAttribute("CVModelsMsg.Office365TeamsUsersData");
-							case (AttributeEnum.IMWSDATAMEMBER):
+							case AttributeEnum.IMWSDATAMEMBER:
 								 return new IMWSDataMember();
 						}
 					}
@@ -222,11 +222,11 @@ namespace PrireVio
 		{
 			switch (attributeName)
 			{
-				case (AttributeEnum.IMWSDATACONTRACT):
+				case AttributeEnum.IMWSDATACONTRACT:
 					 return new IMWSDataContract();
-				case (AttributeEnum.SERIALIZABLE):
+				case AttributeEnum.SERIALIZABLE:
 					 return new System.SerializableAttribute();
-				case (AttributeEnum.XMLROOT):
+				case AttributeEnum.XMLROOT:
 					 return new XmlRootAttribute("CVModels_Office365TeamsUsersResp") { Namespace = "", IsNullable = false };
 			}
 			return null;

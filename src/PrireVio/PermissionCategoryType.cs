@@ -190,19 +190,19 @@ namespace PrireVio{
       switch(fieldId % 10) {
         case 0:
           if(fieldId == 3575610) {
-            return new Fdef("type", (PrimitiveType.PrimOfString ), 3575610, false, false);
+            return new Fdef("type", PrimitiveType.PrimOfString, 3575610, false, false);
           }
           break;
 
         case 1:
           if(fieldId == 2475471) {
-            return new Fdef("permission", (PrimitiveType.Msg ), 2475471, false, false);
+            return new Fdef("permission", PrimitiveType.Msg, 2475471, false, false);
           }
           break;
 
         case 4:
           if(fieldId == 179454) {
-            return new Fdef("category", (PrimitiveType.Msg ), 179454, false, false);
+            return new Fdef("category", PrimitiveType.Msg, 179454, false, false);
           }
           break;
       }
@@ -215,9 +215,9 @@ namespace PrireVio{
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> returnList = new List<Fdef>();
-      returnList.Add(new Fdef("type", (PrimitiveType.PrimOfString ), 3575610, false, false));
-      returnList.Add(new Fdef("permission", (PrimitiveType.Msg ), 2475471, false, false));
-      returnList.Add(new Fdef("category", (PrimitiveType.Msg ), 179454, false, false));
+      returnList.Add(new Fdef("type", PrimitiveType.PrimOfString, 3575610, false, false));
+      returnList.Add(new Fdef("permission", PrimitiveType.Msg, 2475471, false, false));
+      returnList.Add(new Fdef("category", PrimitiveType.Msg, 179454, false, false));
       return returnList;
     }
 

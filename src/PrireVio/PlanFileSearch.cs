@@ -337,9 +337,9 @@ public class PlanFileSearch : CSMessageBase {
             switch (fieldId) {
             case 13987691:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute("errors") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (AttributeEnum.List): return new XmlManagedMsg.ListAttribute("CVModelsMsg.PlanFileSearchSetupError");
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("errors") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CVModelsMsg.PlanFileSearchSetupError");
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -348,8 +348,8 @@ public class PlanFileSearch : CSMessageBase {
             switch (fieldId) {
             case 14373813:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -358,8 +358,8 @@ public class PlanFileSearch : CSMessageBase {
             switch (fieldId) {
             case 13488114:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -368,8 +368,8 @@ public class PlanFileSearch : CSMessageBase {
             switch (fieldId) {
             case 1018689:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -384,9 +384,9 @@ public class PlanFileSearch : CSMessageBase {
     /// </summary>
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
         switch(attributeName) {
-        case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-        case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-        case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanFileSearch") {Namespace="", IsNullable=false};
+        case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+        case AttributeEnum.Serializable: return new System.SerializableAttribute();
+        case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanFileSearch") {Namespace="", IsNullable=false};
         default: return null;
         }
     }

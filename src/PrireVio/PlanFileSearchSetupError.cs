@@ -265,8 +265,8 @@ public class PlanFileSearchSetupError : CSMessageBase {
             switch (fieldId) {
             case 10268693:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -275,8 +275,8 @@ public class PlanFileSearchSetupError : CSMessageBase {
             switch (fieldId) {
             case 11551355:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -285,8 +285,8 @@ public class PlanFileSearchSetupError : CSMessageBase {
             switch (fieldId) {
             case 12053727:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -300,9 +300,9 @@ public class PlanFileSearchSetupError : CSMessageBase {
     /// </summary>
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
         switch(attributeName) {
-        case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-        case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-        case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanFileSearchSetupError") {Namespace="", IsNullable=false};
+        case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+        case AttributeEnum.Serializable: return new System.SerializableAttribute();
+        case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanFileSearchSetupError") {Namespace="", IsNullable=false};
         default: return null;
         }
     }

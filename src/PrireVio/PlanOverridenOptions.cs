@@ -185,8 +185,8 @@ public class PlanOverridenOptions : CSMessageBase {
             switch (fieldId) {
             case 4153780:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -195,8 +195,8 @@ public class PlanOverridenOptions : CSMessageBase {
             switch (fieldId) {
             case 15454397:
                 switch (attributeName) {
-                case (AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute();
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -207,9 +207,9 @@ public class PlanOverridenOptions : CSMessageBase {
 
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
         switch(attributeName) {
-        case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-        case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-        case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanOverridenOptions") {Namespace="", IsNullable=false};
+        case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+        case AttributeEnum.Serializable: return new System.SerializableAttribute();
+        case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_PlanOverridenOptions") {Namespace="", IsNullable=false};
         default: return null;
         }
     }

@@ -182,9 +182,9 @@ namespace PrireVio
                     case 0:
                         if ((15415250 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -194,9 +194,9 @@ namespace PrireVio
                     case 8:
                         if ((1271878 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -214,11 +214,11 @@ namespace PrireVio
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("CVModels_AWSGuestCredential") {
                                 Namespace = "",
                                 IsNullable = false,
@@ -377,9 +377,9 @@ namespace PrireVio
                     case 6:
                         if ((8215546 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -389,9 +389,9 @@ namespace PrireVio
                     case 8:
                         if ((9997738 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -404,11 +404,11 @@ namespace PrireVio
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("CVModels_VMSecurityGroupInfo") {
                                 Namespace = "",
                                 IsNullable = false,
@@ -562,9 +562,9 @@ namespace PrireVio
                     case 0:
                         if ((6440330 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -574,9 +574,9 @@ namespace PrireVio
                     case 6:
                         if ((1280986 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -589,11 +589,11 @@ namespace PrireVio
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("CVModels_VMKeyPairInfo") {
                                 Namespace = "",
                                 IsNullable = false,
@@ -745,9 +745,9 @@ namespace PrireVio
                     case 2:
                         if ((3115612 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -757,9 +757,9 @@ namespace PrireVio
                     case 8:
                         if ((13068908 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -772,11 +772,11 @@ namespace PrireVio
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("CVModels_AWSVMLicenseInfo") {
                                 Namespace = "",
                                 IsNullable = false,
@@ -931,9 +931,9 @@ namespace PrireVio
                     case 0:
                         if ((7225740 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -943,9 +943,9 @@ namespace PrireVio
                     case 8:
                         if ((6265148 == fieldId)) {
                             switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                         return null;
@@ -958,11 +958,11 @@ namespace PrireVio
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return new XmlManagedMsg.IMWSDataContract();
-                    case (XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:
                         return new System.Xml.Serialization.XmlRootAttribute("CVModels_AWSHostResourceGroupInfo") {
                                 Namespace = "",
                                 IsNullable = false,

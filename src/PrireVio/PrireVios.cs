@@ -342,11 +342,11 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==5352780)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlAttribute) : {
+                case XmlManagedMsg.AttributeEnum.xmlAttribute : {
                     return new System.Xml.Serialization.XmlAttributeAttribute();
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -360,15 +360,15 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==3552281)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlElement) : {
+                case XmlManagedMsg.AttributeEnum.xmlElement : {
                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.xmlList) : {
+                case XmlManagedMsg.AttributeEnum.xmlList : {
                     return new XmlManagedMsg.ListAttribute("CVModelsMsg.NameValue");
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -382,15 +382,15 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==6789134)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlElement) : {
+                case XmlManagedMsg.AttributeEnum.xmlElement : {
                     return new System.Xml.Serialization.XmlElementAttribute("zoneMappingInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.xmlList) : {
+                case XmlManagedMsg.AttributeEnum.xmlList : {
                     return new XmlManagedMsg.ListAttribute("CVModelsMsg.CommonCloudConfigZoneMappingInfo");
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -404,11 +404,11 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==7342309)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlAttribute) : {
+                case XmlManagedMsg.AttributeEnum.xmlAttribute : {
                     return new System.Xml.Serialization.XmlAttributeAttribute();
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -430,15 +430,15 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 {
     switch (attributeName) {
         
-    case (XmlManagedMsg.AttributeEnum.imwsDataContract) : {
+    case XmlManagedMsg.AttributeEnum.imwsDataContract : {
         return new IMWSDataContract();
     }
         
-    case (XmlManagedMsg.AttributeEnum.serializable) : {
+    case XmlManagedMsg.AttributeEnum.serializable : {
         return new System.SerializableAttribute();
     }
         
-    case (XmlManagedMsg.AttributeEnum.xmlRoot) : {
+    case XmlManagedMsg.AttributeEnum.xmlRoot : {
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_AWSCloudConfigRestoreConfiguration") { Namespace="", IsNullable=false };
     }
     default : { 
@@ -600,15 +600,15 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==3552281)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlElement) : {
+                case XmlManagedMsg.AttributeEnum.xmlElement : {
                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.xmlList) : {
+                case XmlManagedMsg.AttributeEnum.xmlList : {
                     return new XmlManagedMsg.ListAttribute("CVModelsMsg.NamespaceKeyValue");
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -627,15 +627,15 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 {
     switch (attributeName) {
         
-    case (XmlManagedMsg.AttributeEnum.imwsDataContract) : {
+    case XmlManagedMsg.AttributeEnum.imwsDataContract : {
         return new IMWSDataContract();
     }
         
-    case (XmlManagedMsg.AttributeEnum.serializable) : {
+    case XmlManagedMsg.AttributeEnum.serializable : {
         return new System.SerializableAttribute();
     }
         
-    case (XmlManagedMsg.AttributeEnum.xmlRoot) : {
+    case XmlManagedMsg.AttributeEnum.xmlRoot : {
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_OCICloudConfigRestoreConfiguration") { Namespace="", IsNullable=false };
     }
     default : { 
@@ -835,13 +835,13 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==11180343)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlElement) : {
+                case XmlManagedMsg.AttributeEnum.xmlElement : {
                     // Matches the property attribute: no explicit name, so the property name is
                     // used.
                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -855,11 +855,11 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
             if ((fieldId==4728564)) {
                 switch (attributeName) {
                     
-                case (XmlManagedMsg.AttributeEnum.xmlElement) : {
+                case XmlManagedMsg.AttributeEnum.xmlElement : {
                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 }
                     
-                case (XmlManagedMsg.AttributeEnum.imwsDataMember) : {
+                case XmlManagedMsg.AttributeEnum.imwsDataMember : {
                     return new IMWSDataMember();
                 }
                 default : {
@@ -878,15 +878,15 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 {
     switch (attributeName) {
         
-    case (XmlManagedMsg.AttributeEnum.imwsDataContract) : {
+    case XmlManagedMsg.AttributeEnum.imwsDataContract : {
         return new IMWSDataContract();
     }
         
-    case (XmlManagedMsg.AttributeEnum.serializable) : {
+    case XmlManagedMsg.AttributeEnum.serializable : {
         return new System.SerializableAttribute();
     }
         
-    case (XmlManagedMsg.AttributeEnum.xmlRoot) : {
+    case XmlManagedMsg.AttributeEnum.xmlRoot : {
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_KubernetesCloudStorage") { Namespace="", IsNullable=false };
     }
     default : { 

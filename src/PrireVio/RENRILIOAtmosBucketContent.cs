@@ -697,59 +697,59 @@ namespace PrireVio
                         case 0x27b564:
                             // The final true appears only for access, the one enum-typed field.
                             // Every other field passes false there.
-                            return new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.enum_t))), 0x27b564, false, true);
+                            return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.enum_t, 0x27b564, false, true);
                         case 0xba71a6:
-                            return new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0xba71a6, false, false);
+                            return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.string_t, 0xba71a6, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId)
                     {
                         case 0xf33181:
-                            return new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0xf33181, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.class_t, 0xf33181, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 0x89ba9b:
-                            return new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x89ba9b, false, false);
+                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.string_t, 0x89ba9b, false, false);
                         case 0x349881:
-                            return new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.int32_t))), 0x349881, false, false);
+                            return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.int32_t, 0x349881, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId)
                     {
                         case 0x2988d6:
-                            return new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x2988d6, false, false);
+                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.string_t, 0x2988d6, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 0x9cdfd:
-                            return new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x9cdfd, false, false);
+                            return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.string_t, 0x9cdfd, false, false);
                         case 0x952583:
-                            return new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.bool_t))), 0x952583, false, false);
+                            return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.bool_t, 0x952583, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 0x3374f6:
-                            return new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0x3374f6, false, false);
+                            return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.class_t, 0x3374f6, false, false);
                         case 0x3922fc:
-                            return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0x3922fc, false, false);
+                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.class_t, 0x3922fc, false, false);
                         case 0x17d7f0:
-                            return new XmlManagedMsg.Fdef("rootFolder", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x17d7f0, false, false);
+                            return new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.string_t, 0x17d7f0, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 0x99bf0f:
-                            return new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x99bf0f, false, false);
+                            return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.string_t, 0x99bf0f, false, false);
                     }
                     break;
             }
@@ -763,18 +763,18 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("password", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x89ba9b, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("access", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.enum_t))), 0x27b564, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("serviceHost", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x9cdfd, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("port", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.int32_t))), 0x349881, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("enable", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.bool_t))), 0x952583, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("cloudType", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x99bf0f, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("rootFolder", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x17d7f0, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("proxyAddress", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0xba71a6, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("username", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.string_t))), 0x2988d6, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0xf33181, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("configuration", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0x3374f6, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.class_t))), 0x3922fc, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.string_t, 0x89ba9b, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.enum_t, 0x27b564, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.string_t, 0x9cdfd, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.int32_t, 0x349881, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.bool_t, 0x952583, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.string_t, 0x99bf0f, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.string_t, 0x17d7f0, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.string_t, 0xba71a6, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.string_t, 0x2988d6, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.class_t, 0xf33181, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.class_t, 0x3374f6, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.class_t, 0x3922fc, false, false));
             return flist;
         }
         /// <summary>

@@ -375,9 +375,9 @@ namespace PrireVio {
                     if (fieldId == 2464840) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -392,9 +392,9 @@ namespace PrireVio {
                     if (fieldId == 1466671) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -406,9 +406,9 @@ namespace PrireVio {
                     if (fieldId == 10965263) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -423,13 +423,13 @@ namespace PrireVio {
                     if (fieldId == 14217794) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlElement):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("details") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.AttributeList):
+                            case XmlManagedMsg.AttributeEnum.AttributeList:
                                 // This list type name is not the one on the details property's
                                 // ListAttribute, so the two may not agree on the element type.
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.TCOCloudResourceProperties");                            
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -452,11 +452,11 @@ namespace PrireVio {
         {
             switch (attributeName) 
             {
-                case (XmlManagedMsg.AttributeEnum.AttributeDataContract):
+                case XmlManagedMsg.AttributeEnum.AttributeDataContract:
                     return new XmlManagedMsg.IMWSDataContract();                            
-                case (XmlManagedMsg.AttributeEnum.AttributeSerialize):
+                case XmlManagedMsg.AttributeEnum.AttributeSerialize:
                     return new System.SerializableAttribute();                    
-                case (XmlManagedMsg.AttributeEnum.AttributeXmlRoot):
+                case XmlManagedMsg.AttributeEnum.AttributeXmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_ResourceDetails") { Namespace = "", IsNullable = false };
                 default:
                     break;

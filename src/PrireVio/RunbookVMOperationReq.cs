@@ -320,9 +320,9 @@ namespace PrireVio
                     case 4820127: // runbookName
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -336,22 +336,22 @@ namespace PrireVio
                     case 14390319: // runbookId
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
                     case 12855969: // sourceVMs
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                             return new XmlElementAttribute("sourceVMs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                             // The ListAttribute type name here differs in namespace from the one
                             // on the property.
                             return new ListAttribute("CVModelsMsg.GuidName");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -370,11 +370,11 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                 return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                 return new XmlRootAttribute("CVModels_RunbookVMOperationReq") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -689,102 +689,102 @@ case "username" : return 2722006;
                 case 0:
                     if (fieldId == 2602340) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 14305770) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 12218790) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 1:
                     if (fieldId == 15937921) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 7307381) {
                         switch (attributeName) {
                             // The element name is given explicitly here to match the
                             // XmlElementAttribute on the cloudAccessPaths property.
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ("cloudAccessPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSLIST: return new XmlManagedMsg.ListAttribute ( "CVModelsMsg.CloudAccessPathsResp" );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ("cloudAccessPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSLIST: return new XmlManagedMsg.ListAttribute ( "CVModelsMsg.CloudAccessPathsResp" );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 3:
                     if (fieldId == 9026203) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 3446913) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 5:
                     if (fieldId == 3355) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 6:
                     if (fieldId == 2722006) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 7:
                     if (fieldId == 642557) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 9774467) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 3373707) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 8:
                     if (fieldId == 3372278) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     } else if (fieldId == 3744508) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute ( ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
                 case 9:
                     if (fieldId == 10075919) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
-                            case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute ( );
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember ( );
                         }
                     }
                     break;
@@ -797,11 +797,11 @@ case "username" : return 2722006;
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT: return new XmlManagedMsg.IMWSDataContract ( );
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute ( );
+                case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT: return new XmlManagedMsg.IMWSDataContract ( );
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute ( );
                 // The root element name and the empty namespace mirror the XmlRootAttribute on the
                 // class declaration, so both should change together.
-                case (XmlManagedMsg.AttributeEnum)XmlManagedMsg.AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute ("CVModels_ScalityRingBucketContentResp") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute ("CVModels_ScalityRingBucketContentResp") { Namespace = "", IsNullable = false };
             }
             return null;
         }

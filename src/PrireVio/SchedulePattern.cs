@@ -965,27 +965,27 @@ namespace PrireVio {
                 case 0:
                     if(10582000 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(6032170 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(2549850 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -994,9 +994,9 @@ namespace PrireVio {
                 case 1:
                     if(8996191 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1005,17 +1005,17 @@ namespace PrireVio {
                 case 2:
                     if(11155972 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.GenericElement):
+                            case XmlManagedMsg.AttributeEnum.GenericElement:
                                 // The element name matches the XmlElementAttribute on the
                                 // exceptions property. Renaming one without the other would make
                                 // the reflected and described forms disagree.
                                 return(new System.Xml.Serialization.XmlElementAttribute("exceptions") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
-                            case (XmlManagedMsg.AttributeEnum.SplMsgList):
+                            case XmlManagedMsg.AttributeEnum.SplMsgList:
                                 // The list type name here is given under a different namespace
                                 // prefix from the ListAttribute on the property. It is left as it
                                 // stands.
                                 return(new XmlManagedMsg.ListAttribute("TorlaTiaMsg.ScheduleRunException"));
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1024,38 +1024,38 @@ namespace PrireVio {
                 case 3:
                     if(4147193 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.GenericElement):
+                            case XmlManagedMsg.AttributeEnum.GenericElement:
                                 // Unlike the list elements, no name is given, so the element takes
                                 // the property name.
                                 return(new System.Xml.Serialization.XmlElementAttribute {Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(15863893 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(9977773 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(1411663 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1064,18 +1064,18 @@ namespace PrireVio {
                 case 4:
                     if(3764624 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(13006164 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1084,9 +1084,9 @@ namespace PrireVio {
                 case 5:
                     if(9714225 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1095,31 +1095,31 @@ namespace PrireVio {
                 case 6:
                     if(13862236 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(4832376 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.GenericElement):
+                            case XmlManagedMsg.AttributeEnum.GenericElement:
                                 // The element name must match the XmlElementAttribute on
                                 // weeklyDays.
                                 return(new System.Xml.Serialization.XmlElementAttribute("weeklyDays") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
-                            case (XmlManagedMsg.AttributeEnum.SplMsgList):
+                            case XmlManagedMsg.AttributeEnum.SplMsgList:
                                 return(new XmlManagedMsg.ListAttribute("TorlaTiaMsg.DayOfTheWeek"));
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(927536 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1128,18 +1128,18 @@ namespace PrireVio {
                 case 7:
                     if(2885417 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(16259817 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1148,9 +1148,9 @@ namespace PrireVio {
                 case 8:
                     if(16111278 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1159,18 +1159,18 @@ namespace PrireVio {
                 case 9:
                     if(7645479 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
                     }
                     if(9252089 == fieldId) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
-                            case(XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return(new XmlManagedMsg.IMWSDataMember());
                         }
                         return(null);
@@ -1189,11 +1189,11 @@ namespace PrireVio {
             XmlManagedMsg.AttributeEnum attributeName) 
         {
             switch (attributeName) {
-                    case(XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                         return(new XmlManagedMsg.IMWSDataContract());
-                    case(XmlManagedMsg.AttributeEnum.Serializable):
+                    case XmlManagedMsg.AttributeEnum.Serializable:
                         return (new System.SerializableAttribute());
-                    case(XmlManagedMsg.AttributeEnum.XmlRoot): 
+                    case XmlManagedMsg.AttributeEnum.XmlRoot: 
                         return(new System.Xml.Serialization.XmlRootAttribute
                             ("TorlaTia_SchedulePattern") {Namespace="", IsNullable=false});
                     default:

@@ -319,8 +319,8 @@ public class ServerPlanInheritSettings : CSMessageBase {
             switch (fieldId) {
             case 6436250:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -329,14 +329,14 @@ public class ServerPlanInheritSettings : CSMessageBase {
             switch (fieldId) {
             case 81361:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             case 5617751:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -345,8 +345,8 @@ public class ServerPlanInheritSettings : CSMessageBase {
             switch (fieldId) {
             case 11180343:
                 switch (attributeName) {
-                case (AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-				case (AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember();
+                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+				case AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
             default: return null;
@@ -360,9 +360,9 @@ public class ServerPlanInheritSettings : CSMessageBase {
     /// </summary>
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
         switch(attributeName) {
-        case (AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract();
-        case (AttributeEnum.Serializable): return new System.SerializableAttribute();
-        case (AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("CVModels_ServerPlanInheritSettings") {Namespace="", IsNullable=false};
+        case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
+        case AttributeEnum.Serializable: return new System.SerializableAttribute();
+        case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ServerPlanInheritSettings") {Namespace="", IsNullable=false};
         default: return null;
         }
     }

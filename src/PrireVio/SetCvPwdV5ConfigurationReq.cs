@@ -467,8 +467,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -476,8 +476,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -489,8 +489,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -502,8 +502,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -515,8 +515,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -528,8 +528,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -541,8 +541,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -550,8 +550,8 @@ namespace PrireVio
                     { 
                         switch( attributeName )
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.DataMember):return new XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DataMember:return new XmlManagedMsg.IMWSDataMember();
                             default:return null;
                         }
                     }
@@ -569,9 +569,9 @@ namespace PrireVio
         {
             switch(attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):return new System.Xml.Serialization.XmlRootAttribute("CVModels_SetCvPwdV5ConfigurationReq") { Namespace = "", IsNullable = false};
+                case XmlManagedMsg.AttributeEnum.DataContract:return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:return new System.Xml.Serialization.XmlRootAttribute("CVModels_SetCvPwdV5ConfigurationReq") { Namespace = "", IsNullable = false};
             }
             return null;
         }

@@ -174,17 +174,17 @@ namespace PrireVio
                             switch (attributeName)
                             {
     
-                                case(AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     XmlElementAttribute attrXmlElement = new XmlElementAttribute("snapConfigurations");
                                     attrXmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return (attrXmlElement);
-                                case(AttributeEnum.List):
+                                case AttributeEnum.List:
                                     // This type name differs from the PrireVio name on
                                     // the property's own ListAttribute. Whatever reads it receives
                                     // this string as it stands.
                                     ListAttribute attrList = new ListAttribute("CVModelsMsg.SnapConfigsOverrideEdit");
                                     return (attrList);
-                                case(AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     IMWSDataMember attrDataMember= new IMWSDataMember();
                                     return (attrDataMember);
                             }
@@ -199,13 +199,13 @@ namespace PrireVio
                 switch (attributeName)
                 {
     
-                    case(AttributeEnum.IMWSDataContract):
+                    case AttributeEnum.IMWSDataContract:
                         IMWSDataContract attrIMWSDataContract = new IMWSDataContract();
                         return (attrIMWSDataContract);
-                    case(AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         System.SerializableAttribute attrSerializable = new System.SerializableAttribute();
                         return (attrSerializable);
-                    case(AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         System.Xml.Serialization.XmlRootAttribute attrXmlRoot = new System.Xml.Serialization.XmlRootAttribute("CVModels_SnapConfigOverrideEditReq");
                         attrXmlRoot.Namespace="";
                         attrXmlRoot.IsNullable = false;

@@ -222,14 +222,14 @@ namespace PrireVio
                             switch (attributeName)
                             {
     
-                                case(AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     XmlElementAttribute attrXmlElement = new XmlElementAttribute("mountVolumeIds");
                                     attrXmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return (attrXmlElement);
-                                case(AttributeEnum.List):
+                                case AttributeEnum.List:
                                     ListAttribute attrList = new ListAttribute("int");
                                     return (attrList);
-                                case(AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     IMWSDataMember attrDataMember= new IMWSDataMember();
                                     return (attrDataMember);
                             }
@@ -242,16 +242,16 @@ namespace PrireVio
                             switch (attributeName)
                             {
     
-                                case(AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     XmlElementAttribute attrXmlElement = new XmlElementAttribute("volumes");
                                     attrXmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return (attrXmlElement);
-                                case(AttributeEnum.List):
+                                case AttributeEnum.List:
                                     // This returns the CVModelsMsg prefix, while the property
                                     // attribute uses PrireVio.
                                     ListAttribute attrList = new ListAttribute("CVModelsMsg.SnapVolumes");
                                     return (attrList);
-                                case(AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     IMWSDataMember attrDataMember= new IMWSDataMember();
                                     return (attrDataMember);
                             }
@@ -266,13 +266,13 @@ namespace PrireVio
                 switch (attributeName)
                 {
     
-                    case(AttributeEnum.IMWSDataContract):
+                    case AttributeEnum.IMWSDataContract:
                         IMWSDataContract attrIMWSDataContract = new IMWSDataContract();
                         return (attrIMWSDataContract);
-                    case(AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         System.SerializableAttribute attrSerializable = new System.SerializableAttribute();
                         return (attrSerializable);
-                    case(AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         System.Xml.Serialization.XmlRootAttribute attrXmlRoot = new System.Xml.Serialization.XmlRootAttribute("CVModels_SnapNodeReq");
                         attrXmlRoot.Namespace="";
                         attrXmlRoot.IsNullable = false;

@@ -216,10 +216,10 @@ namespace PrireVio
 				case 2: { // SnapReconResp.jobId
 					if (fieldId == 633272) { // SnapReconResp.jobId
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -229,10 +229,10 @@ namespace PrireVio
 				case 3: { // SnapReconResp.errorCode
 					if (fieldId == 10268693) { // SnapReconResp.errorCode
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -242,10 +242,10 @@ namespace PrireVio
 				case 7: { // SnapReconResp.errorMessage
 					if (fieldId == 12053727) { // SnapReconResp.errorMessage
 						switch (attributeName) {
-							case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute): {
+							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							}
-							case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
 							}
 							default: return null;
@@ -258,13 +258,13 @@ namespace PrireVio
 	
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
 					return new XmlManagedMsg.IMWSDataContract();
 				}
-				case (XmlManagedMsg.AttributeEnum.SerializableAttribute): {
+				case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
 					return new System.SerializableAttribute();
 				}
-				case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): {
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
 					return new System.Xml.Serialization.XmlRootAttribute("CVModels_SnapReconResp"){Namespace="", IsNullable=false};
 				}
 				default: return null;

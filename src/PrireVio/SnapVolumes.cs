@@ -204,10 +204,10 @@ namespace PrireVio
     
                                 // There is no XmlElement case, because both fields are attributes.
                                 // Asking for XmlElement returns null.
-                                case(AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     XmlAttributeAttribute attrXmlAttribute = new XmlAttributeAttribute();
                                     return (attrXmlAttribute);
-                                case(AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     IMWSDataMember attrDataMember= new IMWSDataMember();
                                     return (attrDataMember);
                             }
@@ -220,10 +220,10 @@ namespace PrireVio
                             switch (attributeName)
                             {
     
-                                case(AttributeEnum.XmlAttribute):
+                                case AttributeEnum.XmlAttribute:
                                     XmlAttributeAttribute attrXmlAttribute = new XmlAttributeAttribute();
                                     return (attrXmlAttribute);
-                                case(AttributeEnum.IMWSDataMember):
+                                case AttributeEnum.IMWSDataMember:
                                     IMWSDataMember attrDataMember= new IMWSDataMember();
                                     return (attrDataMember);
                             }
@@ -238,13 +238,13 @@ namespace PrireVio
                 switch (attributeName)
                 {
     
-                    case(AttributeEnum.IMWSDataContract):
+                    case AttributeEnum.IMWSDataContract:
                         IMWSDataContract attrIMWSDataContract = new IMWSDataContract();
                         return (attrIMWSDataContract);
-                    case(AttributeEnum.Serializable):
+                    case AttributeEnum.Serializable:
                         System.SerializableAttribute attrSerializable = new System.SerializableAttribute();
                         return (attrSerializable);
-                    case(AttributeEnum.XmlRoot):
+                    case AttributeEnum.XmlRoot:
                         System.Xml.Serialization.XmlRootAttribute attrXmlRoot = new System.Xml.Serialization.XmlRootAttribute("CVModels_SnapVolumes");
                         attrXmlRoot.Namespace="";
                         attrXmlRoot.IsNullable = false;

@@ -383,9 +383,9 @@ namespace PrireVio
                     case 3373707: // name
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -399,9 +399,9 @@ namespace PrireVio
                     case 9277909: // volumeId
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -415,18 +415,18 @@ namespace PrireVio
                     case 3355: // id
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
                     case 3079825: // desc
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -445,11 +445,11 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                 return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                 return new XmlRootAttribute("CVModels_SnapshotOption") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -151,14 +151,14 @@ namespace PrireVio {
           switch (fieldId) {
             case 13054218: { //softwareCacheDetailList
               switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: 
                 return new XmlElementAttribute("softwareCacheDetailList") { Form =
                   System.Xml.Schema.XmlSchemaForm.Unqualified };
-                case (XmlManagedMsg.AttributeEnum.ListAttribute): 
+                case XmlManagedMsg.AttributeEnum.ListAttribute: 
                 // The type name here differs from the one in the List attribute on the property,
                 // so the generic path and the attribute path can report different element types.
                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.SoftwareCacheDetail");
-                case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                 return new XmlManagedMsg.IMWSDataMember();
                   default: return null;}
             }
@@ -172,11 +172,11 @@ namespace PrireVio {
       XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName) {
-        case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute):
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute:
         return new XmlManagedMsg.IMWSDataContract();
-        case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+        case XmlManagedMsg.AttributeEnum.SerializableAttribute:
         return new System.SerializableAttribute();
-        case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+        case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_SoftwareCacheDetailListResp") { Namespace = "", IsNullable = false };
         default: return null;}
     }

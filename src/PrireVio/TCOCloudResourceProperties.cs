@@ -238,9 +238,9 @@ namespace PrireVio {
                     if (fieldId == 1309625) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -255,13 +255,13 @@ namespace PrireVio {
                     if (fieldId == 15201249) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlElement):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("resourceProperties") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.AttributeList):
+                            case XmlManagedMsg.AttributeEnum.AttributeList:
                                 // The list type name here differs from the one on the
                                 // resourceProperties property's ListAttribute.
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.NameValue");                            
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -280,11 +280,11 @@ namespace PrireVio {
         {
             switch (attributeName) 
             {
-                case (XmlManagedMsg.AttributeEnum.AttributeDataContract):
+                case XmlManagedMsg.AttributeEnum.AttributeDataContract:
                     return new XmlManagedMsg.IMWSDataContract();                            
-                case (XmlManagedMsg.AttributeEnum.AttributeSerialize):
+                case XmlManagedMsg.AttributeEnum.AttributeSerialize:
                     return new System.SerializableAttribute();                    
-                case (XmlManagedMsg.AttributeEnum.AttributeXmlRoot):
+                case XmlManagedMsg.AttributeEnum.AttributeXmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_TCOCloudResourceProperties") { Namespace = "", IsNullable = false };
                 default:
                     break;

@@ -401,9 +401,9 @@ namespace PrireVio {
                     if (fieldId == 1873713) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -418,9 +418,9 @@ namespace PrireVio {
                     if (fieldId == 14933927) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -430,9 +430,9 @@ namespace PrireVio {
                     if (fieldId == 6364777) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -447,13 +447,13 @@ namespace PrireVio {
                     if (fieldId == 15225301) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlElement):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("costdetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.AttributeList):
+                            case XmlManagedMsg.AttributeEnum.AttributeList:
                                 // List type names here differ from those on the costdetails and
                                 // resourceDetails properties' ListAttributes.
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.NameValue");                            
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -466,11 +466,11 @@ namespace PrireVio {
                     if (fieldId == 11647572) 
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.AttributeXmlElement):
+                            case XmlManagedMsg.AttributeEnum.AttributeXmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("resourceDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.AttributeList):
+                            case XmlManagedMsg.AttributeEnum.AttributeList:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.ResourceDetails");                            
-                            case (XmlManagedMsg.AttributeEnum.AttributeDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttributeDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();                            
                             default:
                                 break;
@@ -489,11 +489,11 @@ namespace PrireVio {
         {
             switch (attributeName) 
             {
-                case (XmlManagedMsg.AttributeEnum.AttributeDataContract):
+                case XmlManagedMsg.AttributeEnum.AttributeDataContract:
                     return new XmlManagedMsg.IMWSDataContract();                            
-                case (XmlManagedMsg.AttributeEnum.AttributeSerialize):
+                case XmlManagedMsg.AttributeEnum.AttributeSerialize:
                     return new System.SerializableAttribute();                    
-                case (XmlManagedMsg.AttributeEnum.AttributeXmlRoot):
+                case XmlManagedMsg.AttributeEnum.AttributeXmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_TCOWorkloadDetails") { Namespace = "", IsNullable = false };
                 default:
                     break;

@@ -504,14 +504,14 @@ namespace PrireVio {
               case 0: {
                 if (fieldId == 8440290) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 if (fieldId == 13576150) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -519,8 +519,8 @@ namespace PrireVio {
               case 2: {
                 if (fieldId == 7230162) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -528,14 +528,14 @@ namespace PrireVio {
               case 5: {
                 if (fieldId == 11103515) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 if (fieldId == 11309425) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -545,15 +545,15 @@ namespace PrireVio {
                   switch (attributeName) {
                     // Must agree with the XmlElementAttribute on the children property: same
                     // element name and unqualified form.
-                    case (XmlManagedMsg.AttributeEnum.XmlElement): { return (new XmlElementAttribute("children") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
-                    case (XmlManagedMsg.AttributeEnum.List): { return (new XmlManagedMsg.ListAttribute("TorlaTiaMsg._vmDiskFilter"));  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlElement: { return (new XmlElementAttribute("children") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
+                    case XmlManagedMsg.AttributeEnum.List: { return (new XmlManagedMsg.ListAttribute("TorlaTiaMsg._vmDiskFilter"));  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 if (fieldId == 3373707) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -561,8 +561,8 @@ namespace PrireVio {
               case 8: {
                 if (fieldId == 8250848) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -570,8 +570,8 @@ namespace PrireVio {
               case 9: {
                 if (fieldId == 9895819) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -586,9 +586,9 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-              case (XmlManagedMsg.AttributeEnum.DataContract): { return new XmlManagedMsg.IMWSDataContract(); }
-              case (XmlManagedMsg.AttributeEnum.Serializable): { return new System.SerializableAttribute(); }
-              case (XmlManagedMsg.AttributeEnum.XmlRoot): { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_vmDiskFilter") { Namespace="", IsNullable=false }; }
+              case XmlManagedMsg.AttributeEnum.DataContract: { return new XmlManagedMsg.IMWSDataContract(); }
+              case XmlManagedMsg.AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
+              case XmlManagedMsg.AttributeEnum.XmlRoot: { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_vmDiskFilter") { Namespace="", IsNullable=false }; }
             }
           
             return null;
@@ -745,8 +745,8 @@ namespace PrireVio {
               case 0: {
                 if (fieldId == 8319360) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -754,9 +754,9 @@ namespace PrireVio {
               case 1: {
                 if (fieldId == 2854331) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlElement): { return (new XmlElementAttribute("jobIds") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
-                    case (XmlManagedMsg.AttributeEnum.List): { return (new XmlManagedMsg.ListAttribute("String"));  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlElement: { return (new XmlElementAttribute("jobIds") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
+                    case XmlManagedMsg.AttributeEnum.List: { return (new XmlManagedMsg.ListAttribute("String"));  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -767,9 +767,9 @@ namespace PrireVio {
         }
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-              case (XmlManagedMsg.AttributeEnum.DataContract): { return new XmlManagedMsg.IMWSDataContract(); }
-              case (XmlManagedMsg.AttributeEnum.Serializable): { return new System.SerializableAttribute(); }
-              case (XmlManagedMsg.AttributeEnum.XmlRoot): { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AddLaptopResp") { Namespace="", IsNullable=false }; }
+              case XmlManagedMsg.AttributeEnum.DataContract: { return new XmlManagedMsg.IMWSDataContract(); }
+              case XmlManagedMsg.AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
+              case XmlManagedMsg.AttributeEnum.XmlRoot: { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AddLaptopResp") { Namespace="", IsNullable=false }; }
             }
           
             return null;
@@ -1013,15 +1013,15 @@ namespace PrireVio {
               case 3: {
                 if (fieldId == 11377213) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlElement): { return (new XmlElementAttribute("clientNames") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
-                    case (XmlManagedMsg.AttributeEnum.List): { return (new XmlManagedMsg.ListAttribute("String"));  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlElement: { return (new XmlElementAttribute("clientNames") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });  }
+                    case XmlManagedMsg.AttributeEnum.List: { return (new XmlManagedMsg.ListAttribute("String"));  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 if (fieldId == 9026203) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -1029,8 +1029,8 @@ namespace PrireVio {
               case 4: {
                 if (fieldId == 1768694) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -1038,8 +1038,8 @@ namespace PrireVio {
               case 6: {
                 if (fieldId == 3556) {
                   switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): { return (new XmlAttributeAttribute());  }
-                    case (XmlManagedMsg.AttributeEnum.DataMember): { return (new XmlManagedMsg.IMWSDataMember());  }
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: { return (new XmlAttributeAttribute());  }
+                    case XmlManagedMsg.AttributeEnum.DataMember: { return (new XmlManagedMsg.IMWSDataMember());  }
                   }
                 }
                 break;
@@ -1050,9 +1050,9 @@ namespace PrireVio {
         }
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-              case (XmlManagedMsg.AttributeEnum.DataContract): { return new XmlManagedMsg.IMWSDataContract(); }
-              case (XmlManagedMsg.AttributeEnum.Serializable): { return new System.SerializableAttribute(); }
-              case (XmlManagedMsg.AttributeEnum.XmlRoot): { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AddLaptop") { Namespace="", IsNullable=false }; }
+              case XmlManagedMsg.AttributeEnum.DataContract: { return new XmlManagedMsg.IMWSDataContract(); }
+              case XmlManagedMsg.AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
+              case XmlManagedMsg.AttributeEnum.XmlRoot: { return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AddLaptop") { Namespace="", IsNullable=false }; }
             }
           
             return null;

@@ -338,13 +338,13 @@ namespace PrireVio
                     case 12855969: // sourceVMs
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                             return new XmlElementAttribute("sourceVMs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                             // The ListAttribute type name here differs in namespace from the one
                             // on the property. Both are left as they stand.
                             return new ListAttribute("CVModelsMsg.GuidName");
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -358,18 +358,18 @@ namespace PrireVio
                     case 15315621: // recoveryGroupId
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
                     case 4842901: // recoveryGroupName
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlAttribute):
+                            case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
-                            case (AttributeEnum.IMWSDataMember):
+                            case AttributeEnum.IMWSDataMember:
                             return new IMWSDataMember();
                         }
                         break;
@@ -388,11 +388,11 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                 return new IMWSDataContract();
-                case (AttributeEnum.Serializable):
+                case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-                case (AttributeEnum.XmlRoot):
+                case AttributeEnum.XmlRoot:
                 // These values must match the XmlRoot attribute on the class.
                 return new XmlRootAttribute("CVModels_VMOperationReq") { Namespace = "", IsNullable = false };
             }

@@ -360,39 +360,39 @@ namespace PrireVio
 				// senderName
 				case 0:
 					if (fieldId != 0x0072E660) return null;
-					return new XmlManagedMsg.Fdef("senderName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false);
+					return new XmlManagedMsg.Fdef("senderName", XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false);
 					
 				// SMTPServerName
 				case 2:
 					if (fieldId != 0x000D1364) return null;
-					return new XmlManagedMsg.Fdef("SMTPServerName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false);
+					return new XmlManagedMsg.Fdef("SMTPServerName", XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false);
 					
 				// password
 				case 3:
 					if (fieldId != 0x0089BA9B) return null;
-					return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false);
+					return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false);
 					
 				// senderEmail
 				case 5:
 					if (fieldId != 0x00705A67) return null;
-					return new XmlManagedMsg.Fdef("senderEmail", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false);
+					return new XmlManagedMsg.Fdef("senderEmail", XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false);
 					
 				// username
 				case 6:
 					if (fieldId != 0x002988D6) return null;
-					return new XmlManagedMsg.Fdef("username", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false);
+					return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false);
 					
 				// encryptionAlgorithm
 				case 8:
 					if (fieldId != 0x0021882C) return null;
 					// Only the enum field passes true as the last argument. Keep it in step with
 					// the TEnum entry in getAllFields.
-					return new XmlManagedMsg.Fdef("encryptionAlgorithm", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true);
+					return new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true);
 					
 				// SMTPPort
 				case 9:
 					if (fieldId != 0x0025D7F7) return null;
-					return new XmlManagedMsg.Fdef("SMTPPort", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false);
+					return new XmlManagedMsg.Fdef("SMTPPort", XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false);
 					
 			}
 			return null;
@@ -407,25 +407,25 @@ namespace PrireVio
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
 			// SMTPPort
-			result.Add(new XmlManagedMsg.Fdef("SMTPPort", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false));
+			result.Add(new XmlManagedMsg.Fdef("SMTPPort", XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false));
 				
 			// senderName
-			result.Add(new XmlManagedMsg.Fdef("senderName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false));
+			result.Add(new XmlManagedMsg.Fdef("senderName", XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false));
 				
 			// password
-			result.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false));
+			result.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false));
 				
 			// senderEmail
-			result.Add(new XmlManagedMsg.Fdef("senderEmail", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false));
+			result.Add(new XmlManagedMsg.Fdef("senderEmail", XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false));
 				
 			// SMTPServerName
-			result.Add(new XmlManagedMsg.Fdef("SMTPServerName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false));
+			result.Add(new XmlManagedMsg.Fdef("SMTPServerName", XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false));
 				
 			// encryptionAlgorithm
-			result.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true));
+			result.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true));
 				
 			// username
-			result.Add(new XmlManagedMsg.Fdef("username", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false));
+			result.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false));
 				
 			return result;
 		}
@@ -920,43 +920,43 @@ namespace PrireVio
 				// senderName
 				case 0:
 					if (fieldId != 0x0072E660) return null;
-					return new XmlManagedMsg.Fdef("senderName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false);
+					return new XmlManagedMsg.Fdef("senderName", XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false);
 					
 				// SMTPServerName
 				case 2:
 					if (fieldId != 0x000D1364) return null;
-					return new XmlManagedMsg.Fdef("SMTPServerName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false);
+					return new XmlManagedMsg.Fdef("SMTPServerName", XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false);
 					
 				// password
 				case 3:
 					// Shares the last-digit-3 case with useAuthentication. Any id that is neither
 					// yields null.
 					if (fieldId == 0x0089BA9B)
-						return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false);
+						return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false);
 					
 					// useAuthentication
 					if (fieldId != 0x00A8BBDF) return null;
-					return new XmlManagedMsg.Fdef("useAuthentication", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TBoolean, 0x00A8BBDF, false, false);
+					return new XmlManagedMsg.Fdef("useAuthentication", XmlManagedMsg.PrimitiveType.TBoolean, 0x00A8BBDF, false, false);
 					
 				// senderEmail
 				case 5:
 					if (fieldId != 0x00705A67) return null;
-					return new XmlManagedMsg.Fdef("senderEmail", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false);
+					return new XmlManagedMsg.Fdef("senderEmail", XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false);
 					
 				// encryptionAlgorithm
 				case 8:
 					if (fieldId != 0x0021882C) return null;
-					return new XmlManagedMsg.Fdef("encryptionAlgorithm", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true);
+					return new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true);
 					
 				// username
 				case 6:
 					if (fieldId != 0x002988D6) return null;
-					return new XmlManagedMsg.Fdef("username", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false);
+					return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false);
 					
 				// SMTPPort
 				case 9:
 					if (fieldId != 0x0025D7F7) return null;
-					return new XmlManagedMsg.Fdef("SMTPPort", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false);
+					return new XmlManagedMsg.Fdef("SMTPPort", XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false);
 					
 			}
 			return null;
@@ -967,28 +967,28 @@ namespace PrireVio
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
 			// SMTPPort
-			result.Add(new XmlManagedMsg.Fdef("SMTPPort", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false));
+			result.Add(new XmlManagedMsg.Fdef("SMTPPort", XmlManagedMsg.PrimitiveType.TInt4, 0x0025D7F7, false, false));
 				
 			// senderName
-			result.Add(new XmlManagedMsg.Fdef("senderName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false));
+			result.Add(new XmlManagedMsg.Fdef("senderName", XmlManagedMsg.PrimitiveType.TString, 0x0072E660, false, false));
 				
 			// password
-			result.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false));
+			result.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TString, 0x0089BA9B, false, false));
 				
 			// senderEmail
-			result.Add(new XmlManagedMsg.Fdef("senderEmail", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false));
+			result.Add(new XmlManagedMsg.Fdef("senderEmail", XmlManagedMsg.PrimitiveType.TString, 0x00705A67, false, false));
 				
 			// useAuthentication
-			result.Add(new XmlManagedMsg.Fdef("useAuthentication", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TBoolean, 0x00A8BBDF, false, false));
+			result.Add(new XmlManagedMsg.Fdef("useAuthentication", XmlManagedMsg.PrimitiveType.TBoolean, 0x00A8BBDF, false, false));
 				
 			// SMTPServerName
-			result.Add(new XmlManagedMsg.Fdef("SMTPServerName", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false));
+			result.Add(new XmlManagedMsg.Fdef("SMTPServerName", XmlManagedMsg.PrimitiveType.TString, 0x000D1364, false, false));
 				
 			// encryptionAlgorithm
-			result.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true));
+			result.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.TEnum, 0x0021882C, false, true));
 				
 			// username
-			result.Add(new XmlManagedMsg.Fdef("username", (XmlManagedMsg.PrimitiveType) XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false));
+			result.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.TString, 0x002988D6, false, false));
 				
 			return result;
 		}
