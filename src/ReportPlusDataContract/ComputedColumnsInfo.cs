@@ -307,11 +307,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -329,11 +329,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -351,15 +351,15 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlElementAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttr:
                             {
                                 return(new System.Xml.Serialization.XmlElementAttribute("columnList"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.List):
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 return(new XmlManagedMsg.ListAttribute("String"));
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -382,15 +382,15 @@ namespace ReportPlusDataContract {
         {
             switch(attributeName)
             {
-                case(XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return(new XmlManagedMsg.IMWSDataContract());
                 };                
-                case(XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return(new System.SerializableAttribute());
                 };                
-                case(XmlManagedMsg.AttributeEnum.XmlRootAttr):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttr:
                 {
                     return(new System.Xml.Serialization.XmlRootAttribute("ReportPlus_ComputedColumnsInfo"){Namespace="",IsNullable=false});
                 };                

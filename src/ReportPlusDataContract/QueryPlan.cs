@@ -728,11 +728,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -746,11 +746,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -768,11 +768,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -786,11 +786,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -808,11 +808,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -830,15 +830,15 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlElementAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttr:
                             {
                                 return(new System.Xml.Serialization.XmlElementAttribute("versions"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.List):
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 return(new XmlManagedMsg.ListAttribute("ReportPlusMsg.CommCellVersion"));
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -856,11 +856,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -874,11 +874,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -896,13 +896,13 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlElementAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttr:
                             {
                                 // No element name is given, so the element takes the property name
                                 // "schedule", which matches the declared attribute.
                                 return(new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -916,11 +916,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -934,11 +934,11 @@ namespace ReportPlusDataContract {
                     {
                         switch(attributeName)
                         {
-                            case(XmlManagedMsg.AttributeEnum.XmlAttributeAttr):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                             {
                                 return(new System.Xml.Serialization.XmlAttributeAttribute());
                             };                            
-                            case(XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return(new XmlManagedMsg.IMWSDataMember());
                             };                            
@@ -962,15 +962,15 @@ namespace ReportPlusDataContract {
         {
             switch(attributeName)
             {
-                case(XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return(new XmlManagedMsg.IMWSDataContract());
                 };                
-                case(XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return(new System.SerializableAttribute());
                 };                
-                case(XmlManagedMsg.AttributeEnum.XmlRootAttr):
+                case XmlManagedMsg.AttributeEnum.XmlRootAttr:
                 {
                     // IsNullable=false means a null root serializes with no xsi:nil marker.
                     return(new System.Xml.Serialization.XmlRootAttribute("ReportPlus_QueryPlan"){Namespace="",IsNullable=false});
