@@ -948,9 +948,9 @@ namespace RptDataContract {
                     // The inner switch returns directly. Only the default branch breaks out, and
                     // it then falls through to the null return at the end of the method.
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -958,9 +958,9 @@ namespace RptDataContract {
                 } else if (fieldId==13603410)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -968,9 +968,9 @@ namespace RptDataContract {
                 } else if (fieldId==9423670)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -982,9 +982,9 @@ namespace RptDataContract {
                 if (fieldId==16186471)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -992,9 +992,9 @@ namespace RptDataContract {
                 } else if (fieldId==3622651)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1002,9 +1002,9 @@ namespace RptDataContract {
                 } else if (fieldId==6702401)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1012,9 +1012,9 @@ namespace RptDataContract {
                 } else if (fieldId==304521)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1022,9 +1022,9 @@ namespace RptDataContract {
                 } else if (fieldId==12346871)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1032,9 +1032,9 @@ namespace RptDataContract {
                 } else if (fieldId==9102071)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1046,9 +1046,9 @@ namespace RptDataContract {
                 if (fieldId==4271304)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1060,9 +1060,9 @@ namespace RptDataContract {
                 if (fieldId==453365)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1070,9 +1070,9 @@ namespace RptDataContract {
                 } else if (fieldId==10966785)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1084,9 +1084,9 @@ namespace RptDataContract {
                 if (fieldId==10664946)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1094,9 +1094,9 @@ namespace RptDataContract {
                 } else if (fieldId==5332586)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1104,9 +1104,9 @@ namespace RptDataContract {
                 } else if (fieldId==8597336)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1114,9 +1114,9 @@ namespace RptDataContract {
                 } else if (fieldId==6576976)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1128,9 +1128,9 @@ namespace RptDataContract {
                 if (fieldId==6371767)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1142,9 +1142,9 @@ namespace RptDataContract {
                 if (fieldId==3179778)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1156,9 +1156,9 @@ namespace RptDataContract {
                 if (fieldId==8275199)
                 {
                     switch (attributeName){
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return(new System.Xml.Serialization.XmlAttributeAttribute());
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return(new XmlManagedMsg.IMWSDataMember());
                     default:
                         break;
@@ -1178,11 +1178,11 @@ namespace RptDataContract {
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
             switch (attributeName){
-            case (XmlManagedMsg.AttributeEnum.DataContract):
+            case XmlManagedMsg.AttributeEnum.DataContract:
                 return(new XmlManagedMsg.IMWSDataContract());
-            case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
+            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 return(new System.SerializableAttribute());
-            case (XmlManagedMsg.AttributeEnum.XmlRoot):
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 // The root element name differs from the class name. Readers that expect
                 // "VMDetails" as the element will not match this root.
                 return(new System.Xml.Serialization.XmlRootAttribute("Rpt_VMDetails") { Namespace="", IsNullable=false});
