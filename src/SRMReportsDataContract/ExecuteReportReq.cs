@@ -735,9 +735,9 @@ namespace SRMReportsDataContract {
                                 // XML attributes and XML elements do not overlap. A scalar field
                                 // answers only XmlAttribute, and an object field answers only
                                 // XmlElement, as declared on its property.
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -749,18 +749,18 @@ namespace SRMReportsDataContract {
                         case 9119401 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 4046891 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement) : 
+                                case XmlManagedMsg.AttributeEnum.XmlElement : 
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -772,9 +772,9 @@ namespace SRMReportsDataContract {
                         case 9631232 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement) : 
+                                case XmlManagedMsg.AttributeEnum.XmlElement : 
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -786,14 +786,14 @@ namespace SRMReportsDataContract {
                         case 6938094 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement) : 
+                                case XmlManagedMsg.AttributeEnum.XmlElement : 
                                     // The element name is given explicitly here, as on the
                                     // ReportTemplate property, so each list item is written as a
                                     // repeated ReportTemplate element.
                                     return new System.Xml.Serialization.XmlElementAttribute("ReportTemplate") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List) : 
+                                case XmlManagedMsg.AttributeEnum.List : 
                                     return new XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportTemplateNode");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -805,18 +805,18 @@ namespace SRMReportsDataContract {
                         case 12367535:
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 8285835 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -828,18 +828,18 @@ namespace SRMReportsDataContract {
                         case 10079917 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement) : 
+                                case XmlManagedMsg.AttributeEnum.XmlElement : 
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 13675837 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -851,18 +851,18 @@ namespace SRMReportsDataContract {
                         case 6020748 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
                         case 11632168 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -874,9 +874,9 @@ namespace SRMReportsDataContract {
                         case 9816329 : 
                             switch (attributeName) 
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute) : 
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember) : 
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember : 
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -895,11 +895,11 @@ namespace SRMReportsDataContract {
         {
             switch (attributeName) 
             {
-                case (XmlManagedMsg.AttributeEnum.MessageContract) : 
+                case XmlManagedMsg.AttributeEnum.MessageContract : 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableObject) : 
+                case XmlManagedMsg.AttributeEnum.SerializableObject : 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot) : 
+                case XmlManagedMsg.AttributeEnum.XmlRoot : 
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ExecuteReportReq") {
                             Namespace="", 
                             IsNullable=false};

@@ -170,13 +170,13 @@ namespace SRMReportsDataContract {
                         switch(attributeName) {
                             // Each field attribute is built new on every call, so callers may
                             // change the returned instance without affecting other callers.
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("OB_Cell") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportOBCellNode");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -194,13 +194,13 @@ namespace SRMReportsDataContract {
             // Attribute kinds not listed here return null, which the framework treats as the
             // attribute being absent from the class.
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute: {
                     // The root name and settings here mirror the XmlRoot attribute on the class
                     // declaration, so a change to one must be copied to the other.
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportOrderByClauseNode") { Namespace = "", IsNullable = false };
@@ -357,13 +357,13 @@ namespace SRMReportsDataContract {
                 case 8: {
                     if ((fieldId == 13958758)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("GB_Cell") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportOBCellNode");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -379,13 +379,13 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportGroupByClauseNode") { Namespace = "", IsNullable = false };
                 }
             }
@@ -634,10 +634,10 @@ namespace SRMReportsDataContract {
                 case 2: {
                     if ((fieldId == 11818862)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -647,10 +647,10 @@ namespace SRMReportsDataContract {
                 case 8: {
                     if ((fieldId == 16222518)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -660,10 +660,10 @@ namespace SRMReportsDataContract {
                 case 9: {
                     if ((fieldId == 12982929)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -679,13 +679,13 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportFilterTimeNode") { Namespace = "", IsNullable = false };
                 }
             }
@@ -1102,13 +1102,13 @@ namespace SRMReportsDataContract {
                 case 0: {
                     if ((fieldId == 3864480)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("Items") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportFilterItemsNode");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -1118,23 +1118,23 @@ namespace SRMReportsDataContract {
                     // null.
                     if ((fieldId == 3575610)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                     }
                     if ((fieldId == 13395040)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("storagePolicyCopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.StoragePolicyCopyEntity");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -1144,10 +1144,10 @@ namespace SRMReportsDataContract {
                 case 5: {
                     if ((fieldId == 15058275)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -1157,26 +1157,26 @@ namespace SRMReportsDataContract {
                 case 7: {
                     if ((fieldId == 1212577)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("subclientFilterList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
                     }
                     if ((fieldId == 9985347)) {
                         switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute): {
+                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("agentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute: {
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.IDAEntity");
                             }
-                            case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember): {
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                         }
@@ -1192,13 +1192,13 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_SerializableAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute): {
+                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportFilterTreeSelectionsNode") { Namespace = "", IsNullable = false };
                 }
             }

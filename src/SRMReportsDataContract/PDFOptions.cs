@@ -311,17 +311,17 @@ namespace SRMReportsDataContract
                     {
                          case 7494593: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 3744723: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -332,9 +332,9 @@ namespace SRMReportsDataContract
                     {
                          case 2284467: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -345,9 +345,9 @@ namespace SRMReportsDataContract
                     {
                          case 12828589: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -366,11 +366,11 @@ namespace SRMReportsDataContract
             // namespace.
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_PDFOptions") { Namespace="", IsNullable=false}; 
             }
             return null;

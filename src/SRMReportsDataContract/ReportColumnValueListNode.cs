@@ -240,9 +240,9 @@ namespace SRMReportsDataContract
                         case 10731382:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("Column") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("SRMReportsMsg.ReportColumnNode");
                                 case (AttributeEnum)40:
                                     return new IMWSDataMember();

@@ -313,9 +313,9 @@ namespace SRMReportsDataContract
                         case 4263247:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("CGClient") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("SRMReportsMsg.ReportFilterClientNode");
                                 case (AttributeEnum)40:
                                     return new IMWSDataMember();

@@ -439,9 +439,9 @@ namespace SRMReportsDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XmlElement):
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("ClientGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum.List):
+                            case AttributeEnum.List:
                                 return new ListAttribute("SRMReportsMsg.ReportFilterClientGroupNode");
                             case (AttributeEnum)40:
                                 return new IMWSDataMember();
@@ -488,9 +488,9 @@ namespace SRMReportsDataContract
                         case 7856107:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("Client") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("SRMReportsMsg.ReportFilterClientNode");
                                 case (AttributeEnum)40:
                                     return new IMWSDataMember();

@@ -575,8 +575,8 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> _return = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            _return.Add(new XmlManagedMsg.Fdef("subsystemId", (XmlManagedMsg.PrimitiveType.Int32), 4729322, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("reportId", (XmlManagedMsg.PrimitiveType.Int32), 9167215, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.Int32, 4729322, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int32, 9167215, false, false));
             _return.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.Str, 3373707, false, false));
             _return.Add(new XmlManagedMsg.Fdef("Headings", XmlManagedMsg.PrimitiveType.Msg, 6465233, false, false));
             _return.Add(new XmlManagedMsg.Fdef("Charts", XmlManagedMsg.PrimitiveType.Msg, 3936373, false, false));

@@ -255,9 +255,9 @@ namespace SRMReportsDataContract
                         case 82362:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.XmlElement):
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("Row") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (AttributeEnum.List):
+                                case AttributeEnum.List:
                                     return new ListAttribute("SRMReportsMsg.ReportRowNode");
                                 case (AttributeEnum)40:
                                     return new IMWSDataMember();

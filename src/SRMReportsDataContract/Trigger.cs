@@ -711,17 +711,17 @@ namespace SRMReportsDataContract
                     {
                          case 1231761: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 3193881: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -732,17 +732,17 @@ namespace SRMReportsDataContract
                     {
                          case 11796242: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 10635692: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -753,9 +753,9 @@ namespace SRMReportsDataContract
                     {
                          case 5749123: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -763,17 +763,17 @@ namespace SRMReportsDataContract
                          // matching how this member is declared on the property.
                          case 14293283: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlElement):
+                                 case AttributeEnum.XmlElement:
                                      return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 13819693: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -784,17 +784,17 @@ namespace SRMReportsDataContract
                     {
                          case 3412374: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 15173064: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -805,9 +805,9 @@ namespace SRMReportsDataContract
                     {
                          case 8733025: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -818,17 +818,17 @@ namespace SRMReportsDataContract
                     {
                          case 16456186: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
                          case 1525756: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -839,9 +839,9 @@ namespace SRMReportsDataContract
                     {
                          case 1245297: switch (attributeName)
                          {
-                                 case (AttributeEnum.XmlAttribute):
+                                 case AttributeEnum.XmlAttribute:
                                      return new System.Xml.Serialization.XmlAttributeAttribute();
-                                 case (AttributeEnum.IMWSDataMember):
+                                 case AttributeEnum.IMWSDataMember:
                                      return new IMWSDataMember();
                          } 
                         break; 
@@ -860,11 +860,11 @@ namespace SRMReportsDataContract
             // SRMReports_Trigger and its empty namespace.
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract):
+                case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute):
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute):
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("SRMReports_Trigger") { Namespace="", IsNullable=false}; 
             }
             return null;
