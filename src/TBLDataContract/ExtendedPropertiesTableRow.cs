@@ -631,9 +631,9 @@ namespace TBLDataContract {
             case 2:
                 if (fieldId == 13164352) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -644,18 +644,18 @@ namespace TBLDataContract {
             case 3:
                 if (fieldId == 10601803) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
                 } else if (fieldId == 5243593) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -666,18 +666,18 @@ namespace TBLDataContract {
             case 4:
                 if (fieldId == 13001584) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
                 } else if (fieldId == 157724) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -688,9 +688,9 @@ namespace TBLDataContract {
             case 5:
                 if (fieldId == 3355) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -701,18 +701,18 @@ namespace TBLDataContract {
             case 6:
                 if (fieldId == 2438726) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
                 } else if (fieldId == 5144296) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -723,9 +723,9 @@ namespace TBLDataContract {
             case 7:
                 if (fieldId == 359627) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -736,27 +736,27 @@ namespace TBLDataContract {
             case 8:
                 if (fieldId == 10794118) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
                 } else if (fieldId == 6306678) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
                 } else if (fieldId == 76158) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -767,9 +767,9 @@ namespace TBLDataContract {
             case 9:
                 if (fieldId == 1479829) {
                     switch (attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case (XmlManagedMsg.AttributeEnum.DataMember):
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -795,7 +795,7 @@ namespace TBLDataContract {
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case (XmlManagedMsg.AttributeEnum.XmlRoot):
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("TBL_ExtendedPropertiesTableRow") {
                     Namespace = "",
                     IsNullable = false,
