@@ -385,13 +385,13 @@ namespace TordeRen
         {
             switch(attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.AttrDataContract):
+                case XmlManagedMsg.AttributeEnum.AttrDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 
-                case (XmlManagedMsg.AttributeEnum.AttrSerializable):
+                case XmlManagedMsg.AttributeEnum.AttrSerializable:
                     return new System.SerializableAttribute();
                 
-                case (XmlManagedMsg.AttributeEnum.AttrXmlRoot):
+                case XmlManagedMsg.AttributeEnum.AttrXmlRoot:
                     // The root element name carries a prefix that the class name does not, and it
                     // uses an empty namespace with IsNullable false, just as on the class
                     // declaration.
@@ -623,10 +623,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -637,10 +637,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -654,10 +654,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -668,10 +668,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -685,10 +685,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -699,10 +699,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -716,10 +716,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -733,10 +733,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -747,10 +747,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -761,10 +761,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -778,10 +778,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -792,10 +792,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -806,10 +806,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -823,10 +823,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -840,10 +840,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -854,10 +854,10 @@ namespace TordeRen
                     {
                         switch(attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.AttrXmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.AttrXmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             
-                            case (XmlManagedMsg.AttributeEnum.AttrDataMember):
+                            case XmlManagedMsg.AttributeEnum.AttrDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;

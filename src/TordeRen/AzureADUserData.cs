@@ -783,11 +783,11 @@ using System.Runtime.Serialization.Json;
             switch (fieldId) {
                 case 1529750: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -796,11 +796,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 8324347: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -809,11 +809,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 3053931: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -822,11 +822,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 11510952: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -835,11 +835,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 9428904: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -848,11 +848,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 1860763: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -861,11 +861,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 14664024: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -874,11 +874,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 2496175: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -887,11 +887,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 14302292: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -900,11 +900,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 14986452: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -913,11 +913,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 16207013: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -926,11 +926,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 14209516: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -939,11 +939,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 12641781: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -952,11 +952,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 8701585: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -965,11 +965,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 289393: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -978,11 +978,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 9094289: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -991,11 +991,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 1970597: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -1004,11 +1004,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 4871697: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -1017,11 +1017,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 9323346: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -1030,11 +1030,11 @@ using System.Runtime.Serialization.Json;
                 }
                 case 1088974: {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XmlAttribute): {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             System.Xml.Serialization.XmlAttributeAttribute value = new System.Xml.Serialization.XmlAttributeAttribute();
                             return value;
                         }
-                        case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                             XmlManagedMsg.IMWSDataMember member = new XmlManagedMsg.IMWSDataMember();
                             return member;
                         }
@@ -1052,15 +1052,15 @@ using System.Runtime.Serialization.Json;
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): {
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
                     XmlManagedMsg.IMWSDataContract value = new XmlManagedMsg.IMWSDataContract();
                     return value;
                 }
-                case (XmlManagedMsg.AttributeEnum.Serializable): {
+                case XmlManagedMsg.AttributeEnum.Serializable: {
                     System.SerializableAttribute value = new System.SerializableAttribute();
                     return value;
                 }
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     System.Xml.Serialization.XmlRootAttribute value = new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureADUserData");
                     value.Namespace = "";
                     value.IsNullable = false;
