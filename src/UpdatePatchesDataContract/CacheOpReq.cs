@@ -1130,9 +1130,9 @@ namespace UpdatePatchesDataContract
 						{
                             // Fields sent as XML attributes answer only to the attribute kind and
                             // the data-member kind.
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1142,9 +1142,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1156,9 +1156,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1168,16 +1168,16 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 // The element name passed here must match the one on the property,
                                 // so both spellings stay the same.
                                 return new XmlElementAttribute("UpdateAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute:
                                 // The element type name handed to the messaging layer for this
                                 // list. It is kept as written and must agree with whatever that
                                 // layer resolves.
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.RemoteCacheInfo");
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1189,9 +1189,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1203,9 +1203,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1217,9 +1217,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1229,9 +1229,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1243,13 +1243,13 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 // A list of plain strings reports "String" as its element type,
                                 // the same as the attribute on the property.
                                 return new XmlElementAttribute("RCObsolteSPFoldersToDelete") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1261,9 +1261,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1273,11 +1273,11 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute("AllApplianceOSes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.ApplianceFilesInfo");
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1287,9 +1287,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1301,9 +1301,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1313,9 +1313,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1325,9 +1325,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1337,11 +1337,11 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute("RelList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.FilesForRel");
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1353,9 +1353,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1365,9 +1365,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1379,9 +1379,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1391,9 +1391,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -1403,9 +1403,9 @@ namespace UpdatePatchesDataContract
 					{
                         switch (attributeName)
 						{
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_XmlElementAttribute:
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.XMLDSERIALIZATION_IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;

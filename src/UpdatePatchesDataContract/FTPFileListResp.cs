@@ -365,14 +365,14 @@ namespace UpdatePatchesDataContract {
             if (b == 0) {
                 if ((fieldId == 10574380)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENT): {
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENT: {
                             return new System.Xml.Serialization.XmlElementAttribute("folderList") { 
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.LIST): {
+                        case XmlManagedMsg.AttributeEnum.LIST: {
                             return new XmlManagedMsg.ListAttribute("String");
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -385,10 +385,10 @@ namespace UpdatePatchesDataContract {
             if (b == 2) {
                 if ((fieldId == 2522562)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -401,10 +401,10 @@ namespace UpdatePatchesDataContract {
             if (b == 3) {
                 if ((fieldId == 10268693)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -418,14 +418,14 @@ namespace UpdatePatchesDataContract {
 			 if (b == 6) {
                 if ((fieldId == 2423866)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENT): {
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENT: {
                             return new System.Xml.Serialization.XmlElementAttribute("fileList") { 
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.LIST): {
+                        case XmlManagedMsg.AttributeEnum.LIST: {
                             return new XmlManagedMsg.ListAttribute("String");
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -439,10 +439,10 @@ namespace UpdatePatchesDataContract {
 			if (b == 7) {
                 if ((fieldId == 12053727)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -462,13 +462,13 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DC): {
+				case XmlManagedMsg.AttributeEnum.DC: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SERIAL): {
+                case XmlManagedMsg.AttributeEnum.SERIAL: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XMLROOT): {
+                case XmlManagedMsg.AttributeEnum.XMLROOT: {
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_FTPFileListResp") { 
                         Namespace="", IsNullable=false};
                 }

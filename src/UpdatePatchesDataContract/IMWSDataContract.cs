@@ -769,10 +769,10 @@ namespace UpdatePatchesDataContract {
                 case 0:
                     if (fieldId == 7733140) { // relId
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -786,10 +786,10 @@ namespace UpdatePatchesDataContract {
                 case 1:
                     if (fieldId == 3847271) { // applianceClientOSName
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -801,10 +801,10 @@ namespace UpdatePatchesDataContract {
                 case 3:
                     if (fieldId == 7927113) { // spToBeInstalledOnClient
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute): { // XmlElementAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute: { // XmlElementAttribute
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -816,10 +816,10 @@ namespace UpdatePatchesDataContract {
                 case 4:
                     if (fieldId == 10486094) { // isApplianceClient
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -829,10 +829,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 6462484) { // mangledClientname
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -842,10 +842,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 15105854) { // osType
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -857,10 +857,10 @@ namespace UpdatePatchesDataContract {
                 case 5:
                     if (fieldId == 1669405) { // updatesCachePath
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -872,10 +872,10 @@ namespace UpdatePatchesDataContract {
                 case 6:
                     if (fieldId == 3032396) { // bsId
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -885,10 +885,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 2438726) { // clientId
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -900,10 +900,10 @@ namespace UpdatePatchesDataContract {
                 case 7:
                     if (fieldId == 16524447) { // ApplianceOSes
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute): { // XmlElementAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute: { // XmlElementAttribute
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -913,10 +913,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 3599307) { // user
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute): { // XmlElementAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute: { // XmlElementAttribute
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -928,10 +928,10 @@ namespace UpdatePatchesDataContract {
                 case 8:
                     if (fieldId == 5997308) { // applianceMediaPath
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -943,10 +943,10 @@ namespace UpdatePatchesDataContract {
                 case 9:
                     if (fieldId == 1479829) { // instance
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -956,10 +956,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 16709319) { // cachePath
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -969,10 +969,10 @@ namespace UpdatePatchesDataContract {
                     }
                     else if (fieldId == 6187239) { // additionalSyncMediaPath
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute): { // XmlAttributeAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlAttributeAttribute: { // XmlAttributeAttribute
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -991,13 +991,13 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataContract): { // IMWSDataContract
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataContract: { // IMWSDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_SerializableAttribute): { // SerializableAttribute
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_SerializableAttribute: { // SerializableAttribute
                     return new System.SerializableAttribute();
                 }
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlRootAttribute): { // XmlRootAttribute
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlRootAttribute: { // XmlRootAttribute
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_RemClientInfo") { Namespace="", IsNullable=false};
                 }
             }
@@ -1155,13 +1155,13 @@ namespace UpdatePatchesDataContract {
                 case 1:
                     if (fieldId == 7911551) { // ApplianceOSInfo
                         switch (attributeName) {
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute): { // XmlElementAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlElementAttribute: { // XmlElementAttribute
                                 return new System.Xml.Serialization.XmlElementAttribute("ApplianceOSInfo") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_ListAttribute): { // ListAttribute
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_ListAttribute: { // ListAttribute
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.CVApplianceOSInfo");
                             }
-                            case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember): { // IMWSDataMember
+                            case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataMember: { // IMWSDataMember
                                 return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -1182,13 +1182,13 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataContract): { // IMWSDataContract
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_IMWSDataContract: { // IMWSDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_SerializableAttribute): { // SerializableAttribute
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_SerializableAttribute: { // SerializableAttribute
                     return new System.SerializableAttribute();
                 }
-                case(XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlRootAttribute): { // XmlRootAttribute
+                case XmlManagedMsg.AttributeEnum.f_XmlManagedMsg_AttributeEnum_XmlRootAttribute: { // XmlRootAttribute
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_CVApplianceOSInfoList") { Namespace="", IsNullable=false};
                 }
             }

@@ -496,10 +496,10 @@ namespace UpdatePatchesDataContract {
             if (b == 0) {
                 if ((fieldId == 9209480)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -512,10 +512,10 @@ namespace UpdatePatchesDataContract {
             if (b == 1) {
                 if ((fieldId == 5954811)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -525,10 +525,10 @@ namespace UpdatePatchesDataContract {
                 }
                 if ((fieldId == 4240441)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -541,10 +541,10 @@ namespace UpdatePatchesDataContract {
             if (b == 3) {
                 if ((fieldId == 282913)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -557,10 +557,10 @@ namespace UpdatePatchesDataContract {
 			if (b == 5) {
                 if ((fieldId == 13711235)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -570,10 +570,10 @@ namespace UpdatePatchesDataContract {
                 }
                 if ((fieldId == 14728485)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -583,10 +583,10 @@ namespace UpdatePatchesDataContract {
                 }
                 if ((fieldId == 13627015)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -600,10 +600,10 @@ namespace UpdatePatchesDataContract {
 			if (b == 7) {
                 if ((fieldId == 6531827)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -616,10 +616,10 @@ namespace UpdatePatchesDataContract {
 			if (b == 8) {
                 if ((fieldId == 616888)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLATT): {
+                        case XmlManagedMsg.AttributeEnum.XMLATT: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -638,13 +638,13 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DC): {
+				case XmlManagedMsg.AttributeEnum.DC: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SERIAL): {
+                case XmlManagedMsg.AttributeEnum.SERIAL: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XMLROOT): {
+                case XmlManagedMsg.AttributeEnum.XMLROOT: {
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_PatchInformation") { 
                         Namespace="", IsNullable=false};
                 }

@@ -147,14 +147,14 @@ namespace UpdatePatchesDataContract {
             if (b == 8) {
                 if ((fieldId == 688068)) {
                     switch (attributeName) {
-                        case (XmlManagedMsg.AttributeEnum.XMLELEMENT): {
+                        case XmlManagedMsg.AttributeEnum.XMLELEMENT: {
                             return new System.Xml.Serialization.XmlElementAttribute("patchInformation") { 
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case (XmlManagedMsg.AttributeEnum.LIST): {
+                        case XmlManagedMsg.AttributeEnum.LIST: {
                             return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.PatchInformation");
                         }
-                        case (XmlManagedMsg.AttributeEnum.DM): {
+                        case XmlManagedMsg.AttributeEnum.DM: {
                             return new XmlManagedMsg.IMWSDataMember();
                         }
 						default: {
@@ -172,13 +172,13 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.DC): {
+				case XmlManagedMsg.AttributeEnum.DC: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum.SERIAL): {
+                case XmlManagedMsg.AttributeEnum.SERIAL: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.XMLROOT): {
+                case XmlManagedMsg.AttributeEnum.XMLROOT: {
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_SetUpdateINI") { 
                         Namespace="", IsNullable=false};
                 }

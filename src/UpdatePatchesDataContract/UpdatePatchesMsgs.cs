@@ -157,14 +157,14 @@ namespace UpdatePatchesDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 1121970) {
-                        return (new XmlManagedMsg.Fdef("rspMsg", (XmlManagedMsg.PrimitiveType.String), 1121970, false, false));
+                        return (new XmlManagedMsg.Fdef("rspMsg", XmlManagedMsg.PrimitiveType.String, 1121970, false, false));
                     }
                     break;
                 case 9:
                     if (fieldId == 14901169) {
                         // Unlike the other fields in this file, this Fdef passes true as its last
                         // flag.
-                        return (new XmlManagedMsg.Fdef("jobRetCode", (XmlManagedMsg.PrimitiveType.Enum), 14901169, false, true));
+                        return (new XmlManagedMsg.Fdef("jobRetCode", XmlManagedMsg.PrimitiveType.Enum, 14901169, false, true));
                     }
                     break;
             }
@@ -177,9 +177,9 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Field 9:jobRetCode/14901169
-            fdefs.Add(new XmlManagedMsg.Fdef("jobRetCode", (XmlManagedMsg.PrimitiveType.Enum), 14901169, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("jobRetCode", XmlManagedMsg.PrimitiveType.Enum, 14901169, false, true));
             // Field 0:rspMsg/1121970
-            fdefs.Add(new XmlManagedMsg.Fdef("rspMsg", (XmlManagedMsg.PrimitiveType.String), 1121970, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("rspMsg", XmlManagedMsg.PrimitiveType.String, 1121970, false, false));
             return (fdefs);
         }
         /// <summary>
@@ -373,12 +373,12 @@ namespace UpdatePatchesDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 4515732) {
-                        return (new XmlManagedMsg.Fdef("bShutDownOracleDB", (XmlManagedMsg.PrimitiveType.Bool), 4515732, false, false));
+                        return (new XmlManagedMsg.Fdef("bShutDownOracleDB", XmlManagedMsg.PrimitiveType.Bool, 4515732, false, false));
                     }
                     break;
                 case 6:
                     if (fieldId == 15060956) {
-                        return (new XmlManagedMsg.Fdef("bShutDownInetBrowser", (XmlManagedMsg.PrimitiveType.Bool), 15060956, false, false));
+                        return (new XmlManagedMsg.Fdef("bShutDownInetBrowser", XmlManagedMsg.PrimitiveType.Bool, 15060956, false, false));
                     }
                     break;
             }
@@ -387,9 +387,9 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Field 2:bShutDownOracleDB/4515732
-            fdefs.Add(new XmlManagedMsg.Fdef("bShutDownOracleDB", (XmlManagedMsg.PrimitiveType.Bool), 4515732, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("bShutDownOracleDB", XmlManagedMsg.PrimitiveType.Bool, 4515732, false, false));
             // Field 6:bShutDownInetBrowser/15060956
-            fdefs.Add(new XmlManagedMsg.Fdef("bShutDownInetBrowser", (XmlManagedMsg.PrimitiveType.Bool), 15060956, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("bShutDownInetBrowser", XmlManagedMsg.PrimitiveType.Bool, 15060956, false, false));
             return (fdefs);
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -573,12 +573,12 @@ namespace UpdatePatchesDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 1121970) {
-                        return (new XmlManagedMsg.Fdef("rspMsg", (XmlManagedMsg.PrimitiveType.String), 1121970, false, false));
+                        return (new XmlManagedMsg.Fdef("rspMsg", XmlManagedMsg.PrimitiveType.String, 1121970, false, false));
                     }
                     break;
                 case 6:
                     if (fieldId == 6464046) {
-                        return (new XmlManagedMsg.Fdef("retCode", (XmlManagedMsg.PrimitiveType.Int), 6464046, false, false));
+                        return (new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.Int, 6464046, false, false));
                     }
                     break;
             }
@@ -587,9 +587,9 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Field 0:rspMsg/1121970
-            fdefs.Add(new XmlManagedMsg.Fdef("rspMsg", (XmlManagedMsg.PrimitiveType.String), 1121970, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("rspMsg", XmlManagedMsg.PrimitiveType.String, 1121970, false, false));
             // Field 6:retCode/6464046
-            fdefs.Add(new XmlManagedMsg.Fdef("retCode", (XmlManagedMsg.PrimitiveType.Int), 6464046, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.Int, 6464046, false, false));
             return (fdefs);
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -1422,10 +1422,10 @@ namespace UpdatePatchesDataContract
                         // falls through to null.
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1439,10 +1439,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1452,10 +1452,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1465,10 +1465,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1484,13 +1484,13 @@ namespace UpdatePatchesDataContract
                         {
                             // List fields answer with an element attribute instead of an XML
                             // attribute, plus a ListAttribute that names the item type.
-                            case (XmlManagedMsg.AttributeEnum.XmlElementtAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementtAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("spUpdateList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                             return new XmlManagedMsg.ListAttribute("String");
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1500,10 +1500,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1517,10 +1517,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1530,13 +1530,13 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementtAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementtAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("updateAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                             return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.RemoteCacheInfo");
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1546,10 +1546,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1563,10 +1563,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1576,13 +1576,13 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementtAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementtAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("clientPkgs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                             return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.PackageDesc");
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1592,10 +1592,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1605,10 +1605,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1618,10 +1618,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1635,10 +1635,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1652,10 +1652,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1665,10 +1665,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1682,10 +1682,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1695,10 +1695,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1712,13 +1712,13 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementtAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementtAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("addUpdateList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.ListAttribute):
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                             return new XmlManagedMsg.ListAttribute("String");
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1728,10 +1728,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1745,12 +1745,12 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementtAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlElementtAttribute:
                             // No element name is given here, matching the declaration on the
                             // client property.
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1760,10 +1760,10 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case (XmlManagedMsg.AttributeEnum.DataMemberAttribute):
+                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
 
                         }
@@ -1793,7 +1793,7 @@ namespace UpdatePatchesDataContract
                         return new XmlManagedMsg.IMWSDataContract();
                     case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                    case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                    case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpdatesOpReq") { Namespace = "", IsNullable = false };
                 }
                 // Any attribute kind not listed above returns null.
