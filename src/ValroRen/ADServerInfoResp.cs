@@ -217,15 +217,15 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case ( AttributeEnum.XmlElementAttribute ) :
+                            case AttributeEnum.XmlElementAttribute :
                             {
                                 System.Xml.Serialization.XmlElementAttribute retVal = 
                                 new System.Xml.Serialization.XmlElementAttribute("machineInfos");
                                 retVal.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return retVal;
                             }
-                            case ( AttributeEnum.ListAttribute ) : return new XmlManagedMsg.ListAttribute("EvveTix.MachineInfo");
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.ListAttribute : return new XmlManagedMsg.ListAttribute("EvveTix.MachineInfo");
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -234,13 +234,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -252,9 +252,9 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_ADServerInfoResp") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_ADServerInfoResp") { Namespace = "", IsNullable = false };
             }
 
             return null;

@@ -289,11 +289,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -312,11 +312,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -335,11 +335,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -367,15 +367,15 @@ namespace ValroRen {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.Root):
+                case XmlManagedMsg.AttributeEnum.Root:
                     {
                         return new System.Xml.Serialization.XmlRootAttribute("TMMsg_ClientConfigLoadTimeStamps") { Namespace = "", IsNullable = false };
                     }

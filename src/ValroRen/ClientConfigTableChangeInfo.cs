@@ -545,11 +545,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -568,11 +568,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -587,11 +587,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -610,11 +610,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -633,11 +633,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -652,11 +652,11 @@ namespace ValroRen {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -678,15 +678,15 @@ namespace ValroRen {
                                 // tableKeys answers XmlElement and ListType instead of
                                 // XmlAttribute, which mirrors the attributes on the tableKeys
                                 // property.
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
                                         return new System.Xml.Serialization.XmlElementAttribute("tableKeys") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     }
-                                case (XmlManagedMsg.AttributeEnum.ListType):
+                                case XmlManagedMsg.AttributeEnum.ListType:
                                     {
                                         return new XmlManagedMsg.ListAttribute("EvveTix.ClientConfigTableColumn");
                                     }
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     {
                                         return new XmlManagedMsg.IMWSDataMember();
                                     }
@@ -714,15 +714,15 @@ namespace ValroRen {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     {
                         return new System.SerializableAttribute();
                     }
-                case (XmlManagedMsg.AttributeEnum.Root):
+                case XmlManagedMsg.AttributeEnum.Root:
                     {
                         // The root name and empty namespace must match the XmlRoot attribute on
                         // the class, or the two paths would write different XML.

@@ -225,15 +225,15 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case ( AttributeEnum.XmlElementAttribute ) :
+                            case AttributeEnum.XmlElementAttribute :
                             {
                                 System.Xml.Serialization.XmlElementAttribute retVal = 
                                 new System.Xml.Serialization.XmlElementAttribute("adServerNames");
                                 retVal.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return retVal;
                             }
-                            case ( AttributeEnum.ListAttribute ) : return new XmlManagedMsg.ListAttribute("EvveTix.ADServerInfo");
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.ListAttribute : return new XmlManagedMsg.ListAttribute("EvveTix.ADServerInfo");
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -242,13 +242,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -260,9 +260,9 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DiscoverADClientsReq") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DiscoverADClientsReq") { Namespace = "", IsNullable = false };
             }
 
             return null;

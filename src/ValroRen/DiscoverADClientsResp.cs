@@ -164,7 +164,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case ( AttributeEnum.XmlElementAttribute ) :
+                            case AttributeEnum.XmlElementAttribute :
                             {
                                 System.Xml.Serialization.XmlElementAttribute retVal = 
                                 new System.Xml.Serialization.XmlElementAttribute("adServerInfos");
@@ -173,8 +173,8 @@ namespace ValroRen
                             }
                             // Paired with the XmlElement case above. Both describe the same list
                             // field.
-                            case ( AttributeEnum.ListAttribute ) : return new XmlManagedMsg.ListAttribute("EvveTix.ADServerInfoResp");
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.ListAttribute : return new XmlManagedMsg.ListAttribute("EvveTix.ADServerInfoResp");
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -186,9 +186,9 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DiscoverADClientsResp") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DiscoverADClientsResp") { Namespace = "", IsNullable = false };
             }
 
             return null;

@@ -149,13 +149,13 @@ namespace ValroRen {
                 case 0:
                     if (fieldId == 203480) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                     System.Xml.Serialization.XmlElementAttribute retVal = new System.Xml.Serialization.XmlElementAttribute("appTypes");
                                     retVal.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return retVal;
                                 }
-                            case (AttributeEnum.ListAttribute): return new XmlManagedMsg.ListAttribute("EvveTix.IdName");
-                            case (AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("EvveTix.IdName");
+                            case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                     }
                     break;
@@ -165,9 +165,9 @@ namespace ValroRen {
         }
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetAppTypesResp") { Namespace = "", IsNullable = false };
+                case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetAppTypesResp") { Namespace = "", IsNullable = false };
             }
 
             return null;

@@ -1007,9 +1007,9 @@ namespace ValroRen
                                 // Scalar fields report XmlAttribute and never Element, matching
                                 // their [XmlAttribute] declarations. Asking a scalar field for
                                 // Element or Lst therefore yields null.
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1024,9 +1024,9 @@ namespace ValroRen
                                 // Single complex fields report an unqualified Element with no
                                 // explicit name. The property name is then taken as the element
                                 // name, as with the declared attribute.
-                                case (XmlManagedMsg.AttributeEnum.Element):
+                                case XmlManagedMsg.AttributeEnum.Element:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1038,31 +1038,31 @@ namespace ValroRen
                         case 4949512:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Element):
+                                case XmlManagedMsg.AttributeEnum.Element:
                                     // Only list fields answer Lst. The element name is given
                                     // explicitly here, as on the property.
                                     return new System.Xml.Serialization.XmlElementAttribute("clients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.Lst):
+                                case XmlManagedMsg.AttributeEnum.Lst:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 2008392:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 2652692:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Element):
+                                case XmlManagedMsg.AttributeEnum.Element:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1074,9 +1074,9 @@ namespace ValroRen
                         case 12413043:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1088,9 +1088,9 @@ namespace ValroRen
                         case 4728564:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Element):
+                                case XmlManagedMsg.AttributeEnum.Element:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1102,18 +1102,18 @@ namespace ValroRen
                         case 6172235:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 7407175:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1125,18 +1125,18 @@ namespace ValroRen
                         case 6042836:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 16312966:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1148,20 +1148,20 @@ namespace ValroRen
                         case 15093767:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.Element):
+                                case XmlManagedMsg.AttributeEnum.Element:
                                     return new System.Xml.Serialization.XmlElementAttribute("packageEntityList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.Lst):
+                                case XmlManagedMsg.AttributeEnum.Lst:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.PackageEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 9569167:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1173,18 +1173,18 @@ namespace ValroRen
                         case 5932828:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 8376978:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1196,18 +1196,18 @@ namespace ValroRen
                         case 8289329:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 15962089:
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1226,13 +1226,13 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetClientsForPackage") { Namespace = "", IsNullable = false };
-                case (XmlManagedMsg.AttributeEnum.StoredProcedure):
+                case XmlManagedMsg.AttributeEnum.StoredProcedure:
                     // Names the stored procedure tied to this message. This attribute has no
                     // counterpart among the attributes declared on the class itself.
                     return new XmlManagedMsg.StoredProcedureAttribute() { name = "GetClientsForPackage" };

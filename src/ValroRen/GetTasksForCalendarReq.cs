@@ -251,9 +251,9 @@ namespace ValroRen
                         case 7319152:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -268,9 +268,9 @@ namespace ValroRen
                         case 3465869:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -292,11 +292,11 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetTasksForCalendarReq"){Namespace = "", IsNullable=false};
                 default:
                     return null;

@@ -1612,16 +1612,16 @@ namespace ValroRen
                        case 16664140/*gmailExportType*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 7357700/*restoreSelectedVersions*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1631,8 +1631,8 @@ namespace ValroRen
                              // This matches the XmlElement(Form = Unqualified) on the destInfo
                              // property. Changing one without the other would make the two
                              // serialization paths disagree.
-                             case (XmlManagedMsg.AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1645,24 +1645,24 @@ namespace ValroRen
                        case 10436631/*folderGuid*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 14540431/*findQuery*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 4605081/*restoreUsingFindQuery*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1675,24 +1675,24 @@ namespace ValroRen
                        case 7798002/*restoreToSelectedFolder*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 3646172/*restorePreservationHoldLib*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 8468082/*pstSize*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1705,24 +1705,24 @@ namespace ValroRen
                        case 14029693/*restoreToDifferentAccount*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 3068693/*overWriteItems*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 12964923/*skipOneDriveTimeStampRestore*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1735,40 +1735,40 @@ namespace ValroRen
                        case 5435414/*googleRestoreChoice*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 12262324/*externalRestoreTarget*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 3158824/*findQueryxml*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 1289634/*retainFolderHierarchy*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 1009074/*pstFilePath*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1781,32 +1781,32 @@ namespace ValroRen
                        case 3459045/*findQueryBrowseReq*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 1987515/*containerCredentials*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 2801055/*blobContainerId*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 14200175/*strDestUserAccount*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1819,16 +1819,16 @@ namespace ValroRen
                        case 2438726/*clientId*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 12976426/*gmailOperations*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlElement): return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1841,8 +1841,8 @@ namespace ValroRen
                        case 3175197/*gmailRestoreItemType*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1855,40 +1855,40 @@ namespace ValroRen
                        case 16546798/*restoreAllVersions*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 10295618/*restoreToGoogle*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 14391798/*diskRestorePath*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 536038/*filelevelRestore*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 15334738/*pstRestoreOption*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1901,24 +1901,24 @@ namespace ValroRen
                        case 16415669/*externalRestoreCredentialId*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 6420809/*skipPermissionsRestore*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
                        case 10085109/*restoreAsCopy*/:
                           switch (attributeName)
                           {
-                             case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(){};
-                             case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new XmlManagedMsg.IMWSDataMember(){};
+                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(){};
+                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember(){};
                              default: break;
                           }
                           break;
@@ -1937,9 +1937,9 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): return new XmlManagedMsg.IMWSDataContract(){};
-                case (XmlManagedMsg.AttributeEnum.Serializable): return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GoogleRestoreOptions"){Namespace="" ,IsNullable=false};
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract(){};
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GoogleRestoreOptions"){Namespace="" ,IsNullable=false};
             }
             // Any other attribute kind yields null.
             return null;

@@ -369,13 +369,13 @@ namespace ValroRen {
                     if (fieldId == 6586254)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 System.Xml.Serialization.XmlElementAttribute XmlElementAttribute2 = new System.Xml.Serialization.XmlElementAttribute();
                                 // Mirrors Form=Unqualified on the property, so the child element
                                 // is written without a namespace prefix.
                                 XmlElementAttribute2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return XmlElementAttribute2;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -387,10 +387,10 @@ namespace ValroRen {
                     if (fieldId == 11392005)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute XmlAttributeAttribute1 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return XmlAttributeAttribute1;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -402,10 +402,10 @@ namespace ValroRen {
                     if (fieldId == 1236468)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute XmlAttributeAttribute2 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return XmlAttributeAttribute2;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -417,10 +417,10 @@ namespace ValroRen {
                         if (fieldId == 210628)
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttributeAttribute3 = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttributeAttribute3;
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -433,11 +433,11 @@ namespace ValroRen {
                     if (fieldId == 12124519)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 System.Xml.Serialization.XmlElementAttribute XmlElementAttribute4 = new System.Xml.Serialization.XmlElementAttribute();
                                 XmlElementAttribute4.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return XmlElementAttribute4;
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -458,11 +458,11 @@ namespace ValroRen {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute XmlRootAttribute5 = new System.Xml.Serialization.XmlRootAttribute("TMMsg_MediaAgentListReq");
                     XmlRootAttribute5.Namespace = "";
                     XmlRootAttribute5.IsNullable = false;
@@ -760,17 +760,17 @@ namespace ValroRen {
                     if (fieldId == 14350430)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 System.Xml.Serialization.XmlElementAttribute XmlElementAttribute2 = new System.Xml.Serialization.XmlElementAttribute("indexServers");
                                 XmlElementAttribute2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return XmlElementAttribute2;
-                            case (XmlManagedMsg.AttributeEnum.CollectionClass):
+                            case XmlManagedMsg.AttributeEnum.CollectionClass:
                                 // The CollectionClass name here uses CvEntitiesMsg, while the
                                 // ListAttribute on the property uses CvEntitiesDataContract.
                                 // Anything that resolves the type by this name receives the string
                                 // returned here.
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -782,13 +782,13 @@ namespace ValroRen {
                     if (fieldId == 7536402)
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 System.Xml.Serialization.XmlElementAttribute XmlElementAttribute1 = new System.Xml.Serialization.XmlElementAttribute("mediaAgents");
                                 XmlElementAttribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return XmlElementAttribute1;
-                            case (XmlManagedMsg.AttributeEnum.CollectionClass):
+                            case XmlManagedMsg.AttributeEnum.CollectionClass:
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.MediaAgentEntity");
-                            case (XmlManagedMsg.AttributeEnum.DataMember):
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -800,13 +800,13 @@ namespace ValroRen {
                         if (fieldId == 4949512)
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     System.Xml.Serialization.XmlElementAttribute XmlElementAttribute3 = new System.Xml.Serialization.XmlElementAttribute("clients");
                                     XmlElementAttribute3.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return XmlElementAttribute3;
-                                case (XmlManagedMsg.AttributeEnum.CollectionClass):
+                                case XmlManagedMsg.AttributeEnum.CollectionClass:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
-                                case (XmlManagedMsg.AttributeEnum.DataMember):
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -825,11 +825,11 @@ namespace ValroRen {
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.DataContract):
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute XmlRootAttribute4 = new System.Xml.Serialization.XmlRootAttribute("TMMsg_MediaAgentListResp");
                     XmlRootAttribute4.Namespace = "";
                     XmlRootAttribute4.IsNullable = false;

@@ -593,8 +593,8 @@ namespace ValroRen {
                 case 0:
                     if (fieldId == 633240) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -602,8 +602,8 @@ namespace ValroRen {
                 case 1:
                     if (fieldId == 5101071) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -611,15 +611,15 @@ namespace ValroRen {
                 case 2:
                     if (fieldId == 1246932) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
                     if  (fieldId == 3316702)  {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -627,8 +627,8 @@ namespace ValroRen {
                 case 3:
                     if (fieldId == 1802173) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -636,16 +636,16 @@ namespace ValroRen {
                 case 5:
                     if (fieldId == 2085545) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):     return new XmlElementAttribute("subscriptionInfoList") { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.List):           return new ListAttribute("EvveTix.JobSubscriptionInfo");
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlElement:     return new XmlElementAttribute("subscriptionInfoList") { Form = XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.List:           return new ListAttribute("EvveTix.JobSubscriptionInfo");
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
                     if (fieldId == 2344265) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -653,8 +653,8 @@ namespace ValroRen {
                 case 6:
                     if  (fieldId == 16637456)  {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):   return new XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:   return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -665,8 +665,8 @@ namespace ValroRen {
                             // Calling XmlElementAttribute with no name keeps the property name as
                             // the element name. This matches the [XmlElement] declaration on
                             // subclientRecallInfo.
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):     return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlElement:     return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -674,8 +674,8 @@ namespace ValroRen {
                 case 9:
                     if (fieldId == 14483979) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XmlElement):     return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember): return new IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlElement:     return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                         }
                         return null;
                     }
@@ -692,9 +692,9 @@ namespace ValroRen {
         /// </summary>
         public override Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):     return new SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):          return new XmlRootAttribute("TMMsg_JMJobStatusChangeReq") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:     return new SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:          return new XmlRootAttribute("TMMsg_JMJobStatusChangeReq") { Namespace = "", IsNullable = false };
             }
             return null;
         }

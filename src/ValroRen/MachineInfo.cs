@@ -367,13 +367,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -382,13 +382,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -397,13 +397,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
 
@@ -413,13 +413,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -428,13 +428,13 @@ namespace ValroRen
                     {
                         switch ( attributeName )
                         {
-                            case ( AttributeEnum.XmlAttributeAttribute ) :
+                            case AttributeEnum.XmlAttributeAttribute :
                                 {
                                     System.Xml.Serialization.XmlAttributeAttribute retVal =
                                     new System.Xml.Serialization.XmlAttributeAttribute();
                                     return retVal;
                                 }
-                            case ( AttributeEnum.IMWSDataMember ) : return new IMWSDataMember();
+                            case AttributeEnum.IMWSDataMember : return new IMWSDataMember();
                         }
                     }
                     break;
@@ -446,10 +446,10 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContract): return new IMWSDataContract();
-                case (AttributeEnum.SerializableAttribute): return new System.SerializableAttribute();
+                case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
+                case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
                 // Matches the XmlRoot declared on the class. Keep the two in sync.
-                case (AttributeEnum.XmlRootAttribute): return new System.Xml.Serialization.XmlRootAttribute("TMMsg_MachineInfo") { Namespace = "", IsNullable = false };
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("TMMsg_MachineInfo") { Namespace = "", IsNullable = false };
             }
 
             return null;

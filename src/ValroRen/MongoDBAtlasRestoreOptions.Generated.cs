@@ -314,9 +314,9 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
         case 1:    // targetProjectId
             if (fieldId == 15061891) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -326,9 +326,9 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
         case 4:    // isOutOfPlaceRestore
             if (fieldId == 5671394) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -340,11 +340,11 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
         case 5:    // targetClusterNamesList
             if (fieldId == 1913565) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Se): 
+                    case XmlManagedMsg.AttributeEnum.Se: 
                         return new System.Xml.Serialization.XmlElementAttribute("targetClusterNamesList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.Xai): 
+                    case XmlManagedMsg.AttributeEnum.Xai: 
                         return new XmlManagedMsg.ListAttribute("String");
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -354,9 +354,9 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
         case 6:    // isRestoreToPIT
             if (fieldId == 4909436) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -364,9 +364,9 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
             }
             if (fieldId == 2733886) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -376,9 +376,9 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
         case 8:    // isRestoreToLatest
             if (fieldId == 2604038) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -390,11 +390,11 @@ public class MongoDBAtlasRestoreOptions : CSMessageBase {
     }
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch(attributeName) {
-        case (XmlManagedMsg.AttributeEnum.Ic):
+        case XmlManagedMsg.AttributeEnum.Ic:
             return new XmlManagedMsg.IMWSDataContract();
-        case (XmlManagedMsg.AttributeEnum.SZA):
+        case XmlManagedMsg.AttributeEnum.SZA:
             return new System.SerializableAttribute();
-        case (XmlManagedMsg.AttributeEnum.Xr):
+        case XmlManagedMsg.AttributeEnum.Xr:
             return new System.Xml.Serialization.XmlRootAttribute("TMMsg_MongoDBAtlasRestoreOptions"){ Namespace = "", IsNullable = false};
         default:
             return null;

@@ -384,9 +384,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 1:    // restorePointId
             if (fieldId == 6530141) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -396,9 +396,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 4:    // restoreType
             if (fieldId == 11198184) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -408,9 +408,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 5:    // exchangeGranularArtifactQuery
             if (fieldId == 47155) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Se): 
+                    case XmlManagedMsg.AttributeEnum.Se: 
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -420,9 +420,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 7:    // useFastRestorePoint
             if (fieldId == 11639237) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -430,9 +430,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
             }
             if (fieldId == 9128417) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Xa): 
+                    case XmlManagedMsg.AttributeEnum.Xa: 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -442,9 +442,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 8:    // restoreDate
             if (fieldId == 10698588) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Se): 
+                    case XmlManagedMsg.AttributeEnum.Se: 
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -454,9 +454,9 @@ public class MsSyntexRestoreOptions : CSMessageBase {
         case 9:    // msSyntexRestoreItems
             if (fieldId == 15492119) {
                 switch(attributeName) {
-                    case (XmlManagedMsg.AttributeEnum.Se): 
+                    case XmlManagedMsg.AttributeEnum.Se: 
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case (XmlManagedMsg.AttributeEnum.Id):
+					case XmlManagedMsg.AttributeEnum.Id:
 						return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
@@ -468,11 +468,11 @@ public class MsSyntexRestoreOptions : CSMessageBase {
     }
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch(attributeName) {
-        case (XmlManagedMsg.AttributeEnum.Ic):
+        case XmlManagedMsg.AttributeEnum.Ic:
             return new XmlManagedMsg.IMWSDataContract();
-        case (XmlManagedMsg.AttributeEnum.SZA):
+        case XmlManagedMsg.AttributeEnum.SZA:
             return new System.SerializableAttribute();
-        case (XmlManagedMsg.AttributeEnum.Xr):
+        case XmlManagedMsg.AttributeEnum.Xr:
             return new System.Xml.Serialization.XmlRootAttribute("TMMsg_MsSyntexRestoreOptions"){ Namespace = "", IsNullable = false};
         default:
             return null;

@@ -487,9 +487,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -501,9 +501,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -515,9 +515,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -527,9 +527,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -541,9 +541,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -553,9 +553,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -567,9 +567,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -581,9 +581,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -606,11 +606,11 @@ namespace ValroRen
           {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_PointInTimeRestoreOptions") {Namespace = "", IsNullable = false};
                 default:
                     return null;

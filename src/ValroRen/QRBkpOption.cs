@@ -641,12 +641,12 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 16640810) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 // Unqualified form writes the element without a namespace prefix,
                                 // matching the empty namespace of the root.
                                 return new  System.Xml.Serialization.XmlElementAttribute() 
                                     { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -654,32 +654,32 @@ namespace ValroRen {
                     break;
                 case 1:
                     if (fieldId == 8242681) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 9009691) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 9449321) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 // The element name is given explicitly, so the XML name stays
                                 // fixed even if the property is renamed.
                                 return new  System.Xml.Serialization.XmlElementAttribute("sourceDestinationMap") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("EvveTix.IdIdName");
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -687,10 +687,10 @@ namespace ValroRen {
                     break;
                 case 2:
                     if (fieldId == 11714662) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -698,21 +698,21 @@ namespace ValroRen {
                     break;
                 case 3:
                     if (fieldId == 4698063) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 8634633) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new  System.Xml.Serialization.XmlElementAttribute("vssSourceDestMap") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("EvveTix.IdIdName");
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -720,46 +720,46 @@ namespace ValroRen {
                     break;
                 case 5:
                     if (fieldId == 834125) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 7137165) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 3094665) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 2443765) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 4899705) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -767,19 +767,19 @@ namespace ValroRen {
                     break;
                 case 6:
                     if (fieldId == 12466066) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 8816286) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -787,10 +787,10 @@ namespace ValroRen {
                     break;
                 case 8:
                     if (fieldId == 12868788) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -798,28 +798,28 @@ namespace ValroRen {
                     break;
                 case 9:
                     if (fieldId == 158679) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 15919269) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
                         }
                     if (fieldId == 11438359) { switch(attributeName) {
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new  System.Xml.Serialization.XmlAttributeAttribute() {
                                     };
-                            case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -837,11 +837,11 @@ namespace ValroRen {
         public override System.Attribute getClassAttribute(
                     XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlSerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlSerializableAttribute:
                     return new  System.SerializableAttribute() {};
-                case (XmlManagedMsg.AttributeEnum) XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root element is written as TMMsg_QRBkpOption with no namespace.
                     // IsNullable = false means a null instance is not written as an empty nil
                     // root. This name must match the XmlRootAttribute on the class.

@@ -4297,27 +4297,27 @@ public class RecoveryEntity : CSMessageBase {
                     {
                         // Reference members are typed Message, and the messaging layer reads them
                         // through getFieldValue as nested messages.
-                        return new Fdef("destProxyGroupEntity", (global::XmlManagedMsg.PrimitiveType.Message), 4003510, false, false);
+                        return new Fdef("destProxyGroupEntity", global::XmlManagedMsg.PrimitiveType.Message, 4003510, false, false);
                     }
                     
                     case 16057300:
                     {
-                        return new Fdef("lastFullBackupTime", (global::XmlManagedMsg.PrimitiveType.Int32), 16057300, false, false);
+                        return new Fdef("lastFullBackupTime", global::XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false);
                     }
                     
                     case 2635140:
                     {
-                        return new Fdef("connectionDetails", (global::XmlManagedMsg.PrimitiveType.Message), 2635140, false, false);
+                        return new Fdef("connectionDetails", global::XmlManagedMsg.PrimitiveType.Message, 2635140, false, false);
                     }
                     
                     case 13299760:
                     {
-                        return new Fdef("restoreOptions", (global::XmlManagedMsg.PrimitiveType.Message), 13299760, false, false);
+                        return new Fdef("restoreOptions", global::XmlManagedMsg.PrimitiveType.Message, 13299760, false, false);
                     }
                     
                     case 8330370:
                     {
-                        return new Fdef("adForestRunbookInfo", (global::XmlManagedMsg.PrimitiveType.Message), 8330370, false, false);
+                        return new Fdef("adForestRunbookInfo", global::XmlManagedMsg.PrimitiveType.Message, 8330370, false, false);
                     }
                 }
             }
@@ -4330,19 +4330,19 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 849161:
                     {
-                        return new Fdef("orderId", (global::XmlManagedMsg.PrimitiveType.Int32), 849161, false, false);
+                        return new Fdef("orderId", global::XmlManagedMsg.PrimitiveType.Int32, 849161, false, false);
                     }
                     
                     case 16756781:
                     {
-                        return new Fdef("lastRecoveryJobId", (global::XmlManagedMsg.PrimitiveType.Int64), 16756781, false, false);
+                        return new Fdef("lastRecoveryJobId", global::XmlManagedMsg.PrimitiveType.Int64, 16756781, false, false);
                     }
                     
                     case 6674871:
                     {
                         // Enum fields are typed Enum with the last flag true, and they travel as
                         // the boxed enum value.
-                        return new Fdef("recoveredVMState", (global::XmlManagedMsg.PrimitiveType.Enum), 6674871, false, true);
+                        return new Fdef("recoveredVMState", global::XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true);
                     }
                 }
             }
@@ -4355,17 +4355,17 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 9971982:
                     {
-                        return new Fdef("entityName", (global::XmlManagedMsg.PrimitiveType.String), 9971982, false, false);
+                        return new Fdef("entityName", global::XmlManagedMsg.PrimitiveType.String, 9971982, false, false);
                     }
                     
                     case 11829342:
                     {
-                        return new Fdef("entityId", (global::XmlManagedMsg.PrimitiveType.Int32), 11829342, false, false);
+                        return new Fdef("entityId", global::XmlManagedMsg.PrimitiveType.Int32, 11829342, false, false);
                     }
                     
                     case 12092492:
                     {
-                        return new Fdef("workloadTypeId", (global::XmlManagedMsg.PrimitiveType.Int32), 12092492, false, false);
+                        return new Fdef("workloadTypeId", global::XmlManagedMsg.PrimitiveType.Int32, 12092492, false, false);
                     }
                 }
             }
@@ -4378,39 +4378,39 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 13630023:
                     {
-                        return new Fdef("recoveryStatusPartialReadyCategory", (global::XmlManagedMsg.PrimitiveType.Enum), 13630023, false, true);
+                        return new Fdef("recoveryStatusPartialReadyCategory", global::XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true);
                     }
                     
                     case 7763943:
                     {
-                        return new Fdef("recoveryStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 7763943, false, true);
+                        return new Fdef("recoveryStatus", global::XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true);
                     }
                     
                     case 9592203:
                     {
                         // List fields are typed Message with the list flag true. Their item
                         // objects come from getElementInstance.
-                        return new Fdef("postScript", (global::XmlManagedMsg.PrimitiveType.Message), 9592203, true, false);
+                        return new Fdef("postScript", global::XmlManagedMsg.PrimitiveType.Message, 9592203, true, false);
                     }
                     
                     case 13424263:
                     {
-                        return new Fdef("installedPackages", (global::XmlManagedMsg.PrimitiveType.Message), 13424263, true, false);
+                        return new Fdef("installedPackages", global::XmlManagedMsg.PrimitiveType.Message, 13424263, true, false);
                     }
                     
                     case 11950843:
                     {
-                        return new Fdef("recoveryPoint", (global::XmlManagedMsg.PrimitiveType.Int32), 11950843, false, false);
+                        return new Fdef("recoveryPoint", global::XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false);
                     }
                     
                     case 8724323:
                     {
-                        return new Fdef("backupsetEntity", (global::XmlManagedMsg.PrimitiveType.Message), 8724323, false, false);
+                        return new Fdef("backupsetEntity", global::XmlManagedMsg.PrimitiveType.Message, 8724323, false, false);
                     }
                     
                     case 13910203:
                     {
-                        return new Fdef("recoveryStatusNotReadyReason", (global::XmlManagedMsg.PrimitiveType.String), 13910203, false, false);
+                        return new Fdef("recoveryStatusNotReadyReason", global::XmlManagedMsg.PrimitiveType.String, 13910203, false, false);
                     }
                 }
             }
@@ -4423,47 +4423,47 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 4412904:
                     {
-                        return new Fdef("recoveredVMDetails", (global::XmlManagedMsg.PrimitiveType.Message), 4412904, false, false);
+                        return new Fdef("recoveredVMDetails", global::XmlManagedMsg.PrimitiveType.Message, 4412904, false, false);
                     }
                     
                     case 13941114:
                     {
-                        return new Fdef("vmEntity", (global::XmlManagedMsg.PrimitiveType.Message), 13941114, false, false);
+                        return new Fdef("vmEntity", global::XmlManagedMsg.PrimitiveType.Message, 13941114, false, false);
                     }
                     
                     case 8052174:
                     {
-                        return new Fdef("subclientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 8052174, false, false);
+                        return new Fdef("subclientEntity", global::XmlManagedMsg.PrimitiveType.Message, 8052174, false, false);
                     }
                     
                     case 15638314:
                     {
-                        return new Fdef("lastCleanupJobId", (global::XmlManagedMsg.PrimitiveType.Int64), 15638314, false, false);
+                        return new Fdef("lastCleanupJobId", global::XmlManagedMsg.PrimitiveType.Int64, 15638314, false, false);
                     }
                     
                     case 15105854:
                     {
-                        return new Fdef("osType", (global::XmlManagedMsg.PrimitiveType.Enum), 15105854, false, true);
+                        return new Fdef("osType", global::XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
                     }
                     
                     case 6586254:
                     {
-                        return new Fdef("clientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 6586254, false, false);
+                        return new Fdef("clientEntity", global::XmlManagedMsg.PrimitiveType.Message, 6586254, false, false);
                     }
                     
                     case 5809194:
                     {
-                        return new Fdef("cleanupFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 5809194, false, false);
+                        return new Fdef("cleanupFailureReason", global::XmlManagedMsg.PrimitiveType.String, 5809194, false, false);
                     }
                     
                     case 3963464:
                     {
-                        return new Fdef("resourceCleanupStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 3963464, false, true);
+                        return new Fdef("resourceCleanupStatus", global::XmlManagedMsg.PrimitiveType.Enum, 3963464, false, true);
                     }
                     
                     case 6341784:
                     {
-                        return new Fdef("recoveryProp", (global::XmlManagedMsg.PrimitiveType.Message), 6341784, true, false);
+                        return new Fdef("recoveryProp", global::XmlManagedMsg.PrimitiveType.Message, 6341784, true, false);
                     }
                 }
             }
@@ -4476,22 +4476,22 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 8066165:
                     {
-                        return new Fdef("validationFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 8066165, false, false);
+                        return new Fdef("validationFailureReason", global::XmlManagedMsg.PrimitiveType.String, 8066165, false, false);
                     }
                     
                     case 10173885:
                     {
-                        return new Fdef("entityType", (global::XmlManagedMsg.PrimitiveType.Enum), 10173885, false, true);
+                        return new Fdef("entityType", global::XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                     }
                     
                     case 7817945:
                     {
-                        return new Fdef("recoveryFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 7817945, false, false);
+                        return new Fdef("recoveryFailureReason", global::XmlManagedMsg.PrimitiveType.String, 7817945, false, false);
                     }
                     
                     case 13542055:
                     {
-                        return new Fdef("recoveryReadinessStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 13542055, false, true);
+                        return new Fdef("recoveryReadinessStatus", global::XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true);
                     }
                 }
             }
@@ -4504,37 +4504,37 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 8215546:
                     {
-                        return new Fdef("groupId", (global::XmlManagedMsg.PrimitiveType.Int32), 8215546, false, false);
+                        return new Fdef("groupId", global::XmlManagedMsg.PrimitiveType.Int32, 8215546, false, false);
                     }
                     
                     case 12574386:
                     {
-                        return new Fdef("resourceRestoreStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 12574386, false, true);
+                        return new Fdef("resourceRestoreStatus", global::XmlManagedMsg.PrimitiveType.Enum, 12574386, false, true);
                     }
                     
                     case 11341756:
                     {
-                        return new Fdef("destinationEntityName", (global::XmlManagedMsg.PrimitiveType.String), 11341756, false, false);
+                        return new Fdef("destinationEntityName", global::XmlManagedMsg.PrimitiveType.String, 11341756, false, false);
                     }
                     
                     case 9073296:
                     {
-                        return new Fdef("cvEntityType", (global::XmlManagedMsg.PrimitiveType.Enum), 9073296, false, true);
+                        return new Fdef("cvEntityType", global::XmlManagedMsg.PrimitiveType.Enum, 9073296, false, true);
                     }
                     
                     case 8944036:
                     {
-                        return new Fdef("priority", (global::XmlManagedMsg.PrimitiveType.Int32), 8944036, false, false);
+                        return new Fdef("priority", global::XmlManagedMsg.PrimitiveType.Int32, 8944036, false, false);
                     }
                     
                     case 11633406:
                     {
-                        return new Fdef("validationScriptDetails", (global::XmlManagedMsg.PrimitiveType.Message), 11633406, true, false);
+                        return new Fdef("validationScriptDetails", global::XmlManagedMsg.PrimitiveType.Message, 11633406, true, false);
                     }
                     
                     case 12316496:
                     {
-                        return new Fdef("destClientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 12316496, false, false);
+                        return new Fdef("destClientEntity", global::XmlManagedMsg.PrimitiveType.Message, 12316496, false, false);
                     }
                 }
             }
@@ -4547,39 +4547,39 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 4172727:
                     {
-                        return new Fdef("threatScan", (global::XmlManagedMsg.PrimitiveType.Message), 4172727, false, false);
+                        return new Fdef("threatScan", global::XmlManagedMsg.PrimitiveType.Message, 4172727, false, false);
                     }
                     
                     case 14026187:
                     {
-                        return new Fdef("validationStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 14026187, false, true);
+                        return new Fdef("validationStatus", global::XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true);
                     }
                     
                     case 5923297:
                     {
                         // The UInt64 wire type must stay in step with the ulong property and the
                         // (ulong) unboxing in setFieldValue.
-                        return new Fdef("rpTimeStampForLastRecoveryJob", (global::XmlManagedMsg.PrimitiveType.UInt64), 5923297, false, false);
+                        return new Fdef("rpTimeStampForLastRecoveryJob", global::XmlManagedMsg.PrimitiveType.UInt64, 5923297, false, false);
                     }
                     
                     case 445377:
                     {
-                        return new Fdef("copyAvailableTime", (global::XmlManagedMsg.PrimitiveType.Int32), 445377, false, false);
+                        return new Fdef("copyAvailableTime", global::XmlManagedMsg.PrimitiveType.Int32, 445377, false, false);
                     }
                     
                     case 3658477:
                     {
-                        return new Fdef("provisioning", (global::XmlManagedMsg.PrimitiveType.Message), 3658477, false, false);
+                        return new Fdef("provisioning", global::XmlManagedMsg.PrimitiveType.Message, 3658477, false, false);
                     }
                     
                     case 2682567:
                     {
-                        return new Fdef("recoveryPointDetails", (global::XmlManagedMsg.PrimitiveType.Message), 2682567, false, false);
+                        return new Fdef("recoveryPointDetails", global::XmlManagedMsg.PrimitiveType.Message, 2682567, false, false);
                     }
                     
                     case 10502737:
                     {
-                        return new Fdef("virtualMachineOption", (global::XmlManagedMsg.PrimitiveType.Message), 10502737, false, false);
+                        return new Fdef("virtualMachineOption", global::XmlManagedMsg.PrimitiveType.Message, 10502737, false, false);
                     }
                 }
             }
@@ -4592,27 +4592,27 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 14344408:
                     {
-                        return new Fdef("instanceEntity", (global::XmlManagedMsg.PrimitiveType.Message), 14344408, false, false);
+                        return new Fdef("instanceEntity", global::XmlManagedMsg.PrimitiveType.Message, 14344408, false, false);
                     }
                     
                     case 6306678:
                     {
-                        return new Fdef("appTypeId", (global::XmlManagedMsg.PrimitiveType.Int32), 6306678, false, false);
+                        return new Fdef("appTypeId", global::XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false);
                     }
                     
                     case 5679438:
                     {
-                        return new Fdef("preScript", (global::XmlManagedMsg.PrimitiveType.Message), 5679438, true, false);
+                        return new Fdef("preScript", global::XmlManagedMsg.PrimitiveType.Message, 5679438, true, false);
                     }
                     
                     case 7937618:
                     {
-                        return new Fdef("hasRecoverySubEntities", (global::XmlManagedMsg.PrimitiveType.Boolean), 7937618, false, false);
+                        return new Fdef("hasRecoverySubEntities", global::XmlManagedMsg.PrimitiveType.Boolean, 7937618, false, false);
                     }
                     
                     case 9285868:
                     {
-                        return new Fdef("destProxy", (global::XmlManagedMsg.PrimitiveType.Message), 9285868, false, false);
+                        return new Fdef("destProxy", global::XmlManagedMsg.PrimitiveType.Message, 9285868, false, false);
                     }
                 }
             }
@@ -4625,37 +4625,37 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 14320719:
                     {
-                        return new Fdef("guestCredential", (global::XmlManagedMsg.PrimitiveType.Message), 14320719, false, false);
+                        return new Fdef("guestCredential", global::XmlManagedMsg.PrimitiveType.Message, 14320719, false, false);
                     }
                     
                     case 14448579:
                     {
-                        return new Fdef("fileShare", (global::XmlManagedMsg.PrimitiveType.Message), 14448579, false, false);
+                        return new Fdef("fileShare", global::XmlManagedMsg.PrimitiveType.Message, 14448579, false, false);
                     }
                     
                     case 10463669:
                     {
-                        return new Fdef("recoveryStatusNotReadyCategory", (global::XmlManagedMsg.PrimitiveType.Enum), 10463669, false, true);
+                        return new Fdef("recoveryStatusNotReadyCategory", global::XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true);
                     }
                     
                     case 7223619:
                     {
-                        return new Fdef("sourceVendor", (global::XmlManagedMsg.PrimitiveType.Enum), 7223619, false, true);
+                        return new Fdef("sourceVendor", global::XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true);
                     }
                     
                     case 13827859:
                     {
-                        return new Fdef("recoveryEntityId", (global::XmlManagedMsg.PrimitiveType.Int32), 13827859, false, false);
+                        return new Fdef("recoveryEntityId", global::XmlManagedMsg.PrimitiveType.Int32, 13827859, false, false);
                     }
                     
                     case 10718669:
                     {
-                        return new Fdef("recoveryStatusPartialReadyReason", (global::XmlManagedMsg.PrimitiveType.String), 10718669, false, false);
+                        return new Fdef("recoveryStatusPartialReadyReason", global::XmlManagedMsg.PrimitiveType.String, 10718669, false, false);
                     }
                     
                     case 8286609:
                     {
-                        return new Fdef("target", (global::XmlManagedMsg.PrimitiveType.Message), 8286609, false, false);
+                        return new Fdef("target", global::XmlManagedMsg.PrimitiveType.Message, 8286609, false, false);
                     }
                 }
             }
@@ -4675,67 +4675,67 @@ public class RecoveryEntity : CSMessageBase {
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> retFieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // orderId: Int32, not a list, not an enum.
-        retFieldInfo.Add(new Fdef("orderId", (global::XmlManagedMsg.PrimitiveType.Int32), 849161, false, false));
-        retFieldInfo.Add(new Fdef("groupId", (global::XmlManagedMsg.PrimitiveType.Int32), 8215546, false, false));
+        retFieldInfo.Add(new Fdef("orderId", global::XmlManagedMsg.PrimitiveType.Int32, 849161, false, false));
+        retFieldInfo.Add(new Fdef("groupId", global::XmlManagedMsg.PrimitiveType.Int32, 8215546, false, false));
         // The first enum entry. Every Enum entry here has the last flag true.
-        retFieldInfo.Add(new Fdef("recoveryStatusPartialReadyCategory", (global::XmlManagedMsg.PrimitiveType.Enum), 13630023, false, true));
-        retFieldInfo.Add(new Fdef("resourceRestoreStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 12574386, false, true));
-        retFieldInfo.Add(new Fdef("validationFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 8066165, false, false));
-        retFieldInfo.Add(new Fdef("destinationEntityName", (global::XmlManagedMsg.PrimitiveType.String), 11341756, false, false));
-        retFieldInfo.Add(new Fdef("recoveryStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 7763943, false, true));
-        retFieldInfo.Add(new Fdef("entityName", (global::XmlManagedMsg.PrimitiveType.String), 9971982, false, false));
-        retFieldInfo.Add(new Fdef("appTypeId", (global::XmlManagedMsg.PrimitiveType.Int32), 6306678, false, false));
-        retFieldInfo.Add(new Fdef("cvEntityType", (global::XmlManagedMsg.PrimitiveType.Enum), 9073296, false, true));
-        retFieldInfo.Add(new Fdef("validationStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 14026187, false, true));
-        retFieldInfo.Add(new Fdef("lastFullBackupTime", (global::XmlManagedMsg.PrimitiveType.Int32), 16057300, false, false));
-        retFieldInfo.Add(new Fdef("entityType", (global::XmlManagedMsg.PrimitiveType.Enum), 10173885, false, true));
-        retFieldInfo.Add(new Fdef("recoveryStatusNotReadyCategory", (global::XmlManagedMsg.PrimitiveType.Enum), 10463669, false, true));
-        retFieldInfo.Add(new Fdef("hasRecoverySubEntities", (global::XmlManagedMsg.PrimitiveType.Boolean), 7937618, false, false));
-        retFieldInfo.Add(new Fdef("priority", (global::XmlManagedMsg.PrimitiveType.Int32), 8944036, false, false));
-        retFieldInfo.Add(new Fdef("sourceVendor", (global::XmlManagedMsg.PrimitiveType.Enum), 7223619, false, true));
-        retFieldInfo.Add(new Fdef("recoveryFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 7817945, false, false));
-        retFieldInfo.Add(new Fdef("rpTimeStampForLastRecoveryJob", (global::XmlManagedMsg.PrimitiveType.UInt64), 5923297, false, false));
-        retFieldInfo.Add(new Fdef("recoveryEntityId", (global::XmlManagedMsg.PrimitiveType.Int32), 13827859, false, false));
-        retFieldInfo.Add(new Fdef("lastCleanupJobId", (global::XmlManagedMsg.PrimitiveType.Int64), 15638314, false, false));
-        retFieldInfo.Add(new Fdef("copyAvailableTime", (global::XmlManagedMsg.PrimitiveType.Int32), 445377, false, false));
-        retFieldInfo.Add(new Fdef("recoveryPoint", (global::XmlManagedMsg.PrimitiveType.Int32), 11950843, false, false));
-        retFieldInfo.Add(new Fdef("lastRecoveryJobId", (global::XmlManagedMsg.PrimitiveType.Int64), 16756781, false, false));
-        retFieldInfo.Add(new Fdef("recoveredVMState", (global::XmlManagedMsg.PrimitiveType.Enum), 6674871, false, true));
-        retFieldInfo.Add(new Fdef("osType", (global::XmlManagedMsg.PrimitiveType.Enum), 15105854, false, true));
-        retFieldInfo.Add(new Fdef("recoveryReadinessStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 13542055, false, true));
-        retFieldInfo.Add(new Fdef("entityId", (global::XmlManagedMsg.PrimitiveType.Int32), 11829342, false, false));
-        retFieldInfo.Add(new Fdef("recoveryStatusPartialReadyReason", (global::XmlManagedMsg.PrimitiveType.String), 10718669, false, false));
-        retFieldInfo.Add(new Fdef("recoveryStatusNotReadyReason", (global::XmlManagedMsg.PrimitiveType.String), 13910203, false, false));
-        retFieldInfo.Add(new Fdef("cleanupFailureReason", (global::XmlManagedMsg.PrimitiveType.String), 5809194, false, false));
-        retFieldInfo.Add(new Fdef("workloadTypeId", (global::XmlManagedMsg.PrimitiveType.Int32), 12092492, false, false));
-        retFieldInfo.Add(new Fdef("resourceCleanupStatus", (global::XmlManagedMsg.PrimitiveType.Enum), 3963464, false, true));
+        retFieldInfo.Add(new Fdef("recoveryStatusPartialReadyCategory", global::XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true));
+        retFieldInfo.Add(new Fdef("resourceRestoreStatus", global::XmlManagedMsg.PrimitiveType.Enum, 12574386, false, true));
+        retFieldInfo.Add(new Fdef("validationFailureReason", global::XmlManagedMsg.PrimitiveType.String, 8066165, false, false));
+        retFieldInfo.Add(new Fdef("destinationEntityName", global::XmlManagedMsg.PrimitiveType.String, 11341756, false, false));
+        retFieldInfo.Add(new Fdef("recoveryStatus", global::XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true));
+        retFieldInfo.Add(new Fdef("entityName", global::XmlManagedMsg.PrimitiveType.String, 9971982, false, false));
+        retFieldInfo.Add(new Fdef("appTypeId", global::XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false));
+        retFieldInfo.Add(new Fdef("cvEntityType", global::XmlManagedMsg.PrimitiveType.Enum, 9073296, false, true));
+        retFieldInfo.Add(new Fdef("validationStatus", global::XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true));
+        retFieldInfo.Add(new Fdef("lastFullBackupTime", global::XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false));
+        retFieldInfo.Add(new Fdef("entityType", global::XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
+        retFieldInfo.Add(new Fdef("recoveryStatusNotReadyCategory", global::XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true));
+        retFieldInfo.Add(new Fdef("hasRecoverySubEntities", global::XmlManagedMsg.PrimitiveType.Boolean, 7937618, false, false));
+        retFieldInfo.Add(new Fdef("priority", global::XmlManagedMsg.PrimitiveType.Int32, 8944036, false, false));
+        retFieldInfo.Add(new Fdef("sourceVendor", global::XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true));
+        retFieldInfo.Add(new Fdef("recoveryFailureReason", global::XmlManagedMsg.PrimitiveType.String, 7817945, false, false));
+        retFieldInfo.Add(new Fdef("rpTimeStampForLastRecoveryJob", global::XmlManagedMsg.PrimitiveType.UInt64, 5923297, false, false));
+        retFieldInfo.Add(new Fdef("recoveryEntityId", global::XmlManagedMsg.PrimitiveType.Int32, 13827859, false, false));
+        retFieldInfo.Add(new Fdef("lastCleanupJobId", global::XmlManagedMsg.PrimitiveType.Int64, 15638314, false, false));
+        retFieldInfo.Add(new Fdef("copyAvailableTime", global::XmlManagedMsg.PrimitiveType.Int32, 445377, false, false));
+        retFieldInfo.Add(new Fdef("recoveryPoint", global::XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false));
+        retFieldInfo.Add(new Fdef("lastRecoveryJobId", global::XmlManagedMsg.PrimitiveType.Int64, 16756781, false, false));
+        retFieldInfo.Add(new Fdef("recoveredVMState", global::XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true));
+        retFieldInfo.Add(new Fdef("osType", global::XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true));
+        retFieldInfo.Add(new Fdef("recoveryReadinessStatus", global::XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true));
+        retFieldInfo.Add(new Fdef("entityId", global::XmlManagedMsg.PrimitiveType.Int32, 11829342, false, false));
+        retFieldInfo.Add(new Fdef("recoveryStatusPartialReadyReason", global::XmlManagedMsg.PrimitiveType.String, 10718669, false, false));
+        retFieldInfo.Add(new Fdef("recoveryStatusNotReadyReason", global::XmlManagedMsg.PrimitiveType.String, 13910203, false, false));
+        retFieldInfo.Add(new Fdef("cleanupFailureReason", global::XmlManagedMsg.PrimitiveType.String, 5809194, false, false));
+        retFieldInfo.Add(new Fdef("workloadTypeId", global::XmlManagedMsg.PrimitiveType.Int32, 12092492, false, false));
+        retFieldInfo.Add(new Fdef("resourceCleanupStatus", global::XmlManagedMsg.PrimitiveType.Enum, 3963464, false, true));
         // The Message-typed members start here.
-        retFieldInfo.Add(new Fdef("instanceEntity", (global::XmlManagedMsg.PrimitiveType.Message), 14344408, false, false));
-        retFieldInfo.Add(new Fdef("threatScan", (global::XmlManagedMsg.PrimitiveType.Message), 4172727, false, false));
-        retFieldInfo.Add(new Fdef("destProxyGroupEntity", (global::XmlManagedMsg.PrimitiveType.Message), 4003510, false, false));
-        retFieldInfo.Add(new Fdef("guestCredential", (global::XmlManagedMsg.PrimitiveType.Message), 14320719, false, false));
+        retFieldInfo.Add(new Fdef("instanceEntity", global::XmlManagedMsg.PrimitiveType.Message, 14344408, false, false));
+        retFieldInfo.Add(new Fdef("threatScan", global::XmlManagedMsg.PrimitiveType.Message, 4172727, false, false));
+        retFieldInfo.Add(new Fdef("destProxyGroupEntity", global::XmlManagedMsg.PrimitiveType.Message, 4003510, false, false));
+        retFieldInfo.Add(new Fdef("guestCredential", global::XmlManagedMsg.PrimitiveType.Message, 14320719, false, false));
         // preScript and postScript are the first of the four list entries, with the list flag
         // true.
-        retFieldInfo.Add(new Fdef("preScript", (global::XmlManagedMsg.PrimitiveType.Message), 5679438, true, false));
-        retFieldInfo.Add(new Fdef("postScript", (global::XmlManagedMsg.PrimitiveType.Message), 9592203, true, false));
-        retFieldInfo.Add(new Fdef("fileShare", (global::XmlManagedMsg.PrimitiveType.Message), 14448579, false, false));
-        retFieldInfo.Add(new Fdef("recoveredVMDetails", (global::XmlManagedMsg.PrimitiveType.Message), 4412904, false, false));
-        retFieldInfo.Add(new Fdef("connectionDetails", (global::XmlManagedMsg.PrimitiveType.Message), 2635140, false, false));
-        retFieldInfo.Add(new Fdef("vmEntity", (global::XmlManagedMsg.PrimitiveType.Message), 13941114, false, false));
-        retFieldInfo.Add(new Fdef("subclientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 8052174, false, false));
-        retFieldInfo.Add(new Fdef("installedPackages", (global::XmlManagedMsg.PrimitiveType.Message), 13424263, true, false));
-        retFieldInfo.Add(new Fdef("validationScriptDetails", (global::XmlManagedMsg.PrimitiveType.Message), 11633406, true, false));
-        retFieldInfo.Add(new Fdef("provisioning", (global::XmlManagedMsg.PrimitiveType.Message), 3658477, false, false));
-        retFieldInfo.Add(new Fdef("destProxy", (global::XmlManagedMsg.PrimitiveType.Message), 9285868, false, false));
-        retFieldInfo.Add(new Fdef("backupsetEntity", (global::XmlManagedMsg.PrimitiveType.Message), 8724323, false, false));
-        retFieldInfo.Add(new Fdef("clientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 6586254, false, false));
-        retFieldInfo.Add(new Fdef("destClientEntity", (global::XmlManagedMsg.PrimitiveType.Message), 12316496, false, false));
-        retFieldInfo.Add(new Fdef("target", (global::XmlManagedMsg.PrimitiveType.Message), 8286609, false, false));
-        retFieldInfo.Add(new Fdef("recoveryPointDetails", (global::XmlManagedMsg.PrimitiveType.Message), 2682567, false, false));
-        retFieldInfo.Add(new Fdef("virtualMachineOption", (global::XmlManagedMsg.PrimitiveType.Message), 10502737, false, false));
-        retFieldInfo.Add(new Fdef("recoveryProp", (global::XmlManagedMsg.PrimitiveType.Message), 6341784, true, false));
-        retFieldInfo.Add(new Fdef("restoreOptions", (global::XmlManagedMsg.PrimitiveType.Message), 13299760, false, false));
-        retFieldInfo.Add(new Fdef("adForestRunbookInfo", (global::XmlManagedMsg.PrimitiveType.Message), 8330370, false, false));
+        retFieldInfo.Add(new Fdef("preScript", global::XmlManagedMsg.PrimitiveType.Message, 5679438, true, false));
+        retFieldInfo.Add(new Fdef("postScript", global::XmlManagedMsg.PrimitiveType.Message, 9592203, true, false));
+        retFieldInfo.Add(new Fdef("fileShare", global::XmlManagedMsg.PrimitiveType.Message, 14448579, false, false));
+        retFieldInfo.Add(new Fdef("recoveredVMDetails", global::XmlManagedMsg.PrimitiveType.Message, 4412904, false, false));
+        retFieldInfo.Add(new Fdef("connectionDetails", global::XmlManagedMsg.PrimitiveType.Message, 2635140, false, false));
+        retFieldInfo.Add(new Fdef("vmEntity", global::XmlManagedMsg.PrimitiveType.Message, 13941114, false, false));
+        retFieldInfo.Add(new Fdef("subclientEntity", global::XmlManagedMsg.PrimitiveType.Message, 8052174, false, false));
+        retFieldInfo.Add(new Fdef("installedPackages", global::XmlManagedMsg.PrimitiveType.Message, 13424263, true, false));
+        retFieldInfo.Add(new Fdef("validationScriptDetails", global::XmlManagedMsg.PrimitiveType.Message, 11633406, true, false));
+        retFieldInfo.Add(new Fdef("provisioning", global::XmlManagedMsg.PrimitiveType.Message, 3658477, false, false));
+        retFieldInfo.Add(new Fdef("destProxy", global::XmlManagedMsg.PrimitiveType.Message, 9285868, false, false));
+        retFieldInfo.Add(new Fdef("backupsetEntity", global::XmlManagedMsg.PrimitiveType.Message, 8724323, false, false));
+        retFieldInfo.Add(new Fdef("clientEntity", global::XmlManagedMsg.PrimitiveType.Message, 6586254, false, false));
+        retFieldInfo.Add(new Fdef("destClientEntity", global::XmlManagedMsg.PrimitiveType.Message, 12316496, false, false));
+        retFieldInfo.Add(new Fdef("target", global::XmlManagedMsg.PrimitiveType.Message, 8286609, false, false));
+        retFieldInfo.Add(new Fdef("recoveryPointDetails", global::XmlManagedMsg.PrimitiveType.Message, 2682567, false, false));
+        retFieldInfo.Add(new Fdef("virtualMachineOption", global::XmlManagedMsg.PrimitiveType.Message, 10502737, false, false));
+        retFieldInfo.Add(new Fdef("recoveryProp", global::XmlManagedMsg.PrimitiveType.Message, 6341784, true, false));
+        retFieldInfo.Add(new Fdef("restoreOptions", global::XmlManagedMsg.PrimitiveType.Message, 13299760, false, false));
+        retFieldInfo.Add(new Fdef("adForestRunbookInfo", global::XmlManagedMsg.PrimitiveType.Message, 8330370, false, false));
         return retFieldInfo;
     }
     

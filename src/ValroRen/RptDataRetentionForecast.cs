@@ -422,67 +422,67 @@ public class RptDataRetentionForecast : CSMessageBase
                 switch (fieldId % 10) {
                         case   0: if(fieldId == 5524220) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 
                         case   2: if(fieldId == 13917812) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   if(fieldId == 10926662) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 
                         case   4: if(fieldId == 51634) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   if(fieldId == 7366834) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   if(fieldId == 7166584) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   if(fieldId == 8091214) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 
                         case   5: if(fieldId == 13627015) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 
                         case   6: if(fieldId == 12353386) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 
                         case   8: if(fieldId == 11974898) { 
                                   switch (attributeName) { 
-                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                    case (XmlManagedMsg.AttributeEnum.DataMember): return new XmlManagedMsg.IMWSDataMember(); 
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                    case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); 
                                    }
                                    break; } 
                                   break; 

@@ -2858,9 +2858,9 @@ namespace ValroRen
                 case 0:
                     if (fieldId == 11449770) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         // Breaking out of the outer switch leads to the final return of null for a
@@ -2869,75 +2869,75 @@ namespace ValroRen
                     }
                     if (fieldId == 14441040) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13864770) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 // The element name is left empty, so the property name is used.
                                 // The list fields instead pass their name explicitly, matching the
                                 // XmlElement attributes on the properties.
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 3389450) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 15415250) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 10963100) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 2720240) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 3092810) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 4125250) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -2946,45 +2946,45 @@ namespace ValroRen
                 case 1:
                     if (fieldId == 11660331) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 3193881) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 3866631) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 11527031) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 7372191) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -2993,50 +2993,50 @@ namespace ValroRen
                 case 2:
                     if (fieldId == 14820192) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 5154502) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 408242) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 2013602) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 // Must mirror the attributes on the redirectionPaths property. A
                                 // mismatch would make reflection-based and table-driven
                                 // serialization produce different XML.
                                 return new System.Xml.Serialization.XmlElementAttribute("redirectionPaths") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 15213072) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3045,72 +3045,72 @@ namespace ValroRen
                 case 3:
                     if (fieldId == 3102883) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 9026203) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 1641093) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 14277573) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 16541003) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 2485913) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 9775573) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13081123) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3119,38 +3119,38 @@ namespace ValroRen
                 case 4:
                     if (fieldId == 2001414) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 9100324) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("deviceInfo") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 5721784) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 304624) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3159,65 +3159,65 @@ namespace ValroRen
                 case 5:
                     if (fieldId == 3244075) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 4562905) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 6764025) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13925105) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 1711565) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 14175795) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("commonMountPath") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 9294945) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3226,54 +3226,54 @@ namespace ValroRen
                 case 6:
                     if (fieldId == 868356) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13498086) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 2606) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 8240186) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 4801296) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 6126126) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3282,65 +3282,65 @@ namespace ValroRen
                 case 7:
                     if (fieldId == 1957267) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13813957) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 12829927) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13485837) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 4012637) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 3114057) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("restoreSource") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 5993647) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3349,67 +3349,67 @@ namespace ValroRen
                 case 8:
                     if (fieldId == 3277218) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("destinationServers") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 8133598) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 10796048) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 7020118) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("device") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 14208358) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 15636518) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 16032288) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3418,74 +3418,74 @@ namespace ValroRen
                 case 9:
                     if (fieldId == 14490319) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 13897579) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 16680639) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 11065069) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 16672819) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 11080059) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("database") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_LIST):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 10181699) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_FIELD:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 5954609) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT):
+                            case XmlManagedMsg.AttributeEnum.PROTO2_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.PROTO3_FIELD):
+                            case XmlManagedMsg.AttributeEnum.PROTO3_FIELD:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -3501,11 +3501,11 @@ namespace ValroRen
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum.PROTO3_CLASS):
+                case XmlManagedMsg.AttributeEnum.PROTO3_CLASS:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.PROTO2_TYPE_MESSAGE):
+                case XmlManagedMsg.AttributeEnum.PROTO2_TYPE_MESSAGE:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.PROTO2_ROOT):
+                case XmlManagedMsg.AttributeEnum.PROTO2_ROOT:
                     // Root element name and empty namespace must match the XmlRoot attribute on
                     // the class. The class attribute builds the same name by concatenating an
                     // empty string.

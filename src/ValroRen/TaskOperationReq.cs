@@ -819,14 +819,14 @@ namespace ValroRen
                         case 9251400:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // Must use the same element name as the XmlElement attribute
                                     // on the property, so that reflective and generic
                                     // serialization write the same XML.
                                     return new System.Xml.Serialization.XmlElementAttribute("operationEntities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("EvveTix.OperationEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -834,11 +834,11 @@ namespace ValroRen
                         case 3341320:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("subtaskEntity"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.SubtaskEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -853,9 +853,9 @@ namespace ValroRen
                         case 12335291:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -870,9 +870,9 @@ namespace ValroRen
                         case 633272:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -887,9 +887,9 @@ namespace ValroRen
                         case 16529803:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -897,9 +897,9 @@ namespace ValroRen
                         case 14278453:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -914,9 +914,9 @@ namespace ValroRen
                         case 7606734:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -924,11 +924,11 @@ namespace ValroRen
                         case 5082214:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("taskEntities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.TaskEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -943,11 +943,11 @@ namespace ValroRen
                         case 6242035:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("taskIds"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("uint");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -962,9 +962,9 @@ namespace ValroRen
                         case 13148818:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -979,11 +979,11 @@ namespace ValroRen
                         case 11814849:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("entities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.List):
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -991,9 +991,9 @@ namespace ValroRen
                         case 3465869:
                             switch(attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.XmlElement):
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -1016,11 +1016,11 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.Serializable):
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_TaskOperationReq"){Namespace = "", IsNullable=false};
                 default:
                     return null;

@@ -261,7 +261,7 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10110691) {
-                        return new XmlManagedMsg.Fdef("mapFileClient", (XmlManagedMsg.PrimitiveType.ComplexType) , 10110691, false, false);
+                        return new XmlManagedMsg.Fdef("mapFileClient", XmlManagedMsg.PrimitiveType.ComplexType , 10110691, false, false);
                     }
                     return null;
                 case 2:
@@ -269,20 +269,20 @@ namespace ValroRen {
                         // The suffix and the map path are declared as WString, while the paths in
                         // the clone messages use String. The two string kinds are kept distinct on
                         // purpose in the definitions.
-                        return new XmlManagedMsg.Fdef("renameFilesSuffix", (XmlManagedMsg.PrimitiveType.WString) , 7325322, false, false);
+                        return new XmlManagedMsg.Fdef("renameFilesSuffix", XmlManagedMsg.PrimitiveType.WString , 7325322, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 3595633) {
-                        return new XmlManagedMsg.Fdef("useMapFile", (XmlManagedMsg.PrimitiveType.Bool) , 3595633, false, false);
+                        return new XmlManagedMsg.Fdef("useMapFile", XmlManagedMsg.PrimitiveType.Bool , 3595633, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 2465085) {
-                        return new XmlManagedMsg.Fdef("mapFilePath", (XmlManagedMsg.PrimitiveType.WString) , 2465085, false, false);
+                        return new XmlManagedMsg.Fdef("mapFilePath", XmlManagedMsg.PrimitiveType.WString , 2465085, false, false);
                     }
                     if (fieldId == 4485085) {
-                        return new XmlManagedMsg.Fdef("restoreUnmappedFiles", (XmlManagedMsg.PrimitiveType.Bool) , 4485085, false, false);
+                        return new XmlManagedMsg.Fdef("restoreUnmappedFiles", XmlManagedMsg.PrimitiveType.Bool , 4485085, false, false);
                     }
                     return null;
                 default:
@@ -297,11 +297,11 @@ namespace ValroRen {
             // A new list is built on every call, so callers may modify it freely. The order here
             // is the declaration order of the properties, not the order of the ids.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("renameFilesSuffix", (XmlManagedMsg.PrimitiveType.WString) , 7325322, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("useMapFile", (XmlManagedMsg.PrimitiveType.Bool) , 3595633, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("mapFilePath", (XmlManagedMsg.PrimitiveType.WString) , 2465085, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("restoreUnmappedFiles", (XmlManagedMsg.PrimitiveType.Bool) , 4485085, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("mapFileClient", (XmlManagedMsg.PrimitiveType.ComplexType) , 10110691, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("renameFilesSuffix", XmlManagedMsg.PrimitiveType.WString , 7325322, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("useMapFile", XmlManagedMsg.PrimitiveType.Bool , 3595633, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("mapFilePath", XmlManagedMsg.PrimitiveType.WString , 2465085, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("restoreUnmappedFiles", XmlManagedMsg.PrimitiveType.Bool , 4485085, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("mapFileClient", XmlManagedMsg.PrimitiveType.ComplexType , 10110691, false, false));
             return retVal;
         }
 
@@ -604,18 +604,18 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 14566585) {
-                        return new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Long) , 14566585, false, false);
+                        return new XmlManagedMsg.Fdef("reservationTime", XmlManagedMsg.PrimitiveType.Long , 14566585, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12484807) {
-                        return new XmlManagedMsg.Fdef("overwriteExistingClone", (XmlManagedMsg.PrimitiveType.Bool) , 12484807, false, false);
+                        return new XmlManagedMsg.Fdef("overwriteExistingClone", XmlManagedMsg.PrimitiveType.Bool , 12484807, false, false);
                     }
                     if (fieldId == 8210967) {
-                        return new XmlManagedMsg.Fdef("cloneCleanupOptions", (XmlManagedMsg.PrimitiveType.ComplexType) , 8210967, false, false);
+                        return new XmlManagedMsg.Fdef("cloneCleanupOptions", XmlManagedMsg.PrimitiveType.ComplexType , 8210967, false, false);
                     }
                     if (fieldId == 16734977) {
-                        return new XmlManagedMsg.Fdef("cloneMountPath", (XmlManagedMsg.PrimitiveType.String) , 16734977, false, false);
+                        return new XmlManagedMsg.Fdef("cloneMountPath", XmlManagedMsg.PrimitiveType.String , 16734977, false, false);
                     }
                     return null;
                 default:
@@ -630,10 +630,10 @@ namespace ValroRen {
             // The order differs from getFieldDef and the declarations: cloneMountPath comes before
             // cloneCleanupOptions.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Long) , 14566585, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("overwriteExistingClone", (XmlManagedMsg.PrimitiveType.Bool) , 12484807, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("cloneMountPath", (XmlManagedMsg.PrimitiveType.String) , 16734977, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("cloneCleanupOptions", (XmlManagedMsg.PrimitiveType.ComplexType) , 8210967, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("reservationTime", XmlManagedMsg.PrimitiveType.Long , 14566585, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("overwriteExistingClone", XmlManagedMsg.PrimitiveType.Bool , 12484807, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("cloneMountPath", XmlManagedMsg.PrimitiveType.String , 16734977, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("cloneCleanupOptions", XmlManagedMsg.PrimitiveType.ComplexType , 8210967, false, false));
             return retVal;
         }
 
@@ -892,19 +892,19 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 164180) {
-                        return new XmlManagedMsg.Fdef("cleanupScriptPath", (XmlManagedMsg.PrimitiveType.String) , 164180, false, false);
+                        return new XmlManagedMsg.Fdef("cleanupScriptPath", XmlManagedMsg.PrimitiveType.String , 164180, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 15626411) {
-                        return new XmlManagedMsg.Fdef("appSpecificOptions", (XmlManagedMsg.PrimitiveType.ComplexType) , 15626411, false, false);
+                        return new XmlManagedMsg.Fdef("appSpecificOptions", XmlManagedMsg.PrimitiveType.ComplexType , 15626411, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 15467922) {
                         // The fourth argument is true only for this field. It marks the field as a
                         // list of String items rather than a single string.
-                        return new XmlManagedMsg.Fdef("cloneMountPaths", (XmlManagedMsg.PrimitiveType.String) , 15467922, true, false);
+                        return new XmlManagedMsg.Fdef("cloneMountPaths", XmlManagedMsg.PrimitiveType.String , 15467922, true, false);
                     }
                     return null;
                 default:
@@ -917,9 +917,9 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("cleanupScriptPath", (XmlManagedMsg.PrimitiveType.String) , 164180, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("appSpecificOptions", (XmlManagedMsg.PrimitiveType.ComplexType) , 15626411, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("cloneMountPaths", (XmlManagedMsg.PrimitiveType.String) , 15467922, true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("cleanupScriptPath", XmlManagedMsg.PrimitiveType.String , 164180, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("appSpecificOptions", XmlManagedMsg.PrimitiveType.ComplexType , 15626411, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("cloneMountPaths", XmlManagedMsg.PrimitiveType.String , 15467922, true, false));
             return retVal;
         }
 

@@ -306,9 +306,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -320,9 +320,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -332,9 +332,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -346,9 +346,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute: 
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -370,11 +370,11 @@ namespace ValroRen
           {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_canMountPathMoveRunReq") {Namespace = "", IsNullable = false};
                 default:
                     return null;

@@ -291,9 +291,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -303,9 +303,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -317,9 +317,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -331,9 +331,9 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case (XmlManagedMsg.AttributeEnum.XmlSerializerAttribute): 
+                            case XmlManagedMsg.AttributeEnum.XmlSerializerAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute): 
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: 
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -355,11 +355,11 @@ namespace ValroRen
           {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute): 
+                case XmlManagedMsg.AttributeEnum.IMWSDataContractAttribute: 
                     return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum.SerializableAttribute): 
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute: 
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute): 
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute: 
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_canMountPathMoveRunResp") {Namespace = "", IsNullable = false};
                 default:
                     return null;

@@ -182,9 +182,9 @@ namespace ValroRen {
 			{
 				// The inner switch returns for a known id, so break is reached only when the id
 				// does not match and the method falls through to null.
-				case 3:					if (fieldId == 2949933)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlAttribute):								return new System.Xml.Serialization.XmlAttributeAttribute();							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
-					break;				case 7:					if (fieldId == 1969727)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlAttribute):								return new System.Xml.Serialization.XmlAttributeAttribute();							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
-					break;				case 9:					if (fieldId == 11711549)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlAttribute):								return new System.Xml.Serialization.XmlAttributeAttribute();							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+				case 3:					if (fieldId == 2949933)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlAttribute:								return new System.Xml.Serialization.XmlAttributeAttribute();							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+					break;				case 7:					if (fieldId == 1969727)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlAttribute:								return new System.Xml.Serialization.XmlAttributeAttribute();							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+					break;				case 9:					if (fieldId == 11711549)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlAttribute:								return new System.Xml.Serialization.XmlAttributeAttribute();							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
 					break;			}
 			return null;
 		}
@@ -193,13 +193,13 @@ namespace ValroRen {
         {
 			switch (attributeName)
             {
-		    	case (XmlManagedMsg.AttributeEnum.DataContract):
+		    	case XmlManagedMsg.AttributeEnum.DataContract:
 		    	    return new XmlManagedMsg.IMWSDataContract();
 		    	    
-		    	case (XmlManagedMsg.AttributeEnum.ATT_Serializable):
+		    	case XmlManagedMsg.AttributeEnum.ATT_Serializable:
 		    	    return new System.SerializableAttribute();
 		    	    
-		    	case (XmlManagedMsg.AttributeEnum.ATT_XmlRoot):
+		    	case XmlManagedMsg.AttributeEnum.ATT_XmlRoot:
 		    	    System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("TMMsg_uploadStatusRecord");
 		    	    xmlRootAttribute.Namespace = "";
 		    	    xmlRootAttribute.IsNullable = false;

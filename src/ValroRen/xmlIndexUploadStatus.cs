@@ -182,12 +182,12 @@ namespace ValroRen {
         {
 			switch (fieldId % 10 ) 
 			{
-				case 0:					if (fieldId == 633240)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlAttribute):								return new System.Xml.Serialization.XmlAttributeAttribute();							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+				case 0:					if (fieldId == 633240)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlAttribute:								return new System.Xml.Serialization.XmlAttributeAttribute();							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
 					// This ListAttribute type name differs from the one on the records property,
 					// so callers of this method see a different element type name than reflection
 					// does.
-					break;				case 6:					if (fieldId == 8855106)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlElement):								System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("records");								xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;								return xmlElementAttribute;							case (XmlManagedMsg.AttributeEnum.ATT_IMWSList):								return new XmlManagedMsg.ListAttribute("EvveTix.uploadStatusRecord");							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
-					break;				case 9:					if (fieldId == 8721769)					{						switch (attributeName)						{							case (XmlManagedMsg.AttributeEnum.ATT_XmlAttribute):								return new System.Xml.Serialization.XmlAttributeAttribute();							case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+					break;				case 6:					if (fieldId == 8855106)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlElement:								System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("records");								xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;								return xmlElementAttribute;							case XmlManagedMsg.AttributeEnum.ATT_IMWSList:								return new XmlManagedMsg.ListAttribute("EvveTix.uploadStatusRecord");							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
+					break;				case 9:					if (fieldId == 8721769)					{						switch (attributeName)						{							case XmlManagedMsg.AttributeEnum.ATT_XmlAttribute:								return new System.Xml.Serialization.XmlAttributeAttribute();							case XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract:								return new XmlManagedMsg.IMWSDataMember();								default:						    	return null;						};					}
 					break;			}
 			return null;
 		}
@@ -196,13 +196,13 @@ namespace ValroRen {
         {
 			switch (attributeName)
             {
-		    	case (XmlManagedMsg.AttributeEnum.DataContract):
+		    	case XmlManagedMsg.AttributeEnum.DataContract:
 		    	    return new XmlManagedMsg.IMWSDataContract();
 		    	    
-		    	case (XmlManagedMsg.AttributeEnum.ATT_Serializable):
+		    	case XmlManagedMsg.AttributeEnum.ATT_Serializable:
 		    	    return new System.SerializableAttribute();
 		    	    
-		    	case (XmlManagedMsg.AttributeEnum.ATT_XmlRoot):
+		    	case XmlManagedMsg.AttributeEnum.ATT_XmlRoot:
 		    	    System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("TMMsg_xmlIndexUploadStatus");
 		    	    xmlRootAttribute.Namespace = "";
 		    	    xmlRootAttribute.IsNullable = false;
