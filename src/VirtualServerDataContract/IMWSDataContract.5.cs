@@ -342,7 +342,7 @@ namespace VirtualServerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContractAttribute):
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -913,7 +913,7 @@ namespace VirtualServerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContractAttribute):
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -1156,7 +1156,7 @@ namespace VirtualServerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContractAttribute):
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -1381,7 +1381,7 @@ namespace VirtualServerDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.IMWSDataContractAttribute):
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();

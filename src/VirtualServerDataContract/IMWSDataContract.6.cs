@@ -326,7 +326,7 @@ namespace VirtualServerDataContract {
                 // Of the two trailing flags, the first is true only for the two list fields and
                 // the second only for the enum field. Keep that pattern when adding fields of
                 // those kinds.
-                return new Fdef("errorType", (PrimitiveType)PrimitiveType.TYPE_ENUM, 10785122, false, true);
+                return new Fdef("errorType", PrimitiveType.TYPE_ENUM, 10785122, false, true);
             }
             goto default;
         case 3:
@@ -335,17 +335,17 @@ namespace VirtualServerDataContract {
             goto default;
         case 5:
             if(fieldId == 2278675 ) {
-                return new Fdef("discoveryFailedAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 2278675, true, false);
+                return new Fdef("discoveryFailedAccounts", PrimitiveType.TYPE_COMPLEX, 2278675, true, false);
             }
             goto default;
         case 6:
             if(fieldId == 11765326 ) {
-                return new Fdef("discoveredAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 11765326, true, false);
+                return new Fdef("discoveredAccounts", PrimitiveType.TYPE_COMPLEX, 11765326, true, false);
             }
             goto default;
         case 7:
             if(fieldId == 12053727 ) {
-                return new Fdef("errorMessage", (PrimitiveType)PrimitiveType.TYPE_STRING, 12053727, false, false);
+                return new Fdef("errorMessage", PrimitiveType.TYPE_STRING, 12053727, false, false);
             }
             goto default;
         case 8:
@@ -363,10 +363,10 @@ namespace VirtualServerDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> keys = new List<Fdef>();
-            keys.Add(new Fdef("errorType", (PrimitiveType)PrimitiveType.TYPE_ENUM, 10785122, false, true));
-            keys.Add(new Fdef("errorMessage", (PrimitiveType)PrimitiveType.TYPE_STRING, 12053727, false, false));
-            keys.Add(new Fdef("discoveryFailedAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 2278675, true, false));
-            keys.Add(new Fdef("discoveredAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 11765326, true, false));
+            keys.Add(new Fdef("errorType", PrimitiveType.TYPE_ENUM, 10785122, false, true));
+            keys.Add(new Fdef("errorMessage", PrimitiveType.TYPE_STRING, 12053727, false, false));
+            keys.Add(new Fdef("discoveryFailedAccounts", PrimitiveType.TYPE_COMPLEX, 2278675, true, false));
+            keys.Add(new Fdef("discoveredAccounts", PrimitiveType.TYPE_COMPLEX, 11765326, true, false));
             return keys;
         }
         /// <summary>
@@ -918,42 +918,42 @@ namespace VirtualServerDataContract {
             goto default;
         case 1:
             if(fieldId == 9107771 ) {
-                return new Fdef("cloudAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 9107771, false, false);
+                return new Fdef("cloudAccounts", PrimitiveType.TYPE_COMPLEX, 9107771, false, false);
             }
             goto default;
         case 2:
             if(fieldId == 5747122 ) {
-                return new Fdef("regionList", (PrimitiveType)PrimitiveType.TYPE_STRING, 5747122, false, false);
+                return new Fdef("regionList", PrimitiveType.TYPE_STRING, 5747122, false, false);
             }
             goto default;
         case 3:
             goto default;
         case 4:
             if(fieldId == 3103514 ) {
-                return new Fdef("contents", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 3103514, false, false);
+                return new Fdef("contents", PrimitiveType.TYPE_COMPLEX, 3103514, false, false);
             }
             goto default;
         case 5:
             if(fieldId == 10071075 ) {
-                return new Fdef("connectionCredentialInfo", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 10071075, false, false);
+                return new Fdef("connectionCredentialInfo", PrimitiveType.TYPE_COMPLEX, 10071075, false, false);
             }
             if (fieldId == 7201345 ) {
-                return new Fdef("cloudConnectionInfo", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 7201345, false, false);
+                return new Fdef("cloudConnectionInfo", PrimitiveType.TYPE_COMPLEX, 7201345, false, false);
             }
             goto default;
         case 6:
             if(fieldId == 11046476 ) {
-                return new Fdef("cloudConnectionAccountDiscoveryDetails", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 11046476, false, false);
+                return new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.TYPE_COMPLEX, 11046476, false, false);
             }
             goto default;
         case 7:
             if(fieldId == 6671357 ) {
-                return new Fdef("iamRoleAccountId", (PrimitiveType)PrimitiveType.TYPE_STRING, 6671357, false, false);
+                return new Fdef("iamRoleAccountId", PrimitiveType.TYPE_STRING, 6671357, false, false);
             }
             goto default;
         case 8:
             if(fieldId == 9125198 ) {
-                return new Fdef("ownerInfoRequest", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 9125198, false, false);
+                return new Fdef("ownerInfoRequest", PrimitiveType.TYPE_COMPLEX, 9125198, false, false);
             }
             goto default;
         case 9:
@@ -969,14 +969,14 @@ namespace VirtualServerDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> keys = new List<Fdef>();
-            keys.Add(new Fdef("regionList", (PrimitiveType)PrimitiveType.TYPE_STRING, 5747122, false, false));
-            keys.Add(new Fdef("iamRoleAccountId", (PrimitiveType)PrimitiveType.TYPE_STRING, 6671357, false, false));
-            keys.Add(new Fdef("cloudAccounts", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 9107771, false, false));
-            keys.Add(new Fdef("cloudConnectionAccountDiscoveryDetails", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 11046476, false, false));
-            keys.Add(new Fdef("contents", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 3103514, false, false));
-            keys.Add(new Fdef("ownerInfoRequest", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 9125198, false, false));
-            keys.Add(new Fdef("connectionCredentialInfo", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 10071075, false, false));
-            keys.Add(new Fdef("cloudConnectionInfo", (PrimitiveType)PrimitiveType.TYPE_COMPLEX, 7201345, false, false));
+            keys.Add(new Fdef("regionList", PrimitiveType.TYPE_STRING, 5747122, false, false));
+            keys.Add(new Fdef("iamRoleAccountId", PrimitiveType.TYPE_STRING, 6671357, false, false));
+            keys.Add(new Fdef("cloudAccounts", PrimitiveType.TYPE_COMPLEX, 9107771, false, false));
+            keys.Add(new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.TYPE_COMPLEX, 11046476, false, false));
+            keys.Add(new Fdef("contents", PrimitiveType.TYPE_COMPLEX, 3103514, false, false));
+            keys.Add(new Fdef("ownerInfoRequest", PrimitiveType.TYPE_COMPLEX, 9125198, false, false));
+            keys.Add(new Fdef("connectionCredentialInfo", PrimitiveType.TYPE_COMPLEX, 10071075, false, false));
+            keys.Add(new Fdef("cloudConnectionInfo", PrimitiveType.TYPE_COMPLEX, 7201345, false, false));
             return keys;
         }
         /// <summary>
