@@ -1226,9 +1226,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1236,9 +1236,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1246,14 +1246,14 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("jobs"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								// The type name given here uses the WebReportMsg prefix, while the
 								// ListAttribute on the property uses WebReportDataContract. This
 								// keeps the name as it is written.
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthItemData");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1261,9 +1261,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1271,9 +1271,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1281,9 +1281,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1295,9 +1295,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1305,11 +1305,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("drives"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthItemData");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1319,9 +1319,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1331,9 +1331,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1341,9 +1341,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1353,9 +1353,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1363,9 +1363,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1373,9 +1373,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1383,9 +1383,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1395,11 +1395,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("filters"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilters");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1407,9 +1407,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1419,9 +1419,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1429,11 +1429,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("agents"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthItemData");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1441,9 +1441,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1453,11 +1453,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("subclients"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthItemData");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1465,11 +1465,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("itemsCS"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.CommCellGrowthItem");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1477,9 +1477,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_field_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_field_attribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1489,9 +1489,9 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1499,11 +1499,11 @@ namespace WebReportDataContract
 					{
 						switch(attributeName)
 						{
-							case (XmlManagedMsg.AttributeEnum.xml_element_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_element_attribute:
 								return new System.Xml.Serialization.XmlElementAttribute("libraries"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case (XmlManagedMsg.AttributeEnum.xml_list_attribute):
+							case XmlManagedMsg.AttributeEnum.xml_list_attribute:
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthItemData");
-							case (XmlManagedMsg.AttributeEnum.imws_data_member):
+							case XmlManagedMsg.AttributeEnum.imws_data_member:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
 					}
@@ -1519,11 +1519,11 @@ namespace WebReportDataContract
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 			switch(attributeName)
 			{
-				case (XmlManagedMsg.AttributeEnum.imws_data_contract):
+				case XmlManagedMsg.AttributeEnum.imws_data_contract:
 					return new XmlManagedMsg.IMWSDataContract();
-				case (XmlManagedMsg.AttributeEnum.serializable):
+				case XmlManagedMsg.AttributeEnum.serializable:
 					return new System.SerializableAttribute();
-				case (XmlManagedMsg.AttributeEnum.xml_root):
+				case XmlManagedMsg.AttributeEnum.xml_root:
 					return new System.Xml.Serialization.XmlRootAttribute("WebReport_CommCellGrowthResp_old"){Namespace="",IsNullable=false};
 			}
 			return null;

@@ -823,15 +823,15 @@ namespace WebReportDataContract {
 			{
 				// A request for an attribute kind the field does not carry breaks out of this
 				// switch and returns null below.
-				case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+				case XmlManagedMsg.AttributeEnum.XMLELEMENT :
                 // The element name and the unqualified form must match the XmlElement attribute on
                 // the jobs property.
                 return new XmlElementAttribute("jobs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-				case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+				case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 				return null;
-				case (XmlManagedMsg.AttributeEnum.LIST) :
+				case XmlManagedMsg.AttributeEnum.LIST :
                 return new ListAttribute("WebReportMsg.EntityJobs");
-				case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+				case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 				// Every field reports the messaging layer's own data member attribute in place of
 				// DataMemberAttribute.
 				return new IMWSDataMember();
@@ -843,15 +843,15 @@ namespace WebReportDataContract {
 			if (fieldId == 14230960) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
 			// DEFAULTVALUE is handled for several scalar and enum fields, and always returns null,
 			// so no default value is declared through this path.
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -861,13 +861,13 @@ namespace WebReportDataContract {
 			if (fieldId == 3790640) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -877,13 +877,13 @@ namespace WebReportDataContract {
 			if (fieldId == 4162370) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+			case XmlManagedMsg.AttributeEnum.XMLELEMENT :
             // No element name is given, so the element name follows the member name, as with the
             // declaration on config.
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -895,11 +895,11 @@ namespace WebReportDataContract {
 			if (fieldId == 1287041) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -911,13 +911,13 @@ namespace WebReportDataContract {
 			if (fieldId == 15107732) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -929,11 +929,11 @@ namespace WebReportDataContract {
 			if (fieldId == 13083104) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+			case XmlManagedMsg.AttributeEnum.XMLELEMENT :
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -943,13 +943,13 @@ namespace WebReportDataContract {
 			if (fieldId == 15294694) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -959,13 +959,13 @@ namespace WebReportDataContract {
 			if (fieldId == 13835884) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -977,13 +977,13 @@ namespace WebReportDataContract {
 			if (fieldId == 1090555) {				
 			switch (attributeName)
 			{
-				case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+				case XmlManagedMsg.AttributeEnum.XMLELEMENT :
                 return new XmlElementAttribute("filters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-				case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+				case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 				return null;
-				case (XmlManagedMsg.AttributeEnum.LIST) :
+				case XmlManagedMsg.AttributeEnum.LIST :
 				return new ListAttribute("WebReportMsg.ReportFilters");
-				case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+				case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 				return new IMWSDataMember();
 				default :
 				break;
@@ -993,11 +993,11 @@ namespace WebReportDataContract {
 			if (fieldId == 8285835) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -1009,13 +1009,13 @@ namespace WebReportDataContract {
 			if (fieldId == 2509516) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -1027,11 +1027,11 @@ namespace WebReportDataContract {
 			if (fieldId == 4651997) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+			case XmlManagedMsg.AttributeEnum.XMLELEMENT :
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -1043,13 +1043,13 @@ namespace WebReportDataContract {
 			if (fieldId == 6020748) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE) :
+			case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE :
 			return new XmlAttributeAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DEFAULTVALUE) :
+			case XmlManagedMsg.AttributeEnum.DEFAULTVALUE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -1059,11 +1059,11 @@ namespace WebReportDataContract {
 			if (fieldId == 112798) {				
 			switch (attributeName)
 			{
-			case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+			case XmlManagedMsg.AttributeEnum.XMLELEMENT :
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-			case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+			case XmlManagedMsg.AttributeEnum.XMLIGNORE :
 			return null;
-			case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+			case XmlManagedMsg.AttributeEnum.DATAMEMBER :
 			return new IMWSDataMember();
 			default :
 			break;
@@ -1076,11 +1076,11 @@ namespace WebReportDataContract {
             {
                 switch (attributeName)
                 {
-                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT) :
+                    case XmlManagedMsg.AttributeEnum.XMLELEMENT :
                         return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case (XmlManagedMsg.AttributeEnum.XMLIGNORE) :
+                    case XmlManagedMsg.AttributeEnum.XMLIGNORE :
                         return null;
-                    case (XmlManagedMsg.AttributeEnum.DATAMEMBER) :
+                    case XmlManagedMsg.AttributeEnum.DATAMEMBER :
                         return new IMWSDataMember();
                     default :
                         break;
@@ -1099,11 +1099,11 @@ namespace WebReportDataContract {
 	public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 		switch (attributeName)
 		{
-    		case (XmlManagedMsg.AttributeEnum.DATACONTRACT) :
+    		case XmlManagedMsg.AttributeEnum.DATACONTRACT :
     		return new XmlManagedMsg.IMWSDataContract();
-			case (XmlManagedMsg.AttributeEnum.SERIALIZABLE) :
+			case XmlManagedMsg.AttributeEnum.SERIALIZABLE :
 			return new SerializableAttribute();
-			case (XmlManagedMsg.AttributeEnum.XMLROOT) :
+			case XmlManagedMsg.AttributeEnum.XMLROOT :
             // The root name, empty namespace and IsNullable setting must match the XmlRoot
             // attribute on the class, so both serialization paths produce the same root element.
             return new XmlRootAttribute("WebReport_FileDetailReportResp") { Namespace = "", IsNullable = false };

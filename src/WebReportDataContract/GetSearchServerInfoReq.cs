@@ -117,10 +117,10 @@ namespace WebReportDataContract {
                 case 5:
                     if (fieldId == (UInt32)1280985) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -133,13 +133,13 @@ namespace WebReportDataContract {
 
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract): {
+                case AttributeEnum.IMWSDataContract: {
                         return new IMWSDataContract();
                     }
-                case (AttributeEnum.Serializable): {
+                case AttributeEnum.Serializable: {
                         return new SerializableAttribute();
                     }
-                case (AttributeEnum.XmlRootAttribute): {
+                case AttributeEnum.XmlRootAttribute: {
                         return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetSearchServerInfoReq") { Namespace = "", IsNullable = false };
                     }
                 default: return null;

@@ -163,10 +163,10 @@ namespace WebReportDataContract {
                 case 7:
                     if (fieldId == (UInt32)108417) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                     return new IMWSDataMember();
                                 }
                             default: return null;
@@ -174,16 +174,16 @@ namespace WebReportDataContract {
                     } //if (fieldId
                     else if (fieldId == (UInt32)5808907) {
                         switch (attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                     return new System.Xml.Serialization.XmlElementAttribute("searchServer") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                            case (AttributeEnum.ListAttribute): {
+                            case AttributeEnum.ListAttribute: {
                                     // This list type name differs from the property's
                                     // ListAttribute. Check the message layer before making them
                                     // the same.
                                     return new ListAttribute("WebReportMsg.SearchServerInfo");
                                 }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                     return new IMWSDataMember();
                                 }
                             default: return null;
@@ -196,13 +196,13 @@ namespace WebReportDataContract {
 
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case (AttributeEnum.IMWSDataContract): {
+                case AttributeEnum.IMWSDataContract: {
                         return new IMWSDataContract();
                     }
-                case (AttributeEnum.Serializable): {
+                case AttributeEnum.Serializable: {
                         return new SerializableAttribute();
                     }
-                case (AttributeEnum.XmlRootAttribute): {
+                case AttributeEnum.XmlRootAttribute: {
                         return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetSearchServerInfoResp") { Namespace = "", IsNullable = false };
                     }
                 default: return null;

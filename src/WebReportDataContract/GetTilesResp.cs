@@ -354,10 +354,10 @@ namespace WebReportDataContract {
                 case 2:
                     if (fieldId == (UInt32)1495662) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -367,10 +367,10 @@ namespace WebReportDataContract {
                 case 5:
                     if (fieldId == (UInt32)3178685) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -380,10 +380,10 @@ namespace WebReportDataContract {
                 case 6:
                     if (fieldId == (UInt32)372636) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -393,10 +393,10 @@ namespace WebReportDataContract {
                 case 8:
                     if (fieldId == (UInt32)3237038) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -406,19 +406,19 @@ namespace WebReportDataContract {
                 case 9:
                     if (fieldId == (UInt32)9700229) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                 // Element name and Form here must match the attributes on the
                                 // tiles property, so reflection-free serialization gives the same
                                 // XML.
                                 return new System.Xml.Serialization.XmlElementAttribute("tiles") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (AttributeEnum.ListAttribute): {
+                            case AttributeEnum.ListAttribute: {
                                 // The list type name here differs from the one in the property's
                                 // ListAttribute. Keep them matched, or not, only after seeing how
                                 // the message layer reads each one.
                                 return new ListAttribute("WebReportMsg.TileInfo");
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -426,10 +426,10 @@ namespace WebReportDataContract {
                     }//if (fieldId
                     else if (fieldId == (UInt32)5994399) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -441,13 +441,13 @@ namespace WebReportDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case (AttributeEnum.IMWSDataContract): {
+                case AttributeEnum.IMWSDataContract: {
                     return new IMWSDataContract();
                 }
-                case (AttributeEnum.Serializable): {
+                case AttributeEnum.Serializable: {
                     return new SerializableAttribute();
                 }
-                case (AttributeEnum.XmlRootAttribute): {
+                case AttributeEnum.XmlRootAttribute: {
                     // Empty namespace and IsNullable=false match the class-level XmlRoot above.
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetTilesResp") {Namespace = "", IsNullable = false};
                 }

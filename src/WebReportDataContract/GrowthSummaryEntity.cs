@@ -583,11 +583,11 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                                case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -608,11 +608,11 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                                case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -624,11 +624,11 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                                case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -649,20 +649,20 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlElem):
+                                case XmlManagedMsg.AttributeEnum.xmlElem:
                                 {
                                     // The element name and Form must match the XmlElement
                                     // attribute on the details property.
                                     return new System.Xml.Serialization.XmlElementAttribute("details") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                                case (XmlManagedMsg.AttributeEnum.list):
+                                case XmlManagedMsg.AttributeEnum.list:
                                 {
                                     // This type name differs from the one given in the List
                                     // attribute on the details property. Compare the two before
                                     // changing either one.
                                     return new XmlManagedMsg.ListAttribute("WebReportMsg.GrowthSummaryValue");
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -683,11 +683,11 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                                case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -708,11 +708,11 @@ namespace WebReportDataContract {
                         {
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum.xmlAttr):
+                                case XmlManagedMsg.AttributeEnum.xmlAttr:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case (XmlManagedMsg.AttributeEnum.dataMbr):
+                                case XmlManagedMsg.AttributeEnum.dataMbr:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -736,17 +736,17 @@ namespace WebReportDataContract {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.dataContract):
+                case XmlManagedMsg.AttributeEnum.dataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                  
-                case (XmlManagedMsg.AttributeEnum.serializable):
+                case XmlManagedMsg.AttributeEnum.serializable:
                 {
                     return new System.SerializableAttribute();
                 }
                  
-                case (XmlManagedMsg.AttributeEnum.XmlRoot):
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     // The root name and settings must match the XmlRoot attribute on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_GrowthSummaryEntity") { Namespace = "", IsNullable = false };

@@ -622,40 +622,40 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 0 :
                     if (fieldId == 14230960) { //reportNodeType
-                      return new Fdef("reportNodeType",(PrimitiveType)PrimitiveType.Enum,14230960,false,true);
+                      return new Fdef("reportNodeType",PrimitiveType.Enum,14230960,false,true);
                     }
                     if (fieldId == 3790640) { //pageSize
-                      return new Fdef("pageSize",(PrimitiveType)PrimitiveType.Long,3790640,false,false);
+                      return new Fdef("pageSize",PrimitiveType.Long,3790640,false,false);
                     }
                     if (fieldId == 8762670) { //ccInfo
-                      return new Fdef("ccInfo",(PrimitiveType)PrimitiveType.Message,8762670,false,false);
+                      return new Fdef("ccInfo",PrimitiveType.Message,8762670,false,false);
                     }
                     if (fieldId == 4162370) { //config
-                      return new Fdef("config",(PrimitiveType)PrimitiveType.Message,4162370,false,false);
+                      return new Fdef("config",PrimitiveType.Message,4162370,false,false);
                     }
                     break;
     
                 case 1 :
                     if (fieldId == 1287041) { //sortDirection
-                      return new Fdef("sortDirection",(PrimitiveType)PrimitiveType.Enum,1287041,false,true);
+                      return new Fdef("sortDirection",PrimitiveType.Enum,1287041,false,true);
                     }
                     break;
     
                 case 2 :
                     if (fieldId == 15107732) { //sortColumn
-                      return new Fdef("sortColumn",(PrimitiveType)PrimitiveType.Enum,15107732,false,true);
+                      return new Fdef("sortColumn",PrimitiveType.Enum,15107732,false,true);
                     }
                     break;
     
                 case 4 :
                     if (fieldId == 13083104) { //reportPaging
-                      return new Fdef("reportPaging",(PrimitiveType)PrimitiveType.Message,13083104,false,false);
+                      return new Fdef("reportPaging",PrimitiveType.Message,13083104,false,false);
                     }
                     if (fieldId == 15294694) { //tableFilter
-                      return new Fdef("tableFilter",(PrimitiveType)PrimitiveType.Enum,15294694,false,true);
+                      return new Fdef("tableFilter",PrimitiveType.Enum,15294694,false,true);
                     }
                     if (fieldId == 13835884) { //lastUpdateTime
-                      return new Fdef("lastUpdateTime",(PrimitiveType)PrimitiveType.Long,13835884,false,false);
+                      return new Fdef("lastUpdateTime",PrimitiveType.Long,13835884,false,false);
                     }
                     break;
     
@@ -663,34 +663,34 @@ namespace WebReportDataContract {
                     if (fieldId == 1090555) { //filters
                       // filters is the only entry flagged as repeated, which matches
                       // getElementInstance being the only place that makes ReportFilters elements.
-                      return new Fdef("filters",(PrimitiveType)PrimitiveType.Message,1090555,true,false);
+                      return new Fdef("filters",PrimitiveType.Message,1090555,true,false);
                     }
                     if (fieldId == 8285835) { //pagingOn
-                      return new Fdef("pagingOn",(PrimitiveType)PrimitiveType.Int,8285835,false,false);
+                      return new Fdef("pagingOn",PrimitiveType.Int,8285835,false,false);
                     }
                     break;
     
                 case 6 :
                     if (fieldId == 5182776) { //backupJobs
-                      return new Fdef("backupJobs",(PrimitiveType)PrimitiveType.Message,5182776,false,false);
+                      return new Fdef("backupJobs",PrimitiveType.Message,5182776,false,false);
                     }
                     break;
     
                 case 7 :
                     if (fieldId == 4651997) { //viewDetails
-                      return new Fdef("viewDetails",(PrimitiveType)PrimitiveType.Message,4651997,false,false);
+                      return new Fdef("viewDetails",PrimitiveType.Message,4651997,false,false);
                     }
                     break;
     
                 case 8 :
                     if (fieldId == 6020748) { //maxPageRows
-                      return new Fdef("maxPageRows",(PrimitiveType)PrimitiveType.Int,6020748,false,false);
+                      return new Fdef("maxPageRows",PrimitiveType.Int,6020748,false,false);
                     }
                     break;
     
                 case 9 :
                     if (fieldId == 4974869) { //localeId
-                      return new Fdef("localeId",(PrimitiveType)PrimitiveType.Message,4974869,false,false);
+                      return new Fdef("localeId",PrimitiveType.Message,4974869,false,false);
                     }
                     break;
     
@@ -707,21 +707,21 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("reportNodeType",(PrimitiveType)PrimitiveType.Enum,14230960,false,true));
-            fieldList.Add(new Fdef("pageSize",(PrimitiveType)PrimitiveType.Long,3790640,false,false));
-            fieldList.Add(new Fdef("tableFilter",(PrimitiveType)PrimitiveType.Enum,15294694,false,true));
-            fieldList.Add(new Fdef("sortColumn",(PrimitiveType)PrimitiveType.Enum,15107732,false,true));
-            fieldList.Add(new Fdef("sortDirection",(PrimitiveType)PrimitiveType.Enum,1287041,false,true));
-            fieldList.Add(new Fdef("pagingOn",(PrimitiveType)PrimitiveType.Int,8285835,false,false));
-            fieldList.Add(new Fdef("maxPageRows",(PrimitiveType)PrimitiveType.Int,6020748,false,false));
-            fieldList.Add(new Fdef("lastUpdateTime",(PrimitiveType)PrimitiveType.Long,13835884,false,false));
-            fieldList.Add(new Fdef("reportPaging",(PrimitiveType)PrimitiveType.Message,13083104,false,false));
-            fieldList.Add(new Fdef("filters",(PrimitiveType)PrimitiveType.Message,1090555,true,false));
-            fieldList.Add(new Fdef("ccInfo",(PrimitiveType)PrimitiveType.Message,8762670,false,false));
-            fieldList.Add(new Fdef("backupJobs",(PrimitiveType)PrimitiveType.Message,5182776,false,false));
-            fieldList.Add(new Fdef("viewDetails",(PrimitiveType)PrimitiveType.Message,4651997,false,false));
-            fieldList.Add(new Fdef("config",(PrimitiveType)PrimitiveType.Message,4162370,false,false));
-            fieldList.Add(new Fdef("localeId",(PrimitiveType)PrimitiveType.Message,4974869,false,false));
+            fieldList.Add(new Fdef("reportNodeType",PrimitiveType.Enum,14230960,false,true));
+            fieldList.Add(new Fdef("pageSize",PrimitiveType.Long,3790640,false,false));
+            fieldList.Add(new Fdef("tableFilter",PrimitiveType.Enum,15294694,false,true));
+            fieldList.Add(new Fdef("sortColumn",PrimitiveType.Enum,15107732,false,true));
+            fieldList.Add(new Fdef("sortDirection",PrimitiveType.Enum,1287041,false,true));
+            fieldList.Add(new Fdef("pagingOn",PrimitiveType.Int,8285835,false,false));
+            fieldList.Add(new Fdef("maxPageRows",PrimitiveType.Int,6020748,false,false));
+            fieldList.Add(new Fdef("lastUpdateTime",PrimitiveType.Long,13835884,false,false));
+            fieldList.Add(new Fdef("reportPaging",PrimitiveType.Message,13083104,false,false));
+            fieldList.Add(new Fdef("filters",PrimitiveType.Message,1090555,true,false));
+            fieldList.Add(new Fdef("ccInfo",PrimitiveType.Message,8762670,false,false));
+            fieldList.Add(new Fdef("backupJobs",PrimitiveType.Message,5182776,false,false));
+            fieldList.Add(new Fdef("viewDetails",PrimitiveType.Message,4651997,false,false));
+            fieldList.Add(new Fdef("config",PrimitiveType.Message,4162370,false,false));
+            fieldList.Add(new Fdef("localeId",PrimitiveType.Message,4974869,false,false));
             return fieldList;
         }
     

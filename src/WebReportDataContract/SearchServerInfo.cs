@@ -162,10 +162,10 @@ namespace WebReportDataContract {
                 case 1:
                     if (fieldId == (UInt32)12425701) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlAttributeAttribute): {
+                            case AttributeEnum.XmlAttributeAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -175,10 +175,10 @@ namespace WebReportDataContract {
                 case 9:
                     if (fieldId == (UInt32)1242059) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -190,13 +190,13 @@ namespace WebReportDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case (AttributeEnum.IMWSDataContract): {
+                case AttributeEnum.IMWSDataContract: {
                     return new IMWSDataContract();
                 }
-                case (AttributeEnum.Serializable): {
+                case AttributeEnum.Serializable: {
                     return new SerializableAttribute();
                 }
-                case (AttributeEnum.XmlRootAttribute): {
+                case AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_SearchServerInfo") {Namespace = "", IsNullable = false};
                 }
                 default: return null;

@@ -123,10 +123,10 @@ namespace WebReportDataContract {
                 case 9:
                     if (fieldId == (UInt32)1242059) {
                         switch(attributeName) {
-                            case (AttributeEnum.XmlElementAttribute): {
+                            case AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
-                            case (AttributeEnum.IMWSDataMember): {
+                            case AttributeEnum.IMWSDataMember: {
                                 return new IMWSDataMember();
                             }
                             default: return null;
@@ -139,13 +139,13 @@ namespace WebReportDataContract {
 
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case (AttributeEnum.IMWSDataContract): {
+                case AttributeEnum.IMWSDataContract: {
                         return new IMWSDataContract();
                     }
-                case (AttributeEnum.Serializable): {
+                case AttributeEnum.Serializable: {
                         return new SerializableAttribute();
                     }
-                case (AttributeEnum.XmlRootAttribute): {
+                case AttributeEnum.XmlRootAttribute: {
                         return new System.Xml.Serialization.XmlRootAttribute("WebReport_SetSearchServerInfoReq") {Namespace = "", IsNullable = false };
                     }
                 default: return null;
