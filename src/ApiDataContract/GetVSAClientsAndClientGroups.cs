@@ -1,4 +1,3 @@
-using OM = XmlManagedMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -122,7 +121,7 @@ namespace ApiDataContract
         #region Properties
 
         [XmlElement("packageEntityList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [OM.List("CvEntitiesDataContract.PackageEntity")]
+        [XmlManagedMsg.List("CvEntitiesDataContract.PackageEntity")]
         [System.Runtime.Serialization.DataMember]
         public List<CvEntitiesDataContract.PackageEntity> packageEntityList
         {
@@ -155,7 +154,7 @@ namespace ApiDataContract
         }
 
         [XmlElement("clients", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [OM.List("CvEntitiesDataContract.ClientEntity")]
+        [XmlManagedMsg.List("CvEntitiesDataContract.ClientEntity")]
         [System.Runtime.Serialization.DataMember]
         public List<CvEntitiesDataContract.ClientEntity> clients
         {
@@ -480,7 +479,7 @@ namespace ApiDataContract
         }
 
         [XmlElement("clientGroups", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [OM.List("CvEntitiesDataContract.ClientGroupEntity")]
+        [XmlManagedMsg.List("CvEntitiesDataContract.ClientGroupEntity")]
         [System.Runtime.Serialization.DataMember]
         public List<CvEntitiesDataContract.ClientGroupEntity> clientGroups
         {
@@ -671,9 +670,9 @@ namespace ApiDataContract
         /// Class name, namespace and numeric class id that the messaging layer uses to identify
         /// this contract. Changing the id breaks any peer that still expects the old one.
         /// </summary>
-        public override OM.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
- 	        return new OM.Cdef("GetVSAClientsAndClientGroups", "ApiDataContract", 1980871068);
+ 	        return new XmlManagedMsg.Cdef("GetVSAClientsAndClientGroups", "ApiDataContract", 1980871068);
         }
 
         /// <summary>
@@ -1072,108 +1071,108 @@ namespace ApiDataContract
         /// only for the three List fields and the second is true only for vendor. Each entry must
         /// match the one for the same id in getAllFields.
         /// </summary>
-        public override OM.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 0:
                     if (5091940 == fieldId)
                     {
-                        return new OM.Fdef("isVendorSpecific", OM.PrimitiveType.Bool, 5091940, false, false);
+                        return new XmlManagedMsg.Fdef("isVendorSpecific", XmlManagedMsg.PrimitiveType.Bool, 5091940, false, false);
                     }
                     return null;
                 case 1:
                     if (11371771 == fieldId)
                     {
-                        return new OM.Fdef("appType", OM.PrimitiveType.Complex, 11371771, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Complex, 11371771, false, false);
                     }
                     return null;
                 case 2:
                     if (4949512 == fieldId)
                     {
-                        return new OM.Fdef("clients", OM.PrimitiveType.Complex, 4949512, true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Complex, 4949512, true, false);
                     }
                     if (2008392 == fieldId)
                     {
-                        return new OM.Fdef("vendor", OM.PrimitiveType.Enum, 2008392, false, true);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.Enum, 2008392, false, true);
                     }
                     if (2652692 == fieldId)
                     {
-                        return new OM.Fdef("packageInfo", OM.PrimitiveType.Complex, 2652692, false, false);
+                        return new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.Complex, 2652692, false, false);
                     }
                     return null;
                 case 3:
                     if (12413043 == fieldId)
                     {
-                        return new OM.Fdef("platform", OM.PrimitiveType.Int, 12413043, false, false);
+                        return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Int, 12413043, false, false);
                     }
                     if (292223 == fieldId)
                     {
-                        return new OM.Fdef("clientGroups", OM.PrimitiveType.Complex, 292223, true, false);
+                        return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Complex, 292223, true, false);
                     }
                     return null;
                 case 4:
                     if (4728564 == fieldId)
                     {
-                        return new OM.Fdef("region", OM.PrimitiveType.Complex, 4728564, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Complex, 4728564, false, false);
                     }
                     return null;
                 case 5:
                     if (6172235 == fieldId)
                     {
-                        return new OM.Fdef("isMediaAgent", OM.PrimitiveType.Int, 6172235, false, false);
+                        return new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.Int, 6172235, false, false);
                     }
                     if (7407175 == fieldId)
                     {
-                        return new OM.Fdef("includeDeconfigured", OM.PrimitiveType.Int, 7407175, false, false);
+                        return new XmlManagedMsg.Fdef("includeDeconfigured", XmlManagedMsg.PrimitiveType.Int, 7407175, false, false);
                     }
                     return null;
                 case 6:
                     if (6042836 == fieldId)
                     {
-                        return new OM.Fdef("vendorFlag", OM.PrimitiveType.Int, 6042836, false, false);
+                        return new XmlManagedMsg.Fdef("vendorFlag", XmlManagedMsg.PrimitiveType.Int, 6042836, false, false);
                     }
                     if (16378946 == fieldId)
                     {
-                        return new OM.Fdef("ignoreClientGroup", OM.PrimitiveType.Bool, 16378946, false, false);
+                        return new XmlManagedMsg.Fdef("ignoreClientGroup", XmlManagedMsg.PrimitiveType.Bool, 16378946, false, false);
                     }
                     if (16312966 == fieldId)
                     {
-                        return new OM.Fdef("includeNotMappedPermissions", OM.PrimitiveType.Int, 16312966, false, false);
+                        return new XmlManagedMsg.Fdef("includeNotMappedPermissions", XmlManagedMsg.PrimitiveType.Int, 16312966, false, false);
                     }
                     return null;
                 case 7:
                     if (15093767 == fieldId)
                     {
-                        return new OM.Fdef("packageEntityList", OM.PrimitiveType.Complex, 15093767, true, false);
+                        return new XmlManagedMsg.Fdef("packageEntityList", XmlManagedMsg.PrimitiveType.Complex, 15093767, true, false);
                     }
                     if (9569167 == fieldId)
                     {
-                        return new OM.Fdef("isRemoteCacheEnabled", OM.PrimitiveType.Int, 9569167, false, false);
+                        return new XmlManagedMsg.Fdef("isRemoteCacheEnabled", XmlManagedMsg.PrimitiveType.Int, 9569167, false, false);
                     }
                     if (3599307 == fieldId)
                     {
-                        return new OM.Fdef("user", OM.PrimitiveType.Complex, 3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Complex, 3599307, false, false);
                     }
                     return null;
                 case 8:
                     if (5932828 == fieldId)
                     {
-                        return new OM.Fdef("includeUnixProxies", OM.PrimitiveType.Int, 5932828, false, false);
+                        return new XmlManagedMsg.Fdef("includeUnixProxies", XmlManagedMsg.PrimitiveType.Int, 5932828, false, false);
                     }
                     if (8376978 == fieldId)
                     {
-                        return new OM.Fdef("hypervisorId", OM.PrimitiveType.Int, 8376978, false, false);
+                        return new XmlManagedMsg.Fdef("hypervisorId", XmlManagedMsg.PrimitiveType.Int, 8376978, false, false);
                     }
                     return null;
                 case 9:
                     if (8289329 == fieldId)
                     {
-                        return new OM.Fdef("isActivateProxy", OM.PrimitiveType.Int, 8289329, false, false);
+                        return new XmlManagedMsg.Fdef("isActivateProxy", XmlManagedMsg.PrimitiveType.Int, 8289329, false, false);
                     }
                     if (15962089 == fieldId)
                     {
-                        return new OM.Fdef("networkId", OM.PrimitiveType.String, 15962089, false, false);
+                        return new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.String, 15962089, false, false);
                     }
                     return null;
             }
@@ -1188,31 +1187,31 @@ namespace ApiDataContract
         /// Builds a new list on every call, so callers may change it freely. It lists the scalar
         /// fields first and the complex fields after, with the same definitions as getFieldDef.
         /// </summary>
-        public override System.Collections.Generic.List<OM.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             // Holds all twenty fields. A field added to the class but not added here is not listed
             // to the layer.
-            List<OM.Fdef> fields = new List<OM.Fdef>();
-            fields.Add(new OM.Fdef("includeUnixProxies", OM.PrimitiveType.Int, 5932828, false, false));
-            fields.Add(new OM.Fdef("vendorFlag", OM.PrimitiveType.Int, 6042836, false, false));
-            fields.Add(new OM.Fdef("isVendorSpecific", OM.PrimitiveType.Bool, 5091940, false, false));
-            fields.Add(new OM.Fdef("hypervisorId", OM.PrimitiveType.Int, 8376978, false, false));
-            fields.Add(new OM.Fdef("platform", OM.PrimitiveType.Int, 12413043, false, false));
-            fields.Add(new OM.Fdef("isActivateProxy", OM.PrimitiveType.Int, 8289329, false, false));
-            fields.Add(new OM.Fdef("isMediaAgent", OM.PrimitiveType.Int, 6172235, false, false));
-            fields.Add(new OM.Fdef("vendor", OM.PrimitiveType.Enum, 2008392, false, true));
-            fields.Add(new OM.Fdef("includeDeconfigured", OM.PrimitiveType.Int, 7407175, false, false));
-            fields.Add(new OM.Fdef("networkId", OM.PrimitiveType.String, 15962089, false, false));
-            fields.Add(new OM.Fdef("ignoreClientGroup", OM.PrimitiveType.Bool, 16378946, false, false));
-            fields.Add(new OM.Fdef("isRemoteCacheEnabled", OM.PrimitiveType.Int, 9569167, false, false));
-            fields.Add(new OM.Fdef("includeNotMappedPermissions", OM.PrimitiveType.Int, 16312966, false, false));
-            fields.Add(new OM.Fdef("packageEntityList", OM.PrimitiveType.Complex, 15093767, true, false));
-            fields.Add(new OM.Fdef("clients", OM.PrimitiveType.Complex, 4949512, true, false));
-            fields.Add(new OM.Fdef("appType", OM.PrimitiveType.Complex, 11371771, false, false));
-            fields.Add(new OM.Fdef("clientGroups", OM.PrimitiveType.Complex, 292223, true, false));
-            fields.Add(new OM.Fdef("packageInfo", OM.PrimitiveType.Complex, 2652692, false, false));
-            fields.Add(new OM.Fdef("region", OM.PrimitiveType.Complex, 4728564, false, false));
-            fields.Add(new OM.Fdef("user", OM.PrimitiveType.Complex, 3599307, false, false));
+            List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("includeUnixProxies", XmlManagedMsg.PrimitiveType.Int, 5932828, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendorFlag", XmlManagedMsg.PrimitiveType.Int, 6042836, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isVendorSpecific", XmlManagedMsg.PrimitiveType.Bool, 5091940, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hypervisorId", XmlManagedMsg.PrimitiveType.Int, 8376978, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Int, 12413043, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isActivateProxy", XmlManagedMsg.PrimitiveType.Int, 8289329, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.Int, 6172235, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.Enum, 2008392, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("includeDeconfigured", XmlManagedMsg.PrimitiveType.Int, 7407175, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.String, 15962089, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ignoreClientGroup", XmlManagedMsg.PrimitiveType.Bool, 16378946, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isRemoteCacheEnabled", XmlManagedMsg.PrimitiveType.Int, 9569167, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeNotMappedPermissions", XmlManagedMsg.PrimitiveType.Int, 16312966, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("packageEntityList", XmlManagedMsg.PrimitiveType.Complex, 15093767, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Complex, 4949512, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Complex, 11371771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Complex, 292223, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.Complex, 2652692, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Complex, 4728564, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Complex, 3599307, false, false));
             return fields;
         }
 
@@ -1221,204 +1220,204 @@ namespace ApiDataContract
         /// on them without reflection. A request for an attribute the field does not carry, or for
         /// an unknown id, falls through to null.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, OM.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // List fields answer xmlElement with an explicit element name and also answer
             // imwsList. Scalar fields answer xmlAttribute instead, and each field answers only one
             // of the two kinds.
-            if (fieldId == 15093767 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 15093767 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.ElementName = "packageEntityList";
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 15093767 && attributeName == OM.AttributeEnum.imwsList)
+            else if (fieldId == 15093767 && attributeName == XmlManagedMsg.AttributeEnum.imwsList)
             {
                 // The element type name given here is the string this layer receives for the list.
-                // It is returned as written and is independent of the OM.List argument on the
+                // It is returned as written and is independent of the XmlManagedMsg.List argument on the
                 // property.
-                return new OM.ListAttribute("CvEntitiesMsg.PackageEntity");
+                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.PackageEntity");
             }
-            else if (fieldId == 15093767 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 15093767 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 4949512 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 4949512 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.ElementName = "clients";
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 4949512 && attributeName == OM.AttributeEnum.imwsList)
+            else if (fieldId == 4949512 && attributeName == XmlManagedMsg.AttributeEnum.imwsList)
             {
-                return new OM.ListAttribute("CvEntitiesMsg.ClientEntity");
+                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
             }
-            else if (fieldId == 4949512 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 4949512 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 5932828 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 5932828 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 5932828 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 5932828 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 6042836 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 6042836 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 6042836 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 6042836 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 5091940 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 5091940 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 5091940 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 5091940 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 8376978 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 8376978 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 8376978 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 8376978 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 12413043 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 12413043 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 12413043 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 12413043 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 8289329 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 8289329 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 8289329 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 8289329 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 6172235 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 6172235 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 6172235 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 6172235 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
             // No ElementName is set, so the element name defaults to the member name, just as on
             // the property, which gives only Form.
-            if (fieldId == 11371771 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 11371771 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 11371771 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 11371771 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 2008392 && attributeName == OM.AttributeEnum.xmlAttribute)
-            {
-                return new XmlAttributeAttribute();
-            }
-            else if (fieldId == 2008392 && attributeName == OM.AttributeEnum.imwsDataMember)
-            {
-                return new OM.IMWSDataMember();
-            }
-            if (fieldId == 7407175 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 2008392 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 7407175 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 2008392 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 15962089 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 7407175 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 15962089 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 7407175 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 292223 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 15962089 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
+            {
+                return new XmlAttributeAttribute();
+            }
+            else if (fieldId == 15962089 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
+            {
+                return new XmlManagedMsg.IMWSDataMember();
+            }
+            if (fieldId == 292223 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.ElementName = "clientGroups";
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 292223 && attributeName == OM.AttributeEnum.imwsList)
+            else if (fieldId == 292223 && attributeName == XmlManagedMsg.AttributeEnum.imwsList)
             {
-                return new OM.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
+                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientGroupEntity");
             }
-            else if (fieldId == 292223 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 292223 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 16378946 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 16378946 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 16378946 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 16378946 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 2652692 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 2652692 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 2652692 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 2652692 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 4728564 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 4728564 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 4728564 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 4728564 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 9569167 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 9569167 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 9569167 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 9569167 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 3599307 && attributeName == OM.AttributeEnum.xmlElement)
+            if (fieldId == 3599307 && attributeName == XmlManagedMsg.AttributeEnum.xmlElement)
             {
                 XmlElementAttribute attribute = new XmlElementAttribute();
                 attribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                 return attribute;
             }
-            else if (fieldId == 3599307 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 3599307 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
-            if (fieldId == 16312966 && attributeName == OM.AttributeEnum.xmlAttribute)
+            if (fieldId == 16312966 && attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)
             {
                 return new XmlAttributeAttribute();
             }
-            else if (fieldId == 16312966 && attributeName == OM.AttributeEnum.imwsDataMember)
+            else if (fieldId == 16312966 && attributeName == XmlManagedMsg.AttributeEnum.imwsDataMember)
             {
-                return new OM.IMWSDataMember();
+                return new XmlManagedMsg.IMWSDataMember();
             }
             return null;
         }
@@ -1427,9 +1426,9 @@ namespace ApiDataContract
         /// Class-level counterpart of getFieldAttribute. It mirrors the XmlRoot and Serializable
         /// attributes on the class and adds the stored procedure name and the data contract marker.
         /// </summary>
-        public override Attribute getClassAttribute(OM.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
-            if (attributeName == OM.AttributeEnum.xmlRoot)
+            if (attributeName == XmlManagedMsg.AttributeEnum.xmlRoot)
             {
                 XmlRootAttribute attribute = new XmlRootAttribute();
                 // Must match the XmlRoot name on the class. Otherwise this layer and XmlSerializer
@@ -1439,14 +1438,14 @@ namespace ApiDataContract
                 attribute.IsNullable = false;
                 return attribute;
             }
-            else if (attributeName == OM.AttributeEnum.serializable)
+            else if (attributeName == XmlManagedMsg.AttributeEnum.serializable)
             {
                 return new System.SerializableAttribute();
             }
-            else if (attributeName == OM.AttributeEnum.storedProcedure)
-                 return new OM.StoredProcedureAttribute() { name = "AppGetVSAClientsAndClientGroups" };
-            else if (attributeName == OM.AttributeEnum.imwsDataContract)
-                return new OM.IMWSDataContract();
+            else if (attributeName == XmlManagedMsg.AttributeEnum.storedProcedure)
+                 return new XmlManagedMsg.StoredProcedureAttribute() { name = "AppGetVSAClientsAndClientGroups" };
+            else if (attributeName == XmlManagedMsg.AttributeEnum.imwsDataContract)
+                return new XmlManagedMsg.IMWSDataContract();
             // Any other attribute kind, such as DataContract, is not reported here, even though
             // the class carries it.
             return null;

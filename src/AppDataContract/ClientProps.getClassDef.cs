@@ -3,7 +3,7 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using x = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     using s = System;
     
     public partial class ClientProps : AppDataContract.CSMessageBase {
@@ -97,8 +97,8 @@ namespace AppDataContract {
         /// Returns this class's name, namespace and a fixed numeric identifier; the number must
         /// stay unchanged for the class to keep matching its definition.
         /// </summary>
-        public override x.Cdef getClassDef() {
-            return new x.Cdef ("ClientProps", "AppDataContract", 507196485);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef ("ClientProps", "AppDataContract", 507196485);
         }
         
     

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Serialization = XmlManagedMsg;
 
 
 namespace AppDataContract {
@@ -63,11 +62,11 @@ namespace AppDataContract {
 		
 		public bool dlpRMPropertiesFieldSpecified = false;
 		
-		public override Serialization.Cdef getClassDef() {
+		public override XmlManagedMsg.Cdef getClassDef() {
 			// The class name, namespace and numeric class id passed here must agree with the peer
 			// that reads this message, so changing any of them changes how the message is
 			// identified.
-			return new Serialization.Cdef("DLPProperties", "AppDataContract", 513939483);
+			return new XmlManagedMsg.Cdef("DLPProperties", "AppDataContract", 513939483);
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -158,7 +157,7 @@ namespace AppDataContract {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("dlpFilters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[Serialization.ListAttribute("String")]
+		[XmlManagedMsg.ListAttribute("String")]
 		public System.Collections.Generic.List<string> dlpFilters {
 			get {
 				return this.dlpFiltersField;
@@ -181,7 +180,7 @@ namespace AppDataContract {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("dlpContents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[Serialization.ListAttribute("String")]
+		[XmlManagedMsg.ListAttribute("String")]
 		public System.Collections.Generic.List<string> dlpContents {
 			get {
 				return this.dlpContentsField;
@@ -475,50 +474,50 @@ namespace AppDataContract {
 		/// the enum field (fifth argument). These ids and flags must stay in step with
 		/// getFieldValue, setFieldValue, getAllFields and getNameToFieldId.
 		/// </summary>
-		public override Serialization.Fdef getFieldDef(Int32 fieldId) {
+		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 4010331)) {
-					return new Serialization.Fdef("dlpEnableAutomaticDecryption", Serialization.PrimitiveType.Bool, 4010331, false, false);
+					return new XmlManagedMsg.Fdef("dlpEnableAutomaticDecryption", XmlManagedMsg.PrimitiveType.Bool, 4010331, false, false);
 				}
 				return null;
 			case 2:
 				if ((fieldId == 15002442)) {
-					return new Serialization.Fdef("dlpEnableClientKeys", Serialization.PrimitiveType.Bool, 15002442, false, false);
+					return new XmlManagedMsg.Fdef("dlpEnableClientKeys", XmlManagedMsg.PrimitiveType.Bool, 15002442, false, false);
 				}
 				if ((fieldId == 16059962)) {
-					return new Serialization.Fdef("dlpMinFileAgeMins", Serialization.PrimitiveType.Int, 16059962, false, false);
+					return new XmlManagedMsg.Fdef("dlpMinFileAgeMins", XmlManagedMsg.PrimitiveType.Int, 16059962, false, false);
 				}
 				if ((fieldId == 15306422)) {
-					return new Serialization.Fdef("dlpRMProperties", Serialization.PrimitiveType.Message, 15306422, false, false);
+					return new XmlManagedMsg.Fdef("dlpRMProperties", XmlManagedMsg.PrimitiveType.Message, 15306422, false, false);
 				}
 				return null;
 			case 3:
 				if ((fieldId == 11350063)) {
-					return new Serialization.Fdef("dlpStolen", Serialization.PrimitiveType.Bool, 11350063, false, false);
+					return new XmlManagedMsg.Fdef("dlpStolen", XmlManagedMsg.PrimitiveType.Bool, 11350063, false, false);
 				}
 				return null;
 			case 4:
 				if ((fieldId == 4971554)) {
-					return new Serialization.Fdef("dlpContents", Serialization.PrimitiveType.String, 4971554, true, false);
+					return new XmlManagedMsg.Fdef("dlpContents", XmlManagedMsg.PrimitiveType.String, 4971554, true, false);
 				}
 				return null;
 			case 5:
 				if ((fieldId == 5853285)) {
-					return new Serialization.Fdef("enableDLP", Serialization.PrimitiveType.Bool, 5853285, false, false);
+					return new XmlManagedMsg.Fdef("enableDLP", XmlManagedMsg.PrimitiveType.Bool, 5853285, false, false);
 				}
 				return null;
 			case 7:
 				if ((fieldId == 1823467)) {
-					return new Serialization.Fdef("dlpScanIntervalMins", Serialization.PrimitiveType.Int, 1823467, false, false);
+					return new XmlManagedMsg.Fdef("dlpScanIntervalMins", XmlManagedMsg.PrimitiveType.Int, 1823467, false, false);
 				}
 				if ((fieldId == 16504397)) {
-					return new Serialization.Fdef("dlpUnlockMethod", Serialization.PrimitiveType.Enum, 16504397, false, true);
+					return new XmlManagedMsg.Fdef("dlpUnlockMethod", XmlManagedMsg.PrimitiveType.Enum, 16504397, false, true);
 				}
 				return null;
 			case 9:
 				if ((fieldId == 6021619)) {
-					return new Serialization.Fdef("dlpFilters", Serialization.PrimitiveType.String, 6021619, true, false);
+					return new XmlManagedMsg.Fdef("dlpFilters", XmlManagedMsg.PrimitiveType.String, 6021619, true, false);
 				}
 				return null;
 			default:
@@ -530,18 +529,18 @@ namespace AppDataContract {
 		/// Lists the fields in declaration order, not in id order. A new Fdef object is built on
 		/// every call.
 		/// </summary>
-		public override System.Collections.Generic.List<Serialization.Fdef> getAllFields() {
-			System.Collections.Generic.List<Serialization.Fdef> retVal = new System.Collections.Generic.List<Serialization.Fdef>();
-			retVal.Add(new Serialization.Fdef("dlpScanIntervalMins", Serialization.PrimitiveType.Int, 1823467, false, false));
-			retVal.Add(new Serialization.Fdef("dlpStolen", Serialization.PrimitiveType.Bool, 11350063, false, false));
-			retVal.Add(new Serialization.Fdef("dlpEnableAutomaticDecryption", Serialization.PrimitiveType.Bool, 4010331, false, false));
-			retVal.Add(new Serialization.Fdef("dlpUnlockMethod", Serialization.PrimitiveType.Enum, 16504397, false, true));
-			retVal.Add(new Serialization.Fdef("enableDLP", Serialization.PrimitiveType.Bool, 5853285, false, false));
-			retVal.Add(new Serialization.Fdef("dlpEnableClientKeys", Serialization.PrimitiveType.Bool, 15002442, false, false));
-			retVal.Add(new Serialization.Fdef("dlpMinFileAgeMins", Serialization.PrimitiveType.Int, 16059962, false, false));
-			retVal.Add(new Serialization.Fdef("dlpFilters", Serialization.PrimitiveType.String, 6021619, true, false));
-			retVal.Add(new Serialization.Fdef("dlpContents", Serialization.PrimitiveType.String, 4971554, true, false));
-			retVal.Add(new Serialization.Fdef("dlpRMProperties", Serialization.PrimitiveType.Message, 15306422, false, false));
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+			retVal.Add(new XmlManagedMsg.Fdef("dlpScanIntervalMins", XmlManagedMsg.PrimitiveType.Int, 1823467, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpStolen", XmlManagedMsg.PrimitiveType.Bool, 11350063, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpEnableAutomaticDecryption", XmlManagedMsg.PrimitiveType.Bool, 4010331, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpUnlockMethod", XmlManagedMsg.PrimitiveType.Enum, 16504397, false, true));
+			retVal.Add(new XmlManagedMsg.Fdef("enableDLP", XmlManagedMsg.PrimitiveType.Bool, 5853285, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpEnableClientKeys", XmlManagedMsg.PrimitiveType.Bool, 15002442, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpMinFileAgeMins", XmlManagedMsg.PrimitiveType.Int, 16059962, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpFilters", XmlManagedMsg.PrimitiveType.String, 6021619, true, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpContents", XmlManagedMsg.PrimitiveType.String, 4971554, true, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpRMProperties", XmlManagedMsg.PrimitiveType.Message, 15306422, false, false));
 			return retVal;
 		}
 		
@@ -550,15 +549,15 @@ namespace AppDataContract {
 		/// lists and the nested message report XmlElement with unqualified form, and lists also
 		/// report their String element type. Any other attribute or id returns null.
 		/// </summary>
-		public override System.Attribute getFieldAttribute(Int32 fieldId, Serialization.AttributeEnum attributeName) {
+		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 			case 1:
 				if ((fieldId == 4010331)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -567,30 +566,30 @@ namespace AppDataContract {
 			case 2:
 				if ((fieldId == 15002442)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
 				}
 				if ((fieldId == 16059962)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
 				}
 				if ((fieldId == 15306422)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -599,10 +598,10 @@ namespace AppDataContract {
 			case 3:
 				if ((fieldId == 11350063)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -611,12 +610,12 @@ namespace AppDataContract {
 			case 4:
 				if ((fieldId == 4971554)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("dlpContents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case Serialization.AttributeEnum.ListType:
-						return new Serialization.ListAttribute("String");
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.ListType:
+						return new XmlManagedMsg.ListAttribute("String");
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -625,10 +624,10 @@ namespace AppDataContract {
 			case 5:
 				if ((fieldId == 5853285)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -637,20 +636,20 @@ namespace AppDataContract {
 			case 7:
 				if ((fieldId == 1823467)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
 				}
 				if ((fieldId == 16504397)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -659,12 +658,12 @@ namespace AppDataContract {
 			case 9:
 				if ((fieldId == 6021619)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("dlpFilters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case Serialization.AttributeEnum.ListType:
-						return new Serialization.ListAttribute("String");
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.ListType:
+						return new XmlManagedMsg.ListAttribute("String");
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -678,13 +677,13 @@ namespace AppDataContract {
 		/// Mirrors the class-level attributes, except for the DataContract attribute, which is not
 		/// reported here.
 		/// </summary>
-		public override System.Attribute getClassAttribute(Serialization.AttributeEnum attributeName) {
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-			case Serialization.AttributeEnum.Serialization_MiraTo:
-				return new Serialization.MiraTo();
-			case Serialization.AttributeEnum.System_SerializableAttribute:
+			case XmlManagedMsg.AttributeEnum.Serialization_MiraTo:
+				return new XmlManagedMsg.MiraTo();
+			case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
 				return new System.SerializableAttribute();
-			case Serialization.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
+			case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute("App_DLPProperties") { Namespace = "", IsNullable = false };
 			default:
 				return null;

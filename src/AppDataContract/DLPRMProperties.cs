@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Serialization = XmlManagedMsg;
 
 
 namespace AppDataContract {
@@ -38,10 +37,10 @@ namespace AppDataContract {
 		
 		public bool dlpRmFiltersFieldSpecified = false;
 		
-		public override Serialization.Cdef getClassDef() {
+		public override XmlManagedMsg.Cdef getClassDef() {
 			// The name, namespace and class id must match the peer's definition for this message
 			// to be recognised.
-			return new Serialization.Cdef("DLPRMProperties", "AppDataContract", 509756054);
+			return new XmlManagedMsg.Cdef("DLPRMProperties", "AppDataContract", 509756054);
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -111,7 +110,7 @@ namespace AppDataContract {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("dlpRmContents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[Serialization.ListAttribute("String")]
+		[XmlManagedMsg.ListAttribute("String")]
 		public System.Collections.Generic.List<string> dlpRmContents {
 			get {
 				return this.dlpRmContentsField;
@@ -132,7 +131,7 @@ namespace AppDataContract {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("dlpRmFilters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[Serialization.ListAttribute("String")]
+		[XmlManagedMsg.ListAttribute("String")]
 		public System.Collections.Generic.List<string> dlpRmFilters {
 			get {
 				return this.dlpRmFiltersField;
@@ -268,29 +267,29 @@ namespace AppDataContract {
 		/// Only the two lists set the fourth argument to true. The ids here must match those used
 		/// in the other accessors.
 		/// </summary>
-		public override Serialization.Fdef getFieldDef(Int32 fieldId) {
+		public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) {
 			case 0:
 				if ((fieldId == 1765610)) {
-					return new Serialization.Fdef("enableRmDLP", Serialization.PrimitiveType.Bool, 1765610, false, false);
+					return new XmlManagedMsg.Fdef("enableRmDLP", XmlManagedMsg.PrimitiveType.Bool, 1765610, false, false);
 				}
 				return null;
 			case 1:
 				if ((fieldId == 1811351)) {
-					return new Serialization.Fdef("dlpRmOfflineDays", Serialization.PrimitiveType.Int, 1811351, false, false);
+					return new XmlManagedMsg.Fdef("dlpRmOfflineDays", XmlManagedMsg.PrimitiveType.Int, 1811351, false, false);
 				}
 				return null;
 			case 3:
 				if ((fieldId == 15438483)) {
-					return new Serialization.Fdef("dlpRmNow", Serialization.PrimitiveType.Bool, 15438483, false, false);
+					return new XmlManagedMsg.Fdef("dlpRmNow", XmlManagedMsg.PrimitiveType.Bool, 15438483, false, false);
 				}
 				if ((fieldId == 14795133)) {
-					return new Serialization.Fdef("dlpRmContents", Serialization.PrimitiveType.String, 14795133, true, false);
+					return new XmlManagedMsg.Fdef("dlpRmContents", XmlManagedMsg.PrimitiveType.String, 14795133, true, false);
 				}
 				return null;
 			case 4:
 				if ((fieldId == 1467704)) {
-					return new Serialization.Fdef("dlpRmFilters", Serialization.PrimitiveType.String, 1467704, true, false);
+					return new XmlManagedMsg.Fdef("dlpRmFilters", XmlManagedMsg.PrimitiveType.String, 1467704, true, false);
 				}
 				return null;
 			default:
@@ -298,13 +297,13 @@ namespace AppDataContract {
 			}
 		}
 		
-		public override System.Collections.Generic.List<Serialization.Fdef> getAllFields() {
-			System.Collections.Generic.List<Serialization.Fdef> retVal = new System.Collections.Generic.List<Serialization.Fdef>();
-			retVal.Add(new Serialization.Fdef("enableRmDLP", Serialization.PrimitiveType.Bool, 1765610, false, false));
-			retVal.Add(new Serialization.Fdef("dlpRmNow", Serialization.PrimitiveType.Bool, 15438483, false, false));
-			retVal.Add(new Serialization.Fdef("dlpRmOfflineDays", Serialization.PrimitiveType.Int, 1811351, false, false));
-			retVal.Add(new Serialization.Fdef("dlpRmContents", Serialization.PrimitiveType.String, 14795133, true, false));
-			retVal.Add(new Serialization.Fdef("dlpRmFilters", Serialization.PrimitiveType.String, 1467704, true, false));
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+			retVal.Add(new XmlManagedMsg.Fdef("enableRmDLP", XmlManagedMsg.PrimitiveType.Bool, 1765610, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpRmNow", XmlManagedMsg.PrimitiveType.Bool, 15438483, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpRmOfflineDays", XmlManagedMsg.PrimitiveType.Int, 1811351, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpRmContents", XmlManagedMsg.PrimitiveType.String, 14795133, true, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dlpRmFilters", XmlManagedMsg.PrimitiveType.String, 1467704, true, false));
 			return retVal;
 		}
 		
@@ -312,15 +311,15 @@ namespace AppDataContract {
 		/// Scalars report XmlAttribute. The two lists report an XmlElement with an explicit name
 		/// and unqualified form, plus a String list type. Unmatched requests return null.
 		/// </summary>
-		public override System.Attribute getFieldAttribute(Int32 fieldId, Serialization.AttributeEnum attributeName) {
+		public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 			case 0:
 				if ((fieldId == 1765610)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -329,10 +328,10 @@ namespace AppDataContract {
 			case 1:
 				if ((fieldId == 1811351)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -341,22 +340,22 @@ namespace AppDataContract {
 			case 3:
 				if ((fieldId == 15438483)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
 				}
 				if ((fieldId == 14795133)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("dlpRmContents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case Serialization.AttributeEnum.ListType:
-						return new Serialization.ListAttribute("String");
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.ListType:
+						return new XmlManagedMsg.ListAttribute("String");
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -365,12 +364,12 @@ namespace AppDataContract {
 			case 4:
 				if ((fieldId == 1467704)) {
 					switch (attributeName) {
-					case Serialization.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+					case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("dlpRmFilters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-					case Serialization.AttributeEnum.ListType:
-						return new Serialization.ListAttribute("String");
-					case Serialization.AttributeEnum.Serialization_DORMENODataMember:
-						return new Serialization.DORMENODataMember();
+					case XmlManagedMsg.AttributeEnum.ListType:
+						return new XmlManagedMsg.ListAttribute("String");
+					case XmlManagedMsg.AttributeEnum.Serialization_DORMENODataMember:
+						return new XmlManagedMsg.DORMENODataMember();
 					default:
 						return null;
 					}
@@ -380,13 +379,13 @@ namespace AppDataContract {
 			return null;
 		}
 		
-		public override System.Attribute getClassAttribute(Serialization.AttributeEnum attributeName) {
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-			case Serialization.AttributeEnum.Serialization_MiraTo:
-				return new Serialization.MiraTo();
-			case Serialization.AttributeEnum.System_SerializableAttribute:
+			case XmlManagedMsg.AttributeEnum.Serialization_MiraTo:
+				return new XmlManagedMsg.MiraTo();
+			case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
 				return new System.SerializableAttribute();
-			case Serialization.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
+			case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute("App_DLPRMProperties") { Namespace = "", IsNullable = false };
 			default:
 				return null;

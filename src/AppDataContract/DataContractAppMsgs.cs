@@ -1,6 +1,6 @@
 namespace AppDataContract {
     using Xml = System.Xml.Serialization;
-    using IMW = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
@@ -145,9 +145,9 @@ namespace AppDataContract {
      		set{ }
 		}
 	 	
-     	public override IMW.Cdef getClassDef()
+     	public override XmlManagedMsg.Cdef getClassDef()
     	{
-			return new IMW.Cdef("NetworkOptions", "AppDataContract", 507601072);
+			return new XmlManagedMsg.Cdef("NetworkOptions", "AppDataContract", 507601072);
 		}
 		
 		/// <summary>
@@ -286,7 +286,7 @@ namespace AppDataContract {
     	/// <summary>
     	/// Returns null for any id that is not one of the five fields.
     	/// </summary>
-    	public override IMW.Fdef getFieldDef(int fieldId)
+    	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
 			int idLast = fieldId % 10;
 			
@@ -296,41 +296,41 @@ namespace AppDataContract {
 			switch(fieldId)
 			{
 			case  1677591: //1677591[1, 5, 1], ByAttribute
-			return new IMW.Fdef("keepAliveSeconds", IMW.PrimitiveType.Int, 1677591, false, false);
+			return new XmlManagedMsg.Fdef("keepAliveSeconds", XmlManagedMsg.PrimitiveType.Int, 1677591, false, false);
 			default: return null;
 			}			
 			case 5:
 			switch(fieldId)
 			{
 			case  14424685: //5860182[5, 6, 3], ByAttribute
-			return new IMW.Fdef("useWildcardProxy", IMW.PrimitiveType.Bool, 14424685, false, false);
+			return new XmlManagedMsg.Fdef("useWildcardProxy", XmlManagedMsg.PrimitiveType.Bool, 14424685, false, false);
 			case  594525: //5860181[5, 5, 3], ByAttribute
-			return new IMW.Fdef("configureAutomatically", IMW.PrimitiveType.Bool, 594525, false, false);
+			return new XmlManagedMsg.Fdef("configureAutomatically", XmlManagedMsg.PrimitiveType.Bool, 594525, false, false);
 			case  16282375: //16282374[5, 5, 2], ByAttribute
-			return new IMW.Fdef("tunnelConnectionPort", IMW.PrimitiveType.Int, 16282375, false, false);
+			return new XmlManagedMsg.Fdef("tunnelConnectionPort", XmlManagedMsg.PrimitiveType.Int, 16282375, false, false);
 			default: return null;
 			}			
 			case 8:
 			switch(fieldId)
 			{
 			case  5869378: //5869378[8, 2, 3], ByAttribute
-			return new IMW.Fdef("enableUDT", IMW.PrimitiveType.Bool, 5869378, false, false);
+			return new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.Bool, 5869378, false, false);
 			default: return null;
 			}			
 			default:
 				return null;
 			}
 		}
-		public override System.Collections.Generic.List<IMW.Fdef> getAllFields()
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<IMW.Fdef> list = new System.Collections.Generic.List<IMW.Fdef>();
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// The list order gives the order the fields are reported in; the ids here must match
 			// those returned by getNameToFieldId.
-			list.Add(new IMW.Fdef("useWildcardProxy", IMW.PrimitiveType.Bool, 14424685, false, false));
-			list.Add(new IMW.Fdef("configureAutomatically", IMW.PrimitiveType.Bool, 594525, false, false));
-			list.Add(new IMW.Fdef("enableUDT", IMW.PrimitiveType.Bool, 5869378, false, false));
-			list.Add(new IMW.Fdef("keepAliveSeconds", IMW.PrimitiveType.Int, 1677591, false, false));
-			list.Add(new IMW.Fdef("tunnelConnectionPort", IMW.PrimitiveType.Int, 16282375, false, false));
+			list.Add(new XmlManagedMsg.Fdef("useWildcardProxy", XmlManagedMsg.PrimitiveType.Bool, 14424685, false, false));
+			list.Add(new XmlManagedMsg.Fdef("configureAutomatically", XmlManagedMsg.PrimitiveType.Bool, 594525, false, false));
+			list.Add(new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.Bool, 5869378, false, false));
+			list.Add(new XmlManagedMsg.Fdef("keepAliveSeconds", XmlManagedMsg.PrimitiveType.Int, 1677591, false, false));
+			list.Add(new XmlManagedMsg.Fdef("tunnelConnectionPort", XmlManagedMsg.PrimitiveType.Int, 16282375, false, false));
 			return list;
 		}
 		
@@ -338,7 +338,7 @@ namespace AppDataContract {
 		/// Only XmlAttribute and DataMember are described per field, which matches the attributes
 		/// on the properties; any other attribute name yields null.
 		/// </summary>
-		public override System.Attribute getFieldAttribute(int fieldId, IMW.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{		
 			int idLast = fieldId % 10;
 			switch(idLast)
@@ -349,8 +349,8 @@ namespace AppDataContract {
 				case  1677591://1677591[1, 5, 1], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -361,22 +361,22 @@ namespace AppDataContract {
 				case  14424685://5860182[5, 6, 3], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
 				case  594525://5860181[5, 5, 3], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
 				case  16282375://16282374[5, 5, 2], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -387,8 +387,8 @@ namespace AppDataContract {
 				case  5869378://5869378[8, 2, 3], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlAttributeAttribute: return new Xml.XmlAttributeAttribute();
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -397,15 +397,15 @@ namespace AppDataContract {
 			}
 		}		
 		
-		public override System.Attribute getClassAttribute(IMW.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case IMW.AttributeEnum.DataContract_DataContract: return new IMW.IMWSDataContract();
-			case IMW.AttributeEnum.Serializable: return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.DataContract_DataContract: return new XmlManagedMsg.IMWSDataContract();
+			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
 			// These values must match the XmlRoot attribute on the class so that both serializers
 			// use the same root element name.
-			case IMW.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_NetworkOptions") {	Namespace="", IsNullable=false};
+			case XmlManagedMsg.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_NetworkOptions") {	Namespace="", IsNullable=false};
 			default: return null;
 			}			
 		}
@@ -468,9 +468,9 @@ namespace AppDataContract {
      		set{ }
 		}
 	 	
-     	public override IMW.Cdef getClassDef()
+     	public override XmlManagedMsg.Cdef getClassDef()
     	{
-			return new IMW.Cdef("ClientGroupNetworkProperties", "AppDataContract", 507810573);
+			return new XmlManagedMsg.Cdef("ClientGroupNetworkProperties", "AppDataContract", 507810573);
 		}
 		
 		/// <summary>
@@ -564,7 +564,7 @@ namespace AppDataContract {
 			}
 		}
 		
-    	public override IMW.Fdef getFieldDef(int fieldId)
+    	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
 			int idLast = fieldId % 10;
 			
@@ -574,29 +574,29 @@ namespace AppDataContract {
 			switch(fieldId)
 			{
 			case  8816286: //8816286[6, 2, 1], ByAttribute
-			return new IMW.Fdef("options", IMW.PrimitiveType.Class, 8816286, false, false);
+			return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Class, 8816286, false, false);
 			default: return null;
 			}			
 			case 7:
 			switch(fieldId)
 			{
 			case  14743167: //14743167[7, 7, 1], ByAttribute
-			return new IMW.Fdef("group", IMW.PrimitiveType.Class, 14743167, false, false);
+			return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, 14743167, false, false);
 			default: return null;
 			}			
 			default:
 				return null;
 			}
 		}
-		public override System.Collections.Generic.List<IMW.Fdef> getAllFields()
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<IMW.Fdef> list = new System.Collections.Generic.List<IMW.Fdef>();
-			list.Add(new IMW.Fdef("options", IMW.PrimitiveType.Class, 8816286, false, false));
-			list.Add(new IMW.Fdef("group", IMW.PrimitiveType.Class, 14743167, false, false));
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+			list.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Class, 8816286, false, false));
+			list.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, 14743167, false, false));
 			return list;
 		}
 		
-		public override System.Attribute getFieldAttribute(int fieldId, IMW.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{		
 			int idLast = fieldId % 10;
 			switch(idLast)
@@ -607,8 +607,8 @@ namespace AppDataContract {
 				case  8816286://8816286[6, 2, 1], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -619,8 +619,8 @@ namespace AppDataContract {
 				case  14743167://14743167[7, 7, 1], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -629,13 +629,13 @@ namespace AppDataContract {
 			}
 		}		
 		
-		public override System.Attribute getClassAttribute(IMW.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case IMW.AttributeEnum.DataContract_DataContract: return new IMW.IMWSDataContract();
-			case IMW.AttributeEnum.Serializable: return new System.SerializableAttribute();
-			case IMW.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_ClientGroupNetworkProperties") {	Namespace="", IsNullable=false};
+			case XmlManagedMsg.AttributeEnum.DataContract_DataContract: return new XmlManagedMsg.IMWSDataContract();
+			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_ClientGroupNetworkProperties") {	Namespace="", IsNullable=false};
 			default: return null;
 			}			
 		}
@@ -674,9 +674,9 @@ namespace AppDataContract {
      		set{ }
 		}
 	 	
-     	public override IMW.Cdef getClassDef()
+     	public override XmlManagedMsg.Cdef getClassDef()
     	{
-			return new IMW.Cdef("GetNetworkPropertiesForClientGroupsReq", "AppDataContract", 518830945);
+			return new XmlManagedMsg.Cdef("GetNetworkPropertiesForClientGroupsReq", "AppDataContract", 518830945);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -738,7 +738,7 @@ namespace AppDataContract {
 			}
 		}
 		
-    	public override IMW.Fdef getFieldDef(int fieldId)
+    	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
 			int idLast = fieldId % 10;
 			
@@ -748,21 +748,21 @@ namespace AppDataContract {
 			switch(fieldId)
 			{
 			case  14743167: //14743167[7, 7, 1], ByAttribute
-			return new IMW.Fdef("group", IMW.PrimitiveType.Class, 14743167, false, false);
+			return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, 14743167, false, false);
 			default: return null;
 			}			
 			default:
 				return null;
 			}
 		}
-		public override System.Collections.Generic.List<IMW.Fdef> getAllFields()
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<IMW.Fdef> list = new System.Collections.Generic.List<IMW.Fdef>();
-			list.Add(new IMW.Fdef("group", IMW.PrimitiveType.Class, 14743167, false, false));
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+			list.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, 14743167, false, false));
 			return list;
 		}
 		
-		public override System.Attribute getFieldAttribute(int fieldId, IMW.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{		
 			int idLast = fieldId % 10;
 			switch(idLast)
@@ -773,8 +773,8 @@ namespace AppDataContract {
 				case  14743167://14743167[7, 7, 1], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -783,13 +783,13 @@ namespace AppDataContract {
 			}
 		}		
 		
-		public override System.Attribute getClassAttribute(IMW.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case IMW.AttributeEnum.DataContract_DataContract: return new IMW.IMWSDataContract();
-			case IMW.AttributeEnum.Serializable: return new System.SerializableAttribute();
-			case IMW.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsReq") {	Namespace="", IsNullable=false};
+			case XmlManagedMsg.AttributeEnum.DataContract_DataContract: return new XmlManagedMsg.IMWSDataContract();
+			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsReq") {	Namespace="", IsNullable=false};
 			default: return null;
 			}			
 		}
@@ -817,7 +817,7 @@ namespace AppDataContract {
      
 		/// <remarks>true, 12425538[8, 3, 1], ByAttribute, use 4867010 - optional to set the value</remarks>
      	[Xml.XmlElementAttribute("groupNetworkProperties", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-     	[IMW.ListAttribute("AppDataContract.ClientGroupNetworkProperties")]
+     	[XmlManagedMsg.ListAttribute("AppDataContract.ClientGroupNetworkProperties")]
      	[DataMember()]
      	public System.Collections.Generic.List<ClientGroupNetworkProperties> groupNetworkProperties {
 			get{ return this.groupNetworkPropertiesField;}
@@ -835,9 +835,9 @@ namespace AppDataContract {
      		set{ }
 		}
 	 	
-     	public override IMW.Cdef getClassDef()
+     	public override XmlManagedMsg.Cdef getClassDef()
     	{
-			return new IMW.Cdef("GetNetworkPropertiesForClientGroupsResp", "AppDataContract", 514503021);
+			return new XmlManagedMsg.Cdef("GetNetworkPropertiesForClientGroupsResp", "AppDataContract", 514503021);
 		}
 		
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -911,7 +911,7 @@ namespace AppDataContract {
 			}
 		}
 		
-    	public override IMW.Fdef getFieldDef(int fieldId)
+    	public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     	{
 			int idLast = fieldId % 10;
 			
@@ -923,21 +923,21 @@ namespace AppDataContract {
 			case  12425538: //12425538[8, 3, 1], ByAttribute
 			// The fourth argument is true only for this field, matching the true flag in the
 			// field's remarks, and marks it as the list-valued field.
-			return new IMW.Fdef("groupNetworkProperties", IMW.PrimitiveType.Class, 12425538, true, false);
+			return new XmlManagedMsg.Fdef("groupNetworkProperties", XmlManagedMsg.PrimitiveType.Class, 12425538, true, false);
 			default: return null;
 			}			
 			default:
 				return null;
 			}
 		}
-		public override System.Collections.Generic.List<IMW.Fdef> getAllFields()
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<IMW.Fdef> list = new System.Collections.Generic.List<IMW.Fdef>();
-			list.Add(new IMW.Fdef("groupNetworkProperties", IMW.PrimitiveType.Class, 12425538, true, false));
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+			list.Add(new XmlManagedMsg.Fdef("groupNetworkProperties", XmlManagedMsg.PrimitiveType.Class, 12425538, true, false));
 			return list;
 		}
 		
-		public override System.Attribute getFieldAttribute(int fieldId, IMW.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{		
 			int idLast = fieldId % 10;
 			switch(idLast)
@@ -948,12 +948,12 @@ namespace AppDataContract {
 				case  12425538://12425538[8, 3, 1], ByAttribute
 				switch(attributeName)
                 {
-                case IMW.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute("groupNetworkProperties") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case XmlManagedMsg.AttributeEnum.Xml_XmlElementAttribute: return new Xml.XmlElementAttribute("groupNetworkProperties") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                 // The type name passed here uses a different namespace prefix from the
                 // ListAttribute on the property, so the two are not interchangeable when changing
                 // either one.
-                case IMW.AttributeEnum.Msg_IMWSList: return new IMW.ListAttribute("AppMsg.ClientGroupNetworkProperties");
-                case IMW.AttributeEnum.DataContract_DataMember: return new IMW.IMWSDataMember();
+                case XmlManagedMsg.AttributeEnum.Msg_IMWSList: return new XmlManagedMsg.ListAttribute("AppMsg.ClientGroupNetworkProperties");
+                case XmlManagedMsg.AttributeEnum.DataContract_DataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
                 }
                 default: return null;
@@ -962,13 +962,13 @@ namespace AppDataContract {
 			}
 		}		
 		
-		public override System.Attribute getClassAttribute(IMW.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case IMW.AttributeEnum.DataContract_DataContract: return new IMW.IMWSDataContract();
-			case IMW.AttributeEnum.Serializable: return new System.SerializableAttribute();
-			case IMW.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsResp") {	Namespace="", IsNullable=false};
+			case XmlManagedMsg.AttributeEnum.DataContract_DataContract: return new XmlManagedMsg.IMWSDataContract();
+			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.Xml_XmlRoot: return new Xml.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsResp") {	Namespace="", IsNullable=false};
 			default: return null;
 			}			
 		}

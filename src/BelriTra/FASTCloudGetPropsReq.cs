@@ -7,7 +7,7 @@ namespace BelriTra {
     using System.Collections.Generic;
     using System.Xml;
     using System.Security.Cryptography;
-    using DRS = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     /// <summary>
     /// Request that names one cloud by a 64-bit unsigned id so its properties can be read.
     /// </summary>
@@ -38,8 +38,8 @@ namespace BelriTra {
             set {
             }
         }
-        public override DRS.Cdef getClassDef(){
-            return new DRS.Cdef ( "FASTCloudGetPropsReq", "BelriTra", 218104833 );
+        public override XmlManagedMsg.Cdef getClassDef(){
+            return new XmlManagedMsg.Cdef ( "FASTCloudGetPropsReq", "BelriTra", 218104833 );
         }
         public override bool getFieldValue ( int fieldId, ref object fieldValue ){
             switch (fieldId % 10) {
@@ -88,14 +88,14 @@ namespace BelriTra {
                 default:return 0;
             }
         }
-        public override DRS.Fdef getFieldDef ( int fieldId ){
+        public override XmlManagedMsg.Fdef getFieldDef ( int fieldId ){
             switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 10030644:
                             // kPrimULongLong matches the 64-bit unsigned property type. Changing
                             // one without the other would break the conversion.
-                            return (new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "fastCloudId", XmlManagedMsg.PrimitiveType.kPrimULongLong, 10030644, false, false ));
                         default:break;
                     }
                     break;
@@ -103,21 +103,21 @@ namespace BelriTra {
             }
             return null;
         }
-        public override List<DRS.Fdef> getAllFields(){
-            var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644, false, false ));
+        public override List<XmlManagedMsg.Fdef> getAllFields(){
+            var fields = new List<XmlManagedMsg.Fdef>();
+			fields.Add ( new XmlManagedMsg.Fdef ( "fastCloudId", XmlManagedMsg.PrimitiveType.kPrimULongLong, 10030644, false, false ));
             return fields;
         }
-        public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){
+        public override System.Attribute getFieldAttribute ( int fieldId, XmlManagedMsg.AttributeEnum attributeName ){
             switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
                         case 10030644:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttribute:
                                     return (new XmlAttributeAttribute());
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -128,14 +128,14 @@ namespace BelriTra {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute ( DRS.AttributeEnum attributeName ){
+        public override System.Attribute getClassAttribute ( XmlManagedMsg.AttributeEnum attributeName ){
             switch (attributeName) {
-                case DRS.AttributeEnum.kSerializable:
+                case XmlManagedMsg.AttributeEnum.kSerializable:
                     return (new SerializableAttribute());
-                case DRS.AttributeEnum.kXmlRoot:
+                case XmlManagedMsg.AttributeEnum.kXmlRoot:
                     return (new XmlRootAttribute("EVGui_FASTCloudGetPropsReq") {Namespace = "", IsNullable = false});
-                case DRS.AttributeEnum.kDataContract:
-                    return new DRS.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:break;
             }
             return null;

@@ -7,7 +7,7 @@ namespace BelriTra {
     using System.Collections.Generic;
     using System.Xml;
     using System.Security.Cryptography;
-    using DRS = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     /// <summary>
     /// Response message that carries the list of search-engine cloud servers. The generic
     /// serializer reaches its single field through the numeric id 13402135 or the name
@@ -43,8 +43,8 @@ namespace BelriTra {
             set {
             }
         }
-        public override DRS.Cdef getClassDef(){
-            return new DRS.Cdef ( "FASTCloudServersResp", "BelriTra", 218104830 );
+        public override XmlManagedMsg.Cdef getClassDef(){
+            return new XmlManagedMsg.Cdef ( "FASTCloudServersResp", "BelriTra", 218104830 );
         }
         public override bool getFieldValue ( int fieldId, ref object fieldValue ){
             // Dispatch first on the last decimal digit of the id and then on the full id. For
@@ -116,14 +116,14 @@ namespace BelriTra {
                 default:return 0;
             }
         }
-        public override DRS.Fdef getFieldDef ( int fieldId ){
+        public override XmlManagedMsg.Fdef getFieldDef ( int fieldId ){
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 13402135:
                             // The fourth argument is true only for list-valued fields in these
                             // files, so here it marks this field as a list.
-                            return (new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135, true, false ));
+                            return (new XmlManagedMsg.Fdef ( "fastCloudServers", XmlManagedMsg.PrimitiveType.kPrimComplex, 13402135, true, false ));
                         default:break;
                     }
                     break;
@@ -131,26 +131,26 @@ namespace BelriTra {
             }
             return null;
         }
-        public override List<DRS.Fdef> getAllFields(){
-            var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135, true, false ));
+        public override List<XmlManagedMsg.Fdef> getAllFields(){
+            var fields = new List<XmlManagedMsg.Fdef>();
+			fields.Add ( new XmlManagedMsg.Fdef ( "fastCloudServers", XmlManagedMsg.PrimitiveType.kPrimComplex, 13402135, true, false ));
             return fields;
         }
-        public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){
+        public override System.Attribute getFieldAttribute ( int fieldId, XmlManagedMsg.AttributeEnum attributeName ){
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 13402135:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     return (new XmlElementAttribute("fastCloudServers") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kList:
+                                case XmlManagedMsg.AttributeEnum.kList:
                                     // The type name given here differs from the one in the List
                                     // attribute on the property ("BelriTra..."). Whatever
                                     // reads the two must agree on which name is used.
                                     return (new XmlManagedMsg.ListAttribute("EVGuiMsg.FASTCloudServer"));
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -161,14 +161,14 @@ namespace BelriTra {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute ( DRS.AttributeEnum attributeName ){
+        public override System.Attribute getClassAttribute ( XmlManagedMsg.AttributeEnum attributeName ){
             switch (attributeName) {
-                case DRS.AttributeEnum.kSerializable:
+                case XmlManagedMsg.AttributeEnum.kSerializable:
                     return (new SerializableAttribute());
-                case DRS.AttributeEnum.kXmlRoot:
+                case XmlManagedMsg.AttributeEnum.kXmlRoot:
                     return (new XmlRootAttribute("EVGui_FASTCloudServersResp") {Namespace = "", IsNullable = false});
-                case DRS.AttributeEnum.kDataContract:
-                    return new DRS.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:break;
             }
             return null;

@@ -7,7 +7,7 @@ namespace BelriTra {
     using System.Collections.Generic;
     using System.Xml;
     using System.Security.Cryptography;
-    using DRS = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     /// <summary>
     /// Request to change the properties and sharing settings of a cloud. It has six optional
     /// fields, and each one keeps its own specified flag.
@@ -142,8 +142,8 @@ namespace BelriTra {
             set {
             }
         }
-        public override DRS.Cdef getClassDef(){
-            return new DRS.Cdef ( "FASTCloudSetPropsReq", "BelriTra", 218104831 );
+        public override XmlManagedMsg.Cdef getClassDef(){
+            return new XmlManagedMsg.Cdef ( "FASTCloudSetPropsReq", "BelriTra", 218104831 );
         }
         /// <summary>
         /// Ids are grouped by their last digit. For example, 10416331 and 14151481 both end in 1,
@@ -302,37 +302,37 @@ namespace BelriTra {
                 default:return 0;
             }
         }
-        public override DRS.Fdef getFieldDef ( int fieldId ){
+        public override XmlManagedMsg.Fdef getFieldDef ( int fieldId ){
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10416331:
-                            return (new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "solrParam", XmlManagedMsg.PrimitiveType.kPrimComplex, 10416331, false, false ));
                         case 14151481:
-                            return (new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "fastCloud", XmlManagedMsg.PrimitiveType.kPrimComplex, 14151481, false, false ));
                         default:break;
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 4448675:
-                            return (new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675, true, false ));
+                            return (new XmlManagedMsg.Fdef ( "sharedClouds", XmlManagedMsg.PrimitiveType.kPrimComplex, 4448675, true, false ));
                         default:break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10913207:
-                            return (new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "fastCloudProps", XmlManagedMsg.PrimitiveType.kPrimComplex, 10913207, false, false ));
                         case 3667317:
-                            return (new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "newSearchEngineName", XmlManagedMsg.PrimitiveType.kPrimString, 3667317, false, false ));
                         default:break;
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 6768408:
-                            return (new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "unityServer", XmlManagedMsg.PrimitiveType.kPrimBool, 6768408, false, false ));
                         default:break;
                     }
                     break;
@@ -345,37 +345,37 @@ namespace BelriTra {
         /// first, then the elements. Code that depends on this order, such as writing attributes
         /// before child elements, would be affected if it changed.
         /// </summary>
-        public override List<DRS.Fdef> getAllFields(){
-            var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317, false, false ));
-			fields.Add ( new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408, false, false ));
-			fields.Add ( new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675, true, false ));
-			fields.Add ( new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207, false, false ));
-			fields.Add ( new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331, false, false ));
-			fields.Add ( new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481, false, false ));
+        public override List<XmlManagedMsg.Fdef> getAllFields(){
+            var fields = new List<XmlManagedMsg.Fdef>();
+			fields.Add ( new XmlManagedMsg.Fdef ( "newSearchEngineName", XmlManagedMsg.PrimitiveType.kPrimString, 3667317, false, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "unityServer", XmlManagedMsg.PrimitiveType.kPrimBool, 6768408, false, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "sharedClouds", XmlManagedMsg.PrimitiveType.kPrimComplex, 4448675, true, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "fastCloudProps", XmlManagedMsg.PrimitiveType.kPrimComplex, 10913207, false, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "solrParam", XmlManagedMsg.PrimitiveType.kPrimComplex, 10416331, false, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "fastCloud", XmlManagedMsg.PrimitiveType.kPrimComplex, 14151481, false, false ));
             return fields;
         }
-        public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){
+        public override System.Attribute getFieldAttribute ( int fieldId, XmlManagedMsg.AttributeEnum attributeName ){
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 10416331:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     // No element name is given here, so XmlSerializer falls back
                                     // to the property name.
                                     return (new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
                         case 14151481:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     return (new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -386,12 +386,12 @@ namespace BelriTra {
                     switch (fieldId) {
                         case 4448675:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     return (new XmlElementAttribute("sharedClouds") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kList:
+                                case XmlManagedMsg.AttributeEnum.kList:
                                     return (new XmlManagedMsg.ListAttribute("EVGuiMsg.SharingCloudEngine"));
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -402,19 +402,19 @@ namespace BelriTra {
                     switch (fieldId) {
                         case 10913207:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     return (new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
                         case 3667317:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttribute:
                                     return (new XmlAttributeAttribute());
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -425,10 +425,10 @@ namespace BelriTra {
                     switch (fieldId) {
                         case 6768408:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttribute:
                                     return (new XmlAttributeAttribute());
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -439,14 +439,14 @@ namespace BelriTra {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute ( DRS.AttributeEnum attributeName ){
+        public override System.Attribute getClassAttribute ( XmlManagedMsg.AttributeEnum attributeName ){
             switch (attributeName) {
-                case DRS.AttributeEnum.kSerializable:
+                case XmlManagedMsg.AttributeEnum.kSerializable:
                     return (new SerializableAttribute());
-                case DRS.AttributeEnum.kXmlRoot:
+                case XmlManagedMsg.AttributeEnum.kXmlRoot:
                     return (new XmlRootAttribute("EVGui_FASTCloudSetPropsReq") {Namespace = "", IsNullable = false});
-                case DRS.AttributeEnum.kDataContract:
-                    return new DRS.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:break;
             }
             return null;

@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using TracingPrototype_OpSvcs_XmlManagedMsg = XmlManagedMsg;
 
 namespace BelriTra
 {

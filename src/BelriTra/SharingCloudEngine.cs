@@ -7,7 +7,7 @@ namespace BelriTra {
     using System.Collections.Generic;
     using System.Xml;
     using System.Security.Cryptography;
-    using DRS = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     /// <summary>
     /// One sharing entry: a sharing type, an enabled switch and the cloud engines it covers.
     /// </summary>
@@ -77,8 +77,8 @@ namespace BelriTra {
             set {
             }
         }
-        public override DRS.Cdef getClassDef(){
-            return new DRS.Cdef ( "SharingCloudEngine", "BelriTra", 224336507 );
+        public override XmlManagedMsg.Cdef getClassDef(){
+            return new XmlManagedMsg.Cdef ( "SharingCloudEngine", "BelriTra", 224336507 );
         }
         /// <summary>
         /// 12396086 and 14848636 both end in 6 and so share the outer case. 1018689 ends in 9.
@@ -167,23 +167,23 @@ namespace BelriTra {
                 default:return 0;
             }
         }
-        public override DRS.Fdef getFieldDef ( int fieldId ){
+        public override XmlManagedMsg.Fdef getFieldDef ( int fieldId ){
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 12396086:
                             // The last argument is true only for this enum field among the fields
                             // shown, and false for the others.
-                            return (new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086, false, true ));
+                            return (new XmlManagedMsg.Fdef ( "sharingType", XmlManagedMsg.PrimitiveType.kPrimEnum, 12396086, false, true ));
                         case 14848636:
-                            return (new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636, true, false ));
+                            return (new XmlManagedMsg.Fdef ( "cloudEngines", XmlManagedMsg.PrimitiveType.kPrimComplex, 14848636, true, false ));
                         default:break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1018689:
-                            return (new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689, false, false ));
+                            return (new XmlManagedMsg.Fdef ( "enabled", XmlManagedMsg.PrimitiveType.kPrimBool, 1018689, false, false ));
                         default:break;
                     }
                     break;
@@ -191,38 +191,38 @@ namespace BelriTra {
             }
             return null;
         }
-        public override List<DRS.Fdef> getAllFields(){
-            var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086, false, true ));
-			fields.Add ( new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689, false, false ));
+        public override List<XmlManagedMsg.Fdef> getAllFields(){
+            var fields = new List<XmlManagedMsg.Fdef>();
+			fields.Add ( new XmlManagedMsg.Fdef ( "sharingType", XmlManagedMsg.PrimitiveType.kPrimEnum, 12396086, false, true ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "enabled", XmlManagedMsg.PrimitiveType.kPrimBool, 1018689, false, false ));
 			// The enum and bool attributes are listed before the element list, the same order used
 			// by the other messages.
-			fields.Add ( new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636, true, false ));
+			fields.Add ( new XmlManagedMsg.Fdef ( "cloudEngines", XmlManagedMsg.PrimitiveType.kPrimComplex, 14848636, true, false ));
             return fields;
         }
-        public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){
+        public override System.Attribute getFieldAttribute ( int fieldId, XmlManagedMsg.AttributeEnum attributeName ){
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
                         case 12396086:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttribute:
                                     return (new XmlAttributeAttribute());
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
                         case 14848636:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlElement:
+                                case XmlManagedMsg.AttributeEnum.kXmlElement:
                                     return (new XmlElementAttribute("cloudEngines") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
-                                case DRS.AttributeEnum.kList:
+                                case XmlManagedMsg.AttributeEnum.kList:
                                     // Here too the list type name uses the "EVGuiMsg." prefix,
                                     // while the property attribute uses "BelriTra.".
                                     return (new XmlManagedMsg.ListAttribute("EVGuiMsg.CloudEngine"));
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -233,10 +233,10 @@ namespace BelriTra {
                     switch (fieldId) {
                         case 1018689:
                             switch (attributeName) {
-                                case DRS.AttributeEnum.kXmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttribute:
                                     return (new XmlAttributeAttribute());
-                                case DRS.AttributeEnum.kDataMember:
-                                    return new DRS.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:break;
                             }
                             return null;
@@ -247,14 +247,14 @@ namespace BelriTra {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute ( DRS.AttributeEnum attributeName ){
+        public override System.Attribute getClassAttribute ( XmlManagedMsg.AttributeEnum attributeName ){
             switch (attributeName) {
-                case DRS.AttributeEnum.kSerializable:
+                case XmlManagedMsg.AttributeEnum.kSerializable:
                     return (new SerializableAttribute());
-                case DRS.AttributeEnum.kXmlRoot:
+                case XmlManagedMsg.AttributeEnum.kXmlRoot:
                     return (new XmlRootAttribute("EVGui_SharingCloudEngine") {Namespace = "", IsNullable = false});
-                case DRS.AttributeEnum.kDataContract:
-                    return new DRS.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:break;
             }
             return null;

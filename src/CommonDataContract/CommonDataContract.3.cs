@@ -1,6 +1,6 @@
 namespace CommonDataContract {
     using System;
-    using CommonMsg = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
 
 
     /// <summary>

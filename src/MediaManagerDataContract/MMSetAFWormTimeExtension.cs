@@ -1,6 +1,6 @@
 namespace MediaManagerDataContract
 {
-    using WebServiceMsg = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
 
 
     /// <summary>
@@ -191,14 +191,14 @@ namespace MediaManagerDataContract
                     switch (fieldId)
                     {
                         case 6894603:
-                            return new XmlManagedMsg.Fdef("lockTimeStamp", WebServiceMsg.PrimitiveType.PT_INT64, 6894603, false, false);
+                            return new XmlManagedMsg.Fdef("lockTimeStamp", XmlManagedMsg.PrimitiveType.PT_INT64, 6894603, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 2006048:
-                            return new XmlManagedMsg.Fdef("AFId", WebServiceMsg.PrimitiveType.PT_INT64, 2006048, false, false);
+                            return new XmlManagedMsg.Fdef("AFId", XmlManagedMsg.PrimitiveType.PT_INT64, 2006048, false, false);
                     }
                     break;
             }
@@ -214,8 +214,8 @@ namespace MediaManagerDataContract
             // These ids and names must match those used in getFieldValue, setFieldValue,
             // getFieldDef and getNameToFieldId. Otherwise a field is listed here but cannot be
             // read or written by id.
-            fields.Add(new XmlManagedMsg.Fdef("lockTimeStamp", WebServiceMsg.PrimitiveType.PT_INT64, 6894603, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("AFId", WebServiceMsg.PrimitiveType.PT_INT64, 2006048, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lockTimeStamp", XmlManagedMsg.PrimitiveType.PT_INT64, 6894603, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("AFId", XmlManagedMsg.PrimitiveType.PT_INT64, 2006048, false, false));
             return fields;
         }
 
@@ -234,9 +234,9 @@ namespace MediaManagerDataContract
                         case 6894603:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -248,9 +248,9 @@ namespace MediaManagerDataContract
                         case 2006048:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -267,11 +267,11 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case WebServiceMsg.AttributeEnum.DATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
-                case WebServiceMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case WebServiceMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AFTimestamps") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -476,14 +476,14 @@ namespace MediaManagerDataContract
                         case 5746910:
                             // The true argument is what marks this field as a list in its
                             // definition. The element type is INT64, not the list itself.
-                            return new XmlManagedMsg.Fdef("AFIdList", WebServiceMsg.PrimitiveType.PT_INT64, 5746910, true, false);
+                            return new XmlManagedMsg.Fdef("AFIdList", XmlManagedMsg.PrimitiveType.PT_INT64, 5746910, true, false);
                     }
                     break;
                 case 2:
                     switch (fieldId)
                     {
                         case 3877352:
-                            return new XmlManagedMsg.Fdef("SIDBStoreId", WebServiceMsg.PrimitiveType.PT_INT32, 3877352, false, false);
+                            return new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.PT_INT32, 3877352, false, false);
                     }
                     break;
             }
@@ -496,10 +496,10 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("SIDBStoreId", WebServiceMsg.PrimitiveType.PT_INT32, 3877352, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.PT_INT32, 3877352, false, false));
             // The list comes after the store id in this order, which differs from the order of the
             // field-id cases in the lookups.
-            fields.Add(new XmlManagedMsg.Fdef("AFIdList", WebServiceMsg.PrimitiveType.PT_INT64, 5746910, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("AFIdList", XmlManagedMsg.PrimitiveType.PT_INT64, 5746910, true, false));
             return fields;
         }
 
@@ -518,11 +518,11 @@ namespace MediaManagerDataContract
                             {
                                 // The list field is described by XMLELEMENT and LISTATTR.
                                 // XMLATTRIBUTE falls through to null for it.
-                                case WebServiceMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute("AFIdList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case WebServiceMsg.AttributeEnum.LISTATTR:
+                                case XmlManagedMsg.AttributeEnum.LISTATTR:
                                     return new XmlManagedMsg.ListAttribute("long");
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -534,9 +534,9 @@ namespace MediaManagerDataContract
                         case 3877352:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -553,11 +553,11 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case WebServiceMsg.AttributeEnum.DATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
-                case WebServiceMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case WebServiceMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_MMSetAFWormTimeExtensionReq") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -759,7 +759,7 @@ namespace MediaManagerDataContract
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", WebServiceMsg.PrimitiveType.PT_INT32, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT32, 10268693, false, false);
                     }
                     break;
                 case 5:
@@ -768,7 +768,7 @@ namespace MediaManagerDataContract
                         case 4691555:
                             // PT_CLASS with the list flag set means each element is built through
                             // getElementInstance.
-                            return new XmlManagedMsg.Fdef("afList", WebServiceMsg.PrimitiveType.PT_CLASS, 4691555, true, false);
+                            return new XmlManagedMsg.Fdef("afList", XmlManagedMsg.PrimitiveType.PT_CLASS, 4691555, true, false);
                     }
                     break;
             }
@@ -783,8 +783,8 @@ namespace MediaManagerDataContract
             // errorCode is listed before afList here, although the properties declare afList
             // first.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", WebServiceMsg.PrimitiveType.PT_INT32, 10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("afList", WebServiceMsg.PrimitiveType.PT_CLASS, 4691555, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT32, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("afList", XmlManagedMsg.PrimitiveType.PT_CLASS, 4691555, true, false));
             return fields;
         }
 
@@ -801,9 +801,9 @@ namespace MediaManagerDataContract
                         case 10268693:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -815,13 +815,13 @@ namespace MediaManagerDataContract
                         case 4691555:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute("afList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case WebServiceMsg.AttributeEnum.LISTATTR:
+                                case XmlManagedMsg.AttributeEnum.LISTATTR:
                                     // The type name returned here must match what consumers of
                                     // LISTATTR expect for this list's element type.
                                     return new XmlManagedMsg.ListAttribute("MediaManagerMsg.AFTimestamps");
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -838,11 +838,11 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case WebServiceMsg.AttributeEnum.DATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
-                case WebServiceMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case WebServiceMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_MMSetAFWormTimeExtensionResp") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -1174,35 +1174,35 @@ namespace MediaManagerDataContract
                     switch (fieldId)
                     {
                         case 2373150:
-                            return new XmlManagedMsg.Fdef("MPId", WebServiceMsg.PrimitiveType.PT_INT32, 2373150, false, false);
+                            return new XmlManagedMsg.Fdef("MPId", XmlManagedMsg.PrimitiveType.PT_INT32, 2373150, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", WebServiceMsg.PrimitiveType.PT_INT32, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT32, 10268693, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 2442344:
-                            return new XmlManagedMsg.Fdef("chunkId", WebServiceMsg.PrimitiveType.PT_INT64, 2442344, false, false);
+                            return new XmlManagedMsg.Fdef("chunkId", XmlManagedMsg.PrimitiveType.PT_INT64, 2442344, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 9278327:
-                            return new XmlManagedMsg.Fdef("extensionTimeStamp", WebServiceMsg.PrimitiveType.PT_INT64, 9278327, false, false);
+                            return new XmlManagedMsg.Fdef("extensionTimeStamp", XmlManagedMsg.PrimitiveType.PT_INT64, 9278327, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 9277909:
-                            return new XmlManagedMsg.Fdef("volumeId", WebServiceMsg.PrimitiveType.PT_INT32, 9277909, false, false);
+                            return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.PT_INT32, 9277909, false, false);
                     }
                     break;
             }
@@ -1217,11 +1217,11 @@ namespace MediaManagerDataContract
             // This order follows the property declarations, not the order of the id cases in the
             // lookups.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("volumeId", WebServiceMsg.PrimitiveType.PT_INT32, 9277909, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", WebServiceMsg.PrimitiveType.PT_INT32, 10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MPId", WebServiceMsg.PrimitiveType.PT_INT32, 2373150, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("extensionTimeStamp", WebServiceMsg.PrimitiveType.PT_INT64, 9278327, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("chunkId", WebServiceMsg.PrimitiveType.PT_INT64, 2442344, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.PT_INT32, 9277909, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT32, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MPId", XmlManagedMsg.PrimitiveType.PT_INT32, 2373150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("extensionTimeStamp", XmlManagedMsg.PrimitiveType.PT_INT64, 9278327, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("chunkId", XmlManagedMsg.PrimitiveType.PT_INT64, 2442344, false, false));
             return fields;
         }
 
@@ -1240,9 +1240,9 @@ namespace MediaManagerDataContract
                         case 2373150:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1254,9 +1254,9 @@ namespace MediaManagerDataContract
                         case 10268693:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1268,9 +1268,9 @@ namespace MediaManagerDataContract
                         case 2442344:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1282,9 +1282,9 @@ namespace MediaManagerDataContract
                         case 9278327:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1296,9 +1296,9 @@ namespace MediaManagerDataContract
                         case 9277909:
                             switch (attributeName)
                             {
-                                case WebServiceMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case WebServiceMsg.AttributeEnum.DATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
@@ -1315,11 +1315,11 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case WebServiceMsg.AttributeEnum.DATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
-                case WebServiceMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case WebServiceMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_ChunkTimestamps") { Namespace = "", IsNullable = false };
             }
             return null;

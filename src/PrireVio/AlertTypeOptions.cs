@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace PrireVio {
 #region Imports
 
-using XmlMsg = global::XmlManagedMsg;
+using XmlManagedMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
@@ -116,8 +116,8 @@ public bool alertCriteriaIdFieldSpecified = false;
         }
     }
 #region CSMessageBase Overrides
-    public override XmlMsg.Cdef getClassDef() {
-        return new XmlMsg.Cdef("AlertTypeOptions", "PrireVio", 2017069864);
+    public override XmlManagedMsg.Cdef getClassDef() {
+        return new XmlManagedMsg.Cdef("AlertTypeOptions", "PrireVio", 2017069864);
     }
 
     /// <summary>
@@ -274,11 +274,11 @@ public bool alertCriteriaIdFieldSpecified = false;
     /// The two ids are typed Int64 to match the long properties; a different primitive kind would
     /// no longer agree with the unboxing in setFieldValue.
     /// </summary>
-    public override XmlMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 0: {
                 if (fieldId == 1554950) {
-                    return new XmlMsg.Fdef("alertCriteriaName", XmlMsg.PrimitiveType.String, 1554950, false, false);
+                    return new XmlManagedMsg.Fdef("alertCriteriaName", XmlManagedMsg.PrimitiveType.String, 1554950, false, false);
                 }
 
                 return null;
@@ -286,7 +286,7 @@ public bool alertCriteriaIdFieldSpecified = false;
 
             case 3: {
                 if (fieldId == 7385713) {
-                    return new XmlMsg.Fdef("alertTypeId", XmlMsg.PrimitiveType.Int64, 7385713, false, false);
+                    return new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.Int64, 7385713, false, false);
                 }
 
                 return null;
@@ -294,7 +294,7 @@ public bool alertCriteriaIdFieldSpecified = false;
 
             case 7: {
                 if (fieldId == 1057377) {
-                    return new XmlMsg.Fdef("alertTypeName", XmlMsg.PrimitiveType.String, 1057377, false, false);
+                    return new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.String, 1057377, false, false);
                 }
 
                 return null;
@@ -302,7 +302,7 @@ public bool alertCriteriaIdFieldSpecified = false;
 
             case 8: {
                 if (fieldId == 5500758) {
-                    return new XmlMsg.Fdef("alertCriteriaId", XmlMsg.PrimitiveType.Int64, 5500758, false, false);
+                    return new XmlManagedMsg.Fdef("alertCriteriaId", XmlManagedMsg.PrimitiveType.Int64, 5500758, false, false);
                 }
 
                 return null;
@@ -311,28 +311,28 @@ public bool alertCriteriaIdFieldSpecified = false;
         return null;
     }
 
-    public override List<XmlMsg.Fdef> getAllFields() {
-        List<XmlMsg.Fdef> result = new List<XmlMsg.Fdef>();
-        result.Add(new XmlMsg.Fdef("alertTypeId", XmlMsg.PrimitiveType.Int64, 7385713, false, false));
-        result.Add(new XmlMsg.Fdef("alertTypeName", XmlMsg.PrimitiveType.String, 1057377, false, false));
-        result.Add(new XmlMsg.Fdef("alertCriteriaName", XmlMsg.PrimitiveType.String, 1554950, false, false));
-        result.Add(new XmlMsg.Fdef("alertCriteriaId", XmlMsg.PrimitiveType.Int64, 5500758, false, false));
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
+        result.Add(new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.Int64, 7385713, false, false));
+        result.Add(new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.String, 1057377, false, false));
+        result.Add(new XmlManagedMsg.Fdef("alertCriteriaName", XmlManagedMsg.PrimitiveType.String, 1554950, false, false));
+        result.Add(new XmlManagedMsg.Fdef("alertCriteriaId", XmlManagedMsg.PrimitiveType.Int64, 5500758, false, false));
         return result;
     }
 
     /// <summary>
     /// Every field here is an XML attribute, so a request for the XmlElement kind returns null.
     /// </summary>
-    public override Attribute getFieldAttribute(int fieldId, XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
             case 0: {
                 if (fieldId == 1554950) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -346,11 +346,11 @@ public bool alertCriteriaIdFieldSpecified = false;
             case 3: {
                 if (fieldId == 7385713) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -364,11 +364,11 @@ public bool alertCriteriaIdFieldSpecified = false;
             case 7: {
                 if (fieldId == 1057377) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -382,11 +382,11 @@ public bool alertCriteriaIdFieldSpecified = false;
             case 8: {
                 if (fieldId == 5500758) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -401,15 +401,15 @@ public bool alertCriteriaIdFieldSpecified = false;
         return null;
     }
 
-    public override Attribute getClassAttribute(XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlMsg.AttributeEnum.DataContract: {
-                return new XmlMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.DataContract: {
+                return new XmlManagedMsg.IMWSDataContract();
             }
-            case XmlMsg.AttributeEnum.Serializable: {
+            case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertTypeOptions") {
                     Namespace = "", IsNullable = false};
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Xms = XmlManagedMsg;
 
 namespace PrireVio {
     /// <summary>
@@ -261,10 +260,10 @@ namespace PrireVio {
                 case 4:
                 {
                     if ((fieldId == 7670204)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -276,16 +275,16 @@ namespace PrireVio {
                 case 5:
                 {
                     if ((fieldId == 13518495)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlElement)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
                             return new XmlElementAttribute("alibabaVMInfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.List)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.List)) {
                                 // The element type name given here differs from the ListAttribute
                                 // on the property. Changing either one changes what callers see
                                 // through this path.
                                 return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.AlibabaVMInfo");
                             } else {
-                                if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                                if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 } else {
                                     return null;
@@ -298,10 +297,10 @@ namespace PrireVio {
                 case 7:
                 {
                     if ((fieldId == 2868477)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -319,13 +318,13 @@ namespace PrireVio {
         /// here gives null.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
-            if ((attributeName == Xms.AttributeEnum.IMWSDataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == Xms.AttributeEnum.Serializable)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
-            if ((attributeName == Xms.AttributeEnum.XmlRoot)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 // The root name and empty namespace must match the XmlRoot on the class, so both
                 // paths produce the same element.
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlibabaDestinationInfo") { Namespace = "", IsNullable = false };

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Xms = XmlManagedMsg;
 
 namespace PrireVio {
     /// <summary>
@@ -177,10 +176,10 @@ namespace PrireVio {
                 case 2:
                 {
                     if ((fieldId == 14215512)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -192,10 +191,10 @@ namespace PrireVio {
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -209,13 +208,13 @@ namespace PrireVio {
         }
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
-            if ((attributeName == Xms.AttributeEnum.IMWSDataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == Xms.AttributeEnum.Serializable)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
-            if ((attributeName == Xms.AttributeEnum.XmlRoot)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 // Must match the XmlRoot on the class so both paths produce the same element name.
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlibabaDestinationInfoNic") { Namespace = "", IsNullable = false };
             }

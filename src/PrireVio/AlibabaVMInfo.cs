@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Xms = XmlManagedMsg;
 
 namespace PrireVio {
     /// <summary>
@@ -367,10 +366,10 @@ namespace PrireVio {
                 case 3:
                 {
                     if ((fieldId == 542063)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -382,10 +381,10 @@ namespace PrireVio {
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -397,16 +396,16 @@ namespace PrireVio {
                 case 8:
                 {
                     if ((fieldId == 13552948)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlElement)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute("securityGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.List)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.List)) {
                                 // The element type names given in this method differ from the
                                 // ListAttribute values on the properties. Each path reports its
                                 // own string.
                                 return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.VMSecurityGroupInfo");
                             } else {
-                                if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                                if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 } else {
                                     return null;
@@ -419,10 +418,10 @@ namespace PrireVio {
                 case 9:
                 {
                     if ((fieldId == 690619)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -430,13 +429,13 @@ namespace PrireVio {
                         }
                     }
                     if ((fieldId == 3381099)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlElement)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute("nics") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.List)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.List)) {
                                 return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.AlibabaDestinationInfoNic");
                             } else {
-                                if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                                if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 } else {
                                     return null;
@@ -445,10 +444,10 @@ namespace PrireVio {
                         }
                     }
                     if ((fieldId == 2787239)) {
-                        if ((attributeName == Xms.AttributeEnum.XmlAttribute)) {
+                        if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         } else {
-                            if ((attributeName == Xms.AttributeEnum.IMWSDataMember)) {
+                            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                                 return new XmlManagedMsg.IMWSDataMember();
                             } else {
                                 return null;
@@ -466,13 +465,13 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
-            if ((attributeName == Xms.AttributeEnum.IMWSDataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == Xms.AttributeEnum.Serializable)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
-            if ((attributeName == Xms.AttributeEnum.XmlRoot)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 // Must match the class's XmlRoot name and empty namespace so both paths agree.
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlibabaVMInfo") { Namespace = "", IsNullable = false };
             }

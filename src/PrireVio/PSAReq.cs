@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace PrireVio {
 #region Imports
 
-using XmlMsg = global::XmlManagedMsg;
+using XmlManagedMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
@@ -154,8 +154,8 @@ public bool urlFieldSpecified = false;
     /// The name, namespace and number here identify this message type to the XmlManagedMsg layer
     /// and must stay as they are.
     /// </summary>
-    public override XmlMsg.Cdef getClassDef() {
-        return new XmlMsg.Cdef("PSAReq", "PrireVio", 2016681248);
+    public override XmlManagedMsg.Cdef getClassDef() {
+        return new XmlManagedMsg.Cdef("PSAReq", "PrireVio", 2016681248);
     }
 
     /// <summary>
@@ -340,11 +340,11 @@ public bool urlFieldSpecified = false;
     /// The ids, names and kinds here must match getAllFields and getNameToFieldId. The type field
     /// is the only one whose last flag is true, and it is the enum.
     /// </summary>
-    public override XmlMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 0: {
                 if (fieldId == 3575610) {
-                    return new XmlMsg.Fdef("type", XmlMsg.PrimitiveType.Enum, 3575610, false, true);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                 }
 
                 return null;
@@ -352,7 +352,7 @@ public bool urlFieldSpecified = false;
 
             case 1: {
                 if (fieldId == 4450391) {
-                    return new XmlMsg.Fdef("credential", XmlMsg.PrimitiveType.CSMessage, 4450391, false, false);
+                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CSMessage, 4450391, false, false);
                 }
 
                 return null;
@@ -360,7 +360,7 @@ public bool urlFieldSpecified = false;
 
             case 2: {
                 if (fieldId == 11510952) {
-                    return new XmlMsg.Fdef("companyName", XmlMsg.PrimitiveType.String, 11510952, false, false);
+                    return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.String, 11510952, false, false);
                 }
 
                 return null;
@@ -368,7 +368,7 @@ public bool urlFieldSpecified = false;
 
             case 8: {
                 if (fieldId == 5081438) {
-                    return new XmlMsg.Fdef("apiVersion", XmlMsg.PrimitiveType.String, 5081438, false, false);
+                    return new XmlManagedMsg.Fdef("apiVersion", XmlManagedMsg.PrimitiveType.String, 5081438, false, false);
                 }
 
                 return null;
@@ -376,7 +376,7 @@ public bool urlFieldSpecified = false;
 
             case 9: {
                 if (fieldId == 116079) {
-                    return new XmlMsg.Fdef("url", XmlMsg.PrimitiveType.String, 116079, false, false);
+                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false);
                 }
 
                 return null;
@@ -388,13 +388,13 @@ public bool urlFieldSpecified = false;
     /// <summary>
     /// Lists all fields, with the nested credential message last.
     /// </summary>
-    public override List<XmlMsg.Fdef> getAllFields() {
-        List<XmlMsg.Fdef> result = new List<XmlMsg.Fdef>();
-        result.Add(new XmlMsg.Fdef("apiVersion", XmlMsg.PrimitiveType.String, 5081438, false, false));
-        result.Add(new XmlMsg.Fdef("companyName", XmlMsg.PrimitiveType.String, 11510952, false, false));
-        result.Add(new XmlMsg.Fdef("type", XmlMsg.PrimitiveType.Enum, 3575610, false, true));
-        result.Add(new XmlMsg.Fdef("url", XmlMsg.PrimitiveType.String, 116079, false, false));
-        result.Add(new XmlMsg.Fdef("credential", XmlMsg.PrimitiveType.CSMessage, 4450391, false, false));
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
+        result.Add(new XmlManagedMsg.Fdef("apiVersion", XmlManagedMsg.PrimitiveType.String, 5081438, false, false));
+        result.Add(new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.String, 11510952, false, false));
+        result.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+        result.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false));
+        result.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CSMessage, 4450391, false, false));
         return result;
     }
 
@@ -403,16 +403,16 @@ public bool urlFieldSpecified = false;
     /// field does not carry returns null. For example, the XmlElement kind of an attribute-mapped
     /// field gives null.
     /// </summary>
-    public override Attribute getFieldAttribute(int fieldId, XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
             case 0: {
                 if (fieldId == 3575610) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -426,12 +426,12 @@ public bool urlFieldSpecified = false;
             case 1: {
                 if (fieldId == 4450391) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlElement: {
+                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -445,11 +445,11 @@ public bool urlFieldSpecified = false;
             case 2: {
                 if (fieldId == 11510952) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -463,11 +463,11 @@ public bool urlFieldSpecified = false;
             case 8: {
                 if (fieldId == 5081438) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -481,11 +481,11 @@ public bool urlFieldSpecified = false;
             case 9: {
                 if (fieldId == 116079) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -503,15 +503,15 @@ public bool urlFieldSpecified = false;
     /// <summary>
     /// Mirrors the attributes on the class. The root name here must equal the XmlRoot declaration.
     /// </summary>
-    public override Attribute getClassAttribute(XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlMsg.AttributeEnum.DataContract: {
-                return new XmlMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.DataContract: {
+                return new XmlManagedMsg.IMWSDataContract();
             }
-            case XmlMsg.AttributeEnum.Serializable: {
+            case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_PSAReq") {
                     Namespace = "", IsNullable = false};
             }

@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace PrireVio {
 #region Imports
 
-using XmlMsg = global::XmlManagedMsg;
+using XmlManagedMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
@@ -92,8 +92,8 @@ public bool urlFieldSpecified = false;
         }
     }
 #region CSMessageBase Overrides
-    public override XmlMsg.Cdef getClassDef() {
-        return new XmlMsg.Cdef("PushConnector", "PrireVio", 2023813683);
+    public override XmlManagedMsg.Cdef getClassDef() {
+        return new XmlManagedMsg.Cdef("PushConnector", "PrireVio", 2023813683);
     }
 
     /// <summary>
@@ -225,11 +225,11 @@ public bool urlFieldSpecified = false;
         }
         return 0;
     }
-    public override XmlMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 4: {
                 if (fieldId == 3853434) {
-                    return new XmlMsg.Fdef("template", XmlMsg.PrimitiveType.String, 3853434, false, false);
+                    return new XmlManagedMsg.Fdef("template", XmlManagedMsg.PrimitiveType.String, 3853434, false, false);
                 }
 
                 return null;
@@ -237,7 +237,7 @@ public bool urlFieldSpecified = false;
 
             case 7: {
                 if (fieldId == 9774467) {
-                    return new XmlMsg.Fdef("enable", XmlMsg.PrimitiveType.Bool, 9774467, false, false);
+                    return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, 9774467, false, false);
                 }
 
                 return null;
@@ -245,7 +245,7 @@ public bool urlFieldSpecified = false;
 
             case 9: {
                 if (fieldId == 116079) {
-                    return new XmlMsg.Fdef("url", XmlMsg.PrimitiveType.String, 116079, false, false);
+                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false);
                 }
 
                 return null;
@@ -257,24 +257,24 @@ public bool urlFieldSpecified = false;
     /// <summary>
     /// Lists the fields in the same order as the properties are declared.
     /// </summary>
-    public override List<XmlMsg.Fdef> getAllFields() {
-        List<XmlMsg.Fdef> result = new List<XmlMsg.Fdef>();
-        result.Add(new XmlMsg.Fdef("template", XmlMsg.PrimitiveType.String, 3853434, false, false));
-        result.Add(new XmlMsg.Fdef("enable", XmlMsg.PrimitiveType.Bool, 9774467, false, false));
-        result.Add(new XmlMsg.Fdef("url", XmlMsg.PrimitiveType.String, 116079, false, false));
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
+        result.Add(new XmlManagedMsg.Fdef("template", XmlManagedMsg.PrimitiveType.String, 3853434, false, false));
+        result.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, 9774467, false, false));
+        result.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false));
         return result;
     }
 
-    public override Attribute getFieldAttribute(int fieldId, XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
             case 4: {
                 if (fieldId == 3853434) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -288,11 +288,11 @@ public bool urlFieldSpecified = false;
             case 7: {
                 if (fieldId == 9774467) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -306,11 +306,11 @@ public bool urlFieldSpecified = false;
             case 9: {
                 if (fieldId == 116079) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlAttribute: {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -325,15 +325,15 @@ public bool urlFieldSpecified = false;
         return null;
     }
 
-    public override Attribute getClassAttribute(XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlMsg.AttributeEnum.DataContract: {
-                return new XmlMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.DataContract: {
+                return new XmlManagedMsg.IMWSDataContract();
             }
-            case XmlMsg.AttributeEnum.Serializable: {
+            case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_PushConnector") {
                     Namespace = "", IsNullable = false};
             }

@@ -1,7 +1,7 @@
 namespace PrireVio {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using IMWSSerialize = XmlManagedMsg;
+    using XmlManagedMsg = XmlManagedMsg;
     using System;
     
 

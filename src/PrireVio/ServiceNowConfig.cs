@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace PrireVio {
 #region Imports
 
-using XmlMsg = global::XmlManagedMsg;
+using XmlManagedMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
@@ -46,8 +46,8 @@ public bool pushConnectorFieldSpecified = false;
         }
     }
 #region CSMessageBase Overrides
-    public override XmlMsg.Cdef getClassDef() {
-        return new XmlMsg.Cdef("ServiceNowConfig", "PrireVio", 2020768419);
+    public override XmlManagedMsg.Cdef getClassDef() {
+        return new XmlManagedMsg.Cdef("ServiceNowConfig", "PrireVio", 2020768419);
     }
 
     /// <summary>
@@ -145,11 +145,11 @@ public bool pushConnectorFieldSpecified = false;
     /// <summary>
     /// The field is typed CSMessage because the value is a nested message, not a primitive.
     /// </summary>
-    public override XmlMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 3: {
                 if (fieldId == 115283) {
-                    return new XmlMsg.Fdef("pushConnector", XmlMsg.PrimitiveType.CSMessage, 115283, false, false);
+                    return new XmlManagedMsg.Fdef("pushConnector", XmlManagedMsg.PrimitiveType.CSMessage, 115283, false, false);
                 }
 
                 return null;
@@ -158,23 +158,23 @@ public bool pushConnectorFieldSpecified = false;
         return null;
     }
 
-    public override List<XmlMsg.Fdef> getAllFields() {
-        List<XmlMsg.Fdef> result = new List<XmlMsg.Fdef>();
-        result.Add(new XmlMsg.Fdef("pushConnector", XmlMsg.PrimitiveType.CSMessage, 115283, false, false));
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
+        result.Add(new XmlManagedMsg.Fdef("pushConnector", XmlManagedMsg.PrimitiveType.CSMessage, 115283, false, false));
         return result;
     }
 
-    public override Attribute getFieldAttribute(int fieldId, XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId%10) {
             case 3: {
                 if (fieldId == 115283) {
                     switch (attributeName) {
-                        case XmlMsg.AttributeEnum.XmlElement: {
+                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
-                        case XmlMsg.AttributeEnum.DataMember: {
-                            return new XmlMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember: {
+                            return new XmlManagedMsg.IMWSDataMember();
                         }
 
                     }
@@ -189,15 +189,15 @@ public bool pushConnectorFieldSpecified = false;
         return null;
     }
 
-    public override Attribute getClassAttribute(XmlMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlMsg.AttributeEnum.DataContract: {
-                return new XmlMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.DataContract: {
+                return new XmlManagedMsg.IMWSDataContract();
             }
-            case XmlMsg.AttributeEnum.Serializable: {
+            case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRoot: {
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_ServiceNowConfig") {
                     Namespace = "", IsNullable = false};
             }

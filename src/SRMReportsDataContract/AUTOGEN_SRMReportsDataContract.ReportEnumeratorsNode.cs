@@ -1,6 +1,5 @@
 using System;
 using XmlManagedMsg;
-using CrMsgBase = XmlManagedMsg;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 
@@ -101,7 +100,7 @@ namespace SRMReportsDataContract
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Enumerator", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [CrMsgBase.ListAttribute("SRMReportsDataContract.ReportEnumeratorNode")]
+        [XmlManagedMsg.ListAttribute("SRMReportsDataContract.ReportEnumeratorNode")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<ReportEnumeratorNode> Enumerator
         {
@@ -344,7 +343,7 @@ namespace SRMReportsDataContract
             return 0;
         }
 
-        public override CrMsgBase.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch(fieldId%10)
             {
@@ -354,7 +353,7 @@ namespace SRMReportsDataContract
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
-                            return new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false);
+                            return new XmlManagedMsg.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false);
                         }
                     } // end inner switch
                     break;
@@ -365,7 +364,7 @@ namespace SRMReportsDataContract
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
-                            return new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532, false, false);
+                            return new XmlManagedMsg.Fdef("total", PrimitiveType.INT, 9886532, false, false);
                         }
                     } // end inner switch
                     break;
@@ -376,7 +375,7 @@ namespace SRMReportsDataContract
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
-                            return new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false);
+                            return new XmlManagedMsg.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false);
                         }
                     } // end inner switch
                     break;
@@ -389,7 +388,7 @@ namespace SRMReportsDataContract
                         {
                             // The fourth argument is true only for the list field, matching the
                             // ListAttribute on Enumerator.
-                            return new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false);
+                            return new XmlManagedMsg.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false);
                         }
                     } // end inner switch
                     break;
@@ -398,15 +397,15 @@ namespace SRMReportsDataContract
             return null;
         }
 
-        public override System.Collections.Generic.List<CrMsgBase.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<CrMsgBase.Fdef> fdl = new System.Collections.Generic.List<CrMsgBase.Fdef>();
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list repeats the ids and types from getFieldDef; when a field is added or
             // renamed, both places and getNameToFieldId must change together.
-            fdl.Add(new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false));
-            fdl.Add(new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532, false, false));
-            fdl.Add(new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false));
-            fdl.Add(new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false));
+            fdl.Add(new XmlManagedMsg.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("total", PrimitiveType.INT, 9886532, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false));
             return fdl;
         }
 
