@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using IMWSDataMember = System.Runtime.Serialization.DataMemberAttribute;
+using DataMember = System.Runtime.Serialization.DataMemberAttribute;
 
 namespace ApiDataContract
 {
@@ -34,7 +34,7 @@ public class ServerClientInfo : CSMessageBase
 
 private int iLicensesField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public int iLicenses {
 	get {
 		return this.iLicensesField;
@@ -61,7 +61,7 @@ public bool isiLicensesSet
 
 private string hostNameField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public string hostName {
 	get {
 		return this.hostNameField;
@@ -84,7 +84,7 @@ public bool ishostNameSet
 
 private bool isPasskeyFeatureEnabledField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public bool isPasskeyFeatureEnabled {
 	get {
 		return this.isPasskeyFeatureEnabledField;
@@ -107,7 +107,7 @@ public bool isisPasskeyFeatureEnabledSet
 
 private AppDataContract.OperatingSystemInfo serverOSInfoField;
 [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 public AppDataContract.OperatingSystemInfo serverOSInfo {
 	get {
 		return this.serverOSInfoField;
@@ -130,7 +130,7 @@ public bool isserverOSInfoSet
 
 private System.Collections.Generic.List<string> rolesField;
 [XmlElement("roles", Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 [XmlManagedMsg.ListAttribute("String")]
 public System.Collections.Generic.List<string> roles {
 	get {
@@ -157,7 +157,7 @@ public bool isrolesSet
 /// </summary>
 private int isMAForClientDeconfiguredField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public int isMAForClientDeconfigured {
 	get {
 		return this.isMAForClientDeconfiguredField;
@@ -180,7 +180,7 @@ public bool isisMAForClientDeconfiguredSet
 
 private int isClientDeconfiguredField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public int isClientDeconfigured {
 	get {
 		return this.isClientDeconfiguredField;
@@ -203,7 +203,7 @@ public bool isisClientDeconfiguredSet
 
 private CvEntitiesDataContract.ClientEntity clientField;
 [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 public CvEntitiesDataContract.ClientEntity client {
 	get {
 		return this.clientField;
@@ -226,7 +226,7 @@ public bool isclientSet
 
 private bool isPrivacyFeatureEnabledField;
 [XmlAttributeAttribute()]
-[IMWSDataMember()]
+[DataMember()]
 public bool isPrivacyFeatureEnabled {
 	get {
 		return this.isPrivacyFeatureEnabledField;
@@ -249,7 +249,7 @@ public bool isisPrivacyFeatureEnabledSet
 
 private System.Collections.Generic.List<AppDataContract.IDAInfo> agentPropertiesField;
 [XmlElement("agentProperties", Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 [XmlManagedMsg.ListAttribute("AppDataContract.IDAInfo")]
 public System.Collections.Generic.List<AppDataContract.IDAInfo> agentProperties {
 	get {
@@ -273,7 +273,7 @@ public bool isagentPropertiesSet
 
 private System.Collections.Generic.List<IdName> clientRolesField;
 [XmlElement("clientRoles", Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 [XmlManagedMsg.ListAttribute("ApiDataContract.IdName")]
 public System.Collections.Generic.List<IdName> clientRoles {
 	get {
@@ -786,7 +786,7 @@ public class GetServerClientResponse : CSMessageBase
 
 private System.Collections.Generic.List<ServerClientInfo> serverInfoField;
 [XmlElement("serverInfo", Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 [XmlManagedMsg.ListAttribute("ApiDataContract.ServerClientInfo")]
 public System.Collections.Generic.List<ServerClientInfo> serverInfo {
 	get {
@@ -810,7 +810,7 @@ public bool isserverInfoSet
 
 private GenericResp errorField;
 [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-[IMWSDataMember()]
+[DataMember()]
 public GenericResp error {
 	get {
 		return this.errorField;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CSharper = System.Runtime.Serialization;
 using XmlManagedMsg;
 
 
@@ -14,7 +13,7 @@ namespace AppDataContract
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetNetworkThrottleReq", Namespace = "", IsNullable = false)]
-    [CSharper.DataContractAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
     public class SetNetworkThrottleReq : CSMessageBase {
         /// <summary>
         /// Stays null until assigned. getFieldValue then hands out a fresh NetworkThrottle and
@@ -35,7 +34,7 @@ namespace AppDataContract
         /// 14904597. Otherwise reflective and id-based serialization would disagree.
         /// </summary>
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public NetworkThrottle entityNetworkThrottle {
             get {
                 return this.entityNetworkThrottleField;
@@ -61,7 +60,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public CvEntitiesDataContract.GenericEntity entity {
             get {
                 return this.entityField;
@@ -260,7 +259,7 @@ namespace AppDataContract
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAgentsListReq", Namespace = "", IsNullable = false)]
-    [CSharper.DataContractAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
     public class GetAgentsListReq : CSMessageBase {
         private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> clientsField;
         public bool clientsFieldSpecified = false;
@@ -271,7 +270,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ClientEntity")]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> clients {
             get {
                 return this.clientsField;
@@ -417,7 +416,7 @@ namespace AppDataContract
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAgentsListRes", Namespace = "", IsNullable = false)]
-    [CSharper.DataContractAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
     public class GetAgentsListRes : CSMessageBase {
         private System.Collections.Generic.List<CvEntitiesDataContract.ComponentEntity> commonAgentsField;
         public bool commonAgentsFieldSpecified = false;
@@ -427,7 +426,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute("commonAgents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ComponentEntity")]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public System.Collections.Generic.List<CvEntitiesDataContract.ComponentEntity> commonAgents {
             get {
                 return this.commonAgentsField;
@@ -449,7 +448,7 @@ namespace AppDataContract
         }
         [System.Xml.Serialization.XmlElementAttribute("allAgents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ComponentEntity")]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public System.Collections.Generic.List<CvEntitiesDataContract.ComponentEntity> allAgents {
             get {
                 return this.allAgentsField;
@@ -626,7 +625,7 @@ namespace AppDataContract
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SCGProperty", Namespace = "", IsNullable = false)]
-    [CSharper.DataContractAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
     public class SCGProperty : CSMessageBase {
         private string funcNameField;
         public bool funcNameFieldSpecified = false;
@@ -662,7 +661,7 @@ namespace AppDataContract
         public bool isComplexFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public string funcName {
             get {
                 return this.funcNameField;
@@ -683,7 +682,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public bool cv_defined {
             get {
                 return this.cv_definedField;
@@ -704,7 +703,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public string name {
             get {
                 return this.nameField;
@@ -725,7 +724,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public int id {
             get {
                 return this.idField;
@@ -746,7 +745,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public SCGPropType propType {
             get {
                 return this.propTypeField;
@@ -767,7 +766,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public string label {
             get {
                 return this.labelField;
@@ -788,7 +787,7 @@ namespace AppDataContract
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [CSharper.DataMember()]
+        [System.Runtime.Serialization.DataMember()]
         public bool isComplex {
             get {
                 return this.isComplexField;

@@ -4,7 +4,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg = XmlManagedMsg;
-    using s = System;
     
     public partial class ClientProps : AppDataContract.CSMessageBase {
         /// <remarks/>

@@ -7,7 +7,6 @@ namespace IdaDataContract
     using MireRel;
     using XmlManagedMsg;
     using System.Runtime.Serialization;
-    using X = IdaDataContract;
 
 #pragma warning disable 1591
 
@@ -288,7 +287,7 @@ namespace IdaDataContract
                 // return means the value was never set rather than that it is missing.
                 case 0:
                     if (fieldId == 3575610) {
-                        fieldValue = (X.RetentionType)(this.type);
+                        fieldValue = (IdaDataContract.RetentionType)(this.type);
                         return this.typeFieldSpecified;
                     } else {
                         return false;
@@ -362,7 +361,7 @@ namespace IdaDataContract
                     if (fieldId == 3575610) {
                         // The cast unboxes to the enum, so the object passed in must be a boxed
                         // RetentionType. A boxed value of any other type throws.
-                        this.type = (X.RetentionType)fieldValue;
+                        this.type = (IdaDataContract.RetentionType)fieldValue;
                     } else {
                     }
                     break;

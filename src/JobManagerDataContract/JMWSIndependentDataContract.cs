@@ -8,7 +8,6 @@ namespace JobManagerDataContract
     using FDef = XmlManagedMsg.Fdef;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using XFlag = System.Xml.XmlNodeType;
-    using XmMsgBase = CSMessageBase;
 
     /// <summary>
     /// <para>Element Name: JobManager_SapLogBrowseReq</para>
@@ -18,7 +17,7 @@ namespace JobManagerDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SapLogBrowseReq", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SapLogBrowseReq : XmMsgBase
+    public class SapLogBrowseReq : CSMessageBase
     {
         
         #region Fields
@@ -632,7 +631,7 @@ namespace JobManagerDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SapLogBrowseResp", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SapLogBrowseResp : XmMsgBase
+    public class SapLogBrowseResp : CSMessageBase
     {
         
         #region Fields
@@ -852,7 +851,7 @@ namespace JobManagerDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SapLogs", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SapLogs : XmMsgBase
+    public class SapLogs : CSMessageBase
     {
         
         #region Fields
@@ -1194,7 +1193,7 @@ namespace JobManagerDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SapOracleIDAJob", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SapOracleIDAJob : XmMsgBase
+    public class SapOracleIDAJob : CSMessageBase
     {
         
         #region Fields

@@ -1,7 +1,6 @@
 namespace MireRel
 {
 	using System;
-	using c = MireRel;
 
 	using ms = System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -24,7 +23,7 @@ namespace MireRel
 		[XmlManagedMsg.ListAttribute("MireRel.DM2CmdParameter")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 
-		public List<c.DM2CmdParameter> paramValues
+		public List<MireRel.DM2CmdParameter> paramValues
 		{
 			get 
 			{
@@ -39,7 +38,7 @@ namespace MireRel
 			}
 		}
 		
-		private List<c.DM2CmdParameter> paramValuesField;
+		private List<MireRel.DM2CmdParameter> paramValuesField;
 		
 		/// <summary>
 		/// The setter is empty on purpose, so a serializer writing this property cannot change the
@@ -192,7 +191,7 @@ namespace MireRel
 		[global::System.Xml.Serialization.XmlAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 
-		public c.DM2CmdExecutionStatus status
+		public MireRel.DM2CmdExecutionStatus status
 		{
 			get 
 			{
@@ -205,7 +204,7 @@ namespace MireRel
 			}
 		}
 		
-		private c.DM2CmdExecutionStatus statusField;
+		private MireRel.DM2CmdExecutionStatus statusField;
 		
 		public bool isstatusSet {
 			get { return statusFieldSpecified; }
@@ -250,7 +249,7 @@ namespace MireRel
 						// never get null and the field counts as absent.
 						if (paramValues == null)
 						{
-							fieldValue = new List<c.DM2CmdParameter>();
+							fieldValue = new List<MireRel.DM2CmdParameter>();
 							// paramValuesFieldSpecified is not cleared here, so a list explicitly
 							// set to null still reads as absent.
 							return false;
@@ -306,7 +305,7 @@ namespace MireRel
 					break;
 				case 3:
 					if (fieldId == 16729103) {
-						paramValues = (List<c.DM2CmdParameter>)fieldValue;
+						paramValues = (List<MireRel.DM2CmdParameter>)fieldValue;
 					}
 					break;
 				case 4:
@@ -317,7 +316,7 @@ namespace MireRel
 						machineName = (string)fieldValue;
 					}
 					else if (fieldId == 13488114) {
-						status = (c.DM2CmdExecutionStatus)fieldValue;
+						status = (MireRel.DM2CmdExecutionStatus)fieldValue;
 					}
 					break;
 				case 8:
@@ -340,7 +339,7 @@ namespace MireRel
 		   switch (fieldId % 10)
 		   {
 		        case 3:
-			  		if (fieldId == 16729103) { return new c.DM2CmdParameter(); }
+			  		if (fieldId == 16729103) { return new MireRel.DM2CmdParameter(); }
 			     	return null;
 
 		   }

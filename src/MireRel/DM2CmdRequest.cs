@@ -1,7 +1,6 @@
 namespace MireRel
 {
 	using System;
-	using c = MireRel;
 
 	using ms = System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -50,7 +49,7 @@ namespace MireRel
 		[global::System.Xml.Serialization.XmlAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 
-		public c.DM2ClientType clientType
+		public MireRel.DM2ClientType clientType
 		{
 			get 
 			{
@@ -63,7 +62,7 @@ namespace MireRel
 			}
 		}
 		
-		private c.DM2ClientType clientTypeField;
+		private MireRel.DM2ClientType clientTypeField;
 		
 		public bool isclientTypeSet {
 			get { return clientTypeFieldSpecified; }
@@ -116,7 +115,7 @@ namespace MireRel
 					if (fieldId == 11934117) {
 						// The boxed value must be exactly DM2ClientType, or a boxed int of the
 						// enum's underlying type, for this unboxing to succeed.
-						clientType = (c.DM2ClientType)fieldValue;
+						clientType = (MireRel.DM2ClientType)fieldValue;
 					}
 					break;
 				case 8:

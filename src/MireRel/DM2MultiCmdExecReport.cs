@@ -1,7 +1,6 @@
 namespace MireRel
 {
 	using System;
-	using c = MireRel;
 
 	using ms = System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -22,7 +21,7 @@ namespace MireRel
 		[XmlManagedMsg.ListAttribute("MireRel.DM2CmdExecutionReport")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 
-		public List<c.DM2CmdExecutionReport> cmdReport
+		public List<MireRel.DM2CmdExecutionReport> cmdReport
 		{
 			get 
 			{
@@ -36,7 +35,7 @@ namespace MireRel
 			}
 		}
 		
-		private List<c.DM2CmdExecutionReport> cmdReportField;
+		private List<MireRel.DM2CmdExecutionReport> cmdReportField;
 		
 		public bool iscmdReportSet {
 			get { return cmdReportFieldSpecified; }
@@ -65,7 +64,7 @@ namespace MireRel
 						// see null.
 						if (cmdReport == null)
 						{
-							fieldValue = new List<c.DM2CmdExecutionReport>();
+							fieldValue = new List<MireRel.DM2CmdExecutionReport>();
 							return false;
 						}
 						fieldValue = cmdReport;
@@ -87,7 +86,7 @@ namespace MireRel
 					if (fieldId == 16215822) {
 						// The value must be a List of DM2CmdExecutionReport or the cast throws
 						// InvalidCastException.
-						cmdReport = (List<c.DM2CmdExecutionReport>)fieldValue;
+						cmdReport = (List<MireRel.DM2CmdExecutionReport>)fieldValue;
 					}
 					break;
 				
@@ -103,7 +102,7 @@ namespace MireRel
 		        case 2:
 			  		// Each list entry is created as an empty DM2CmdExecutionReport for the layer
 			  		// to populate.
-			  		if (fieldId == 16215822) { return new c.DM2CmdExecutionReport(); }
+			  		if (fieldId == 16215822) { return new MireRel.DM2CmdExecutionReport(); }
 			     	return null;
 
 		   }

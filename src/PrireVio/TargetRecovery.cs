@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using cv = PrireVio;
 
 namespace PrireVio
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CommonEntities = CvEntitiesDataContract;
 
 namespace ValroRen
 {
@@ -15,7 +14,7 @@ namespace ValroRen
 
         private long numOfFilesField;
 
-        private CommonEntities.SubtaskEntity backupScheduleEntityField;
+        private CvEntitiesDataContract.SubtaskEntity backupScheduleEntityField;
 
         private string failuresField;
 
@@ -62,7 +61,7 @@ namespace ValroRen
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonEntities.SubtaskEntity backupScheduleEntity
+        public CvEntitiesDataContract.SubtaskEntity backupScheduleEntity
         {
             get
             {
@@ -279,7 +278,7 @@ namespace ValroRen
                         // not set, even if the Specified flag is true.
                         if (this.backupScheduleEntity == null)
                         {
-                            fieldValue = new CommonEntities.SubtaskEntity();
+                            fieldValue = new CvEntitiesDataContract.SubtaskEntity();
                             return false;
                         }
                         fieldValue = this.backupScheduleEntity;
@@ -357,7 +356,7 @@ namespace ValroRen
                         // Assigning through the property, not the backing field, also sets the
                         // Specified flag, so every successful setFieldValue marks the field as
                         // present, even when the value is null.
-                        this.backupScheduleEntity = (CommonEntities.SubtaskEntity)fieldValue;
+                        this.backupScheduleEntity = (CvEntitiesDataContract.SubtaskEntity)fieldValue;
                         break;
                     }
                     if (fieldId == 9669910)

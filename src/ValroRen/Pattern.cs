@@ -10,7 +10,6 @@ using XmlManagedMsg;
 namespace ValroRen {
     using System.Xml.Serialization;
     using TMMsg = ValroRen;
-    using Common = CvEntitiesDataContract;
     
     
     /// <summary>
@@ -448,13 +447,13 @@ namespace ValroRen {
         /// Starts null. It is serialized as a child element rather than an XML attribute, like
         /// timeZone and daysToRun.
         /// </summary>
-        private Common.CalendarEntity calendarField;
+        private CvEntitiesDataContract.CalendarEntity calendarField;
         
         public bool calendarFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.CalendarEntity calendar {
+        public CvEntitiesDataContract.CalendarEntity calendar {
             get {
                 return this.calendarField;
             }
@@ -499,13 +498,13 @@ namespace ValroRen {
         /// <summary>
         /// Starts null. A null value is reported as unset by getFieldValue.
         /// </summary>
-        private Common.GardaRex timeZoneField;
+        private CvEntitiesDataContract.GardaRex timeZoneField;
         
         public bool timeZoneFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.GardaRex timeZone {
+        public CvEntitiesDataContract.GardaRex timeZone {
             get {
                 return this.timeZoneField;
             }
@@ -760,7 +759,7 @@ namespace ValroRen {
                         // Same rule as daysToRun: a null time zone yields a new unstored
                         // GardaRex and false.
                         if (this.timeZone == null) {
-                            fieldValue = new Common.GardaRex();
+                            fieldValue = new CvEntitiesDataContract.GardaRex();
                             return false;
                         } else {
                             fieldValue = this.timeZone;
@@ -785,7 +784,7 @@ namespace ValroRen {
                         // Same rule: a null calendar yields a new unstored CalendarEntity and
                         // false.
                         if (this.calendar == null) {
-                            fieldValue = new Common.CalendarEntity();
+                            fieldValue = new CvEntitiesDataContract.CalendarEntity();
                             return false;
                         } else {
                             fieldValue = this.calendar;
@@ -918,7 +917,7 @@ namespace ValroRen {
                         this.active_start_time = (int) fieldValue;
                     }
                     if (fieldId == 3193881) {
-                        this.timeZone = (Common.GardaRex) fieldValue;
+                        this.timeZone = (CvEntitiesDataContract.GardaRex) fieldValue;
                     }
                     if (fieldId == 3575361) {
                         this.tzId = (uint) fieldValue;
@@ -932,7 +931,7 @@ namespace ValroRen {
                         this.skipDayNumber = (uint) fieldValue;
                     }
                     if (fieldId == 6224702) {
-                        this.calendar = (Common.CalendarEntity) fieldValue;
+                        this.calendar = (CvEntitiesDataContract.CalendarEntity) fieldValue;
                     }
                     break;                    
                 case 3:  // repeatPattern and   modified and   freq_recurrence_factor
