@@ -227,8 +227,7 @@ namespace AppDataContract
         /// return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int f = fieldId;
-            int c = f%10;
+            int c = fieldId%10;
             switch(c){
                 
             }
@@ -653,8 +652,7 @@ namespace AppDataContract
             }
         }
         public override object getElementInstance(int fieldId) {
-            int f = fieldId;
-            int c = f%10;
+            int c = fieldId%10;
             switch(c){
                 
             }

@@ -222,26 +222,25 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
             // Field ids are dispatched by their last decimal digit first and then matched exactly,
             // so each case only lists the ids ending in that digit. For example, 4910910 % 10 is 0
             // and 15937921 % 10 is 1. In C# the remainder of a negative id is zero or negative, so
             // a negative id never reaches a positive case. It either lands in case 0 and matches
             // no id there, or it goes to default and returns false.
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     {
                         // The ids tested under each case must stay in step with getNameToFieldId,
                         // getFieldDef, getAllFields and getFieldAttribute. A field whose id is
                         // changed in only one of these places stops resolving in the others.
-                        if (l_fieldId == 4910910)
+                        if (fieldId == 4910910)
                         {
                             fieldValue = this.drvPoolType;
                             return drvPoolTypeFieldSpecified;
                         }
-                        else if (l_fieldId == 3241900)
+                        else if (fieldId == 3241900)
                         {
                             fieldValue = this.mediaAgentName;
                             return mediaAgentNameFieldSpecified;
@@ -254,7 +253,7 @@ namespace AppDataContract
   
                 case 1:
                     {
-                        if (l_fieldId == 15937921)
+                        if (fieldId == 15937921)
                         {
                             fieldValue = this.mediaAgent;
                             return mediaAgentFieldSpecified;
@@ -265,12 +264,12 @@ namespace AppDataContract
   
                 case 2:
                     {
-                        if (l_fieldId == 15523452)
+                        if (fieldId == 15523452)
                         {
                             fieldValue = this.mediaAgentId;
                             return mediaAgentIdFieldSpecified;
                         }
-                        else if (l_fieldId == 7465782)
+                        else if (fieldId == 7465782)
                         {
                             fieldValue = this.libraryId;
                             return libraryIdFieldSpecified;
@@ -281,17 +280,17 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 12566493)
+                        if (fieldId == 12566493)
                         {
                             fieldValue = this.mediaAgentMangled;
                             return mediaAgentMangledFieldSpecified;
                         }
-                        else if (l_fieldId == 10268693)
+                        else if (fieldId == 10268693)
                         {
                             fieldValue = this.errorCode;
                             return errorCodeFieldSpecified;
                         }
-                        else if (l_fieldId == 16031263)
+                        else if (fieldId == 16031263)
                         {
                             fieldValue = this.drvPoolId;
                             return drvPoolIdFieldSpecified;
@@ -302,7 +301,7 @@ namespace AppDataContract
   
                 case 7:
                     {
-                        if (l_fieldId == 12053727)
+                        if (fieldId == 12053727)
                         {
                             fieldValue = this.errorMessage;
                             return errorMessageFieldSpecified;
@@ -331,19 +330,18 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if (l_fieldId == 4910910)
+                        if (fieldId == 4910910)
                         {
                             // This cast needs a boxed ulong, the same type that getFieldDef
                             // reports as PrimitiveType_ULongLong.
                             this.drvPoolType = (ulong)fieldValue;
                         }
-                        else if (l_fieldId == 3241900)
+                        else if (fieldId == 3241900)
                         {
                             this.mediaAgentName = (string)fieldValue;
                         }
@@ -352,7 +350,7 @@ namespace AppDataContract
   
                 case 1:
                     {
-                        if (l_fieldId == 15937921)
+                        if (fieldId == 15937921)
                         {
                             this.mediaAgent = (string)fieldValue;
                         }
@@ -361,11 +359,11 @@ namespace AppDataContract
   
                 case 2:
                     {
-                        if (l_fieldId == 15523452)
+                        if (fieldId == 15523452)
                         {
                             this.mediaAgentId = (ulong)fieldValue;
                         }
-                        else if (l_fieldId == 7465782)
+                        else if (fieldId == 7465782)
                         {
                             this.libraryId = (ulong)fieldValue;
                         }
@@ -374,17 +372,17 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 12566493)
+                        if (fieldId == 12566493)
                         {
                             this.mediaAgentMangled = (string)fieldValue;
                         }
-                        else if (l_fieldId == 10268693)
+                        else if (fieldId == 10268693)
                         {
                             // This cast needs a boxed int, which matches the PrimitiveType_Int
                             // definition for this id.
                             this.errorCode = (int)fieldValue;
                         }
-                        else if (l_fieldId == 16031263)
+                        else if (fieldId == 16031263)
                         {
                             this.drvPoolId = (ulong)fieldValue;
                         }
@@ -393,7 +391,7 @@ namespace AppDataContract
   
                 case 7:
                     {
-                        if (l_fieldId == 12053727)
+                        if (fieldId == 12053727)
                         {
                             this.errorMessage = (string)fieldValue;
                         }
@@ -409,9 +407,8 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
           
-            int __field_case_var = l_fieldId % 10;
+            int __field_case_var = fieldId % 10;
             
             
             return null;
@@ -483,17 +480,16 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if (l_fieldId == 4910910)
+                        if (fieldId == 4910910)
                         {
                             return new XmlManagedMsg.Fdef("drvPoolType",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 4910910, false, false);
                         }
-                        else if (l_fieldId == 3241900)
+                        else if (fieldId == 3241900)
                         {
                             return new XmlManagedMsg.Fdef("mediaAgentName",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3241900, false, false);
                         }
@@ -503,7 +499,7 @@ namespace AppDataContract
   
                 case 1:
                     {
-                        if (l_fieldId == 15937921)
+                        if (fieldId == 15937921)
                         {
                             return new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 15937921, false, false);
                         }
@@ -513,11 +509,11 @@ namespace AppDataContract
   
                 case 2:
                     {
-                        if (l_fieldId == 15523452)
+                        if (fieldId == 15523452)
                         {
                             return new XmlManagedMsg.Fdef("mediaAgentId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 15523452, false, false);
                         }
-                        else if (l_fieldId == 7465782)
+                        else if (fieldId == 7465782)
                         {
                             return new XmlManagedMsg.Fdef("libraryId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 7465782, false, false);
                         }
@@ -527,15 +523,15 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 12566493)
+                        if (fieldId == 12566493)
                         {
                             return new XmlManagedMsg.Fdef("mediaAgentMangled",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12566493, false, false);
                         }
-                        else if (l_fieldId == 10268693)
+                        else if (fieldId == 10268693)
                         {
                             return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 10268693, false, false);
                         }
-                        else if (l_fieldId == 16031263)
+                        else if (fieldId == 16031263)
                         {
                             return new XmlManagedMsg.Fdef("drvPoolId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 16031263, false, false);
                         }
@@ -545,7 +541,7 @@ namespace AppDataContract
   
                 case 7:
                     {
-                        if (l_fieldId == 12053727)
+                        if (fieldId == 12053727)
                         {
                             return new XmlManagedMsg.Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12053727, false, false);
                         }
@@ -609,13 +605,12 @@ namespace AppDataContract
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     {
-                        if (l_fieldId == 4910910)
+                        if (fieldId == 4910910)
                         {
                             switch (attributeName)
                             {
@@ -627,7 +622,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 3241900)
+                        else if (fieldId == 3241900)
                         {
                             switch (attributeName)
                             {
@@ -644,7 +639,7 @@ namespace AppDataContract
   
                 case 1:
                     {
-                        if (l_fieldId == 15937921)
+                        if (fieldId == 15937921)
                         {
                             switch (attributeName)
                             {
@@ -661,7 +656,7 @@ namespace AppDataContract
   
                 case 2:
                     {
-                        if (l_fieldId == 15523452)
+                        if (fieldId == 15523452)
                         {
                             switch (attributeName)
                             {
@@ -673,7 +668,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 7465782)
+                        else if (fieldId == 7465782)
                         {
                             switch (attributeName)
                             {
@@ -690,7 +685,7 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 12566493)
+                        if (fieldId == 12566493)
                         {
                             switch (attributeName)
                             {
@@ -702,7 +697,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 10268693)
+                        else if (fieldId == 10268693)
                         {
                             switch (attributeName)
                             {
@@ -714,7 +709,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 16031263)
+                        else if (fieldId == 16031263)
                         {
                             switch (attributeName)
                             {
@@ -731,7 +726,7 @@ namespace AppDataContract
   
                 case 7:
                     {
-                        if (l_fieldId == 12053727)
+                        if (fieldId == 12053727)
                         {
                             switch (attributeName)
                             {
@@ -833,13 +828,12 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 8:
                     {
-                        if (l_fieldId == 12681998)
+                        if (fieldId == 12681998)
                         {
                             // When the list is null, the caller gets a fresh empty list together
                             // with false, so it can iterate the value without a null check. The
@@ -874,13 +868,12 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 8:
                     {
-                        if (l_fieldId == 12681998)
+                        if (fieldId == 12681998)
                         {
                             // Replaces the whole list and marks it as specified. The value must be
                             // a List<FailedJobInfo> or null. A null value stores null, but the
@@ -899,15 +892,14 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
           
-            int __field_case_var = l_fieldId % 10;
+            int __field_case_var = fieldId % 10;
             
             switch (__field_case_var)
             {
                 case 8:
                     {
-                        if (l_fieldId == 12681998)
+                        if (fieldId == 12681998)
                             {
                                 return new FailedJobInfo();
                             }
@@ -937,13 +929,12 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 8:
                     {
-                        if (l_fieldId == 12681998)
+                        if (fieldId == 12681998)
                         {
                             // The field is marked as a list with PrimitiveType_UNKNOWN, and its
                             // elements are created by getElementInstance. It must stay identical
@@ -981,13 +972,12 @@ namespace AppDataContract
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 8:
                     {
-                        if (l_fieldId == 12681998)
+                        if (fieldId == 12681998)
                         {
                             switch (attributeName)
                             {
@@ -1181,13 +1171,12 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if (l_fieldId == 633272)
+                        if (fieldId == 633272)
                         {
                             fieldValue = this.jobId;
                             return jobIdFieldSpecified;
@@ -1200,12 +1189,12 @@ namespace AppDataContract
                     {
                         // The ids 10268693 and 1411663 both end in 3, so the exact comparison is
                         // what tells errorCode apart from startTime.
-                        if (l_fieldId == 10268693)
+                        if (fieldId == 10268693)
                         {
                             fieldValue = this.errorCode;
                             return errorCodeFieldSpecified;
                         }
-                        else if (l_fieldId == 1411663)
+                        else if (fieldId == 1411663)
                         {
                             fieldValue = this.startTime;
                             return startTimeFieldSpecified;
@@ -1218,12 +1207,12 @@ namespace AppDataContract
                     {
                         // The ids 3369544 and 13488114 both end in 4, so the exact comparison is
                         // what tells endTime apart from status.
-                        if (l_fieldId == 3369544)
+                        if (fieldId == 3369544)
                         {
                             fieldValue = this.endTime;
                             return endTimeFieldSpecified;
                         }
-                        else if (l_fieldId == 13488114)
+                        else if (fieldId == 13488114)
                         {
                             fieldValue = this.status;
                             return statusFieldSpecified;
@@ -1234,7 +1223,7 @@ namespace AppDataContract
   
                 case 8:
                     {
-                        if (l_fieldId == 5890158)
+                        if (fieldId == 5890158)
                         {
                             fieldValue = this.failureReason;
                             return failureReasonFieldSpecified;
@@ -1257,13 +1246,12 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if (l_fieldId == 633272)
+                        if (fieldId == 633272)
                         {
                             this.jobId = (long)fieldValue;
                         }
@@ -1272,13 +1260,13 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 10268693)
+                        if (fieldId == 10268693)
                         {
                             // In this class errorCode is a string, so a boxed int passed in for
                             // this id throws InvalidCastException.
                             this.errorCode = (string)fieldValue;
                         }
-                        else if (l_fieldId == 1411663)
+                        else if (fieldId == 1411663)
                         {
                             this.startTime = (int)fieldValue;
                         }
@@ -1287,11 +1275,11 @@ namespace AppDataContract
   
                 case 4:
                     {
-                        if (l_fieldId == 3369544)
+                        if (fieldId == 3369544)
                         {
                             this.endTime = (int)fieldValue;
                         }
-                        else if (l_fieldId == 13488114)
+                        else if (fieldId == 13488114)
                         {
                             this.status = (int)fieldValue;
                         }
@@ -1300,7 +1288,7 @@ namespace AppDataContract
   
                 case 8:
                     {
-                        if (l_fieldId == 5890158)
+                        if (fieldId == 5890158)
                         {
                             this.failureReason = (string)fieldValue;
                         }
@@ -1315,9 +1303,8 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
           
-            int __field_case_var = l_fieldId % 10;
+            int __field_case_var = fieldId % 10;
             
             
             return null;
@@ -1368,13 +1355,12 @@ namespace AppDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if (l_fieldId == 633272)
+                        if (fieldId == 633272)
                         {
                             return new XmlManagedMsg.Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272, false, false);
                         }
@@ -1384,11 +1370,11 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 10268693)
+                        if (fieldId == 10268693)
                         {
                             return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693, false, false);
                         }
-                        else if (l_fieldId == 1411663)
+                        else if (fieldId == 1411663)
                         {
                             return new XmlManagedMsg.Fdef("startTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 1411663, false, false);
                         }
@@ -1398,11 +1384,11 @@ namespace AppDataContract
   
                 case 4:
                     {
-                        if (l_fieldId == 3369544)
+                        if (fieldId == 3369544)
                         {
                             return new XmlManagedMsg.Fdef("endTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 3369544, false, false);
                         }
-                        else if (l_fieldId == 13488114)
+                        else if (fieldId == 13488114)
                         {
                             return new XmlManagedMsg.Fdef("status",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 13488114, false, false);
                         }
@@ -1412,7 +1398,7 @@ namespace AppDataContract
   
                 case 8:
                     {
-                        if (l_fieldId == 5890158)
+                        if (fieldId == 5890158)
                         {
                             return new XmlManagedMsg.Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 5890158, false, false);
                         }
@@ -1466,13 +1452,12 @@ namespace AppDataContract
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // Local copy
-            int l_fieldId = fieldId;
 
-            switch (l_fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 2:
                     {
-                        if (l_fieldId == 633272)
+                        if (fieldId == 633272)
                         {
                             switch (attributeName)
                             {
@@ -1489,7 +1474,7 @@ namespace AppDataContract
   
                 case 3:
                     {
-                        if (l_fieldId == 10268693)
+                        if (fieldId == 10268693)
                         {
                             switch (attributeName)
                             {
@@ -1501,7 +1486,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 1411663)
+                        else if (fieldId == 1411663)
                         {
                             switch (attributeName)
                             {
@@ -1518,7 +1503,7 @@ namespace AppDataContract
   
                 case 4:
                     {
-                        if (l_fieldId == 3369544)
+                        if (fieldId == 3369544)
                         {
                             switch (attributeName)
                             {
@@ -1530,7 +1515,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        else if (l_fieldId == 13488114)
+                        else if (fieldId == 13488114)
                         {
                             switch (attributeName)
                             {
@@ -1547,7 +1532,7 @@ namespace AppDataContract
   
                 case 8:
                     {
-                        if (l_fieldId == 5890158)
+                        if (fieldId == 5890158)
                         {
                             switch (attributeName)
                             {

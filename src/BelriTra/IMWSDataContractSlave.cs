@@ -411,12 +411,11 @@ namespace BelriTra
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			int switchField;
-			int tmpFieldId = fieldId;
 			// Field ids are looked up in two steps: the last decimal digit picks a bucket, then
 			// the exact id is compared. For example, 10794118 % 10 is 8, which routes to the
 			// bucket holding subclientId, instanceId and appTypeId. A new field must go into the
 			// bucket that matches its own last digit, or it will never be found.
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 0:
 					if ((fieldId == 1719860)) {
@@ -521,8 +520,7 @@ namespace BelriTra
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 0:
 					// Assigning through the property rather than the backing field also raises the
@@ -615,8 +613,7 @@ namespace BelriTra
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				default:
 					return null;
@@ -669,8 +666,7 @@ namespace BelriTra
 
 		public override Fdef getFieldDef(int fieldId) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 0:
 					if ((fieldId == 1719860)) {
@@ -770,8 +766,7 @@ namespace BelriTra
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 0:
 					if ((fieldId == 1719860)) {
@@ -1047,8 +1042,7 @@ namespace BelriTra
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 2:
 					if ((fieldId == 4949512)) {
@@ -1070,8 +1064,7 @@ namespace BelriTra
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 2:
 					if ((fieldId == 4949512)) {
@@ -1083,8 +1076,7 @@ namespace BelriTra
 		
 		public override object getElementInstance(int fieldId) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 2:
 					// This hands back a fresh ClientEntity so the reader can fill in one element
@@ -1109,8 +1101,7 @@ namespace BelriTra
 
 		public override Fdef getFieldDef(int fieldId) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 2:
 					if ((fieldId == 4949512)) {
@@ -1132,8 +1123,7 @@ namespace BelriTra
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			int switchField;
-			int tmpFieldId = fieldId;
-			switchField = tmpFieldId % 10;
+			switchField = fieldId % 10;
 			switch (switchField) {
 				case 2:
 					if ((fieldId == 4949512)) {

@@ -179,8 +179,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = fieldId;
-            int b = (c % 10);
+            int b = fieldId % 10;
             switch (b) {
                 default:
                     return null;
@@ -443,8 +442,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// This message has no element-typed fields, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = fieldId;
-            int b = (c % 10);
+            int b = fieldId % 10;
             switch (b) {
                 default:
                     return null;
@@ -960,8 +958,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// scalar fields and status, gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = fieldId;
-            int b = (c % 10);
+            int b = fieldId % 10;
             switch (b) {
                 case 2:
                     if ((fieldId == 2128802)) {

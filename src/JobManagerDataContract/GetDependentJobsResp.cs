@@ -238,8 +238,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tmp = fieldId;
-            switch (tmp)
+            switch (fieldId)
             {
                 case 4692475:
                     {

@@ -144,8 +144,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tmp = fieldId;
-            switch (tmp)
+            switch (fieldId)
             {
                 default:
                     {

@@ -222,8 +222,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int id = fieldId;
-            switch ((id % 10))
+            switch (fieldId % 10)
             {
                 case 0:
                     {

@@ -96,18 +96,17 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int typeId = fieldId ;
-            if (typeId == 13120441 )
+            if (fieldId == 13120441 )
             {
                 fieldValue = this.credentialAssocId;
                 return this.credentialAssocIdFieldSpecified;
             }
-            else if (typeId == 2638339 )
+            else if (fieldId == 2638339 )
             {
                 fieldValue = this.modelType;
                 return this.modelTypeFieldSpecified;
             }
-            else if (typeId == 16177946 )
+            else if (fieldId == 16177946 )
             {
                 // A credentialEntity that is null is never handed back as null. The caller gets a
                 // fresh empty CredentialEntityObject and false, even when the property was
@@ -131,8 +130,7 @@ namespace PrireVio {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int typeId = fieldId ;
-            if ( typeId == 13120441)
+            if ( fieldId == 13120441)
             {
                 // Unboxing needs a boxed int, and a boxed SemanticModelType would be a different
                 // type. A null argument throws a NullReferenceException and a value of another
@@ -140,11 +138,11 @@ namespace PrireVio {
                 // unchanged in both cases.
                 this.credentialAssocId = (int)fieldValue;
             }
-            else if (typeId == 2638339 )
+            else if (fieldId == 2638339 )
             {
                 this.modelType = (IdaDataContract.SemanticModelType)fieldValue;
             }
-            else if (typeId == 16177946 )
+            else if (fieldId == 16177946 )
             {
                 // This goes through the property setter, so passing null still marks
                 // credentialEntity as specified. getFieldValue will nonetheless report it as
@@ -183,8 +181,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int typeId = fieldId ;
-            if (typeId == 13120441)
+            if (fieldId == 13120441)
             {
                 // The same id must appear in getFieldValue, setFieldValue, getNameToFieldId,
                 // getAllFields and getFieldAttribute. Changing it in one place only leaves the
@@ -192,14 +189,14 @@ namespace PrireVio {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT, 13120441, false, false);
                 return fdef;
             }
-            if (typeId == 2638339)
+            if (fieldId == 2638339)
             {
                 // The last argument is true only for enum-typed fields in these messages. It has
                 // to match the matching entry in getAllFields.
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.ENUM, 2638339, false, true);
                 return fdef;
             }
-            if (typeId == 16177946)
+            if (fieldId == 16177946)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.MESSAGE, 16177946, false, false);
                 return fdef;
@@ -380,18 +377,17 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int typeId = fieldId ;
-            if (typeId == 11103515 )
+            if (fieldId == 11103515 )
             {
                 fieldValue = this.condition;
                 return this.conditionFieldSpecified;
             }
-            else if (typeId == 251375 )
+            else if (fieldId == 251375 )
             {
                 fieldValue = this.filterBy;
                 return this.filterByFieldSpecified;
             }
-            else if (typeId == 11309425 )
+            else if (fieldId == 11309425 )
             {
                 fieldValue = this.value;
                 return this.valueFieldSpecified;
@@ -401,18 +397,17 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int typeId = fieldId ;
-            if ( typeId == 11103515)
+            if ( fieldId == 11103515)
             {
                 // A fieldValue that is not a string throws an InvalidCastException. A null
                 // fieldValue is accepted and marks the field as set.
                 this.condition = (string)fieldValue;
             }
-            else if (typeId == 251375 )
+            else if (fieldId == 251375 )
             {
                 this.filterBy = (string)fieldValue;
             }
-            else if (typeId == 11309425 )
+            else if (fieldId == 11309425 )
             {
                 this.value = (string)fieldValue;
             }
@@ -440,18 +435,17 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int typeId = fieldId ;
-            if (typeId == 11103515)
+            if (fieldId == 11103515)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("condition", XmlManagedMsg.PrimitiveType.STRING, 11103515, false, false);
                 return fdef;
             }
-            if (typeId == 251375)
+            if (fieldId == 251375)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("filterBy", XmlManagedMsg.PrimitiveType.STRING, 251375, false, false);
                 return fdef;
             }
-            if (typeId == 11309425)
+            if (fieldId == 11309425)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.STRING, 11309425, false, false);
                 return fdef;
@@ -619,18 +613,17 @@ namespace PrireVio {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int typeId = fieldId ;
-            if (typeId == 3575610 )
+            if (fieldId == 3575610 )
             {
                 fieldValue = this.type;
                 return this.typeFieldSpecified;
             }
-            else if (typeId == 3355 )
+            else if (fieldId == 3355 )
             {
                 fieldValue = this.id;
                 return this.idFieldSpecified;
             }
-            else if (typeId == 3373707 )
+            else if (fieldId == 3373707 )
             {
                 fieldValue = this.name;
                 return this.nameFieldSpecified;
@@ -640,17 +633,16 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int typeId = fieldId ;
-            if ( typeId == 3575610)
+            if ( fieldId == 3575610)
             {
                 this.type = (PrireVio.UserOrGroupsType)fieldValue;
             }
-            else if (typeId == 3355 )
+            else if (fieldId == 3355 )
             {
                 // A null or non-int value throws while unboxing, and the flag stays unchanged.
                 this.id = (int)fieldValue;
             }
-            else if (typeId == 3373707 )
+            else if (fieldId == 3373707 )
             {
                 this.name = (string)fieldValue;
             }
@@ -678,20 +670,19 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int typeId = fieldId ;
-            if (typeId == 3575610)
+            if (fieldId == 3575610)
             {
                 // Only the enum field type has the last flag set to true, the same as in
                 // getAllFields.
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
                 return fdef;
             }
-            if (typeId == 3355)
+            if (fieldId == 3355)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
                 return fdef;
             }
-            if (typeId == 3373707)
+            if (fieldId == 3373707)
             {
                 XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                 return fdef;

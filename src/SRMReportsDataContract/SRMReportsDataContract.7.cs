@@ -54,11 +54,10 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
             // The last decimal digit of the id picks the bucket, and the full id is then compared
             // exactly. For example, 2645995 % 10 = 5. A negative id gives a negative remainder,
             // which matches no case and lands in default.
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 5:
@@ -94,8 +93,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 5:
@@ -126,8 +124,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 5:
@@ -169,8 +166,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 5:
@@ -206,8 +202,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 5:
@@ -414,10 +409,9 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
             // Ids 5244423 and 6642893 both end in 3, so they share a bucket and are told apart by
             // exact comparison. 9438896 ends in 6 and 2998028 ends in 8.
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 3:
@@ -463,8 +457,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 3:
@@ -507,8 +500,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             // This type has no list fields, so no id produces an element instance.
             switch (case_id) {
@@ -556,8 +548,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 3:
@@ -623,8 +614,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 3:
@@ -805,9 +795,8 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
             // 15329097 % 10 = 7, so only ids ending in 7 reach the exact comparison.
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 7:
@@ -837,8 +826,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 7:
@@ -867,8 +855,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 7:
@@ -909,8 +896,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 7:
@@ -942,8 +928,7 @@ namespace SRMReportsDataContract {
             int case_id;
             // Get the case value
             
-            int case_arg0 = fieldId;
-            case_id = ((int)((case_arg0 % 10)));
+            case_id = fieldId % 10;
             
             switch (case_id) {
                 case 7:

@@ -83,11 +83,10 @@ namespace WebReportDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int hashCode = fieldId;
             // In C# a negative id gives a negative remainder (-18 % 10 = -8), so it falls to the
             // default branch and reads as not set.
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 8:
                     // The ids are bucketed by their last digit before the exact compare, so every
@@ -121,11 +120,10 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int hashCode = fieldId;
             // Each bucket must match getFieldValue and getFieldDef, or a field becomes write-only
             // or read-only through this interface.
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 8:
                     if ((fieldId == 13245048))
@@ -149,9 +147,8 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
             }
             return null;
@@ -180,9 +177,8 @@ namespace WebReportDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 8:
                     if ((fieldId == 13245048))
@@ -212,9 +208,8 @@ namespace WebReportDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 8:
                     // companyId answers only FieldXmlAttribute and FieldDataMember, mirroring its
@@ -430,12 +425,11 @@ namespace WebReportDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int hashCode = fieldId;
             // Buckets for this class: 14349230 goes to bucket 0, 16061 to bucket 1, 15584173 and
             // 3436133 to bucket 3, and 13488114 to bucket 4. A new field needs its id's last digit
             // handled in every switch.
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 0:
                     if ((fieldId == 14349230))
@@ -479,9 +473,8 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 0:
                     if ((fieldId == 14349230))
@@ -518,9 +511,8 @@ namespace WebReportDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
             }
             return null;
@@ -551,9 +543,8 @@ namespace WebReportDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 0:
                     if ((fieldId == 14349230))
@@ -605,9 +596,8 @@ namespace WebReportDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 0:
                     if ((fieldId == 14349230))
@@ -782,12 +772,11 @@ namespace WebReportDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
+            int bucket = fieldId % 10;
             // Buckets: status 13488114 goes to 4 and solrazoNode 1193926 goes to 6. The status id is
             // the same one used in SOLRAZONode and SignalRConnectionInfo, so ids are unique only
             // within a class.
-            switch (fieldDiv10)
+            switch (bucket)
             {
                 case 4:
                     if ((fieldId == 13488114))
@@ -817,9 +806,8 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 4:
                     if ((fieldId == 13488114))
@@ -843,9 +831,8 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
             }
             return null;
@@ -866,9 +853,8 @@ namespace WebReportDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 4:
                     if ((fieldId == 13488114))
@@ -899,9 +885,8 @@ namespace WebReportDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 4:
                     if ((fieldId == 13488114))
@@ -1085,11 +1070,10 @@ namespace WebReportDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
+            int bucket = fieldId % 10;
             // Buckets: CSguid 1500921 goes to 1, status 13488114 to 4, and connectionId 10504345
             // and SOLRAZONodeId 15237985 both to 5.
-            switch (fieldDiv10)
+            switch (bucket)
             {
                 case 1:
                     if ((fieldId == 1500921))
@@ -1126,9 +1110,8 @@ namespace WebReportDataContract
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 1:
                     if ((fieldId == 1500921))
@@ -1160,9 +1143,8 @@ namespace WebReportDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
             }
             return null;
@@ -1190,9 +1172,8 @@ namespace WebReportDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 1:
                     if ((fieldId == 1500921))
@@ -1234,9 +1215,8 @@ namespace WebReportDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int hashCode = fieldId;
-            int fieldDiv10 = hashCode % 10;
-            switch (fieldDiv10)
+            int bucket = fieldId % 10;
+            switch (bucket)
             {
                 case 1:
                     if ((fieldId == 1500921))
