@@ -404,7 +404,7 @@ namespace ApiDataContract
 		public override System.Object getElementInstance(int fieldId)
 		{
 			// No field here is a list, so every id yields null.
-			int switchExpr = (fieldId % 10);
+			int switchExpr = fieldId % 10;
 			switch (switchExpr)
 			{
 			default:

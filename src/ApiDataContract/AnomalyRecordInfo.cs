@@ -158,7 +158,7 @@ namespace ApiDataContract {
         /// method always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int locatorIndex = (fieldId % 10);
+            int locatorIndex = fieldId % 10;
             switch(locatorIndex) {
             }
             return null;

@@ -127,7 +127,7 @@ namespace ApiDataContract {
         /// type and the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
             }
             return null;
@@ -340,7 +340,7 @@ namespace ApiDataContract {
         /// This always returns null, because neither member is a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
             }
             return null;
@@ -466,7 +466,7 @@ namespace ApiDataContract {
         /// The single field id 12345882 ends in 2, so only case 2 can match.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
                 case 2:
                     if ((fieldId == 12345882)) {
@@ -487,7 +487,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
                 case 2:
                     if ((fieldId == 12345882)) {
@@ -504,7 +504,7 @@ namespace ApiDataContract {
         /// SolutionEntity for that id and null for any other.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
                 case 2:
                     if ((fieldId == 12345882)) {
@@ -524,7 +524,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
                 case 2:
                     if ((fieldId == 12345882)) {
@@ -544,7 +544,7 @@ namespace ApiDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
                 case 2:
                     if ((fieldId == 12345882)) {
@@ -690,7 +690,7 @@ namespace ApiDataContract {
         /// This always returns null, because there are no list members.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
             }
             return null;
@@ -944,7 +944,7 @@ namespace ApiDataContract {
         /// This always returns null, because there are no list members.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             switch (k) {
             }
             return null;

@@ -237,7 +237,7 @@ namespace ApiDataContract {
         /// fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 8223881)) {
@@ -305,7 +305,7 @@ namespace ApiDataContract {
         /// setter, every accepted id marks its field as set, even when fieldValue is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 8223881)) {
@@ -361,7 +361,7 @@ namespace ApiDataContract {
         /// always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
             }
             return null;
@@ -400,7 +400,7 @@ namespace ApiDataContract {
         /// fifth argument is true. That is the only enum-typed field here.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 8223881)) {
@@ -470,7 +470,7 @@ namespace ApiDataContract {
         /// such as xmlAttributeAttribute for customDeviceProps, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 8223881)) {
@@ -666,7 +666,7 @@ namespace ApiDataContract {
         /// 5 and 12352586 % 10 = 6, so each of the three fields has its own case.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 12335291)) {
@@ -707,7 +707,7 @@ namespace ApiDataContract {
         /// ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 12335291)) {
@@ -731,7 +731,7 @@ namespace ApiDataContract {
         /// No list fields here, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
             }
             return null;
@@ -755,7 +755,7 @@ namespace ApiDataContract {
         /// DmApiMsg.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 12335291)) {
@@ -792,7 +792,7 @@ namespace ApiDataContract {
         /// the property declarations.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 12335291)) {
@@ -887,7 +887,7 @@ namespace ApiDataContract {
         /// GenericEntityResponse with false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 4:
                     if ((fieldId == 12898824)) {
@@ -908,7 +908,7 @@ namespace ApiDataContract {
         /// is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 4:
                     if ((fieldId == 12898824)) {
@@ -922,7 +922,7 @@ namespace ApiDataContract {
         /// No list fields, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
             }
             return null;
@@ -938,7 +938,7 @@ namespace ApiDataContract {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 4:
                     if ((fieldId == 12898824)) {
@@ -956,7 +956,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 4:
                     if ((fieldId == 12898824)) {
@@ -1060,7 +1060,7 @@ namespace ApiDataContract {
         /// 1754621 % 10 = 1 selects lastViewedTimeUtc, and 8030443 % 10 = 3 selects notification.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 1754621)) {
@@ -1089,7 +1089,7 @@ namespace ApiDataContract {
         /// show up in this message.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 1754621)) {
@@ -1109,7 +1109,7 @@ namespace ApiDataContract {
         /// serializer can fill items one by one. Every other id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 3:
                     if ((fieldId == 8030443)) {
@@ -1136,7 +1136,7 @@ namespace ApiDataContract {
         /// messages.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 1754621)) {
@@ -1167,7 +1167,7 @@ namespace ApiDataContract {
         /// also carries a list attribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int F = (fieldId % 10);
+            int F = fieldId % 10;
             switch (F) {
                 case 1:
                     if ((fieldId == 1754621)) {

@@ -166,7 +166,7 @@ namespace ApiDataContract {
         /// No field here needs a created element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;
@@ -439,7 +439,7 @@ namespace ApiDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;
@@ -755,7 +755,7 @@ namespace ApiDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;
@@ -920,20 +920,20 @@ namespace ApiDataContract {
         /// fieldValue as it was.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return false;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;
@@ -947,7 +947,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;
@@ -962,7 +962,7 @@ namespace ApiDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch(tmp) {
             }
             return null;

@@ -346,7 +346,7 @@ namespace ApiDataContract {
 
         public override bool getFieldValue(int fieldId , ref object fieldValue ) {
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
 
             bucket=remainder;
             // The only field id here ends in 6 (11850716 % 10 = 6), so any other last digit is
@@ -376,7 +376,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId , object fieldValue ) {
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
 
             bucket=remainder;
             if ((bucket != 6)) {
@@ -393,7 +393,7 @@ namespace ApiDataContract {
 
         public override object getElementInstance(int fieldId ) {
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
 
             bucket=remainder;
             if ((bucket != 6)) {
@@ -421,7 +421,7 @@ namespace ApiDataContract {
 
         public override Fdef getFieldDef(int fieldId ) {
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
 
             bucket=remainder;
             if ((bucket != 6)) {
@@ -446,7 +446,7 @@ namespace ApiDataContract {
 
         public override Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName ) {
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
 
             bucket=remainder;
             if ((bucket != 6)) {

@@ -385,7 +385,7 @@ namespace ApiDataContract {
         /// last digit with a list, returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int locatorIndex = (fieldId % 10);
+            int locatorIndex = fieldId % 10;
             switch(locatorIndex) {
                 case 1:
                     if (fieldId == 14480241) // tiSummary

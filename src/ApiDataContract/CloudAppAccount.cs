@@ -740,7 +740,7 @@ namespace ApiDataContract {
         public override Object getElementInstance(int fieldId) {
             // No field of this class has an element instance, so every id ends in the default
             // branch and null is returned.
-            int indexedId = (fieldId % 10);
+            int indexedId = fieldId % 10;
             switch (indexedId) {
                 default:
                     return null;

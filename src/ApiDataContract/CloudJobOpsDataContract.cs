@@ -676,7 +676,7 @@ public class CometHeaderResponse : CSMessageBase
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             if ((modId!=8)) {
             }
             else {
@@ -699,7 +699,7 @@ public class CometHeaderResponse : CSMessageBase
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             if ((modId!=8)) {
             }
             else {
@@ -714,7 +714,7 @@ public class CometHeaderResponse : CSMessageBase
         /// </summary>
         public override Object getElementInstance(int fieldId) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             if ((modId!=8)) {
                 return null;
             }
@@ -735,7 +735,7 @@ public class CometHeaderResponse : CSMessageBase
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             if ((modId!=8)) {
                 return null;
             }
@@ -754,7 +754,7 @@ public class CometHeaderResponse : CSMessageBase
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             if ((modId!=8)) {
             }
             else {

@@ -899,7 +899,7 @@ namespace ApiDataContract
     int fno;
     // The remainder is computed but never used to choose anything. Every id, known or not, gets
     // null.
-    int d = (fieldId % 10);
+    int d = fieldId % 10;
     fno = d;
 
     return null; 

@@ -155,7 +155,7 @@ namespace ApiDataContract
 		/// @return The element instance specific to this message class
 		public override System.Object getElementInstance(int fieldId)
 		{
-			int switchExpr = (fieldId % 10);
+			int switchExpr = fieldId % 10;
 			switch (switchExpr)
 			{
 			case 0: 

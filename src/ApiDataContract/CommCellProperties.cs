@@ -358,7 +358,7 @@ namespace ApiDataContract
             // inside it. For example, 15744790 % 10 = 0 and 3193881 % 10 = 1. A new field id must
             // go under the case for its last digit in this method, setFieldValue, getFieldDef and
             // getFieldAttribute.
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -467,7 +467,7 @@ namespace ApiDataContract
             int fieldId,
             object fieldValue)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -553,7 +553,7 @@ namespace ApiDataContract
         public override object getElementInstance(
             int fieldId)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
             }
@@ -602,7 +602,7 @@ namespace ApiDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -693,7 +693,7 @@ namespace ApiDataContract
             int fieldId,
             XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:

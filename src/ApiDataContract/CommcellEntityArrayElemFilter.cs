@@ -70,7 +70,7 @@ namespace ApiDataContract {
         // Primitive and Complex Field setters and getters for class CommcellEntityArrayElemFilter
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // 11240864 % 10 = 4 and 2366439 % 10 = 9.
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 4:
                     if ((fieldId==11240864)) {
@@ -99,7 +99,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 4:
                     if ((fieldId==11240864)) {
@@ -125,7 +125,7 @@ namespace ApiDataContract {
         /// arrayRootPath yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 9:
                     if ((fieldId==2366439)) {
@@ -156,7 +156,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 4:
                     if ((fieldId==11240864)) {
@@ -190,7 +190,7 @@ namespace ApiDataContract {
             int fieldId, 
             XmlManagedMsg.AttributeEnum attributeName) 
         {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 4:
                     if ((fieldId==11240864)) {

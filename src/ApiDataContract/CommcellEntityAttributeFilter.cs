@@ -118,7 +118,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Buckets by last digit: 7728231 gives 1, 7160025 gives 5, 217526 gives 6, 251769
             // gives 9; each bucket holds one field.
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 1:
                     if ((fieldId==7728231)) {
@@ -166,7 +166,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 1:
                     if ((fieldId==7728231)) {
@@ -205,7 +205,7 @@ namespace ApiDataContract {
         /// The list holds strings, so no element instance is needed and every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
             }
             return null;
@@ -237,7 +237,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 1:
                     if ((fieldId==7728231)) {
@@ -290,7 +290,7 @@ namespace ApiDataContract {
             int fieldId, 
             XmlManagedMsg.AttributeEnum attributeName) 
         {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 1:
                     if ((fieldId==7728231)) {

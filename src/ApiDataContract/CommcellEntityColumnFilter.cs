@@ -45,7 +45,7 @@ namespace ApiDataContract {
         // Primitive and Complex Field setters and getters for class CommcellEntityColumnFilter
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // 217526 % 10 = 6, the only bucket in use here.
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 6:
                     if ((fieldId==217526)) {
@@ -66,7 +66,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 6:
                     if ((fieldId==217526)) {
@@ -83,7 +83,7 @@ namespace ApiDataContract {
         /// The element type is string, so no instance is made here and every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
             }
             return null;
@@ -103,7 +103,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 6:
                     if ((fieldId==217526)) {
@@ -131,7 +131,7 @@ namespace ApiDataContract {
             int fieldId, 
             XmlManagedMsg.AttributeEnum attributeName) 
         {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 6:
                     if ((fieldId==217526)) {

@@ -472,7 +472,7 @@ namespace ApiDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int switchCaseControl = (fieldId % 10);
+            int switchCaseControl = fieldId % 10;
             if ((switchCaseControl == 2))
             {
                 if ((fieldId == 3985672))

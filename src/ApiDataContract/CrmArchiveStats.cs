@@ -394,7 +394,7 @@ namespace ApiDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int xxx = (fieldId % 10);
+            int xxx = fieldId % 10;
             switch (xxx)
             {
                 case 1:

@@ -204,7 +204,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
         /// list elements. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId%10);
+            int tempVar = fieldId%10;
             if ((tempVar==4)) {
                 if ((fieldId==3540684)) {
                     return new DRStep();

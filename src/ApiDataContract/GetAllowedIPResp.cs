@@ -142,7 +142,7 @@ namespace ApiDataContract
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
       // Cases are keyed by the id's last digit. For example, 8744873 % 10 = 3 and 8897129 % 10 =
       // 9, and the full id is still compared inside each case.
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed) {
       case 2: {
@@ -211,7 +211,7 @@ namespace ApiDataContract
     }
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed) {
       case 2: {
@@ -259,7 +259,7 @@ namespace ApiDataContract
     /// No field needs element instances, so this always returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed) {}
 
@@ -280,7 +280,7 @@ namespace ApiDataContract
     }
 
     public override Fdef getFieldDef(int fieldId) {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed) {
       case 2: {
@@ -339,7 +339,7 @@ namespace ApiDataContract
     }
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed) {
       case 2: {

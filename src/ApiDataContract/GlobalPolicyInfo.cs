@@ -481,7 +481,7 @@ namespace ApiDataContract {
         /// null. The remainder is computed only to keep the same shape as the other lookups.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldFractionalPart = (fieldId % 10);
+            int fieldFractionalPart = fieldId % 10;
             switch (fieldFractionalPart) {
                 default:
                     return null;

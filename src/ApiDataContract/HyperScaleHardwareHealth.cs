@@ -541,7 +541,7 @@ namespace ApiDataContract {
         public override object getElementInstance(int fieldId)
         {
             {
-                int fieldIndex = (fieldId % 10);
+                int fieldIndex = fieldId % 10;
                 switch (fieldIndex) {
                     default:
                 {

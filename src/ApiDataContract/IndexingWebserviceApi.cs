@@ -266,7 +266,7 @@ namespace ApiDataContract {
         /// No field of this class is a repeated element, so every id yields null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum) {
                 default:
                     return null;
@@ -697,7 +697,7 @@ namespace ApiDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum) {
                 default:
                     return null;

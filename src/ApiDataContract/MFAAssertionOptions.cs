@@ -277,7 +277,7 @@ namespace ApiDataContract {
         /// the caller to fill and add.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldType = (fieldId % 10);
+            int fieldType = fieldId % 10;
             switch (fieldType) {
                 case 8:
                     if ((fieldId == 7254068)) {

@@ -334,7 +334,7 @@ namespace ApiDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldType = (fieldId % 10);
+            int fieldType = fieldId % 10;
             switch (fieldType) {
                 default:
                     return null;

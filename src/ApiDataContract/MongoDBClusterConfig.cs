@@ -76,7 +76,7 @@ namespace ApiDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                     return null;

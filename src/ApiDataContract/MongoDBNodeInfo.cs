@@ -132,7 +132,7 @@ namespace ApiDataContract {
         /// No id has a case here, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                     return null;
@@ -518,7 +518,7 @@ namespace ApiDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                     return null;

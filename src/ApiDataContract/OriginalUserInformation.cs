@@ -79,7 +79,7 @@ namespace ApiDataContract
 		{
 			// Both field ids end in 7 (10959997 and 3599307), so the first switch on fieldId % 10
 			// narrows the lookup to one bucket; any other last digit returns false.
-			int key00 = (fieldId%10);
+			int key00 = fieldId%10;
 			switch (key00) {
 				case 7:
 				switch (fieldId)
@@ -105,7 +105,7 @@ namespace ApiDataContract
 		}
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int key00 = (fieldId%10);
+			int key00 = fieldId%10;
 			switch (key00) {
 				case 7:
 				switch (fieldId)
@@ -127,7 +127,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			int key00 = (fieldId%10);
+			int key00 = fieldId%10;
 			switch (key00) {
 				default: return null;
 			}
@@ -143,7 +143,7 @@ namespace ApiDataContract
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int key00 = (fieldId%10);
+			int key00 = fieldId%10;
 			switch (key00) {
 				case 7:
 				switch (fieldId)
@@ -168,7 +168,7 @@ namespace ApiDataContract
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int key00 = (fieldId%10);
+			int key00 = fieldId%10;
 			switch (key00) {
 				case 7:
 				switch (fieldId)

@@ -70,7 +70,7 @@ namespace ApiDataContract {
         // Primitive and Complex Field setters and getters for class ProtectSLAResponse
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // 6845483 % 10 = 3 and 8472549 % 10 = 9, so each field has a bucket of its own.
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 3:
                     if ((fieldId==6845483)) {
@@ -106,7 +106,7 @@ namespace ApiDataContract {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 3:
                     if ((fieldId==6845483)) {
@@ -132,7 +132,7 @@ namespace ApiDataContract {
         /// entry it parses.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 3:
                     if ((fieldId==6845483)) {
@@ -170,7 +170,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 3:
                     if ((fieldId==6845483)) {
@@ -207,7 +207,7 @@ namespace ApiDataContract {
             int fieldId, 
             XmlManagedMsg.AttributeEnum attributeName) 
         {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 3:
                     if ((fieldId==6845483)) {

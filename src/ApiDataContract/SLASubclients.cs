@@ -77,7 +77,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Fields are grouped by the last decimal digit of their id, then matched exactly:
             // 633272 % 10 = 2, 14483979 % 10 = 9.
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 2:
                     if ((fieldId==633272)) {
@@ -113,7 +113,7 @@ namespace ApiDataContract {
         /// unboxing null into jobId throws too. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 2:
                     if ((fieldId==633272)) {
@@ -137,7 +137,7 @@ namespace ApiDataContract {
         /// Neither field is a list, so there is no element type to create and every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
             }
             return null;
@@ -169,7 +169,7 @@ namespace ApiDataContract {
         /// and by id disagree.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 2:
                     if ((fieldId==633272)) {
@@ -202,7 +202,7 @@ namespace ApiDataContract {
         /// Returns null for any attribute kind not listed under a field, and for unknown ids.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            Int32 HASHCODE = (fieldId % 10);
+            Int32 HASHCODE = fieldId % 10;
             switch (HASHCODE) {
                 case 2:
                     if ((fieldId==633272)) {

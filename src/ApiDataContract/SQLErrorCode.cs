@@ -143,7 +143,7 @@ namespace ApiDataContract
 		public override System.Object getElementInstance(int fieldId)
 		{
 			// Neither field is a list, so there is never an element instance.
-			int switchExpr = (fieldId % 10);
+			int switchExpr = fieldId % 10;
 			switch (switchExpr)
 			{
 			default:

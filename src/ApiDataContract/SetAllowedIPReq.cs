@@ -133,7 +133,7 @@ namespace ApiDataContract
       // Dispatch is on the last decimal digit of the id, and the exact id is then checked. For
       // example, 5495172 % 10 = 2, so it falls in case 2. An id with a matching digit but a
       // different value ends in false or null.
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed)
       {
@@ -196,7 +196,7 @@ namespace ApiDataContract
 
   public override void setFieldValue(int fieldId, object fieldValue)
   {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed)
       {
@@ -238,7 +238,7 @@ namespace ApiDataContract
   {
       // There are no cases because no field here is a nested element list that needs an instance.
       // Every id returns null.
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
       
       switch (fieldSeed)
       {
@@ -262,7 +262,7 @@ namespace ApiDataContract
 
   public override Fdef getFieldDef(int fieldId)
   {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed)
       {
@@ -314,7 +314,7 @@ namespace ApiDataContract
 
   public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
   {
-      int fieldSeed = (fieldId % 10);
+      int fieldSeed = fieldId % 10;
 
       switch (fieldSeed)
       {

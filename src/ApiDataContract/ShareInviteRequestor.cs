@@ -141,7 +141,7 @@ namespace ApiDataContract
             int fieldId,
             ref object fieldValue)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -197,7 +197,7 @@ namespace ApiDataContract
             int fieldId,
             object fieldValue)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -241,7 +241,7 @@ namespace ApiDataContract
         public override object getElementInstance(
             int fieldId)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
             }
@@ -272,7 +272,7 @@ namespace ApiDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
@@ -327,7 +327,7 @@ namespace ApiDataContract
             int fieldId,
             XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fieldUid = (fieldId % 10);
+            int fieldUid = fieldId % 10;
             switch (fieldUid)
             {
                 case 0:
