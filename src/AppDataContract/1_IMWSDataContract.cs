@@ -383,7 +383,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -925,7 +925,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -1138,7 +1138,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -1153,7 +1153,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -1164,7 +1164,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -1190,7 +1190,7 @@ namespace AppDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 
@@ -1211,7 +1211,7 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp)
             {
 

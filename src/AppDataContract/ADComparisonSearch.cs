@@ -117,7 +117,7 @@ namespace AppDataContract {
         /// No list element type is registered here, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx) {
                 default: break;
             }

@@ -267,7 +267,7 @@ namespace AppDataContract {
         /// result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx) {
                 default: break;
             }

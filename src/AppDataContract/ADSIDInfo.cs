@@ -172,7 +172,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // Every field here is a string or a list of strings, so no element instance is created
             // and null is always returned.
-            int tempRetVal = (fieldId % 10);
+            int tempRetVal = fieldId % 10;
                 
             return null;
         }

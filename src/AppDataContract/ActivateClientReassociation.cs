@@ -123,7 +123,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are bucketed by last digit: 16373993 gives 3, 6045185 gives 5, 3599307 gives 7
             // and 1242059 gives 9.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* newPlan */
@@ -174,7 +174,7 @@ namespace AppDataContract {
         
         // This implements the CSMessageBase.setFieldValue method.
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* newPlan */
@@ -213,7 +213,7 @@ namespace AppDataContract {
         // This implements the CSMessageBase.getElementInstance method.
         public override object getElementInstance(int fieldId) {
             // None of these fields is a list, so no element instance is ever returned.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             }
             return null;
@@ -234,7 +234,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldDef method.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* newPlan */
@@ -280,7 +280,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Entity fields answer for XmlElement with unqualified form, the bool answers for
             // XmlAttribute, matching the property declarations.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* newPlan */

@@ -174,7 +174,7 @@ namespace AppDataContract {
 
         public override object getElementInstance(int fieldId) {
             // No field here needs an element instance, so null is always returned.
-            int tempRetVal = (fieldId % 10);
+            int tempRetVal = fieldId % 10;
                 
             return null;
         }

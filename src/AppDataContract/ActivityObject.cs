@@ -243,7 +243,7 @@ namespace AppDataContract {
         /// There are no list fields, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field = (fieldId % 10);
+            int field = fieldId % 10;
             switch (field) {
                 default:
                     return default;

@@ -150,7 +150,7 @@ namespace AppDataContract {
         /// No field here is a complex element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch (fnum) {
             }
             return null;

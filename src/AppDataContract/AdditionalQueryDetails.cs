@@ -426,7 +426,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
 /// </summary>
 public override object getElementInstance(int fieldId)
     {
-        int element = (fieldId % 10);
+        int element = fieldId % 10;
         switch (element)
         {
             default: /* unknown */

@@ -1705,7 +1705,7 @@ public class AgentProps : CSMessageBase {
     /// valid or not, returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        int i = (fieldId % 10);
+        int i = fieldId % 10;
         switch(i) {
             default:
                 return null;	

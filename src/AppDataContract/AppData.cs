@@ -283,7 +283,7 @@ namespace AppDataContract
         /// build, and every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int choice = (fieldId % 10);
+            int choice = fieldId % 10;
             switch (choice) {    
                 default:
                 {
@@ -655,7 +655,7 @@ namespace AppDataContract
         /// eventData is a single object, not a list, so no element instance is offered for it here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int choice = (fieldId % 10);
+            int choice = fieldId % 10;
             switch (choice) {    
                 default:
                 {
@@ -887,7 +887,7 @@ namespace AppDataContract
             }
         }
         public override object getElementInstance(int fieldId) {
-            int choice = (fieldId % 10);
+            int choice = fieldId % 10;
             switch (choice) {    
                 default:
                 {

@@ -196,7 +196,7 @@ namespace AppDataContract {
         /// every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch(index) {
                 default:{
                     return null;
@@ -456,7 +456,7 @@ namespace AppDataContract {
         /// There are no nested message fields, so this always returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch(index) {
                 default:{
                     return null;

@@ -636,7 +636,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             int x;
-            int y = (fieldId % 10);
+            int y = fieldId % 10;
             x = y;
             switch (x) {
                 case 7:
@@ -655,7 +655,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
             int x;
-            int y = (fieldId % 10);
+            int y = fieldId % 10;
             x = y;
             switch (x) {
                 case 7:
@@ -681,7 +681,7 @@ namespace AppDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
             int x;
-            int y = (fieldId % 10);
+            int y = fieldId % 10;
             x = y;
             switch (x) {
                 case 7:
@@ -703,7 +703,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int x;
-            int y = (fieldId % 10);
+            int y = fieldId % 10;
             x = y;
             switch (x) {
                 case 7:

@@ -52,7 +52,7 @@ namespace AppDataContract {
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // The last decimal digit of the id picks the case: 15850669 % 10 is 9. The full id is
             // still compared, so another id ending in 9 is rejected.
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 9: 
                     if ((fieldId == 15850669)) {
@@ -76,7 +76,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 9: 
                 if ((fieldId == 15850669)) {
@@ -89,7 +89,7 @@ namespace AppDataContract {
     }
 
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         // There are no cases, so every id gives null. This field holds ints, not element objects.
         switch (field_id) {
         }
@@ -109,7 +109,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 9: {
                 if ((fieldId == 15850669)) {
@@ -130,7 +130,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 9: {
                 if ((fieldId == 15850669)) {

@@ -454,7 +454,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             if ((typeId == 1)) {
                 if ((fieldId == 2475471)) {
                     if ((this.permission == null)) {
@@ -486,7 +486,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             if ((typeId == 1)) {
                 if ((fieldId == 2475471)) {
                     this.permission = ((CvEntitiesDataContract.PermissionEntity)(fieldValue));
@@ -504,7 +504,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             if ((typeId == 9)) {
                 if ((fieldId == 11930889)) {
                     return new GenericEntity();
@@ -526,7 +526,7 @@ namespace AppDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             if ((typeId == 1)) {
                 if ((fieldId == 2475471)) {
                     XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.PrimEntity, 2475471, false, false);
@@ -553,7 +553,7 @@ namespace AppDataContract
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             if ((typeId == 1)) {
                 if ((fieldId == 2475471)) {
                     switch (attributeName) {
@@ -754,7 +754,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             return null;
         }
         
@@ -1017,7 +1017,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int typeId;
-            typeId = (fieldId % 10);
+            typeId = fieldId % 10;
             return null;
         }
         

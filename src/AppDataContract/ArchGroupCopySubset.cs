@@ -123,7 +123,7 @@ namespace AppDataContract {
         /// every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int listId = (fieldId % 10);
+            int listId = fieldId % 10;
             switch (listId) {
                 case 9:
                 if ((fieldId == 11814849)) {

@@ -224,7 +224,7 @@ namespace AppDataContract {
     /// place it under the case for its last digit.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 1:
             switch (fieldId) {
@@ -302,7 +302,7 @@ namespace AppDataContract {
     /// throws. An unknown identifier changes nothing.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 1:
             switch (fieldId) {
@@ -364,7 +364,7 @@ namespace AppDataContract {
     /// No field in this message is a list, so this returns null for every identifier.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         default:
             return null;
@@ -405,7 +405,7 @@ namespace AppDataContract {
     /// are unboxed as int, and "bl" is unboxed as bool.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 1:
             switch (fieldId) {
@@ -481,7 +481,7 @@ namespace AppDataContract {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 1:
             switch (fieldId) {

@@ -213,7 +213,7 @@ namespace AppDataContract
         {
             int index;
             // The remainder is worked out but not used, and every id gives null.
-            index = (fieldId % 10);
+            index = fieldId % 10;
             return null;
         }
         /// <summary>

@@ -60,7 +60,7 @@ namespace AppDataContract {
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             // The only id, 11170926, ends in 6, so every other bucket falls through to default and
             // returns false.
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 6:
                     if ((fieldId == 11170926)) {
@@ -86,7 +86,7 @@ namespace AppDataContract {
         /// on the cast.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 6:
                     if ((fieldId == 11170926)) {
@@ -102,7 +102,7 @@ namespace AppDataContract {
         /// Has no collection fields, so it always returns null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 default:
                     return null;
@@ -122,7 +122,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 6:
                     if ((fieldId == 11170926)) {
@@ -144,7 +144,7 @@ namespace AppDataContract {
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 case 6:
                     if ((fieldId == 11170926)) {

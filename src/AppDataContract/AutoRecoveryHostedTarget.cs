@@ -73,7 +73,7 @@ namespace AppDataContract {
         
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // 8442551 % 10 is 1 (isEnabled) and 4728564 % 10 is 4 (region).
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 1: 
                     if ((fieldId == 8442551)) {
@@ -99,7 +99,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 1: 
                 if ((fieldId == 8442551)) {
@@ -117,7 +117,7 @@ namespace AppDataContract {
     }
 
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         // No list fields, so this always returns null.
         switch (field_id) {
         }
@@ -139,7 +139,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 1: {
                 if ((fieldId == 8442551)) {
@@ -167,7 +167,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 1: {
                 if ((fieldId == 8442551)) {

@@ -295,7 +295,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-          int num = (fieldId % 10);
+          int num = fieldId % 10;
           switch (num) {
             default:
               break;

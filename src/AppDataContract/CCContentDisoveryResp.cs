@@ -190,7 +190,7 @@ namespace AppDataContract {
         /// enum value NONE. Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx) {
                 case 3: if (fieldId == 8945833) {
                     return new AppDataContract.CCContentData();

@@ -311,7 +311,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             // Only the list field has an element type. For id 650419, a reader gets a new
             // DiscoveryInstanceInfo to fill for each list entry, and every other id gives null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 case 9:
                     if ((fieldId == 650419)) {

@@ -128,7 +128,7 @@ namespace AppDataContract {
 		
 		public override object getElementInstance(int fieldId) {
 			// No field yields an element instance, so every ID returns null.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 			switch(id) {
 				default:
 					break;

@@ -158,7 +158,7 @@ namespace AppDataContract {
         /// This message has no element or collection fields, so every remainder returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = (fieldId % 10);
+            int c = fieldId % 10;
             if ((c == 0)) {
                 return null;
             }

@@ -139,7 +139,7 @@ namespace AppDataContract {
         /// gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch(rem) {
                 case 2:
                 if (fieldId == 4949512) {

@@ -176,7 +176,7 @@ namespace AppDataContract {
         /// it is parsed. Ids that are not list fields return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field = (fieldId % 10);
+            int field = fieldId % 10;
             switch (field) {
                 case 1:
                     if ((fieldId == (uint)0x9f895f)) {

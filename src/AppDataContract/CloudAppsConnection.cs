@@ -220,7 +220,7 @@ namespace AppDataContract {
         /// Always returns null, including for the three nested connection fields.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int secondDigit = (fieldId % 10);
+            int secondDigit = fieldId % 10;
             switch (secondDigit) {
                 default:
                     break;

@@ -583,7 +583,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int parentIdPlusMsgTypeId;
-            parentIdPlusMsgTypeId = (fieldId % 10);
+            parentIdPlusMsgTypeId = fieldId % 10;
             switch (parentIdPlusMsgTypeId) {
                 case 7:
                     if ((fieldId == 15359487)) {

@@ -312,7 +312,7 @@ namespace AppDataContract {
           // Lookup is bucketed by the last decimal digit of the id, then matched exactly. For
           // example, 2606190 % 10 = 0 and 15817431 % 10 = 1. A new id must go under the case for
           // its own remainder, or it will never match.
-          int switchVariable = (fieldId % 10);
+          int switchVariable = fieldId % 10;
           switch (switchVariable)
           {
             case 0:
@@ -440,7 +440,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
           // Uses the same last-digit bucketing as getFieldValue, and the two must stay in step.
-          int switchVariable = (fieldId % 10);
+          int switchVariable = fieldId % 10;
           switch (switchVariable)
           {
             case 0:
@@ -562,7 +562,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-          int switchVariable = (fieldId % 10);
+          int switchVariable = fieldId % 10;
           switch (switchVariable)
           {
             case 0:
@@ -667,7 +667,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          int switchVariable = (fieldId % 10);
+          int switchVariable = fieldId % 10;
           switch (switchVariable)
           {
             case 0:

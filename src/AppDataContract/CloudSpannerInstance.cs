@@ -477,7 +477,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod)
             {
             }

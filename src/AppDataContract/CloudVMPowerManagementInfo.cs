@@ -400,7 +400,7 @@ namespace AppDataContract {
         /// No field of this class is a list, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int listElementId = (fieldId%10);
+            int listElementId = fieldId%10;
             switch (listElementId) {
                 default:
                     return null;

@@ -435,7 +435,7 @@ namespace AppDataContract
             // then match the full id. For example, 2201670 % 10 = 0 and 12186655 % 10 = 5. A new
             // field must be placed under the case for its own last digit in getFieldValue,
             // setFieldValue, getFieldDef and getFieldAttribute. Otherwise it is never found.
-            int memberNum = (fieldId % 10);
+            int memberNum = fieldId % 10;
             // A negative id gives a negative remainder in C#, so no case matches and the method
             // returns false. Id 0, which getNameToFieldId returns for an unknown name, reaches
             // case 0 but matches neither id there.
@@ -605,7 +605,7 @@ namespace AppDataContract
         {
             // This uses the same last-digit dispatch as getFieldValue. An id that matches nothing
             // is silently ignored, with no exception and no change.
-            int memberNum = (fieldId % 10);
+            int memberNum = fieldId % 10;
             switch (memberNum)
             {
                 case 0:
@@ -713,7 +713,7 @@ namespace AppDataContract
         {
             // This always returns null for every id. No member of this class is created by the
             // parent through this call.
-            int memberNum = (fieldId % 10);
+            int memberNum = fieldId % 10;
             return null;
         }  
 
@@ -753,7 +753,7 @@ namespace AppDataContract
         {
             // This returns null for an id with no field, so callers must check before using the
             // result. Every field is COMPLEX because each member is a class type.
-            int memberNum = (fieldId % 10);
+            int memberNum = fieldId % 10;
             switch (memberNum)
             {
                 case 0:
@@ -868,7 +868,7 @@ namespace AppDataContract
             // The attributes returned here rebuild the ones on the property declarations: an
             // unqualified XmlElement and a data-member marker. If those declarations change, these
             // must be kept in step.
-            int memberNum = (fieldId % 10);
+            int memberNum = fieldId % 10;
             switch (memberNum)
             {
                 case 0:

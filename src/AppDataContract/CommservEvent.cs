@@ -521,7 +521,7 @@ namespace AppDataContract {
         /// switch is left empty and has no branches.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldModFactor = (fieldId % 10);
+            int fieldModFactor = fieldId % 10;
             switch (fieldModFactor) {
             }
             return null;

@@ -88,7 +88,7 @@ namespace AppDataContract {
         /// Gives the reader a fresh ContentEntity to fill for each repeated ceList element.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field = (fieldId % 10);
+            int field = fieldId % 10;
             switch (field) {
                 case 8:
                     if ((fieldId == (uint)0xa33020)) {

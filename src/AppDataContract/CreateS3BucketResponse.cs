@@ -124,7 +124,7 @@ namespace AppDataContract {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int x = (fieldId % 10);
+            int x = fieldId % 10;
             switch (x) {
             }
             return null;

@@ -435,7 +435,7 @@ namespace AppDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			int fieldNumber = (fieldId % 10);
+			int fieldNumber = fieldId % 10;
 			switch(fieldNumber)
 			{
 				default:

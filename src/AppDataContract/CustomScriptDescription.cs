@@ -929,7 +929,7 @@ namespace AppDataContract
         /// null. The tag variable only keeps the shape shared with the other lookups.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tag = (fieldId % 10);
+            int tag = fieldId % 10;
             switch (tag) {
                 default: {
                     return null;

@@ -232,7 +232,7 @@ public class DAGPseudoClientProperties : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -345,7 +345,7 @@ public class DAGPseudoClientProperties : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -416,7 +416,7 @@ public class DAGPseudoClientProperties : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -477,7 +477,7 @@ public class DAGPseudoClientProperties : CSMessageBase
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -596,7 +596,7 @@ public class DAGPseudoClientProperties : CSMessageBase
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
             case 2:

@@ -50,7 +50,7 @@ namespace AppDataContract {
             int _parseInt0;
             // There is only one field, so the dispatch shrinks to a single digit check: 13064965 %
             // 10 = 5. Any other last digit falls through to the final false.
-            int _temp_switchValue0 = (fieldId % 10);
+            int _temp_switchValue0 = fieldId % 10;
             _parseInt0 = _temp_switchValue0;
             if (_parseInt0 != 5) {
             }
@@ -76,7 +76,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int _parseInt1;
-            int _temp_switchValue1 = (fieldId % 10);
+            int _temp_switchValue1 = fieldId % 10;
             _parseInt1 = _temp_switchValue1;
             if (_parseInt1 != 5) {
             }
@@ -91,7 +91,7 @@ namespace AppDataContract {
         /// </summary>
         public override Object getElementInstance(int fieldId) {
             int _parseInt2;
-            int _temp_switchValue2 = (fieldId % 10);
+            int _temp_switchValue2 = fieldId % 10;
             _parseInt2 = _temp_switchValue2;
             if (_parseInt2 != 5) {
             }
@@ -118,7 +118,7 @@ namespace AppDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int _parseInt3;
-            int _temp_switchValue3 = (fieldId % 10);
+            int _temp_switchValue3 = fieldId % 10;
             _parseInt3 = _temp_switchValue3;
             if (_parseInt3 != 5) {
             }
@@ -150,7 +150,7 @@ namespace AppDataContract {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int _parseInt4;
-            int _temp_switchValue4 = (fieldId % 10);
+            int _temp_switchValue4 = fieldId % 10;
             _parseInt4 = _temp_switchValue4;
             if (_parseInt4 != 5) {
             }

@@ -61,7 +61,7 @@ public class DB2PseudoClientProperties : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -88,7 +88,7 @@ public class DB2PseudoClientProperties : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -111,7 +111,7 @@ public class DB2PseudoClientProperties : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -137,7 +137,7 @@ public class DB2PseudoClientProperties : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -168,7 +168,7 @@ public class DB2PseudoClientProperties : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
             case 3:

@@ -162,7 +162,7 @@ namespace AppDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             // Uses the same last-digit rule as the other lookups: 4794723 % 10 = 3.
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
 
             if ((index == 3))
             {

@@ -62,7 +62,7 @@ namespace AppDataContract {
             // The id is bucketed by its last decimal digit, so 16220590 % 10 = 0 lands in case 0.
             // Any id added here must go under the case that matches its own last digit, or lookups
             // will miss it.
-            int tmp = (fieldId % 10); //mod with 10.
+            int tmp = fieldId % 10; //mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -95,7 +95,7 @@ namespace AppDataContract {
 
         public override void setFieldValue(Int32 fieldId, object fieldValue) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -118,7 +118,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(Int32 fieldId) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -153,7 +153,7 @@ namespace AppDataContract {
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId) {
 
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {
@@ -185,7 +185,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {
@@ -372,7 +372,7 @@ namespace AppDataContract {
 
             // Ids here fall into digits 0, 3 and 7. For example, 5022633 % 10 = 3 and 12053727 %
             // 10 = 7. Two ids that share a digit are told apart by the nested comparisons.
-            int tmp = (fieldId % 10); //mod with 10.
+            int tmp = fieldId % 10; //mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -426,7 +426,7 @@ namespace AppDataContract {
 
         public override void setFieldValue(Int32 fieldId, object fieldValue) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -475,7 +475,7 @@ namespace AppDataContract {
 
         public override object getElementInstance(Int32 fieldId) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -512,7 +512,7 @@ namespace AppDataContract {
 
         public override Fdef getFieldDef(Int32 fieldId) {
 
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {
@@ -576,7 +576,7 @@ namespace AppDataContract {
 
             // Only runbookStepInfo reports XmlElement. The other four fields report XmlAttribute,
             // and asking any field for the other kind gives null.
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {
@@ -891,7 +891,7 @@ namespace AppDataContract {
 
             // Ids span digits 0, 1, 2, 4, 5, 6 and 9. For example, 75542 % 10 = 2 and 9304164 % 10
             // = 4. Digits 3, 7 and 8 have no fields in this class.
-            int tmp = (fieldId % 10); //mod with 10.
+            int tmp = fieldId % 10; //mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -983,7 +983,7 @@ namespace AppDataContract {
 
         public override void setFieldValue(Int32 fieldId, object fieldValue) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 0 : {
@@ -1076,7 +1076,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(Int32 fieldId) {
 
-            int tmp = (fieldId % 10); // mod with 10.
+            int tmp = fieldId % 10; // mod with 10.
 
             switch(tmp) {
                 case 4 : {
@@ -1121,7 +1121,7 @@ namespace AppDataContract {
 
         public override Fdef getFieldDef(Int32 fieldId) {
 
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {
@@ -1221,7 +1221,7 @@ namespace AppDataContract {
 
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
 
             switch(tmp) {
                 case 0 : {

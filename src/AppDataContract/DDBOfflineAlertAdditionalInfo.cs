@@ -176,7 +176,7 @@ namespace AppDataContract {
             // Field ids are bucketed by their last decimal digit before the exact compare; for
             // example 349703 % 10 gives 3 and 14121126 % 10 gives 6. A new field id must be added
             // under the case matching its own last digit or it will never be found.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* offlineReason */
@@ -227,7 +227,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit bucketing as getFieldValue; an id that matches nothing is
             // ignored silently.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* offlineReason */
@@ -276,7 +276,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // No field here is a list, so there is no element type to create and every id gives
             // null.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             }
             return null;
@@ -298,7 +298,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldDef method.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* offlineReason */
@@ -356,7 +356,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Each field answers only for the XmlAttribute and data-member attributes it is
             // declared with; any other attribute kind gives null.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 3:
                 /* offlineReason */

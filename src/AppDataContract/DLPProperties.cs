@@ -427,7 +427,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override Object getElementInstance(Int32 fieldId) {
 			Int32 fld;
-			fld = (fieldId % 10);
+			fld = fieldId % 10;
 			return null;
 		}
 		

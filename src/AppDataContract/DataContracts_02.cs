@@ -356,7 +356,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             // No field here is a collection, so there is never an element instance to create, and
             // every id yields null.
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:
@@ -754,7 +754,7 @@ namespace AppDataContract
 
         /// <remarks/>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:
@@ -996,7 +996,7 @@ namespace AppDataContract
 
         /// <remarks/>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:

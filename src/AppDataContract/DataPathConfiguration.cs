@@ -121,7 +121,7 @@ namespace AppDataContract {
         /// Neither field is a list, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int listId = (fieldId % 10);
+            int listId = fieldId % 10;
             switch (listId) {
             }
             return null;

@@ -58,7 +58,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            int switchVar__float_5 = (fieldId % 10);
+            int switchVar__float_5 = fieldId % 10;
             switch (switchVar__float_5) {
                 case 9:
                     if ((fieldId == 1479829)) {
@@ -86,7 +86,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue)
         {
-            int switchVar__float_6 = (fieldId % 10);
+            int switchVar__float_6 = fieldId % 10;
             switch (switchVar__float_6) {
                 case 9:
                     if ((fieldId == 1479829)) {
@@ -122,7 +122,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
-            int switchVar__float_8 = (fieldId % 10);
+            int switchVar__float_8 = fieldId % 10;
             switch (switchVar__float_8) {
                 case 9:
                     if ((fieldId == 1479829)) {
@@ -142,7 +142,7 @@ namespace AppDataContract {
         
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchVar__float_9 = (fieldId % 10);
+            int switchVar__float_9 = fieldId % 10;
             switch (switchVar__float_9) {
                 case 9:
                     if ((fieldId == 1479829)) {

@@ -72,7 +72,7 @@ namespace AppDataContract {
         /// leaves fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 6)) {
                 if ((fieldId == 9438896)) {
                     fieldValue = this.deviceType;
@@ -96,7 +96,7 @@ namespace AppDataContract {
         /// null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 6)) {
                 if ((fieldId == 9438896)) {
                     this.deviceType = ((string)(fieldValue));
@@ -117,7 +117,7 @@ namespace AppDataContract {
         /// is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             switch (fieldM10) {
             }
             return null;
@@ -146,7 +146,7 @@ namespace AppDataContract {
         /// getNameToFieldId and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 6)) {
                 if ((fieldId == 9438896)) {
                     return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.STRING, 9438896, false, false);
@@ -174,7 +174,7 @@ namespace AppDataContract {
         /// an unknown id, gives null.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 6)) {
                 if ((fieldId == 9438896)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

@@ -295,7 +295,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             // Every field here is a scalar or a string, so there is no list element type and the
             // result is always null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                 {

@@ -630,7 +630,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             // No field of this class yields an element instance, so every id returns null,
             // including the list fields whose ids end in 9.
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 9:
                     return null;

@@ -151,7 +151,7 @@ namespace AppDataContract {
 		/// This class has no list fields, so every id returns null.
 		/// </summary>
 		public override object getElementInstance (int fieldId) {
-			int index = (fieldId % 10);
+			int index = fieldId % 10;
 			switch (index) {
 			}
 			return null;

@@ -750,7 +750,7 @@ namespace AppDataContract {
         /// this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            var index = (fieldId % 10);
+            var index = fieldId % 10;
             switch (index)
             {
                 default:

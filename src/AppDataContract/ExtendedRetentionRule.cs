@@ -268,7 +268,7 @@ namespace AppDataContract {
         /// This type has no element-typed fields, so every id yields null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int fieldIdLastDigits = (fieldId % 10);
+            int fieldIdLastDigits = fieldId % 10;
             switch (fieldIdLastDigits) {
                 default:
                     return null;

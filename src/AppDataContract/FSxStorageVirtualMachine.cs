@@ -616,7 +616,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tag = (fieldId%10);
+            int tag = fieldId%10;
             switch (tag) {
                 // Only the last-digit group 1 holds a list of messages, so every other group
                 // returns null directly.

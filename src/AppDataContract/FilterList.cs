@@ -126,7 +126,7 @@ namespace AppDataContract {
         /// Always null, even for the filters list id 1090555.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int listElementId = (fieldId%10);
+            int listElementId = fieldId%10;
             switch (listElementId) {
                 default:
                     return null;

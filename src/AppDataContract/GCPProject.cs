@@ -187,7 +187,7 @@ namespace AppDataContract {
         /// This class has no nested element fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                     return null;

@@ -158,7 +158,7 @@ namespace AppDataContract {
         /// at a time. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 case 2:
                     if ((fieldId == 7936122)) {

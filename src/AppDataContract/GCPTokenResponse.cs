@@ -248,7 +248,7 @@ namespace AppDataContract {
         /// No nested element fields exist, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                     return null;

@@ -124,7 +124,7 @@ namespace AppDataContract {
         /// No list fields exist at this level, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int listElementId = (fieldId%10);
+            int listElementId = fieldId%10;
             switch (listElementId) {
                 default:
                     return null;

@@ -225,7 +225,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             // None of the fields in this class is a list, so there is never an element type to
             // create. Every id gives null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 default:
                 {

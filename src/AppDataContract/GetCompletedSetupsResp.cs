@@ -90,7 +90,7 @@ break;
 /// </summary>
 public override object getElementInstance(int fieldId)
 {
-int val = (fieldId % 10);
+int val = fieldId % 10;
 switch(val)
 {
 /*Response Error or Nested class of First Depth*/

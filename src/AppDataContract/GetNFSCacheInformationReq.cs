@@ -52,7 +52,7 @@ namespace AppDataContract {
         /// and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                 {
@@ -79,7 +79,7 @@ namespace AppDataContract {
         /// Unknown ids are ignored. A null value is accepted and marks the field as set.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                 {
@@ -100,7 +100,7 @@ namespace AppDataContract {
         /// Returns null for every id.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     return null;
@@ -152,7 +152,7 @@ namespace AppDataContract {
         /// Returns null for any id other than 15944926.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                 {
@@ -181,7 +181,7 @@ namespace AppDataContract {
         /// The server field is an element, so asking for XmlAttribute returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                 {

@@ -159,7 +159,7 @@ namespace AppDataContract {
         /// Returns null for every id.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     return null;

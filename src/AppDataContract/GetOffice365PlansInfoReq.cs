@@ -404,7 +404,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(System.Int32 fieldId)
         {
-            int switchVar__float_1 = (fieldId % 10);
+            int switchVar__float_1 = fieldId % 10;
             if ((switchVar__float_1 == 2)) {
                 if ((fieldId == 9681412)) {
                     return new O365FilterInfo();
@@ -517,7 +517,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchVar__float_2 = (fieldId % 10);
+            int switchVar__float_2 = fieldId % 10;
             switch (switchVar__float_2) {
                 case 0:
                     if ((fieldId == 13825800)) {

@@ -155,7 +155,7 @@ namespace AppDataContract {
         /// method always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field = (fieldId % 10);
+            int field = fieldId % 10;
             switch (field) {
                 default:
                     return default;

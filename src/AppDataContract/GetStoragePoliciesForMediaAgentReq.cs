@@ -121,7 +121,7 @@ namespace AppDataContract
         {
             // mediaAgent is a single element, not a list, so there is no element instance to
             // create.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) 
             {
                 default:

@@ -174,7 +174,7 @@ namespace AppDataContract
         {
             // For the list field, this creates a single element, which lets a reader build entries
             // one at a time.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) 
             {
                 case 6:

@@ -181,7 +181,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // Neither field is a list, so there is no element type to create for any ID.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) 
             {
                 default:

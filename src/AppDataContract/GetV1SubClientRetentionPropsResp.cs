@@ -176,7 +176,7 @@ namespace AppDataContract {
             // compared. For example, 8497217 % 10 is 7, so only numVersions is checked in that
             // bucket. A new field id must be placed in the bucket its own last digit selects, or
             // it will never be found.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 3)) {
                 if ((fieldId == 2093873)) {
                     fieldValue = retentionPolicyEnabled;
@@ -227,7 +227,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit buckets as getFieldValue. Both methods must agree on
             // the id-to-field mapping.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 3)) {
                 if ((fieldId == 2093873)) {
                     // Assigning through the property also sets the matching Specified flag, so any
@@ -272,7 +272,7 @@ namespace AppDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             // No field here is a nested message, so this returns null for every id.
             return null;
         }
@@ -302,7 +302,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 3)) {
                 if ((fieldId == 2093873)) {
                     // The id in the Fdef must equal the fieldId it is returned for. getAllFields
@@ -359,7 +359,7 @@ namespace AppDataContract {
         /// attribute kinds and returns null for any other.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 3)) {
                 if ((fieldId == 2093873)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {

@@ -873,7 +873,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
             {
             }

@@ -47,7 +47,7 @@ namespace AppDataContract {
         
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // 9669910 % 10 is 0, so only case 0 can match this field.
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 0: 
                     if ((fieldId == 9669910)) {
@@ -64,7 +64,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 0: 
                 if ((fieldId == 9669910)) {
@@ -76,7 +76,7 @@ namespace AppDataContract {
     }
 
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         // No list fields, so there is never an element to create.
         switch (field_id) {
         }
@@ -95,7 +95,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 0: {
                 if ((fieldId == 9669910)) {
@@ -116,7 +116,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 0: {
                 if ((fieldId == 9669910)) {

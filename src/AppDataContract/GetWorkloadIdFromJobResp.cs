@@ -72,7 +72,7 @@ namespace AppDataContract {
         /// Ids are routed by last digit: 920401 → case 1, 12898824 → case 4.
         /// </summary>
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 1: 
                     if ((fieldId == 920401)) {
@@ -105,7 +105,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 1: 
                 if ((fieldId == 920401)) {
@@ -124,7 +124,7 @@ namespace AppDataContract {
     }
 
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
         }
         return null;
@@ -145,7 +145,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 1: {
                 if ((fieldId == 920401)) {
@@ -175,7 +175,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 1: {
                 if ((fieldId == 920401)) {

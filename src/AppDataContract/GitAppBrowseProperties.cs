@@ -156,7 +156,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 4)
             {
                 if (fieldId == 10328664)
@@ -199,7 +199,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 4)
             {
                 if (fieldId == 10328664)
@@ -263,7 +263,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 4)
             {
                 if (fieldId == 10328664)
@@ -310,7 +310,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 4)
             {
                 if (fieldId == 10328664)

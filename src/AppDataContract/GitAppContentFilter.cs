@@ -71,7 +71,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 8)
             {
                 if (fieldId == 14551038)
@@ -96,7 +96,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 8)
             {
                 if (fieldId == 14551038)
@@ -112,7 +112,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 8)
             {
                 if (fieldId == 14551038)
@@ -139,7 +139,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 8)
             {
                 if (fieldId == 14551038)
@@ -165,7 +165,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 8)
             {
                 if (fieldId == 14551038)

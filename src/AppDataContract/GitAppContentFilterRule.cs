@@ -157,7 +157,7 @@ namespace AppDataContract
         /// Always returns null here, including for the class-typed value field.
         /// </summary>
         public override object getElementInstance( int fieldId)
-        {  int maskedId = (fieldId % 10);
+        {  int maskedId = fieldId % 10;
             switch (maskedId)
             {
                 default:

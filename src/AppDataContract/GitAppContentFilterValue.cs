@@ -123,7 +123,7 @@ namespace AppDataContract
         /// This class has no element-type fields, so no instance is ever produced for any id.
         /// </summary>
         public override object getElementInstance( int fieldId)
-        {  int maskedId = (fieldId % 10);
+        {  int maskedId = fieldId % 10;
             switch (maskedId)
             {
                 default:

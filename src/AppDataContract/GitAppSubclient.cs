@@ -200,7 +200,7 @@ namespace AppDataContract
         /// No field produces an element instance here, so every id returns null.
         /// </summary>
         public override object getElementInstance( int fieldId)
-        {  int maskedId = (fieldId % 10);
+        {  int maskedId = fieldId % 10;
             switch (maskedId)
             {
                 default:

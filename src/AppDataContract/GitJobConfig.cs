@@ -390,7 +390,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 1)
             {
                 if (fieldId == 4108301)
@@ -471,7 +471,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 1)
             {
                 if (fieldId == 4108301)
@@ -597,7 +597,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 1)
             {
                 if (fieldId == 4108301)
@@ -688,7 +688,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 1)
             {
                 if (fieldId == 4108301)

@@ -204,7 +204,7 @@ namespace AppDataContract {
         /// No element fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int secondDigit = (fieldId % 10);
+            int secondDigit = fieldId % 10;
             switch (secondDigit) {
                 default:
                     break;

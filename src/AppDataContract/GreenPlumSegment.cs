@@ -524,7 +524,7 @@ namespace AppDataContract
         {
             // No field of this message is a list or a nested element that needs a fresh instance.
             // So this always returns null, whatever id is passed.
-            int lastDigit = (fieldId % 10);
+            int lastDigit = fieldId % 10;
             switch ( lastDigit ) 
             {
                 case 9:

@@ -219,7 +219,7 @@ namespace AppDataContract {
             // Buckets by last digit. 9010142 and 10018642 both end in 2, 4209284 and 3978374 both
             // in 4, and 5349735 and 7969205 both in 5, so within a bucket the full id comparison
             // tells the fields apart.
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 2:
                     if ((fieldId == 9010142)) {
@@ -290,7 +290,7 @@ namespace AppDataContract {
         /// wrong type throws on the cast, and ids that do not match anything are ignored.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 2:
                     if ((fieldId == 9010142)) {
@@ -332,7 +332,7 @@ namespace AppDataContract {
         /// None of the fields is a collection, so this always returns null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 default:
                     return null;
@@ -367,7 +367,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 2:
                     if ((fieldId == 9010142)) {
@@ -431,7 +431,7 @@ namespace AppDataContract {
         /// their property attributes. A request for the other kind returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 case 2:
                     if ((fieldId == 9010142)) {

@@ -86,7 +86,7 @@ namespace AppDataContract {
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             // Field ids are grouped by their last decimal digit, so 5205770 lands in case 0 and
             // 1828476 in case 6; the exact comparison inside each case still decides the match.
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 0:
                     if ((fieldId == 5205770)) {
@@ -128,7 +128,7 @@ namespace AppDataContract {
         /// Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 0:
                     if ((fieldId == 5205770)) {
@@ -149,7 +149,7 @@ namespace AppDataContract {
         /// No field in this class is a collection, so there is never an element instance to return.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 default:
                     return null;
@@ -175,7 +175,7 @@ namespace AppDataContract {
         /// Returns null for unknown ids. The two false flags are the same for both fields here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 0:
                     if ((fieldId == 5205770)) {
@@ -209,7 +209,7 @@ namespace AppDataContract {
         /// IMWSDataMember marker. Any other attribute request returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 case 0:
                     if ((fieldId == 5205770)) {

@@ -123,7 +123,7 @@ namespace AppDataContract {
         /// flag, even when fieldValue is null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)        {
-            int fieldBucket = (fieldId % 10);
+            int fieldBucket = fieldId % 10;
             switch (fieldBucket) {
                 case 0:
                     if ((fieldId == 14062750)) {
@@ -345,7 +345,7 @@ namespace AppDataContract {
         /// still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)        {
-            int fieldBucket = (fieldId % 10);
+            int fieldBucket = fieldId % 10;
             switch (fieldBucket) {
                 case 8:
                     if ((fieldId == 2555878)) {
@@ -960,7 +960,7 @@ namespace AppDataContract {
         /// 10691976 % 10 = 6, so every other bucket returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)        {
-            int fieldBucket = (fieldId % 10);
+            int fieldBucket = fieldId % 10;
             switch (fieldBucket) {
                 case 6:
                     if ((fieldId == 10691976)) {
@@ -976,7 +976,7 @@ namespace AppDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue)        {
-            int fieldBucket = (fieldId % 10);
+            int fieldBucket = fieldId % 10;
             switch (fieldBucket) {
                 case 6:
                     if ((fieldId == 10691976)) {
@@ -1002,7 +1002,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)        {
-            int fieldBucket = (fieldId % 10);
+            int fieldBucket = fieldId % 10;
             switch (fieldBucket) {
                 case 6:
                     if ((fieldId == 10691976)) {

@@ -451,7 +451,7 @@ namespace AppDataContract
         {
             int discriminator;
             {
-                discriminator = (fieldId%10);
+                discriminator = fieldId%10;
             }
 
             return null;
@@ -1068,7 +1068,7 @@ namespace AppDataContract
         {
             int discriminator;
             {
-                discriminator = (fieldId%10);
+                discriminator = fieldId%10;
             }
 
             return null;

@@ -298,7 +298,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:
@@ -750,7 +750,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:
@@ -1054,7 +1054,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:
@@ -1235,7 +1235,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:

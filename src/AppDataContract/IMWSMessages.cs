@@ -162,7 +162,7 @@ namespace AppDataContract {
 		/// always returned.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int tmpInt; int moddedId; moddedId = (fieldId % 10); tmpInt = moddedId;
+			int tmpInt; int moddedId; moddedId = fieldId % 10; tmpInt = moddedId;
 			return null;
 		}
 		/// <summary>
@@ -432,7 +432,7 @@ namespace AppDataContract {
 		/// (1622572 % 10 == 2). Every other id, including others in bucket 2, gets null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int tmpInt; int moddedId; moddedId = (fieldId % 10); tmpInt = moddedId;
+			int tmpInt; int moddedId; moddedId = fieldId % 10; tmpInt = moddedId;
 			if (tmpInt == 2) {
 				if (fieldId == 1622572) {
 					return new DAGMemberServer();
@@ -655,7 +655,7 @@ namespace AppDataContract {
 		/// Neither field here is a list, so null is always returned.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int tmpInt; int moddedId; moddedId = (fieldId % 10); tmpInt = moddedId;
+			int tmpInt; int moddedId; moddedId = fieldId % 10; tmpInt = moddedId;
 			return null;
 		}
 		public override int getNameToFieldId(string fieldName) {
@@ -955,7 +955,7 @@ namespace AppDataContract {
 		/// virtualCenter shares the bucket but gets null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int tmpInt; int moddedId; moddedId = (fieldId % 10); tmpInt = moddedId;
+			int tmpInt; int moddedId; moddedId = fieldId % 10; tmpInt = moddedId;
 			if (tmpInt == 4) {
 				if (fieldId == 12638374) {
 					return new CommonDataContract.UserPassword();

@@ -307,7 +307,7 @@ public class OracleCloudInfrastructure : CSMessageBase
 	{
 		// No field in this class is a repeated element, so the switch has no cases and every id
 		// yields null.
-		int lastDigit = ( fieldId % 10 );
+		int lastDigit = fieldId % 10;
 		switch( lastDigit )
 		{
 		}
@@ -772,7 +772,7 @@ public class GoogleCloud : CSMessageBase
 	}
 	public override Object getElementInstance( int fieldId )
 	{
-		int lastDigit = ( fieldId % 10 );
+		int lastDigit = fieldId % 10;
 		switch( lastDigit )
 		{
 		}
@@ -1105,7 +1105,7 @@ public class PreviewCloudConfigSubclientRequest : CSMessageBase
 	}
 	public override Object getElementInstance( int fieldId )
 	{
-		int lastDigit = ( fieldId % 10 );
+		int lastDigit = fieldId % 10;
 		switch( lastDigit )
 		{
 		}

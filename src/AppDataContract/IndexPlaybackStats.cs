@@ -613,7 +613,7 @@ namespace AppDataContract {
         public override object getElementInstance (int fieldId)
         {
             // No field of this class is an array, so every id, known or not, yields null.
-            int __fieldIdCheck = (fieldId % 10);
+            int __fieldIdCheck = fieldId % 10;
             switch (__fieldIdCheck) {
             default : 
                 return null;

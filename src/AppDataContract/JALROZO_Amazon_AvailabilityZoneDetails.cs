@@ -39,7 +39,7 @@ namespace AppDataContract {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // With a single field, the last-digit switch collapses to one test: 3373707 % 10 is 7.
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 7)) {
                 if ((fieldId == 3373707)) {
                     fieldValue = this.name;
@@ -52,7 +52,7 @@ namespace AppDataContract {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Unknown ids are ignored; a non-string value throws InvalidCastException on the cast.
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 7)) {
                 if ((fieldId == 3373707)) {
                     this.name = ((string)(fieldValue));
@@ -77,7 +77,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 7)) {
                 if ((fieldId == 3373707)) {
                     return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false);
@@ -97,7 +97,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 7)) {
                 if ((fieldId == 3373707)) {
                     switch (attributeName) {

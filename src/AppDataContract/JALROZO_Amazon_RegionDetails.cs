@@ -114,7 +114,7 @@ namespace AppDataContract {
         /// availabilityZones list; any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 4)) {
                 if ((fieldId == 2518444)) {
                     return new JALROZO_Amazon_AvailabilityZoneDetails();

@@ -69,7 +69,7 @@ namespace AppDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 6)
             {
                 if (fieldId == 10956336)
@@ -87,7 +87,7 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 6)
             {
                 if (fieldId == 10956336)
@@ -128,7 +128,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 6)
             {
                 if (fieldId == 10956336)
@@ -151,7 +151,7 @@ namespace AppDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             if (n == 6)
             {
                 if (fieldId == 10956336)

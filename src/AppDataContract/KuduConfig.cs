@@ -86,7 +86,7 @@ namespace AppDataContract {
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             // 15079483 falls in bucket 3 and 3599307 in bucket 7; every other last digit returns
             // false.
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 3:
                     if ((fieldId == 15079483)) {
@@ -120,7 +120,7 @@ namespace AppDataContract {
         /// throws, and unknown ids are ignored.
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 3:
                     if ((fieldId == 15079483)) {
@@ -141,7 +141,7 @@ namespace AppDataContract {
         /// No collection fields exist, so this always returns null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 default:
                     return null;
@@ -163,7 +163,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
-            int Mask = (fieldId % 10);
+            int Mask = fieldId % 10;
             switch (Mask) {
                 case 3:
                     if ((fieldId == 15079483)) {
@@ -196,7 +196,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int Mask = (fieldId % 10); 
+            int Mask = fieldId % 10; 
             switch (Mask) {
                 case 3:
                     if ((fieldId == 15079483)) {

@@ -70,7 +70,7 @@ namespace AppDataContract {
         // This implements the CSMessageBase.getFieldValue method.
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 12898824 % 10 gives 4 for error and 1242059 % 10 gives 9 for client.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 4:
                 /* error */
@@ -102,7 +102,7 @@ namespace AppDataContract {
         
         // This implements the CSMessageBase.setFieldValue method.
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 4:
                 /* error */
@@ -124,7 +124,7 @@ namespace AppDataContract {
         
         // This implements the CSMessageBase.getElementInstance method.
         public override object getElementInstance(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             }
             return null;
@@ -142,7 +142,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldDef method.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 4:
                 /* error */
@@ -171,7 +171,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldAttribute method.
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 4:
                 /* error */

@@ -323,7 +323,7 @@ namespace AppDataContract {
         /// </returns>
         public override object getElementInstance(int fieldId) {
             // The computed digit is not used. This message returns null for every id.
-            int fidOd = (fieldId % 10);
+            int fidOd = fieldId % 10;
             return null;
         }
         

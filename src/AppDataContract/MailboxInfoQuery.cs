@@ -68,7 +68,7 @@ namespace AppDataContract {
         /// still writes its current value and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 2)) {
                 if ((fieldId == 1579252)) {
                     fieldValue = this.userGuid;
@@ -91,7 +91,7 @@ namespace AppDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 2)) {
                 if ((fieldId == 1579252)) {
                     this.userGuid = ((string)(fieldValue));
@@ -111,7 +111,7 @@ namespace AppDataContract {
         /// No list fields, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             switch (fieldM10) {
             }
             return null;
@@ -138,7 +138,7 @@ namespace AppDataContract {
         /// Ids here must match getFieldValue, setFieldValue, getNameToFieldId and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 2)) {
                 if ((fieldId == 1579252)) {
                     return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false);
@@ -165,7 +165,7 @@ namespace AppDataContract {
         /// Both fields map to XML attributes, not elements.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 2)) {
                 if ((fieldId == 1579252)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

@@ -68,7 +68,7 @@ namespace AppDataContract {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     fieldValue = this.appId;
@@ -91,7 +91,7 @@ namespace AppDataContract {
         /// InvalidCastException, and null throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     this.appId = ((int)(fieldValue));
@@ -111,7 +111,7 @@ namespace AppDataContract {
         /// No list fields, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             switch (fieldM10) {
             }
             return null;
@@ -138,7 +138,7 @@ namespace AppDataContract {
         /// Field ids in buckets 4 and 8 must match the other lookup methods.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.INT, 9142044, false, false);
@@ -165,7 +165,7 @@ namespace AppDataContract {
         /// Both fields are plain XML attributes carrying the data-member marker.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

@@ -322,7 +322,7 @@ namespace AppDataContract {
         /// not a UserPassword throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int m = (fieldId % 10);
+            int m = fieldId % 10;
 			switch (m)
 			{
 				case 1:

@@ -627,7 +627,7 @@ namespace AppDataContract {
         /// Callers must handle null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     return null;

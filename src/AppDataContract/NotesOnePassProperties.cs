@@ -398,7 +398,7 @@ namespace AppDataContract {
         /// class is produced through this path.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int caseSwitchValue = (fieldId % 10);
+            int caseSwitchValue = fieldId % 10;
             switch (caseSwitchValue) {
             }
             return null;

@@ -97,7 +97,7 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -141,7 +141,7 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -173,7 +173,7 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -217,7 +217,7 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -267,7 +267,7 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
             case 0:

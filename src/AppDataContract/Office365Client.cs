@@ -1652,7 +1652,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int modField_ = (fieldId % 10);
+            int modField_ = fieldId % 10;
             // 8393469 % 10 = 9, so the list field is only searched in bucket 9.
             if ((modField_ == 9)) 
             {

@@ -735,7 +735,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int fieldPart = (fieldId % 10);
+            int fieldPart = fieldId % 10;
             switch (fieldPart) {
                 default:
                 {

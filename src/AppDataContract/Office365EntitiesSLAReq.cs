@@ -361,7 +361,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int num;
-            num = (fieldId % 10);
+            num = fieldId % 10;
             if ((num == 2)) {
                 if ((fieldId == 16254852)) {
                     return new O365FilterInfo();

@@ -276,7 +276,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // This request has no nested element fields, so every id gives null.
-            int classFlag = (fieldId % 10);
+            int classFlag = fieldId % 10;
             switch (classFlag)
             {
                 case 0:

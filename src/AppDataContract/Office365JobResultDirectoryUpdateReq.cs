@@ -238,7 +238,7 @@ namespace AppDataContract
             // Ids are sorted by their last digit. For example, 11371771 % 10 = 1, 4949512 % 10 =
             // 2, 8777954 % 10 = 4, 9425235 % 10 = 5 and 2438726 % 10 = 6. Three ids end in 9:
             // 5913039, 99259 and 11788109. That is why the case for 9 checks each of them in turn.
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 1:
                     if ((fieldId == 11371771)) {
@@ -307,7 +307,7 @@ namespace AppDataContract
         /// match. Unboxing null for appType, clientId or updateMultipleClients throws as well.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 1:
                     if ((fieldId == 11371771)) {
@@ -359,7 +359,7 @@ namespace AppDataContract
         /// list entry.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 2:
                     if ((fieldId == 4949512)) {
@@ -398,7 +398,7 @@ namespace AppDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 1:
                     if ((fieldId == 11371771)) {
@@ -464,7 +464,7 @@ namespace AppDataContract
         /// Any attribute kind not listed gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 1:
                     if ((fieldId == 11371771)) {

@@ -86,7 +86,7 @@ namespace AppDataContract
             // Field ids are first sorted by their last digit. For example, 10268693 % 10 = 3 and
             // 13334585 % 10 = 5. The full id is then compared, because other ids could end in the
             // same digit.
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 3:
                     if ((fieldId == 10268693)) {
@@ -113,7 +113,7 @@ namespace AppDataContract
         /// match. Unboxing null to long throws as well.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 3:
                     if ((fieldId == 10268693)) {
@@ -132,7 +132,7 @@ namespace AppDataContract
         /// This message has no list fields, so no element type is ever created here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
             }
             return null;
@@ -154,7 +154,7 @@ namespace AppDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 3:
                     if ((fieldId == 10268693)) {
@@ -183,7 +183,7 @@ namespace AppDataContract
         /// Both fields are XML attributes. Any attribute kind not listed gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int lookUp = (fieldId % 10);
+            int lookUp = fieldId % 10;
             switch (lookUp) {
                 case 3:
                     if ((fieldId == 10268693)) {

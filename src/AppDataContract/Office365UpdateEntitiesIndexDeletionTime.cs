@@ -271,7 +271,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchVar__float_4 = (fieldId % 10);
+            int switchVar__float_4 = fieldId % 10;
             switch (switchVar__float_4) {
                 case 3:
                     if ((fieldId == 15212283)) {

@@ -1597,7 +1597,7 @@ namespace AppDataContract
 		    // ibkupCloudStoragePassword in case 0, and 8204 % 10 = 4 puts vmPublicKeyText in case
 		    // 4. A negative id gives a negative remainder in C#, reaches default and returns
 		    // false.
-		    int where = (fieldId % 10);
+		    int where = fieldId % 10;
 		    switch (where) {
 		    	// Ids ending in 0. The order of the checks does not matter because no two ids are
 		    	// equal.
@@ -1980,7 +1980,7 @@ namespace AppDataContract
 		    // getFieldAttribute. Each field id is written out literally in every one of these
 		    // methods and in getNameToFieldId and getAllFields. Changing an id in one place but
 		    // not the others makes the field readable by name but not by id, or the reverse.
-		    int where = (fieldId % 10);
+		    int where = fieldId % 10;
 		    switch (where) {
 		    	case 0:
 				    if (fieldId == 7207790) {
@@ -2242,7 +2242,7 @@ namespace AppDataContract
 	    /// yields null here.
 	    /// </summary>
 	    public override object getElementInstance(int fieldId) {
-		    int where = (fieldId % 10);
+		    int where = fieldId % 10;
 		    switch (where) {
 
 		    	// Only default exists, so the switch returns null for every id.
@@ -2438,7 +2438,7 @@ namespace AppDataContract
         /// this class. An unknown id returns null rather than throwing.
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int where = (fieldId % 10);
+            int where = fieldId % 10;
             switch (where) {
                 case 0:
 				if (fieldId == 7207790) {
@@ -3155,7 +3155,7 @@ namespace AppDataContract
         /// returns null. A new instance is created per call.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            int where = (fieldId % 10);
+            int where = fieldId % 10;
             switch (where) {
                 case 0:
 				if (fieldId == 7207790) {

@@ -309,7 +309,7 @@ namespace AppDataContract {
         /// result is always null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int offset = (fieldId % 10);
+            int offset = fieldId % 10;
             /* Unreferenced */ offset = offset;
             return null;
         }

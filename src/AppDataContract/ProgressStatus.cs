@@ -222,7 +222,7 @@ namespace AppDataContract
 			// The last decimal digit of a field id picks the bucket and the full id then picks the
 			// field, e.g. 13488114 % 10 = 4 shares a bucket with 12536654; a new id must go in the
 			// case for its own last digit or lookups will miss it.
-			int localVar = (fieldId % 10);
+			int localVar = fieldId % 10;
 
 			switch (localVar)
 			{
@@ -276,7 +276,7 @@ namespace AppDataContract
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int localVar = (fieldId % 10);
+			int localVar = fieldId % 10;
 
 			switch (localVar)
 			{
@@ -323,7 +323,7 @@ namespace AppDataContract
 
 		public override object getElementInstance(int fieldId)
 		{
-			int localVar = (fieldId % 10);
+			int localVar = fieldId % 10;
 			// No field of this message holds nested elements, so every id yields null.
 			switch (localVar) {
 			}
@@ -356,7 +356,7 @@ namespace AppDataContract
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int localVar = (fieldId % 10);
+			int localVar = fieldId % 10;
 
 			switch (localVar)
 			{
@@ -416,7 +416,7 @@ namespace AppDataContract
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int localVar = (fieldId % 10);
+			int localVar = fieldId % 10;
 
 			switch (localVar)
 			{

@@ -123,7 +123,7 @@ namespace AppDataContract {
         /// or unknown id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch (fnum) {
                 case 2:
                     if (fieldId == 16352812) {

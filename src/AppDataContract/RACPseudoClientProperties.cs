@@ -29,7 +29,7 @@ public class RACPseudoClientProperties : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         }
@@ -41,7 +41,7 @@ public class RACPseudoClientProperties : CSMessageBase
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         }
@@ -49,7 +49,7 @@ public class RACPseudoClientProperties : CSMessageBase
 
     public override object getElementInstance(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -70,7 +70,7 @@ public class RACPseudoClientProperties : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         }
@@ -89,7 +89,7 @@ public class RACPseudoClientProperties : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         }

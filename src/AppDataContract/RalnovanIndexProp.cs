@@ -197,7 +197,7 @@ namespace AppDataContract {
         /// and every id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId){
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch (fieldId){
             default:
                 return null;

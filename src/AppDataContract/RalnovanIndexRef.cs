@@ -231,7 +231,7 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId){
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch (fieldId){
             default:
                 return null;

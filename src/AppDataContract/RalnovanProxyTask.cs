@@ -233,7 +233,7 @@ namespace AppDataContract {
         /// to fill in while a list is being read. Element ids for lists of primitive ints get null.
         /// </summary>
         public override Object getElementInstance(int fieldId){
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch (num){
             case 9:
                 if ((fieldId == 11676019)){

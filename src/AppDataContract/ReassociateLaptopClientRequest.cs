@@ -51,7 +51,7 @@ namespace AppDataContract {
         // This implements the CSMessageBase.getFieldValue method.
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 11253907 % 10 gives 7, the only bucket this class uses.
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 7:
                 /* laptopClientInfo */
@@ -72,7 +72,7 @@ namespace AppDataContract {
         
         // This implements the CSMessageBase.setFieldValue method.
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 7:
                 /* laptopClientInfo */
@@ -86,7 +86,7 @@ namespace AppDataContract {
         
         // This implements the CSMessageBase.getElementInstance method.
         public override object getElementInstance(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 7:
                 /* laptopClientInfo */
@@ -110,7 +110,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldDef method.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 7:
                 /* laptopClientInfo */
@@ -133,7 +133,7 @@ namespace AppDataContract {
 
         // This implements the CSMessageBase.getFieldAttribute method.
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int lookup = (fieldId % 10);
+            int lookup = fieldId % 10;
             switch (lookup) {
             case 7:
                 /* laptopClientInfo */

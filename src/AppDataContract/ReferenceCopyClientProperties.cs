@@ -172,7 +172,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int typeChoice;
-            typeChoice = (fieldId % 10);
+            typeChoice = fieldId % 10;
             switch (typeChoice) {
                 case 4:
                     if (fieldId == 6628444) {

@@ -66,7 +66,7 @@ namespace AppDataContract
         /// <returns>Object instance of the value field</returns>
         public override object getElementInstance(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) 
             {
                 default:

@@ -90,7 +90,7 @@ namespace AppDataContract {
         /// ids are compared within it. device has the id 7020118, which falls in bucket 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     fieldValue = this.appId;
@@ -124,7 +124,7 @@ namespace AppDataContract {
         /// type throws on the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     this.appId = ((string)(fieldValue));
@@ -151,7 +151,7 @@ namespace AppDataContract {
         /// None of these fields is a list, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             switch (fieldM10) {
             }
             return null;
@@ -183,7 +183,7 @@ namespace AppDataContract {
         /// device is typed SUBMESSAGE rather than as a primitive, and is not flagged as a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.STRING, 9142044, false, false);
@@ -215,7 +215,7 @@ namespace AppDataContract {
         /// XmlElementAttribute is returned rather than XmlAttributeAttribute.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 9142044)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {

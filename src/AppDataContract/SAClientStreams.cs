@@ -116,7 +116,7 @@ namespace AppDataContract {
 		/// No list fields, so every id returns null.
 		/// </summary>
 		public override object getElementInstance (int fieldId) {
-			int index = (fieldId % 10);
+			int index = fieldId % 10;
 			switch (index) {
 			}
 			return null;

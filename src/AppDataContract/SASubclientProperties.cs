@@ -262,7 +262,7 @@ namespace AppDataContract {
 		/// instance; every other id returns null.
 		/// </summary>
 		public override object getElementInstance (int fieldId) {
-			int index = (fieldId % 10);
+			int index = fieldId % 10;
 			switch (index) {
 			case 4:
 				if (fieldId == 10183684) return new AppDataContract.DocumentumSA();

@@ -130,7 +130,7 @@ namespace AppDataContract {
         /// Always returns null, including for logFilePaths.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int offset = (fieldId % 10);
+            int offset = fieldId % 10;
             /* Unreferenced */ offset = offset;
             return null;
         }
@@ -331,7 +331,7 @@ namespace AppDataContract {
         }
         
         public override System.Object getElementInstance(int fieldId) {
-            int offset = (fieldId % 10);
+            int offset = fieldId % 10;
             /* Unreferenced */ offset = offset;
             return null;
         }
@@ -498,7 +498,7 @@ namespace AppDataContract {
         /// list items. Any other id returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int offset = (fieldId % 10);
+            int offset = fieldId % 10;
             switch (offset) {
                 case 8:
                     if (fieldId == 11123568) {

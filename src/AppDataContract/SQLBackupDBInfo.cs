@@ -578,7 +578,7 @@ namespace AppDataContract
         /// every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int elemId = (fieldId % 10);
+            int elemId = fieldId % 10;
             switch (elemId) {
                 default:
                     return null;

@@ -520,7 +520,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            System.Int32 tempVar0 = (fieldId % 10);
+            System.Int32 tempVar0 = fieldId % 10;
             // IndexOf maps remainder 6 to index 0. Any other remainder gives -1, matches no case,
             // and returns null.
             int tempVar1 = System.Array.IndexOf(new System.Int32[] { 6, }, tempVar0);

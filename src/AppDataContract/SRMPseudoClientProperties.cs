@@ -64,7 +64,7 @@ public class SRMPseudoClientProperties : CSMessageBase
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -92,7 +92,7 @@ public class SRMPseudoClientProperties : CSMessageBase
 
     public override void setFieldValue(int fieldId, object fieldValue)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -115,7 +115,7 @@ public class SRMPseudoClientProperties : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -141,7 +141,7 @@ public class SRMPseudoClientProperties : CSMessageBase
 
     public override Fdef getFieldDef(int fieldId)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
         
@@ -172,7 +172,7 @@ public class SRMPseudoClientProperties : CSMessageBase
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int index = (fieldId % 10);
+        int index = fieldId % 10;
         switch (index)
         {
             case 5:

@@ -134,7 +134,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
   // Dispatch uses fieldId % 10 as a cheap bucket, then compares the full id. For example, 12849030
   // % 10 = 0 and 9878009 % 10 = 9. A new field id must be added under the case matching its last
   // decimal digit, or it is never reached.
-  int fieldNum =  (fieldId % 10);
+  int fieldNum =  fieldId % 10;
   switch (fieldNum) {
      case 0:
        // For a null nested message the caller still gets a fresh empty instance to work with, but
@@ -175,7 +175,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
 /// ignored silently.
 /// </summary>
 public override void setFieldValue(int fieldId, object fieldValue) {
-  int fieldNum =  (fieldId % 10);
+  int fieldNum =  fieldId % 10;
   switch (fieldNum) {
      case 0:
        if (fieldId == 12849030){ userPassword = (CommonDataContract.UserPassword)fieldValue; }
@@ -243,7 +243,7 @@ public override int getNameToFieldId(string fieldName){
 /// equal to the matching entry in getAllFields and getNameToFieldId.
 /// </summary>
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
- int fieldNum =  (fieldId % 10);
+ int fieldNum =  fieldId % 10;
  switch (fieldNum) {
    case 0:
     // Nested message fields are described with PrimitiveType.CHAR, in the same way as syncDatabase
@@ -302,7 +302,7 @@ public override List<XmlManagedMsg.Fdef> getAllFields(){
 /// and every field answers DATAMEMBER.
 /// </summary>
 public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-  int fieldNum =  (fieldId % 10);
+  int fieldNum =  fieldId % 10;
   switch (fieldNum) {
     case 0:
      if (fieldId == 12849030){ 

@@ -80,7 +80,7 @@ namespace AppDataContract {
         /// Each element of objects is read into a fresh SalesforceSubRestore node.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-        int fieldIdMod10 = (fieldId % 10);
+        int fieldIdMod10 = fieldId % 10;
         switch (fieldIdMod10) {
         case 6:
         if ((fieldId == 1295636)) {

@@ -295,7 +295,7 @@ namespace AppDataContract {
         /// list element. Every other id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-        int fieldIdMod10 = (fieldId % 10);
+        int fieldIdMod10 = fieldId % 10;
         switch (fieldIdMod10) {
         case 7:
         if ((fieldId == 15359487)) {

@@ -64,7 +64,7 @@ namespace AppDataContract {
         /// payload falls in bucket 4 (1827214) and devicesToNotify in bucket 5 (12807585).
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 1827214)) {
                     // A missing payload yields a fresh empty Notification and false. That
@@ -99,7 +99,7 @@ namespace AppDataContract {
         /// still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 1827214)) {
                     this.payload = ((Notification)(fieldValue));
@@ -120,7 +120,7 @@ namespace AppDataContract {
         /// gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 5)) {
                 if ((fieldId == 12807585)) {
                     return new DeviceInfo();
@@ -148,7 +148,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 1827214)) {
                     return new XmlManagedMsg.Fdef("payload", XmlManagedMsg.PrimitiveType.SUBMESSAGE, 1827214, false, false);
@@ -174,7 +174,7 @@ namespace AppDataContract {
         }
         
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldM10 = (fieldId % 10);
+            int fieldM10 = fieldId % 10;
             if ((fieldM10 == 4)) {
                 if ((fieldId == 1827214)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)) {

@@ -247,7 +247,7 @@ namespace AppDataContract {
         /// No field in this class is an element collection, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int secondDigit = (fieldId % 10);
+            int secondDigit = fieldId % 10;
             switch (secondDigit) {
                 default:
                     break;

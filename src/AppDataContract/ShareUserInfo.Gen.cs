@@ -375,7 +375,7 @@ namespace AppDataContract {
         /// No field needs an element instance, so null comes back for every remainder.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int c = (fieldId % 10);
+            int c = fieldId % 10;
             if ((c == 0)) {
                 return null;
             }

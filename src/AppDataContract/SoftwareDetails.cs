@@ -73,7 +73,7 @@ namespace AppDataContract {
         
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // 12320382 % 10 is 2 (instances) and 3373707 % 10 is 7 (name).
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 2: 
                     if ((fieldId == 12320382)) {
@@ -105,7 +105,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 2: 
                 if ((fieldId == 12320382)) {
@@ -127,7 +127,7 @@ namespace AppDataContract {
     /// Any other id gives null.
     /// </summary>
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 2: 
                 if ((fieldId == 12320382)) {
@@ -155,7 +155,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 2: {
                 if ((fieldId == 12320382)) {
@@ -186,7 +186,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 2: {
                 if ((fieldId == 12320382)) {

@@ -71,7 +71,7 @@ namespace AppDataContract {
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue) {
             // 16063704 % 10 is 4 (version) and 12695648 % 10 is 8 (installPath). Each case still
             // checks the full id.
-            int field_id = (fieldId % 10);
+            int field_id = fieldId % 10;
             switch (field_id) {
                 case 4: 
                     if ((fieldId == 16063704)) {
@@ -96,7 +96,7 @@ namespace AppDataContract {
     }
 
     public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 4: 
                 if ((fieldId == 16063704)) {
@@ -114,7 +114,7 @@ namespace AppDataContract {
     }
 
     public override System.Object getElementInstance(System.Int32 fieldId) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         // No list fields, so there is never an element to create.
         switch (field_id) {
         }
@@ -137,7 +137,7 @@ namespace AppDataContract {
     }
 
     public override Fdef getFieldDef(System.Int32 fieldId) {
-        System.Int32 field_id = (fieldId % 10);
+        System.Int32 field_id = fieldId % 10;
         switch (field_id) {
             case 4: {
                 if ((fieldId == 16063704)) {
@@ -167,7 +167,7 @@ namespace AppDataContract {
     }
 
     public override Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
-        int field_id = (fieldId % 10);
+        int field_id = fieldId % 10;
         switch (field_id) {
             case 4: {
                 if ((fieldId == 16063704)) {

@@ -891,7 +891,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             switch (type)
             {
             }

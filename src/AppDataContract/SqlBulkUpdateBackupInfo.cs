@@ -152,7 +152,7 @@ namespace AppDataContract
       /// </summary>
       public override object getElementInstance(int fieldId)
       {
-         int rem = (fieldId%10 );
+         int rem = fieldId%10;
          switch(rem)
          {
             case 9:

@@ -331,7 +331,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // None of this class's fields is a list, so this always returns null.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) 
             {
                 default:

@@ -128,7 +128,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int parentIdPlusMsgTypeId;
-            parentIdPlusMsgTypeId = (fieldId % 10);
+            parentIdPlusMsgTypeId = fieldId % 10;
             switch (parentIdPlusMsgTypeId) {
                 default:
                     return null;

@@ -214,7 +214,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int value;
-            value = (fieldId % 10);
+            value = fieldId % 10;
             switch (value) {
             }
             return null;

@@ -116,7 +116,7 @@ namespace AppDataContract {
     /// the case for its own last digit, or it is never found.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 2:
             switch (fieldId) {
@@ -173,7 +173,7 @@ namespace AppDataContract {
     /// ignored without error.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 2:
             switch (fieldId) {
@@ -211,7 +211,7 @@ namespace AppDataContract {
     /// item a reader fills in, and null for scalar fields.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 9:
             switch (fieldId) {
@@ -245,7 +245,7 @@ namespace AppDataContract {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 2:
             switch (fieldId) {
@@ -296,7 +296,7 @@ namespace AppDataContract {
     }
     
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-      int fieldNumber = (fieldId % 10);
+      int fieldNumber = fieldId % 10;
       switch (fieldNumber) {
         case 2:
             switch (fieldId) {

@@ -76,7 +76,7 @@ namespace AppDataContract
         
         public override object getElementInstance(int fieldId)
         {
-          int num = (fieldId % 10);
+          int num = fieldId % 10;
           switch (num) {
             default:
               break;

@@ -487,7 +487,7 @@ namespace AppDataContract
       // Dispatch is on the last decimal digit of the id, then on the exact id. For example,
       // 13731761 % 10 = 1 lands in case 1, and 2468826 % 10 = 6 lands in case 6. A new id must be
       // placed under the case for its last digit, or it will never match.
-      int cellNum = (fieldId % 10);
+      int cellNum = fieldId % 10;
       switch (cellNum)
       {
         // No id in this class ends in 0 or 3, so those digits fall through to return false.
@@ -701,7 +701,7 @@ namespace AppDataContract
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-      int cellNum = (fieldId % 10);
+      int cellNum = fieldId % 10;
       switch (cellNum)
       {
         case 1:
@@ -848,7 +848,7 @@ namespace AppDataContract
     /// </summary>
     public override Object getElementInstance(int fieldId)
     {
-      int cellNum = (fieldId % 10);
+      int cellNum = fieldId % 10;
       switch (cellNum) { }
       return null;
     }
@@ -919,7 +919,7 @@ namespace AppDataContract
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-      int cellNum = (fieldId % 10);
+      int cellNum = fieldId % 10;
       switch (cellNum)
       {
         case 1:
@@ -1029,7 +1029,7 @@ namespace AppDataContract
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-      int cellNum = (fieldId % 10);
+      int cellNum = fieldId % 10;
       switch (cellNum)
       {
         case 1:

@@ -625,7 +625,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             // This type has no nested element fields, so every id, known or not, gives null.
-            int classFlag = (fieldId % 10);
+            int classFlag = fieldId % 10;
             switch (classFlag)
             {
                 case 0:

@@ -96,7 +96,7 @@ namespace AppDataContract {
 				// The last decimal digit picks the case, and the exact id is then compared. For
 				// example, 16404123 % 10 = 3. Any id not listed falls through to a false result
 				// with fieldValue left untouched.
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					case 1 :						
 					if((fieldId == 8017671)) {
@@ -142,7 +142,7 @@ namespace AppDataContract {
 				Int32 codevar;				
 				// Same last-digit dispatch as getFieldValue. Unknown ids are ignored without
 				// error.
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					case 1 :						
 					if((fieldId == 8017671)) {
@@ -192,7 +192,7 @@ namespace AppDataContract {
 
 			public override Fdef getFieldDef(Int32 fieldId) {
 				Int32 codevar;
-				codevar = (fieldId % 10);					
+				codevar = fieldId % 10;					
 				switch (codevar) {
 					case 1 :
 					if((fieldId == 8017671)) {
@@ -234,7 +234,7 @@ namespace AppDataContract {
 			/// </summary>
 			public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {
 					case 1 :						
 					if((fieldId == 8017671)) {						
@@ -382,7 +382,7 @@ namespace AppDataContract {
 			}
 			public override Boolean getFieldValue(Int32 fieldId,ref Object fieldValue) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					case 1 :						
 					if((fieldId == 10347491)) {
@@ -415,7 +415,7 @@ namespace AppDataContract {
 
 			public override void setFieldValue(Int32 fieldId,Object fieldValue) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					case 1 :						
 					if((fieldId == 10347491)) {
@@ -457,7 +457,7 @@ namespace AppDataContract {
 
 			public override Fdef getFieldDef(Int32 fieldId) {
 				Int32 codevar;
-				codevar = (fieldId % 10);					
+				codevar = fieldId % 10;					
 				switch (codevar) {
 					case 1 :
 					if((fieldId == 10347491)) {
@@ -490,7 +490,7 @@ namespace AppDataContract {
 
 			public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {
 					case 1 :						
 					if((fieldId == 10347491)) {						
@@ -666,7 +666,7 @@ namespace AppDataContract {
 			}
 			public override Boolean getFieldValue(Int32 fieldId,ref Object fieldValue) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					// Ids are dispatched by their last decimal digit, then matched exactly. For
 					// example, 13195104 % 10 = 4 lands in case 4. A new field id needs a case for
@@ -728,7 +728,7 @@ namespace AppDataContract {
 
 			public override void setFieldValue(Int32 fieldId,Object fieldValue) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {				  
 					case 4 :						
 					if((fieldId == 13195104)) {
@@ -782,7 +782,7 @@ namespace AppDataContract {
 
 			public override Fdef getFieldDef(Int32 fieldId) {
 				Int32 codevar;
-				codevar = (fieldId % 10);					
+				codevar = fieldId % 10;					
 				switch (codevar) {
 					case 4 :
 					if((fieldId == 13195104)) {
@@ -821,7 +821,7 @@ namespace AppDataContract {
 
 			public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
 				Int32 codevar;				
-				codevar = (fieldId % 10);				
+				codevar = fieldId % 10;				
 				switch (codevar) {
 					case 4 :						
 					if((fieldId == 13195104)) {						

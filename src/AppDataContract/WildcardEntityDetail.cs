@@ -392,7 +392,7 @@ namespace AppDataContract {
         /// elements need creating.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch(rem) {
             }
             return null;

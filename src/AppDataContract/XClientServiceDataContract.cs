@@ -301,7 +301,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -623,7 +623,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -850,7 +850,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -977,7 +977,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return false;
         }
@@ -985,14 +985,14 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
         }
         
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1011,7 +1011,7 @@ namespace AppDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1029,7 +1029,7 @@ namespace AppDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1070,7 +1070,7 @@ namespace AppDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return false;
         }
@@ -1078,14 +1078,14 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
         }
         
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1101,7 +1101,7 @@ namespace AppDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1115,7 +1115,7 @@ namespace AppDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
@@ -1255,7 +1255,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId)
         {
             int _hash;
-            int _mod = (fieldId % 10);
+            int _mod = fieldId % 10;
             _hash = _mod;
             return null;
         }
