@@ -498,7 +498,7 @@ namespace BMRDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int item;
-            item = (fieldId % 10);
+            item = fieldId % 10;
             return null;
         }
 

@@ -317,7 +317,7 @@ namespace BMRDataContract {
         /// <remarks/>
         public override object getElementInstance(int fieldId) {
             // No field in this class has a nested element type, so every id yields null.
-            int x = (fieldId % 10);
+            int x = fieldId % 10;
             switch (x) {
                 default:
                     return null;

@@ -817,7 +817,7 @@ namespace BMRDataContract {
             int field_index;
             switch (fieldId % 10) {
                 default:
-                    field_index = (fieldId % 10);
+                    field_index = fieldId % 10;
                     break;
             }
             return null;

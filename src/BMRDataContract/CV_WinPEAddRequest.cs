@@ -336,7 +336,7 @@ namespace BMRDataContract
         {
             // Always returns null whatever the id, since this type has no nested element fields.
             int b;
-            int c = (fieldId % 10);
+            int c = fieldId % 10;
             b = c;
             return null;
         }
