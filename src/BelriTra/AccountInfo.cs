@@ -272,7 +272,7 @@ namespace BelriTra {
         /// to create and the method always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int field=(fieldId % 10);
+            int field=fieldId % 10;
             switch(field) {
             }
             return null;

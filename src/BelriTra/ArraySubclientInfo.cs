@@ -119,7 +119,7 @@ namespace BelriTra {
 			// Field ids are bucketed by their last decimal digit before the exact match, so
 			// 3103514 and 13195104 both land in case 4. A new field must go in the bucket matching
 			// its id's last digit, or it will never be found.
-			int modulusValue = (fieldId % 10) ;
+			int modulusValue = fieldId % 10 ;
 			switch(modulusValue) {
 				case 4: {
 					switch(fieldId) {
@@ -172,7 +172,7 @@ namespace BelriTra {
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int modulusValue = (fieldId % 10);
+			int modulusValue = fieldId % 10;
 			switch (modulusValue)
 			{
 				case 4:
@@ -211,7 +211,7 @@ namespace BelriTra {
 		/// No field has element instances defined, so every id returns null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			Int32 modulusValue = (fieldId % 10) ;
+			Int32 modulusValue = fieldId % 10 ;
 			switch(modulusValue) {
 			}
 			return null;
@@ -236,7 +236,7 @@ namespace BelriTra {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			int modulusValue = (fieldId % 10) ;
+			int modulusValue = fieldId % 10 ;
 			switch(modulusValue) {
 				case 4: {
 					switch(fieldId) {

@@ -186,7 +186,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
             }
             return null;
@@ -415,7 +415,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
                 case 3:
                     if ((fieldId == 11008323)) {
@@ -621,7 +621,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
             }
             return null;
@@ -919,7 +919,7 @@ namespace BelriTra
         
         public override object getElementInstance(int fieldId)
         {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
             }
             return null;

@@ -690,7 +690,7 @@ namespace BelriTra {
 		/// returned.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int i = (fieldId%10);
+			int i = fieldId%10;
 			switch(i){
 			}
 			return null;

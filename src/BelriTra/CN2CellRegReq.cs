@@ -50,7 +50,7 @@ public class CN2CellRegReq : CSMessageBase {
     /// digit of the id and then matches the exact id; for example, 1495662 % 10 = 2.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 2: {
               switch (fieldId) {
@@ -77,7 +77,7 @@ public class CN2CellRegReq : CSMessageBase {
     /// Unknown ids are ignored silently. A value of the wrong type throws InvalidCastException.
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 2: {
                 switch (fieldId) {
@@ -98,7 +98,7 @@ public class CN2CellRegReq : CSMessageBase {
     /// is always null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             default: {
                 break;
@@ -122,7 +122,7 @@ public class CN2CellRegReq : CSMessageBase {
     /// name and by id disagree.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 2: {
                 switch (fieldId) {
@@ -148,7 +148,7 @@ public class CN2CellRegReq : CSMessageBase {
     /// field as XML serialization would. Any other attribute kind returns null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 2: {
                 switch (fieldId) {

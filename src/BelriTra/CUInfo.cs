@@ -136,7 +136,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Two ids share the last digit 6: 6313716 and 2266 both give 6, so that case checks
             // each id in turn; any new id ending in 6 must be added there too.
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 5496310)) {
@@ -167,7 +167,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 5496310)) {
@@ -230,7 +230,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 5496310)) {

@@ -324,7 +324,7 @@ namespace BelriTra {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int tmp = 0;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp) {
             case 5: 
                 if ((fieldId == 755955)) {

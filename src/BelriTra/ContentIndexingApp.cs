@@ -118,7 +118,7 @@ namespace BelriTra {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tIdx= (fieldId % 10);
+            int tIdx= fieldId % 10;
             switch (tIdx) {
             }
             return null;

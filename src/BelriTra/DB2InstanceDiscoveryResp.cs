@@ -59,7 +59,7 @@ namespace BelriTra {
         /// </summary>
         override    
         public  bool getFieldValue (int fieldId, ref object fieldValue ) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if (((num == 4) == false)) {
                 return false;
             }
@@ -85,7 +85,7 @@ namespace BelriTra {
         /// </summary>
         override 
         public  void setFieldValue (int fieldId, object fieldValue ) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if (((num == 4) == false)) {
                 return;
             }
@@ -114,7 +114,7 @@ namespace BelriTra {
 
         override 
         public  Fdef getFieldDef (int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if (((num == 4) == false)) {
                 return null;
             }
@@ -141,7 +141,7 @@ namespace BelriTra {
         /// </summary>
         override 
         public  System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName ) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if (((num == 4) == false)) {
                 return null;
             }

@@ -1486,7 +1486,7 @@ namespace BelriTra {
         /// every id, including ids of the nested-object fields.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int label = (fieldId % 10);
+            int label = fieldId % 10;
             switch (label) {
                 default:
                     break;

@@ -189,7 +189,7 @@ namespace BelriTra
 
         public override Object getElementInstance(Int32 fieldId)
         {
-            Int32 fieldKey = (fieldId % 10);
+            Int32 fieldKey = fieldId % 10;
             switch(fieldKey)
 
             {

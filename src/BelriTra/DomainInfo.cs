@@ -122,7 +122,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10)
             {
                 default:
@@ -160,7 +160,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10) {
                  case 5:  
                     if (fieldId == 3355) {
@@ -186,7 +186,7 @@ namespace BelriTra
         /// No field here is a nested element, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10) {
             default :
                 break;
@@ -214,7 +214,7 @@ namespace BelriTra
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10)
             {
                 default:
@@ -256,7 +256,7 @@ namespace BelriTra
         /// declarations; unknown ids or kinds give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-             int mod_10 = ( fieldId % 10 );
+             int mod_10 = fieldId % 10;
              switch (mod_10) {
                  default :
                      break;

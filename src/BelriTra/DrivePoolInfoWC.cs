@@ -196,7 +196,7 @@ namespace BelriTra
         {
             // The remainder is computed but unused; every id yields null here, since the class has
             // no repeated or element fields.
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             return null;
         }
         #endregion

@@ -219,7 +219,7 @@ namespace BelriTra {
         /// No field of this message is an array, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idArray = (fieldId % 10);
+            int idArray = fieldId % 10;
             switch (idArray) {
             }
             return null;
@@ -597,7 +597,7 @@ namespace BelriTra {
         /// No field here is an array, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idArray = (fieldId % 10);
+            int idArray = fieldId % 10;
             switch (idArray) {
             }
             return null;
@@ -913,7 +913,7 @@ namespace BelriTra {
         /// No array fields are present, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idArray = (fieldId % 10);
+            int idArray = fieldId % 10;
             switch (idArray) {
             }
             return null;

@@ -442,7 +442,7 @@ namespace BelriTra
         {
             // Both field ids end in 7 (12434277 % 10 = 7 and 1758567 % 10 = 7), so they share one
             // case and are told apart by comparing the full id. This is why only case 7 appears.
-            int gwpcTempVar3 = (fieldId % 10);
+            int gwpcTempVar3 = fieldId % 10;
             switch (gwpcTempVar3)
             {
                 case 7:
@@ -478,7 +478,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int gwpcTempVar4 = (fieldId % 10);
+            int gwpcTempVar4 = fieldId % 10;
             switch (gwpcTempVar4)
             {
                 case 7:
@@ -532,7 +532,7 @@ namespace BelriTra
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int gwpcTempVar5 = (fieldId % 10);
+            int gwpcTempVar5 = fieldId % 10;
             switch (gwpcTempVar5)
             {
                 case 7:
@@ -577,7 +577,7 @@ namespace BelriTra
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int gwpcTempVar6 = (fieldId % 10);
+            int gwpcTempVar6 = fieldId % 10;
             switch (gwpcTempVar6)
             {
                 case 7:

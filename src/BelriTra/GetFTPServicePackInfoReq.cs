@@ -79,7 +79,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Ids split on last digit: 3099300 % 10 is 0 for RelName and 2881437 % 10 is 7 for
             // CurrentTimeStamp.
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 3099300)) {
@@ -102,7 +102,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 3099300)) {
@@ -155,7 +155,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 3099300)) {

@@ -46,7 +46,7 @@ namespace BelriTra {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// 542350 ends in 0, so it is handled under case 0.
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -70,7 +70,7 @@ namespace BelriTra {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -89,7 +89,7 @@ namespace BelriTra {
 		/// No instance is returned here, even though commCell is declared as a MSG field.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			default:
@@ -107,7 +107,7 @@ namespace BelriTra {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -130,7 +130,7 @@ namespace BelriTra {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:

@@ -45,7 +45,7 @@ namespace BelriTra {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// 10204851 ends in 1, so it is handled under case 1.
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -69,7 +69,7 @@ namespace BelriTra {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -88,7 +88,7 @@ namespace BelriTra {
 		/// No instance is returned for the MSG field registrationInformation.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			default:
@@ -107,7 +107,7 @@ namespace BelriTra {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -130,7 +130,7 @@ namespace BelriTra {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:

@@ -124,7 +124,7 @@ namespace BelriTra {
             // For example, 2301568 % 10 = 8 and 9057711 % 10 = 1. A new field must go in the case
             // for its own last digit, and two fields that share a digit must both be tested in
             // that case.
-            int switchTarget = (fieldId % 10);
+            int switchTarget = fieldId % 10;
             switch (switchTarget) {
                 case 0:
                     // type
@@ -175,7 +175,7 @@ namespace BelriTra {
         /// is stored and still marks header as specified. Unknown ids are ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int switchTarget = (fieldId % 10);
+            int switchTarget = fieldId % 10;
             switch (switchTarget) {
                 case 0:
                     // type
@@ -212,7 +212,7 @@ namespace BelriTra {
         /// create and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switchTarget = (fieldId % 10);
+            int switchTarget = fieldId % 10;
             switch (switchTarget) {
                 default:
                     break;
@@ -232,7 +232,7 @@ namespace BelriTra {
                 } 
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int switchTarget = (fieldId % 10);
+            int switchTarget = fieldId % 10;
             switch (switchTarget) {
                 case 0:
                     // type
@@ -281,7 +281,7 @@ namespace BelriTra {
         /// field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int switchTarget = (fieldId % 10);
+            int switchTarget = fieldId % 10;
             switch (switchTarget) {
                 case 0:
                     // type

@@ -66,7 +66,7 @@ namespace BelriTra
             // are checked further. Both ids here, 3050655 and 2828975, end in 5, so any other
             // ending returns false at once. A new field id must be put in the branch for its own
             // last digit, or it will never be found.
-            int sw_index_1 = (fieldId % 10);
+            int sw_index_1 = fieldId % 10;
             
             if (sw_index_1 == 5) {
                 if ((fieldId == 3050655)) {
@@ -86,7 +86,7 @@ namespace BelriTra
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int sw_index_2 = (fieldId % 10);
+            int sw_index_2 = fieldId % 10;
             
             // An id that matches nothing is ignored without any error, and the object is left
             // unchanged.
@@ -106,7 +106,7 @@ namespace BelriTra
         }
         
         public override object getElementInstance(int fieldId) {
-            int sw_index_3 = (fieldId % 10);
+            int sw_index_3 = fieldId % 10;
             
             // Neither field in this request is a list, so no element instance is ever produced.
             // Both branches return null.
@@ -148,7 +148,7 @@ namespace BelriTra
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int sw_index_6 = (fieldId % 10);
+            int sw_index_6 = fieldId % 10;
             
             if (sw_index_6 == 5) {
                 if ((fieldId == 3050655)) {
@@ -180,7 +180,7 @@ namespace BelriTra
         /// other attribute kind returns null, even though the properties also carry DataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int sw_index_7 = (fieldId % 10);
+            int sw_index_7 = fieldId % 10;
             
             if (sw_index_7 == 5) {
                 if ((fieldId == 3050655)) {
@@ -324,7 +324,7 @@ namespace BelriTra
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The id groups are by last digit: ids ending in 1 are the list, 2 is useMediaAgent
             // and 8 is powerManagementInfo. For example, 4213711 % 10 is 1.
-            int sw_index_9 = (fieldId % 10);
+            int sw_index_9 = fieldId % 10;
             
             if (sw_index_9 == 1) {
                 if ((fieldId == 4213711)) {
@@ -371,7 +371,7 @@ namespace BelriTra
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int sw_index_10 = (fieldId % 10);
+            int sw_index_10 = fieldId % 10;
             
             if (sw_index_10 == 1) {
                 if ((fieldId == 4213711)) {
@@ -397,7 +397,7 @@ namespace BelriTra
         }
         
         public override object getElementInstance(int fieldId) {
-            int sw_index_11 = (fieldId % 10);
+            int sw_index_11 = fieldId % 10;
             
             if (sw_index_11 == 1) {
                 if ((fieldId == 4213711)) {
@@ -439,7 +439,7 @@ namespace BelriTra
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int sw_index_13 = (fieldId % 10);
+            int sw_index_13 = fieldId % 10;
             
             if (sw_index_13 == 1) {
                 if ((fieldId == 4213711)) {
@@ -474,7 +474,7 @@ namespace BelriTra
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int sw_index_14 = (fieldId % 10);
+            int sw_index_14 = fieldId % 10;
             
             if (sw_index_14 == 1) {
                 if ((fieldId == 4213711)) {
@@ -620,7 +620,7 @@ namespace BelriTra
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Only the groups for last digits 1 and 8 are present. useMediaAgent's id, 11458152,
             // falls in group 2 and returns false here.
-            int sw_index_16 = (fieldId % 10);
+            int sw_index_16 = fieldId % 10;
             
             if (sw_index_16 == 1) {
                 if ((fieldId == 4213711)) {
@@ -656,7 +656,7 @@ namespace BelriTra
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int sw_index_17 = (fieldId % 10);
+            int sw_index_17 = fieldId % 10;
             
             if (sw_index_17 == 1) {
                 if ((fieldId == 4213711)) {
@@ -675,7 +675,7 @@ namespace BelriTra
         }
         
         public override object getElementInstance(int fieldId) {
-            int sw_index_18 = (fieldId % 10);
+            int sw_index_18 = fieldId % 10;
             
             if (sw_index_18 == 1) {
                 if ((fieldId == 4213711)) {
@@ -712,7 +712,7 @@ namespace BelriTra
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int sw_index_20 = (fieldId % 10);
+            int sw_index_20 = fieldId % 10;
             
             if (sw_index_20 == 1) {
                 if ((fieldId == 4213711)) {
@@ -737,7 +737,7 @@ namespace BelriTra
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int sw_index_21 = (fieldId % 10);
+            int sw_index_21 = fieldId % 10;
             
             if (sw_index_21 == 1) {
                 if ((fieldId == 4213711)) {
@@ -877,7 +877,7 @@ namespace BelriTra
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int sw_index_23 = (fieldId % 10);
+            int sw_index_23 = fieldId % 10;
             
             // hostId (13251811) is in group 1, useMediaAgent (11458152) in group 2 and
             // powerManagementInfo (14163958) in group 8. The other ids give false.
@@ -916,7 +916,7 @@ namespace BelriTra
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int sw_index_24 = (fieldId % 10);
+            int sw_index_24 = fieldId % 10;
             
             if (sw_index_24 == 1) {
                 if ((fieldId == 13251811)) {
@@ -945,7 +945,7 @@ namespace BelriTra
         /// matches none of the ids here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int sw_index_25 = (fieldId % 10);
+            int sw_index_25 = fieldId % 10;
             
             if (sw_index_25 == 3) {
                 return null;
@@ -985,7 +985,7 @@ namespace BelriTra
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int sw_index_27 = (fieldId % 10);
+            int sw_index_27 = fieldId % 10;
             
             if (sw_index_27 == 1) {
                 if ((fieldId == 13251811)) {
@@ -1018,7 +1018,7 @@ namespace BelriTra
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int sw_index_28 = (fieldId % 10);
+            int sw_index_28 = fieldId % 10;
             
             if (sw_index_28 == 1) {
                 if ((fieldId == 13251811)) {

@@ -554,7 +554,7 @@ namespace BelriTra
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             {
-                int _switchKey = (fieldId % 10);
+                int _switchKey = fieldId % 10;
                 // Nested if/else on the bucket replaces a switch. The branches must list the same
                 // ids as getFieldValue.
                 if ((_switchKey == 0)) {
@@ -1175,7 +1175,7 @@ namespace BelriTra
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             {
-                int _switchKey = (fieldId % 10);
+                int _switchKey = fieldId % 10;
                 if ((_switchKey == 0)) {
                     // Switch for field 'address'
                     if ((fieldId == 9935860)) {

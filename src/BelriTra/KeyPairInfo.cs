@@ -116,7 +116,7 @@ namespace BelriTra {
         /// There is no list field, so this always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int field=(fieldId % 10);
+            int field=fieldId % 10;
             switch(field) {
             }
             return null;

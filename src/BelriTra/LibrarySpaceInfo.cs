@@ -509,7 +509,7 @@ namespace BelriTra
             // example, 7921241 % 10 = 1 and 12553214 % 10 = 4. A new id must be added under the
             // branch that matches its last digit in every method that dispatches this way, or it
             // will never match.
-            Int32 cfid = (fieldId % 10);
+            Int32 cfid = fieldId % 10;
             if (cfid == 1)
             {
                 if (fieldId == 7921241)
@@ -670,7 +670,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(Int32 fieldId, Object fieldValue)
         {
-            Int32 cfid = (fieldId % 10);
+            Int32 cfid = fieldId % 10;
             if (cfid == 1)
             {
                 if (fieldId == 7921241)
@@ -824,7 +824,7 @@ namespace BelriTra
         /// </summary>
         public override Object getElementInstance(Int32 fieldId)
         {
-            Int32 cfid = (fieldId % 10);
+            Int32 cfid = fieldId % 10;
             return (null);
         }
 
@@ -895,7 +895,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
-            Int32 cfid = (fieldId % 10);
+            Int32 cfid = fieldId % 10;
             if (cfid == 1)
             {
                 if (fieldId == 7921241)
@@ -1157,7 +1157,7 @@ namespace BelriTra
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            Int32 cfid = (fieldId % 10);
+            Int32 cfid = fieldId % 10;
             if (cfid == 1)
             {
                 if (fieldId == 7921241)

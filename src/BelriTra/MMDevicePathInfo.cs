@@ -704,7 +704,7 @@ namespace BelriTra {
         /// every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int uniqueId = (fieldId % 10);
+            int uniqueId = fieldId % 10;
             switch (uniqueId) {
                 default:
                     return null;

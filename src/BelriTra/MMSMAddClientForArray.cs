@@ -105,7 +105,7 @@ namespace BelriTra
 		/// No field here is a repeated element, so every field number gives null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int	idx	= (fieldId % 10);
+			int	idx	= fieldId % 10;
 			switch (idx) {
 			default:	return null;
 			}

@@ -108,7 +108,7 @@ namespace BelriTra
 		/// Neither field is a repeated element, so nothing is ever created here.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int	idx	= (fieldId % 10);
+			int	idx	= fieldId % 10;
 			switch (idx) {
 			default:	return null;
 			}

@@ -139,7 +139,7 @@ namespace BelriTra {
             // Dispatches on the last decimal digit of the id and then checks the full id, so each
             // case must compare the exact value; for example 2083662 % 10 is 2 and lands on the
             // urlPwd case.
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 14407130)) {
@@ -173,7 +173,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 14407130)) {
@@ -237,7 +237,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 0:
                     if ((fieldId == 14407130)) {

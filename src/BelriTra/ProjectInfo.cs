@@ -117,7 +117,7 @@ namespace BelriTra {
         /// There are no list fields, so this always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int field=(fieldId % 10);
+            int field=fieldId % 10;
             switch(field) {
             }
             return null;

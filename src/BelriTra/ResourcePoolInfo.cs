@@ -378,7 +378,7 @@ namespace BelriTra {
         /// items, so only id 106553 yields a ResourcePoolMemberInfo. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switchValue = (fieldId % 10);
+            int switchValue = fieldId % 10;
             switch (switchValue) {
                 case 3:
                     {

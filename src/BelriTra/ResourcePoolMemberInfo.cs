@@ -277,7 +277,7 @@ namespace BelriTra {
         /// No field of this class holds nested message elements, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switchValue = (fieldId % 10);
+            int switchValue = fieldId % 10;
             switch (switchValue) {
                 default:
                     {

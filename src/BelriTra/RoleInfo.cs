@@ -162,7 +162,7 @@ namespace BelriTra {
         /// RoleInfo has no element-typed fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldEnd = (fieldId % 10);
+            int fieldEnd = fieldId % 10;
             switch (fieldEnd) {
                 default:
                     return null;

@@ -110,7 +110,7 @@ public class SIDBMAInfo : CSMessageBase {
     /// selects the list case.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
               switch (fieldId) {
@@ -167,7 +167,7 @@ public class SIDBMAInfo : CSMessageBase {
     /// is accepted for every field in this class.
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {
@@ -210,7 +210,7 @@ public class SIDBMAInfo : CSMessageBase {
     /// other id returns null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
               switch (fieldId) {
@@ -246,7 +246,7 @@ public class SIDBMAInfo : CSMessageBase {
     /// The fourth Fdef argument is true only for subStoreList, the one list field here.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {
@@ -297,7 +297,7 @@ public class SIDBMAInfo : CSMessageBase {
     /// unrequested kinds return null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {

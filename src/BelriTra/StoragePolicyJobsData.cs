@@ -895,7 +895,7 @@ namespace BelriTra
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int fieldIndex = (fieldId % 10);
+        int fieldIndex = fieldId % 10;
         switch (fieldIndex) 
         {
         }

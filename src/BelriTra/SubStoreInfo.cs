@@ -173,7 +173,7 @@ public class SubStoreInfo : CSMessageBase {
     /// into the case for its last digit.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
               switch (fieldId) {
@@ -253,7 +253,7 @@ public class SubStoreInfo : CSMessageBase {
     /// are ignored.
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {
@@ -323,7 +323,7 @@ public class SubStoreInfo : CSMessageBase {
     /// No field here is a list, so no element instance exists and the result is always null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             default: {
                 break;
@@ -359,7 +359,7 @@ public class SubStoreInfo : CSMessageBase {
     /// int, UINT for uint, OBJECT for accessPath.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {
@@ -438,7 +438,7 @@ public class SubStoreInfo : CSMessageBase {
     /// attributes. A request for the other kind returns null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch (t) {
             case 1: {
                 switch (fieldId) {

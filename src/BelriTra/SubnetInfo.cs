@@ -272,7 +272,7 @@ namespace BelriTra {
         /// null because it is not a list.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int field=(fieldId % 10);
+            int field=fieldId % 10;
             switch(field) {
                 case 1:
                     if ((fieldId==4442581)) {

@@ -572,7 +572,7 @@ namespace BelriTra {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int effectiveMemberId;
-			effectiveMemberId = (fieldId % 10);
+			effectiveMemberId = fieldId % 10;
             return null;
         }
         

@@ -157,7 +157,7 @@ namespace BelriTra
         /// </summary>
         public override Object getElementInstance(Int32 fieldId)
         {
-            Int32 fieldKey = (fieldId % 10);
+            Int32 fieldKey = fieldId % 10;
             switch(fieldKey)
 
             {

@@ -225,7 +225,7 @@ namespace BelriTra
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10)
             {
                 default:
@@ -295,7 +295,7 @@ namespace BelriTra
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10) {
                  case 3:  
                     if (fieldId == 3488673) {
@@ -336,7 +336,7 @@ namespace BelriTra
         /// id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10) {
             default :
                 break;
@@ -376,7 +376,7 @@ namespace BelriTra
         /// must agree with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int mod_10 = ( fieldId % 10 );
+            int mod_10 = fieldId % 10;
             switch (mod_10)
             {
                 default:
@@ -443,7 +443,7 @@ namespace BelriTra
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-             int mod_10 = ( fieldId % 10 );
+             int mod_10 = fieldId % 10;
              switch (mod_10) {
                  default :
                      break;

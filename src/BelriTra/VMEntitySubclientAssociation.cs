@@ -709,7 +709,7 @@ public class VMEntitySubclientAssociation : CSMessageBase
 
     public override System.Object getElementInstance(System.Int32 fieldId)
     {
-        System.Int32 componentID = (fieldId % 10);
+        System.Int32 componentID = fieldId % 10;
         switch (componentID)
         {
             default:

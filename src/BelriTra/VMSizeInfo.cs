@@ -542,7 +542,7 @@ namespace BelriTra {
         /// last digit is kept so the method has the same shape as the others.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldEnd = (fieldId % 10);
+            int fieldEnd = fieldId % 10;
             switch (fieldEnd) {
                 default:
                     return null;

@@ -42,7 +42,7 @@ namespace BelriTra {
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int ordinal_10; // Generated temporary variable
-            int ordinal_10_norm = (fieldId % 10); // Generated temporary variable
+            int ordinal_10_norm = fieldId % 10; // Generated temporary variable
             ordinal_10 = ordinal_10_norm;
             if ((ordinal_10 != 0)) {
             }
@@ -67,7 +67,7 @@ namespace BelriTra {
         }
         public override void setFieldValue(int fieldId, object fieldValue) {
             int ordinal_11; // Generated temporary variable
-            int ordinal_11_norm = (fieldId % 10); // Generated temporary variable
+            int ordinal_11_norm = fieldId % 10; // Generated temporary variable
             ordinal_11 = ordinal_11_norm;
             if ((ordinal_11 != 0)) {
             }
@@ -86,7 +86,7 @@ namespace BelriTra {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int ordinal_12; // Generated temporary variable
-            int ordinal_12_norm = (fieldId % 10); // Generated temporary variable
+            int ordinal_12_norm = fieldId % 10; // Generated temporary variable
             ordinal_12 = ordinal_12_norm;
             if ((ordinal_12 != 0)) {
             }
@@ -116,7 +116,7 @@ namespace BelriTra {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int ordinal_14; // Generated temporary variable
-            int ordinal_14_norm = (fieldId % 10); // Generated temporary variable
+            int ordinal_14_norm = fieldId % 10; // Generated temporary variable
             ordinal_14 = ordinal_14_norm;
             if ((ordinal_14 != 0)) {
             }
@@ -139,7 +139,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int ordinal_15; // Generated temporary variable
-            int ordinal_15_norm = (fieldId % 10); // Generated temporary variable
+            int ordinal_15_norm = fieldId % 10; // Generated temporary variable
             ordinal_15 = ordinal_15_norm;
             if ((ordinal_15 != 0)) {
             }

@@ -54,7 +54,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // 5264624 % 10 is 4, the only case here; the full id comparison keeps other ids ending
             // in 4 from matching.
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 4:
                     if ((fieldId == 5264624)) {
@@ -72,7 +72,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 4:
                     if ((fieldId == 5264624)) {
@@ -109,7 +109,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 4:
                     if ((fieldId == 5264624)) {

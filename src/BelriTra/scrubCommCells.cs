@@ -55,7 +55,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // 13612632 % 10 is 2, so only that case can match; a new field needs its own case on
             // its last digit plus an exact id check.
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 2:
                     if ((fieldId == 13612632)) {
@@ -73,7 +73,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 2:
                     if ((fieldId == 13612632)) {
@@ -111,7 +111,7 @@ namespace BelriTra {
         }
         /* not in original xsd/xml;*/
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int moduleId = (fieldId % 10);
+            int moduleId = fieldId % 10;
             switch (moduleId) {
                 case 2:
                     if ((fieldId == 13612632)) {

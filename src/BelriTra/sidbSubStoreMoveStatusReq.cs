@@ -51,7 +51,7 @@ namespace BelriTra {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// The last decimal digit of the id picks the case to search, so 8846938 falls under
 			// case 8; a new id must go under the case for its own last digit.
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 8:
@@ -75,7 +75,7 @@ namespace BelriTra {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 8:
@@ -94,7 +94,7 @@ namespace BelriTra {
 		/// This message has no nested message fields, so no element instance is ever returned.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			default:
@@ -113,7 +113,7 @@ namespace BelriTra {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 8:
@@ -136,7 +136,7 @@ namespace BelriTra {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 8:

@@ -45,7 +45,7 @@ namespace BelriTra {
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// 16694380 ends in 0, so it is handled under case 0.
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -69,7 +69,7 @@ namespace BelriTra {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -85,7 +85,7 @@ namespace BelriTra {
 		}
 
 		public override object getElementInstance(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -110,7 +110,7 @@ namespace BelriTra {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:
@@ -133,7 +133,7 @@ namespace BelriTra {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 0:

@@ -180,7 +180,7 @@ namespace BelriTra {
 			// Fields are grouped by the last digit of their id. For example, 16718166, 16627456
 			// and 7225136 end in 6, 6 and 6, so all three share case 6 and are told apart by
 			// comparing the full id.
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -236,7 +236,7 @@ namespace BelriTra {
 		/// field; a null string is stored and marks the field as set.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -280,7 +280,7 @@ namespace BelriTra {
 		/// All fields here are primitives, so no element instance is ever created.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			default:
@@ -308,7 +308,7 @@ namespace BelriTra {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
@@ -369,7 +369,7 @@ namespace BelriTra {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int fieldOrd = (fieldId % 10);
+			int fieldOrd = fieldId % 10;
 
 			switch (fieldOrd) {
 			case 1:
