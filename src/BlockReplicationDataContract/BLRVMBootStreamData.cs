@@ -290,7 +290,7 @@ namespace BlockReplicationDataContract
         /// No element-typed fields exist, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
             }
             return null;

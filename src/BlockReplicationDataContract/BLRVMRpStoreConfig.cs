@@ -232,7 +232,7 @@ namespace BlockReplicationDataContract
         /// This message has no element-typed fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
             }
             return null;
