@@ -227,7 +227,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchKey;
-            switchKey = (fieldId % 10);
+            switchKey = fieldId % 10;
             return null;
         }
         
@@ -513,7 +513,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchKey;
-            switchKey = (fieldId % 10);
+            switchKey = fieldId % 10;
             return null;
         }
         
@@ -708,7 +708,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchKey;
-            switchKey = (fieldId % 10);
+            switchKey = fieldId % 10;
             return null;
         }
         
@@ -914,7 +914,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchKey;
-            switchKey = (fieldId % 10);
+            switchKey = fieldId % 10;
             switch (switchKey) {
                 case 0:
                     if ((fieldId == 2262160)) {

@@ -232,7 +232,7 @@ namespace CNSessionDataContract
             // then matched inside it. For example, 2727690 % 10 is 0, which leads to tracePath. An
             // id must be placed under the case that matches its own last digit, or it will never
             // be found.
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 0:
@@ -312,7 +312,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 0:
@@ -388,7 +388,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 3:
@@ -429,7 +429,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 0:
@@ -513,7 +513,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 0:

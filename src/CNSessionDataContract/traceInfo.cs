@@ -305,7 +305,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 1:
@@ -417,7 +417,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 1:
@@ -521,7 +521,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 3:
@@ -568,7 +568,7 @@ namespace CNSessionDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 1:
@@ -681,7 +681,7 @@ namespace CNSessionDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int basicTypeIndex = (fieldId % 10);
+            int basicTypeIndex = fieldId % 10;
             switch (basicTypeIndex)
             {
                 case 1:
