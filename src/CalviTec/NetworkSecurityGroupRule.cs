@@ -488,7 +488,7 @@ namespace CalviTec {
         /// No case exists under the digit switch, so this always returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int k = (fieldId % 10);
+            int k = fieldId % 10;
             
             switch (k) {
                 default:
