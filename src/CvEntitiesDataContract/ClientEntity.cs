@@ -1013,7 +1013,7 @@ namespace CvEntitiesDataContract {
         //
 
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp != 1)) {
             }
             else {

@@ -617,7 +617,7 @@ namespace CvEntitiesDataContract
         {
             // Only tags is a list field, so only id 3552281 yields an element instance: a new Tag.
             // Every other id yields null.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch (num)
             {
                 case 1:

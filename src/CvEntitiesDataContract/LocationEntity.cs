@@ -265,7 +265,7 @@ namespace CvEntitiesDataContract
 
         // If class has the List<> construct, this function produces the element value.
         public override object getElementInstance(int fieldId) 
-			{               int tempVal0 = (fieldId%10);
+			{               int tempVal0 = fieldId%10;
                 	switch (tempVal0) {
                 	case 1:
                 		switch (fieldId) {

@@ -452,7 +452,7 @@ namespace CvEntitiesDataContract {
             // Unknown ids fall through to the final return false and leave fieldValue unchanged.
             // An id of 0, which getNameToFieldId returns for unknown names, lands in the default
             // branch because 0 % 10 = 0, so it is not matched.
-            int band = (fieldId % 10);
+            int band = fieldId % 10;
             switch(band)
             {
                 case 1:
@@ -609,7 +609,7 @@ namespace CvEntitiesDataContract {
 
             // This must use the same last-digit banding as getFieldValue. A new field has to be
             // added under the same band in every method of this region.
-            int band = (fieldId % 10);
+            int band = fieldId % 10;
             switch(band)
             {
                 case 1:
@@ -714,7 +714,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int band = (fieldId % 10);
+            int band = fieldId % 10;
             switch(band)
             {
                 case 1: {
@@ -777,7 +777,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int band = (fieldId % 10);
+            int band = fieldId % 10;
             switch(band)
             {
                 case 1:
@@ -908,7 +908,7 @@ namespace CvEntitiesDataContract {
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
 
-            int band = (fieldId % 10);
+            int band = fieldId % 10;
             switch(band)
             {
                 case 1:

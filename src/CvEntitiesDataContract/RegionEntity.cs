@@ -528,7 +528,7 @@ namespace CvEntitiesDataContract
         //set field
         public override System.Object getElementInstance(int fieldId)
         {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch (num)
             {
                 case 1:

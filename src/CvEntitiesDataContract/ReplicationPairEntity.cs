@@ -360,7 +360,7 @@ namespace CvEntitiesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int legacyFieldId = (fieldId % 10);
+            int legacyFieldId = fieldId % 10;
             // The outer switch buckets on the last decimal digit of the id, and the inner switch
             // then matches the exact id. For example, 13502593 % 10 = 3, so replicationPairId sits
             // under case 3 with newName and entityInfo. A new field must go under the bucket that
@@ -499,7 +499,7 @@ namespace CvEntitiesDataContract
         {
             // Same last-digit bucketing as getFieldValue. An id that matches no case is ignored
             // silently, with no error and no change.
-            int legacyFieldId = (fieldId % 10);
+            int legacyFieldId = fieldId % 10;
             switch(legacyFieldId)
             {
                 case 1:
@@ -605,7 +605,7 @@ namespace CvEntitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int legacyFieldId = (fieldId % 10);
+            int legacyFieldId = fieldId % 10;
             switch(legacyFieldId)
             {
                 case 1:
@@ -652,7 +652,7 @@ namespace CvEntitiesDataContract
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int legacyFieldId = (fieldId % 10);
+            int legacyFieldId = fieldId % 10;
             switch(legacyFieldId)
             {
                 case 1:
@@ -777,7 +777,7 @@ namespace CvEntitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int legacyFieldId = (fieldId % 10);
+            int legacyFieldId = fieldId % 10;
             switch(legacyFieldId)
             {
                 case 1:

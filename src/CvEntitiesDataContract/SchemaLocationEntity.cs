@@ -474,7 +474,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int switchVar;
-            switchVar = (fieldId % 10);
+            switchVar = fieldId % 10;
             if ((switchVar == 1)) {
                 if ((fieldId == 3552281)) {
                     return new Tag();

@@ -527,7 +527,7 @@ public class SearchEngineEntity : CSMessageBase
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        int sType = (fieldId % 10);
+        int sType = fieldId % 10;
         switch(sType)
         {
             case 1:
@@ -673,7 +673,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
     {
         // Only the last decimal digit selects the case, and the id is then matched exactly within
         // it.
-        int sType = (fieldId % 10);
+        int sType = fieldId % 10;
         switch(sType)
         {
             case 1:
