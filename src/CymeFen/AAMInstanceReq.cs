@@ -478,7 +478,7 @@ namespace CymeFen {
         /// remainder it computes is never used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             return null;
         }
 

@@ -176,7 +176,7 @@ namespace CymeFen
         public override object getElementInstance(int fieldId)
         {
 
-            int protoEntry = (fieldId % 10);
+            int protoEntry = fieldId % 10;
 
             switch (protoEntry) {
                 default: {
@@ -519,7 +519,7 @@ namespace CymeFen
         public override object getElementInstance(int fieldId)
         {
 
-            int protoEntry = (fieldId % 10);
+            int protoEntry = fieldId % 10;
 
             switch (protoEntry) {
                 default: {
@@ -1236,7 +1236,7 @@ namespace CymeFen
         public override object getElementInstance(int fieldId)
         {
 
-            int protoEntry = (fieldId % 10);
+            int protoEntry = fieldId % 10;
 
             switch (protoEntry) {
 

@@ -205,7 +205,7 @@ namespace CymeFen {
         /// used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             return null;
         }
 

@@ -71,7 +71,7 @@ namespace CymeFen
             // Ids are first grouped by their last digit to narrow the inner switch: 12004316 % 10
             // = 6. If the id changes, the outer case must change with it, or the field becomes
             // unreachable in every method that uses this pattern.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -109,7 +109,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -130,7 +130,7 @@ namespace CymeFen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -165,7 +165,7 @@ namespace CymeFen
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -198,7 +198,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -304,7 +304,7 @@ namespace CymeFen
         {
             // 2955888 % 10 = 8, so the field sits under case 8 here and in every other method of
             // this class.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -336,7 +336,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -353,7 +353,7 @@ namespace CymeFen
 
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -383,7 +383,7 @@ namespace CymeFen
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -410,7 +410,7 @@ namespace CymeFen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -507,7 +507,7 @@ namespace CymeFen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 11463955 % 10 = 5, so the field lives under case 5 throughout this class.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -538,7 +538,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -555,7 +555,7 @@ namespace CymeFen
 
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -585,7 +585,7 @@ namespace CymeFen
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -609,7 +609,7 @@ namespace CymeFen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -705,7 +705,7 @@ namespace CymeFen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 15394792 % 10 = 2, so the field lives under case 2 throughout this class.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -736,7 +736,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -753,7 +753,7 @@ namespace CymeFen
 
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -783,7 +783,7 @@ namespace CymeFen
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -807,7 +807,7 @@ namespace CymeFen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -903,7 +903,7 @@ namespace CymeFen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 13166026 % 10 = 6, so the field lives under case 6 throughout this class.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -934,7 +934,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -951,7 +951,7 @@ namespace CymeFen
 
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -981,7 +981,7 @@ namespace CymeFen
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1005,7 +1005,7 @@ namespace CymeFen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1101,7 +1101,7 @@ namespace CymeFen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 5026172 % 10 = 2, so the field lives under case 2 throughout this class.
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1132,7 +1132,7 @@ namespace CymeFen
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1149,7 +1149,7 @@ namespace CymeFen
 
         public override object getElementInstance(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1179,7 +1179,7 @@ namespace CymeFen
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {
@@ -1203,7 +1203,7 @@ namespace CymeFen
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int intSwitchVariable = (fieldId % 10);
+            int intSwitchVariable = fieldId % 10;
 
             switch (intSwitchVariable)
             {

@@ -301,7 +301,7 @@ public class LNServer : CSMessageBase {
     /// No field of this message has a nested element type, so every id yields null.
     /// </summary>
     public override Object getElementInstance(int fieldId) {
-	int fieldMod = (fieldId%10);
+	int fieldMod = fieldId%10;
 	switch (fieldMod) {
 	}
 	return null;

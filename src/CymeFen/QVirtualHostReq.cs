@@ -1275,7 +1275,7 @@ namespace CymeFen {
             // in 3 is only checked in case 3. A new field must go under the case that matches its
             // id's last decimal digit, in this method and in setFieldValue, getFieldDef and
             // getFieldAttribute.
-            int fno = (fieldId % 10);
+            int fno = fieldId % 10;
             switch(fno)
             {
                 case 0:
@@ -1674,7 +1674,7 @@ namespace CymeFen {
         /// an int field, throws InvalidCastException. An unknown id is ignored without error.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fno = (fieldId % 10);
+            int fno = fieldId % 10;
             switch(fno)
             {
                 case 0:
@@ -1974,7 +1974,7 @@ namespace CymeFen {
         /// instance here, and every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fno = (fieldId % 10);
+            int fno = fieldId % 10;
             switch(fno)
             {
                 case 8:
@@ -2134,7 +2134,7 @@ namespace CymeFen {
         /// getAllFields for the same id.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int fno = (fieldId % 10);
+            int fno = fieldId % 10;
             switch(fno)
             {
                 case 0:
@@ -2509,7 +2509,7 @@ namespace CymeFen {
         /// break, so it returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fno = (fieldId % 10);
+            int fno = fieldId % 10;
             switch(fno)
             {
                 case 0:

@@ -117,7 +117,7 @@ namespace CymeFen
         /// without error and still sets its presence flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 case 1:
                     if ((fieldId == 15581131)) {
@@ -133,7 +133,7 @@ namespace CymeFen
         }
         
         public override object getElementInstance(int fieldId) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 default:
                     return null;

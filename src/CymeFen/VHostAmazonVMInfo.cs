@@ -118,7 +118,7 @@ namespace CymeFen
         /// match any field is ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 case 4:
                     if ((fieldId == 14479834)) {
@@ -137,7 +137,7 @@ namespace CymeFen
         /// Always returns null, because list elements here are plain strings and need no instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 default:
                     return null;

@@ -338,7 +338,7 @@ namespace CymeFen{
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-        int fid = (fieldId % 10 );
+        int fid = fieldId % 10;
             switch( fid ) {
             }
             return null;

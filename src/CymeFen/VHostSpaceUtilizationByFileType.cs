@@ -245,7 +245,7 @@ namespace CymeFen
         /// setters also marks the field as present.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 case 0:
                     if ((fieldId == 5406480)) {
@@ -283,7 +283,7 @@ namespace CymeFen
         /// create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int temp = (fieldId % 10);
+            int temp = fieldId % 10;
             switch (temp) {
                 default:
                     return null;

@@ -298,7 +298,7 @@ namespace CymeFen{
         /// </summary>
         public override object getElementInstance (int fieldId)
         {
-        int fid = (fieldId % 10 );
+        int fid = fieldId % 10;
             switch( fid ) {
             case 1:
              if(fieldId == 16297181) {

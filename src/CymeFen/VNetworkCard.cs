@@ -418,7 +418,7 @@ namespace CymeFen {
         public override object getElementInstance(int fieldId) {
             // No field of this message is a nested element, so the switch has no cases and every
             // id yields null.
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
             }
             return null;
