@@ -120,7 +120,7 @@ namespace ElleRix {
         /// This message has no list fields, so there is never an element type to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch(fnum) {
             default:
                 return null;
@@ -315,7 +315,7 @@ namespace ElleRix {
         /// fill the elements one at a time.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch(fnum) {
             case 9:
                 if((fieldId == 9460129)) {
@@ -613,7 +613,7 @@ namespace ElleRix {
         /// This class has no list fields, so there is never an element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch(fnum) {
             default:
                 return null;
@@ -850,7 +850,7 @@ namespace ElleRix {
             }
         }
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch(fnum) {
             default:
                 return null;
@@ -1040,7 +1040,7 @@ namespace ElleRix {
         /// SQLServerStorageUsage for id 6594053, and null otherwise.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch(fnum) {
             case 1:
                 if((fieldId == 5709591)) {

@@ -166,7 +166,7 @@ namespace ElleRix {
         /// None of these fields hold nested elements, so the result is always null.
         /// </summary>
         public override object getElementInstance( int fieldId ){
-            int fieldMod = ( fieldId % 10 );
+            int fieldMod = fieldId % 10;
             switch( fieldMod ){
                 
                 }

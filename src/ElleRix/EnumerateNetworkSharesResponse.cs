@@ -88,7 +88,7 @@ namespace ElleRix {
         /// filled in and appended.
         /// </summary>
         public override object getElementInstance( int fieldId ){
-            int fieldMod = ( fieldId % 10 );
+            int fieldMod = fieldId % 10;
             switch( fieldMod ){
                 case 4: {
                     switch( fieldId ){

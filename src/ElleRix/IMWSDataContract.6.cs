@@ -240,7 +240,7 @@ public bool isaffinitySet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (fieldId % 10);
+        int tag = fieldId % 10;
         remainder = tag;
         switch (remainder)
         {
@@ -570,7 +570,7 @@ public bool isclientIdSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (fieldId % 10);
+        int tag = fieldId % 10;
         remainder = tag;
         switch (remainder)
         {
@@ -1131,7 +1131,7 @@ public bool ismsgTrackSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (fieldId % 10);
+        int tag = fieldId % 10;
         remainder = tag;
         switch (remainder)
         {
@@ -1637,7 +1637,7 @@ public bool isexchServerPropsSet
     public override Object getElementInstance(int fieldId)
     {
         int remainder;
-        int tag = (fieldId % 10);
+        int tag = fieldId % 10;
         remainder = tag;
         switch (remainder)
         {

@@ -470,7 +470,7 @@ namespace ElleRix {
         /// No field in this class holds nested elements, so every id returns null.
         /// </summary>
         public override object getElementInstance( int fieldId ){
-            int fieldMod = ( fieldId % 10 );
+            int fieldMod = fieldId % 10;
             switch( fieldMod ){
                 
                 }

@@ -493,7 +493,7 @@ namespace ElleRix
         /// not, yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int _switch_index = (fieldId % 10);
+            int _switch_index = fieldId % 10;
             switch ( _switch_index ) {
                 default:
                     return null;

@@ -46,7 +46,7 @@ namespace ElleRix {
         /// rather than whether the id is known.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 1:
                 {
@@ -67,7 +67,7 @@ namespace ElleRix {
         /// NullReferenceException. Unknown ids change nothing.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 1:
                 {
@@ -88,7 +88,7 @@ namespace ElleRix {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             }
             return null;
@@ -110,7 +110,7 @@ namespace ElleRix {
         /// Must stay consistent with getAllFields and getNameToFieldId for the same id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 1:
                 {
@@ -136,7 +136,7 @@ namespace ElleRix {
         /// Only XmlAttribute and IMWSDataMember apply to dbId. Anything else returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 1:
                 {
@@ -314,7 +314,7 @@ namespace ElleRix {
         /// them apart.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -377,7 +377,7 @@ namespace ElleRix {
         /// flag even for null.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -417,7 +417,7 @@ namespace ElleRix {
         /// The single record field 10250967 falls through to null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -468,7 +468,7 @@ namespace ElleRix {
         /// exchMailBoxDataBase record.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -517,7 +517,7 @@ namespace ElleRix {
         /// reports only XmlElement and IMWSDataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {

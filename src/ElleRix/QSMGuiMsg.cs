@@ -147,7 +147,7 @@ namespace ElleRix {
         /// always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             }
             return null;
@@ -328,7 +328,7 @@ namespace ElleRix {
         /// The id 15790204 ends in 4, so it sits in bucket 4.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -355,7 +355,7 @@ namespace ElleRix {
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -376,7 +376,7 @@ namespace ElleRix {
         /// of the list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -404,7 +404,7 @@ namespace ElleRix {
         /// The fourth argument is true here, marking the only field of this message that is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {
@@ -431,7 +431,7 @@ namespace ElleRix {
         /// their element type.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx){
             case 4:
                 {

@@ -42,7 +42,7 @@ namespace ElleRix {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {
@@ -67,7 +67,7 @@ namespace ElleRix {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {
@@ -81,7 +81,7 @@ namespace ElleRix {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {
@@ -107,7 +107,7 @@ namespace ElleRix {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {
@@ -130,7 +130,7 @@ namespace ElleRix {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {

@@ -66,7 +66,7 @@ namespace ElleRix {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 6)) {
                 retVal = (fieldId - 2438726);
                 if ((retVal == 0)) {
@@ -95,7 +95,7 @@ namespace ElleRix {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 6)) {
                 retVal = (fieldId - 2438726);
                 if ((retVal == 0)) {
@@ -139,7 +139,7 @@ namespace ElleRix {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 6)) {
                 retVal = (fieldId - 2438726);
                 if ((retVal == 0)) {
@@ -173,7 +173,7 @@ namespace ElleRix {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 6)) {
                 retVal = (fieldId - 2438726);
                 if ((retVal == 0)) {

@@ -125,7 +125,7 @@ namespace ElleRix {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 3967111);
                 if ((retVal == 0)) {
@@ -198,7 +198,7 @@ namespace ElleRix {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 3967111);
                 if ((retVal == 0)) {
@@ -286,7 +286,7 @@ namespace ElleRix {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 3967111);
                 if ((retVal == 0)) {
@@ -360,7 +360,7 @@ namespace ElleRix {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 1)) {
                 retVal = (fieldId - 3967111);
                 if ((retVal == 0)) {

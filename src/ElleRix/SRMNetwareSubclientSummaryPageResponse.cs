@@ -120,7 +120,7 @@ namespace ElleRix {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 0)) {
                 retVal = (fieldId - 2720100);
                 if ((retVal == 0)) {
@@ -203,7 +203,7 @@ namespace ElleRix {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 0)) {
                 retVal = (fieldId - 2720100);
                 if ((retVal == 0)) {
@@ -245,7 +245,7 @@ namespace ElleRix {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 0)) {
                 retVal = (fieldId - 2720100);
                 if ((retVal == 0)) {
@@ -325,7 +325,7 @@ namespace ElleRix {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 0)) {
                 retVal = (fieldId - 2720100);
                 if ((retVal == 0)) {
@@ -389,7 +389,7 @@ namespace ElleRix {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int retVal = 0;
-            retVal = (fieldId % 10);
+            retVal = fieldId % 10;
             if ((retVal == 0)) {
                 retVal = (fieldId - 2720100);
                 if ((retVal == 0)) {

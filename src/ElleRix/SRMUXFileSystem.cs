@@ -222,7 +222,7 @@ int fieldNum;
 // The last decimal digit of the id picks a small group of ids to compare against; e.g. 8966174 %
 // 10 is 4, so only totalCapacity is checked. A new id must be added under the branch matching its
 // own last digit or it will never be found.
-fieldNum = (fieldId % 10);
+fieldNum = fieldId % 10;
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
 fieldValue = fileSystemID;
@@ -272,7 +272,7 @@ return percentUsedFieldSpecified;
 /// </summary>
 public override void setFieldValue(int fieldId, object fieldValue) {
 int fieldNum;
-fieldNum = (fieldId % 10);
+fieldNum = fieldId % 10;
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
 // Setting through the property also raises fileSystemIDFieldSpecified, so values written by id
@@ -348,7 +348,7 @@ return 0;
 /// </summary>
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 int fieldNum;
-fieldNum = (fieldId % 10);
+fieldNum = fieldId % 10;
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
 return new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.UInt64, 3393830, false, false);
@@ -406,7 +406,7 @@ return allFields;
 /// </summary>
 public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 int fieldNum;
-fieldNum = (fieldId % 10);
+fieldNum = fieldId % 10;
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
 switch (attributeName) {

@@ -110,7 +110,7 @@ namespace ElleRix
 			// Ids are first bucketed by their last digit, then matched exactly. For example,
 			// 5709591 % 10 is 1 and both 10000307 and 1090367 give 7. A new field id must go under
 			// the case for its own last digit, or it will never be found.
-			int switchVar = (fieldId % 10);
+			int switchVar = fieldId % 10;
 			switch(switchVar) {
 				case 1:
 					if (5709591 == fieldId) {
@@ -154,7 +154,7 @@ namespace ElleRix
 		{
 			// This uses the same last-digit bucketing as getFieldValue. An unknown id is silently
 			// ignored, and a value of the wrong type makes the cast throw InvalidCastException.
-			int switchVar = (fieldId % 10);
+			int switchVar = fieldId % 10;
 			switch(switchVar) {
 				case 1:
 					if (5709591 == fieldId) {
@@ -178,7 +178,7 @@ namespace ElleRix
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			int switchVar = (fieldId % 10);
+			int switchVar = fieldId % 10;
 			switch(switchVar) {
 				case 1:
 					if (5709591 == fieldId) {
@@ -218,7 +218,7 @@ namespace ElleRix
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int switchVar = (fieldId % 10);
+			int switchVar = fieldId % 10;
 			switch(switchVar) {
 				case 1:
 					if (5709591 == fieldId) {
@@ -259,7 +259,7 @@ namespace ElleRix
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int switchVar = (fieldId % 10);
+			int switchVar = fieldId % 10;
 			switch(switchVar) {
 				case 1:
 					if (5709591 == fieldId) {
@@ -374,7 +374,7 @@ namespace ElleRix
 				Object fieldValue)
 		{
 			{
-				int switchVar = (fieldId % 10);
+				int switchVar = fieldId % 10;
 				switch(switchVar) {
 					case 0:
 						// 15467990 % 10 is 0, so this id lives in case 0.
@@ -393,7 +393,7 @@ namespace ElleRix
 				fieldValue)
 		{
 			{
-				int switchVar = (fieldId % 10);
+				int switchVar = fieldId % 10;
 				switch(switchVar) {
 					case 0:
 						if (15467990 == fieldId) {
@@ -408,7 +408,7 @@ namespace ElleRix
 		public override Object getElementInstance(int fieldId)
 		{
 			{
-				int switchVar = (fieldId % 10);
+				int switchVar = fieldId % 10;
 				switch(switchVar) {
 					case 0:
 						// A scalar field has no element type, so every id ending in 0 returns null
@@ -433,7 +433,7 @@ namespace ElleRix
 		public override Fdef getFieldDef(int fieldId)
 		{
 			{
-				int switchVar = (fieldId % 10);
+				int switchVar = fieldId % 10;
 				switch(switchVar) {
 					case 0:
 						if (15467990 == fieldId) {
@@ -458,7 +458,7 @@ namespace ElleRix
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
 			{
-				int switchVar = (fieldId % 10);
+				int switchVar = fieldId % 10;
 				switch(switchVar) {
 					case 0:
 						if (15467990 == fieldId) {
