@@ -163,7 +163,7 @@ namespace ExchangeVirtualAgentDataContract
         /// <summary>
         /// No field in this class is a nested element, so this returns null for every id.
         /// </summary>
-        public override object getElementInstance(int fieldId) { int __typeId = (fieldId % 10);
+        public override object getElementInstance(int fieldId) { int __typeId = fieldId % 10;
 switch (__typeId){
 default: break;}
 return null; }
@@ -485,7 +485,7 @@ return 0; }
         /// <summary>
         /// No field is a nested element; the result is always null.
         /// </summary>
-        public override object getElementInstance(int fieldId) { int __typeId = (fieldId % 10);
+        public override object getElementInstance(int fieldId) { int __typeId = fieldId % 10;
 switch (__typeId){
 default: break;}
 return null; }

@@ -366,7 +366,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 			int b;
-			int c = (fieldId % 10);
+			int c = fieldId % 10;
 			b = c;
 			return null;
 		}
@@ -818,7 +818,7 @@ namespace ExchangeVirtualAgentDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 			int b;
-			int c = (fieldId % 10);
+			int c = fieldId % 10;
 			b = c;
 			if ((b == 5)) {
 				if ((fieldId == 388575)) {

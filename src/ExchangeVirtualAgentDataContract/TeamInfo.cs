@@ -849,7 +849,7 @@ namespace ExchangeVirtualAgentDataContract
 		public override Object getElementInstance(int fieldId)
 		{
 			// No field of this class is an element or a nested message, so every id yields null.
-			int fieldOrderId = (fieldId % 10);
+			int fieldOrderId = fieldId % 10;
 			switch (fieldOrderId)
 			{
 			    default:
