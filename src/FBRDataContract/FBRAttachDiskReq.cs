@@ -687,7 +687,7 @@ namespace FBRDataContract
             // % 10 = 0 lands in case 0 and 5212371 % 10 = 1 lands in case 1. A new field must be
             // added under the case matching its id's last digit here and in setFieldValue,
             // getFieldDef and getFieldAttribute, or it will never be found.
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
 
@@ -912,7 +912,7 @@ namespace FBRDataContract
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit bucketing as getFieldValue; both switches must list
             // identical ids in identical cases.
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
 
@@ -1100,7 +1100,7 @@ namespace FBRDataContract
         /// that are not lists, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
 
@@ -1169,7 +1169,7 @@ namespace FBRDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Same last-digit bucketing as getFieldValue; every id listed there must also be
             // listed here under the same case.
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
 
@@ -1384,7 +1384,7 @@ namespace FBRDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Same last-digit bucketing as getFieldValue; the attribute kinds returned here should
             // match the attributes on the matching property.
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
 
