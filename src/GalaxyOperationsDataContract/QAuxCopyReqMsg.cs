@@ -735,7 +735,7 @@ namespace GalaxyOperationsDataContract {
         /// No case exists for any remainder, so this always returns null whatever the id is.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
             }
             return (null);
