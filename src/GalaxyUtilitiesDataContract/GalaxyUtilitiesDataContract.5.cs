@@ -544,7 +544,7 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             return null;
         }
         
@@ -1055,7 +1055,7 @@ namespace GalaxyUtilitiesDataContract {
         
         public override object getElementInstance(int fieldId) {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             return null;
         }
         

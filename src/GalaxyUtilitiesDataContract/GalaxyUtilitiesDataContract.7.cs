@@ -200,7 +200,7 @@ namespace GalaxyUtilitiesDataContract
     /// </summary>
     public override System.Object getElementInstance (int fieldId)
     {
-      int index = (fieldId % 10);
+      int index = fieldId % 10;
       switch (index)
       {
       }
@@ -635,7 +635,7 @@ namespace GalaxyUtilitiesDataContract
 
     public override System.Object getElementInstance (int fieldId)
     {
-      int index = (fieldId % 10);
+      int index = fieldId % 10;
       switch (index)
       {
       }
@@ -950,7 +950,7 @@ namespace GalaxyUtilitiesDataContract
 
     public override System.Object getElementInstance (int fieldId)
     {
-      int index = (fieldId % 10);
+      int index = fieldId % 10;
       switch (index)
       {
       }

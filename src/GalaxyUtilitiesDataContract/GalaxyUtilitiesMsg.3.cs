@@ -117,7 +117,7 @@ namespace GalaxyUtilitiesDataContract
 			// A field id's last decimal digit picks the branch before the full id is compared, so
 			// a new field must go under the branch of its own last digit. For example 3465869 % 10
 			// is 9, 12898824 % 10 is 4 and 14001086 % 10 is 6.
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 		        if (fieldId == 3465869)
@@ -177,7 +177,7 @@ namespace GalaxyUtilitiesDataContract
 		public override void setFieldValue(int fieldId, object fieldValue)
         {
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 		        if (fieldId == 3465869)
@@ -208,7 +208,7 @@ namespace GalaxyUtilitiesDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
         {
-				int mod10_fieldId = (fieldId % 10);
+				int mod10_fieldId = fieldId % 10;
 				switch (mod10_fieldId)
 				{
 					case 6:
@@ -242,7 +242,7 @@ namespace GalaxyUtilitiesDataContract
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 		        if (fieldId == 3465869)
@@ -286,7 +286,7 @@ namespace GalaxyUtilitiesDataContract
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 				if (fieldId == 3465869)
@@ -551,7 +551,7 @@ namespace GalaxyUtilitiesDataContract
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			// Two fields share last digit 0 here: 5276310 (session) and 12263650 (operationId), so
 			// the inner test checks both ids in turn.
 			if (mod10_fieldId == 0)
@@ -618,7 +618,7 @@ namespace GalaxyUtilitiesDataContract
 		public override void setFieldValue(int fieldId, object fieldValue)
         {
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 0)
 			{
 				if (fieldId == 5276310)
@@ -669,7 +669,7 @@ namespace GalaxyUtilitiesDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
         {
-				int mod10_fieldId = (fieldId % 10);
+				int mod10_fieldId = fieldId % 10;
 				switch (mod10_fieldId)
 				{
 					default: return null;
@@ -699,7 +699,7 @@ namespace GalaxyUtilitiesDataContract
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 0)
 			{
 				if (fieldId == 5276310)
@@ -762,7 +762,7 @@ namespace GalaxyUtilitiesDataContract
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 0)
 			{
 				if (fieldId == 5276310)
@@ -963,7 +963,7 @@ namespace GalaxyUtilitiesDataContract
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			// The response shares the header and error ids with QGetTorbeTecsRespMsg, and
 			// customerId keeps the same id 12650905 as in the request.
 			if (mod10_fieldId == 9)
@@ -1008,7 +1008,7 @@ namespace GalaxyUtilitiesDataContract
 		public override void setFieldValue(int fieldId, object fieldValue)
         {
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 		        if (fieldId == 3465869)
@@ -1038,7 +1038,7 @@ namespace GalaxyUtilitiesDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
         {
-				int mod10_fieldId = (fieldId % 10);
+				int mod10_fieldId = fieldId % 10;
 				switch (mod10_fieldId)
 				{
 					default: return null;
@@ -1062,7 +1062,7 @@ namespace GalaxyUtilitiesDataContract
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 				if (fieldId == 3465869)
@@ -1100,7 +1100,7 @@ namespace GalaxyUtilitiesDataContract
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			#pragma warning disable 162
-			int mod10_fieldId = (fieldId % 10);
+			int mod10_fieldId = fieldId % 10;
 			if (mod10_fieldId == 9)
 			{
 				if (fieldId == 3465869)

@@ -428,7 +428,7 @@ namespace GalaxyUtilitiesDataContract {
         /// matching FieldSpecified flag to true. An unknown id is ignored and nothing is thrown.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch(num) {
                 case 0:
                     if (fieldId == 5276310) {
@@ -1008,7 +1008,7 @@ namespace GalaxyUtilitiesDataContract {
         /// InvalidCastException when cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             switch(num) {
                 case 4:
                     if (fieldId == 12898824) {

@@ -165,7 +165,7 @@ namespace GalaxyUtilitiesDataContract {
         /// yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int var = (fieldId % 10);
+            int var = fieldId % 10;
             return null;
         }
         
@@ -460,7 +460,7 @@ namespace GalaxyUtilitiesDataContract {
         /// Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int var = (fieldId % 10);
+            int var = fieldId % 10;
             if ((var == 6)) {
                 if ((fieldId == 10915336)) {
                     return new QGalaxyUser();
@@ -925,7 +925,7 @@ namespace GalaxyUtilitiesDataContract {
         /// All fields are scalars, so there is never an element instance, and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int var = (fieldId % 10);
+            int var = fieldId % 10;
             return null;
         }
         

@@ -304,7 +304,7 @@ namespace GalaxyUtilitiesDataContract {
         /// switch has only a default branch, and the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 default :
                 break;

@@ -311,7 +311,7 @@ namespace GalaxyUtilitiesDataContract {
         public override object getElementInstance(int fieldId) 
         {
             // No field needs an element instance, so this always returns null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (fieldId) {
             }
             return null;

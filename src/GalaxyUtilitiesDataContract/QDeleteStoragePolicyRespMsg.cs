@@ -165,7 +165,7 @@ namespace GalaxyUtilitiesDataContract {
         public override object getElementInstance(int fieldId) 
         {
             // No element instances are created for this message; always returns null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (fieldId) {
             }
             return null;

@@ -139,7 +139,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 0 : { 
 				switch(fieldId) {
@@ -200,7 +200,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 0 : { 
 				switch(fieldId) {
@@ -235,7 +235,7 @@ namespace GalaxyUtilitiesDataContract {
 		}
     public override object getElementInstance(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				default :
 				return null;
@@ -267,7 +267,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 0 : {
 				switch(fieldId) {
@@ -318,7 +318,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 0 : {
 				switch(fieldId) {

@@ -91,7 +91,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 4 : { 
 				switch(fieldId) {
@@ -136,7 +136,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 4 : { 
 				switch(fieldId) {
@@ -163,7 +163,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override object getElementInstance(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 9 : 
 					switch(fieldId){
@@ -196,7 +196,7 @@ namespace GalaxyUtilitiesDataContract {
 		}
     public override Fdef getFieldDef(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 4 : {
 				switch(fieldId) {
@@ -229,7 +229,7 @@ namespace GalaxyUtilitiesDataContract {
 		}
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 4 : {
 				switch(fieldId) {

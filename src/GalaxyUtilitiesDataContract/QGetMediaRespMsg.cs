@@ -201,7 +201,7 @@ public class QGetMediaRespMsg : CSMessageBase
 		{
             // Only medias has an element type to build here. Any other id, including header and
             // error, returns null.
-            int fieldEnum = (fieldId%10);
+            int fieldEnum = fieldId%10;
 			switch(fieldEnum)
 			{
 			case ((int)(12487951%10)): 

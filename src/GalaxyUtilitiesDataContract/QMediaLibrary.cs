@@ -173,7 +173,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 1 : { 
 				// Only ids ending in 1 reach here. A new field whose id ends in 1 must be added to
@@ -240,7 +240,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 1 : { 
 				switch(fieldId) {
@@ -287,7 +287,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override object getElementInstance(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				default :
 				return null;
@@ -321,7 +321,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 1 : {
 				switch(fieldId) {
@@ -379,7 +379,7 @@ namespace GalaxyUtilitiesDataContract {
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			int tmpId;
-			tmpId = (fieldId%10);
+			tmpId = fieldId%10;
 			switch( tmpId) {
 				case 1 : {
 				switch(fieldId) {

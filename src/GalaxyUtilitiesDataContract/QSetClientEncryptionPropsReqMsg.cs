@@ -285,7 +285,7 @@ namespace GalaxyUtilitiesDataContract {
         /// No repeated fields here either, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 default :
                 break;

@@ -227,7 +227,7 @@ namespace GalaxyUtilitiesDataContract {
         {
             // No field of this message needs an element instance, so the switch is empty and every
             // id returns null.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (fieldId) {
             }
             return null;
