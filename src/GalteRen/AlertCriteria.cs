@@ -509,7 +509,7 @@ namespace GalteRen {
         /// while reading. Only criteriaParams has elements. Every other ID returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
                 case 3:
                     if ((fieldId == 11960773)) {

@@ -163,7 +163,7 @@ namespace GalteRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 		    int tempVar;
-		    tempVar = (fieldId % 10);
+		    tempVar = fieldId % 10;
 		    if ((tempVar == 8)) {
 		        if ((fieldId == 715588)) {
 		            return new AlertCriteriaParam();

@@ -221,7 +221,7 @@ namespace GalteRen {
             // Buckets on the last decimal digit before the exact compare, for example 9013596 % 10
             // = 6. A new id has to go under the case for its own last digit, or this method will
             // return null for it.
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 case 6:
                     if ((fieldId == 9013596)) {
@@ -265,7 +265,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 case 6:
                     if ((fieldId == 9013596)) {

@@ -268,7 +268,7 @@ namespace GalteRen {
         /// This message has no repeated message fields, so every ID returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar) {
             }
             return null;

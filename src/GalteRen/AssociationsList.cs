@@ -170,7 +170,7 @@ namespace GalteRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 		    int tempVar;
-		    tempVar = (fieldId % 10);
+		    tempVar = fieldId % 10;
 		    if ((tempVar == 0)) {
 		        if ((fieldId == 5420050)) {
 		            return new CvEntitiesDataContract.GenericEntity();

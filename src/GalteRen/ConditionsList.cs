@@ -250,7 +250,7 @@ namespace GalteRen {
         /// before filling it in. The logFiles list holds strings and other fields return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switchValue = (fieldId % 10);
+            int switchValue = fieldId % 10;
             switch (switchValue) {
                 case 0:
                     if (fieldId == 8664760) {

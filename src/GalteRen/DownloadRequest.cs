@@ -667,7 +667,7 @@ namespace GalteRen {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int idx = (fieldId/10);
-            int fieldOff = (fieldId%10);
+            int fieldOff = fieldId%10;
             switch (idx) {
             default:
                     return null;

@@ -150,7 +150,7 @@ namespace GalteRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar)
             {
                 case 2:

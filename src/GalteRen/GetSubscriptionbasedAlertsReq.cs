@@ -310,7 +310,7 @@ namespace GalteRen {
             // Buckets on the last digit, for example 3599307 % 10 = 7. Bucket 0 holds
             // getSecurityIQAlertList and getLocalSubscriptionList, and bucket 6 holds
             // getAlertInfoList and getGlobalSubscriptionList. Exact ids decide within each bucket.
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 case 0:
                     if ((fieldId == 6152540)) {
@@ -369,7 +369,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 // The boolean switches are XML attributes and accept only XmlAttribute or
                 // DataMember. The entity references below are unqualified elements and accept only

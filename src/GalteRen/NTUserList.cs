@@ -166,7 +166,7 @@ namespace GalteRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 		    int tempVar;
-		    tempVar = (fieldId % 10);
+		    tempVar = fieldId % 10;
 		    if ((tempVar == 1)) {
 		        if ((fieldId == 1717001)) {
 		            return new CvEntitiesDataContract.UserEntity();
