@@ -131,7 +131,7 @@ namespace GuiServerDataContract
         
         public override object getElementInstance(int fieldId) {
             // No field of this class has a per-element instance, so every id yields null.
-            int localField = (fieldId%10);
+            int localField = fieldId%10;
             switch (localField) {
             }
             return null;
@@ -350,7 +350,7 @@ namespace GuiServerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int localField = (fieldId%10);
+            int localField = fieldId%10;
             switch (localField) {
             }
             return null;
@@ -736,7 +736,7 @@ namespace GuiServerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int localField = (fieldId%10);
+            int localField = fieldId%10;
             switch (localField) {
             }
             return null;
