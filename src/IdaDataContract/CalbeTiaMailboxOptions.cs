@@ -176,7 +176,7 @@ namespace IdaDataContract {
 	/// No field here is a nested element, so this always returns null.
 	/// </summary>
 	public override object getElementInstance(int fieldId)
-	{int i=(fieldId%10);
+	{int i=fieldId%10;
 	 switch (i)	 {
 	 }
 	return null;}

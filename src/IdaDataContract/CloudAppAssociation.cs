@@ -689,7 +689,7 @@ namespace IdaDataContract
         public override object getElementInstance(int fieldId)
         {
             // No case is listed, so every id, known or not, gets null.
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx)
             {
                 default:

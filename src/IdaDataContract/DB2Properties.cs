@@ -268,7 +268,7 @@ namespace IdaDataContract {
         /// gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum) {
                 default:
                     return null;

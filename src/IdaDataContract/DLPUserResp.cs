@@ -160,7 +160,7 @@ namespace IdaDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int idx1 = (fieldId % 10);
+            int idx1 = fieldId % 10;
             switch (idx1){
                 default:
                 break;

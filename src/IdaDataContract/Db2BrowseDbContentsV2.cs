@@ -777,7 +777,7 @@ namespace IdaDataContract {
 		#else
 		public override object getElementInstance( int fieldId ) {
 		#endif
-			int _switchVar0 = (fieldId % 10);
+			int _switchVar0 = fieldId % 10;
 # line default
 			switch( _switchVar0 ) {
 			case 1:

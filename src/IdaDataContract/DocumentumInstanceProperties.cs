@@ -205,7 +205,7 @@ namespace IdaDataContract {
         /// No field needs a new element instance, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum) {
                 default:
                     return null;

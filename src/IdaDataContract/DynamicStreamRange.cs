@@ -100,7 +100,7 @@ namespace IdaDataContract {
 	/// Both fields are plain ints, so this always returns null.
 	/// </summary>
 	public override object getElementInstance(int fieldId)
-	{int i=(fieldId%10);
+	{int i=fieldId%10;
 	 switch (i)	 {
 	 }
 	return null;}

@@ -601,7 +601,7 @@ namespace IdaDataContract
         public override object getElementInstance(int fieldId)
         {
             {
-                int tempVar = (fieldId % 10);
+                int tempVar = fieldId % 10;
                 if ((tempVar == 8))
                 {
                     if ((fieldId == 10206268))

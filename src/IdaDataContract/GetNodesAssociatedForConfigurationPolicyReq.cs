@@ -200,7 +200,7 @@ namespace IdaDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int evalVar4 = (fieldId % 10); 
+            int evalVar4 = fieldId % 10; 
             switch (evalVar4) 
             { 
                 default: 
@@ -246,7 +246,7 @@ namespace IdaDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         { 
-            int evalVar5 = (fieldId % 10); 
+            int evalVar5 = fieldId % 10; 
             switch (evalVar5) 
             { 
                 case 1: 
@@ -301,7 +301,7 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            int evalVar6 = (fieldId % 10); 
+            int evalVar6 = fieldId % 10; 
             switch (evalVar6) 
             { 
                 case 1: 

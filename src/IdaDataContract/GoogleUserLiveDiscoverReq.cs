@@ -387,7 +387,7 @@ namespace IdaDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             int LfieldType;
-            LfieldType = (fieldId % 10);
+            LfieldType = fieldId % 10;
             switch (LfieldType)
             {
             }

@@ -125,7 +125,7 @@ namespace IdaDataContract
             // differing elsewhere falls through to return false. A new field must be added to the
             // case matching its own last digit, for example 11208874 % 10 = 4, or it will never be
             // found.
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 4:
@@ -198,7 +198,7 @@ namespace IdaDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 4:
@@ -287,7 +287,7 @@ namespace IdaDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 4:
@@ -353,7 +353,7 @@ namespace IdaDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 4:
@@ -605,7 +605,7 @@ namespace IdaDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 3:
@@ -672,7 +672,7 @@ namespace IdaDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 3:
@@ -757,7 +757,7 @@ namespace IdaDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 3:
@@ -825,7 +825,7 @@ namespace IdaDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 3:
@@ -1082,7 +1082,7 @@ namespace IdaDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 2:
@@ -1146,7 +1146,7 @@ namespace IdaDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 2:
@@ -1235,7 +1235,7 @@ namespace IdaDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 2:
@@ -1312,7 +1312,7 @@ namespace IdaDataContract
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int tmp;
-            tmp = (fieldId % 10);
+            tmp = fieldId % 10;
             switch (tmp)
             {
                 case 2:

@@ -182,7 +182,7 @@ namespace IdaDataContract
           /// </summary>
           public override System.Object getElementInstance(int fieldId)
           {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar)
             {
             }
@@ -445,7 +445,7 @@ namespace IdaDataContract
           /// </summary>
           public override System.Object getElementInstance(int fieldId)
           {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar)
             {
             }
@@ -682,7 +682,7 @@ namespace IdaDataContract
           /// </summary>
           public override System.Object getElementInstance(int fieldId)
           {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             switch (tempVar)
             {
               case 0:

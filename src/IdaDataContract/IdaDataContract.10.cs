@@ -68,7 +68,7 @@ namespace IdaDataContract {
         /// miss it. An unknown id leaves fieldValue untouched and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -95,7 +95,7 @@ namespace IdaDataContract {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -112,7 +112,7 @@ namespace IdaDataContract {
         /// unknown ids return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -137,7 +137,7 @@ namespace IdaDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -162,7 +162,7 @@ namespace IdaDataContract {
         /// kinds listed are answered, and any other kind gets null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -495,7 +495,7 @@ namespace IdaDataContract {
         /// 13347909 ends in 9. A field moved to the wrong bucket becomes unreachable.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 0:
                     switch (fieldId) {
@@ -588,7 +588,7 @@ namespace IdaDataContract {
         /// type, such as int for a uint field.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 0:
                     switch (fieldId) {
@@ -651,7 +651,7 @@ namespace IdaDataContract {
         /// Only associations gets an item factory. The string list folders gets null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 0:
                     switch (fieldId) {
@@ -697,7 +697,7 @@ namespace IdaDataContract {
         /// is true only for the two lists.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 0:
                     switch (fieldId) {
@@ -771,7 +771,7 @@ namespace IdaDataContract {
         /// for scalars, and XmlElement plus a list marker for lists.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 0:
                     switch (fieldId) {
@@ -1011,7 +1011,7 @@ namespace IdaDataContract {
         /// in 8.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -1056,7 +1056,7 @@ namespace IdaDataContract {
         /// Passing null for percentageDone throws on unboxing. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -1086,7 +1086,7 @@ namespace IdaDataContract {
         /// This message has no list fields, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
             }
             return null;
@@ -1105,7 +1105,7 @@ namespace IdaDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {
@@ -1145,7 +1145,7 @@ namespace IdaDataContract {
         /// kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             switch (remainder) {
                 case 2:
                     switch (fieldId) {

@@ -201,7 +201,7 @@ namespace IdaDataContract
             // ids that share that digit. For example, 2108820 % 10 = 0, so backupPolicy and
             // cleanupPolicy are tested here. A new field id must be added under the branch for its
             // own last digit, or it will never be matched.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 0))
             {
                 if ((fieldId == 2108820))
@@ -290,7 +290,7 @@ namespace IdaDataContract
         {
             // This uses the same last-digit dispatch as getFieldValue, and the ids must match
             // there exactly. An unknown id is silently ignored.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 0))
             {
                 if ((fieldId == 2108820))
@@ -381,7 +381,7 @@ namespace IdaDataContract
         {
             // Each Fdef here must carry the same name, type and id as the matching entry in
             // getAllFields. The final argument is true only for the enum fields.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 0))
             {
                 if ((fieldId == 2108820))
@@ -450,7 +450,7 @@ namespace IdaDataContract
         {
             // Message fields report an XmlElement attribute and enum fields an XmlAttribute,
             // mirroring the attributes on the properties. Any other attribute name gives null.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 0))
             {
                 if ((fieldId == 2108820))
@@ -702,7 +702,7 @@ namespace IdaDataContract
         {
             // All three ids of this class end in 8, so every field goes through this one branch.
             // For example, 9972268 % 10 = 8, and so do 3104678 and 2043188.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 8))
             {
                 if ((fieldId == 9972268))
@@ -742,7 +742,7 @@ namespace IdaDataContract
         /// Sets the field value.
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 8))
             {
                 if ((fieldId == 9972268))
@@ -775,7 +775,7 @@ namespace IdaDataContract
         {
             // Only the list field ruleDetails has an element type, so only its id yields a new
             // AppRuleDetails for the caller to fill. Every other id yields null.
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 8))
             {
                 if ((fieldId == 3104678))
@@ -808,7 +808,7 @@ namespace IdaDataContract
         /// Gets the fielddef for the field with the fielId passed.
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 8))
             {
                 if ((fieldId == 9972268))
@@ -846,7 +846,7 @@ namespace IdaDataContract
         /// Gets the attribute of the specific field with the attribute name given.
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 8))
             {
                 if ((fieldId == 9972268))

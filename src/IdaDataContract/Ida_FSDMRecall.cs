@@ -209,7 +209,7 @@ namespace IdaDataContract
         public override object getElementInstance(int fieldId)
         {
           // This class has no collection fields, so every id resolves to null.
-          int elementNum = (fieldId % 10);
+          int elementNum = fieldId % 10;
           switch (elementNum) {
             default:
               return null;
@@ -906,7 +906,7 @@ namespace IdaDataContract
 
         public override object getElementInstance(int fieldId)
         {
-          int elementNum = (fieldId % 10);
+          int elementNum = fieldId % 10;
           switch (elementNum) {
             default:
               return null;

@@ -858,7 +858,7 @@ public class VmGuestScript : CSMessageBase
     public override object
         getElementInstance(int fieldId)
     {
-        int modValue = (fieldId%10);        
+        int modValue = fieldId%10;        
         switch(modValue)
         {
             case 0 :
