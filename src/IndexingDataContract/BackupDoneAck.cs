@@ -90,7 +90,7 @@ namespace IndexingDataContract
 		{
 			// The last decimal digit of the id picks a case, and the full id is then compared.
 			// Here 5542110 % 10 = 0 and 12898824 % 10 = 4.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 
 			switch (id)
 			{
@@ -125,7 +125,7 @@ namespace IndexingDataContract
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
 			// Ids that match no field are ignored without error.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 			switch (id)
 			{
 				case 0:
@@ -154,7 +154,7 @@ namespace IndexingDataContract
 		public override object getElementInstance(int fieldId)
 		{
             // No field of this class has an element type, so every id returns null.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 
@@ -185,7 +185,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
 			switch (id)
 			{
 				case 0:
@@ -224,7 +224,7 @@ namespace IndexingDataContract
         //get a property level custom attribute
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 				case 0:

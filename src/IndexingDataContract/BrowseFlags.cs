@@ -656,7 +656,7 @@ namespace IndexingDataContract {
         /// remainder computed on the next line is never used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10 );
+            int tempVar = fieldId % 10;
             return null;
         }
         

@@ -202,7 +202,7 @@ namespace IndexingDataContract {
     	/// No field of this message is an element, so every id yields null.
     	/// </summary>
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (fieldId % 10);
+    		int fieldIdMod = fieldId % 10;
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}

@@ -134,7 +134,7 @@ namespace IndexingDataContract {
         /// Neither field holds a nested message, so no id produces an element instance.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
             }
             return null;

@@ -478,7 +478,7 @@ namespace IndexingDataContract {
         /// None of the request fields are nested messages, so element lookup always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
             }
             return null;

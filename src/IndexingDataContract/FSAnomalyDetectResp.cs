@@ -122,7 +122,7 @@ namespace IndexingDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 // The anomalies field is the only nested one. A fresh FSAnomalyDetectJob is built
                 // for each element as it is read.

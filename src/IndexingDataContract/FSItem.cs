@@ -928,7 +928,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int v = (fieldId % 10);
+            int v = fieldId % 10;
             switch (v)
             {
             }

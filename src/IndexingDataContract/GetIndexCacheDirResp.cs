@@ -94,7 +94,7 @@ namespace IndexingDataContract {
     	/// No element fields here, so the result is always null.
     	/// </summary>
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (fieldId % 10);
+    		int fieldIdMod = fieldId % 10;
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}

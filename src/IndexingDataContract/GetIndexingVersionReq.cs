@@ -267,7 +267,7 @@ namespace IndexingDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int attributeIndex = (fieldId % 10);
+            int attributeIndex = fieldId % 10;
             switch (attributeIndex) 
             {
             }

@@ -176,7 +176,7 @@ namespace IndexingDataContract
         /// There are no nested elements, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-          int fieldNum = (fieldId % 10);
+          int fieldNum = fieldId % 10;
             switch (fieldNum) {
             default :
               return null;

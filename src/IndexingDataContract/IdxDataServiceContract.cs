@@ -75,7 +75,7 @@ namespace IndexingDataContract
             // Field ids are routed first by their last decimal digit and then matched exactly. For
             // example, 13488114 % 10 is 4, which selects the status bucket. A negative id gives a
             // negative remainder, matches no bucket and returns false.
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 4: 
@@ -117,7 +117,7 @@ namespace IndexingDataContract
         {
             // This uses the same last-digit routing as getFieldValue. Unknown ids are ignored
             // silently, so an unknown id writes nothing and raises no error.
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 4: 
@@ -159,7 +159,7 @@ namespace IndexingDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {
             }
@@ -190,7 +190,7 @@ namespace IndexingDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 4: 
@@ -239,7 +239,7 @@ namespace IndexingDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 4: 
@@ -459,7 +459,7 @@ namespace IndexingDataContract
         {
             // The ids route by last digit: 11371771 goes to 1, 633272 to 2, 11270185 to 5, 5490716
             // to 6, 11548137 to 7 and 2829319 to 9. Each bucket currently holds exactly one field.
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -547,7 +547,7 @@ namespace IndexingDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -636,7 +636,7 @@ namespace IndexingDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {
             }
@@ -671,7 +671,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -768,7 +768,7 @@ namespace IndexingDataContract
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -1114,7 +1114,7 @@ namespace IndexingDataContract
         {
             // Buckets in use are 1, 2, 3, 6, 7 and 8. Bucket 3 holds two ids: 15257033 and 1944983
             // both end in 3.
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -1221,7 +1221,7 @@ namespace IndexingDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -1318,7 +1318,7 @@ namespace IndexingDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {
                 case 3:
@@ -1368,7 +1368,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 
@@ -1477,7 +1477,7 @@ namespace IndexingDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int sel = (fieldId % 10);
+            int sel = fieldId % 10;
             switch (sel)
             {  
                 case 1: 

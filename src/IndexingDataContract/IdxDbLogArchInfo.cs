@@ -300,7 +300,7 @@ namespace IndexingDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
             }
@@ -562,7 +562,7 @@ namespace IndexingDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 4:
@@ -587,7 +587,7 @@ namespace IndexingDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 4:
@@ -605,7 +605,7 @@ namespace IndexingDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 4:
@@ -633,7 +633,7 @@ namespace IndexingDataContract
         
         public override Fdef getFieldDef(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 4:
@@ -656,7 +656,7 @@ namespace IndexingDataContract
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 4:

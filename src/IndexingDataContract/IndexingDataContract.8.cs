@@ -142,7 +142,7 @@ namespace IndexingDataContract
         /// returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 default:
                         return null;
@@ -442,7 +442,7 @@ namespace IndexingDataContract
         /// No list fields, so null is returned for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 default:
                         return null;
@@ -624,7 +624,7 @@ namespace IndexingDataContract
         /// Only 5557942 (last digit 2) is a known id.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 2:
                     if ((fieldId == 5557942)) {
@@ -645,7 +645,7 @@ namespace IndexingDataContract
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 2:
                     if ((fieldId == 5557942)) {
@@ -662,7 +662,7 @@ namespace IndexingDataContract
         /// Any other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 2:
                     if ((fieldId == 5557942)) {
@@ -684,7 +684,7 @@ namespace IndexingDataContract
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 2:
                     if ((fieldId == 5557942)) {
@@ -709,7 +709,7 @@ namespace IndexingDataContract
         /// must keep the element name "afiles" and the unqualified form used on the property.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 2:
                     if ((fieldId == 5557942)) {
@@ -972,7 +972,7 @@ namespace IndexingDataContract
         /// No list fields, so null is returned for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 default:
                         return null;

@@ -179,7 +179,7 @@ namespace IndexingDataContract {
     	}
 
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (fieldId % 10);
+    		int fieldIdMod = fieldId % 10;
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}

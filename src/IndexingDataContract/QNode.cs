@@ -277,7 +277,7 @@ namespace IndexingDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
             }

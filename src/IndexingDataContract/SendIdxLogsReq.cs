@@ -624,7 +624,7 @@ namespace IndexingDataContract {
         /// element to fill. Every other id, known or not, returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                  case 3:
                    if ((fieldId == 14284693)) {

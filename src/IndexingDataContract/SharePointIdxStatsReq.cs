@@ -184,7 +184,7 @@ namespace IndexingDataContract
         /// None of these fields holds a nested element, so this method always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-          int fieldNum = (fieldId % 10);
+          int fieldNum = fieldId % 10;
             switch (fieldNum) {
             default :
               return null;

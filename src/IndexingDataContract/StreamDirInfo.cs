@@ -288,7 +288,7 @@ namespace IndexingDataContract {
         /// this always returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int ki = (fieldId % 10);
+            int ki = fieldId % 10;
             switch (ki) {
                 }
             return null;

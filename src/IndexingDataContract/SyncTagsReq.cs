@@ -114,7 +114,7 @@ namespace IndexingDataContract
 		{
 			// Here 3552281 % 10 = 1 for tags. userID 2829862 and srcClientId 15152202 both end in
 			// 2, so case 2 tells them apart with an else-if.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 
 			switch (id)
 			{
@@ -163,7 +163,7 @@ namespace IndexingDataContract
 		//set the value of a primitive property at run time
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 			switch (id)
 			{
 				case 1:
@@ -197,7 +197,7 @@ namespace IndexingDataContract
         // when creating a new object that is an element type
 		public override object getElementInstance(int fieldId)
 		{
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 				case 1:
@@ -235,7 +235,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
 			switch (id)
 			{
 				case 1:
@@ -277,7 +277,7 @@ namespace IndexingDataContract
         //get a property level custom attribute
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 				case 1:

@@ -61,7 +61,7 @@ namespace IndexingDataContract
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// 10268693 % 10 = 3, so only case 3 can match the single field.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 
 			switch (id)
 			{
@@ -86,7 +86,7 @@ namespace IndexingDataContract
 		//set the value of a primitive property at run time
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 			switch (id)
 			{
 				case 3:
@@ -108,7 +108,7 @@ namespace IndexingDataContract
 		public override object getElementInstance(int fieldId)
 		{
             // This class has no element-typed field, so every id returns null.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 
@@ -135,7 +135,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
 			switch (id)
 			{
 				case 3:
@@ -164,7 +164,7 @@ namespace IndexingDataContract
         //get a property level custom attribute
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 				case 3:

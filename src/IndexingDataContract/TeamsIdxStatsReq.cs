@@ -179,7 +179,7 @@ namespace IndexingDataContract
         /// Every field is a scalar, so there is never an element instance to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-          int fieldNum = (fieldId % 10);
+          int fieldNum = fieldId % 10;
             switch (fieldNum) {
             default :
               return null;

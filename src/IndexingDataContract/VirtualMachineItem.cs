@@ -1530,7 +1530,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int b;
-            int c = (fieldId % 10);
+            int c = fieldId % 10;
             b = c;
             return null;
         }

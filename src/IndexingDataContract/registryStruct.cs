@@ -157,7 +157,7 @@ namespace IndexingDataContract
 			// value 15831543 gives 3, desc 3079825 gives 5, and name 11096389 gives 9. No two
 			// fields share a digit here, so any new field must pick an unused digit or add an
 			// else-if branch.
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 
 			switch (id)
 			{
@@ -215,7 +215,7 @@ namespace IndexingDataContract
 		//set the value of a primitive property at run time
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int id = (fieldId % 10);
+			int id = fieldId % 10;
 			switch (id)
 			{
 				case 1:
@@ -263,7 +263,7 @@ namespace IndexingDataContract
 		public override object getElementInstance(int fieldId)
 		{
             // This class has no element-typed field, so every id returns null.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 
@@ -298,7 +298,7 @@ namespace IndexingDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
 			switch (id)
 			{
 				case 1:
@@ -361,7 +361,7 @@ namespace IndexingDataContract
 		{
             // The cases follow the same digit routing as getFieldValue. Each field returns an XML
             // attribute or a data member, and any other attribute name gives null.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id)
 			{
 				case 1:
