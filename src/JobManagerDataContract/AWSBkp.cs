@@ -163,7 +163,7 @@ namespace JobManagerDataContract {
         // Gets an instance for the specified field identifier
         public override object getElementInstance(int fieldId) {
             int tempVar1159;
-            int temp1992 = (fieldId % 10);
+            int temp1992 = fieldId % 10;
             tempVar1159 = temp1992;
             // Only the list field returns an instance. The generic layer needs a new
             // AWSInstanceMetadata for each list element it reads, while scalar fields get null.

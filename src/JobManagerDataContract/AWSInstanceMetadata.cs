@@ -230,7 +230,7 @@ namespace JobManagerDataContract {
         public override object getElementInstance(int fieldId) {
             // None of the fields is a nested message, so this never returns an instance.
             int tempVar1144;
-            int temp1992 = (fieldId % 10);
+            int temp1992 = fieldId % 10;
             tempVar1144 = temp1992;
             return null;
         }

@@ -190,7 +190,7 @@ namespace JobManagerDataContract {
         /// Returns a new Error only for errList (13136803, group 3). Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int num = (fieldId % 10);
+            int num = fieldId % 10;
             if ((num == 3)) {
                 if ((fieldId == 13136803)) {
                     return new Error();

@@ -337,7 +337,7 @@ namespace JobManagerDataContract
             // Field ids are bucketed by their last decimal digit before the exact compare, so a
             // new field id must be added under the case for its own last digit. For example,
             // 10984310 % 10 is 0 and 633272 % 10 is 2.
-            Int32 q = (fieldId % 10);
+            Int32 q = fieldId % 10;
             switch (q)
             {
                 // An id whose last digit has no case here is unknown to this class. It reports
@@ -421,7 +421,7 @@ namespace JobManagerDataContract
             // This uses the same last-digit bucketing as getFieldValue. The ids in each case must
             // match that method, getFieldDef, getFieldAttribute and getNameToFieldId, or a field
             // will read, write or describe inconsistently.
-            Int32 q = (fieldId % 10);
+            Int32 q = fieldId % 10;
             switch (q)
             {
                 // An unknown id, or an id with no case for its last digit, is ignored silently and
@@ -513,7 +513,7 @@ namespace JobManagerDataContract
             // The remainder is computed but not used. Every id yields null, which is consistent
             // with all fields here being primitives or strings.
             Int32 q;
-            q = (fieldId % 10);
+            q = fieldId % 10;
             return null;
         }
         public override Int32 getNameToFieldId(string fieldName)
@@ -550,7 +550,7 @@ namespace JobManagerDataContract
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            Int32 q = (fieldId % 10);
+            Int32 q = fieldId % 10;
             switch (q)
             {
                 default:
@@ -634,7 +634,7 @@ namespace JobManagerDataContract
             // Every field carries the same two attributes as the property declarations,
             // XmlAttribute and DataMember. Any attribute kind not listed gives null, as does an
             // unknown id.
-            Int32 q = (fieldId % 10);
+            Int32 q = fieldId % 10;
             switch (q)
             {
                 default:

@@ -315,7 +315,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int HASH;
-            HASH = (fieldId % 10);
+            HASH = fieldId % 10;
             if ((HASH == 0)) {
             }
             else {
@@ -857,7 +857,7 @@ public class PGSQLBkp : CSMessageBase {
     /// </summary>
     public override object getElementInstance(int fieldId) {
         int HASH;
-        HASH = (fieldId % 10);
+        HASH = fieldId % 10;
         if ((HASH == 2)) {
         }
         else {

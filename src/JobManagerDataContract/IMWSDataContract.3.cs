@@ -513,7 +513,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int elementType = (fieldId % 10);
+            int elementType = fieldId % 10;
             switch (elementType)
             {
                 default:
@@ -967,7 +967,7 @@ namespace JobManagerDataContract
         
         public override object getElementInstance(int fieldId)
         {
-            int elementType = (fieldId % 10);
+            int elementType = fieldId % 10;
             switch (elementType)
             {
                 default:

@@ -1272,7 +1272,7 @@ break;
    }}public override System.Object getElementInstance( int fieldId) {
    // No case exists, so this always returns null. None of the fields is an element type that needs
    // a fresh instance.
-   int idx= (fieldId % 10);
+   int idx= fieldId % 10;
 switch ((idx)) {
    }return null; 
 }public override int getNameToFieldId( string fieldName) {

@@ -377,7 +377,7 @@ namespace JobManagerDataContract {
         /// build and null is always returned. The remainder computed on the first line is not used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int local = (fieldId % 10);
+            int local = fieldId % 10;
             return null;        }
         
         /// <summary>
@@ -776,7 +776,7 @@ namespace JobManagerDataContract {
         /// There are no repeated fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int local = (fieldId % 10);
+            int local = fieldId % 10;
             return null;        }
         
         /// <summary>
@@ -995,7 +995,7 @@ namespace JobManagerDataContract {
         /// There are no repeated fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int local = (fieldId % 10);
+            int local = fieldId % 10;
             return null;        }
         
         /// <summary>

@@ -58,7 +58,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 9:
                         if ((fieldId == 11080059)) {
@@ -88,7 +88,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 9:
                         if ((fieldId == 11080059)) {
@@ -104,7 +104,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 9:
                         if ((fieldId == 11080059)) {
@@ -129,7 +129,7 @@ namespace JobManagerDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 9:
                         if ((fieldId == 11080059)) {
@@ -158,7 +158,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 9:
                         if ((fieldId == 11080059)) {
@@ -304,7 +304,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 4:
                         if ((fieldId == 13488114)) {
@@ -343,7 +343,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 4:
                         if ((fieldId == 13488114)) {
@@ -376,7 +376,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     default:
                         return null;
@@ -403,7 +403,7 @@ namespace JobManagerDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 4:
                         if ((fieldId == 13488114)) {
@@ -447,7 +447,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 4:
                         if ((fieldId == 13488114)) {
@@ -544,7 +544,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 4330161)) {
@@ -568,7 +568,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 4330161)) {
@@ -583,7 +583,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 4330161)) {
@@ -607,7 +607,7 @@ namespace JobManagerDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 4330161)) {
@@ -625,7 +625,7 @@ namespace JobManagerDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 4330161)) {
@@ -790,7 +790,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 15478251)) {
@@ -834,7 +834,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 15478251)) {
@@ -869,7 +869,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     default:
                         return null;
@@ -897,7 +897,7 @@ namespace JobManagerDataContract {
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 15478251)) {
@@ -946,7 +946,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             {
-                int tempId = (fieldId % 10);
+                int tempId = fieldId % 10;
                 switch (tempId) {
                     case 1:
                         if ((fieldId == 15478251)) {

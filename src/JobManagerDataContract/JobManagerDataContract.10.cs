@@ -398,7 +398,7 @@ namespace JobManagerDataContract {
         /// id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 default:
                 break;
@@ -989,7 +989,7 @@ namespace JobManagerDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int i = (fieldId % 10);
+            int i = fieldId % 10;
             switch (i) {
                 case 0: {
                     if (fieldId == 3267670) {

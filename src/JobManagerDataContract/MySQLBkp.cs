@@ -131,7 +131,7 @@ namespace JobManagerDataContract {
         // Gets an instance for the specified field identifier
         public override object getElementInstance(int fieldId) {
             int tempVar1851;
-            int temp1992 = (fieldId % 10);
+            int temp1992 = fieldId % 10;
             tempVar1851 = temp1992;
             // This message has no fields that hold nested message objects, so no element instance
             // is ever created and the result is always null.
