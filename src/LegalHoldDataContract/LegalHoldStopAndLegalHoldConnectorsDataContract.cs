@@ -50,7 +50,7 @@ namespace LegalHoldDataContract {
         /// return false and leave fieldValue as passed in.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 // 1564148 % 10 = 8. The id must stay under the case for its last digit.
                 case 8:
@@ -68,7 +68,7 @@ namespace LegalHoldDataContract {
         /// Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 8:
                     if ((fieldId == 1564148)) {
@@ -83,7 +83,7 @@ namespace LegalHoldDataContract {
         /// No list fields exist here, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
             }
             return null;
@@ -105,7 +105,7 @@ namespace LegalHoldDataContract {
         /// getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 8:
                     if ((fieldId == 1564148)) {
@@ -127,7 +127,7 @@ namespace LegalHoldDataContract {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 8:
                     if ((fieldId == 1564148)) {
@@ -313,7 +313,7 @@ namespace LegalHoldDataContract {
         /// is filled whenever the id is known.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 // The buckets follow each id's last digit: 13085340 gives 0, 179454 gives 4 and
                 // 4345537 gives 7.
@@ -358,7 +358,7 @@ namespace LegalHoldDataContract {
         /// ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 13085340)) {
@@ -395,7 +395,7 @@ namespace LegalHoldDataContract {
         /// MTag has no list fields, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
             }
             return null;
@@ -426,7 +426,7 @@ namespace LegalHoldDataContract {
         /// list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 13085340)) {
@@ -474,7 +474,7 @@ namespace LegalHoldDataContract {
         /// kind gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 13085340)) {
@@ -608,7 +608,7 @@ namespace LegalHoldDataContract {
         /// iterate safely but must check the return value to see whether it was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {
@@ -629,7 +629,7 @@ namespace LegalHoldDataContract {
         /// InvalidCastException. Null is accepted and still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {
@@ -644,7 +644,7 @@ namespace LegalHoldDataContract {
         /// Gives a new MTag for each list entry a reader is about to fill. Other ids give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {
@@ -668,7 +668,7 @@ namespace LegalHoldDataContract {
         /// This must stay identical to getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {
@@ -690,7 +690,7 @@ namespace LegalHoldDataContract {
         /// messaging layer. Other attribute kinds give null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {

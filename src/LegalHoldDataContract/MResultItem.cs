@@ -848,7 +848,7 @@ namespace LegalHoldDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum)
             {
             }
