@@ -618,7 +618,7 @@ namespace LogMonitoringDataContract {
             int t_41;
             // A negative fieldId gives a negative remainder in C#. It matches no branch and falls
             // through to false.
-            t_41 = (fieldId % 10);
+            t_41 = fieldId % 10;
             if ((t_41 == 0)) {
                 if ((fieldId == 1714950)) {
                     // When this complex value is null, the caller gets a new empty instance
@@ -776,7 +776,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int t_42;
-            t_42 = (fieldId % 10);
+            t_42 = fieldId % 10;
             if ((t_42 == 0)) {
                 // The casts are direct. A boxed value of another type throws InvalidCastException,
                 // and null for a bool, int or ulong field throws NullReferenceException. Null is
@@ -910,7 +910,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int t_43;
-            t_43 = (fieldId % 10);
+            t_43 = fieldId % 10;
             if ((t_43 == 6)) {
                 if ((fieldId == 4694666)) {
                     return OperationType.EQUALS;
@@ -1004,7 +1004,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int t_46;
-            t_46 = (fieldId % 10);
+            t_46 = fieldId % 10;
             if ((t_46 == 0)) {
                 if ((fieldId == 8743970)) {
                     XmlManagedMsg.Fdef t_48;
@@ -1240,7 +1240,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int t_118;
-            t_118 = (fieldId % 10);
+            t_118 = fieldId % 10;
             if ((t_118 == 0)) {
                 if ((fieldId == 8743970)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE_TYPE)) {

@@ -60,7 +60,7 @@ namespace LogMonitoringDataContract
         /// <returns>Returns true if field value exist other  false.</returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 11127796 % 10 = 6 is the only bucket used. Any other id returns false.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 6:
                     if ((fieldId == 11127796)) {
@@ -90,7 +90,7 @@ namespace LogMonitoringDataContract
         /// <param name="fieldId">Field id of the field to be set.</param>
         /// <param name="fieldValue">Value of the field.</param>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 6:
                     if ((fieldId == 11127796)) {
@@ -110,7 +110,7 @@ namespace LogMonitoringDataContract
         public override object getElementInstance(int fieldId) {
             // Gives the messaging layer a new empty item of the list's element type, presumably so
             // it can fill in each element it reads.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 6:
                     if ((fieldId == 11127796)) {
@@ -145,7 +145,7 @@ namespace LogMonitoringDataContract
         public override Fdef getFieldDef(int fieldId) {
             // The fourth Fdef argument is true here, unlike every scalar field in these classes.
             // It must match the entry in getAllFields.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 6:
                     if ((fieldId == 11127796)) {
@@ -175,7 +175,7 @@ namespace LogMonitoringDataContract
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             // For the list field, XmlElement, List and IMWSDataMember are answered. XmlAttribute
             // is not, because the list is written as elements.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 6:
                     if ((fieldId == 11127796)) {

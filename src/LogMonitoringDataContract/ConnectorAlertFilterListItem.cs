@@ -195,7 +195,7 @@ namespace LogMonitoringDataContract
         /// <returns>Returns class instance for list data type.</returns>
         public override object getElementInstance(int fieldId) {
             // No list fields, so this always returns null.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
             }
             return null;

@@ -278,7 +278,7 @@ namespace LogMonitoringDataContract
         public override object getElementInstance(int fieldId) {
             // This class has no list fields, so there is never an element instance to create and
             // every id yields null.
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
             }
             return null;

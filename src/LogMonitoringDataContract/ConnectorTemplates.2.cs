@@ -64,7 +64,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         /// the caller must check the return value.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 // 537540 % 10 = 0, so this field sits in bucket 0.
                 case 0:
@@ -82,7 +82,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         /// type, such as long, throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 537540)) {
@@ -97,7 +97,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         /// There are no list fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
             }
             return null;
@@ -118,7 +118,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         /// Type code 1 is used for this int field, and the list flag is false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 537540)) {
@@ -136,7 +136,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 0:
                     if ((fieldId == 537540)) {

@@ -63,7 +63,7 @@ namespace LogMonitoringDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Field ids are bucketed by their last decimal digit before the exact compare, e.g.
             // 2016057 % 10 = 7. A new field must be added under the case for its own last digit.
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {
@@ -87,7 +87,7 @@ namespace LogMonitoringDataContract {
         /// cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {
@@ -103,7 +103,7 @@ namespace LogMonitoringDataContract {
         /// time. Returns null for ids that are not lists.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {
@@ -130,7 +130,7 @@ namespace LogMonitoringDataContract {
         /// getFieldValue/setFieldValue, or lookups by id and full-field walks will disagree.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {
@@ -152,7 +152,7 @@ namespace LogMonitoringDataContract {
         /// read them without reflection. Any attribute kind not listed gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {

@@ -117,7 +117,7 @@ namespace LogMonitoringDataContract
         /// its own last digit. An unknown id returns false and leaves fieldValue untouched.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 0:
         	if (fieldId == 3575610) {
@@ -160,7 +160,7 @@ namespace LogMonitoringDataContract
         /// int, or a null for a ulong field, throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 0:
         	if (fieldId == 3575610) {
@@ -200,7 +200,7 @@ namespace LogMonitoringDataContract
         /// None of the fields is an element collection, so there is nothing to instantiate.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	default:
         	return null;
@@ -227,7 +227,7 @@ namespace LogMonitoringDataContract
         	}
         }
         public override Fdef getFieldDef(int fieldId) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 0:
         	if (fieldId == 3575610) {
@@ -278,7 +278,7 @@ namespace LogMonitoringDataContract
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-     		int __tempVariable = (fieldId % 10);
+     		int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 0:
         	if (fieldId == 3575610) {

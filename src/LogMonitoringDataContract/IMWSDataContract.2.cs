@@ -107,7 +107,7 @@ namespace LogMonitoringDataContract {
             // id, e.g. 2438726 % 10 = 6. The full comparison is still required because several ids
             // can share a digit.
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 2438726)) {
                     fieldValue = this.clientId;
@@ -148,7 +148,7 @@ namespace LogMonitoringDataContract {
             // Uses the same last-digit dispatch as getFieldValue. An id that matches no field is
             // ignored silently, with no exception and no change.
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 2438726)) {
                     // The cast unboxes directly, so the boxed value must be exactly a UInt64. A
@@ -183,7 +183,7 @@ namespace LogMonitoringDataContract {
         ///Gets an object instance by its fieldId</summary>
         public override object getElementInstance(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // This type has no list fields of managed elements, so there is nothing to instantiate
             // and every id returns null.
             switch (subId) {
@@ -212,7 +212,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field definition by it's fieldId</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 2438726)) {
                     // The last argument is false because this is a single value, not a list.
@@ -256,7 +256,7 @@ namespace LogMonitoringDataContract {
         ///Gets an attribute of the field</summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // Each field has the same dispatch digit as in the other lookups. Attribute kinds a
             // field does not carry break out of the inner switch and end in the null at the
             // bottom.
@@ -358,7 +358,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field by its Id</summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 3197256)) {
                     // When the list is null, an empty list is handed out so callers can iterate
@@ -383,7 +383,7 @@ namespace LogMonitoringDataContract {
         ///Sets a field by its Id</summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 3197256)) {
                     // The value must be a List of LMContinuousDetails or null. A null value is
@@ -397,7 +397,7 @@ namespace LogMonitoringDataContract {
         ///Gets an object instance by its fieldId</summary>
         public override object getElementInstance(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 3197256)) {
                     // The layer calls this to get a fresh element when reading each item of the
@@ -422,7 +422,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field definition by it's fieldId</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 3197256)) {
                     // The final true marks the field as a list. MANAGED means each element is a
@@ -446,7 +446,7 @@ namespace LogMonitoringDataContract {
         ///Gets an attribute of the field</summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 6)) {
                 if ((fieldId == 3197256)) {
                     switch (attributeName) {
@@ -646,7 +646,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field by its Id</summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // Digit 0 is shared by two fields, flag (3145580) and returnOnlyDeleteMP (9253290), so
             // both full ids are tested in turn.
             if ((subId == 0)) {
@@ -714,7 +714,7 @@ namespace LogMonitoringDataContract {
         ///Sets a field by its Id</summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // The nested checks mirror getFieldValue. Any new field must be added to every lookup,
             // in the branch for its last digit.
             if ((subId == 0)) {
@@ -771,7 +771,7 @@ namespace LogMonitoringDataContract {
         ///Gets an object instance by its fieldId</summary>
         public override object getElementInstance(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // The only list in this request holds primitive ints, so no element instances are
             // needed and null is always returned.
             switch (subId) {
@@ -806,7 +806,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field definition by it's fieldId</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // Digit 0 covers two ids. A digit-0 id that matches neither returns null after the
             // inner checks.
             if ((subId == 0)) {
@@ -878,7 +878,7 @@ namespace LogMonitoringDataContract {
         ///Gets an attribute of the field</summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // The two digit-0 fields are checked one after the other. A requested attribute kind
             // the first field lacks falls through to the second check, which fails on the id and
             // ends in null.
@@ -1038,7 +1038,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field by its Id</summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             // canSeeAllPolicy ends in 2 and monitoringPolicies ends in 4, so each digit selects
             // exactly one candidate.
             if ((subId == 2)) {
@@ -1071,7 +1071,7 @@ namespace LogMonitoringDataContract {
         ///Sets a field by its Id</summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 2)) {
                 if ((fieldId == 5225232)) {
                     this.canSeeAllPolicy = ((System.Int32)(fieldValue));
@@ -1093,7 +1093,7 @@ namespace LogMonitoringDataContract {
         ///Gets an object instance by its fieldId</summary>
         public override object getElementInstance(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 4)) {
                 if ((fieldId == 3355064)) {
                     // A new MonitoringPolicy is created for each list item the layer reads.
@@ -1120,7 +1120,7 @@ namespace LogMonitoringDataContract {
         ///Gets a field definition by it's fieldId</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 2)) {
                 if ((fieldId == 5225232)) {
                     return new XmlManagedMsg.Fdef("canSeeAllPolicy", XmlManagedMsg.PrimitiveType.INT, 5225232, false);
@@ -1155,7 +1155,7 @@ namespace LogMonitoringDataContract {
         ///Gets an attribute of the field</summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int subId;
-            subId = (fieldId % 10);
+            subId = fieldId % 10;
             if ((subId == 2)) {
                 if ((fieldId == 5225232)) {
                     switch (attributeName) {

@@ -462,7 +462,7 @@ namespace LogMonitoringDataContract
     public override object getElementInstance(int fieldId){
       // No field of this class maps to an element instance, so every id returns null, including
       // the ids of client and user.
-      int tag = (fieldId % 10); 
+      int tag = fieldId % 10; 
       switch (tag) {
       default:
         break;

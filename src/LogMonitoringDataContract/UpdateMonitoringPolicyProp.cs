@@ -50,7 +50,7 @@ namespace LogMonitoringDataContract
         /// unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 8:
         	if (fieldId == 11381238) {
@@ -74,7 +74,7 @@ namespace LogMonitoringDataContract
         /// throws InvalidCastException. Ids that are not recognised are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 8:
         	if (fieldId == 11381238) {
@@ -90,7 +90,7 @@ namespace LogMonitoringDataContract
         /// This message has no element-collection fields, so every id returns null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	default:
         	return null;
@@ -108,7 +108,7 @@ namespace LogMonitoringDataContract
         	}
         }
         public override Fdef getFieldDef(int fieldId) {
-        	int __tempVariable = (fieldId % 10);
+        	int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 8:
         	if (fieldId == 11381238) {
@@ -129,7 +129,7 @@ namespace LogMonitoringDataContract
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-     		int __tempVariable = (fieldId % 10);
+     		int __tempVariable = fieldId % 10;
         	switch (__tempVariable) {
         	case 8:
         	if (fieldId == 11381238) {
