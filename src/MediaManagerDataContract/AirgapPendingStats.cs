@@ -235,7 +235,7 @@ namespace MediaManagerDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:

@@ -200,7 +200,7 @@ namespace MediaManagerDataContract {
 	    // The last decimal digit of a field id picks the switch case, so two fields with the same
 	    // last digit share a case and are told apart by the full id inside it; storagePoolList
 	    // 14764661 and clientList 11680521 both end in 1.
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 1: // CvEntitiesDataContract.StoragePoolEntity[] storagePoolList
@@ -294,7 +294,7 @@ namespace MediaManagerDataContract {
         {
 	    // Dispatch here must use the same ids as getFieldValue, getFieldDef and getNameToFieldId;
 	    // a mismatch makes a field readable but not writable or the reverse.
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 1: // CvEntitiesDataContract.StoragePoolEntity[] storagePoolList
@@ -351,7 +351,7 @@ namespace MediaManagerDataContract {
         {
 	    // Returns a fresh empty element so the messaging layer can fill it while reading one list
 	    // item; the scalar enum field has no case and yields null.
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 1: // CvEntitiesDataContract.StoragePoolEntity[] storagePoolList
@@ -424,7 +424,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Fdef structure</returns>
         public override Fdef getFieldDef(int fieldId)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 1: // CvEntitiesDataContract.StoragePoolEntity[] storagePoolList
@@ -492,7 +492,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Attribute structure</returns>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 1: // CvEntitiesDataContract.StoragePoolEntity[] storagePoolList

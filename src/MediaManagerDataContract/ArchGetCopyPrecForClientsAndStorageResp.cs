@@ -61,7 +61,7 @@ namespace MediaManagerDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 	    // Only case 8 exists because archFileList 5929648 is the sole field and ends in 8.
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 8: // ArchCopyDetailsForClient[] archFileList
@@ -93,7 +93,7 @@ namespace MediaManagerDataContract {
         /// <param name="fieldValue">Value of the field</param>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 8: // ArchCopyDetailsForClient[] archFileList
@@ -118,7 +118,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns a new element of the list field, or null</returns>
         public override object getElementInstance(int fieldId)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 8: // ArchCopyDetailsForClient[] archFileList
@@ -159,7 +159,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Fdef structure</returns>
         public override Fdef getFieldDef(int fieldId)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 8: // ArchCopyDetailsForClient[] archFileList
@@ -189,7 +189,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Attribute structure</returns>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 8: // ArchCopyDetailsForClient[] archFileList

@@ -139,7 +139,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns true if field is set, otherwise false.</returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 0: // Int64 pointInTime
@@ -208,7 +208,7 @@ namespace MediaManagerDataContract {
         /// <param name="fieldValue">Value of the field</param>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 0: // Int64 pointInTime
@@ -252,7 +252,7 @@ namespace MediaManagerDataContract {
         public override object getElementInstance(int fieldId)
         {
 	    // No list fields exist, so every id falls to default and returns null.
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 default:
@@ -292,7 +292,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Fdef structure</returns>
         public override Fdef getFieldDef(int fieldId)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 0: // Int64 pointInTime
@@ -345,7 +345,7 @@ namespace MediaManagerDataContract {
         /// <returns>Returns Attribute structure</returns>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-	    int mod = (fieldId%10);
+	    int mod = fieldId%10;
             switch(mod)
             {
                 case 0: // Int64 pointInTime

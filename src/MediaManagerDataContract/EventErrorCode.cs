@@ -183,7 +183,7 @@ namespace MediaManagerDataContract
     public override Object getElementInstance(Int32 fieldId)
     {
 
-      int _switchVar = (fieldId % 10);
+      int _switchVar = fieldId % 10;
 
       switch (_switchVar)
       {
@@ -439,7 +439,7 @@ namespace MediaManagerDataContract
     public override Object getElementInstance(Int32 fieldId)
     {
 
-      int _switchVar = (fieldId % 10);
+      int _switchVar = fieldId % 10;
 
       switch (_switchVar)
       {
@@ -709,7 +709,7 @@ namespace MediaManagerDataContract
     public override Object getElementInstance(Int32 fieldId)
     {
 
-      int _switchVar = (fieldId % 10);
+      int _switchVar = fieldId % 10;
 
       switch (_switchVar)
       {
@@ -953,7 +953,7 @@ namespace MediaManagerDataContract
     public override Object getElementInstance(Int32 fieldId)
     {
 
-      int _switchVar = (fieldId % 10);
+      int _switchVar = fieldId % 10;
 
       switch (_switchVar)
       {
@@ -1327,7 +1327,7 @@ namespace MediaManagerDataContract
     public override Object getElementInstance(Int32 fieldId)
     {
 
-      int _switchVar = (fieldId % 10);
+      int _switchVar = fieldId % 10;
 
       switch (_switchVar)
       {

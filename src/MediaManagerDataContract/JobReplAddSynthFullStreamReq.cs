@@ -681,7 +681,7 @@ namespace MediaManagerDataContract {
         /// The class has no nested element fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int lastDigit = (fieldId % 10);
+            int lastDigit = fieldId % 10;
             switch (lastDigit) {
                 default:
                     return null;

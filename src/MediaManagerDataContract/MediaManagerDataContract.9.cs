@@ -364,7 +364,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int subId = (fieldId % 10);
+            int subId = fieldId % 10;
             switch (subId)
             {
             default:
@@ -820,7 +820,7 @@ return allFields;
 
         public override object getElementInstance(int fieldId)
         {
-            int subId = (fieldId % 10);
+            int subId = fieldId % 10;
             switch (subId)
             {
             default:
@@ -1145,7 +1145,7 @@ return allFields;
 
         public override object getElementInstance(int fieldId)
         {
-            int subId = (fieldId % 10);
+            int subId = fieldId % 10;
             switch (subId)
             {
             default:

@@ -1151,7 +1151,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             // The remainder is computed but has no cases to select.
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 default:
                     break;
