@@ -308,7 +308,7 @@ namespace MireRel
     		// same bucket as 7531603 and 15752013. A new id must go in the case for its own last
     		// digit, or it will never be reached. A negative id gives a negative remainder,
     		// matches no case and falls through to the final return.
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			
@@ -413,7 +413,7 @@ namespace MireRel
     		// enums its underlying type. A boxed long for an int field throws
     		// InvalidCastException, and null for an int or enum field throws
     		// NullReferenceException.
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			
@@ -500,7 +500,7 @@ namespace MireRel
     	{
     		// This class has no list fields, so no id produces an element and the result is always
     		// null.
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{    	
     		}
@@ -564,7 +564,7 @@ namespace MireRel
 		/// <returns> Field definition of the field accesssed </returns>
 		public override Fdef getFieldDef(int fieldId)
 		{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
 
@@ -678,7 +678,7 @@ namespace MireRel
 		/// <returns>Attribute which matches the given name</returns>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			
@@ -957,7 +957,7 @@ namespace MireRel
     	{
     		// Same last-digit dispatch as the column class: 4484130 ends in 0 and 9497144 ends in
     		// 4.
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			
@@ -998,7 +998,7 @@ namespace MireRel
 		/// <param name="fieldValue">value that needs to be set</param>
     	public override void setFieldValue(int fieldId, object fieldValue)
     	{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			
@@ -1029,7 +1029,7 @@ namespace MireRel
 		/// <returns>An instance of that particular field</returns>
 		public override object getElementInstance(int fieldId)
     	{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{    		
     			// Only columnConfig is a list field, so this is the only id that yields an
@@ -1075,7 +1075,7 @@ namespace MireRel
 		/// <returns> Field definition of the field accesssed </returns>
 		public override Fdef getFieldDef(int fieldId)
 		{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
 
@@ -1120,7 +1120,7 @@ namespace MireRel
 		/// <returns>Attribute which matches the given name</returns>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-    		Int32 nmMode = (fieldId % 10);
+    		Int32 nmMode = fieldId % 10;
     		switch(nmMode)
     		{
     			

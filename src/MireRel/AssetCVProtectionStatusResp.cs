@@ -158,7 +158,7 @@ namespace MireRel {
         public override object getElementInstance(int fieldId) {
             // Only protectionDetails is a class-typed element; the scalar fields and unknown ids
             // all fall through to null.
-            int fieldNo = (fieldId%10);
+            int fieldNo = fieldId%10;
             switch (fieldNo) {
                 case 3: 
                     switch (fieldId) {

@@ -201,7 +201,7 @@ namespace MireRel {
         public override object getElementInstance(int fieldId)
         {
             // No field of this class has an element type, so every id yields null.
-            int typehash = (fieldId % 10);
+            int typehash = fieldId % 10;
             {
             }
 

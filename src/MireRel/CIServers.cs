@@ -180,7 +180,7 @@ namespace MireRel {
         /// decoded CIServer.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if ((tempVar == 0)) {
                 if ((fieldId == 11003230)) {
                     return new CIServer();

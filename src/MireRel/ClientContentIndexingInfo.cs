@@ -82,7 +82,7 @@ namespace MireRel {
 		/// This message has no nested elements.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int myInt = (fieldId % 10);
+			int myInt = fieldId % 10;
 			switch (myInt)
 			{
 				default:

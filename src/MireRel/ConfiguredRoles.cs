@@ -135,7 +135,7 @@ namespace MireRel {
         /// instance, so it yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if ((tempVar == 4)) {
                 if ((fieldId == 14313844)) {
                     return new EngineRole();

@@ -1079,7 +1079,7 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             object instance;
-            int fnum = (fieldId % 10);
+            int fnum = fieldId % 10;
             switch (fnum) {
 				case 1: {
 					if (fieldId == 5185991) {

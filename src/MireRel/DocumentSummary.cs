@@ -275,7 +275,7 @@ namespace MireRel {
 		/// No field of this message is a nested element, so every id gives null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int myInt = (fieldId % 10);
+			int myInt = fieldId % 10;
 			switch (myInt)
 			{
 				default:

@@ -387,7 +387,7 @@ namespace MireRel {
         /// No field in this class is a list, so every id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmpId = (fieldId % 10);
+            int tmpId = fieldId % 10;
             switch (tmpId) {
                 default:
                     return null;

@@ -213,7 +213,7 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int remainder;
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             remainder = tempVar;
             if ((remainder == 9)) {
                 if ((fieldId == 4668889)) {

@@ -123,7 +123,7 @@ namespace MireRel {
         /// Has no nested message or list fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if ((tempVar == 0)) {
                 return null;
             }

@@ -174,7 +174,7 @@ namespace MireRel
                     // id: 13558221 gives 1 (password), 6300712 gives 2 (user name), 10427633 gives
                     // 3 (server), and 13627015 gives 5 (flags). Adding a field whose id ends in a
                     // digit already used means adding a second comparison inside that bucket.
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag == 1))
                     {
                         if ((fieldId == 13558221))
@@ -243,7 +243,7 @@ namespace MireRel
                     int tag;
                     // An id that falls in a known bucket but does not match leaves the object
                     // unchanged, just as an unknown bucket does.
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag == 1))
                     {
                         if ((fieldId == 13558221))
@@ -309,7 +309,7 @@ namespace MireRel
                     // No field here is a message or list type, so every id, valid or not, returns
                     // null.
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag == 1))
                     {
                         
@@ -386,7 +386,7 @@ namespace MireRel
         public override Fdef getFieldDef(int fieldId)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag == 1))
                     {
                         if ((fieldId == 13558221))
@@ -461,7 +461,7 @@ namespace MireRel
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag == 1))
                     {
                         if ((fieldId == 13558221))

@@ -77,7 +77,7 @@ namespace MireRel
                     int tag;
                     // Field ids are first bucketed by their last decimal digit. The only field
                     // here is 6907795, and 6907795 % 10 = 5, so any other remainder cannot match.
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag != 5))
                     {
                         
@@ -115,7 +115,7 @@ namespace MireRel
         public override void setFieldValue(int fieldId, object fieldValue)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag != 5))
                     {
                         
@@ -142,7 +142,7 @@ namespace MireRel
         public override object getElementInstance(int fieldId)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag != 5))
                     {
                         
@@ -183,7 +183,7 @@ namespace MireRel
         public override Fdef getFieldDef(int fieldId)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag != 5))
                     {
                         
@@ -219,7 +219,7 @@ namespace MireRel
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
                     int tag;
-                    tag = (fieldId % 10);
+                    tag = fieldId % 10;
                     if ((tag != 5))
                     {
                         

@@ -138,7 +138,7 @@ namespace MireRel {
         /// This record has no nested elements, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldSet = (fieldId % 10);
+            int fieldSet = fieldId % 10;
             switch (fieldSet) {
                 default:
                     return null;

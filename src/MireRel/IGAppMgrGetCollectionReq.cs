@@ -325,7 +325,7 @@ namespace MireRel {
         /// No field of this message is a nested element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldSet = (fieldId % 10);
+            int fieldSet = fieldId % 10;
             switch (fieldSet) {
                 default:
                     return null;

@@ -267,7 +267,7 @@ namespace MireRel {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int checkFldPos = (fieldId % 10);
+            int checkFldPos = fieldId % 10;
             switch (checkFldPos)
             {
                 case 3:

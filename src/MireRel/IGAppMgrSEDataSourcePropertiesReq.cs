@@ -183,7 +183,7 @@ namespace MireRel {
         /// No nested elements, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldSet = (fieldId % 10);
+            int fieldSet = fieldId % 10;
             switch (fieldSet) {
                 default:
                     return null;

@@ -95,7 +95,7 @@ namespace MireRel
 			// both ending in 8, which is why both sit under case 8. A new field id must be placed
 			// under the case for its own remainder or it will never be found. A negative id gives
 			// a negative remainder in C#, reaches no case and returns false.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 8:
 				if (fieldId == 0x006b5678) {
@@ -121,7 +121,7 @@ namespace MireRel
 		{
 			// Unknown ids are ignored without error. A known id still goes through the public
 			// property, so it marks the field as specified.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 8:
 				if (fieldId == 0x006b5678) {
@@ -141,7 +141,7 @@ namespace MireRel
 		public override object getElementInstance(int fieldId)
 		{
 			// No field of this message is a nested element, so this always returns null.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			}
 			return null;
@@ -166,7 +166,7 @@ namespace MireRel
 		// xml
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 8:
 				if (fieldId == 0x006b5678) {
@@ -199,7 +199,7 @@ namespace MireRel
 		{
 			// Both fields report the same two attributes. Any other attribute kind, and any
 			// unknown id, falls through to the shared null at the end.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 8:
 				if (fieldId == 0x006b5678) {
@@ -329,7 +329,7 @@ namespace MireRel
 		{
 			// errorCode and errorString sit under different remainders, 3 and 5, so each case
 			// holds one exact compare.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 3:
 				if (fieldId == 0x009cb015) {
@@ -353,7 +353,7 @@ namespace MireRel
 		// xml
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 3:
 				if (fieldId == 0x009cb015) {
@@ -373,7 +373,7 @@ namespace MireRel
 		// xml
 		public override object getElementInstance(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			}
 			return null;
@@ -395,7 +395,7 @@ namespace MireRel
 		// xml
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 3:
 				if (fieldId == 0x009cb015) {
@@ -432,7 +432,7 @@ namespace MireRel
 		{
 			// A known remainder with an unknown id breaks out of the switch and returns the shared
 			// null.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 3:
 				if (fieldId == 0x009cb015) {
@@ -503,7 +503,7 @@ namespace MireRel
 		{
 			// This message has no fields, so every id reports false and leaves fieldValue
 			// untouched.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			default:
 				return false;
@@ -513,7 +513,7 @@ namespace MireRel
 		// xml
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			// With no cases, every id is ignored and nothing is marked as set.
 			switch (mod) {
 			}
@@ -522,7 +522,7 @@ namespace MireRel
 		// xml
 		public override object getElementInstance(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			}
 			return null;
@@ -541,7 +541,7 @@ namespace MireRel
 		// xml
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			default:
 				return null;
@@ -560,7 +560,7 @@ namespace MireRel
 		// xml
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			}
 			return null;
@@ -807,7 +807,7 @@ namespace MireRel
 			// The seven ids use seven distinct remainders (0, 1, 3, 4, 5, 7, 9), so each case
 			// checks exactly one id. Remainders 2, 6 and 8 are free, and a new id ending in one of
 			// them needs its own case.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 0:
 				if (fieldId == 0x00c7aa9c) {
@@ -868,7 +868,7 @@ namespace MireRel
 		// xml
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 0:
 				if (fieldId == 0x00c7aa9c) {
@@ -914,7 +914,7 @@ namespace MireRel
 		public override object getElementInstance(int fieldId)
 		{
 			// No field here is a nested element, so this always returns null.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 			}
 			return null;
@@ -948,7 +948,7 @@ namespace MireRel
 		// xml
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 0:
 				if (fieldId == 0x00c7aa9c) {
@@ -1018,7 +1018,7 @@ namespace MireRel
 		{
 			// All seven fields report only XmlAttribute and the mapping attribute. Other kinds
 			// fall through to null.
-			int mod = (fieldId % 10);
+			int mod = fieldId % 10;
 			switch (mod) {
 				case 0:
 				if (fieldId == 0x00c7aa9c) {

@@ -792,7 +792,7 @@ namespace MireRel {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-        	int i = (fieldId % 10);
+        	int i = fieldId % 10;
         	
         	switch (i) 
         	{
@@ -828,7 +828,7 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-                int i = (fieldId % 10);
+                int i = fieldId % 10;
                 
                 switch (i) 
                 {

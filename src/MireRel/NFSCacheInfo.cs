@@ -313,7 +313,7 @@ namespace MireRel {
             // example, 3001897 % 10 = 7, and 539137 and 6487827 also end in 7, so all three share
             // case 7. A negative id gives a negative remainder, matches no case and falls through
             // to false.
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
 
             switch (fieldNumber) {              
               case 0:
@@ -400,7 +400,7 @@ namespace MireRel {
         /// instead of converting.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
 
             switch (fieldNumber) {
               case 0:
@@ -473,7 +473,7 @@ namespace MireRel {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) { 
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
             }
             return null;
@@ -520,7 +520,7 @@ namespace MireRel {
         /// and getNameToFieldId, because nothing checks them against each other.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
               case 0:
                 if (fieldId == 7966990) {
@@ -611,7 +611,7 @@ namespace MireRel {
         /// null, as does an unknown id. A new instance is created on each call.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
             case 0:
                 if (fieldId == 7966990) {

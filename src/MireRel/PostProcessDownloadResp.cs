@@ -125,7 +125,7 @@ namespace MireRel
 
 		public override System.Object getElementInstance(System.Int32 fieldId)
 		{
-			int index = (fieldId % 10);
+			int index = fieldId % 10;
 			switch (index) {
 				default:
 					break;

@@ -158,7 +158,7 @@ namespace MireRel {
         /// only dataSourceIds has list items, so every other id gives null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmpId = (fieldId % 10);
+            int tmpId = fieldId % 10;
             switch (tmpId) {
                 case 9:
                     if ((fieldId == 2698259)) {

@@ -357,7 +357,7 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 case 9:

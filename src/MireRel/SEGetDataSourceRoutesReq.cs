@@ -235,7 +235,7 @@ namespace MireRel
 		public override System.Object getElementInstance(System.Int32 fieldId)
 		{
 			// No field in this message needs an element instance, so every id returns null.
-			int index = (fieldId % 10);
+			int index = fieldId % 10;
 			switch (index) {
 				default:
 					break;

@@ -76,7 +76,7 @@ namespace MireRel {
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
 
             switch (fieldNumber) {              
               case 1:
@@ -110,7 +110,7 @@ namespace MireRel {
         /// null for permissions is accepted and marks it as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
 
             switch (fieldNumber) {
               case 1:
@@ -131,7 +131,7 @@ namespace MireRel {
         /// id.
         /// </summary>
         public override object getElementInstance(int fieldId) { 
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
             }
             return null;
@@ -149,7 +149,7 @@ namespace MireRel {
         } // end of method getNameToFieldId
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
               case 1:
                 if (fieldId == 15126281) {
@@ -183,7 +183,7 @@ namespace MireRel {
         /// permissions. Asking for the other form returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldNumber  = (fieldId % 10);
+            int fieldNumber  = fieldId % 10;
             switch (fieldNumber) {              
             case 1:
                 if (fieldId == 15126281) {

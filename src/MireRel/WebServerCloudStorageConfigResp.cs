@@ -856,7 +856,7 @@ namespace MireRel {
         public override Object getElementInstance(int fieldId) {
             // No field of this class needs a fresh element instance from the messaging layer, so
             // every id gives null. downloadableItem is handled directly in getFieldValue.
-            int x = (fieldId % 10);
+            int x = fieldId % 10;
             switch (x) {
                 default: {
                     break;

@@ -465,7 +465,7 @@ namespace MireRel
         /// </summary>
         override public Object getElementInstance(int fieldId)
         {
-            int which = (fieldId % 10);
+            int which = fieldId % 10;
             switch (which)
             {
                 default:
@@ -948,7 +948,7 @@ namespace MireRel
         /// </summary>
         override public Object getElementInstance(int fieldId)
         {
-            int which = (fieldId % 10);
+            int which = fieldId % 10;
             switch (which)
             {
                 case 3:
@@ -1176,7 +1176,7 @@ namespace MireRel
 
         override public Object getElementInstance(int fieldId)
         {
-            int which = (fieldId % 10);
+            int which = fieldId % 10;
             switch (which)
             {
                 case 3:

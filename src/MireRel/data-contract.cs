@@ -163,7 +163,7 @@ namespace MireRel {
 		}
 		public override object getElementInstance(Int32 fieldId) {
 			// No field of this class has list elements, so every id yields null.
-			var x = (fieldId % 10);
+			var x = fieldId % 10;
 			return null;
 		}
 		/// <summary>
@@ -364,7 +364,7 @@ namespace MireRel {
 			}
 		}
 		public override object getElementInstance(Int32 fieldId) {
-			var x = (fieldId % 10);
+			var x = fieldId % 10;
 			switch (x) {
 				case 3:
 					switch (fieldId) {
@@ -581,7 +581,7 @@ namespace MireRel {
 		/// No field of this class has list elements, so every id yields null.
 		/// </summary>
 		public override object getElementInstance(Int32 fieldId) {
-			var x = (fieldId % 10);
+			var x = fieldId % 10;
 			return null;
 		}
 		/// <summary>
@@ -896,7 +896,7 @@ namespace MireRel {
 			}
 		}
 		public override object getElementInstance(Int32 fieldId) {
-			var x = (fieldId % 10);
+			var x = fieldId % 10;
 			switch (x) {
 				case 7:
 					switch (fieldId) {
