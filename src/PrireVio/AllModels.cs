@@ -266,7 +266,7 @@ public partial class ModifyAdditionalSetting : CSMessageBase {
     /// create and null is always returned.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         
         return null;
     }
@@ -732,7 +732,7 @@ public partial class AddedEntitySettingInfo : CSMessageBase {
     /// fill as one list element. Every other id returns null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         switch(t) {
         case 0 :
             if ((fieldId == 15047970)) {
@@ -1088,7 +1088,7 @@ public partial class EntitySettingsValue : CSMessageBase {
     /// null is always returned.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        int t = (fieldId % 10);
+        int t = fieldId % 10;
         
         return null;
     }

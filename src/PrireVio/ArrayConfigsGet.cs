@@ -333,7 +333,7 @@ public class ArrayConfigsGet : CSMessageBase {
     /// fieldValue unchanged.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 0:
@@ -478,7 +478,7 @@ public class ArrayConfigsGet : CSMessageBase {
     /// for any int, long or bool field throws NullReferenceException.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 0:
@@ -578,7 +578,7 @@ public class ArrayConfigsGet : CSMessageBase {
     /// is a list, so only it yields a new IdName; every other id yields null.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 0:
@@ -639,7 +639,7 @@ public class ArrayConfigsGet : CSMessageBase {
     /// Unknown ids return null.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 0:
@@ -776,7 +776,7 @@ public class ArrayConfigsGet : CSMessageBase {
     /// kind. Only values answers COLLTYPE and MEMBERELEMENT; the scalars answer XMLATTR.
     /// </summary>
     public override System.Attribute  getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 0:

@@ -125,7 +125,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             int primeIndex;
-            primeIndex = (fieldId % 10);
+            primeIndex = fieldId % 10;
             switch (primeIndex) {
                 default:
                     return null;
@@ -412,7 +412,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             int primeIndex;
-            primeIndex = (fieldId % 10);
+            primeIndex = fieldId % 10;
             switch (primeIndex) {
                 default:
                     return null;
@@ -979,7 +979,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             int primeIndex;
-            primeIndex = (fieldId % 10);
+            primeIndex = fieldId % 10;
             switch (primeIndex) {
                 default:
                     return null;

@@ -185,7 +185,7 @@ namespace PrireVio
         {
             // Only the two list fields build element instances; for overwrite and any unknown id
             // the result is null.
-            int iFieldNum = (fieldId % 10) ; 
+            int iFieldNum = fieldId % 10 ; 
 
             switch(iFieldNum) {
 
@@ -648,7 +648,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int iFieldNum = (fieldId % 10) ; 
+            int iFieldNum = fieldId % 10 ; 
 
             switch(iFieldNum) {
             }
@@ -1006,7 +1006,7 @@ namespace PrireVio
 
         public override object getElementInstance(int fieldId)
         {
-            int iFieldNum = (fieldId % 10) ; 
+            int iFieldNum = fieldId % 10 ; 
 
             // content is a single complex field handled by getFieldValue, not a list, so no
             // element instance is built and the result is always null.

@@ -434,7 +434,7 @@ namespace PrireVio {
         /// instance. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switcher = (fieldId % 10);
+            int switcher = fieldId % 10;
             switch (switcher) {
                 case 1:
                     if ((fieldId == 12367871)) {

@@ -1492,7 +1492,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldMod = (fieldId % 10);
+            int fieldMod = fieldId % 10;
             switch (fieldMod)
             {
             }

@@ -172,7 +172,7 @@ namespace PrireVio {
         /// No repeated element fields exist here, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int b = (fieldId % 10);
+            int b = fieldId % 10;
             return null;
         }
 

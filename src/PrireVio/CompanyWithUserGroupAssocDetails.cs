@@ -88,7 +88,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 4:
@@ -130,7 +130,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 4:
@@ -154,7 +154,7 @@ namespace PrireVio
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
             }
@@ -180,7 +180,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 4:
@@ -216,7 +216,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 4:

@@ -366,7 +366,7 @@ namespace PrireVio
         public override Object getElementInstance(int fieldId) {
             // No field of this class needs an element instance, so every id falls to the default
             // and returns null.
-            int typeOffset = (fieldId % 10);
+            int typeOffset = fieldId % 10;
             switch (typeOffset) {
                 default:
                     return null;

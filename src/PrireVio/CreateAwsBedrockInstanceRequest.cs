@@ -499,7 +499,7 @@ namespace PrireVio {
         /// excludeContent and every other id return null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 9)) {
                 if ((fieldId == 8727469U)) {
                     return new IdName();
@@ -562,7 +562,7 @@ namespace PrireVio {
         /// marks the IdName-based fields. Unknown ids return null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             // The nested if/else chain buckets on the same last digit as the switch statements
             // above.
             if ((tmp == 0)) {
@@ -669,7 +669,7 @@ namespace PrireVio {
         /// unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             if ((tmp == 0)) {
                 if ((fieldId == 340160U)) {
                     if ((attributeName == AttributeEnum.XmlAttribute)) {

@@ -224,7 +224,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldGroup = (fieldId % 10);
+            int fieldGroup = fieldId % 10;
             switch (fieldGroup) {
                 case 0:
                     if ((fieldId == 6910370)) {

@@ -203,7 +203,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if (((tempVar == 3)))
             {
                 if ((fieldId == 5022633))
@@ -223,7 +223,7 @@ namespace PrireVio
 
             // The remainder is recomputed before each test, so each block stands alone and can be
             // moved or removed without affecting the others.
-            tempVar = (fieldId % 10);
+            tempVar = fieldId % 10;
             if (((tempVar == 7)))
             {
                 if ((fieldId == 12053727))
@@ -241,7 +241,7 @@ namespace PrireVio
                 return false;
             }
 
-            tempVar = (fieldId % 10);
+            tempVar = fieldId % 10;
             if (((tempVar == 8)))
             {
                 if ((fieldId == 10794118))
@@ -263,7 +263,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int tempVar2 = (fieldId % 10);
+            int tempVar2 = fieldId % 10;
             if (((tempVar2 == 3)))
             {
                 if ((fieldId == 5022633))
@@ -276,7 +276,7 @@ namespace PrireVio
                 }
             }
 
-            tempVar2 = (fieldId % 10);
+            tempVar2 = fieldId % 10;
             if (((tempVar2 == 7)))
             {
                 if ((fieldId == 12053727))
@@ -289,7 +289,7 @@ namespace PrireVio
                 }
             }
 
-            tempVar2 = (fieldId % 10);
+            tempVar2 = fieldId % 10;
             if (((tempVar2 == 8)))
             {
                 if ((fieldId == 10794118))
@@ -336,7 +336,7 @@ namespace PrireVio
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            int tempVar4 = (fieldId % 10);
+            int tempVar4 = fieldId % 10;
             if (((tempVar4 == 3)))
             {
                 if ((fieldId == 5022633))
@@ -352,7 +352,7 @@ namespace PrireVio
                 return null;
             }
 
-            tempVar4 = (fieldId % 10);
+            tempVar4 = fieldId % 10;
             if (((tempVar4 == 7)))
             {
                 if ((fieldId == 12053727))
@@ -368,7 +368,7 @@ namespace PrireVio
                 return null;
             }
 
-            tempVar4 = (fieldId % 10);
+            tempVar4 = fieldId % 10;
             if (((tempVar4 == 8)))
             {
                 if ((fieldId == 10794118))
@@ -404,7 +404,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int tempVar5 = (fieldId % 10);
+            int tempVar5 = fieldId % 10;
             if (((tempVar5 == 3)))
             {
                 if ((fieldId == 5022633))
@@ -436,7 +436,7 @@ namespace PrireVio
                 return null;
             }
 
-            tempVar5 = (fieldId % 10);
+            tempVar5 = fieldId % 10;
             if (((tempVar5 == 7)))
             {
                 if ((fieldId == 12053727))
@@ -468,7 +468,7 @@ namespace PrireVio
                 return null;
             }
 
-            tempVar5 = (fieldId % 10);
+            tempVar5 = fieldId % 10;
             if (((tempVar5 == 8)))
             {
                 if ((fieldId == 10794118))

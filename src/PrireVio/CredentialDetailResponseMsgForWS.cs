@@ -2577,7 +2577,7 @@ namespace PrireVio {
         /// switch holds only a default case.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 default:
                     break;

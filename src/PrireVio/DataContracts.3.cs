@@ -302,7 +302,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int field_num = (fieldId % 10);
+            int field_num = fieldId % 10;
             switch(field_num) {
             }
             return null;
@@ -864,7 +864,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int field_num = (fieldId % 10);
+            int field_num = fieldId % 10;
             switch(field_num) {
                 case 1:
                     if ((fieldId == 3552281)) {

@@ -55,7 +55,7 @@ namespace PrireVio {
         /// Only the id 5139839 is handled; 5139839 % 10 = 9, so it is dispatched through case 9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 9:
                     if (fieldId == 5139839) {
@@ -77,7 +77,7 @@ namespace PrireVio {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 9:
                     if (fieldId == 5139839) {
@@ -94,7 +94,7 @@ namespace PrireVio {
         /// userGroups id produces an instance; any other id gives null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 9:
                 if (fieldId == 5139839) {
@@ -123,7 +123,7 @@ namespace PrireVio {
         /// messages, so it marks this field as a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 9:
                 if (fieldId == 5139839)
@@ -156,7 +156,7 @@ namespace PrireVio {
         /// combination returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        int elementIndex = (fieldId % 10);
+        int elementIndex = fieldId % 10;
         switch (elementIndex) {
         case 9:
             if (fieldId == 5139839) {

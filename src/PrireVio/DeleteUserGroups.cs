@@ -138,7 +138,7 @@ namespace PrireVio {
         /// fields.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 2:
                     if (fieldId == 15319412) {
@@ -198,7 +198,7 @@ namespace PrireVio {
         /// null for the bool field.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 2:
                     if (fieldId == 15319412) {
@@ -247,7 +247,7 @@ namespace PrireVio {
         /// Returns null for any id this message does not define.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 2:
                 if (fieldId == 15319412)
@@ -314,7 +314,7 @@ namespace PrireVio {
         /// attribute of that kind, the result is null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        int elementIndex = (fieldId % 10);
+        int elementIndex = fieldId % 10;
         switch (elementIndex) {
         case 2:
             if (fieldId == 15319412) {

@@ -149,7 +149,7 @@ namespace PrireVio {
             // The switch keys on the last decimal digit of the id, then checks the full id. For
             // example, 16529803 % 10 = 3, so it lands in case 3. Any new id must go in the case
             // for its own last digit.
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 3:
                     if (fieldId == 16529803) {
@@ -210,7 +210,7 @@ namespace PrireVio {
         /// marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 3:
                     if (fieldId == 16529803) {
@@ -263,7 +263,7 @@ namespace PrireVio {
         /// Uses the same digit-then-id dispatch as getFieldValue. Returns null for an unknown id.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 3:
                 if (fieldId == 16529803)
@@ -332,7 +332,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        int elementIndex = (fieldId % 10);
+        int elementIndex = fieldId % 10;
         switch (elementIndex) {
         case 3:
             if (fieldId == 16529803) {

@@ -334,7 +334,7 @@ namespace PrireVio {
         /// This class has no repeated element fields, so null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int b = (fieldId % 10);
+            int b = fieldId % 10;
             return null;
         }
 

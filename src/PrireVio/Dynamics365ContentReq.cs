@@ -121,7 +121,7 @@ namespace PrireVio {
         }
         
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch (tmp) {
                 default:
                     return null;

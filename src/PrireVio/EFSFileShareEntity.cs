@@ -202,7 +202,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldGroup = (fieldId % 10);
+            int fieldGroup = fieldId % 10;
             switch (fieldGroup) {
             }
             return null;

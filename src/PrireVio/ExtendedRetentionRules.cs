@@ -82,7 +82,7 @@ namespace PrireVio {
             {
             // Bucketed by last digit: 2358705 → 5, 3863386 → 6, 3870317 → 7. All other digits
             // report absent.
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 5: 
                 if ((fieldId == 2358705)) {
@@ -127,7 +127,7 @@ namespace PrireVio {
 
         public override void setFieldValue(int fieldId, object fieldValue)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 5: 
                 if ((fieldId == 2358705)) {
@@ -151,7 +151,7 @@ namespace PrireVio {
 
         public override object getElementInstance(int fieldId)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             // Returns null for every id, so the three sub-messages are never created on demand
             // here. Callers building a rule must construct PlanRetentionRule themselves.
             switch (__basic) {
@@ -176,7 +176,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 5: 
                 if ((fieldId == 2358705)) {
@@ -219,7 +219,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 5: 
                 if ((fieldId == 2358705)) {

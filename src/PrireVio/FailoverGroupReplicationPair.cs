@@ -321,7 +321,7 @@ namespace PrireVio {
         /// script fields.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int fieldType = (fieldId % 10) ;
+            int fieldType = fieldId % 10 ;
             switch (fieldType) {
                 case 0:
                     break;

@@ -93,7 +93,7 @@ public class FailoverGroupsList : CSMessageBase
         {
             int cond_0;
             {
-                int _p = (fieldId % 10);
+                int _p = fieldId % 10;
                 cond_0 = _p;
             }
             switch (cond_0)

@@ -153,7 +153,7 @@ namespace PrireVio {
             // example, 6535090 % 10 = 0 and 9252089 % 10 = 9. Each bucket holds one id here, so a
             // new field id must either use a free last digit or be added as another compare inside
             // its bucket.
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 0: 
                 // Returns the flag rather than true, so an unset field yields its default value
@@ -204,7 +204,7 @@ namespace PrireVio {
             {
             // Uses the same digit bucketing as getFieldValue. An unknown id is silently ignored
             // and no exception is thrown.
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 0: 
                 if ((fieldId == 6535090)) {
@@ -247,7 +247,7 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId)
             {
             // This class has no element-typed fields, so every id yields null.
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
                 }
             return null;
@@ -279,7 +279,7 @@ namespace PrireVio {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 0: 
                 // The last two Fdef flags are false, false for the primitive ints and string but
@@ -341,7 +341,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
             {
-            int __basic = (fieldId % 10);
+            int __basic = fieldId % 10;
             switch (__basic) {
             case 0: 
                 if ((fieldId == 6535090)) {

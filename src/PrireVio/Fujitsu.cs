@@ -443,7 +443,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Each id maps to a field definition. The two booleans after the id are true for the
             // list field only in the fourth position. Unknown ids return null.
-            System.Int32 Case__LOC_ = (fieldId % 10);
+            System.Int32 Case__LOC_ = fieldId % 10;
             switch (Case__LOC_) {
                 case 0:
                     if (fieldId == 14305770) {
@@ -514,7 +514,7 @@ namespace PrireVio {
             // Describes the same XML mapping as the property attributes. Attribute fields answer
             // ATTRXMLATTRIBUTE, element fields answer ATTRXMLELEMENT, and a kind that does not
             // apply to the field falls through to null.
-            System.Int32 Case__LOC_ = (fieldId % 10);
+            System.Int32 Case__LOC_ = fieldId % 10;
             switch (Case__LOC_) {
                 case 0:
                     if (fieldId == 14305770) {

@@ -440,7 +440,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Last-digit dispatch mirrors getFieldValue. Every id must sit under the case for its
             // own last digit, or lookups for it return null.
-            System.Int32 Case__LOC_ = (fieldId % 10);
+            System.Int32 Case__LOC_ = fieldId % 10;
             switch (Case__LOC_) {
                 case 0:
                     if (fieldId == 14305770) {
@@ -515,7 +515,7 @@ namespace PrireVio {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Attribute fields answer ATTRXMLATTRIBUTE and the IdName fields answer
             // ATTRXMLELEMENT. Any other combination returns null.
-            System.Int32 Case__LOC_ = (fieldId % 10);
+            System.Int32 Case__LOC_ = fieldId % 10;
             switch (Case__LOC_) {
                 case 0:
                     if (fieldId == 14305770) {

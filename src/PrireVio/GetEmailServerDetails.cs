@@ -182,7 +182,7 @@ using System.Runtime.Serialization;
         /// No field of this class is a nested element, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field =  (fieldId%10);
+            int field =  fieldId%10;
             switch(field) {
                 default:
             break;

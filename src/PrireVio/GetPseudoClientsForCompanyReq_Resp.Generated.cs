@@ -75,7 +75,7 @@ using System.Runtime.Serialization;
     {
     
           // 4949512 % 10 is 2, so only case 2 can hold the clients id.
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -106,7 +106,7 @@ using System.Runtime.Serialization;
     public override void setFieldValue(int fieldId,object fieldValue)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -129,7 +129,7 @@ using System.Runtime.Serialization;
     public  override object getElementInstance(int fieldId)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -171,7 +171,7 @@ using System.Runtime.Serialization;
     ///<returns>Fdef</returns>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -201,7 +201,7 @@ using System.Runtime.Serialization;
     
     public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         

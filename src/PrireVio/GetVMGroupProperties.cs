@@ -100,7 +100,7 @@ namespace PrireVio
         {
             // Both ids end in 3: 3815103 % 10 is 3 and 7647083 % 10 is 3. Each is therefore
             // matched exactly inside the same branch.
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if (((tempVar == 3)))
             {
                 if ((fieldId == 3815103))
@@ -130,7 +130,7 @@ namespace PrireVio
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int tempVar2 = (fieldId % 10);
+            int tempVar2 = fieldId % 10;
             if (((tempVar2 == 3)))
             {
                 if ((fieldId == 3815103))
@@ -152,7 +152,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tempVar3 = (fieldId % 10);
+            int tempVar3 = fieldId % 10;
             if (((tempVar3 == 3)))
             {
                 if ((fieldId == 7647083))
@@ -180,7 +180,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int tempVar4 = (fieldId % 10);
+            int tempVar4 = fieldId % 10;
             if (((tempVar4 == 3)))
             {
                 if ((fieldId == 3815103))
@@ -206,7 +206,7 @@ namespace PrireVio
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int tempVar5 = (fieldId % 10);
+            int tempVar5 = fieldId % 10;
             if (((tempVar5 == 3)))
             {
                 if ((fieldId == 3815103))

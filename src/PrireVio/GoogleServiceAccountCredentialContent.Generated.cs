@@ -242,7 +242,7 @@ using System.Runtime.Serialization;
           // Dispatches on the last decimal digit of the id and then compares the full id. For
           // example, 6242711 % 10 is 1, which selects the certificate branch. A new field id must
           // be placed under the case for its own last digit, or it will never be found.
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -309,7 +309,7 @@ using System.Runtime.Serialization;
     public override void setFieldValue(int fieldId,object fieldValue)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -364,7 +364,7 @@ using System.Runtime.Serialization;
     public  override object getElementInstance(int fieldId)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -413,7 +413,7 @@ using System.Runtime.Serialization;
     ///<returns>Fdef</returns>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -487,7 +487,7 @@ using System.Runtime.Serialization;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         

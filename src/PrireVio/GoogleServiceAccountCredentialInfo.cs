@@ -430,7 +430,7 @@ namespace PrireVio {
         /// instance to create, and every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNum = (fieldId % 10);
+            int fieldNum = fieldId % 10;
             switch (fieldNum) {
                 default:
                     return null;

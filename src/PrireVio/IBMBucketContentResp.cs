@@ -634,7 +634,7 @@ public class IBMBucketContentResp : CSMessageBase   {
 	/// It returns null for every other id, including the single-valued composites.
 	/// </summary>
 	public override object getElementInstance ( int fieldId) { 
-		int switchVar = (fieldId % 10);
+		int switchVar = fieldId % 10;
 		switch (switchVar)
 		{
 			case 1: // 'cloudAccessPaths'

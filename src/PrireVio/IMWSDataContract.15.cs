@@ -131,7 +131,7 @@ namespace PrireVio {
 
         public override object getElementInstance(int fieldId) {
             // No field here is a list, so there is never an element type to create.
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             return null;
         }
 
@@ -378,7 +378,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             return null;
         }
 
@@ -594,7 +594,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             // Only the associations list has an element type. The layer gets a blank
             // CredentialSecurityAssociations from here to fill for each list item.
             switch (tmp) {
@@ -883,7 +883,7 @@ namespace PrireVio {
         }
 
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             // The remainder is computed but unused. This class has no list fields, so null is
             // always returned.
             return null;

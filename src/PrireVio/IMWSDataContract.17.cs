@@ -236,7 +236,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int seconDigit;
-            seconDigit = (fieldId % 10);
+            seconDigit = fieldId % 10;
             if ((seconDigit == 1)) {
                 if ((fieldId == 820641)) {
                     return new ReplicationMonitorDetailReplicationCopyDetails();
@@ -340,7 +340,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int seconDigit;
-            seconDigit = (fieldId % 10);
+            seconDigit = fieldId % 10;
             if ((seconDigit == 1)) {
                 switch (fieldId) {
                     case 15916361:
@@ -869,7 +869,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int seconDigit;
-            seconDigit = (fieldId % 10);
+            seconDigit = fieldId % 10;
             if ((seconDigit == 0)) {
                 switch (fieldId) {
                     case 6323750:

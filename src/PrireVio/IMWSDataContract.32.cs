@@ -147,7 +147,7 @@ namespace PrireVio {
         /// kept only so the shape matches the other message classes.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int d = (fieldId % 10);
+            int d = fieldId % 10;
             switch (d) {
                 default:
                     return null;
@@ -402,7 +402,7 @@ namespace PrireVio {
         /// No field here has per-element instances, so every id returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int d = (fieldId % 10);
+            int d = fieldId % 10;
             switch (d) {
                 default:
                     return null;
@@ -832,7 +832,7 @@ namespace PrireVio {
         /// No field here has per-element instances, so every id returns null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int d = (fieldId % 10);
+            int d = fieldId % 10;
             switch (d) {
                 default:
                     return null;

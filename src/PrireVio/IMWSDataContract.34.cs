@@ -360,7 +360,7 @@ namespace PrireVio {
         
         public override object getElementInstance(int fieldId) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             return null;
         }
         
@@ -945,7 +945,7 @@ namespace PrireVio {
         
         public override object getElementInstance(int fieldId) {
             int modId;
-            modId = (fieldId % 10);
+            modId = fieldId % 10;
             return null;
         }
         

@@ -134,7 +134,7 @@ namespace PrireVio {
             // switch then matches the exact id. Example: 14715322 % 10 = 2, so backupFrequency is
             // looked up under case 2. A new field id must end in the digit of its bucket or it
             // will never be found here.
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -226,7 +226,7 @@ namespace PrireVio {
         /// to bool throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -294,7 +294,7 @@ namespace PrireVio {
         /// time; non-list fields and unknown ids return null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -353,7 +353,7 @@ namespace PrireVio {
         /// definitions must stay identical to the ones built in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -421,7 +421,7 @@ namespace PrireVio {
         /// same serialization shape without reflection. Any combination not declared returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -627,7 +627,7 @@ namespace PrireVio {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids here are bucketed by last digit the same way: 7061692 % 10 = 2 for the schedules
             // list and 8113473 % 10 = 3 for the enum.
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -672,7 +672,7 @@ namespace PrireVio {
         /// NullReferenceException; unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -704,7 +704,7 @@ namespace PrireVio {
             }
         }
         public override object getElementInstance(int fieldId) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -735,7 +735,7 @@ namespace PrireVio {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {
@@ -771,7 +771,7 @@ namespace PrireVio {
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int primType = (fieldId % 10);
+            int primType = fieldId % 10;
             switch (primType) {
                 case 2: {
                     switch (fieldId) {

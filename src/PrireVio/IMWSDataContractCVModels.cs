@@ -159,7 +159,7 @@ namespace PrireVio {
         public override object getElementInstance(int fieldId) {
             // No field of this class is a list, so the empty switch means the result is always
             // null.
-            int type=(fieldId%10);
+            int type=fieldId%10;
             switch(type) {
             }
             return null;
@@ -410,7 +410,7 @@ namespace PrireVio {
         }
         
         public override object getElementInstance(int fieldId) {
-            int type=(fieldId%10);
+            int type=fieldId%10;
             switch(type) {
             }
             return null;
@@ -781,7 +781,7 @@ namespace PrireVio {
         }
         
         public override object getElementInstance(int fieldId) {
-            int type=(fieldId%10);
+            int type=fieldId%10;
             switch(type) {
                 case 9:
                     // entities is the only list field, and each call returns a new empty IdName,

@@ -1522,7 +1522,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch (tmp)
             {
             }

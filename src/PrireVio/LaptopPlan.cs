@@ -389,7 +389,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 1:
@@ -527,7 +527,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 1:
@@ -615,7 +615,7 @@ namespace PrireVio
         public override object getElementInstance(int fieldId)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 4:
@@ -698,7 +698,7 @@ namespace PrireVio
         public override Fdef getFieldDef(int fieldId)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 1:
@@ -797,7 +797,7 @@ namespace PrireVio
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 1:

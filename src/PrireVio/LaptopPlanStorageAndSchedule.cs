@@ -122,7 +122,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 2:
@@ -169,7 +169,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 2:
@@ -205,7 +205,7 @@ namespace PrireVio
         public override object getElementInstance(int fieldId)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 default:
@@ -237,7 +237,7 @@ namespace PrireVio
         public override Fdef getFieldDef(int fieldId)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 2:
@@ -283,7 +283,7 @@ namespace PrireVio
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int b;
-            b = (fieldId % 10);
+            b = fieldId % 10;
             switch (b)
             {
                 case 2:

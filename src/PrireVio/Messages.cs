@@ -470,7 +470,7 @@ namespace PrireVio
         {
 			int fieldNo;
 			// 8442551 % 10 = 1, so the only field is handled under case 1.
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 1:
@@ -487,7 +487,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 1:
@@ -516,7 +516,7 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 1:
@@ -540,7 +540,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 1:
@@ -776,7 +776,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             // Case 0 exists because 9616800 ends in 0. Each of the seven ids ends in a different
@@ -839,7 +839,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 0:
@@ -912,7 +912,7 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 0:
@@ -976,7 +976,7 @@ namespace PrireVio
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
 			int fieldNo;
-			int num = (fieldId % 10);
+			int num = fieldId % 10;
 			fieldNo = num;
 			switch(fieldNo) {
             case 0:

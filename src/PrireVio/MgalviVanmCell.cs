@@ -193,7 +193,7 @@ public class MgalviVanmCell : CSMessageBase
             // No field of this class has an element instance, so every id returns null.
             int cond_0;
             {
-                int _p = (fieldId % 10);
+                int _p = fieldId % 10;
                 cond_0 = _p;
             }
             return null;

@@ -50,7 +50,7 @@ namespace PrireVio {
 
             // The only field ID, 7518405, ends in 5, so case 5 is the only branch that can match.
             // Every other ID falls through to false.
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
                 case 5:
                     {
@@ -70,7 +70,7 @@ namespace PrireVio {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
                 case 5:
                     {
@@ -94,7 +94,7 @@ namespace PrireVio {
         /// </summary>
         public override object getElementInstance(int fieldId) {
 
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
 
 
@@ -117,7 +117,7 @@ namespace PrireVio {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
                 case 5:
                     {
@@ -141,7 +141,7 @@ namespace PrireVio {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar)
             {
                 case 5:

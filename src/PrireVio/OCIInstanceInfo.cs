@@ -371,7 +371,7 @@ namespace PrireVio {
             // Splitting on the last decimal digit narrows the checks before the exact compare. For
             // example, 11708022 % 10 = 2, so disks sits in case 2 together with instanceShape
             // (15360012). A new field ID must go in the case that matches its last digit.
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
             case 0: {
                     if ((fieldId == 340160)) {
@@ -490,7 +490,7 @@ namespace PrireVio {
         /// field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
             case 0: {
                     if ((fieldId == 340160)) {
@@ -571,7 +571,7 @@ namespace PrireVio {
         /// at a time. Scalar and unknown IDs give null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
             case 2: {
                     if ((fieldId == 11708022)) {
@@ -656,7 +656,7 @@ namespace PrireVio {
         /// getNameToFieldId. The first bool marks list fields, which are the Composite ones here.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
             case 0: {
                     if ((fieldId == 340160)) {
@@ -760,7 +760,7 @@ namespace PrireVio {
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int switchVar = (fieldId % 10);
+            int switchVar = fieldId % 10;
             switch (switchVar) {
             case 0: {
                     if ((fieldId == 340160)) {

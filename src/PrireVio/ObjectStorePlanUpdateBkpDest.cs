@@ -396,7 +396,7 @@ namespace PrireVio
         /// </summary>
         public override System.Object getElementInstance(int fieldId){
             int      cIdx;
-            cIdx = (fieldId % 10);
+            cIdx = fieldId % 10;
             switch (cIdx)
             {
             default:

@@ -182,7 +182,7 @@ namespace PrireVio
         /// </summary>
         public override System.Object getElementInstance(int fieldId){
             int      cIdx;
-            cIdx = (fieldId % 10);
+            cIdx = fieldId % 10;
             switch (cIdx)
             {
                 case 7:

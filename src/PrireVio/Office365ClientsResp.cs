@@ -128,7 +128,7 @@ namespace PrireVio {
 		/// adding it; every other id returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			int switchExpr = (fieldId % 10);
+			int switchExpr = fieldId % 10;
 			switch (switchExpr) {
 					
 				case 2:

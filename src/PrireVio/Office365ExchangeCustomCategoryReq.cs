@@ -171,7 +171,7 @@ namespace PrireVio
     public override System.Object getElementInstance(int fieldId)
     {
       {
-        int fieldGroup = (fieldId%10);
+        int fieldGroup = fieldId%10;
         switch (fieldGroup)
         {
           case 0:

@@ -161,7 +161,7 @@ namespace PrireVio {
             // ending in that digit. For example, 2810040 % 10 = 0 and 3373707 % 10 = 7. A new
             // field id must be added under the case for its last digit, or this lookup never finds
             // it.
-            int localFieldId = (fieldId % 10 );
+            int localFieldId = fieldId % 10;
             switch (localFieldId) {
                 
                 case 0:
@@ -223,7 +223,7 @@ namespace PrireVio {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit bucketing as getFieldValue. An unknown id falls
             // through and changes nothing, and no error is raised.
-            int localFieldId = (fieldId % 10 );
+            int localFieldId = fieldId % 10;
             switch (localFieldId) {
                 
                 case 0:
@@ -278,7 +278,7 @@ namespace PrireVio {
          /// instances would need creating.
          /// </summary>
          public override object getElementInstance (int fieldId) {
-            int localFieldId = (fieldId % 10 );
+            int localFieldId = fieldId % 10;
             switch(localFieldId){
                 default:
                 return null;
@@ -318,7 +318,7 @@ namespace PrireVio {
         /// Returns null for any id this message does not define.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int localFieldId = (fieldId % 10 );
+            int localFieldId = fieldId % 10;
             
             switch (localFieldId) {
                 
@@ -378,7 +378,7 @@ namespace PrireVio {
         /// XML attributes and office365Plan is an unqualified element.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int localFieldId = (fieldId % 10);
+            int localFieldId = fieldId % 10;
             switch (localFieldId) {
                 
                 case 0:

@@ -684,7 +684,7 @@ namespace PrireVio {
         /// not used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int resultIdx = (fieldId % 10);
+            int resultIdx = fieldId % 10;
             return null;
         }
         /// <summary>

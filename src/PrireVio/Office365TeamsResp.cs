@@ -85,7 +85,7 @@ return new Cdef("Office365TeamsResp","PrireVio",2015363440);
 // Both field ids end in 2 (10249822 % 10 = 2, 9570742 % 10 = 2), so only case 2 can match. Any
 // other remainder, including the 0 that getNameToFieldId returns for an unknown name, returns
 // false.
-int tmp1_12 = (fieldId%10);
+int tmp1_12 = fieldId%10;
 switch (tmp1_12)
 {
     case 2: 
@@ -125,7 +125,7 @@ switch (tmp1_12)
   public override void setFieldValue(int fieldId, object fieldValue)
 {
 // Unknown ids, and remainders other than 2, are silently ignored rather than rejected.
-int tmp1_12 = (fieldId%10);
+int tmp1_12 = fieldId%10;
 switch (tmp1_12)
 {
     case 2: 
@@ -151,7 +151,7 @@ switch (tmp1_12)
   public override Object getElementInstance(int fieldId)
 {
 // Only teams has an element type to instantiate; every other id gets null.
-int tmp1_12 = (fieldId%10);
+int tmp1_12 = fieldId%10;
 switch (tmp1_12)
 {
     case 2: 
@@ -199,7 +199,7 @@ switch (fieldName)
   /// </summary>
   public override Fdef getFieldDef(int fieldId)
 {
-int tmp1_12 = (fieldId%10);
+int tmp1_12 = fieldId%10;
 switch (tmp1_12)
 {
     case 2: 
@@ -241,7 +241,7 @@ return (tmp1_11);
   /// </summary>
   public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 {
-int tmp1_12 = (fieldId%10);
+int tmp1_12 = fieldId%10;
 switch (tmp1_12)
 {
     case 2: 

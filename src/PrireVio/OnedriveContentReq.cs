@@ -170,7 +170,7 @@ namespace PrireVio {
         /// No field here is a repeated element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             switch (tmp) {
                 default:
                     return null;

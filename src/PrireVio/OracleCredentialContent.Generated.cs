@@ -292,7 +292,7 @@ using System.Runtime.Serialization;
           // The last digit of the id picks the branch, and then the full id is compared. For
           // example, 9026203 % 10 is 3, which leads to the password check. Ids that share a last
           // digit share a case: 16750831 and 6242711 both fall under case 1.
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -367,7 +367,7 @@ using System.Runtime.Serialization;
     public override void setFieldValue(int fieldId,object fieldValue)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -430,7 +430,7 @@ using System.Runtime.Serialization;
     public  override object getElementInstance(int fieldId)
     {
     
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -483,7 +483,7 @@ using System.Runtime.Serialization;
     ///<returns>Fdef</returns>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         
@@ -567,7 +567,7 @@ using System.Runtime.Serialization;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
-          int tempVar = (fieldId % 10);
+          int tempVar = fieldId % 10;
       switch (tempVar)
       {
         

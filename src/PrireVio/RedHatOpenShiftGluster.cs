@@ -127,7 +127,7 @@ namespace PrireVio
             // Field ids are routed by their last decimal digit before the exact id is compared,
             // e.g. 6212866 % 10 = 6 selects the authType case. A new field must go under the case
             // for its own last digit, or it will never match.
-            int cid = (fieldId % 10);
+            int cid = fieldId % 10;
             switch (cid)
             {
 	                case 6:
@@ -170,7 +170,7 @@ namespace PrireVio
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int cid = (fieldId % 10);
+            int cid = fieldId % 10;
             switch (cid)
             {
                 case 6:
@@ -225,7 +225,7 @@ namespace PrireVio
         
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int cid = (fieldId % 10);
+            int cid = fieldId % 10;
             switch (cid)
             {
                 case 6:
@@ -268,7 +268,7 @@ namespace PrireVio
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int cid = (fieldId % 10);
+            int cid = fieldId % 10;
             switch (cid)
             {
                 case 6:

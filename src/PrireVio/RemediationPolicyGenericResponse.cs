@@ -70,7 +70,7 @@ namespace PrireVio
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The two ids fall in buckets 3 and 7, since 10268693 % 10 is 3 and 12053727 % 10 is
             // 7. Any other id returns false and leaves fieldValue unchanged.
-            int switchVar1 = (fieldId % 10);
+            int switchVar1 = fieldId % 10;
             if (switchVar1 == 3)
             {
               if (fieldId == 10268693)
@@ -99,7 +99,7 @@ namespace PrireVio
         /// ignored. Either successful assignment sets the matching specified flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int switchVar2 = (fieldId % 10);
+            int switchVar2 = fieldId % 10;
             if (switchVar2 == 3)
             {
               if (fieldId == 10268693)
@@ -138,7 +138,7 @@ namespace PrireVio
         }
 
         public override Fdef getFieldDef(int fieldId) { 
-            int switchVar4 = (fieldId % 10);
+            int switchVar4 = fieldId % 10;
             if (switchVar4 == 3)
             {
               if (fieldId == 10268693)
@@ -168,7 +168,7 @@ namespace PrireVio
         } 
 
         public override Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {
-            int switchVar5 = (fieldId % 10);
+            int switchVar5 = fieldId % 10;
             if (switchVar5 == 3)
             {
               if (fieldId == 10268693)

@@ -346,7 +346,7 @@ namespace PrireVio
             // must sit in the branch for its own remainder. For example 5944170 % 10 is 0 and
             // 2778144 % 10 is 4. An id added under the wrong digit is never matched and just reads
             // as unset.
-            int switchVar1 = (fieldId % 10);
+            int switchVar1 = fieldId % 10;
             if (switchVar1 == 0)
             {
               // The return value is the field's specified flag, not whether the id was recognised.
@@ -452,7 +452,7 @@ namespace PrireVio
         public override void setFieldValue(int fieldId, object fieldValue) {
             // The same last-digit bucketing as the getter applies here. An unknown id is silently
             // ignored, with nothing assigned and no flag set.
-            int switchVar2 = (fieldId % 10);
+            int switchVar2 = fieldId % 10;
             if (switchVar2 == 0)
             {
               if (fieldId == 5944170)
@@ -546,7 +546,7 @@ namespace PrireVio
         /// fill one item at a time. Every other id, including scalar fields, yields null.
         /// </summary>
         public override object getElementInstance (int fieldId) {
-            int switchVar3 = (fieldId % 10);
+            int switchVar3 = fieldId % 10;
             if (switchVar3 == 0)
             {
               if (fieldId == 9284740)
@@ -597,7 +597,7 @@ namespace PrireVio
         /// respectively, going by the entries shown. Ids outside the known set return null.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) { 
-            int switchVar4 = (fieldId % 10);
+            int switchVar4 = fieldId % 10;
             if (switchVar4 == 0)
             {
               if (fieldId == 5944170)
@@ -715,7 +715,7 @@ namespace PrireVio
         /// and then the later remainder checks, and ends at the final null.
         /// </summary>
         public override Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {
-            int switchVar5 = (fieldId % 10);
+            int switchVar5 = fieldId % 10;
             if (switchVar5 == 0)
             {
               if (fieldId == 5944170)

@@ -143,7 +143,7 @@ namespace PrireVio {
         /// This type has no element-typed fields, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tag = (fieldId % 10);
+            int tag = fieldId % 10;
             switch (tag) {
                 default:
                     return null;

@@ -78,7 +78,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 3:
@@ -105,7 +105,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 3:
@@ -125,7 +125,7 @@ namespace PrireVio
         
         public override Object getElementInstance(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
             }
@@ -147,7 +147,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 3:
@@ -179,7 +179,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 3:

@@ -106,7 +106,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 7:
@@ -144,7 +144,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 7:
@@ -170,7 +170,7 @@ namespace PrireVio
         
         public override Object getElementInstance(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
             }
@@ -198,7 +198,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 7:
@@ -240,7 +240,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 7:

@@ -124,7 +124,7 @@ namespace PrireVio
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 1:
@@ -173,7 +173,7 @@ namespace PrireVio
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch(key)
             {
                 case 1:
@@ -206,7 +206,7 @@ namespace PrireVio
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
             }
@@ -232,7 +232,7 @@ namespace PrireVio
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 1:
@@ -283,7 +283,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int key = (fieldId % 10);
+            int key = fieldId % 10;
             switch (key)
             {
                 case 1:

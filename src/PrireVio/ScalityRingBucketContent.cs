@@ -501,7 +501,7 @@ namespace PrireVio {
 
         public override object getElementInstance(int fieldId) {
             // No field on this type is a collection element, so this always returns null.
-            int tmp = (fieldId % 10);
+            int tmp = fieldId % 10;
             tmp = tmp;
             return null;
         }

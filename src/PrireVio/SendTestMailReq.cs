@@ -188,7 +188,7 @@ using System.Runtime.Serialization;
         /// None of the fields is a nested element, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int field =  (fieldId%10);
+            int field =  fieldId%10;
             switch(field) {
                 default:
             break;

@@ -265,7 +265,7 @@ namespace PrireVio {
         /// and null is always returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int b = (fieldId % 10);
+            int b = fieldId % 10;
             return null;
         }
 

@@ -575,7 +575,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int field = (fieldId % 10);
+            int field = fieldId % 10;
             switch (field) {
             }
             return null;

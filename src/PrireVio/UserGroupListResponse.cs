@@ -58,7 +58,7 @@ namespace PrireVio {
         /// and the caller gets a new empty list.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 9:
                     if (fieldId == 5139839) {
@@ -78,7 +78,7 @@ namespace PrireVio {
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
                 case 9:
                     if (fieldId == 5139839) {
@@ -95,7 +95,7 @@ namespace PrireVio {
         /// gives null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 9:
                 if (fieldId == 5139839) {
@@ -123,7 +123,7 @@ namespace PrireVio {
         /// The list flag is set to true, the same as for the batch request's userGroups field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int elementIndex = (fieldId % 10);
+            int elementIndex = fieldId % 10;
             switch (elementIndex) {
             case 9:
                 if (fieldId == 5139839)
@@ -156,7 +156,7 @@ namespace PrireVio {
         /// returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-        int elementIndex = (fieldId % 10);
+        int elementIndex = fieldId % 10;
         switch (elementIndex) {
         case 9:
             if (fieldId == 5139839) {

@@ -156,7 +156,7 @@ namespace PrireVio {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             int fieldIdMod10;
-            fieldIdMod10 = (fieldId % 10);
+            fieldIdMod10 = fieldId % 10;
             switch (fieldIdMod10) {
                 default:
                     return null;

@@ -169,7 +169,7 @@ public class VendorDetails : CSMessageBase {
     /// leaves fieldValue untouched.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		// Nested message fields never hand back null: when unset, a fresh empty
@@ -263,7 +263,7 @@ public class VendorDetails : CSMessageBase {
     /// specified.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 1:
@@ -313,7 +313,7 @@ public class VendorDetails : CSMessageBase {
     /// always returned.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		default:
@@ -350,7 +350,7 @@ public class VendorDetails : CSMessageBase {
     /// in this class.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 1:
@@ -431,7 +431,7 @@ public class VendorDetails : CSMessageBase {
     /// null.
     /// </summary>
     public override System.Attribute  getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	int ptableId = (fieldId % 10);
+    	int ptableId = fieldId % 10;
     	switch(ptableId)
     	{
     		case 1:

@@ -357,7 +357,7 @@ namespace PrireVio
                 // = 0, so bucket, access (2602340) and proxyAddress (12218790) all land in case 0.
                 // A new field must be added under the case matching its own last digit or it will
                 // never be found.
-                int octave = (fieldId % 10);
+                int octave = fieldId % 10;
 
                 switch (octave)
                 {
@@ -481,7 +481,7 @@ namespace PrireVio
                 // Uses the same last-digit bucketing as getFieldValue, so an ID must sit in the
                 // same case in both methods. An unknown ID is ignored silently rather than raising
                 // an error.
-                int octave = (fieldId % 10);
+                int octave = fieldId % 10;
 
                 switch (octave)
                 {
@@ -582,7 +582,7 @@ namespace PrireVio
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                int octave = (fieldId % 10);
+                int octave = fieldId % 10;
 
                 switch (octave)
                 {
@@ -647,7 +647,7 @@ namespace PrireVio
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-                int octave = (fieldId % 10);
+                int octave = fieldId % 10;
 
                 switch (octave)
                 {
@@ -759,7 +759,7 @@ namespace PrireVio
             /// </summary>
             public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
             {
-                int octave = (fieldId % 10);
+                int octave = fieldId % 10;
 
                 switch(octave)
                 {

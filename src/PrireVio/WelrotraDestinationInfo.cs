@@ -134,7 +134,7 @@ namespace PrireVio
             // Field ids are grouped by their last decimal digit, and each group is then checked
             // against the exact id. For example, 3017260 % 10 is 0, so it is found in case 0. An
             // unknown id falls through to return false.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 0:
                     if (fieldId == 3017260) {
@@ -174,7 +174,7 @@ namespace PrireVio
         {
             // Assignment goes through the public properties, so every field written here is marked
             // as specified. A value of the wrong type makes the cast throw InvalidCastException.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 0:
                     if (fieldId == 3017260) {
@@ -203,7 +203,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Object getElementInstance( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 0:
                     if (fieldId == 3017260) {
@@ -240,7 +240,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Fdef getFieldDef ( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 0:
                     if (fieldId == 3017260) {

@@ -157,7 +157,7 @@ namespace PrireVio
         {
             // Dispatch is on the last digit of the id. Both name (3373707) and networkName
             // (5341657) end in 7, so case 7 tests each of them.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 5:
                     if (fieldId == 2333535) {
@@ -193,7 +193,7 @@ namespace PrireVio
         {
             // Each branch assigns through a property, which marks the field as specified. A value
             // that is not a string makes the cast throw.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 5:
                     if (fieldId == 2333535) {
@@ -224,7 +224,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Object getElementInstance( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
             }
             return null;
@@ -257,7 +257,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Fdef getFieldDef ( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 5:
                     if (fieldId == 2333535) {

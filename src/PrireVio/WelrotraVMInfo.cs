@@ -163,7 +163,7 @@ namespace PrireVio
         {
             // Ids are bucketed by their last digit. Both 690619 and 3381099 end in 9, so case 9
             // checks for each of them in turn.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 8:
                     if (fieldId == 11977798) {
@@ -204,7 +204,7 @@ namespace PrireVio
         {
             // Setting goes through the properties, which also sets the matching Specified flag. A
             // value that is not a string, or not a list of adapters, throws on the cast.
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 8:
                     if (fieldId == 11977798) {
@@ -236,7 +236,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Object getElementInstance( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 9:
                     if (fieldId == 3381099) {
@@ -271,7 +271,7 @@ namespace PrireVio
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public override Fdef getFieldDef ( int fieldId )
         {
-            int rem = (fieldId % 10);
+            int rem = fieldId % 10;
             switch (rem) {
                 case 8:
                     if (fieldId == 11977798) {

@@ -221,7 +221,7 @@ namespace PrireVio
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if (((tempVar == 2)))
             {
                 if ((fieldId == 15435142))
