@@ -183,7 +183,7 @@ namespace ReportPlusDataContract {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int f = (fieldId % 10);
+            int f = fieldId % 10;
             switch (f) {
             }
             return null;

@@ -115,7 +115,7 @@ namespace ReportPlusDataContract {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int f = (fieldId % 10);
+            int f = fieldId % 10;
             switch (f) {
             }
             return null;

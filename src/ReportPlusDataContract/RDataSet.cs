@@ -215,7 +215,7 @@ namespace ReportPlusDataContract {
         /// and everything else yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int f = (fieldId % 10);
+            int f = fieldId % 10;
             switch (f) {
                 case 1:
                     if ((fieldId == 360121)) {

@@ -130,7 +130,7 @@ namespace ReportPlusDataContract
 		/// None of the range fields is a list, so this always returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId){
-			int tmp = (fieldId % 10);
+			int tmp = fieldId % 10;
 			switch (tmp) {
 			}
 			return null;

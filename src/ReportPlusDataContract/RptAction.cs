@@ -205,7 +205,7 @@ namespace ReportPlusDataContract
 		/// instance, here an empty RptInputValue. Every other id returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId){
-			int tmp = (fieldId % 10);
+			int tmp = fieldId % 10;
 			switch (tmp) {
 				case 5: 
 				if (fieldId == 7315945) { return new ReportPlusDataContract.RptInputValue(); }

@@ -86,7 +86,7 @@ namespace ReportPlusDataContract
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
             // Neither field is a nested message, so no id produces an element instance.
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
             default:
                 return null;

@@ -140,7 +140,7 @@ namespace ReportPlusDataContract
         public override System.Object getElementInstance(System.Int32 fieldId)
         {
             // None of the fields here is created through this path, so every id returns null.
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
             default:
                 return null;

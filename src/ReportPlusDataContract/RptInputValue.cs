@@ -107,7 +107,7 @@ namespace ReportPlusDataContract
 		}
 		
 		public override Object getElementInstance(int fieldId){
-			int tmp = (fieldId % 10);
+			int tmp = fieldId % 10;
 			switch (tmp) {
 			}
 			return null;

@@ -138,7 +138,7 @@ namespace ReportPlusDataContract
 		/// No field here is a list of composite elements, so every id returns null.
 		/// </summary>
 		public override Object getElementInstance(int fieldId){
-			int tmp = (fieldId % 10);
+			int tmp = fieldId % 10;
 			switch (tmp) {
 			}
 			return null;
