@@ -529,7 +529,7 @@ namespace ResourceManagerDataContract {
         /// No field of this type has a repeated element to create, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 default:
                     return null;

@@ -180,7 +180,7 @@ namespace ResourceManagerDataContract
         /// No field of this class is a nested element, so every id, known or not, yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 default:
                     return null;
@@ -498,7 +498,7 @@ namespace ResourceManagerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 default:
                     return null;
@@ -763,7 +763,7 @@ namespace ResourceManagerDataContract
         }
         
         public override object getElementInstance(int fieldId) {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index) {
                 default:
                     return null;

@@ -177,7 +177,7 @@ namespace ResourceManagerDataContract {
     /// returned.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      int opentable_3 = (fieldId % 10);
+      int opentable_3 = fieldId % 10;
       {
         return null;
       }

@@ -383,7 +383,7 @@ namespace ResourceManagerDataContract {
     /// create and null is always returned. The remainder is computed but unused.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-      int opentable_2 = (fieldId % 10);
+      int opentable_2 = fieldId % 10;
       {
         return null;
       }
