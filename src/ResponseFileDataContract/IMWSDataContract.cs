@@ -966,7 +966,7 @@ namespace ResponseFileDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int baseId = (fieldId % 10);
+            int baseId = fieldId % 10;
             switch (baseId) {
                 case 0: {
                     switch (fieldId) {
@@ -1488,7 +1488,7 @@ namespace ResponseFileDataContract
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int baseId = (fieldId % 10);
+            int baseId = fieldId % 10;
             switch (baseId) {
                 case 1: {
                     switch (fieldId) {
