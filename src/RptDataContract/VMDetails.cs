@@ -736,7 +736,7 @@ namespace RptDataContract {
         /// returns null, and the switch holds only its default branch.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex){
             default:
                 break;
@@ -939,7 +939,7 @@ namespace RptDataContract {
         /// an unknown ID, reaches the final return of null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex){
 
             case 0:{
