@@ -145,7 +145,7 @@ namespace SRMReportsDataContract {
         /// returning false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 15402180:
@@ -181,7 +181,7 @@ namespace SRMReportsDataContract {
         /// accepted and marked present.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 15402180:
@@ -211,7 +211,7 @@ namespace SRMReportsDataContract {
         /// No field here has element instances, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 default:
                     return null;
@@ -241,7 +241,7 @@ namespace SRMReportsDataContract {
         /// behaves the same as having no match.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 15402180:
@@ -285,7 +285,7 @@ namespace SRMReportsDataContract {
         /// All four fields are XML attributes. Asking for the element kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 15402180:

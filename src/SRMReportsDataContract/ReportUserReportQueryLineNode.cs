@@ -90,7 +90,7 @@ namespace SRMReportsDataContract {
         /// effect.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 3076010:
@@ -114,7 +114,7 @@ namespace SRMReportsDataContract {
         /// accepted and marked present.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 3076010:
@@ -134,7 +134,7 @@ namespace SRMReportsDataContract {
         /// No field here has element instances, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 default:
                     return null;
@@ -160,7 +160,7 @@ namespace SRMReportsDataContract {
         /// getFieldAttribute.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 3076010:
@@ -192,7 +192,7 @@ namespace SRMReportsDataContract {
         /// Both fields are XML attributes. Asking for the element kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 3076010:

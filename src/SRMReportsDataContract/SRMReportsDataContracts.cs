@@ -252,7 +252,7 @@ namespace SRMReportsDataContract {
             // This class has no list fields, so no id produces an element instance. The remainder
             // is computed but never used.
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             return null;
         }
         
@@ -530,7 +530,7 @@ namespace SRMReportsDataContract {
         ///  </returns>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             // The only field id ends in 8 (1540158 % 10 = 8), so only that bucket is tested.
             if ((fieldNumber == 8)) {
                 if ((fieldId == 1540158)) {
@@ -560,7 +560,7 @@ namespace SRMReportsDataContract {
         ///  </param>
         public override void setFieldValue(int fieldId, object fieldValue) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             if ((fieldNumber == 8)) {
                 if ((fieldId == 1540158)) {
                     // The cast must be to List<RSReportInfo> exactly; a list of any other element
@@ -584,7 +584,7 @@ namespace SRMReportsDataContract {
             // The framework calls this for each element while it fills the list. It gets a new
             // RSReportInfo only for the rsReports id and null for anything else.
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             if ((fieldNumber == 8)) {
                 if ((fieldId == 1540158)) {
                     return new RSReportInfo();
@@ -621,7 +621,7 @@ namespace SRMReportsDataContract {
         ///  </returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             if ((fieldNumber == 8)) {
                 if ((fieldId == 1540158)) {
                     // The fourth argument is true here, in contrast to every scalar field, for
@@ -656,7 +656,7 @@ namespace SRMReportsDataContract {
         ///  </returns>
         public override System.Attribute getFieldAttribute(int fieldId , XmlManagedMsg.AttributeEnum attributeName) {
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             if ((fieldNumber == 8)) {
                 if ((fieldId == 1540158)) {
                     // Unlike the scalar fields, this field answers XmlElement with the explicit
@@ -1045,7 +1045,7 @@ namespace SRMReportsDataContract {
         public override object getElementInstance(int fieldId) {
             // There are no list fields, so this always returns null. The remainder is unused.
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             return null;
         }
         
@@ -1449,7 +1449,7 @@ namespace SRMReportsDataContract {
         public override object getElementInstance(int fieldId) {
             // There are no list fields, so this always returns null.
             int fieldNumber;
-            fieldNumber = (fieldId % 10);
+            fieldNumber = fieldId % 10;
             return null;
         }
         

@@ -93,7 +93,7 @@ namespace SRMReportsDataContract {
         /// have been written.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 2438720:
@@ -123,7 +123,7 @@ namespace SRMReportsDataContract {
         /// boxed int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 2438720:
@@ -143,7 +143,7 @@ namespace SRMReportsDataContract {
         /// No field here has element instances, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 default:
                     return null;
@@ -169,7 +169,7 @@ namespace SRMReportsDataContract {
         /// and getFieldAttribute. Renumbering one place breaks lookup by id.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 2438720:
@@ -202,7 +202,7 @@ namespace SRMReportsDataContract {
         /// unqualified element. Asking for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 2438720:

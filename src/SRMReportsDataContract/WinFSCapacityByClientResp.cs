@@ -59,7 +59,7 @@ namespace SRMReportsDataContract {
         /// Example: 7856107 gives fieldNo 7 and typeNo 7856100. The full id must still match.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 7856100:
@@ -83,7 +83,7 @@ namespace SRMReportsDataContract {
         /// cast and still marks the field present.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 7856100:
@@ -95,7 +95,7 @@ namespace SRMReportsDataContract {
         }
         
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 default:
                     return null;
@@ -118,7 +118,7 @@ namespace SRMReportsDataContract {
         /// The id must agree with getNameToFieldId, getFieldValue and getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 7856100:
@@ -141,7 +141,7 @@ namespace SRMReportsDataContract {
         /// asking for the XML element attribute still returns the unqualified element.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int fieldNo = (fieldId % 10);
+            int fieldNo = fieldId % 10;
             int typeNo = (fieldId - fieldNo);
             switch (typeNo) {
                 case 7856100:
