@@ -140,7 +140,7 @@ public class ClientGroupAssocTableRow : CSMessageBase
   /// </summary>
   public override object getElementInstance(int fieldId)
     {
-        int b = (fieldId % 10);
+        int b = fieldId % 10;
         switch (b)
         {
 

@@ -196,7 +196,7 @@ namespace TBLDataContract
         public override object getElementInstance(int fieldId)
         {
             {
-                int c = (fieldId % 10);
+                int c = fieldId % 10;
 
                 switch (c)
                 {

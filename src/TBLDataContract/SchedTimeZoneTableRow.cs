@@ -609,7 +609,7 @@ namespace TBLDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int i;
-            i = (fieldId%10);
+            i = fieldId%10;
             return null;
         }
         

@@ -481,7 +481,7 @@ namespace TBLDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int elementIndex_p = (fieldId % 10);
+            int elementIndex_p = fieldId % 10;
             switch (elementIndex_p)
             {
             }
@@ -1162,7 +1162,7 @@ namespace TBLDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int elementIndex_p = (fieldId % 10);
+            int elementIndex_p = fieldId % 10;
             switch (elementIndex_p)
             {
             }

@@ -459,7 +459,7 @@ public class VELRANEXTableRowStatus : CSMessageBase
   /// </summary>
   public override object getElementInstance(int fieldId)
     {
-        int b = (fieldId % 10);
+        int b = fieldId % 10;
         switch (b)
         {
 
