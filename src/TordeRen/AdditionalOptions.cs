@@ -116,7 +116,7 @@ namespace TordeRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            int fieldLevel1 = (fieldId % 10);
+            int fieldLevel1 = fieldId % 10;
             switch (fieldLevel1) {
             }
             return null;

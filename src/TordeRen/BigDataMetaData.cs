@@ -114,7 +114,7 @@ namespace TordeRen
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 11976491 % 10 = 1 picks objectCreationTime and 12930618 % 10 = 8 picks cycleRefTime.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -147,7 +147,7 @@ namespace TordeRen
         /// <param name="fieldValue">Field value interface to get. Actual object must be cast.</param>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -181,7 +181,7 @@ namespace TordeRen
         public override object getElementInstance(int fieldId)
         {
             // Empty switch: no field is a list, so every id yields null.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
             }
@@ -216,7 +216,7 @@ namespace TordeRen
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -259,7 +259,7 @@ namespace TordeRen
         /// <returns>Returns a field attribute</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:

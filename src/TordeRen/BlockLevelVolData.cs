@@ -273,7 +273,7 @@ namespace TordeRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldKey = (fieldId % 10);
+            int fieldKey = fieldId % 10;
             switch (fieldKey)
             {
             }

@@ -192,7 +192,7 @@ namespace TordeRen {
         /// No branch cases exist, so this always returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldLevel1 = (fieldId % 10);
+            int fieldLevel1 = fieldId % 10;
             switch (fieldLevel1) {
             }
             return null;

@@ -117,7 +117,7 @@ namespace TordeRen
             object tmpValue;
             // Ids split by last digit: 15222351 % 10 = 1 for userdefinedDataXML and 14675514 % 10
             // = 4 for commonMetadata.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -160,7 +160,7 @@ namespace TordeRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             object tmpValue;
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -196,7 +196,7 @@ namespace TordeRen
         public override object getElementInstance(int fieldId)
         {
             // Empty switch: neither field is a list, so every id yields null.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
             }
@@ -231,7 +231,7 @@ namespace TordeRen
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:
@@ -273,7 +273,7 @@ namespace TordeRen
         /// <returns>Returns a field attribute</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 1:

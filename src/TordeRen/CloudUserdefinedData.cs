@@ -125,7 +125,7 @@ namespace TordeRen
             // Both field ids end in 7, so only case 7 is reachable and the exact id check below
             // picks the field, for example 3965197 % 10 = 7 and 16701687 % 10 = 7. A new field
             // must be added under the case for its last digit.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 7:
@@ -167,7 +167,7 @@ namespace TordeRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             object tmpValue;
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             // Dispatch matches getFieldValue; ids must stay the same in every method of this
             // class.
             switch (switchTemp)
@@ -200,7 +200,7 @@ namespace TordeRen
         /// <returns>Returns a new element instance</returns>
         public override object getElementInstance(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 7:
@@ -247,7 +247,7 @@ namespace TordeRen
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 7:
@@ -288,7 +288,7 @@ namespace TordeRen
         /// <returns>Returns a field attribute</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 7:

@@ -118,7 +118,7 @@ namespace TordeRen
             object tmpValue;
             // 3575610 % 10 = 0 picks type and 8665668 % 10 = 8 picks dependentTables. The type id
             // equals HiveMetadata's type id, so ids are unique only within one class.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -157,7 +157,7 @@ namespace TordeRen
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             object tmpValue;
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -193,7 +193,7 @@ namespace TordeRen
         {
             // Empty switch: although dependentTables is a list, no element instance is returned
             // for it, so every id yields null.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
             }
@@ -228,7 +228,7 @@ namespace TordeRen
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -273,7 +273,7 @@ namespace TordeRen
         /// <returns>Returns a field attribute</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:

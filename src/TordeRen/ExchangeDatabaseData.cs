@@ -154,7 +154,7 @@ namespace TordeRen {
         /// returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 // When a complex field is null, the caller gets a new empty instance plus false,
                 // so fieldValue is never null for these ids.
@@ -227,7 +227,7 @@ namespace TordeRen {
         /// NullReferenceException when it is unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 6389850) {
@@ -262,7 +262,7 @@ namespace TordeRen {
         /// No field here needs a collection element factory, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -299,7 +299,7 @@ namespace TordeRen {
         /// Ids not listed return null. The last Fdef argument is true only for the enum field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 6389850) {
@@ -350,7 +350,7 @@ namespace TordeRen {
         /// XMLELEMENT returns null, and the reverse holds for the complex fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 6389850) {

@@ -115,7 +115,7 @@ namespace TordeRen {
         /// is still required.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 2158070) {
@@ -157,7 +157,7 @@ namespace TordeRen {
         /// string fields accept null and still mark the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 2158070) {
@@ -187,7 +187,7 @@ namespace TordeRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -220,7 +220,7 @@ namespace TordeRen {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 2158070) {
@@ -266,7 +266,7 @@ namespace TordeRen {
         /// Asking for XMLELEMENT on any field returns null, because all of them are attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     if (fieldId == 2158070) {

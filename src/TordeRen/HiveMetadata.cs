@@ -191,7 +191,7 @@ namespace TordeRen
         {
             // Last digits: rolePermPayload 6044200 and type 3575610 both give 0, metadataPayload
             // 7199583 gives 3, path 3433509 gives 9. Both ids in case 0 need their exact checks.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -241,7 +241,7 @@ namespace TordeRen
         /// <param name="fieldValue">Field value interface to get. Actual object must be cast.</param>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -290,7 +290,7 @@ namespace TordeRen
         public override object getElementInstance(int fieldId)
         {
             // Empty switch: no field is a list, so every id yields null.
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
             }
@@ -329,7 +329,7 @@ namespace TordeRen
         /// <returns>Returns a definition of the field requested</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:
@@ -384,7 +384,7 @@ namespace TordeRen
         /// <returns>Returns a field attribute</returns>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int switchTemp = (fieldId % 10);
+            int switchTemp = fieldId % 10;
             switch (switchTemp)
             {
                 case 0:

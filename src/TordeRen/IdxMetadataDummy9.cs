@@ -24,7 +24,7 @@ namespace TordeRen {
         /// fieldValue as the caller passed it.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -46,7 +46,7 @@ namespace TordeRen {
         /// Every id is ignored. No exception is thrown, whatever the value passed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -64,7 +64,7 @@ namespace TordeRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -92,7 +92,7 @@ namespace TordeRen {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;
@@ -119,7 +119,7 @@ namespace TordeRen {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             switch( n ) {
                 case 0: {
                     break;

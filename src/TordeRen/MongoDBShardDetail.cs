@@ -213,7 +213,7 @@ namespace TordeRen
 		{
 			// Always null here, because this class has no list fields and so no element type to
 			// create.
-			int element_number = (fieldId % 10);
+			int element_number = fieldId % 10;
 			switch (element_number) {
 				default:
 					return null;

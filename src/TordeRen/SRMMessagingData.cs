@@ -753,7 +753,7 @@ namespace TordeRen {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId)  {
-            int fieldEnum = (fieldId % 10);
+            int fieldEnum = fieldId % 10;
             switch(fieldEnum) {
             }
             return null;

@@ -214,7 +214,7 @@ namespace TordeRen {
         /// This contract has no nested element fields, so the result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int val = (fieldId % 10);
+            int val = fieldId % 10;
             switch (val) {
                 default:
                     return null;

@@ -365,7 +365,7 @@ namespace TordeRen {
         /// This contract has no element or collection fields, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int val = (fieldId % 10);
+            int val = fieldId % 10;
             switch (val) {
                 default:
                     return null;

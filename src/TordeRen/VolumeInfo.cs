@@ -262,7 +262,7 @@ namespace TordeRen {
         /// This has no cases, so it always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldLevel1 = (fieldId % 10);
+            int fieldLevel1 = fieldId % 10;
             switch (fieldLevel1) {
             }
             return null;
