@@ -214,7 +214,7 @@ namespace UpdatePatchesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 case 0:
@@ -272,7 +272,7 @@ namespace UpdatePatchesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 case 0:
@@ -323,7 +323,7 @@ namespace UpdatePatchesDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 default:

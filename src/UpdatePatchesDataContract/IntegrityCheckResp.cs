@@ -202,7 +202,7 @@ namespace UpdatePatchesDataContract
         {
             // The remainder only narrows the search. Several ids can share a digit, so every case
             // must still compare the full id.
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 case 0:
@@ -284,7 +284,7 @@ namespace UpdatePatchesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 case 0:
@@ -335,7 +335,7 @@ namespace UpdatePatchesDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int a = (fieldId % 10);
+            int a = fieldId % 10;
             switch (a)
             {
                 case 0:

@@ -258,7 +258,7 @@ namespace UpdatePatchesDataContract {
             // 16502250 % 10 = 0 and 8792643 % 10 = 3. Each id must sit in the case for its own
             // last digit or it is never found. A negative id gives a negative remainder, matches
             // no case and falls through to false.
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 0:
@@ -349,7 +349,7 @@ namespace UpdatePatchesDataContract {
         /// error. Every match goes through the property setter, so the Specified flag is raised.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 0:
@@ -406,7 +406,7 @@ namespace UpdatePatchesDataContract {
         /// ValidRelList qualifies. Every other id, including ValidApplianceOSes, yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 5:
@@ -463,7 +463,7 @@ namespace UpdatePatchesDataContract {
         /// kept in step by hand.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 0:
@@ -550,7 +550,7 @@ namespace UpdatePatchesDataContract {
         /// object fields report XmlElem instead. A kind the field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 0:
@@ -711,7 +711,7 @@ namespace UpdatePatchesDataContract {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             bool _retVal_ = false;
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             // Nothing is declared to match here, so every id falls through to the default result.
             switch ( swcdt) { 
             	
@@ -720,14 +720,14 @@ namespace UpdatePatchesDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
             }
         }
         
         public override object getElementInstance(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
             }
@@ -743,7 +743,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
             }
@@ -756,7 +756,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
             }
@@ -843,7 +843,7 @@ namespace UpdatePatchesDataContract {
             bool _retVal_ = false;
             // Both ids end in 2 (5720962 and 11844402), so they share one case and are told apart
             // by the exact compare.
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 2:
@@ -863,7 +863,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 2:
@@ -883,7 +883,7 @@ namespace UpdatePatchesDataContract {
         /// Neither field is a list, so there is never an element to create.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
             }
@@ -905,7 +905,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 2:
@@ -932,7 +932,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 2:
@@ -1023,7 +1023,7 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             bool _retVal_ = false;
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 4:
@@ -1048,7 +1048,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 4:
@@ -1067,7 +1067,7 @@ namespace UpdatePatchesDataContract {
         /// type.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 4:
@@ -1092,7 +1092,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 4:
@@ -1113,7 +1113,7 @@ namespace UpdatePatchesDataContract {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int swcdt = (fieldId % 10);
+            int swcdt = fieldId % 10;
             switch ( swcdt) { 
             	
                 case 4:
