@@ -1024,7 +1024,7 @@ namespace VSSSWProviderDataContract
         }
         public override object getElementInstance(int fieldId)
         {
-            int element = (fieldId % 10);
+            int element = fieldId % 10;
             switch (element)
             {
                 case 5:

@@ -547,7 +547,7 @@ namespace VSSSWProviderDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             switch (fieldIndex)
             {
                 default:
