@@ -1219,7 +1219,7 @@ namespace ValroRen
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 	{
 		/*get the last digit of the field id to get field specific attributes*/
-		int fieldNum =(fieldId%10);
+		int fieldNum =fieldId%10;
 		
 		System.Attribute retVal=null;
                 
@@ -1771,7 +1771,7 @@ namespace ValroRen
 	public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 	{
 		/*get the last digit of the field id to get field specific attributes*/
-		int fieldNum =(fieldId%10);	
+		int fieldNum =fieldId%10;	
 		bool fieldSpecified = false;
                 
 		switch(fieldNum)
@@ -2324,7 +2324,7 @@ namespace ValroRen
 	public override void setFieldValue(int fieldId, System.Object fieldValue)
 	{
 		/*get the last digit of the field id to get field specific attributes*/
-		int fieldNum =(fieldId%10);  
+		int fieldNum =fieldId%10;  
  
 		switch(fieldNum)
 		{
@@ -2569,7 +2569,7 @@ namespace ValroRen
 	{
 		// Same last-digit dispatch as the other lookups. An unknown id falls out of its case and
 		// gets null.
-		int fieldNum =(fieldId%10);
+		int fieldNum =fieldId%10;
                 
 		switch(fieldNum)
 		{

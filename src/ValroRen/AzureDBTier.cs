@@ -153,7 +153,7 @@ namespace ValroRen
         }
 
         public override object getElementInstance(int fieldId) {
-            int n = (fieldId % 10);
+            int n = fieldId % 10;
             return null;
         }
 

@@ -1271,7 +1271,7 @@ namespace ValroRen
 		/// null.
 		/// </summary>
 		public override System.Object getElementInstance (System.Int32 fieldId) {
-			int fieldGroup = (fieldId % 10);
+			int fieldGroup = fieldId % 10;
 			// srcBrowsePaths is the only repeated message field, and its ID 730112 ends in 2.
 			if (fieldGroup==2) {
 				if (fieldId == 730112) {

@@ -217,7 +217,7 @@ namespace ValroRen {
         /// list field, so every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int tempVar = (fieldId % 10);
+            int tempVar = fieldId % 10;
             if ((tempVar == 5)) {
                 if ((fieldId == 3500435)) {
                     return new IndividualLicUsage();

@@ -380,7 +380,7 @@ namespace ValroRen {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int calcVar = (fieldId % 10);
+            int calcVar = fieldId % 10;
             switch (calcVar)
             {
                 case 8:

@@ -1104,7 +1104,7 @@ namespace ValroRen {
         /// The switch has no cases, so this always returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int localVarHash = (fieldId % 10);
+            int localVarHash = fieldId % 10;
             switch ((localVarHash % 10)) {
             }
             return null;

@@ -287,7 +287,7 @@ namespace ValroRen {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 default:
                     break;

@@ -118,7 +118,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 default:
                     break;

@@ -226,7 +226,7 @@ namespace ValroRen {
 		/// firewallRules case in AzureDBMigrationOptions.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldNumber = (fieldId % 10);
+			int fieldNumber = fieldId % 10;
 			switch (fieldNumber) {
 			default: return null;
 			}
@@ -801,7 +801,7 @@ namespace ValroRen {
 		/// call, so a reader can fill one list item at a time.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int fieldNumber = (fieldId % 10);
+			int fieldNumber = fieldId % 10;
 			switch (fieldNumber) {
 			case 3:
 				if ((fieldId == 2816983)) {

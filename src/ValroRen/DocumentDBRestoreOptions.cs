@@ -784,7 +784,7 @@ namespace ValroRen {
         /// null.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int fieldNumber = (fieldId % 10);
+            int fieldNumber = fieldId % 10;
             switch (fieldNumber) {
                 default:
                     return null;

@@ -148,7 +148,7 @@ namespace ValroRen
         /// No list fields in this message, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int derivedFlag = (fieldId % 10);
+            int derivedFlag = fieldId % 10;
             switch (derivedFlag) {
             default:
                 return null;

@@ -50,7 +50,7 @@ namespace ValroRen {
         /// unchanged.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 8:
                     if ((fieldId == 4668148)) {
@@ -66,7 +66,7 @@ namespace ValroRen {
         /// Casting a non-string throws; a null value is accepted and still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 8:
                     if ((fieldId == 4668148)) {
@@ -78,7 +78,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 default:
                     break;
@@ -99,7 +99,7 @@ namespace ValroRen {
         }
         
         public override Fdef getFieldDef(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 8:
                     if ((fieldId == 4668148)) {
@@ -117,7 +117,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 case 8:
                     if ((fieldId == 4668148)) {

@@ -74,7 +74,7 @@ namespace ValroRen {
 		/// Any other id returns false.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 				case 2:
@@ -92,7 +92,7 @@ namespace ValroRen {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 				case 2:
@@ -112,7 +112,7 @@ namespace ValroRen {
 		/// Neither field is a list, so no element instance exists and this always returns null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 				case 2:
@@ -131,7 +131,7 @@ namespace ValroRen {
 		}
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 				case 2:
@@ -157,7 +157,7 @@ namespace ValroRen {
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 				case 2:

@@ -191,7 +191,7 @@ namespace ValroRen {
         /// No repeated fields exist, so every id yields null.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-        	int fieldLabel = (fieldId % 10);
+        	int fieldLabel = fieldId % 10;
         	switch (fieldLabel) {
         		default:
         		return null;

@@ -66,7 +66,7 @@ namespace ValroRen {
             // Fields are grouped by the last decimal digit of their id, and both ids here end in
             // 0, so only case 0 applies. For example, 14216080 % 10 is 0. An id with any other
             // last digit falls through and returns false.
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -106,7 +106,7 @@ namespace ValroRen {
         /// at the cast. Unknown ids are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -128,7 +128,7 @@ namespace ValroRen {
         /// entry. Returns null for ids this message does not own.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -166,7 +166,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -198,7 +198,7 @@ namespace ValroRen {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {

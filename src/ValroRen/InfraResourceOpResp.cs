@@ -122,7 +122,7 @@ namespace ValroRen {
         /// No field here is a collection, so no element instance exists for any id.
         /// </summary>
         public override Object getElementInstance(int fieldId) {
-        	int fieldLabel = (fieldId % 10);
+        	int fieldLabel = fieldId % 10;
         	switch (fieldLabel) {
         		default:
         		return null;

@@ -111,7 +111,7 @@ namespace ValroRen {
         	}
         }
         public override Object getElementInstance(int fieldId) {
-        	int fieldLabel = (fieldId % 10);
+        	int fieldLabel = fieldId % 10;
         	switch (fieldLabel) {
         		default:
         		return null;

@@ -362,7 +362,7 @@ namespace ValroRen
         /// Specific to the message; Returns an instance of the class element of a list/array field specified by fieldId.
         /// </remarks>
         public override object getElementInstance(int fieldId) {
-            int derivedFlag = (fieldId % 10);
+            int derivedFlag = fieldId % 10;
             switch (derivedFlag) {
             default:
                 return null;

@@ -182,7 +182,7 @@ namespace ValroRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             switch (type) {
                 default:
                     return null;

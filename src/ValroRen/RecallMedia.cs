@@ -566,7 +566,7 @@ namespace ValroRen {
 		/// No field of this message is a repeated element, so every id falls through to null.
 		/// </summary>
 		public override object getElementInstance( int fieldId ) {
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             switch (type)
                 {
                 default:

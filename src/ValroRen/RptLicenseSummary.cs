@@ -1022,7 +1022,7 @@ namespace ValroRen {
         /// Always returns null for every id. The computed remainder is not used.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldIndex = (fieldId % 10);
+            int fieldIndex = fieldId % 10;
             return null;
         }
         

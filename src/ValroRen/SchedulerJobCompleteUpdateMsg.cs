@@ -371,7 +371,7 @@ namespace ValroRen {
         /// No field here is a repeated element, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             switch (type) {
                 default:
                     return null;

@@ -133,7 +133,7 @@ namespace ValroRen {
         }
 
         public override object getElementInstance(int fieldId) {
-            int type = (fieldId % 10);
+            int type = fieldId % 10;
             switch (type) {
                 default:
                     return null;

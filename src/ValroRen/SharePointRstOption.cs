@@ -682,7 +682,7 @@ namespace ValroRen {
 		/// </summary>
 		public override object getElementInstance(int fieldId){
 			int b;
-			int c = (fieldId%10);
+			int c = fieldId%10;
 			b = c;
 			return null;
 		}

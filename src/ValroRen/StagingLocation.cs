@@ -115,7 +115,7 @@ namespace ValroRen {
 		/// Neither field is a list, so the switch is empty and this always returns null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			int switch_on = (fieldId % 10);
+			int switch_on = fieldId % 10;
 
 			switch (switch_on) {
 			}

@@ -112,7 +112,7 @@ namespace ValroRen
             // Dispatch on the last decimal digit of the id before the exact compare. For example,
             // 2854331 % 10 = 1, 1411663 % 10 = 3, and 3369544 % 10 = 4. A new field id must land
             // in the case for its own last digit, or every lookup for it returns false.
-            int caseVal = (fieldId%10);
+            int caseVal = fieldId%10;
             switch(caseVal)
             {
                 case 1:
@@ -165,7 +165,7 @@ namespace ValroRen
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int caseVal = (fieldId%10);
+            int caseVal = fieldId%10;
             switch(caseVal)
             {
                 case 1:
@@ -198,7 +198,7 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int caseVal = (fieldId%10);
+            int caseVal = fieldId%10;
             switch(caseVal)
             {
                 default:
@@ -227,7 +227,7 @@ namespace ValroRen
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int caseVal = (fieldId%10);
+            int caseVal = fieldId%10;
             switch(caseVal)
             {
                 case 1:
@@ -279,7 +279,7 @@ namespace ValroRen
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int caseVal = (fieldId%10);
+            int caseVal = fieldId%10;
             switch(caseVal)
             {
                 case 1:

@@ -127,7 +127,7 @@ namespace ValroRen {
         }
         
         public override object getElementInstance(int fieldId) {
-            int mod = (fieldId % 10);
+            int mod = fieldId % 10;
             switch (mod) {
                 default:
                     break;

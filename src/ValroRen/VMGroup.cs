@@ -249,7 +249,7 @@ namespace ValroRen
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int derivedFlag = (fieldId % 10);
+            int derivedFlag = fieldId % 10;
             switch (derivedFlag)
             {
                 case 6:

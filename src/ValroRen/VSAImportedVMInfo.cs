@@ -116,7 +116,7 @@ namespace ValroRen {
             // The last digit of the id selects the case. 13611610 and 3580000 end in 0, 8260337
             // ends in 7, and 13422168 ends in 8. A new id must go under the case for its own last
             // digit, or lookups will miss it.
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -162,7 +162,7 @@ namespace ValroRen {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
 
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -226,7 +226,7 @@ namespace ValroRen {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {
@@ -276,7 +276,7 @@ namespace ValroRen {
         /// kind, such as List or XmlElement, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int class_id = (fieldId % 10);
+            int class_id = fieldId % 10;
             switch (class_id) {
                 case 0:
                 {

@@ -362,7 +362,7 @@ namespace ValroRen {
         /// Always returns null; no field of this type has an element instance registered by id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 default:
                     return null;
@@ -650,7 +650,7 @@ namespace ValroRen {
         /// other last digit returns false without touching fieldValue.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 case 7:
                     if ((fieldId == 10537377)) {
@@ -675,7 +675,7 @@ namespace ValroRen {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 case 7:
                     if ((fieldId == 10537377)) {
@@ -690,7 +690,7 @@ namespace ValroRen {
             }
         }
         public override object getElementInstance(int fieldId) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 default:
                     return null;
@@ -707,7 +707,7 @@ namespace ValroRen {
             }
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 case 7:
                     if ((fieldId == 10537377)) {
@@ -733,7 +733,7 @@ namespace ValroRen {
             return outList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldTmp = (fieldId % 10);
+            int fieldTmp = fieldId % 10;
             switch (fieldTmp) {
                 case 7:
                     if ((fieldId == 10537377)) {
