@@ -226,7 +226,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = (fieldId % 10);
+            int switchExpr0 = fieldId % 10;
             parentObj = switchExpr0;
             return null;
         }
@@ -516,7 +516,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = (fieldId % 10);
+            int switchExpr0 = fieldId % 10;
             parentObj = switchExpr0;
             return null;
         }
@@ -756,7 +756,7 @@ namespace VirtualServerDataContract
         public override object getElementInstance(int fieldId)
         {
             int parentObj;
-            int switchExpr0 = (fieldId % 10);
+            int switchExpr0 = fieldId % 10;
             parentObj = switchExpr0;
             // Only fieldId 5617751 (remainder 1) has element objects; the serializer calls this to
             // get a fresh BackupPathInfo for each backupContent entry it reads. Every other id,

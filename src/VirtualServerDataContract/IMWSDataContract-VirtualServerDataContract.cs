@@ -160,7 +160,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)        {
             int r;
-            r = (fieldId % 10);
+            r = fieldId % 10;
             return null;
         }
         
@@ -514,7 +514,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)        {
             int r;
-            r = (fieldId % 10);
+            r = fieldId % 10;
             switch (r)
             {
 	        case 2:
@@ -872,7 +872,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)        {
             int r;
-            r = (fieldId % 10);
+            r = fieldId % 10;
             return null;
         }
         
@@ -1136,7 +1136,7 @@ namespace VirtualServerDataContract {
         }        
         public override object getElementInstance(int fieldId)        {
             int r;
-            r = (fieldId % 10);
+            r = fieldId % 10;
             return null;
         }
         

@@ -2759,7 +2759,7 @@ namespace VirtualServerDataContract {
        	/// </summary>
        	public override object getElementInstance(int fieldId) {
             // Same last-digit test as the other lookups: 999881 % 10 = 1.
-            var ipos = (fieldId % 10);
+            var ipos = fieldId % 10;
             if((ipos == 1)) {
                 if((fieldId == 999881)) {
                     return new VMDiskRestartInfo();

@@ -374,7 +374,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int tmp1 = (fieldId % 10);
+            int tmp1 = fieldId % 10;
             switch (tmp1)
             {
             } // end switch

@@ -1245,7 +1245,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int x = (fieldId % 10);
+            int x = fieldId % 10;
             switch (x)
             {
                 case 4:

@@ -78,7 +78,7 @@ namespace VirtualServerDataContract
             // confirms the exact id. For example, 5645324 % 10 = 4. A negative id gives a negative
             // remainder in C#, reaches no case and returns false, as does 0, the value
             // getNameToFieldId returns for unknown names.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 4:
@@ -106,7 +106,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 4:
@@ -130,7 +130,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
             }
@@ -161,7 +161,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 4:
@@ -195,7 +195,7 @@ namespace VirtualServerDataContract
         {
             // Uses the same last-digit routing as getFieldValue. An id that is valid but asked for
             // an attribute kind it does not carry returns null, the same as an unknown id.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 4:
@@ -377,7 +377,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -426,7 +426,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -467,7 +467,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
             }
@@ -498,7 +498,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -547,7 +547,7 @@ namespace VirtualServerDataContract
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             // An id that is known but asked for another kind of attribute returns null.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -717,7 +717,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -746,7 +746,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -772,7 +772,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
             }
@@ -800,7 +800,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -834,7 +834,7 @@ namespace VirtualServerDataContract
         {
             // Both fields report XmlAttribute and IMWSDataMember only. Any other kind returns
             // null.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 3:
@@ -1145,7 +1145,7 @@ namespace VirtualServerDataContract
         {
             // The ids fall into buckets by last digit: 2128086 in 6, 2966417 in 7, 4120968 in 8,
             // and 3054719, 4159639 and 10665289 in 9.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 6:
@@ -1271,7 +1271,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 6:
@@ -1334,7 +1334,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 8:
@@ -1390,7 +1390,7 @@ namespace VirtualServerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 6:
@@ -1456,7 +1456,7 @@ namespace VirtualServerDataContract
         {
             // Single-object fields report XmlElement and IMWSDataMember. The two list fields also
             // report List. Any other kind returns null.
-            int _discriminator__ = (fieldId % 10);
+            int _discriminator__ = fieldId % 10;
             switch (_discriminator__)
             {
                 case 6:

@@ -804,7 +804,7 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId){
             int bucket;
-            int remainder = (fieldId % 10);
+            int remainder = fieldId % 10;
             bucket = remainder;
             // Any other bucket falls through the empty branch to the final return null.
             if ((bucket != 7)) {

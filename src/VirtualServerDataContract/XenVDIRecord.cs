@@ -901,7 +901,7 @@ namespace VirtualServerDataContract {
         /// the id is.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int idx = (fieldId % 10);
+            int idx = fieldId % 10;
             switch (idx) {
                 default:
                     break;
