@@ -117,7 +117,7 @@ namespace WebReportDataContract {
         /// item holds a single object, so every id returns null here.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 default : 
                     return null;

@@ -241,7 +241,7 @@ namespace WebReportDataContract
         /// every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int baseFieldId = (fieldId % 10);
+            int baseFieldId = fieldId % 10;
             switch(baseFieldId) {
             }
             return null;

@@ -226,7 +226,7 @@ namespace WebReportDataContract {
         /// returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 default : 
                     return null;

@@ -118,7 +118,7 @@ namespace WebReportDataContract {
         /// reads a list. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 case 6 : 
                     if ((fieldId == 16639936)) {

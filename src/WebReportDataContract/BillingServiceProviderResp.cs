@@ -119,7 +119,7 @@ namespace WebReportDataContract {
         /// item holds a single object, not a list, so no element instance is needed.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
                 default : 
                     return null;

@@ -686,7 +686,7 @@ namespace WebReportDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-              int tmp = (fieldId % 10);
+              int tmp = fieldId % 10;
               switch(tmp)
               {
                     case 5:

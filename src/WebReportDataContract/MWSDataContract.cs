@@ -385,7 +385,7 @@ namespace WebReportDataContract {
         /// id gets null.
         /// </summary>
         public override object getElementInstance(int fieldId ) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
             }
             return null;
@@ -763,7 +763,7 @@ namespace WebReportDataContract {
         /// No field here needs an element instance, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId ) {
-            int id = (fieldId % 10);
+            int id = fieldId % 10;
             switch (id) {
             }
             return null;
