@@ -343,7 +343,7 @@ namespace WeldaBex
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int index = (fieldId % 10);
+            int index = fieldId % 10;
             switch (index)
             {
                 default:

@@ -193,7 +193,7 @@ namespace WeldaBex {
         public override object getElementInstance(int fieldId)
         {
             int parentClassDescriptor;
-            int l = (fieldId % 10);
+            int l = fieldId % 10;
             parentClassDescriptor = l;
             return null;
         }
@@ -916,7 +916,7 @@ namespace WeldaBex {
         public override object getElementInstance(int fieldId)
         {
             int parentClassDescriptor;
-            int l = (fieldId % 10);
+            int l = fieldId % 10;
             parentClassDescriptor = l;
             switch (parentClassDescriptor) {
                 case 8: {
