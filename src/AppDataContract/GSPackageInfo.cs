@@ -1,8 +1,8 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using Cd = XmlManagedMsg.Cdef;
-    using Fd = XmlManagedMsg.Fdef;
-    using L = XmlManagedMsg.ListAttribute;
+    using Cdef = XmlManagedMsg.Cdef;
+    using Fdef = XmlManagedMsg.Fdef;
+    using ListAttribute = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
@@ -136,8 +136,8 @@ namespace AppDataContract {
         }
         
         #region XmlManagedMsg API 
-        public override Cd getClassDef() {
-            return new Cd("GSPackageInfo", "AppDataContract", 511806856);
+        public override Cdef getClassDef() {
+            return new Cdef("GSPackageInfo", "AppDataContract", 511806856);
         }
         
         /// <summary>
@@ -239,20 +239,20 @@ namespace AppDataContract {
             }
         }
         
-        public override Fd getFieldDef(int fieldId) {
+        public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 4:
                 switch (fieldId) {
                     case 1534114:
-                        return new Fd("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false);
+                        return new Fdef("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false);
                     default: return null;
                 }
             case 6:
                 switch (fieldId) {
                     case 932286:
-                        return new Fd("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false);
+                        return new Fdef("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false);
                     case 14089486:
-                        return new Fd("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false);
+                        return new Fdef("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false);
                     default: return null;
                 }
             case 7:
@@ -260,7 +260,7 @@ namespace AppDataContract {
                     case 1646437:
                         // The gsPackageName field is a single object tagged ObjectVector, and its
                         // fourth argument is false, so it is not a list.
-                        return new Fd("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false);
+                        return new Fdef("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false);
                     default: return null;
                 }
             default: return null;
@@ -270,12 +270,12 @@ namespace AppDataContract {
         /// <summary>
         /// Each call returns a fresh list in the declaration order of the properties.
         /// </summary>
-        public override System.Collections.Generic.List<Fd> getAllFields() {
-            System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false));
-            list0.Add(new Fd("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false));
-            list0.Add(new Fd("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false));
-            list0.Add(new Fd("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false));
+        public override System.Collections.Generic.List<Fdef> getAllFields() {
+            System.Collections.Generic.List<Fdef> list0 = new System.Collections.Generic.List<Fdef>();
+            list0.Add(new Fdef("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false));
+            list0.Add(new Fdef("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false));
+            list0.Add(new Fdef("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false));
+            list0.Add(new Fdef("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false));
             return list0;
         }
         

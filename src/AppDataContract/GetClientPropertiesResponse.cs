@@ -1,8 +1,8 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using Cd = XmlManagedMsg.Cdef;
-    using Fd = XmlManagedMsg.Fdef;
-    using L = XmlManagedMsg.ListAttribute;
+    using Cdef = XmlManagedMsg.Cdef;
+    using Fdef = XmlManagedMsg.Fdef;
+    using ListAttribute = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
@@ -173,8 +173,8 @@ namespace AppDataContract {
         /// layer. If these values change, the message may no longer match what the other side
         /// expects.
         /// </summary>
-        public override Cd getClassDef() {
-            return new Cd("GetClientPropertiesResponse", "AppDataContract", 508170005);
+        public override Cdef getClassDef() {
+            return new Cdef("GetClientPropertiesResponse", "AppDataContract", 508170005);
         }
         
         /// <summary>
@@ -331,24 +331,24 @@ namespace AppDataContract {
         /// getAllFields. The fourth argument is true only for the list fields, clientProperties and
         /// errors.
         /// </summary>
-        public override Fd getFieldDef(int fieldId) {
+        public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 1:
                 switch (fieldId) {
                     case 13987691:
-                        return new Fd("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false);
+                        return new Fdef("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false);
                     default: return null;
                 }
             case 2:
                 switch (fieldId) {
                     case 5922942:
-                        return new Fd("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false);
+                        return new Fdef("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false);
                     default: return null;
                 }
             case 3:
                 switch (fieldId) {
                     case 3815103:
-                        return new Fd("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false);
+                        return new Fdef("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false);
                     default: return null;
                 }
             case 5:
@@ -357,13 +357,13 @@ namespace AppDataContract {
                         // The overview field is a single object, not a list, yet it is still
                         // tagged ObjectVector. The fourth argument is false, which separates it
                         // from the list fields.
-                        return new Fd("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false);
+                        return new Fdef("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false);
                     default: return null;
                 }
             case 6:
                 switch (fieldId) {
                     case 3693406:
-                        return new Fd("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false);
+                        return new Fdef("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false);
                     default: return null;
                 }
             default: return null;
@@ -374,13 +374,13 @@ namespace AppDataContract {
         /// A new list is built on every call, so callers can change the result without affecting
         /// this class. The order follows this list rather than the order of the field ids.
         /// </summary>
-        public override System.Collections.Generic.List<Fd> getAllFields() {
-            System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false));
-            list0.Add(new Fd("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false));
-            list0.Add(new Fd("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false));
-            list0.Add(new Fd("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false));
-            list0.Add(new Fd("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false));
+        public override System.Collections.Generic.List<Fdef> getAllFields() {
+            System.Collections.Generic.List<Fdef> list0 = new System.Collections.Generic.List<Fdef>();
+            list0.Add(new Fdef("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false));
+            list0.Add(new Fdef("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false));
+            list0.Add(new Fdef("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false));
+            list0.Add(new Fdef("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false));
+            list0.Add(new Fdef("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false));
             return list0;
         }
         
@@ -403,7 +403,7 @@ namespace AppDataContract {
                                 // The list item type is named here as
                                 // AppMsg.GenericEntityResponse, while the property attribute uses
                                 // AppDataContract.GenericEntityResponse.
-                                return new L("AppMsg.GenericEntityResponse");
+                                return new ListAttribute("AppMsg.GenericEntityResponse");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default: return null;
@@ -459,7 +459,7 @@ namespace AppDataContract {
                                 return attr;
                             }
                             case XmlManagedMsg.AttributeEnum.MsgList:
-                                return new L("AppMsg.ClientInfo");
+                                return new ListAttribute("AppMsg.ClientInfo");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default: return null;

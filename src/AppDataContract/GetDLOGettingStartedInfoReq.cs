@@ -1,9 +1,9 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using Cd = XmlManagedMsg.Cdef;
-    using Fd = XmlManagedMsg.Fdef;
+    using Cdef = XmlManagedMsg.Cdef;
+    using Fdef = XmlManagedMsg.Fdef;
     using XmlManagedMsg;
-    using L = XmlManagedMsg.ListAttribute;
+    using ListAttribute = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
@@ -29,8 +29,8 @@ namespace AppDataContract {
         /// With no fields to tell requests apart, the class id 512894050 together with the root
         /// name is the only thing that identifies this request.
         /// </summary>
-        public override Cd getClassDef() {
-            return new Cd("GetDLOGettingStartedInfoReq", "AppDataContract", 512894050);
+        public override Cdef getClassDef() {
+            return new Cdef("GetDLOGettingStartedInfoReq", "AppDataContract", 512894050);
         }
         
         /// <summary>
@@ -62,7 +62,7 @@ namespace AppDataContract {
             }
         }
         
-        public override Fd getFieldDef(int fieldId) {
+        public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             default: return null;
             }
@@ -71,8 +71,8 @@ namespace AppDataContract {
         /// <summary>
         /// Returns an empty list, which means the message serializes as just its root element.
         /// </summary>
-        public override System.Collections.Generic.List<Fd> getAllFields() {
-            System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
+        public override System.Collections.Generic.List<Fdef> getAllFields() {
+            System.Collections.Generic.List<Fdef> list0 = new System.Collections.Generic.List<Fdef>();
             return list0;
         }
         

@@ -1,9 +1,9 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using Cd = XmlManagedMsg.Cdef;
-    using Fd = XmlManagedMsg.Fdef;
+    using Cdef = XmlManagedMsg.Cdef;
+    using Fdef = XmlManagedMsg.Fdef;
     using XmlManagedMsg;
-    using L = XmlManagedMsg.ListAttribute;
+    using ListAttribute = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
@@ -64,8 +64,8 @@ namespace AppDataContract {
         /// The class id must stay unique and stable so that the message layer can find this
         /// message.
         /// </summary>
-        public override Cd getClassDef() {
-            return new Cd("SetClientPropertiesResponse", "AppDataContract", 504813601);
+        public override Cdef getClassDef() {
+            return new Cdef("SetClientPropertiesResponse", "AppDataContract", 504813601);
         }
         
         /// <summary>
@@ -132,22 +132,22 @@ namespace AppDataContract {
             }
         }
         
-        public override Fd getFieldDef(int fieldId) {
+        public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 3:
                 switch (fieldId) {
                     case 11998273:
                         // The fourth argument is true, which marks this field as a list.
-                        return new Fd("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false);
+                        return new Fdef("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false);
                     default: return null;
                 }
             default: return null;
             }
         }
         
-        public override System.Collections.Generic.List<Fd> getAllFields() {
-            System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false));
+        public override System.Collections.Generic.List<Fdef> getAllFields() {
+            System.Collections.Generic.List<Fdef> list0 = new System.Collections.Generic.List<Fdef>();
+            list0.Add(new Fdef("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false));
             return list0;
         }
         
@@ -165,7 +165,7 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.MsgList:
                                 // The item type is named with the AppMsg namespace, while the
                                 // property attribute uses AppDataContract.
-                                return new L("AppMsg.GenericEntityResponse");
+                                return new ListAttribute("AppMsg.GenericEntityResponse");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default: return null;

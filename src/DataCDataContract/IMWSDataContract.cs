@@ -7,7 +7,7 @@ namespace DataCDataContract
     using System.Runtime.Serialization;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using _PrimitiveType = XmlManagedMsg.PrimitiveType;
+    using PrimitiveType = XmlManagedMsg.PrimitiveType;
     
     
     [System.Serializable()]
@@ -206,7 +206,7 @@ namespace DataCDataContract
         		 	case 2632605:
 						// The fourth argument is true only for the list fields in this file and
 						// false for scalar fields, so it appears to mark a repeated field.
-						return new Fdef("fileSize", _PrimitiveType.Object, 2632605, true, false);
+						return new Fdef("fileSize", PrimitiveType.Object, 2632605, true, false);
                 	}
 					return null;
 				case 7:
@@ -215,7 +215,7 @@ namespace DataCDataContract
         		 	case 11664537:
 						// Volumes is described by its element type, String, rather than Object,
 						// because its items are primitives.
-						return new Fdef("volumes", _PrimitiveType.String, 11664537, true, false);
+						return new Fdef("volumes", PrimitiveType.String, 11664537, true, false);
                 	}
 					return null;
 			}
@@ -227,8 +227,8 @@ namespace DataCDataContract
 		    List<Fdef> allFields_ = new List<Fdef>();
 			// The ids in this list must stay identical to those in getNameToFieldId, getFieldDef
 			// and the get and set switches.
-			allFields_.Add(new Fdef("fileSize", _PrimitiveType.Object, 2632605, true, false));
-			allFields_.Add(new Fdef("volumes", _PrimitiveType.String, 11664537, true, false));
+			allFields_.Add(new Fdef("fileSize", PrimitiveType.Object, 2632605, true, false));
+			allFields_.Add(new Fdef("volumes", PrimitiveType.String, 11664537, true, false));
 			return allFields_;
 		}
 		
@@ -469,14 +469,14 @@ namespace DataCDataContract
              		switch (fieldId)
 	             	{
         		 	case 10965263:
-						return new Fdef("count", _PrimitiveType.Int64, 10965263, false, false);
+						return new Fdef("count", PrimitiveType.Int64, 10965263, false, false);
                 	}
 					return null;
 				case 9:
              		switch (fieldId)
 	             	{
         		 	case 7616829:
-						return new Fdef("range", _PrimitiveType.Object, 7616829, false, false);
+						return new Fdef("range", PrimitiveType.Object, 7616829, false, false);
                 	}
 					return null;
 			}
@@ -486,8 +486,8 @@ namespace DataCDataContract
 		public override List<Fdef> getAllFields()
 		{
 		    List<Fdef> allFields_ = new List<Fdef>();
-			allFields_.Add(new Fdef("count", _PrimitiveType.Int64, 10965263, false, false));
-			allFields_.Add(new Fdef("range", _PrimitiveType.Object, 7616829, false, false));
+			allFields_.Add(new Fdef("count", PrimitiveType.Int64, 10965263, false, false));
+			allFields_.Add(new Fdef("range", PrimitiveType.Object, 7616829, false, false));
 			return allFields_;
 		}
 		
@@ -666,7 +666,7 @@ namespace DataCDataContract
              		switch (fieldId)
 	             	{
         		 	case 1753074:
-						return new Fdef("reportList", _PrimitiveType.Object, 1753074, true, false);
+						return new Fdef("reportList", PrimitiveType.Object, 1753074, true, false);
                 	}
 					return null;
 			}
@@ -676,7 +676,7 @@ namespace DataCDataContract
 		public override List<Fdef> getAllFields()
 		{
 		    List<Fdef> allFields_ = new List<Fdef>();
-			allFields_.Add(new Fdef("reportList", _PrimitiveType.Object, 1753074, true, false));
+			allFields_.Add(new Fdef("reportList", PrimitiveType.Object, 1753074, true, false));
 			return allFields_;
 		}
 		
@@ -836,7 +836,7 @@ namespace DataCDataContract
         		 	case 111421:
 						// The field is typed Password rather than String, which gives the
 						// serializer a way to treat it apart from ordinary strings.
-						return new Fdef("pwd", _PrimitiveType.Password, 111421, false, false);
+						return new Fdef("pwd", PrimitiveType.Password, 111421, false, false);
                 	}
 					return null;
 			}
@@ -846,7 +846,7 @@ namespace DataCDataContract
 		public override List<Fdef> getAllFields()
 		{
 		    List<Fdef> allFields_ = new List<Fdef>();
-			allFields_.Add(new Fdef("pwd", _PrimitiveType.Password, 111421, false, false));
+			allFields_.Add(new Fdef("pwd", PrimitiveType.Password, 111421, false, false));
 			return allFields_;
 		}
 		
@@ -1000,7 +1000,7 @@ namespace DataCDataContract
              		switch (fieldId)
 	             	{
         		 	case 7518405:
-						return new Fdef("volumeName", _PrimitiveType.String, 7518405, false, false);
+						return new Fdef("volumeName", PrimitiveType.String, 7518405, false, false);
                 	}
 					return null;
 			}
@@ -1010,7 +1010,7 @@ namespace DataCDataContract
 		public override List<Fdef> getAllFields()
 		{
 		    List<Fdef> allFields_ = new List<Fdef>();
-			allFields_.Add(new Fdef("volumeName", _PrimitiveType.String, 7518405, false, false));
+			allFields_.Add(new Fdef("volumeName", PrimitiveType.String, 7518405, false, false));
 			return allFields_;
 		}
 		
@@ -1210,14 +1210,14 @@ namespace DataCDataContract
              		switch (fieldId)
 	             	{
         		 	case 7518405:
-						return new Fdef("volumeName", _PrimitiveType.String, 7518405, false, false);
+						return new Fdef("volumeName", PrimitiveType.String, 7518405, false, false);
                 	}
 					return null;
 				case 6:
              		switch (fieldId)
 	             	{
         		 	case 1392516:
-						return new Fdef("startStop", _PrimitiveType.UInt32, 1392516, false, false);
+						return new Fdef("startStop", PrimitiveType.UInt32, 1392516, false, false);
                 	}
 					return null;
 			}
@@ -1229,8 +1229,8 @@ namespace DataCDataContract
 		    List<Fdef> allFields_ = new List<Fdef>();
 			// The fields are listed here in declaration order, startStop first, while the switches
 			// above are ordered by the last digit of the id.
-			allFields_.Add(new Fdef("startStop", _PrimitiveType.UInt32, 1392516, false, false));
-			allFields_.Add(new Fdef("volumeName", _PrimitiveType.String, 7518405, false, false));
+			allFields_.Add(new Fdef("startStop", PrimitiveType.UInt32, 1392516, false, false));
+			allFields_.Add(new Fdef("volumeName", PrimitiveType.String, 7518405, false, false));
 			return allFields_;
 		}
 		

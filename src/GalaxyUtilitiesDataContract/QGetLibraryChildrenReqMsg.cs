@@ -10,7 +10,7 @@ namespace GalaxyUtilitiesDataContract {
     using Cdef = XmlManagedMsg.Cdef;
     using System;
     using System.Collections.Generic;
-    using AttributeType = XmlManagedMsg.AttributeEnum;
+    using AttributeEnum = XmlManagedMsg.AttributeEnum;
     
     
     /// <summary>
@@ -379,14 +379,14 @@ namespace GalaxyUtilitiesDataContract {
         /// answer only to XmlAttribute, and the element fields only to XmlElement with unqualified
         /// form. DataMember is reported as IMWSDataMember. Any other kind gives null.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, AttributeType attributeName) {
+        public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3145580)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -394,9 +394,9 @@ namespace GalaxyUtilitiesDataContract {
                     }
                     if ((fieldId == 5276310)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 return new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -406,9 +406,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 1:
                     if ((fieldId == 11270351)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -418,9 +418,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 2:
                     if ((fieldId == 10894822)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -428,9 +428,9 @@ namespace GalaxyUtilitiesDataContract {
                     }
                     if ((fieldId == 7465782)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -440,9 +440,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 3465869)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 return new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -458,13 +458,13 @@ namespace GalaxyUtilitiesDataContract {
         /// element name and empty namespace match the XmlRoot attribute above. If one changes, the
         /// other must change too.
         /// </summary>
-        public override Attribute getClassAttribute(AttributeType attributeName) {
+        public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName)  {
-                case AttributeType.IMWSDataContractAttribute:
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
-                case AttributeType.SerializableAttribute:
+                case AttributeEnum.SerializableAttribute:
                     return new SerializableAttribute();
-                case AttributeType.XmlRootAttribute:
+                case AttributeEnum.XmlRootAttribute:
                     return new XmlRootAttribute("GalaxyUtilities_QGetLibraryChildrenReqMsg") { Namespace="", IsNullable=false };
                 default:
                     return null;

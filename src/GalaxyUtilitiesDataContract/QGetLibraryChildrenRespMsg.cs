@@ -11,7 +11,7 @@ namespace GalaxyUtilitiesDataContract {
     using Cdef = XmlManagedMsg.Cdef;
     using System;
     using System.Collections.Generic;
-    using AttributeType = XmlManagedMsg.AttributeEnum;
+    using AttributeEnum = XmlManagedMsg.AttributeEnum;
     
     
     /// <summary>
@@ -309,18 +309,18 @@ namespace GalaxyUtilitiesDataContract {
         /// Mirrors the declared property attributes. List fields also answer ListAttribute, while
         /// header and error do not. Other attribute kinds give null.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, AttributeType attributeName) {
+        public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 10206020)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 // The element name is given explicitly here, matching the
                                 // mdpools/spools naming on the properties.
                                 return new XmlElementAttribute("spools") { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.ListAttribute:
+                            case AttributeEnum.ListAttribute:
                                 return new ListAttribute("GalaxyUtilitiesMsg.QScratchPool");
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -330,11 +330,11 @@ namespace GalaxyUtilitiesDataContract {
                 case 8:
                     if ((fieldId == 672928)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 return new XmlElementAttribute("mdpools") { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.ListAttribute:
+                            case AttributeEnum.ListAttribute:
                                 return new ListAttribute("GalaxyUtilitiesMsg.QMasterDrivePool");
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -344,9 +344,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 return new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -356,9 +356,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                     if ((fieldId == 3465869)) {
                         switch (attributeName)  {
-                            case AttributeType.XmlElementAttribute:
+                            case AttributeEnum.XmlElementAttribute:
                                 return new XmlElementAttribute() { Form=XmlSchemaForm.Unqualified }; 
-                            case AttributeType.IMWSDataMemberAttribute:
+                            case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
                             default:
                                 return null;
@@ -372,13 +372,13 @@ namespace GalaxyUtilitiesDataContract {
         /// <summary>
         /// Root name and empty namespace must stay equal to the XmlRoot attribute on the class.
         /// </summary>
-        public override Attribute getClassAttribute(AttributeType attributeName) {
+        public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName)  {
-                case AttributeType.IMWSDataContractAttribute:
+                case AttributeEnum.IMWSDataContractAttribute:
                     return new IMWSDataContract();
-                case AttributeType.SerializableAttribute:
+                case AttributeEnum.SerializableAttribute:
                     return new SerializableAttribute();
-                case AttributeType.XmlRootAttribute:
+                case AttributeEnum.XmlRootAttribute:
                     return new XmlRootAttribute("GalaxyUtilities_QGetLibraryChildrenRespMsg") { Namespace="", IsNullable=false };
                 default:
                     return null;

@@ -6,7 +6,7 @@ namespace IndexingDataContract
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using _prim = XmlManagedMsg.PrimitiveType;
+    using PrimitiveType = XmlManagedMsg.PrimitiveType;
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute( "Indexing_Dynamic365IdxStatsReq" ,Namespace="", IsNullable=false)]
@@ -221,16 +221,16 @@ namespace IndexingDataContract
             switch(fieldId % 10)
             {
             case 0:
-                if (fieldId == 3334240) { return new Fdef("dataSourceId", _prim.TIMET, 3334240, false, false); }
+                if (fieldId == 3334240) { return new Fdef("dataSourceId", PrimitiveType.TIMET, 3334240, false, false); }
                 // The type field alone is ENUMT and has the last flag true; the rest are 64-bit
                 // values under TIMET.
-                if (fieldId == 3575610) { return new Fdef("type", _prim.ENUMT, 3575610, false, true); }
+                if (fieldId == 3575610) { return new Fdef("type", PrimitiveType.ENUMT, 3575610, false, true); }
                 break;
             case 8:
-                if (fieldId == 10794118) { return new Fdef("subclientId", _prim.TIMET, 10794118, false, false); }
+                if (fieldId == 10794118) { return new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false); }
                 break;
             case 9:
-                if (fieldId == 15004699) { return new Fdef("indexServerClientId", _prim.TIMET, 15004699, false, false); }
+                if (fieldId == 15004699) { return new Fdef("indexServerClientId", PrimitiveType.TIMET, 15004699, false, false); }
                 break;
             }
             return null;
@@ -242,10 +242,10 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> r = new List<Fdef>();
-            r.Add(new Fdef("subclientId", _prim.TIMET, 10794118, false, false));
-            r.Add(new Fdef("dataSourceId", _prim.TIMET, 3334240, false, false));
-            r.Add(new Fdef("type", _prim.ENUMT, 3575610, false, true));
-            r.Add(new Fdef("indexServerClientId", _prim.TIMET, 15004699, false, false));
+            r.Add(new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false));
+            r.Add(new Fdef("dataSourceId", PrimitiveType.TIMET, 3334240, false, false));
+            r.Add(new Fdef("type", PrimitiveType.ENUMT, 3575610, false, true));
+            r.Add(new Fdef("indexServerClientId", PrimitiveType.TIMET, 15004699, false, false));
             return r;
         }
 

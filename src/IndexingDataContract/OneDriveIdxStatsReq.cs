@@ -6,7 +6,7 @@ namespace IndexingDataContract
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using _prim = XmlManagedMsg.PrimitiveType;
+    using PrimitiveType = XmlManagedMsg.PrimitiveType;
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute( "Indexing_OneDriveIdxStatsReq" ,Namespace="", IsNullable=false)]
@@ -224,15 +224,15 @@ namespace IndexingDataContract
             switch(fieldId % 10)
             {
             case 0:
-                if (fieldId == 3334240) { return new Fdef("dataSourceId", _prim.TIMET, 3334240, false, false); }
+                if (fieldId == 3334240) { return new Fdef("dataSourceId", PrimitiveType.TIMET, 3334240, false, false); }
                 // Only type has the fifth flag set to true, and it is the only ENUMT field.
-                if (fieldId == 3575610) { return new Fdef("type", _prim.ENUMT, 3575610, false, true); }
+                if (fieldId == 3575610) { return new Fdef("type", PrimitiveType.ENUMT, 3575610, false, true); }
                 break;
             case 8:
-                if (fieldId == 10794118) { return new Fdef("subclientId", _prim.TIMET, 10794118, false, false); }
+                if (fieldId == 10794118) { return new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false); }
                 break;
             case 9:
-                if (fieldId == 15004699) { return new Fdef("indexServerClientId", _prim.TIMET, 15004699, false, false); }
+                if (fieldId == 15004699) { return new Fdef("indexServerClientId", PrimitiveType.TIMET, 15004699, false, false); }
                 break;
             }
             return null;
@@ -245,10 +245,10 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> r = new List<Fdef>();
-            r.Add(new Fdef("subclientId", _prim.TIMET, 10794118, false, false));
-            r.Add(new Fdef("dataSourceId", _prim.TIMET, 3334240, false, false));
-            r.Add(new Fdef("type", _prim.ENUMT, 3575610, false, true));
-            r.Add(new Fdef("indexServerClientId", _prim.TIMET, 15004699, false, false));
+            r.Add(new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false));
+            r.Add(new Fdef("dataSourceId", PrimitiveType.TIMET, 3334240, false, false));
+            r.Add(new Fdef("type", PrimitiveType.ENUMT, 3575610, false, true));
+            r.Add(new Fdef("indexServerClientId", PrimitiveType.TIMET, 15004699, false, false));
             return r;
         }
 

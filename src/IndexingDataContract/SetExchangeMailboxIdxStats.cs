@@ -6,7 +6,7 @@ namespace IndexingDataContract
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using _prim = XmlManagedMsg.PrimitiveType;
+    using PrimitiveType = XmlManagedMsg.PrimitiveType;
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute( "Indexing_SetExchangeMailboxIdxStats" ,Namespace="", IsNullable=false)]
@@ -234,18 +234,18 @@ namespace IndexingDataContract
             switch(fieldId % 10)
             {
             case 1:
-                if (fieldId == 8976011) { return new Fdef("collectionTime", _prim.TIMET, 8976011, false, false); }
+                if (fieldId == 8976011) { return new Fdef("collectionTime", PrimitiveType.TIMET, 8976011, false, false); }
                 break;
             case 3:
                 // The fourth argument is true only for the list field, and unlike the scalar
                 // fields its kind is OBJECT.
-                if (fieldId == 9094303) { return new Fdef("stats", _prim.OBJECT, 9094303, true, false); }
+                if (fieldId == 9094303) { return new Fdef("stats", PrimitiveType.OBJECT, 9094303, true, false); }
                 break;
             case 6:
-                if (fieldId == 2438726) { return new Fdef("clientId", _prim.TIMET, 2438726, false, false); }
+                if (fieldId == 2438726) { return new Fdef("clientId", PrimitiveType.TIMET, 2438726, false, false); }
                 break;
             case 8:
-                if (fieldId == 10794118) { return new Fdef("subclientId", _prim.TIMET, 10794118, false, false); }
+                if (fieldId == 10794118) { return new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false); }
                 break;
             }
             return null;
@@ -257,10 +257,10 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> r = new List<Fdef>();
-            r.Add(new Fdef("subclientId", _prim.TIMET, 10794118, false, false));
-            r.Add(new Fdef("clientId", _prim.TIMET, 2438726, false, false));
-            r.Add(new Fdef("collectionTime", _prim.TIMET, 8976011, false, false));
-            r.Add(new Fdef("stats", _prim.OBJECT, 9094303, true, false));
+            r.Add(new Fdef("subclientId", PrimitiveType.TIMET, 10794118, false, false));
+            r.Add(new Fdef("clientId", PrimitiveType.TIMET, 2438726, false, false));
+            r.Add(new Fdef("collectionTime", PrimitiveType.TIMET, 8976011, false, false));
+            r.Add(new Fdef("stats", PrimitiveType.OBJECT, 9094303, true, false));
             return r;
         }
 

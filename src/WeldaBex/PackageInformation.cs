@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using PT = XmlManagedMsg.PrimitiveType;
+using PrimitiveType = XmlManagedMsg.PrimitiveType;
 
 namespace WeldaBex
 {
@@ -772,67 +772,67 @@ namespace WeldaBex
 			switch(fieldEnum) {
 				case 0: //16165360   string
 					{
-						if( fieldId == 16165360) return new Fdef("postInstallCommand",PT.kstring,fieldId, false, false);
-						if( fieldId == 4382000) return new Fdef("installCommand",PT.kstring,fieldId, false, false);
+						if( fieldId == 16165360) return new Fdef("postInstallCommand",PrimitiveType.kstring,fieldId, false, false);
+						if( fieldId == 4382000) return new Fdef("installCommand",PrimitiveType.kstring,fieldId, false, false);
 						return null;
 					}
 				case 1: //3552281   array
 					{
-						if( fieldId == 4008031) return new Fdef("releaseIdForPackage",PT.kint32,fieldId, false, false);
+						if( fieldId == 4008031) return new Fdef("releaseIdForPackage",PrimitiveType.kint32,fieldId, false, false);
 						// tags is described as kobject with the list flag set. Its element type
 						// comes from getElementInstance, not from this definition.
-						if( fieldId == 3552281) return new Fdef("tags",PT.kobject,fieldId, true, false);
+						if( fieldId == 3552281) return new Fdef("tags",PrimitiveType.kobject,fieldId, true, false);
 						return null;
 					}
 				case 2: //14146502   int32
 					{
-						if( fieldId == 14146502) return new Fdef("workloadRegionId",PT.kint32,fieldId, false, false);
+						if( fieldId == 14146502) return new Fdef("workloadRegionId",PrimitiveType.kint32,fieldId, false, false);
 						// _type_ is the only field given PT.kenum and the last flag set to true.
-						if( fieldId == 12041062) return new Fdef("_type_",PT.kenum,fieldId, false, true);
-						if( fieldId == 5403912) return new Fdef("ComponentName",PT.kstring,fieldId, false, false);
-						if( fieldId == 8029732) return new Fdef("clientSidePackage",PT.kbool,fieldId, false, false);
+						if( fieldId == 12041062) return new Fdef("_type_",PrimitiveType.kenum,fieldId, false, true);
+						if( fieldId == 5403912) return new Fdef("ComponentName",PrimitiveType.kstring,fieldId, false, false);
+						if( fieldId == 8029732) return new Fdef("clientSidePackage",PrimitiveType.kbool,fieldId, false, false);
 						return null;
 					}
 				case 3: //9835313   struct
 					{
-						if( fieldId == 9835313) return new Fdef("entityInfo",PT.kobject,fieldId, false, false);
-						if( fieldId == 10893623) return new Fdef("installedState",PT.kint32,fieldId, false, false);
-						if( fieldId == 8108073) return new Fdef("unInstallCommand",PT.kstring,fieldId, false, false);
-						if( fieldId == 16304203) return new Fdef("newName",PT.kstring,fieldId, false, false);
+						if( fieldId == 9835313) return new Fdef("entityInfo",PrimitiveType.kobject,fieldId, false, false);
+						if( fieldId == 10893623) return new Fdef("installedState",PrimitiveType.kint32,fieldId, false, false);
+						if( fieldId == 8108073) return new Fdef("unInstallCommand",PrimitiveType.kstring,fieldId, false, false);
+						if( fieldId == 16304203) return new Fdef("newName",PrimitiveType.kstring,fieldId, false, false);
 						return null;
 					}
 				case 4: //2553634   bool
 					{
-						if( fieldId == 2553634) return new Fdef("removePackage",PT.kbool,fieldId, false, false);
-						if( fieldId == 15105854) return new Fdef("osType",PT.kstring,fieldId, false, false);
+						if( fieldId == 2553634) return new Fdef("removePackage",PrimitiveType.kbool,fieldId, false, false);
+						if( fieldId == 15105854) return new Fdef("osType",PrimitiveType.kstring,fieldId, false, false);
 						return null;
 					}
 				case 5: //13627015   struct
 					{
-						if( fieldId == 13627015) return new Fdef("flags",PT.kobject,fieldId, false, false);
-						if( fieldId == 12311315) return new Fdef("globalConfigInfo",PT.kobject,fieldId, false, false);
-						if( fieldId == 5893285) return new Fdef("consumeLicense",PT.kbool,fieldId, false, false);
+						if( fieldId == 13627015) return new Fdef("flags",PrimitiveType.kobject,fieldId, false, false);
+						if( fieldId == 12311315) return new Fdef("globalConfigInfo",PrimitiveType.kobject,fieldId, false, false);
+						if( fieldId == 5893285) return new Fdef("consumeLicense",PrimitiveType.kbool,fieldId, false, false);
 						return null;
 					}
 				case 6: //4872226   string
 					{
-						if( fieldId == 4872226) return new Fdef("workloadRegionDisplayName",PT.kstring,fieldId, false, false);
-						if( fieldId == 10846936) return new Fdef("ComponentId",PT.kint32,fieldId, false, false);
+						if( fieldId == 4872226) return new Fdef("workloadRegionDisplayName",PrimitiveType.kstring,fieldId, false, false);
+						if( fieldId == 10846936) return new Fdef("ComponentId",PrimitiveType.kint32,fieldId, false, false);
 						return null;
 					}
 				case 7: //2199177   string
 					{
-						if( fieldId == 2199177) return new Fdef("GUID",PT.kstring,fieldId, false, false);
+						if( fieldId == 2199177) return new Fdef("GUID",PrimitiveType.kstring,fieldId, false, false);
 						return null;
 					}
 				case 8: //1559918   bool
 					{
-						if( fieldId == 1559918) return new Fdef("NoApplicationRequired",PT.kbool,fieldId, false, false);
+						if( fieldId == 1559918) return new Fdef("NoApplicationRequired",PrimitiveType.kbool,fieldId, false, false);
 						return null;
 					}
 				case 9: //4154149   bool
 					{
-						if( fieldId == 4154149) return new Fdef("saveCommands",PT.kbool,fieldId, false, false);
+						if( fieldId == 4154149) return new Fdef("saveCommands",PrimitiveType.kbool,fieldId, false, false);
 						return null;
 					}
 				default: return null;
@@ -847,28 +847,28 @@ namespace WeldaBex
 		public override List<Fdef> getAllFields()
 		{
 			List < Fdef> l = new List <Fdef>();
-			l.Add(new Fdef("releaseIdForPackage",PT.kint32,4008031, false, false));
-			l.Add(new Fdef("removePackage",PT.kbool,2553634, false, false));
-			l.Add(new Fdef("postInstallCommand",PT.kstring,16165360, false, false));
-			l.Add(new Fdef("GUID",PT.kstring,2199177, false, false));
-			l.Add(new Fdef("workloadRegionDisplayName",PT.kstring,4872226, false, false));
-			l.Add(new Fdef("workloadRegionId",PT.kint32,14146502, false, false));
-			l.Add(new Fdef("installedState",PT.kint32,10893623, false, false));
-			l.Add(new Fdef("_type_",PT.kenum,12041062, false, true));
-			l.Add(new Fdef("installCommand",PT.kstring,4382000, false, false));
-			l.Add(new Fdef("unInstallCommand",PT.kstring,8108073, false, false));
-			l.Add(new Fdef("newName",PT.kstring,16304203, false, false));
-			l.Add(new Fdef("osType",PT.kstring,15105854, false, false));
-			l.Add(new Fdef("NoApplicationRequired",PT.kbool,1559918, false, false));
-			l.Add(new Fdef("ComponentName",PT.kstring,5403912, false, false));
-			l.Add(new Fdef("saveCommands",PT.kbool,4154149, false, false));
-			l.Add(new Fdef("consumeLicense",PT.kbool,5893285, false, false));
-			l.Add(new Fdef("ComponentId",PT.kint32,10846936, false, false));
-			l.Add(new Fdef("clientSidePackage",PT.kbool,8029732, false, false));
-			l.Add(new Fdef("entityInfo",PT.kobject,9835313, false, false));
-			l.Add(new Fdef("flags",PT.kobject,13627015, false, false));
-			l.Add(new Fdef("globalConfigInfo",PT.kobject,12311315, false, false));
-			l.Add(new Fdef("tags",PT.kobject,3552281, true, false));
+			l.Add(new Fdef("releaseIdForPackage",PrimitiveType.kint32,4008031, false, false));
+			l.Add(new Fdef("removePackage",PrimitiveType.kbool,2553634, false, false));
+			l.Add(new Fdef("postInstallCommand",PrimitiveType.kstring,16165360, false, false));
+			l.Add(new Fdef("GUID",PrimitiveType.kstring,2199177, false, false));
+			l.Add(new Fdef("workloadRegionDisplayName",PrimitiveType.kstring,4872226, false, false));
+			l.Add(new Fdef("workloadRegionId",PrimitiveType.kint32,14146502, false, false));
+			l.Add(new Fdef("installedState",PrimitiveType.kint32,10893623, false, false));
+			l.Add(new Fdef("_type_",PrimitiveType.kenum,12041062, false, true));
+			l.Add(new Fdef("installCommand",PrimitiveType.kstring,4382000, false, false));
+			l.Add(new Fdef("unInstallCommand",PrimitiveType.kstring,8108073, false, false));
+			l.Add(new Fdef("newName",PrimitiveType.kstring,16304203, false, false));
+			l.Add(new Fdef("osType",PrimitiveType.kstring,15105854, false, false));
+			l.Add(new Fdef("NoApplicationRequired",PrimitiveType.kbool,1559918, false, false));
+			l.Add(new Fdef("ComponentName",PrimitiveType.kstring,5403912, false, false));
+			l.Add(new Fdef("saveCommands",PrimitiveType.kbool,4154149, false, false));
+			l.Add(new Fdef("consumeLicense",PrimitiveType.kbool,5893285, false, false));
+			l.Add(new Fdef("ComponentId",PrimitiveType.kint32,10846936, false, false));
+			l.Add(new Fdef("clientSidePackage",PrimitiveType.kbool,8029732, false, false));
+			l.Add(new Fdef("entityInfo",PrimitiveType.kobject,9835313, false, false));
+			l.Add(new Fdef("flags",PrimitiveType.kobject,13627015, false, false));
+			l.Add(new Fdef("globalConfigInfo",PrimitiveType.kobject,12311315, false, false));
+			l.Add(new Fdef("tags",PrimitiveType.kobject,3552281, true, false));
 			return l;
 		}
 		
