@@ -327,7 +327,7 @@ namespace AppDataContract {
         }
         
         /// <summary>
-        /// The Fd type tag and id here must agree with getFieldValue, setFieldValue and
+        /// The Fdef type tag and id here must agree with getFieldValue, setFieldValue and
         /// getAllFields. The fourth argument is true only for the list fields, clientProperties and
         /// errors.
         /// </summary>

@@ -787,7 +787,7 @@ namespace WeldaBex
 				case 2: //14146502   int32
 					{
 						if( fieldId == 14146502) return new Fdef("workloadRegionId",PrimitiveType.kint32,fieldId, false, false);
-						// _type_ is the only field given PT.kenum and the last flag set to true.
+						// _type_ is the only field given PrimitiveType.kenum and the last flag set to true.
 						if( fieldId == 12041062) return new Fdef("_type_",PrimitiveType.kenum,fieldId, false, true);
 						if( fieldId == 5403912) return new Fdef("ComponentName",PrimitiveType.kstring,fieldId, false, false);
 						if( fieldId == 8029732) return new Fdef("clientSidePackage",PrimitiveType.kbool,fieldId, false, false);
