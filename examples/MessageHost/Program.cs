@@ -120,7 +120,7 @@ namespace MessageHost {
                 case PrimitiveType.Bool: return XmlConvert.ToBoolean(text);
                 case PrimitiveType.Double: return XmlConvert.ToDouble(text);
                 case PrimitiveType.Float: return XmlConvert.ToSingle(text);
-                case PrimitiveType.Byte: return XmlConvert.ToByte(text);
+                case PrimitiveType.Byte: return System.Convert.FromBase64String(text);
                 case PrimitiveType.Short: return XmlConvert.ToInt16(text);
                 case PrimitiveType.Enum: return EnumValue(enumType, text);
             }
@@ -174,6 +174,8 @@ namespace MessageHost {
             }
             if (value is bool)
                 return XmlConvert.ToString((bool)value);
+            if (value is byte[])
+                return System.Convert.ToBase64String((byte[])value);
             return System.Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }

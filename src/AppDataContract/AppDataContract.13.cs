@@ -942,7 +942,7 @@ namespace AppDataContract {
             return  new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false);
           }
           else if (fieldId == 12688169) {
-            return  new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.BYTE, 12688169, false, false);
+            return  new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.Byte, 12688169, false, false);
           }
           else if (fieldId == 14808299) {
             return  new XmlManagedMsg.Fdef("secondaryCredential", XmlManagedMsg.PrimitiveType.MESSAGE, 14808299, false, false);
@@ -962,7 +962,7 @@ namespace AppDataContract {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       fields.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.INT, 9438896, false, false));
       fields.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
-      fields.Add(new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.BYTE, 12688169, false, false));
+      fields.Add(new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.Byte, 12688169, false, false));
       fields.Add(new XmlManagedMsg.Fdef("displayDeviceType", XmlManagedMsg.PrimitiveType.INT, 14184722, false, false));
       fields.Add(new XmlManagedMsg.Fdef("metallicStorageInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 16453162, false, false));
       fields.Add(new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.MESSAGE, 13178456, false, false));

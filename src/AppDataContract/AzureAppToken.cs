@@ -255,7 +255,7 @@ namespace AppDataContract
                 case 5:
                     if (fieldId == 11309425)
                     {
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.None, 11309425, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Byte, 11309425, false, false);
                     }
                     return null;
                 case 6:
@@ -277,7 +277,7 @@ namespace AppDataContract
             var fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.Int, 932582, false, false));
             fields.Add(new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.Int, 16459986, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.None, 11309425, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Byte, 11309425, false, false));
             return fields;
         }
 

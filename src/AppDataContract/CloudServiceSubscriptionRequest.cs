@@ -204,8 +204,7 @@ return null;
 case 7:
 if(fieldId == 12911977) //activationKey
 {
-// The key is described as LIST, not STRING, even though it is written as an attribute.
-return new Fdef("activationKey",XmlManagedMsg.PrimitiveType.LIST,12911977,false ,false);
+return new Fdef("activationKey",XmlManagedMsg.PrimitiveType.Byte,12911977,false ,false);
 }
 return null;
 default:
@@ -217,7 +216,7 @@ return null;
         {
 List<Fdef> fieldList = new List<Fdef>();
 // The key is listed before the two nested fields, which is not the order they are declared in.
-fieldList.Add(new Fdef("activationKey",XmlManagedMsg.PrimitiveType.LIST,12911977,false ,false));
+fieldList.Add(new Fdef("activationKey",XmlManagedMsg.PrimitiveType.Byte,12911977,false ,false));
 fieldList.Add(new Fdef("subscriberCompany",XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT,7389941,false,false));
 fieldList.Add(new Fdef("thirdpartyAppReq",XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT,7351676,false,false));
 return fieldList;

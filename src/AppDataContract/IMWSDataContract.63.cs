@@ -618,9 +618,9 @@ namespace AppDataContract {
                     return null;
                 case 2:
                     if ((fieldId == 8154272)) {
-                        // Type code 10 is used only for the byte array member. It must stay the
+                        // Type code 12 is the one for byte arrays. It must stay the
                         // same in getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 10), 8154272, false, false);
+                        return new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 12), 8154272, false, false);
                     }
                     return null;
                 case 5:
@@ -636,7 +636,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType) 8), 16189571, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 10), 8154272, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 12), 8154272, false, false));
             list.Add(new XmlManagedMsg.Fdef("CCHostName", ((XmlManagedMsg.PrimitiveType) 8), 974035, false, false));
             return list;
         }

@@ -384,9 +384,9 @@ public class OracleCloudInfrastructure : CSMessageBase
 				switch( fieldId )
 				{
 					case 10743959:
-						// The password is described as PASSWORD rather than STRING, so the
+						// The password is described as Byte rather than STRING, so the
 						// messaging layer can handle it differently from plain text.
-						return new XmlManagedMsg.Fdef( "privateKeyPassword", XmlManagedMsg.PrimitiveType.PASSWORD, 10743959, false, false );
+						return new XmlManagedMsg.Fdef( "privateKeyPassword", XmlManagedMsg.PrimitiveType.Byte, 10743959, false, false );
 				}
 				break;
 		}
@@ -402,7 +402,7 @@ public class OracleCloudInfrastructure : CSMessageBase
 		fields.Add( new XmlManagedMsg.Fdef( "tenancyOCId", XmlManagedMsg.PrimitiveType.STRING, 16750863, false, false ) );
 		fields.Add( new XmlManagedMsg.Fdef( "userOCId", XmlManagedMsg.PrimitiveType.STRING, 1768538, false, false ) );
 		fields.Add( new XmlManagedMsg.Fdef( "useInstancePrincipal", XmlManagedMsg.PrimitiveType.BOOLEAN, 1223762, false, false ) );
-		fields.Add( new XmlManagedMsg.Fdef( "privateKeyPassword", XmlManagedMsg.PrimitiveType.PASSWORD, 10743959, false, false ) );
+		fields.Add( new XmlManagedMsg.Fdef( "privateKeyPassword", XmlManagedMsg.PrimitiveType.Byte, 10743959, false, false ) );
 		fields.Add( new XmlManagedMsg.Fdef( "regionName", XmlManagedMsg.PrimitiveType.STRING, 5798815, false, false ) );
 		fields.Add( new XmlManagedMsg.Fdef( "privateKeyFileName", XmlManagedMsg.PrimitiveType.STRING, 4193315, false, false ) );
 		fields.Add( new XmlManagedMsg.Fdef( "fingerPrint", XmlManagedMsg.PrimitiveType.STRING, 3799236, false, false ) );

@@ -256,8 +256,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
    case 2:
     if (fieldId == 11135442){ return new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.Enum, /*id*/11135442, /*isRepeated*/false, /*isEnum*/true); }
     if (fieldId == 4824452){ return new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/4824452, /*isRepeated*/false, /*isEnum*/false); }
-    // Byte array tokens are described as STRING, both here and for token.
-    if (fieldId == 10602462){ return new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false); }
+    // Byte array tokens are described as Byte, both here and for token.
+    if (fieldId == 10602462){ return new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.Byte, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 3:
     if (fieldId == 15748663){ return new XmlManagedMsg.Fdef(/*name*/"enableCatDbPurging",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/15748663, /*isRepeated*/false, /*isEnum*/false); }
@@ -272,7 +272,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
    case 9:
     if (fieldId == 15288809){ return new XmlManagedMsg.Fdef(/*name*/"backupSetGuid",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/15288809, /*isRepeated*/false, /*isEnum*/false); }
     if (fieldId == 14090199){ return new XmlManagedMsg.Fdef(/*name*/"enableREST",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/14090199, /*isRepeated*/false, /*isEnum*/false); }
-    if (fieldId == 9878009){ return new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 9878009){ return new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.Byte, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false); }
     break;
  }
  return null;}
@@ -289,8 +289,8 @@ public override List<XmlManagedMsg.Fdef> getAllFields(){
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"dbRetentionDays",  /*type*/XmlManagedMsg.PrimitiveType.INT, /*id*/12346551, /*isRepeated*/false, /*isEnum*/false));
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.Enum, /*id*/11135442, /*isRepeated*/false, /*isEnum*/true));
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"mutualAuthPath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/4139553, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.Byte, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.Byte, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false));
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"userPassword",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/12849030, /*isRepeated*/false, /*isEnum*/false));
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"syncDatabase",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/7259446, /*isRepeated*/false, /*isEnum*/false));
   flds.Add(new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/4824452, /*isRepeated*/false, /*isEnum*/false));

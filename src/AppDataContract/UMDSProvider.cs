@@ -2727,10 +2727,7 @@ namespace AppDataContract {
                     }
 
                     if (fieldId == 9870621) {
-                        // bPassword is described as an Array, while bTrustedHostUser, also a
-                        // byte[], is described as Binary. The two byte fields are encoded by
-                        // different rules.
-                        return new Fdef("bPassword", PrimitiveType.Array, 9870621, false, false);
+                        return new Fdef("bPassword", PrimitiveType.Byte, 9870621, false, false);
                     }
 
                     if (fieldId == 10302141) {
@@ -3069,7 +3066,7 @@ namespace AppDataContract {
             , false, false));
             retVal.Add(new Fdef("provisioningMessage", PrimitiveType.NullTerminatedString, 5378138, 
             false, false));
-            retVal.Add(new Fdef("bPassword", PrimitiveType.Array, 9870621, false, false));
+            retVal.Add(new Fdef("bPassword", PrimitiveType.Byte, 9870621, false, false));
             retVal.Add(new Fdef("ownerId", PrimitiveType.Int, 2235182, false, false));
             retVal.Add(new Fdef("trustedHostUser", PrimitiveType.String, 2479018, false, false));
             retVal.Add(new Fdef("isADLoginEnabledForCAC", PrimitiveType.Bool, 11461025, false, false

@@ -264,7 +264,7 @@ namespace BelriTra
                 }
                 else if (fieldId == 8292171)
                 {
-                    return new XmlManagedMsg.Fdef("binaryData", XmlManagedMsg.PrimitiveType.BLOB, 
+                    return new XmlManagedMsg.Fdef("binaryData", XmlManagedMsg.PrimitiveType.Byte, 
                             8292171,
                             false, 
                             false);
@@ -325,7 +325,7 @@ namespace BelriTra
         
             fieldList.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.INT, 10258921, false, false));
         
-            fieldList.Add(new XmlManagedMsg.Fdef("binaryData", XmlManagedMsg.PrimitiveType.BLOB, 8292171, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("binaryData", XmlManagedMsg.PrimitiveType.Byte, 8292171, false, false));
         
             fieldList.Add(new XmlManagedMsg.Fdef("checkSumSize", XmlManagedMsg.PrimitiveType.LONG, 10317508, false, false));
         

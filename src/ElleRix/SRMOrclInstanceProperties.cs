@@ -145,7 +145,7 @@ namespace ElleRix {
 
         
         /// <summary>
-        /// Signed long on the class. The field definition below reports this field as UInt64.
+        /// Signed long on the class and in the field definition below.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

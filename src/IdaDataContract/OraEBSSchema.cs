@@ -216,7 +216,7 @@ namespace IdaDataContract {
 				case 4221900:
 					return new Fdef("schemaName", PrimitiveType.String, 4221900, false, false);
 				case 9026203:
-					return new Fdef("password", PrimitiveType.String, 9026203, false, false);
+					return new Fdef("password", PrimitiveType.Byte, 9026203, false, false);
 				
 			}
 			return null; //field id not in this class or its parent classes
@@ -228,7 +228,7 @@ namespace IdaDataContract {
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-			allFields.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+			allFields.Add(new Fdef("password", PrimitiveType.Byte, 9026203, false, false));
 			allFields.Add(new Fdef("flag", PrimitiveType.String, 3145580, false, false));
 			allFields.Add(new Fdef("schemaName", PrimitiveType.String, 4221900, false, false));
 			return allFields;

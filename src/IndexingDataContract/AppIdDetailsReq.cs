@@ -124,7 +124,7 @@ namespace IndexingDataContract
 					if (fieldId == 9142044) // appId
 					{
 						// The fourth argument is true because appId is a list. The element type is
-						// reported as INT64, matching the ulong ListAttribute.
+						// reported as ULong, matching the ulong ListAttribute.
 						return new XmlManagedMsg.Fdef(
 							"appId",
 							XmlManagedMsg.PrimitiveType.ULong,

@@ -1023,9 +1023,9 @@ namespace MireRel {
                     // Dealing with the 'bEncryptedKey' with fid: 472957
                 case 7:
                     if (fieldId == 472957) {
-                        // bEncryptedKey is described as BYTE. Its byte[] value is passed whole
+                        // bEncryptedKey is described as Byte. Its byte[] value is passed whole
                         // through getFieldValue and setFieldValue.
-                        return new Fdef("bEncryptedKey",PrimitiveType.BYTE, 472957, false, false);
+                        return new Fdef("bEncryptedKey",PrimitiveType.Byte, 472957, false, false);
                     }
                     return null;
                     
@@ -1058,7 +1058,7 @@ namespace MireRel {
             fList.Add(new Fdef("serverType",PrimitiveType.ENUM, 2808093, false, true));
             fList.Add(new Fdef("featureType",PrimitiveType.ENUM, 8917840, false, true));
             fList.Add(new Fdef("credentialId",PrimitiveType.INT, 15415250, false, false));
-            fList.Add(new Fdef("bEncryptedKey",PrimitiveType.BYTE, 472957, false, false));
+            fList.Add(new Fdef("bEncryptedKey",PrimitiveType.Byte, 472957, false, false));
             fList.Add(new Fdef("SASUrlExpiry",PrimitiveType.STRING, 2583869, false, false));
             fList.Add(new Fdef("associationId",PrimitiveType.INT, 248188, false, false));
             // This Fdef must stay the same as the one returned by getFieldDef for id 10487829.

@@ -38,4 +38,14 @@ public class IdaDataContractTest {
         var own = (ListAttribute)System.Attribute.GetCustomAttribute(typeof(OracleJobPreviewResp).GetProperty("testResults"), typeof(ListAttribute));
         Assert.Equal(own.itemType, list.itemType);
     }
+
+    // The password's raw bytes go through the messaging layer as XmlSerializer writes them, in base64.
+    [Fact]
+    public void OraEBSSchemaPasswordBytesPassThroughTheHost() {
+        var doc = new System.Xml.XmlDocument();
+        doc.LoadXml("<Ida_OraEBSSchema schemaName=\"APPS\" password=\"AQID\"/>");
+        var msg = (OraEBSSchema)MessageHost.Host.Read(doc.DocumentElement);
+        Assert.Equal(new byte[] { 1, 2, 3 }, msg.password);
+        Assert.Equal("AQID", MessageHost.Host.Write(msg, "Ida_OraEBSSchema").GetAttribute("password"));
+    }
 }

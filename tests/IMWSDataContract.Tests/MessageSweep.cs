@@ -105,6 +105,7 @@ public class MessageSweep {
         type = Item(type);
         if (type.IsEnum) return PrimitiveType.Enum;
         if (typeof(XmlMsg).IsAssignableFrom(type)) return PrimitiveType.Msg;
+        if (type == typeof(byte[])) return PrimitiveType.Byte;
         switch (Type.GetTypeCode(type)) {
             case TypeCode.String: return PrimitiveType.String;
             case TypeCode.Int32: return PrimitiveType.Int;
