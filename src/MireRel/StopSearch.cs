@@ -46,7 +46,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            // The class ID must stay distinct from those of the other messages, which run
+            // The class ID must stay distinct from those of the other messages of its run,
             // 234881142 to 234881146.
             return new XmlManagedMsg.Cdef("StopSearch", "MireRel", 234881143);
         }
